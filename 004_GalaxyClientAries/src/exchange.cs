@@ -1,0 +1,9 @@
+namespace Galaxy.Client.Aries
+{
+    /// <summary>
+    /// Declares no members.
+    /// </summary>
+    class exchange
+    {
+    }
+}

@@ -1,0 +1,443 @@
+namespace Galaxy.Client.Pisces.Agreement.Consult
+{
+    partial class frmAgreementFinanceAndTax
+    {
+        /// <summary>
+        /// 必需的设计器变量。
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// 清理所有正在使用的资源。
+        /// </summary>
+        /// <param name="disposing">如果应释放托管资源，为 true；否则为 false。</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows 窗体设计器生成的代码
+
+        /// <summary>
+        /// 设计器支持所需的方法 - 不要
+        /// 使用代码编辑器修改此方法的内容。
+        /// </summary>
+        private void InitializeComponent()
+        {
+            Infragistics.Win.Appearance appearance1 = new Infragistics.Win.Appearance();
+            Infragistics.Win.UltraWinGrid.UltraGridBand ultraGridBand1 = new Infragistics.Win.UltraWinGrid.UltraGridBand(_strTableName, -1);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn1 = new Infragistics.Win.UltraWinGrid.UltraGridColumn(_strPrimaryKey);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn2 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("ag_CustomerID");
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn4 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("cm_FullName");
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn5 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("cm_Pinyin");
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn6 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("ag_CompanyID");
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn7 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("cp_Company");
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn8 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("ag_StartDT");
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn9 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("ag_EndDT");
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn3 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("ag_UpdateUserID");
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn10 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("ag_UpdateDT");
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn11 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("RemarkCount");
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn12 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("OperatorUser");
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn13 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("ag_CustomerAgreementNo");
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn14 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("ag_CompanyAgreementNo");
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn15 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("ag_BusinessCategoryID");
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn16 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("ag_OperatorUserID");
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn17 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("ag_OperatorDepartmentID");
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn18 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("ag_Remark");
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn19 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("ag_CancelDT");
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn21 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("ag_CancelReason");
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn22 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("ag_AgreementAuditNo");
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn23 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("UpdateUser");
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn20 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("ag_ConfirmUserID");
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn24 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("ConfirmUser");
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn25 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("ag_ConfirmDT");
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn26 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("OperatorDepartment");
+            Infragistics.Win.Appearance appearance2 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance3 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance4 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance5 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance6 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance7 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance8 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance9 = new Infragistics.Win.Appearance();
+            this.ds = new System.Data.DataSet();
+            this.v_AgreementFinanceAndTax = new System.Data.DataTable();
+            this.ag_AgreementID = new System.Data.DataColumn();
+            this.ag_CustomerID = new System.Data.DataColumn();
+            this.cm_FullName = new System.Data.DataColumn();
+            this.cm_Pinyin = new System.Data.DataColumn();
+            this.ag_CompanyID = new System.Data.DataColumn();
+            this.cp_Company = new System.Data.DataColumn();
+            this.ag_StartDT = new System.Data.DataColumn();
+            this.ag_EndDT = new System.Data.DataColumn();
+            this.ag_UpdateUserID = new System.Data.DataColumn();
+            this.ag_UpdateDT = new System.Data.DataColumn();
+            this.RemarkCount = new System.Data.DataColumn();
+            this.OperatorUser = new System.Data.DataColumn();
+            this.ag_CustomerAgreementNo = new System.Data.DataColumn();
+            this.ag_CompanyAgreementNo = new System.Data.DataColumn();
+            this.ag_BusinessCategoryID = new System.Data.DataColumn();
+            this.ag_OperatorUserID = new System.Data.DataColumn();
+            this.ag_OperatorDepartmentID = new System.Data.DataColumn();
+            this.ag_Remark = new System.Data.DataColumn();
+            this.ag_CancelDT = new System.Data.DataColumn();
+            this.ag_CancelReason = new System.Data.DataColumn();
+            this.ag_AgreementAuditNo = new System.Data.DataColumn();
+            this.UpdateUser = new System.Data.DataColumn();
+            this.ag_ConfirmUserID = new System.Data.DataColumn();
+            this.ConfirmUser = new System.Data.DataColumn();
+            this.ag_ConfirmDT = new System.Data.DataColumn();
+            this.OperatorDepartment = new System.Data.DataColumn();
+            ((System.ComponentModel.ISupportInitialize)(this.ultGrid)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ds)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.v_AgreementFinanceAndTax)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // ultGrid
+            // 
+            this.ultGrid.DataMember = _strTableName;
+            this.ultGrid.DataSource = this.ds;
+            appearance1.BackColor = System.Drawing.SystemColors.Window;
+            appearance1.BorderColor = System.Drawing.SystemColors.InactiveCaption;
+            this.ultGrid.DisplayLayout.Appearance = appearance1;
+            ultraGridColumn1.Header.VisiblePosition = 0;
+            ultraGridColumn2.Header.VisiblePosition = 2;
+            ultraGridColumn4.Header.VisiblePosition = 3;
+            ultraGridColumn5.Header.VisiblePosition = 4;
+            ultraGridColumn6.Header.VisiblePosition = 5;
+            ultraGridColumn7.Header.VisiblePosition = 6;
+            ultraGridColumn8.Header.VisiblePosition = 7;
+            ultraGridColumn9.Header.VisiblePosition = 8;
+            ultraGridColumn3.Header.VisiblePosition = 9;
+            ultraGridColumn10.Header.VisiblePosition = 10;
+            ultraGridColumn11.Header.VisiblePosition = 1;
+            ultraGridColumn12.Header.VisiblePosition = 11;
+            ultraGridColumn13.Header.VisiblePosition = 12;
+            ultraGridColumn14.Header.VisiblePosition = 13;
+            ultraGridColumn15.Header.VisiblePosition = 14;
+            ultraGridColumn16.Header.VisiblePosition = 15;
+            ultraGridColumn17.Header.VisiblePosition = 16;
+            ultraGridColumn18.Header.VisiblePosition = 17;
+            ultraGridColumn19.Header.VisiblePosition = 18;
+            ultraGridColumn21.Header.VisiblePosition = 19;
+            ultraGridColumn22.Header.VisiblePosition = 20;
+            ultraGridColumn23.Header.VisiblePosition = 21;
+            ultraGridColumn20.Header.VisiblePosition = 22;
+            ultraGridColumn24.Header.VisiblePosition = 23;
+            ultraGridColumn25.Header.VisiblePosition = 24;
+            ultraGridColumn26.Header.VisiblePosition = 25;
+            ultraGridBand1.Columns.AddRange(new object[] {
+            ultraGridColumn1,
+            ultraGridColumn2,
+            ultraGridColumn4,
+            ultraGridColumn5,
+            ultraGridColumn6,
+            ultraGridColumn7,
+            ultraGridColumn8,
+            ultraGridColumn9,
+            ultraGridColumn3,
+            ultraGridColumn10,
+            ultraGridColumn11,
+            ultraGridColumn12,
+            ultraGridColumn13,
+            ultraGridColumn14,
+            ultraGridColumn15,
+            ultraGridColumn16,
+            ultraGridColumn17,
+            ultraGridColumn18,
+            ultraGridColumn19,
+            ultraGridColumn21,
+            ultraGridColumn22,
+            ultraGridColumn23,
+            ultraGridColumn20,
+            ultraGridColumn24,
+            ultraGridColumn25,
+            ultraGridColumn26});
+            this.ultGrid.DisplayLayout.BandsSerializer.Add(ultraGridBand1);
+            this.ultGrid.DisplayLayout.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
+            this.ultGrid.DisplayLayout.CaptionVisible = Infragistics.Win.DefaultableBoolean.False;
+            this.ultGrid.DisplayLayout.GroupByBox.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
+            this.ultGrid.DisplayLayout.MaxColScrollRegions = 1;
+            this.ultGrid.DisplayLayout.MaxRowScrollRegions = 1;
+            appearance2.BackColor = System.Drawing.SystemColors.Window;
+            appearance2.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.ultGrid.DisplayLayout.Override.ActiveCellAppearance = appearance2;
+            appearance3.BackColor = System.Drawing.SystemColors.Highlight;
+            appearance3.ForeColor = System.Drawing.SystemColors.HighlightText;
+            this.ultGrid.DisplayLayout.Override.ActiveRowAppearance = appearance3;
+            this.ultGrid.DisplayLayout.Override.BorderStyleCell = Infragistics.Win.UIElementBorderStyle.Dotted;
+            this.ultGrid.DisplayLayout.Override.BorderStyleRow = Infragistics.Win.UIElementBorderStyle.Dotted;
+            appearance4.BackColor = System.Drawing.SystemColors.Window;
+            this.ultGrid.DisplayLayout.Override.CardAreaAppearance = appearance4;
+            appearance5.BorderColor = System.Drawing.Color.Silver;
+            appearance5.TextTrimming = Infragistics.Win.TextTrimming.EllipsisCharacter;
+            this.ultGrid.DisplayLayout.Override.CellAppearance = appearance5;
+            this.ultGrid.DisplayLayout.Override.CellClickAction = Infragistics.Win.UltraWinGrid.CellClickAction.RowSelect;
+            this.ultGrid.DisplayLayout.Override.CellPadding = 0;
+            appearance6.BackColor = System.Drawing.SystemColors.Control;
+            appearance6.BackColor2 = System.Drawing.SystemColors.ControlDark;
+            appearance6.BackGradientAlignment = Infragistics.Win.GradientAlignment.Element;
+            appearance6.BackGradientStyle = Infragistics.Win.GradientStyle.Horizontal;
+            appearance6.BorderColor = System.Drawing.SystemColors.Window;
+            this.ultGrid.DisplayLayout.Override.GroupByRowAppearance = appearance6;
+            appearance7.TextHAlignAsString = "Left";
+            this.ultGrid.DisplayLayout.Override.HeaderAppearance = appearance7;
+            this.ultGrid.DisplayLayout.Override.HeaderClickAction = Infragistics.Win.UltraWinGrid.HeaderClickAction.SortMulti;
+            this.ultGrid.DisplayLayout.Override.HeaderStyle = Infragistics.Win.HeaderStyle.WindowsXPCommand;
+            appearance8.BackColor = System.Drawing.SystemColors.Window;
+            appearance8.BorderColor = System.Drawing.Color.Silver;
+            this.ultGrid.DisplayLayout.Override.RowAppearance = appearance8;
+            this.ultGrid.DisplayLayout.Override.RowSelectors = Infragistics.Win.DefaultableBoolean.True;
+            appearance9.BackColor = System.Drawing.SystemColors.ControlLight;
+            this.ultGrid.DisplayLayout.Override.TemplateAddRowAppearance = appearance9;
+            this.ultGrid.DisplayLayout.ScrollBounds = Infragistics.Win.UltraWinGrid.ScrollBounds.ScrollToFill;
+            this.ultGrid.DisplayLayout.ScrollStyle = Infragistics.Win.UltraWinGrid.ScrollStyle.Immediate;
+            this.ultGrid.DisplayLayout.ViewStyleBand = Infragistics.Win.UltraWinGrid.ViewStyleBand.OutlookGroupBy;
+            this.ultGrid.DoubleClickRow += new Infragistics.Win.UltraWinGrid.DoubleClickRowEventHandler(this.ultGrid_DoubleClickRow);
+            // 
+            // ds
+            // 
+            this.ds.DataSetName = "NewDataSet";
+            this.ds.Tables.AddRange(new System.Data.DataTable[] {
+            this.v_AgreementFinanceAndTax});
+            // 
+            // v_AgreementFinanceAndTax
+            // 
+            this.v_AgreementFinanceAndTax.Columns.AddRange(new System.Data.DataColumn[] {
+            this.ag_AgreementID,
+            this.ag_CustomerID,
+            this.cm_FullName,
+            this.cm_Pinyin,
+            this.ag_CompanyID,
+            this.cp_Company,
+            this.ag_StartDT,
+            this.ag_EndDT,
+            this.ag_UpdateUserID,
+            this.ag_UpdateDT,
+            this.RemarkCount,
+            this.OperatorUser,
+            this.ag_CustomerAgreementNo,
+            this.ag_CompanyAgreementNo,
+            this.ag_BusinessCategoryID,
+            this.ag_OperatorUserID,
+            this.ag_OperatorDepartmentID,
+            this.ag_Remark,
+            this.ag_CancelDT,
+            this.ag_CancelReason,
+            this.ag_AgreementAuditNo,
+            this.UpdateUser,
+            this.ag_ConfirmUserID,
+            this.ConfirmUser,
+            this.ag_ConfirmDT,
+            this.OperatorDepartment});
+            this.v_AgreementFinanceAndTax.TableName = _strTableName;
+            // 
+            // ag_AgreementID
+            // 
+            this.ag_AgreementID.Caption = "编号";
+            this.ag_AgreementID.ColumnName = _strPrimaryKey;
+            this.ag_AgreementID.DataType = typeof(int);
+            // 
+            // ag_CustomerID
+            // 
+            this.ag_CustomerID.Caption = "客户编号";
+            this.ag_CustomerID.ColumnName = "ag_CustomerID";
+            this.ag_CustomerID.DataType = typeof(int);
+            // 
+            // cm_FullName
+            // 
+            this.cm_FullName.Caption = "客户名称";
+            this.cm_FullName.ColumnName = "cm_FullName";
+            // 
+            // cm_Pinyin
+            // 
+            this.cm_Pinyin.Caption = "助记码";
+            this.cm_Pinyin.ColumnName = "cm_Pinyin";
+            // 
+            // ag_CompanyID
+            // 
+            this.ag_CompanyID.Caption = "所属公司编号";
+            this.ag_CompanyID.ColumnName = "ag_CompanyID";
+            this.ag_CompanyID.DataType = typeof(int);
+            // 
+            // cp_Company
+            // 
+            this.cp_Company.Caption = "所属公司";
+            this.cp_Company.ColumnName = "cp_Company";
+            // 
+            // ag_StartDT
+            // 
+            this.ag_StartDT.Caption = "协议起始日期";
+            this.ag_StartDT.ColumnName = "ag_StartDT";
+            this.ag_StartDT.DataType = typeof(System.DateTime);
+            // 
+            // ag_EndDT
+            // 
+            this.ag_EndDT.Caption = "协议结束日期";
+            this.ag_EndDT.ColumnName = "ag_EndDT";
+            this.ag_EndDT.DataType = typeof(System.DateTime);
+            // 
+            // ag_UpdateUserID
+            // 
+            this.ag_UpdateUserID.Caption = "更新人编号";
+            this.ag_UpdateUserID.ColumnName = "ag_UpdateUserID";
+            this.ag_UpdateUserID.DataType = typeof(int);
+            // 
+            // ag_UpdateDT
+            // 
+            this.ag_UpdateDT.Caption = "更新日期";
+            this.ag_UpdateDT.ColumnName = "ag_UpdateDT";
+            this.ag_UpdateDT.DataType = typeof(System.DateTime);
+            // 
+            // RemarkCount
+            // 
+            this.RemarkCount.Caption = "附言";
+            this.RemarkCount.ColumnName = "RemarkCount";
+            this.RemarkCount.DataType = typeof(int);
+            // 
+            // OperatorUser
+            // 
+            this.OperatorUser.Caption = "经办人";
+            this.OperatorUser.ColumnName = "OperatorUser";
+            // 
+            // ag_CustomerAgreementNo
+            // 
+            this.ag_CustomerAgreementNo.Caption = "客户协议号";
+            this.ag_CustomerAgreementNo.ColumnName = "ag_CustomerAgreementNo";
+            // 
+            // ag_CompanyAgreementNo
+            // 
+            this.ag_CompanyAgreementNo.Caption = "公司协议号";
+            this.ag_CompanyAgreementNo.ColumnName = "ag_CompanyAgreementNo";
+            // 
+            // ag_BusinessCategoryID
+            // 
+            this.ag_BusinessCategoryID.Caption = "业务类别编号";
+            this.ag_BusinessCategoryID.ColumnName = "ag_BusinessCategoryID";
+            this.ag_BusinessCategoryID.DataType = typeof(int);
+            // 
+            // ag_OperatorUserID
+            // 
+            this.ag_OperatorUserID.Caption = "经办人编号";
+            this.ag_OperatorUserID.ColumnName = "ag_OperatorUserID";
+            this.ag_OperatorUserID.DataType = typeof(int);
+            // 
+            // ag_OperatorDepartmentID
+            // 
+            this.ag_OperatorDepartmentID.Caption = "经办人部门编号";
+            this.ag_OperatorDepartmentID.ColumnName = "ag_OperatorDepartmentID";
+            this.ag_OperatorDepartmentID.DataType = typeof(int);
+            // 
+            // ag_Remark
+            // 
+            this.ag_Remark.Caption = "备注";
+            this.ag_Remark.ColumnName = "ag_Remark";
+            // 
+            // ag_CancelDT
+            // 
+            this.ag_CancelDT.Caption = "协议终止日期";
+            this.ag_CancelDT.ColumnName = "ag_CancelDT";
+            this.ag_CancelDT.DataType = typeof(System.DateTime);
+            // 
+            // ag_CancelReason
+            // 
+            this.ag_CancelReason.Caption = "协议终止原因";
+            this.ag_CancelReason.ColumnName = "ag_CancelReason";
+            // 
+            // ag_AgreementAuditNo
+            // 
+            this.ag_AgreementAuditNo.Caption = "协议评审流转编号";
+            this.ag_AgreementAuditNo.ColumnName = "ag_AgreementAuditNo";
+            // 
+            // UpdateUser
+            // 
+            this.UpdateUser.Caption = "更新人";
+            this.UpdateUser.ColumnName = "UpdateUser";
+            // 
+            // ag_ConfirmUserID
+            // 
+            this.ag_ConfirmUserID.Caption = "确认人编号";
+            this.ag_ConfirmUserID.ColumnName = "ag_ConfirmUserID";
+            this.ag_ConfirmUserID.DataType = typeof(int);
+            // 
+            // ConfirmUser
+            // 
+            this.ConfirmUser.Caption = "确认人";
+            this.ConfirmUser.ColumnName = "ConfirmUser";
+            // 
+            // ag_ConfirmDT
+            // 
+            this.ag_ConfirmDT.Caption = "确认日期";
+            this.ag_ConfirmDT.ColumnName = "ag_ConfirmDT";
+            this.ag_ConfirmDT.DataType = typeof(System.DateTime);
+            // 
+            // OperatorDepartment
+            // 
+            this.OperatorDepartment.Caption = "经办人部门";
+            this.OperatorDepartment.ColumnName = "OperatorDepartment";
+            // 
+            // frmAgreementFinanceAndTax
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(784, 562);
+            this.Name = "frmAgreementFinanceAndTax";
+            this.Text = "财税咨询";
+            ((System.ComponentModel.ISupportInitialize)(this.ultGrid)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ds)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.v_AgreementFinanceAndTax)).EndInit();
+            this.ResumeLayout(false);
+
+        }
+
+        #endregion
+
+        // 表名
+        private const string _strTableName = "v_AgreementFinanceAndTax";
+
+        // 主键
+        private const string _strPrimaryKey = "ag_AgreementID";
+
+        // 查询方法
+        private const string _strQueryMethod = "Galaxy.Server.Pisces.AgreementOthers.QueryAgreementFinanceAndTax";
+
+        // 删除方法
+        private const string _strDeleteMethod = "Galaxy.Server.Pisces.AgreementOthers.DeleteAgreement";
+
+        // 附件分类
+        private const string _strRemarkCategory = "协议信息";
+
+        private System.Data.DataSet ds;
+        private System.Data.DataTable v_AgreementFinanceAndTax;
+        private System.Data.DataColumn ag_AgreementID;
+        private System.Data.DataColumn ag_CustomerID;
+        private System.Data.DataColumn cm_FullName;
+        private System.Data.DataColumn cm_Pinyin;
+        private System.Data.DataColumn ag_CompanyID;
+        private System.Data.DataColumn cp_Company;
+        private System.Data.DataColumn ag_StartDT;
+        private System.Data.DataColumn ag_EndDT;
+        private System.Data.DataColumn ag_UpdateUserID;
+        private System.Data.DataColumn ag_UpdateDT;
+        private System.Data.DataColumn RemarkCount;
+        private System.Data.DataColumn OperatorUser;
+        private System.Data.DataColumn ag_CustomerAgreementNo;
+        private System.Data.DataColumn ag_CompanyAgreementNo;
+        private System.Data.DataColumn ag_BusinessCategoryID;
+        private System.Data.DataColumn ag_OperatorUserID;
+        private System.Data.DataColumn ag_OperatorDepartmentID;
+        private System.Data.DataColumn ag_Remark;
+        private System.Data.DataColumn ag_CancelDT;
+        private System.Data.DataColumn ag_CancelReason;
+        private System.Data.DataColumn ag_AgreementAuditNo;
+        private System.Data.DataColumn UpdateUser;
+        private System.Data.DataColumn ag_ConfirmUserID;
+        private System.Data.DataColumn ConfirmUser;
+        private System.Data.DataColumn ag_ConfirmDT;
+        private System.Data.DataColumn OperatorDepartment;
+    }
+}

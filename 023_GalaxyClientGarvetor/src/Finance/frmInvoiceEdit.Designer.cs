@@ -1,0 +1,596 @@
+namespace Galaxy.Client.Garvetor.Finance
+{
+    partial class frmInvoiceEdit
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        private void InitializeComponent()
+        {
+            Infragistics.Win.Appearance appearance1 = new Infragistics.Win.Appearance();
+            Infragistics.Win.UltraWinGrid.UltraGridBand ultraGridBand1 = new Infragistics.Win.UltraWinGrid.UltraGridBand("发票明细", -1);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn1 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("描述");
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn2 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("数量");
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn3 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("单价");
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn4 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("金额");
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn5 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("税额");
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn6 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("税率");
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn7 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("价税合计");
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn8 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("规格型号");
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn9 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("单位");
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn10 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("合同ID");
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn11 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("公司合同号");
+            Infragistics.Win.Appearance appearance2 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance3 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance4 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance5 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance6 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance7 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance8 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance9 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance10 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance11 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance12 = new Infragistics.Win.Appearance();
+            this.panel2 = new System.Windows.Forms.Panel();
+            this.infoInvoiceDT = new Infragistics.Win.UltraWinEditors.UltraDateTimeEditor();
+            this.label10 = new System.Windows.Forms.Label();
+            this.infoTotal = new Infragistics.Win.UltraWinEditors.UltraNumericEditor();
+            this.label8 = new System.Windows.Forms.Label();
+            this.infoTax = new Infragistics.Win.UltraWinEditors.UltraNumericEditor();
+            this.label4 = new System.Windows.Forms.Label();
+            this.infoAmount = new Infragistics.Win.UltraWinEditors.UltraNumericEditor();
+            this.infoBusCategory = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+            this.infoInvCategory = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+            this.label1 = new System.Windows.Forms.Label();
+            this.label12 = new System.Windows.Forms.Label();
+            this.infoInvID = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+            this.infoInvoiceRemark = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+            this.label2 = new System.Windows.Forms.Label();
+            this.label11 = new System.Windows.Forms.Label();
+            this.infoCompany = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+            this.label3 = new System.Windows.Forms.Label();
+            this.infoDesc = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+            this.infoCustomer = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+            this.label9 = new System.Windows.Forms.Label();
+            this.label5 = new System.Windows.Forms.Label();
+            this.label7 = new System.Windows.Forms.Label();
+            this.label6 = new System.Windows.Forms.Label();
+            this.infoInvoiceNo = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+            this.ultGrid = new Infragistics.Win.UltraWinGrid.UltraGrid();
+            this.ds = new System.Data.DataSet();
+            this.dataTable2 = new System.Data.DataTable();
+            this.dataColumn18 = new System.Data.DataColumn();
+            this.dataColumn19 = new System.Data.DataColumn();
+            this.dataColumn21 = new System.Data.DataColumn();
+            this.dataColumn22 = new System.Data.DataColumn();
+            this.dataColumn17 = new System.Data.DataColumn();
+            this.dataColumn20 = new System.Data.DataColumn();
+            this.dataColumn23 = new System.Data.DataColumn();
+            this.dataColumn1 = new System.Data.DataColumn();
+            this.dataColumn2 = new System.Data.DataColumn();
+            this.dataColumn3 = new System.Data.DataColumn();
+            this.dataColumn4 = new System.Data.DataColumn();
+            this.panel1.SuspendLayout();
+            this.panel2.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.infoInvoiceDT)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.infoTotal)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.infoTax)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.infoAmount)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.infoBusCategory)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.infoInvCategory)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.infoInvID)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.infoInvoiceRemark)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.infoCompany)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.infoDesc)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.infoCustomer)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.infoInvoiceNo)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ultGrid)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ds)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dataTable2)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // panel1
+            // 
+            this.panel1.Controls.Add(this.ultGrid);
+            this.panel1.Controls.Add(this.panel2);
+            this.panel1.Size = new System.Drawing.Size(904, 496);
+            this.panel1.Controls.SetChildIndex(this.panel2, 0);
+            this.panel1.Controls.SetChildIndex(this.ultGrid, 0);
+            // 
+            // panel2
+            // 
+            this.panel2.Controls.Add(this.infoInvoiceDT);
+            this.panel2.Controls.Add(this.label10);
+            this.panel2.Controls.Add(this.infoTotal);
+            this.panel2.Controls.Add(this.label8);
+            this.panel2.Controls.Add(this.infoTax);
+            this.panel2.Controls.Add(this.label4);
+            this.panel2.Controls.Add(this.infoAmount);
+            this.panel2.Controls.Add(this.infoBusCategory);
+            this.panel2.Controls.Add(this.infoInvCategory);
+            this.panel2.Controls.Add(this.label1);
+            this.panel2.Controls.Add(this.label12);
+            this.panel2.Controls.Add(this.infoInvID);
+            this.panel2.Controls.Add(this.infoInvoiceRemark);
+            this.panel2.Controls.Add(this.label2);
+            this.panel2.Controls.Add(this.label11);
+            this.panel2.Controls.Add(this.infoCompany);
+            this.panel2.Controls.Add(this.label3);
+            this.panel2.Controls.Add(this.infoDesc);
+            this.panel2.Controls.Add(this.infoCustomer);
+            this.panel2.Controls.Add(this.label9);
+            this.panel2.Controls.Add(this.label5);
+            this.panel2.Controls.Add(this.label7);
+            this.panel2.Controls.Add(this.label6);
+            this.panel2.Controls.Add(this.infoInvoiceNo);
+            this.panel2.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panel2.Location = new System.Drawing.Point(0, 0);
+            this.panel2.Name = "panel2";
+            this.panel2.Size = new System.Drawing.Size(900, 196);
+            this.panel2.TabIndex = 54;
+            // 
+            // infoInvoiceDT
+            // 
+            this.infoInvoiceDT.Location = new System.Drawing.Point(284, 69);
+            this.infoInvoiceDT.Name = "infoInvoiceDT";
+            this.infoInvoiceDT.PromptChar = ' ';
+            this.infoInvoiceDT.Size = new System.Drawing.Size(114, 22);
+            this.infoInvoiceDT.TabIndex = 59;
+            // 
+            // label10
+            // 
+            this.label10.Location = new System.Drawing.Point(437, 161);
+            this.label10.Name = "label10";
+            this.label10.Size = new System.Drawing.Size(60, 19);
+            this.label10.TabIndex = 58;
+            this.label10.Text = "价税合计";
+            this.label10.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // infoTotal
+            // 
+            this.infoTotal.Location = new System.Drawing.Point(505, 161);
+            this.infoTotal.Name = "infoTotal";
+            this.infoTotal.NumericType = Infragistics.Win.UltraWinEditors.NumericType.Double;
+            this.infoTotal.PromptChar = ' ';
+            this.infoTotal.ReadOnly = true;
+            this.infoTotal.Size = new System.Drawing.Size(115, 22);
+            this.infoTotal.TabIndex = 57;
+            // 
+            // label8
+            // 
+            this.label8.Location = new System.Drawing.Point(215, 161);
+            this.label8.Name = "label8";
+            this.label8.Size = new System.Drawing.Size(60, 19);
+            this.label8.TabIndex = 56;
+            this.label8.Text = "税额";
+            this.label8.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // infoTax
+            // 
+            this.infoTax.Location = new System.Drawing.Point(283, 161);
+            this.infoTax.Name = "infoTax";
+            this.infoTax.NumericType = Infragistics.Win.UltraWinEditors.NumericType.Double;
+            this.infoTax.PromptChar = ' ';
+            this.infoTax.ReadOnly = true;
+            this.infoTax.Size = new System.Drawing.Size(115, 22);
+            this.infoTax.TabIndex = 55;
+            // 
+            // label4
+            // 
+            this.label4.Location = new System.Drawing.Point(26, 162);
+            this.label4.Name = "label4";
+            this.label4.Size = new System.Drawing.Size(60, 19);
+            this.label4.TabIndex = 54;
+            this.label4.Text = "金额";
+            this.label4.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // infoAmount
+            // 
+            this.infoAmount.Location = new System.Drawing.Point(94, 162);
+            this.infoAmount.Name = "infoAmount";
+            this.infoAmount.NumericType = Infragistics.Win.UltraWinEditors.NumericType.Double;
+            this.infoAmount.PromptChar = ' ';
+            this.infoAmount.ReadOnly = true;
+            this.infoAmount.Size = new System.Drawing.Size(115, 22);
+            this.infoAmount.TabIndex = 53;
+            // 
+            // infoBusCategory
+            // 
+            this.infoBusCategory.Location = new System.Drawing.Point(505, 14);
+            this.infoBusCategory.Name = "infoBusCategory";
+            this.infoBusCategory.ReadOnly = true;
+            this.infoBusCategory.Size = new System.Drawing.Size(271, 22);
+            this.infoBusCategory.TabIndex = 41;
+            // 
+            // infoInvCategory
+            // 
+            this.infoInvCategory.Location = new System.Drawing.Point(283, 15);
+            this.infoInvCategory.Name = "infoInvCategory";
+            this.infoInvCategory.ReadOnly = true;
+            this.infoInvCategory.Size = new System.Drawing.Size(115, 22);
+            this.infoInvCategory.TabIndex = 52;
+            // 
+            // label1
+            // 
+            this.label1.Location = new System.Drawing.Point(32, 16);
+            this.label1.Name = "label1";
+            this.label1.Size = new System.Drawing.Size(60, 19);
+            this.label1.TabIndex = 26;
+            this.label1.Text = "发票ID";
+            this.label1.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // label12
+            // 
+            this.label12.Location = new System.Drawing.Point(219, 16);
+            this.label12.Name = "label12";
+            this.label12.Size = new System.Drawing.Size(60, 19);
+            this.label12.TabIndex = 51;
+            this.label12.Text = "发票类型";
+            this.label12.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // infoInvID
+            // 
+            this.infoInvID.Location = new System.Drawing.Point(94, 15);
+            this.infoInvID.Name = "infoInvID";
+            this.infoInvID.ReadOnly = true;
+            this.infoInvID.Size = new System.Drawing.Size(115, 22);
+            this.infoInvID.TabIndex = 27;
+            // 
+            // infoInvoiceRemark
+            // 
+            this.infoInvoiceRemark.Location = new System.Drawing.Point(94, 125);
+            this.infoInvoiceRemark.Name = "infoInvoiceRemark";
+            this.infoInvoiceRemark.Size = new System.Drawing.Size(682, 22);
+            this.infoInvoiceRemark.TabIndex = 50;
+            // 
+            // label2
+            // 
+            this.label2.Location = new System.Drawing.Point(443, 42);
+            this.label2.Name = "label2";
+            this.label2.Size = new System.Drawing.Size(60, 19);
+            this.label2.TabIndex = 28;
+            this.label2.Text = "所属公司";
+            this.label2.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // label11
+            // 
+            this.label11.Location = new System.Drawing.Point(26, 125);
+            this.label11.Name = "label11";
+            this.label11.Size = new System.Drawing.Size(66, 19);
+            this.label11.TabIndex = 49;
+            this.label11.Text = "备注(发票)";
+            this.label11.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // infoCompany
+            // 
+            this.infoCompany.Location = new System.Drawing.Point(505, 41);
+            this.infoCompany.Name = "infoCompany";
+            this.infoCompany.ReadOnly = true;
+            this.infoCompany.Size = new System.Drawing.Size(271, 22);
+            this.infoCompany.TabIndex = 30;
+            // 
+            // label3
+            // 
+            this.label3.Location = new System.Drawing.Point(32, 43);
+            this.label3.Name = "label3";
+            this.label3.Size = new System.Drawing.Size(60, 19);
+            this.label3.TabIndex = 31;
+            this.label3.Text = "客户名称";
+            this.label3.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // infoDesc
+            // 
+            this.infoDesc.Location = new System.Drawing.Point(94, 97);
+            this.infoDesc.Name = "infoDesc";
+            this.infoDesc.Size = new System.Drawing.Size(682, 22);
+            this.infoDesc.TabIndex = 46;
+            // 
+            // infoCustomer
+            // 
+            this.infoCustomer.Location = new System.Drawing.Point(94, 42);
+            this.infoCustomer.Name = "infoCustomer";
+            this.infoCustomer.ReadOnly = true;
+            this.infoCustomer.Size = new System.Drawing.Size(304, 22);
+            this.infoCustomer.TabIndex = 32;
+            // 
+            // label9
+            // 
+            this.label9.Location = new System.Drawing.Point(32, 98);
+            this.label9.Name = "label9";
+            this.label9.Size = new System.Drawing.Size(60, 19);
+            this.label9.TabIndex = 45;
+            this.label9.Text = "备注";
+            this.label9.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // label5
+            // 
+            this.label5.Location = new System.Drawing.Point(218, 70);
+            this.label5.Name = "label5";
+            this.label5.Size = new System.Drawing.Size(60, 19);
+            this.label5.TabIndex = 36;
+            this.label5.Text = "开票日期";
+            this.label5.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // label7
+            // 
+            this.label7.Location = new System.Drawing.Point(443, 15);
+            this.label7.Name = "label7";
+            this.label7.Size = new System.Drawing.Size(60, 19);
+            this.label7.TabIndex = 40;
+            this.label7.Text = "业务类型";
+            this.label7.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // label6
+            // 
+            this.label6.Location = new System.Drawing.Point(32, 70);
+            this.label6.Name = "label6";
+            this.label6.Size = new System.Drawing.Size(60, 19);
+            this.label6.TabIndex = 38;
+            this.label6.Text = "发票号码";
+            this.label6.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // infoInvoiceNo
+            // 
+            this.infoInvoiceNo.Location = new System.Drawing.Point(94, 69);
+            this.infoInvoiceNo.Name = "infoInvoiceNo";
+            this.infoInvoiceNo.Size = new System.Drawing.Size(115, 22);
+            this.infoInvoiceNo.TabIndex = 39;
+            // 
+            // ultGrid
+            // 
+            this.ultGrid.DataMember = "发票明细";
+            this.ultGrid.DataSource = this.ds;
+            appearance1.BackColor = System.Drawing.SystemColors.Window;
+            appearance1.BorderColor = System.Drawing.SystemColors.InactiveCaption;
+            this.ultGrid.DisplayLayout.Appearance = appearance1;
+            ultraGridColumn1.Header.VisiblePosition = 0;
+            ultraGridColumn1.Width = 208;
+            ultraGridColumn2.Header.VisiblePosition = 4;
+            ultraGridColumn3.Header.VisiblePosition = 5;
+            ultraGridColumn4.Header.VisiblePosition = 6;
+            ultraGridColumn5.Header.VisiblePosition = 7;
+            ultraGridColumn6.Header.VisiblePosition = 8;
+            ultraGridColumn6.Width = 45;
+            ultraGridColumn7.Header.VisiblePosition = 9;
+            ultraGridColumn8.Header.VisiblePosition = 2;
+            ultraGridColumn8.Width = 135;
+            ultraGridColumn9.Header.VisiblePosition = 3;
+            ultraGridColumn9.Width = 63;
+            ultraGridColumn10.Header.VisiblePosition = 10;
+            ultraGridColumn11.Header.VisiblePosition = 1;
+            ultraGridColumn11.Width = 190;
+            ultraGridBand1.Columns.AddRange(new object[] {
+            ultraGridColumn1,
+            ultraGridColumn2,
+            ultraGridColumn3,
+            ultraGridColumn4,
+            ultraGridColumn5,
+            ultraGridColumn6,
+            ultraGridColumn7,
+            ultraGridColumn8,
+            ultraGridColumn9,
+            ultraGridColumn10,
+            ultraGridColumn11});
+            this.ultGrid.DisplayLayout.BandsSerializer.Add(ultraGridBand1);
+            this.ultGrid.DisplayLayout.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
+            this.ultGrid.DisplayLayout.CaptionVisible = Infragistics.Win.DefaultableBoolean.False;
+            appearance2.BackColor = System.Drawing.SystemColors.ActiveBorder;
+            appearance2.BackColor2 = System.Drawing.SystemColors.ControlDark;
+            appearance2.BackGradientStyle = Infragistics.Win.GradientStyle.Vertical;
+            appearance2.BorderColor = System.Drawing.SystemColors.Window;
+            this.ultGrid.DisplayLayout.GroupByBox.Appearance = appearance2;
+            appearance3.ForeColor = System.Drawing.SystemColors.GrayText;
+            this.ultGrid.DisplayLayout.GroupByBox.BandLabelAppearance = appearance3;
+            this.ultGrid.DisplayLayout.GroupByBox.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
+            appearance4.BackColor = System.Drawing.SystemColors.ControlLightLight;
+            appearance4.BackColor2 = System.Drawing.SystemColors.Control;
+            appearance4.BackGradientStyle = Infragistics.Win.GradientStyle.Elliptical;
+            appearance4.ForeColor = System.Drawing.SystemColors.GrayText;
+            this.ultGrid.DisplayLayout.GroupByBox.PromptAppearance = appearance4;
+            this.ultGrid.DisplayLayout.MaxColScrollRegions = 1;
+            this.ultGrid.DisplayLayout.MaxRowScrollRegions = 1;
+            appearance5.BackColor = System.Drawing.SystemColors.Window;
+            appearance5.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.ultGrid.DisplayLayout.Override.ActiveCellAppearance = appearance5;
+            appearance6.BackColor = System.Drawing.SystemColors.Highlight;
+            appearance6.ForeColor = System.Drawing.SystemColors.HighlightText;
+            this.ultGrid.DisplayLayout.Override.ActiveRowAppearance = appearance6;
+            this.ultGrid.DisplayLayout.Override.BorderStyleCell = Infragistics.Win.UIElementBorderStyle.Dotted;
+            this.ultGrid.DisplayLayout.Override.BorderStyleRow = Infragistics.Win.UIElementBorderStyle.Dotted;
+            appearance7.BackColor = System.Drawing.SystemColors.Window;
+            this.ultGrid.DisplayLayout.Override.CardAreaAppearance = appearance7;
+            appearance8.BorderColor = System.Drawing.Color.Silver;
+            appearance8.TextTrimming = Infragistics.Win.TextTrimming.EllipsisCharacter;
+            this.ultGrid.DisplayLayout.Override.CellAppearance = appearance8;
+            this.ultGrid.DisplayLayout.Override.CellClickAction = Infragistics.Win.UltraWinGrid.CellClickAction.EditAndSelectText;
+            this.ultGrid.DisplayLayout.Override.CellPadding = 0;
+            appearance9.BackColor = System.Drawing.SystemColors.Control;
+            appearance9.BackColor2 = System.Drawing.SystemColors.ControlDark;
+            appearance9.BackGradientAlignment = Infragistics.Win.GradientAlignment.Element;
+            appearance9.BackGradientStyle = Infragistics.Win.GradientStyle.Elliptical;
+            appearance9.BorderColor = System.Drawing.SystemColors.Window;
+            this.ultGrid.DisplayLayout.Override.GroupByRowAppearance = appearance9;
+            appearance10.TextHAlignAsString = "Left";
+            this.ultGrid.DisplayLayout.Override.HeaderAppearance = appearance10;
+            this.ultGrid.DisplayLayout.Override.HeaderClickAction = Infragistics.Win.UltraWinGrid.HeaderClickAction.SortMulti;
+            this.ultGrid.DisplayLayout.Override.HeaderStyle = Infragistics.Win.HeaderStyle.WindowsXPCommand;
+            appearance11.BackColor = System.Drawing.SystemColors.Window;
+            appearance11.BorderColor = System.Drawing.Color.Silver;
+            this.ultGrid.DisplayLayout.Override.RowAppearance = appearance11;
+            this.ultGrid.DisplayLayout.Override.RowSelectors = Infragistics.Win.DefaultableBoolean.False;
+            appearance12.BackColor = System.Drawing.SystemColors.ControlLight;
+            this.ultGrid.DisplayLayout.Override.TemplateAddRowAppearance = appearance12;
+            this.ultGrid.DisplayLayout.ScrollBounds = Infragistics.Win.UltraWinGrid.ScrollBounds.ScrollToFill;
+            this.ultGrid.DisplayLayout.ScrollStyle = Infragistics.Win.UltraWinGrid.ScrollStyle.Immediate;
+            this.ultGrid.DisplayLayout.ViewStyleBand = Infragistics.Win.UltraWinGrid.ViewStyleBand.OutlookGroupBy;
+            this.ultGrid.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.ultGrid.Location = new System.Drawing.Point(0, 196);
+            this.ultGrid.Name = "ultGrid";
+            this.ultGrid.Size = new System.Drawing.Size(900, 270);
+            this.ultGrid.TabIndex = 55;
+            this.ultGrid.Text = "ultraGrid1";
+            // 
+            // ds
+            // 
+            this.ds.DataSetName = "NewDataSet";
+            this.ds.Tables.AddRange(new System.Data.DataTable[] {
+            this.dataTable2});
+            // 
+            // dataTable2
+            // 
+            this.dataTable2.Columns.AddRange(new System.Data.DataColumn[] {
+            this.dataColumn18,
+            this.dataColumn19,
+            this.dataColumn21,
+            this.dataColumn22,
+            this.dataColumn17,
+            this.dataColumn20,
+            this.dataColumn23,
+            this.dataColumn1,
+            this.dataColumn2,
+            this.dataColumn3,
+            this.dataColumn4});
+            this.dataTable2.TableName = "发票明细";
+            // 
+            // dataColumn18
+            // 
+            this.dataColumn18.Caption = "描述";
+            this.dataColumn18.ColumnName = "描述";
+            // 
+            // dataColumn19
+            // 
+            this.dataColumn19.Caption = "数量";
+            this.dataColumn19.ColumnName = "数量";
+            this.dataColumn19.DataType = typeof(decimal);
+            // 
+            // dataColumn21
+            // 
+            this.dataColumn21.Caption = "单价";
+            this.dataColumn21.ColumnName = "单价";
+            this.dataColumn21.DataType = typeof(decimal);
+            // 
+            // dataColumn22
+            // 
+            this.dataColumn22.Caption = "金额";
+            this.dataColumn22.ColumnName = "金额";
+            this.dataColumn22.DataType = typeof(decimal);
+            // 
+            // dataColumn17
+            // 
+            this.dataColumn17.Caption = "税额";
+            this.dataColumn17.ColumnName = "税额";
+            this.dataColumn17.DataType = typeof(decimal);
+            // 
+            // dataColumn20
+            // 
+            this.dataColumn20.Caption = "税率";
+            this.dataColumn20.ColumnName = "税率";
+            this.dataColumn20.DataType = typeof(decimal);
+            // 
+            // dataColumn23
+            // 
+            this.dataColumn23.ColumnName = "价税合计";
+            this.dataColumn23.DataType = typeof(decimal);
+            // 
+            // dataColumn1
+            // 
+            this.dataColumn1.ColumnName = "规格型号";
+            // 
+            // dataColumn2
+            // 
+            this.dataColumn2.ColumnName = "单位";
+            // 
+            // dataColumn3
+            // 
+            this.dataColumn3.ColumnName = "合同ID";
+            this.dataColumn3.DataType = typeof(int);
+            // 
+            // dataColumn4
+            // 
+            this.dataColumn4.ColumnName = "公司合同号";
+            // 
+            // frmInvoiceEdit
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(904, 528);
+            this.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Name = "frmInvoiceEdit";
+            this.Text = "发票";
+            this.panel1.ResumeLayout(false);
+            this.panel1.PerformLayout();
+            this.panel2.ResumeLayout(false);
+            this.panel2.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.infoInvoiceDT)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.infoTotal)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.infoTax)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.infoAmount)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.infoBusCategory)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.infoInvCategory)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.infoInvID)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.infoInvoiceRemark)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.infoCompany)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.infoDesc)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.infoCustomer)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.infoInvoiceNo)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ultGrid)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ds)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dataTable2)).EndInit();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
+        }
+
+        #endregion
+
+        private Infragistics.Win.UltraWinGrid.UltraGrid ultGrid;
+        private System.Windows.Forms.Panel panel2;
+        private Infragistics.Win.UltraWinEditors.UltraTextEditor infoBusCategory;
+        private Infragistics.Win.UltraWinEditors.UltraTextEditor infoInvCategory;
+        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label label12;
+        private Infragistics.Win.UltraWinEditors.UltraTextEditor infoInvID;
+        private Infragistics.Win.UltraWinEditors.UltraTextEditor infoInvoiceRemark;
+        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.Label label11;
+        private Infragistics.Win.UltraWinEditors.UltraTextEditor infoCompany;
+        private System.Windows.Forms.Label label3;
+        private Infragistics.Win.UltraWinEditors.UltraTextEditor infoDesc;
+        private Infragistics.Win.UltraWinEditors.UltraTextEditor infoCustomer;
+        private System.Windows.Forms.Label label9;
+        private System.Windows.Forms.Label label5;
+        private System.Windows.Forms.Label label7;
+        private System.Windows.Forms.Label label6;
+        private Infragistics.Win.UltraWinEditors.UltraTextEditor infoInvoiceNo;
+        private System.Data.DataSet ds;
+        private System.Data.DataTable dataTable2;
+        private System.Data.DataColumn dataColumn18;
+        private System.Data.DataColumn dataColumn19;
+        private System.Data.DataColumn dataColumn21;
+        private System.Data.DataColumn dataColumn22;
+        private System.Data.DataColumn dataColumn17;
+        private System.Data.DataColumn dataColumn20;
+        private System.Data.DataColumn dataColumn23;
+        private System.Data.DataColumn dataColumn1;
+        private System.Data.DataColumn dataColumn2;
+        private System.Windows.Forms.Label label8;
+        private Infragistics.Win.UltraWinEditors.UltraNumericEditor infoTax;
+        private System.Windows.Forms.Label label4;
+        private Infragistics.Win.UltraWinEditors.UltraNumericEditor infoAmount;
+        private System.Windows.Forms.Label label10;
+        private Infragistics.Win.UltraWinEditors.UltraNumericEditor infoTotal;
+        private Infragistics.Win.UltraWinEditors.UltraDateTimeEditor infoInvoiceDT;
+        private System.Data.DataColumn dataColumn3;
+        private System.Data.DataColumn dataColumn4;
+    }
+}

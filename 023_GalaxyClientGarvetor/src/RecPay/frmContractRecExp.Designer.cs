@@ -1,0 +1,214 @@
+namespace Galaxy.Client.Garvetor.RecPay
+{
+    public class frmContractRecExp : frmContractRec
+    {
+        private System.ComponentModel.IContainer components = null;
+        public frmContractRecExp()
+        {
+            //初始化
+            this.InitializeComponent();
+            //初始化格
+            this.INITFORM("exp");
+        }
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (this.components != null))
+            {
+                this.components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+        #region 窗体设计器生成的代码
+        private void InitializeComponent()
+        {
+            Infragistics.Win.Appearance appearance1 = new Infragistics.Win.Appearance();
+            Infragistics.Win.UltraWinGrid.UltraGridBand ultraGridBand1 = new Infragistics.Win.UltraWinGrid.UltraGridBand("v_BusinessRec", -1);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn3 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("业务应收ID");
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn5 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("客户ID");
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn32 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("客户名称");
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn35 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("客户助记码");
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn37 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("所属公司ID");
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn39 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("所属公司");
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn41 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("业务类型ID");
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn1 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("业务类型");
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn7 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("合同ID");
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn9 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("公司合同号");
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn2 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("收入项目ID");
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn11 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("收入项目");
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn13 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("货币");
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn15 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("金额");
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn17 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("最终金额");
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn19 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("调整原因");
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn21 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("已开票金额");
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn4 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("更新人ID");
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn25 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("更新人");
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn27 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("更新时间");
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn29 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("部门ID");
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn33 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("部门");
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn43 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("合同支出ID");
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn16 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("业务员ID");
+            Infragistics.Win.Appearance appearance2 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance3 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance4 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance5 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance6 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance7 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance8 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance9 = new Infragistics.Win.Appearance();
+            ((System.ComponentModel.ISupportInitialize)(this.ultGrid)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // grpQuickQuery
+            // 
+            this.grpQuickQuery.Size = new System.Drawing.Size(843, 79);
+            // 
+            // ultGrid
+            // 
+            appearance1.BackColor = System.Drawing.SystemColors.Window;
+            appearance1.BorderColor = System.Drawing.SystemColors.InactiveCaption;
+            this.ultGrid.DisplayLayout.Appearance = appearance1;
+            ultraGridColumn3.Header.VisiblePosition = 0;
+            ultraGridColumn5.Header.VisiblePosition = 4;
+            ultraGridColumn5.Hidden = true;
+            ultraGridColumn32.Header.VisiblePosition = 2;
+            ultraGridColumn32.Width = 187;
+            ultraGridColumn35.Header.VisiblePosition = 7;
+            ultraGridColumn35.Hidden = true;
+            ultraGridColumn37.Header.VisiblePosition = 22;
+            ultraGridColumn37.Hidden = true;
+            ultraGridColumn39.Header.VisiblePosition = 21;
+            ultraGridColumn39.Width = 117;
+            ultraGridColumn41.Header.VisiblePosition = 3;
+            ultraGridColumn41.Hidden = true;
+            ultraGridColumn1.Header.VisiblePosition = 1;
+            ultraGridColumn1.Width = 93;
+            ultraGridColumn7.Header.VisiblePosition = 5;
+            ultraGridColumn7.Width = 114;
+            ultraGridColumn9.Header.VisiblePosition = 6;
+            ultraGridColumn9.Width = 130;
+            ultraGridColumn2.Header.VisiblePosition = 8;
+            ultraGridColumn2.Hidden = true;
+            ultraGridColumn11.Header.VisiblePosition = 9;
+            ultraGridColumn13.Header.VisiblePosition = 10;
+            ultraGridColumn13.Width = 53;
+            ultraGridColumn15.Format = "#,##0.00";
+            ultraGridColumn15.Header.VisiblePosition = 11;
+            ultraGridColumn15.Width = 91;
+            ultraGridColumn17.Format = "#,##0.00";
+            ultraGridColumn17.Header.VisiblePosition = 12;
+            ultraGridColumn17.Width = 83;
+            ultraGridColumn19.Header.VisiblePosition = 13;
+            ultraGridColumn21.Format = "#,##0.00";
+            ultraGridColumn21.Header.VisiblePosition = 14;
+            ultraGridColumn4.Header.VisiblePosition = 15;
+            ultraGridColumn4.Hidden = true;
+            ultraGridColumn25.Header.VisiblePosition = 16;
+            ultraGridColumn25.Width = 61;
+            ultraGridColumn27.Format = "yyyy-MM-dd HH:mm";
+            ultraGridColumn27.Header.VisiblePosition = 17;
+            ultraGridColumn27.Width = 108;
+            ultraGridColumn29.Header.VisiblePosition = 18;
+            ultraGridColumn29.Hidden = true;
+            ultraGridColumn33.Header.VisiblePosition = 19;
+            ultraGridColumn33.Width = 90;
+            ultraGridColumn43.Header.VisiblePosition = 20;
+            ultraGridColumn16.Header.VisiblePosition = 23;
+            ultraGridBand1.Columns.AddRange(new object[] {
+            ultraGridColumn3,
+            ultraGridColumn5,
+            ultraGridColumn32,
+            ultraGridColumn35,
+            ultraGridColumn37,
+            ultraGridColumn39,
+            ultraGridColumn41,
+            ultraGridColumn1,
+            ultraGridColumn7,
+            ultraGridColumn9,
+            ultraGridColumn2,
+            ultraGridColumn11,
+            ultraGridColumn13,
+            ultraGridColumn15,
+            ultraGridColumn17,
+            ultraGridColumn19,
+            ultraGridColumn21,
+            ultraGridColumn4,
+            ultraGridColumn25,
+            ultraGridColumn27,
+            ultraGridColumn29,
+            ultraGridColumn33,
+            ultraGridColumn43,
+            ultraGridColumn16});
+            this.ultGrid.DisplayLayout.BandsSerializer.Add(ultraGridBand1);
+            this.ultGrid.DisplayLayout.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
+            this.ultGrid.DisplayLayout.CaptionVisible = Infragistics.Win.DefaultableBoolean.False;
+            this.ultGrid.DisplayLayout.EmptyRowSettings.ShowEmptyRows = true;
+            this.ultGrid.DisplayLayout.EmptyRowSettings.Style = Infragistics.Win.UltraWinGrid.EmptyRowStyle.ExtendFirstCell;
+            this.ultGrid.DisplayLayout.GroupByBox.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
+            this.ultGrid.DisplayLayout.GroupByBox.Hidden = true;
+            this.ultGrid.DisplayLayout.GroupByBox.Prompt = "请把要分组的列拖放到这里";
+            this.ultGrid.DisplayLayout.MaxColScrollRegions = 1;
+            this.ultGrid.DisplayLayout.MaxRowScrollRegions = 1;
+            appearance2.BackColor = System.Drawing.SystemColors.Window;
+            appearance2.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.ultGrid.DisplayLayout.Override.ActiveCellAppearance = appearance2;
+            appearance3.BackColor = System.Drawing.SystemColors.Highlight;
+            appearance3.ForeColor = System.Drawing.SystemColors.HighlightText;
+            this.ultGrid.DisplayLayout.Override.ActiveRowAppearance = appearance3;
+            this.ultGrid.DisplayLayout.Override.AllowAddNew = Infragistics.Win.UltraWinGrid.AllowAddNew.No;
+            this.ultGrid.DisplayLayout.Override.AllowColSizing = Infragistics.Win.UltraWinGrid.AllowColSizing.Synchronized;
+            this.ultGrid.DisplayLayout.Override.AllowDelete = Infragistics.Win.DefaultableBoolean.False;
+            this.ultGrid.DisplayLayout.Override.AllowRowFiltering = Infragistics.Win.DefaultableBoolean.False;
+            this.ultGrid.DisplayLayout.Override.AllowUpdate = Infragistics.Win.DefaultableBoolean.False;
+            this.ultGrid.DisplayLayout.Override.BorderStyleCell = Infragistics.Win.UIElementBorderStyle.Dotted;
+            this.ultGrid.DisplayLayout.Override.BorderStyleRow = Infragistics.Win.UIElementBorderStyle.Dotted;
+            appearance4.BackColor = System.Drawing.SystemColors.Window;
+            this.ultGrid.DisplayLayout.Override.CardAreaAppearance = appearance4;
+            appearance5.BorderColor = System.Drawing.Color.Silver;
+            appearance5.TextTrimming = Infragistics.Win.TextTrimming.EllipsisCharacter;
+            this.ultGrid.DisplayLayout.Override.CellAppearance = appearance5;
+            this.ultGrid.DisplayLayout.Override.CellClickAction = Infragistics.Win.UltraWinGrid.CellClickAction.RowSelect;
+            this.ultGrid.DisplayLayout.Override.CellPadding = 0;
+            this.ultGrid.DisplayLayout.Override.DefaultRowHeight = 20;
+            appearance6.BackColor = System.Drawing.SystemColors.Control;
+            appearance6.BackColor2 = System.Drawing.SystemColors.ControlDark;
+            appearance6.BackGradientAlignment = Infragistics.Win.GradientAlignment.Element;
+            appearance6.BackGradientStyle = Infragistics.Win.GradientStyle.Horizontal;
+            appearance6.BorderColor = System.Drawing.SystemColors.Window;
+            this.ultGrid.DisplayLayout.Override.GroupByRowAppearance = appearance6;
+            this.ultGrid.DisplayLayout.Override.GroupByRowDescriptionMask = "[value] ([count] 条)";
+            appearance7.TextHAlignAsString = "Left";
+            this.ultGrid.DisplayLayout.Override.HeaderAppearance = appearance7;
+            this.ultGrid.DisplayLayout.Override.HeaderClickAction = Infragistics.Win.UltraWinGrid.HeaderClickAction.SortMulti;
+            this.ultGrid.DisplayLayout.Override.HeaderStyle = Infragistics.Win.HeaderStyle.WindowsXPCommand;
+            appearance8.BackColor = System.Drawing.SystemColors.Window;
+            appearance8.BorderColor = System.Drawing.Color.Silver;
+            appearance8.TextVAlignAsString = "Middle";
+            this.ultGrid.DisplayLayout.Override.RowAppearance = appearance8;
+            this.ultGrid.DisplayLayout.Override.RowSelectorHeaderStyle = Infragistics.Win.UltraWinGrid.RowSelectorHeaderStyle.SeparateElement;
+            this.ultGrid.DisplayLayout.Override.RowSelectors = Infragistics.Win.DefaultableBoolean.True;
+            this.ultGrid.DisplayLayout.Override.SelectTypeCell = Infragistics.Win.UltraWinGrid.SelectType.None;
+            this.ultGrid.DisplayLayout.Override.SelectTypeRow = Infragistics.Win.UltraWinGrid.SelectType.None;
+            appearance9.BackColor = System.Drawing.SystemColors.ControlLight;
+            this.ultGrid.DisplayLayout.Override.TemplateAddRowAppearance = appearance9;
+            this.ultGrid.DisplayLayout.ScrollBounds = Infragistics.Win.UltraWinGrid.ScrollBounds.ScrollToLastItem;
+            this.ultGrid.DisplayLayout.ScrollStyle = Infragistics.Win.UltraWinGrid.ScrollStyle.Immediate;
+            this.ultGrid.DisplayLayout.ViewStyleBand = Infragistics.Win.UltraWinGrid.ViewStyleBand.OutlookGroupBy;
+            this.ultGrid.Size = new System.Drawing.Size(843, 377);
+            // 
+            // frmContractRecExp
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(843, 499);
+            this.Name = "frmContractRecExp";
+            this.Text = "出口合同收入";
+            this.Controls.SetChildIndex(this.grpQuickQuery, 0);
+            this.Controls.SetChildIndex(this.ultGrid, 0);
+            ((System.ComponentModel.ISupportInitialize)(this.ultGrid)).EndInit();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+        #endregion
+
+    }
+}

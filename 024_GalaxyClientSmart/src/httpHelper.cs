@@ -1,0 +1,50 @@
+using System;
+using System.Text;
+using System.Net;
+using System.Web;
+using System.Security;
+using System.IO;
+using System.Security.Cryptography;
+
+namespace Galaxy.Client.Smart
+{
+    public class httpHelper
+    {
+        public static byte[] MD5Encode(string source)
+        {
+            MD5 md5 = MD5.Create();
+            byte[] result = md5.ComputeHash(Encoding.UTF8.GetBytes(source));
+            return result;
+        }
+        public static string Base64(byte[] inArray)
+        {
+            string result = Convert.ToBase64String(inArray);
+            return result;
+        }
+
+
+        public static string SendRequest(string url, string urlpara, string method)
+        {
+            string retSTR = "";
+            Encoding encode = Encoding.UTF8;
+            byte[] bytRequest = encode.GetBytes(urlpara);
+
+            HttpWebRequest request = (HttpWebRequest)WebRequest.Create(url);
+            request.Method = method;
+            request.ContentType = "application/x-www-form-urlencoded; charset=UTF-8";
+            request.ContentLength = bytRequest.Length;
+
+            Stream reqStream = request.GetRequestStream();
+            reqStream.Write(bytRequest, 0, bytRequest.Length);
+            HttpWebResponse resp = (HttpWebResponse)request.GetResponse();
+
+            reqStream.Close();
+            HttpWebResponse response = (HttpWebResponse)request.GetResponse();
+
+            StreamReader sr = new StreamReader(response.GetResponseStream(), Encoding.UTF8);
+
+            retSTR = sr.ReadToEnd();
+            return retSTR;
+        }
+    }
+}

@@ -1,0 +1,6 @@
+using Galaxy.Base.Common;
+using System.IO.Compression;
+
+namespace Galaxy.Client.Smart
+{
+}

@@ -1,0 +1,6 @@
+using System.Windows.Forms;
+using Galaxy;
+
+namespace Galaxy.Client.NORVANIX
+{
+}

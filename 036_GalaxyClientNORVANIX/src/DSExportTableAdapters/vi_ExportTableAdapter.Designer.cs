@@ -1,0 +1,7 @@
+namespace Galaxy.Client.NORVANIX.DSExportTableAdapters {
+    public class vi_ExportTableAdapter {
+        
+        public vi_ExportTableAdapter() {
+        }
+    }
+}

@@ -1,0 +1,12 @@
+namespace Galaxy.Client.NebulaCommon.Report
+{
+    /// <summary>
+    /// Has no members.
+    /// </summary>
+    class CustomGood
+    {
+
+
+    }
+
+}

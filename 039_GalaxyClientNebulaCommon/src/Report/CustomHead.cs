@@ -1,0 +1,11 @@
+namespace Galaxy.Client.NebulaCommon.Report
+{
+    /// <summary>
+    /// Has no members.
+    /// </summary>
+    class CustomHead
+    {
+
+    }
+
+}

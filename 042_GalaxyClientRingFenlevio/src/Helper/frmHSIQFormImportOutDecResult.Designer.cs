@@ -1,0 +1,291 @@
+namespace Galaxy.Client.Ring_Fenlevio.Helper
+{
+    partial class frmHSIQFormImportOutDecResult
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            Infragistics.Win.Appearance appearance1 = new Infragistics.Win.Appearance();
+            Infragistics.Win.UltraWinGrid.UltraGridBand ultraGridBand1 = new Infragistics.Win.UltraWinGrid.UltraGridBand("HSIQForm", -1);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn1 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("hfid");
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn2 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("报关单号");
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn3 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("比对日期");
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn4 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("导入结果");
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn5 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("备注");
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn6 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("报关申请单号");
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn7 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("出库单号");
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn8 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("比对结果");
+            Infragistics.Win.Appearance appearance2 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance3 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance4 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance5 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance6 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance7 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance8 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance9 = new Infragistics.Win.Appearance();
+            this.panel2 = new System.Windows.Forms.Panel();
+            this.lb_fm_CustomerID = new Infragistics.Win.Misc.UltraLabel();
+            this.lb_fm_ConsultCustomerID = new Infragistics.Win.Misc.UltraLabel();
+            this.ds = new System.Data.DataSet();
+            this.dataTable1 = new System.Data.DataTable();
+            this.dataColumn1 = new System.Data.DataColumn();
+            this.dataColumn5 = new System.Data.DataColumn();
+            this.dataColumn55 = new System.Data.DataColumn();
+            this.dataColumn77 = new System.Data.DataColumn();
+            this.dataColumn2 = new System.Data.DataColumn();
+            this.dataColumn3 = new System.Data.DataColumn();
+            this.dataColumn4 = new System.Data.DataColumn();
+            this.dataColumn6 = new System.Data.DataColumn();
+            this.panelQuery.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.ultGrid)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.infoXlsFile)).BeginInit();
+            this.panel1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.ds)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dataTable1)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // panelQuery
+            // 
+            this.panelQuery.Size = new System.Drawing.Size(1063, 58);
+            // 
+            // ultGrid
+            // 
+            this.ultGrid.DataSource = this.ds;
+            appearance1.BackColor = System.Drawing.SystemColors.Window;
+            appearance1.BorderColor = System.Drawing.SystemColors.InactiveCaption;
+            this.ultGrid.DisplayLayout.Appearance = appearance1;
+            ultraGridColumn1.Header.VisiblePosition = 0;
+            ultraGridColumn1.Width = 125;
+            ultraGridColumn2.Header.VisiblePosition = 2;
+            ultraGridColumn2.Width = 152;
+            ultraGridColumn3.Header.VisiblePosition = 3;
+            ultraGridColumn4.Header.VisiblePosition = 1;
+            ultraGridColumn4.Width = 132;
+            ultraGridColumn5.Header.VisiblePosition = 4;
+            ultraGridColumn6.Header.VisiblePosition = 5;
+            ultraGridColumn7.Header.VisiblePosition = 6;
+            ultraGridColumn8.Header.VisiblePosition = 7;
+            ultraGridBand1.Columns.AddRange(new object[] {
+            ultraGridColumn1,
+            ultraGridColumn2,
+            ultraGridColumn3,
+            ultraGridColumn4,
+            ultraGridColumn5,
+            ultraGridColumn6,
+            ultraGridColumn7,
+            ultraGridColumn8});
+            ultraGridBand1.Override.SummaryDisplayArea = Infragistics.Win.UltraWinGrid.SummaryDisplayAreas.InGroupByRows;
+            ultraGridBand1.Override.SummaryFooterCaptionVisible = Infragistics.Win.DefaultableBoolean.False;
+            this.ultGrid.DisplayLayout.BandsSerializer.Add(ultraGridBand1);
+            this.ultGrid.DisplayLayout.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
+            this.ultGrid.DisplayLayout.CaptionVisible = Infragistics.Win.DefaultableBoolean.False;
+            this.ultGrid.DisplayLayout.EmptyRowSettings.ShowEmptyRows = true;
+            this.ultGrid.DisplayLayout.EmptyRowSettings.Style = Infragistics.Win.UltraWinGrid.EmptyRowStyle.AlignWithDataRows;
+            this.ultGrid.DisplayLayout.GroupByBox.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
+            this.ultGrid.DisplayLayout.GroupByBox.Hidden = true;
+            this.ultGrid.DisplayLayout.GroupByBox.Prompt = "请把要分组的列拖放到这里";
+            this.ultGrid.DisplayLayout.MaxColScrollRegions = 1;
+            this.ultGrid.DisplayLayout.MaxRowScrollRegions = 1;
+            appearance2.BackColor = System.Drawing.SystemColors.Window;
+            appearance2.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.ultGrid.DisplayLayout.Override.ActiveCellAppearance = appearance2;
+            appearance3.BackColor = System.Drawing.SystemColors.Highlight;
+            appearance3.ForeColor = System.Drawing.SystemColors.HighlightText;
+            this.ultGrid.DisplayLayout.Override.ActiveRowAppearance = appearance3;
+            this.ultGrid.DisplayLayout.Override.AllowAddNew = Infragistics.Win.UltraWinGrid.AllowAddNew.No;
+            this.ultGrid.DisplayLayout.Override.AllowColSizing = Infragistics.Win.UltraWinGrid.AllowColSizing.Free;
+            this.ultGrid.DisplayLayout.Override.AllowDelete = Infragistics.Win.DefaultableBoolean.False;
+            this.ultGrid.DisplayLayout.Override.AllowRowFiltering = Infragistics.Win.DefaultableBoolean.False;
+            this.ultGrid.DisplayLayout.Override.AllowUpdate = Infragistics.Win.DefaultableBoolean.False;
+            this.ultGrid.DisplayLayout.Override.BorderStyleCell = Infragistics.Win.UIElementBorderStyle.Dotted;
+            this.ultGrid.DisplayLayout.Override.BorderStyleRow = Infragistics.Win.UIElementBorderStyle.Dotted;
+            appearance4.BackColor = System.Drawing.SystemColors.Window;
+            this.ultGrid.DisplayLayout.Override.CardAreaAppearance = appearance4;
+            appearance5.BorderColor = System.Drawing.Color.Silver;
+            appearance5.TextTrimming = Infragistics.Win.TextTrimming.EllipsisCharacter;
+            this.ultGrid.DisplayLayout.Override.CellAppearance = appearance5;
+            this.ultGrid.DisplayLayout.Override.CellClickAction = Infragistics.Win.UltraWinGrid.CellClickAction.EditAndSelectText;
+            this.ultGrid.DisplayLayout.Override.CellPadding = 0;
+            this.ultGrid.DisplayLayout.Override.DefaultRowHeight = 20;
+            appearance6.BackColor = System.Drawing.SystemColors.Control;
+            appearance6.BackColor2 = System.Drawing.SystemColors.ControlDark;
+            appearance6.BackGradientAlignment = Infragistics.Win.GradientAlignment.Element;
+            appearance6.BackGradientStyle = Infragistics.Win.GradientStyle.Horizontal;
+            appearance6.BorderColor = System.Drawing.SystemColors.Window;
+            this.ultGrid.DisplayLayout.Override.GroupByRowAppearance = appearance6;
+            this.ultGrid.DisplayLayout.Override.GroupByRowDescriptionMask = "[value] ([count] 条)";
+            appearance7.TextHAlignAsString = "Left";
+            this.ultGrid.DisplayLayout.Override.HeaderAppearance = appearance7;
+            this.ultGrid.DisplayLayout.Override.HeaderClickAction = Infragistics.Win.UltraWinGrid.HeaderClickAction.Select;
+            this.ultGrid.DisplayLayout.Override.HeaderStyle = Infragistics.Win.HeaderStyle.WindowsXPCommand;
+            appearance8.BackColor = System.Drawing.SystemColors.Window;
+            appearance8.BorderColor = System.Drawing.Color.Silver;
+            appearance8.TextVAlignAsString = "Middle";
+            this.ultGrid.DisplayLayout.Override.RowAppearance = appearance8;
+            this.ultGrid.DisplayLayout.Override.RowSelectorHeaderStyle = Infragistics.Win.UltraWinGrid.RowSelectorHeaderStyle.SeparateElement;
+            this.ultGrid.DisplayLayout.Override.RowSelectors = Infragistics.Win.DefaultableBoolean.True;
+            this.ultGrid.DisplayLayout.Override.SelectTypeCell = Infragistics.Win.UltraWinGrid.SelectType.None;
+            this.ultGrid.DisplayLayout.Override.SelectTypeCol = Infragistics.Win.UltraWinGrid.SelectType.None;
+            this.ultGrid.DisplayLayout.Override.SelectTypeRow = Infragistics.Win.UltraWinGrid.SelectType.Single;
+            appearance9.BackColor = System.Drawing.SystemColors.ControlLight;
+            this.ultGrid.DisplayLayout.Override.TemplateAddRowAppearance = appearance9;
+            this.ultGrid.DisplayLayout.ScrollBounds = Infragistics.Win.UltraWinGrid.ScrollBounds.ScrollToFill;
+            this.ultGrid.DisplayLayout.ScrollStyle = Infragistics.Win.UltraWinGrid.ScrollStyle.Immediate;
+            this.ultGrid.DisplayLayout.ViewStyleBand = Infragistics.Win.UltraWinGrid.ViewStyleBand.OutlookGroupBy;
+            this.ultGrid.Location = new System.Drawing.Point(0, 58);
+            this.ultGrid.Size = new System.Drawing.Size(1063, 435);
+            // 
+            // btnOK
+            // 
+            this.btnOK.Location = new System.Drawing.Point(749, 16);
+            // 
+            // btnVerifyStopWhenError
+            // 
+            this.btnVerifyStopWhenError.Location = new System.Drawing.Point(681, 16);
+            this.btnVerifyStopWhenError.Click += new System.EventHandler(this.btnVerifyStopWhenError_Click);
+            // 
+            // infoXlsFile
+            // 
+            this.infoXlsFile.BackColor = System.Drawing.SystemColors.Control;
+            this.infoXlsFile.Location = new System.Drawing.Point(69, 16);
+            this.infoXlsFile.Size = new System.Drawing.Size(527, 22);
+            // 
+            // btnLoadXlsFile
+            // 
+            this.btnLoadXlsFile.Location = new System.Drawing.Point(613, 16);
+            // 
+            // label1
+            // 
+            this.label1.Location = new System.Drawing.Point(9, 16);
+            this.label1.Size = new System.Drawing.Size(54, 20);
+            // 
+            // panel1
+            // 
+            this.panel1.Size = new System.Drawing.Size(1067, 523);
+            // 
+            // panel2
+            // 
+            this.panel2.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panel2.Location = new System.Drawing.Point(0, 0);
+            this.panel2.Name = "panel2";
+            this.panel2.Size = new System.Drawing.Size(829, 103);
+            this.panel2.TabIndex = 2;
+            // 
+            // lb_fm_CustomerID
+            // 
+            this.lb_fm_CustomerID.Location = new System.Drawing.Point(12, 20);
+            this.lb_fm_CustomerID.Name = "lb_fm_CustomerID";
+            this.lb_fm_CustomerID.Size = new System.Drawing.Size(51, 23);
+            this.lb_fm_CustomerID.TabIndex = 257;
+            this.lb_fm_CustomerID.Text = "客户";
+            // 
+            // lb_fm_ConsultCustomerID
+            // 
+            this.lb_fm_ConsultCustomerID.Location = new System.Drawing.Point(321, 16);
+            this.lb_fm_ConsultCustomerID.Name = "lb_fm_ConsultCustomerID";
+            this.lb_fm_ConsultCustomerID.Size = new System.Drawing.Size(76, 23);
+            this.lb_fm_ConsultCustomerID.TabIndex = 258;
+            this.lb_fm_ConsultCustomerID.Text = "咨询客户";
+            // 
+            // ds
+            // 
+            this.ds.DataSetName = "NewDataSet";
+            this.ds.Tables.AddRange(new System.Data.DataTable[] {
+            this.dataTable1});
+            // 
+            // dataTable1
+            // 
+            this.dataTable1.Columns.AddRange(new System.Data.DataColumn[] {
+            this.dataColumn1,
+            this.dataColumn5,
+            this.dataColumn55,
+            this.dataColumn77,
+            this.dataColumn2,
+            this.dataColumn3,
+            this.dataColumn4,
+            this.dataColumn6});
+            this.dataTable1.TableName = "HSIQForm";
+            // 
+            // dataColumn1
+            // 
+            this.dataColumn1.Caption = "关务建议书ID";
+            this.dataColumn1.ColumnName = "hfid";
+            this.dataColumn1.Prefix = "ProductID";
+            // 
+            // dataColumn5
+            // 
+            this.dataColumn5.Caption = "报关单号";
+            this.dataColumn5.ColumnName = "报关单号";
+            this.dataColumn5.Prefix = "CategoryI";
+            // 
+            // dataColumn55
+            // 
+            this.dataColumn55.ColumnName = "比对日期";
+            this.dataColumn55.DataType = typeof(System.DateTime);
+            this.dataColumn55.Prefix = "PreClassifyExpDT";
+            // 
+            // dataColumn77
+            // 
+            this.dataColumn77.ColumnName = "导入结果";
+            // 
+            // dataColumn2
+            // 
+            this.dataColumn2.ColumnName = "备注";
+            // 
+            // dataColumn3
+            // 
+            this.dataColumn3.ColumnName = "报关申请单号";
+            // 
+            // dataColumn4
+            // 
+            this.dataColumn4.ColumnName = "出库单号";
+            // 
+            // dataColumn6
+            // 
+            this.dataColumn6.ColumnName = "比对结果";
+            // 
+            // frmHSIQFormImportOutDecResult
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(1067, 555);
+            this.Name = "frmHSIQFormImportOutDecResult";
+            this.Text = "比对通过时间导入";
+            this.panelQuery.ResumeLayout(false);
+            this.panelQuery.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.ultGrid)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.infoXlsFile)).EndInit();
+            this.panel1.ResumeLayout(false);
+            this.panel1.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.ds)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dataTable1)).EndInit();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
+        }
+
+        private System.Windows.Forms.Panel panel2;
+        private Infragistics.Win.Misc.UltraLabel lb_fm_CustomerID;
+        private Infragistics.Win.Misc.UltraLabel lb_fm_ConsultCustomerID;
+        private System.Data.DataSet ds;
+        private System.Data.DataTable dataTable1;
+        private System.Data.DataColumn dataColumn1;
+        private System.Data.DataColumn dataColumn5;
+        private System.Data.DataColumn dataColumn55;
+        private System.Data.DataColumn dataColumn77;
+        private System.Data.DataColumn dataColumn2;
+        private System.Data.DataColumn dataColumn3;
+        private System.Data.DataColumn dataColumn4;
+        private System.Data.DataColumn dataColumn6;
+    }
+}
