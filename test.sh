@@ -1,0 +1,25 @@
+#!/usr/bin/env bash
+# Builds Galaxy and runs its tests from a clean checkout; installs the Debian packages it needs when they are missing.
+set -uo pipefail
+cd "$(dirname "$0")"
+need=()
+for p in mono-complete xvfb xauth libsqlite3-0; do dpkg -s "$p" >/dev/null 2>&1 || need+=("$p"); done
+if [ ${#need[@]} -gt 0 ]; then
+  apt-get update -qq && DEBIAN_FRONTEND=noninteractive apt-get install -y -qq "${need[@]}" >/dev/null || exit 1
+fi
+export MONO_IOMAP=all
+dotnet build Galaxy.sln -nologo -v q || exit 1
+rm -rf TestResults
+xvfb-run -a dotnet test Galaxy.sln --no-build -nologo --logger trx --results-directory TestResults
+rc=$?
+python3 - <<'PY'
+import glob, re
+p = f = 0
+for t in glob.glob("TestResults/*.trx"):
+    m = re.search(r'<Counters [^>]*', open(t, encoding="utf-8").read())
+    if m:
+        c = dict(re.findall(r'(\w+)="(\d+)"', m.group(0)))
+        p += int(c.get("passed", 0)); f += int(c.get("failed", 0)) + int(c.get("error", 0))
+print(f"{p} passed, {f} failed")
+PY
+exit $rc
