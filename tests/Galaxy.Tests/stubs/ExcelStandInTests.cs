@@ -1,0 +1,39 @@
+using System.IO;
+using Microsoft.Office.Interop.Excel;
+using NPOI.SS.UserModel;
+using Xunit;
+
+namespace Galaxy.Tests.Stubs
+{
+    public class ExcelStandInTests
+    {
+        /// <summary>
+        /// Writes a grid the way 011 ToolsManagement.WriteDataToSheet does (a string array into Range[Cells, Cells].Value2)
+        /// and one cell the way 039 MSExcelHelper does (ws.Cells[r, c].Value, bound at run time), saves, and reads the file with NPOI.
+        /// </summary>
+        [Fact]
+        public void GridWrittenThroughCellsIsSavedToARealWorkbook()
+        {
+            string file = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".xlsx");
+            Application excelApp = new Application();
+            _Workbook book = excelApp.Workbooks.Add(true);
+            _Worksheet sheet = (_Worksheet)book.Sheets[1];
+            sheet.Name = "Orders";
+            string[,] data = { { "No", "Qty" }, { "A-1", "3" }, { "A-2", "5" } };
+            Range range = sheet.Range[sheet.Cells[1, 1], sheet.Cells[3, 2]];
+            range.Value2 = data;
+            sheet.Cells[4, 1].Value = "Total";
+            book.SaveAs(file);
+            excelApp.Quit();
+
+            IWorkbook saved;
+            using (FileStream stream = File.OpenRead(file))
+                saved = WorkbookFactory.Create(stream);
+            File.Delete(file);
+            ISheet orders = saved.GetSheet("Orders");
+            Assert.Equal("Qty", orders.GetRow(0).GetCell(1).StringCellValue);
+            Assert.Equal("A-2", orders.GetRow(2).GetCell(0).StringCellValue);
+            Assert.Equal("Total", orders.GetRow(3).GetCell(0).StringCellValue);
+        }
+    }
+}
