@@ -158,7 +158,7 @@ namespace Galaxy.Server.Environment
                 string strPath = typeof(ConfigManagement).Assembly.CodeBase;
                 if (strPath.StartsWith("file:///"))
                 {
-                    strPath = strPath.Substring("file:///".Length);
+                    strPath = new Uri(strPath).LocalPath;
                 }
 
                 string strFullFilePath = (new DirectoryInfo(strPath)).Parent.FullName + "\\" + CONFIG_FILENAME;
@@ -179,7 +179,7 @@ namespace Galaxy.Server.Environment
                 string strPath = typeof(ConfigManagement).Assembly.CodeBase;
                 if (strPath.StartsWith("file:///"))
                 {
-                    strPath = strPath.Substring("file:///".Length);
+                    strPath = new Uri(strPath).LocalPath;
                 }
 
                 string strFullFilePath = (new DirectoryInfo(strPath)).Parent.FullName + "\\" + CONFIG_FILENAME;

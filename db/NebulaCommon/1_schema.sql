@@ -1,0 +1,347 @@
+-- Galaxy catalog "NebulaCommon" (key galaxy.server.nebulacommon.connectstring): the tables and views that part 039
+-- (Galaxy.Client.NebulaCommon) reads and writes through DBNebula. Plain T-SQL; the SQL Server stand-in (stubs/SqlServer)
+-- creates the catalog from this folder. The names are schema-qualified (bas, hst, wms, neb, cus) as 039's SQL writes them.
+CREATE SCHEMA bas
+CREATE SCHEMA hst
+CREATE SCHEMA wms
+CREATE SCHEMA neb
+CREATE SCHEMA cus
+
+-- customers (bas.v_Customer), and which customers a user may see under which customer role (User.BulidUserCustomerCondition,
+-- ultComboEditorHelper.ExToUserRoleCustomers)
+
+CREATE TABLE bas.Customer (
+    cm_CustomerID int NOT NULL PRIMARY KEY,
+    cm_FullName nvarchar(200) NOT NULL,
+    cm_Pinyin nvarchar(50) NULL,
+    cm_CreditCode nvarchar(50) NULL,
+    cm_HSCode nvarchar(20) NULL,
+    cm_TaxNo nvarchar(50) NULL,
+    cm_InvoiceAddressTel nvarchar(200) NULL,
+    cm_InvoiceBankAccount nvarchar(200) NULL,
+    cm_GuaranteeNo nvarchar(50) NULL,
+    cm_OrgCode nvarchar(50) NULL,
+    cm_IsValid bit NOT NULL DEFAULT 1
+)
+
+CREATE TABLE bas.CustomerRole (
+    cr_RoleID int NOT NULL PRIMARY KEY,
+    cr_Name nvarchar(50) NOT NULL
+)
+
+CREATE TABLE bas.Customer2User (
+    uc_ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    uc_CustomerID int NOT NULL,
+    uc_UserID int NOT NULL,
+    uc_cRoleID int NOT NULL,
+    uc_DisplayOrder int NULL
+)
+
+-- the users as the Nebula modules know them (User.cs, ultraGridHelper.EXSetUserList); us_ID is the UserIntID of the
+-- Environment catalog
+
+CREATE TABLE bas.Users (
+    us_ID int NOT NULL PRIMARY KEY,
+    us_Name nvarchar(50) NOT NULL,
+    us_DeptID int NULL,
+    us_DeptName nvarchar(50) NULL,
+    us_CustomerID int NULL,
+    us_CustomerName nvarchar(200) NULL,
+    us_ReportToUserID int NULL
+)
+
+-- customs reference tables
+
+CREATE TABLE hst.CUSTOMS (
+    CUSTOMS_CO nvarchar(4) NOT NULL PRIMARY KEY,
+    CUSTOMS_NA nvarchar(50) NOT NULL,
+    DisplayOrder int NULL
+)
+
+CREATE TABLE hst.COMPLEX (
+    CODE_TS nvarchar(10) NOT NULL PRIMARY KEY,
+    G_NAME nvarchar(200) NOT NULL,
+    UNIT_1 nvarchar(20) NULL,
+    UNIT_2 nvarchar(20) NULL,
+    CONTROL_MA nvarchar(20) NULL,
+    PRICE_MA nvarchar(20) NULL,
+    TAX_MA nvarchar(20) NULL
+)
+
+CREATE TABLE hst.PORT (
+    PORT_CODE nvarchar(4) NOT NULL PRIMARY KEY,
+    PORT_NAME nvarchar(50) NOT NULL,
+    DisplayOrder int NULL
+)
+
+-- import/export flags: fg_Category is an Enums.IEFlagType name, fg_Type 1..4 = import, export, register-in, register-out
+
+CREATE TABLE hst.IEFlag (
+    fg_ID int NOT NULL PRIMARY KEY,
+    fg_Description nvarchar(50) NOT NULL,
+    fg_Category nvarchar(50) NOT NULL,
+    fg_Type int NULL,
+    fg_DisplayOrder int NULL
+)
+
+-- products with their pre-classification (预归类) and CIQ declaration data
+
+CREATE TABLE wms.Product (
+    pd_ProductID bigint NOT NULL PRIMARY KEY,
+    pd_CustomerID int NOT NULL,
+    pd_Category1 nvarchar(50) NULL,
+    pd_Category2 nvarchar(50) NULL,
+    pd_Brand nvarchar(50) NULL,
+    pd_SKU nvarchar(50) NOT NULL,
+    pd_NameCN nvarchar(200) NULL,
+    pd_NameEN nvarchar(200) NULL,
+    pd_Spec nvarchar(200) NULL,
+    pd_Unit nvarchar(20) NULL,
+    pd_IsDistribution bit NOT NULL DEFAULT 0,
+    pd_IsPreCIQInspect bit NOT NULL DEFAULT 0,
+    pd_Unit1Rate100 decimal(14,4) NULL,
+    pd_Unit2Rate100 decimal(14,4) NULL,
+    pd_HSCode nvarchar(10) NULL,
+    pd_HSDescription nvarchar(200) NULL,
+    pd_HSDeclElements nvarchar(500) NULL,
+    pd_HSDeclElementsVersion datetime NULL,
+    pd_CustomsCode nvarchar(4) NULL,
+    pd_Customs nvarchar(50) NULL,
+    pd_Structure nvarchar(500) NULL,
+    pd_Performance nvarchar(500) NULL,
+    pd_Function nvarchar(500) NULL,
+    pd_Usage nvarchar(500) NULL,
+    pd_Composition nvarchar(500) NULL,
+    pd_ProcessMethod nvarchar(500) NULL,
+    pd_AnalysisMethod nvarchar(500) NULL,
+    pd_OtherDescription nvarchar(500) NULL,
+    pd_ClassifyQA nvarchar(500) NULL,
+    pd_ClassifyBasis nvarchar(500) NULL,
+    pd_YGLNo nvarchar(50) NULL,
+    pd_YGLExpireDT datetime NULL,
+    pd_YGLDT datetime NULL,
+    pd_CIQExtCode nvarchar(3) NULL,
+    pd_CIQCode nvarchar(13) NULL,
+    pd_CIQDescription nvarchar(200) NULL,
+    pd_CIQSpec nvarchar(200) NULL,
+    pd_UpdatedBy int NULL,
+    pd_UpdatedDT datetime NULL
+)
+
+CREATE TABLE wms.ASNOutDetailPick (
+    ip_ASNOutDetailPickID bigint NOT NULL PRIMARY KEY,
+    ip_NetWT decimal(18,4) NULL,
+    ip_GrossWT decimal(18,4) NULL
+)
+
+-- shipments (委托单), their lines, the customs advice notes (关务建议书) made from them and the notes' lines
+
+CREATE TABLE neb.Shipment (
+    sp_ShipmentID bigint NOT NULL PRIMARY KEY,
+    sp_ShipmentNo nvarchar(50) NOT NULL,
+    sp_CustomerID int NOT NULL,
+    sp_AgentID int NULL,
+    sp_CustomerBizNo nvarchar(50) NULL,
+    sp_AgentBizNo nvarchar(50) NULL,
+    sp_HSBizNo nvarchar(50) NULL,
+    sp_IEFlagID int NULL,
+    sp_PORT_CO nvarchar(4) NULL,
+    sp_ContractNo nvarchar(50) NULL,
+    sp_BLNo nvarchar(50) NULL,
+    sp_PackType nvarchar(20) NULL,
+    sp_Packages int NULL,
+    sp_NetWT decimal(18,4) NULL,
+    sp_GrossWT decimal(18,4) NULL,
+    sp_Volume decimal(18,4) NULL,
+    sp_Remark nvarchar(500) NULL,
+    sp_CreatedBy int NULL,
+    sp_CreateDT datetime NULL,
+    sp_UpdatedBy int NULL,
+    sp_UpdatedDT datetime NULL
+)
+
+CREATE TABLE neb.ShipmentDetail (
+    sd_ID bigint NOT NULL PRIMARY KEY,
+    sd_ShipmentID bigint NOT NULL,
+    sd_SerialNo int NOT NULL,
+    sd_ProductID bigint NULL,
+    sd_HSCode nvarchar(10) NULL,
+    sd_NameCN nvarchar(200) NULL,
+    sd_Spec nvarchar(200) NULL,
+    sd_Qty decimal(18,4) NULL,
+    sd_Unit nvarchar(20) NULL,
+    sd_UnitPrice decimal(18,4) NULL,
+    sd_Amount decimal(18,2) NULL,
+    sd_Currency nvarchar(3) NULL,
+    sd_Origin nvarchar(50) NULL,
+    sd_NetWT decimal(18,4) NULL,
+    sd_GrossWT decimal(18,4) NULL,
+    sd_ASNOutDetailPickID bigint NULL
+)
+
+CREATE TABLE neb.HSIQForm (
+    hi_HSIQFormID bigint NOT NULL PRIMARY KEY,
+    hi_ShipmentID bigint NOT NULL,
+    hi_SerialNo int NULL,
+    hi_HSNo nvarchar(20) NULL,
+    hi_CustomDefine1 nvarchar(200) NULL,
+    hi_ConfirmHSDeclFormUserID int NULL,
+    hi_HSPreInputDT datetime NULL,
+    hi_HSFTZWMSFBDecCreateEDIDT datetime NULL,
+    hi_HSFTZWMSFBDecNo nvarchar(50) NULL,
+    hi_HSFTZWMSFBDecCompleteDT datetime NULL,
+    hi_CreatedBy int NULL,
+    hi_CreateDT datetime NULL,
+    hi_UpdatedBy int NULL,
+    hi_UpdatedDT datetime NULL
+)
+
+CREATE TABLE neb.HSIQFormDetail (
+    fd_ID bigint NOT NULL PRIMARY KEY,
+    fd_HSIQFormID bigint NOT NULL,
+    fd_ShipmentDetailID bigint NOT NULL
+)
+
+-- customs declarations (报关单) and the applications to pay foreign suppliers for them (付汇申请单)
+
+CREATE TABLE cus.HSDecForm (
+    hf_HSDecFormID bigint NOT NULL PRIMARY KEY,
+    hf_HSIQFormID bigint NULL,
+    hf_CustomerID int NOT NULL,
+    hf_IEFlagID int NOT NULL,
+    hf_HSNo nvarchar(20) NULL,
+    hf_Port nvarchar(50) NULL,
+    hf_IEDate datetime NULL,
+    hf_ReleaseDT datetime NULL,
+    hf_PayToForeignDeadline datetime NULL,
+    hf_Currency nvarchar(3) NULL,
+    hf_Amount float NULL
+)
+
+CREATE TABLE cus.PayToForeignBillType (
+    pt_ID int NOT NULL PRIMARY KEY,
+    pt_Name nvarchar(50) NOT NULL
+)
+
+CREATE TABLE cus.PayToForeignBill (
+    pb_PayToForeignBillID bigint NOT NULL PRIMARY KEY,
+    pb_HSDecFormID bigint NULL,
+    pb_CustomerID int NOT NULL,
+    pb_AgentID int NULL,
+    pb_TypeID int NULL,
+    pb_Currency nvarchar(3) NULL,
+    pb_Amount decimal(18,2) NULL,
+    pb_Remark nvarchar(500) NULL,
+    pb_ExpectedImportDT datetime NULL,
+    pb_WriteOffDT datetime NULL,
+    pb_CreatedBy int NULL,
+    pb_CreateDT datetime NULL,
+    pb_UpdatedBy int NULL,
+    pb_UpdatedDT datetime NULL
+)
+
+-- The views that 039's screens, pickers and export helpers query; the column names are the ones the code reads.
+
+CREATE VIEW bas.v_Customer AS
+SELECT cm_CustomerID AS 客户ID, cm_FullName AS 客户名称, cm_Pinyin AS 客户助记码, cm_CreditCode AS 统一社会信用代码,
+       cm_HSCode AS 海关编码, cm_TaxNo AS 纳税人识别号, cm_InvoiceAddressTel AS 增票地址电话,
+       cm_InvoiceBankAccount AS 增票开户行及账号, cm_GuaranteeNo AS 保函代码, cm_OrgCode AS 组织机构代码,
+       cm_IsValid AS 是否有效
+FROM bas.Customer
+
+CREATE VIEW hst.v_COMPLEX AS
+SELECT CODE_TS AS 税则号列, G_NAME AS 商品名称, UNIT_1 AS 计量单位1, UNIT_2 AS 计量单位2,
+       CONTROL_MA AS 监管要求标记, PRICE_MA AS 重点审价标记, TAX_MA AS 征税要求标记
+FROM hst.COMPLEX
+
+CREATE VIEW wms.v_Product AS
+SELECT p.pd_ProductID AS 产品ID, p.pd_CustomerID AS 客户ID, c.cm_FullName AS 客户名称, p.pd_SKU AS 客户货号,
+       p.pd_NameCN AS 中文名称, p.pd_NameEN AS 外文名称, p.pd_Spec AS 规格型号, p.pd_Brand AS 品牌, p.pd_Unit AS 计量单位,
+       p.pd_IsDistribution AS 分拨类型, p.pd_IsPreCIQInspect AS 预检类型,
+       p.pd_Unit1Rate100 AS 第一单位换算率100, p.pd_Unit2Rate100 AS 第二单位换算率100, p.pd_HSCode AS 税则号列,
+       p.pd_CIQExtCode AS CIQ扩展码, p.pd_CIQCode AS CIQ代码, p.pd_CIQDescription AS 商检申报品名, p.pd_CIQSpec AS 商检申报规格
+FROM wms.Product p INNER JOIN bas.Customer c ON p.pd_CustomerID = c.cm_CustomerID
+
+-- 产品预归类 (Consult.frmYuGuiLei, frmYuGuiLeiEdit)
+
+CREATE VIEW wms.v_ProductYuGuiLei AS
+SELECT p.pd_ProductID AS 产品ID, p.pd_CustomerID AS 客户ID, c.cm_FullName AS 客户名称, c.cm_Pinyin AS 客户助记码,
+       p.pd_Category1 AS 一级分类, p.pd_Category2 AS 二级分类, p.pd_Brand AS 品牌, p.pd_SKU AS 客户货号,
+       p.pd_NameCN AS 中文名称, p.pd_NameEN AS 外文名称, p.pd_Spec AS 规格型号, p.pd_Structure AS 结构原理,
+       p.pd_CustomsCode AS 预归类关区代码, p.pd_Customs AS 预归类关区, p.pd_HSCode AS 税则号列,
+       p.pd_HSDescription AS 海关申报品名, p.pd_HSDeclElements AS 海关申报要素, p.pd_HSDeclElementsVersion AS 海关申报要素版本号,
+       p.pd_Performance AS 性能指标, p.pd_Function AS 功能, p.pd_Usage AS 用途, p.pd_Composition AS 成分,
+       p.pd_ProcessMethod AS 加工方法, p.pd_AnalysisMethod AS 分析方法, p.pd_OtherDescription AS 其它描述,
+       p.pd_ClassifyQA AS 归类问答, p.pd_ClassifyBasis AS 归类依据, p.pd_YGLNo AS 预归类号,
+       p.pd_YGLExpireDT AS 预归类到期日, p.pd_YGLDT AS 预归类日期,
+       x.CONTROL_MA AS 监管要求标记, x.PRICE_MA AS 重点审价标记, x.TAX_MA AS 征税要求标记,
+       p.pd_CIQExtCode AS CIQ扩展码, p.pd_CIQCode AS CIQ代码, p.pd_CIQDescription AS 商检申报品名, p.pd_CIQSpec AS 商检申报规格
+FROM wms.Product p INNER JOIN bas.Customer c ON p.pd_CustomerID = c.cm_CustomerID
+     LEFT OUTER JOIN hst.COMPLEX x ON p.pd_HSCode = x.CODE_TS
+
+-- 产品商检申报要素 (Consult.frmProductCIQDeclElements, frmProductCIQDeclElementsEdit)
+
+CREATE VIEW wms.v_ProductCIQDeclElements AS
+SELECT p.pd_ProductID AS 产品ID, p.pd_CustomerID AS 客户ID, c.cm_FullName AS 客户名称, c.cm_Pinyin AS 客户助记码,
+       p.pd_Brand AS 品牌, p.pd_SKU AS 客户货号, p.pd_NameCN AS 中文品名, p.pd_Spec AS 规格型号, p.pd_HSCode AS 税则号列,
+       p.pd_CIQExtCode AS CIQ扩展码, p.pd_CIQCode AS CIQ代码, p.pd_CIQDescription AS 商检申报品名, p.pd_CIQSpec AS 商检申报规格
+FROM wms.Product p INNER JOIN bas.Customer c ON p.pd_CustomerID = c.cm_CustomerID
+
+-- 付汇申请单 (ForeignBill.frmPayToForeignBill)
+
+CREATE VIEW cus.v_PayToForeignBill AS
+SELECT b.pb_PayToForeignBillID AS 付汇申请单ID, b.pb_CustomerID AS 客户ID, c.cm_FullName AS 客户名称, c.cm_Pinyin AS 客户助记码,
+       b.pb_AgentID AS 代理公司ID, a.cm_FullName AS 代理公司, b.pb_TypeID AS 付汇申请类型ID, t.pt_Name AS 付汇申请类型,
+       b.pb_Currency AS 货币, b.pb_Amount AS 金额, b.pb_Remark AS 备注, b.pb_ExpectedImportDT AS 预计进口日期,
+       b.pb_WriteOffDT AS 核销日期, b.pb_CreatedBy AS 创建人, b.pb_CreateDT AS 创建时间,
+       b.pb_UpdatedBy AS 最后更新人, b.pb_UpdatedDT AS 最后更新时间
+FROM cus.PayToForeignBill b INNER JOIN bas.Customer c ON b.pb_CustomerID = c.cm_CustomerID
+     LEFT OUTER JOIN bas.Customer a ON b.pb_AgentID = a.cm_CustomerID
+     LEFT OUTER JOIN cus.PayToForeignBillType t ON b.pb_TypeID = t.pt_ID
+
+-- 进口报关单待付汇 (Report.frmHSDecFormPayToForeign): the import declarations with the amount not yet covered by
+-- applications to pay foreign suppliers and the days left to the deadline
+
+CREATE VIEW neb.v_Report_HSDecForm_PayToForeign AS
+SELECT h.hf_HSDecFormID AS 海关报关单ID, h.hf_CustomerID AS 客户ID, c.cm_FullName AS 客户名称, c.cm_Pinyin AS 客户助记码,
+       f.fg_Description AS 进出口标识, h.hf_HSNo AS 海关编号, h.hf_Port AS 进口口岸, h.hf_IEDate AS 进口日期,
+       h.hf_ReleaseDT AS 海关放行日期, h.hf_PayToForeignDeadline AS 付汇截止日期,
+       DATEDIFF(day, GETDATE(), h.hf_PayToForeignDeadline) AS 剩余天数, h.hf_Currency AS 货币, h.hf_Amount AS 金额,
+       h.hf_Amount - ISNULL((SELECT SUM(b.pb_Amount) FROM cus.PayToForeignBill b WHERE b.pb_HSDecFormID = h.hf_HSDecFormID), 0) AS 剩余金额
+FROM cus.HSDecForm h INNER JOIN bas.Customer c ON h.hf_CustomerID = c.cm_CustomerID
+     INNER JOIN hst.IEFlag f ON h.hf_IEFlagID = f.fg_ID
+WHERE f.fg_Type = 1
+
+-- 报关申请单 (wms.frmHSIQForm): the customs advice notes with their shipment and the state of the declaration message
+
+CREATE VIEW wms.v_ASNOut_HSFTZWMSFBDec AS
+SELECT i.hi_HSIQFormID AS 关务建议书ID, s.sp_ShipmentID AS 委托单ID, i.hi_SerialNo AS 序号, s.sp_ShipmentNo AS 委托单编号,
+       s.sp_CustomerBizNo AS 客户业务编号, s.sp_AgentBizNo AS 代理业务编号, s.sp_HSBizNo AS 报关业务编号,
+       s.sp_CustomerID AS 客户ID, c.cm_FullName AS 客户名称, c.cm_Pinyin AS 客户助记码, s.sp_AgentID AS 代理公司ID,
+       a.cm_FullName AS 代理公司, i.hi_HSFTZWMSFBDecNo AS 报关申请单号,
+       i.hi_HSFTZWMSFBDecCreateEDIDT AS 报关申请单报文生成时间, i.hi_HSFTZWMSFBDecCompleteDT AS 报关申请单接收回执时间,
+       s.sp_PORT_CO AS 口岸代码, pt.PORT_NAME AS 口岸, s.sp_Packages AS 件数, s.sp_NetWT AS 净重, s.sp_GrossWT AS 毛重,
+       s.sp_Volume AS 体积, s.sp_Remark AS 备注, i.hi_HSNo AS 海关编号, i.hi_CustomDefine1 AS 自定义1,
+       i.hi_CreatedBy AS 创建人, i.hi_CreateDT AS 创建时间, i.hi_UpdatedBy AS 最后更新人, i.hi_UpdatedDT AS 最后更新时间
+FROM neb.HSIQForm i INNER JOIN neb.Shipment s ON i.hi_ShipmentID = s.sp_ShipmentID
+     INNER JOIN bas.Customer c ON s.sp_CustomerID = c.cm_CustomerID
+     LEFT OUTER JOIN bas.Customer a ON s.sp_AgentID = a.cm_CustomerID
+     LEFT OUTER JOIN hst.PORT pt ON s.sp_PORT_CO = pt.PORT_CODE
+
+-- shipments into the area, their declaration data and lines (ExportFile.GlobalAreaInShipmentExportFile)
+
+CREATE VIEW neb.v_Shipment_AreaIn AS
+SELECT s.sp_ShipmentID AS 委托单ID, s.sp_ShipmentNo AS 委托单编号, s.sp_CustomerID AS 客户ID, s.sp_PackType AS 包装种类,
+       s.sp_Packages AS 件数, s.sp_NetWT AS 净重, s.sp_GrossWT AS 毛重, s.sp_CreateDT AS 创建时间
+FROM neb.Shipment s INNER JOIN hst.IEFlag f ON s.sp_IEFlagID = f.fg_ID
+WHERE f.fg_Category = 'InArea'
+
+CREATE VIEW neb.v_ShipmentDecInfo AS
+SELECT sp_ShipmentID AS 委托单ID, sp_ContractNo AS 合同协议号, sp_BLNo AS 提单号
+FROM neb.Shipment
+
+CREATE VIEW neb.v_ShipmentDetail AS
+SELECT sd_ShipmentID AS 委托单ID, sd_ID AS 委托单明细ID, sd_SerialNo AS 序号, sd_HSCode AS 税则号列, sd_NameCN AS 中文品名,
+       sd_Spec AS 规格型号, sd_Qty AS 数量, sd_Unit AS 单位, sd_UnitPrice AS 单价, sd_Amount AS 金额, sd_Currency AS 货币,
+       sd_Origin AS 原产地, sd_NetWT AS 净重, sd_GrossWT AS 毛重
+FROM neb.ShipmentDetail

@@ -1,0 +1,642 @@
+// A stand-in for SQL Server: runs T-SQL batches and stored procedures statement by statement on a SQLite database.
+// Supported: SELECT/INSERT/UPDATE/DELETE/CREATE/DROP (translated to SQLite), DECLARE, SET, SELECT @v = ..., IF/ELSE,
+// BEGIN...END, RETURN, EXEC, and CREATE/ALTER/DROP PROCEDURE (kept as T-SQL text in the table sqlserver_procedures).
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.Linq;
+using Microsoft.Data.Sqlite;
+
+namespace Galaxy.Stubs.SqlServer
+{
+    /// <summary>An error that goes back to the client as a SQL error token.</summary>
+    class SqlError : Exception
+    {
+        public int Number;
+        public SqlError(int number, string message) : base(message) { Number = number; }
+    }
+
+    class Frame
+    {
+        public readonly Dictionary<string, object> Vars = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
+        public readonly Dictionary<string, string> Types = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+        public bool InProc, NoCount;
+        public int ReturnStatus;
+
+        public void Declare(string name, string type, object value)
+        {
+            Types[name] = type;
+            Vars[name] = Engine.ToDeclared(value, type);
+        }
+    }
+
+    abstract class Stmt { }
+    class SqlStmt : Stmt { public List<Tok> Toks; }
+    class DeclareStmt : Stmt { public List<(string Name, string Type, List<Tok> Init)> Items = new(); }
+    class SetStmt : Stmt { public string Var; public List<Tok> Expr; }
+    class OptionStmt : Stmt { public string Option; public bool On; }
+    class SelectAssignStmt : Stmt { public List<(string Var, List<Tok> Expr)> Items = new(); public List<Tok> Head = new(), Rest = new(); }
+    class IfStmt : Stmt { public List<Tok> Cond; public Stmt Then, Else; }
+    class BlockStmt : Stmt { public List<Stmt> Body = new(); }
+    class ReturnStmt : Stmt { public List<Tok> Expr; }
+    class ExecStmt : Stmt { public string ReturnVar, Proc; public List<(string Name, List<Tok> Expr, bool Output)> Args = new(); }
+    class NoopStmt : Stmt { }
+
+    class ProcParam { public string Name, Type; public List<Tok> Default; public bool Output; }
+    class Procedure { public string Name; public List<ProcParam> Params = new(); public List<Stmt> Body; }
+
+    /// <summary>One argument of a procedure call; Name is null for a positional one.</summary>
+    class ProcArg { public string Name; public object Value; public bool Output; }
+
+    class Engine
+    {
+        readonly SqliteConnection _db;
+        public TokenWriter Out;
+
+        public Engine(SqliteConnection db) { _db = db; }
+
+        // ---------------------------------------------------------------- parsing
+
+        static readonly HashSet<string> StatementStart = new HashSet<string>(StringComparer.OrdinalIgnoreCase)
+        {
+            "SELECT", "INSERT", "UPDATE", "DELETE", "DECLARE", "SET", "IF", "ELSE", "BEGIN", "END", "RETURN", "EXEC", "EXECUTE",
+            "CREATE", "DROP", "ALTER", "PRINT", "WHILE", "TRUNCATE", "COMMIT", "ROLLBACK"
+        };
+
+        public static List<Stmt> Parse(List<Tok> t)
+        {
+            int i = 0;
+            var list = new List<Stmt>();
+            while (true)
+            {
+                while (i < t.Count && t[i].Kind == K.Semi) i++;
+                if (i >= t.Count) break;
+                list.Add(ParseOne(t, ref i));
+            }
+            return list;
+        }
+
+        static Stmt ParseOne(List<Tok> t, ref int i)
+        {
+            while (i < t.Count && t[i].Kind == K.Semi) i++;
+            if (i >= t.Count) return new NoopStmt();
+            var head = t[i];
+            if (head.Is("BEGIN"))
+            {
+                if (i + 1 < t.Count && (t[i + 1].Is("TRAN") || t[i + 1].Is("TRANSACTION"))) throw new SqlError(50000, "BEGIN TRANSACTION is not supported inside a batch.");
+                i++;
+                var block = new BlockStmt();
+                while (true)
+                {
+                    while (i < t.Count && t[i].Kind == K.Semi) i++;
+                    if (i >= t.Count) throw new SqlError(102, "Incorrect syntax near the end of the batch: END expected.");
+                    if (t[i].Is("END")) { i++; break; }
+                    block.Body.Add(ParseOne(t, ref i));
+                }
+                return block;
+            }
+            if (head.Is("IF"))
+            {
+                i++;
+                int start = i, depth = 0;
+                while (i < t.Count)
+                {
+                    if (TSql.Opens(t[i])) depth++;
+                    else if (TSql.Closes(t[i])) depth--;
+                    else if (depth == 0 && t[i].Kind == K.Word && StatementStart.Contains(t[i].Text)) break;
+                    i++;
+                }
+                var s = new IfStmt { Cond = t.GetRange(start, i - start) };
+                s.Then = ParseOne(t, ref i);
+                while (i < t.Count && t[i].Kind == K.Semi) i++;
+                if (i < t.Count && t[i].Is("ELSE")) { i++; s.Else = ParseOne(t, ref i); }
+                return s;
+            }
+            if (head.Is("DECLARE"))
+            {
+                i++;
+                var s = new DeclareStmt();
+                var items = TSql.SplitCommas(t, i, i = StatementEnd(t, i - 1));
+                foreach (var item in items)
+                {
+                    int j = 1;
+                    if (item[j].Is("AS")) j++;
+                    int typeEnd = j + 1;
+                    if (typeEnd < item.Count && item[typeEnd].Kind == K.LP) typeEnd = TSql.Matching(item, typeEnd) + 1;
+                    string type = TSql.Join(item.GetRange(j, typeEnd - j));
+                    List<Tok> init = null;
+                    if (typeEnd < item.Count && item[typeEnd].Text == "=") init = item.GetRange(typeEnd + 1, item.Count - typeEnd - 1);
+                    s.Items.Add((item[0].Text, type, init));
+                }
+                return s;
+            }
+            if (head.Is("SET"))
+            {
+                int end = StatementEnd(t, i);
+                var body = t.GetRange(i + 1, end - i - 1);
+                i = end;
+                if (body.Count >= 2 && body[0].Kind == K.Var && body[1].Text == "=")
+                    return new SetStmt { Var = body[0].Text, Expr = body.GetRange(2, body.Count - 2) };
+                return new OptionStmt { Option = body.Count > 0 ? body[0].Text.ToUpperInvariant() : "", On = body.Count > 1 && body[^1].Is("ON") };
+            }
+            if (head.Is("SELECT"))
+            {
+                int end = StatementEnd(t, i), j = i + 1;
+                if (j < end && t[j].Is("DISTINCT")) j++;
+                if (j < end && t[j].Is("TOP")) j += (j + 1 < end && t[j + 1].Kind == K.LP) ? TSql.Matching(t, j + 1) - j + 1 : 2;
+                if (j + 1 < end && t[j].Kind == K.Var && t[j + 1].Text == "=")
+                {
+                    var s = new SelectAssignStmt { Head = t.GetRange(i, j - i) };
+                    int depth = 0, from = end;
+                    for (int k = j; k < end; k++)
+                    {
+                        if (TSql.Opens(t[k])) depth++; else if (TSql.Closes(t[k])) depth--;
+                        else if (depth == 0 && t[k].Is("FROM")) { from = k; break; }
+                    }
+                    foreach (var item in TSql.SplitCommas(t, j, from))
+                        s.Items.Add((item[0].Text, item.GetRange(2, item.Count - 2)));
+                    s.Rest = t.GetRange(from, end - from);
+                    i = end;
+                    return s;
+                }
+            }
+            if (head.Is("RETURN"))
+            {
+                int end = StatementEnd(t, i);
+                var s = new ReturnStmt { Expr = end > i + 1 ? t.GetRange(i + 1, end - i - 1) : null };
+                i = end;
+                return s;
+            }
+            if (head.Is("EXEC") || head.Is("EXECUTE"))
+            {
+                int end = StatementEnd(t, i), j = i + 1;
+                var s = new ExecStmt();
+                if (j + 1 < end && t[j].Kind == K.Var && t[j + 1].Text == "=") { s.ReturnVar = t[j].Text; j += 2; }
+                int nameStart = j;
+                while (j < end && (t[j].Kind == K.Word || t[j].Kind == K.Quoted || t[j].Kind == K.Dot) && (j == nameStart || t[j].Kind == K.Dot || t[j - 1].Kind == K.Dot)) j++;
+                s.Proc = ProcName(t.GetRange(nameStart, j - nameStart));
+                if (j < end)
+                    foreach (var arg in TSql.SplitCommas(t, j, end))
+                    {
+                        var a = arg;
+                        bool output = a.Count > 1 && (a[^1].Is("OUTPUT") || a[^1].Is("OUT"));
+                        if (output) a = a.GetRange(0, a.Count - 1);
+                        string name = null;
+                        if (a.Count > 2 && a[0].Kind == K.Var && a[1].Text == "=") { name = a[0].Text; a = a.GetRange(2, a.Count - 2); }
+                        s.Args.Add((name, a, output));
+                    }
+                i = end;
+                return s;
+            }
+            if (head.Is("PRINT")) { i = StatementEnd(t, i); return new NoopStmt(); }
+            {
+                int end = StatementEnd(t, i);
+                var s = new SqlStmt { Toks = t.GetRange(i, end - i) };
+                i = end;
+                return s;
+            }
+        }
+
+        /// <summary>Where the statement that begins at <paramref name="start"/> ends (exclusive); T-SQL needs no semicolons.</summary>
+        static int StatementEnd(List<Tok> t, int start)
+        {
+            string head = t[start].Text.ToUpperInvariant();
+            bool seenSelect = head == "SELECT", seenSet = false, seenValues = false;
+            int depth = 0;
+            for (int i = start + 1; i < t.Count; i++)
+            {
+                var tk = t[i];
+                if (TSql.Opens(tk)) { depth++; continue; }
+                if (depth > 0) { if (TSql.Closes(tk)) depth--; continue; }
+                if (tk.Kind == K.Semi) return i;
+                if (tk.Is("VALUES")) seenValues = true;
+                if (tk.Kind != K.Word || !StatementStart.Contains(tk.Text)) continue;
+                string w = tk.Text.ToUpperInvariant();
+                var prev = t[i - 1];
+                if (w == "SELECT" && (prev.Is("UNION") || prev.Is("ALL") || prev.Is("EXCEPT") || prev.Is("INTERSECT")
+                    || ((head == "INSERT" || head == "CREATE" || head == "ALTER") && !seenSelect && !seenValues)))
+                { seenSelect = true; continue; }
+                if (w == "SET" && head == "UPDATE" && !seenSet) { seenSet = true; continue; }
+                if ((w == "DELETE" || w == "UPDATE") && prev.Is("ON")) continue;
+                return i;
+            }
+            return t.Count;
+        }
+
+        public static string ProcName(List<Tok> nameToks)
+        {
+            var parts = nameToks.Where(x => x.Kind != K.Dot).Select(x => x.Text).ToList();
+            return parts.Count == 0 ? "" : parts[^1];
+        }
+
+        // ---------------------------------------------------------------- procedures
+
+        public static Procedure ParseProcedure(string source)
+        {
+            var t = TSql.Tokenize(source);
+            int i = 2;
+            int nameStart = i;
+            while (i < t.Count && (t[i].Kind == K.Word || t[i].Kind == K.Quoted || t[i].Kind == K.Dot) && !t[i].Is("AS")) i++;
+            var proc = new Procedure { Name = ProcName(t.GetRange(nameStart, i - nameStart)) };
+            bool paren = i < t.Count && t[i].Kind == K.LP;
+            int asAt = i, depth = 0;
+            for (; asAt < t.Count; asAt++)
+            {
+                if (t[asAt].Kind == K.LP) depth++; else if (t[asAt].Kind == K.RP) depth--;
+                else if (depth == 0 && t[asAt].Is("AS")) break;
+            }
+            int from = paren ? i + 1 : i, to = paren ? TSql.Matching(t, i) : asAt;
+            if (to > from)
+                foreach (var item in TSql.SplitCommas(t, from, to))
+                {
+                    var p = new ProcParam { Name = item[0].Text };
+                    int j = 1;
+                    if (item[j].Is("AS")) j++;
+                    int typeEnd = j + 1;
+                    if (typeEnd < item.Count && item[typeEnd].Kind == K.LP) typeEnd = TSql.Matching(item, typeEnd) + 1;
+                    p.Type = TSql.Join(item.GetRange(j, typeEnd - j));
+                    int k = typeEnd;
+                    if (k < item.Count && item[k].Text == "=")
+                    {
+                        int d = k + 1;
+                        while (d < item.Count && !item[d].Is("OUTPUT") && !item[d].Is("OUT") && !item[d].Is("READONLY")) d++;
+                        p.Default = item.GetRange(k + 1, d - k - 1);
+                        k = d;
+                    }
+                    p.Output = item.Skip(k).Any(x => x.Is("OUTPUT") || x.Is("OUT"));
+                    proc.Params.Add(p);
+                }
+            proc.Body = Parse(t.GetRange(asAt + 1, t.Count - asAt - 1));
+            return proc;
+        }
+
+        public Procedure FindProcedure(string name)
+        {
+            var cmd = _db.CreateCommand();
+            cmd.CommandText = "SELECT source FROM sqlserver_procedures WHERE name = @name";
+            cmd.Parameters.AddWithValue("@name", name);
+            var source = cmd.ExecuteScalar() as string;
+            if (source == null) throw new SqlError(2812, $"Could not find stored procedure '{name}'.");
+            return ParseProcedure(source);
+        }
+
+        /// <summary>CREATE/ALTER/DROP PROCEDURE: a batch of its own, stored as T-SQL text.</summary>
+        bool DefineProcedure(string sql)
+        {
+            var t = TSql.Tokenize(sql);
+            if (t.Count < 3 || !(t[1].Is("PROC") || t[1].Is("PROCEDURE"))) return false;
+            var cmd = _db.CreateCommand();
+            if (t[0].Is("CREATE") || t[0].Is("ALTER"))
+            {
+                var proc = ParseProcedure(sql);
+                cmd.CommandText = "INSERT OR REPLACE INTO sqlserver_procedures (name, source) VALUES (@name, @source)";
+                cmd.Parameters.AddWithValue("@name", proc.Name);
+                cmd.Parameters.AddWithValue("@source", sql);
+            }
+            else if (t[0].Is("DROP"))
+            {
+                cmd.CommandText = "DELETE FROM sqlserver_procedures WHERE name = @name";
+                cmd.Parameters.AddWithValue("@name", ProcName(t.GetRange(2, t.Count - 2).TakeWhile(x => x.Kind != K.Semi).ToList()));
+            }
+            else return false;
+            cmd.ExecuteNonQuery();
+            return true;
+        }
+
+        public static void EnsureProcedureTable(SqliteConnection db)
+        {
+            var cmd = db.CreateCommand();
+            cmd.CommandText = "CREATE TABLE IF NOT EXISTS sqlserver_procedures (name TEXT PRIMARY KEY COLLATE NOCASE, source TEXT)";
+            cmd.ExecuteNonQuery();
+        }
+
+        /// <summary>Runs a procedure; returns its RETURN status and sets the Value of each OUTPUT argument.</summary>
+        public int RunProcedure(string name, List<ProcArg> args)
+        {
+            var proc = FindProcedure(name);
+            var f = new Frame { InProc = true };
+            foreach (var a in args.Where(a => a.Name != null))
+                if (!proc.Params.Any(p => Same(p.Name, a.Name)))
+                    throw new SqlError(8145, $"{a.Name} is not a parameter for procedure {proc.Name}.");
+            var positional = args.Where(a => a.Name == null).ToList();
+            var bound = new Dictionary<ProcParam, ProcArg>();
+            for (int k = 0; k < proc.Params.Count; k++)
+            {
+                var p = proc.Params[k];
+                var a = args.FirstOrDefault(x => x.Name != null && Same(x.Name, p.Name)) ?? (k < positional.Count ? positional[k] : null);
+                object value;
+                if (a != null) { value = a.Value; bound[p] = a; }
+                else if (p.Default != null) value = Eval(p.Default, f);
+                else if (p.Output) value = null;
+                else throw new SqlError(201, $"Procedure or function '{proc.Name}' expects parameter '@{p.Name.TrimStart('@')}', which was not supplied.");
+                f.Declare(p.Name, p.Type, value);
+            }
+            RunList(proc.Body, f);
+            foreach (var kv in bound)
+                if (kv.Key.Output && kv.Value.Output) kv.Value.Value = f.Vars[kv.Key.Name];
+            return f.ReturnStatus;
+        }
+
+        static bool Same(string a, string b) => string.Equals(a.TrimStart('@'), b.TrimStart('@'), StringComparison.OrdinalIgnoreCase);
+
+        /// <summary>The rows that SqlCommandBuilder.DeriveParameters reads (sp_procedure_params_100_managed).</summary>
+        public void WriteProcedureParams(string name)
+        {
+            var proc = FindProcedure(name);
+            var rows = new List<object[]> { new object[] { "@RETURN_VALUE", 4L, 8L, null, 10L, 0L } };
+            foreach (var p in proc.Params)
+            {
+                string baseType = BaseType(p.Type);
+                var args = TypeArgs(p.Type);
+                long length = args.Length > 0 ? (args[0] < 0 ? 0 : args[0]) : baseType.Contains("char") ? 1 : 0;
+                rows.Add(new object[] { "@" + p.Name.TrimStart('@'), p.Output ? 2L : 1L, (long)ManagedType(baseType),
+                    length, args.Length > 0 ? args[0] : 18L, args.Length > 1 ? args[1] : 0L });
+            }
+            var types = new[] { TypeInfo.Of(TypeInfo.NVarChar, 256), TypeInfo.Of(TypeInfo.IntN, 2), TypeInfo.Of(TypeInfo.IntN, 2),
+                TypeInfo.Of(TypeInfo.IntN, 4), TypeInfo.Of(TypeInfo.IntN, 2), TypeInfo.Of(TypeInfo.IntN, 2) };
+            var names = new[] { "PARAMETER_NAME", "PARAMETER_TYPE", "MANAGED_DATA_TYPE", "CHARACTER_MAXIMUM_LENGTH", "NUMERIC_PRECISION", "NUMERIC_SCALE" };
+            Out.WriteColumns(types, names);
+            foreach (var row in rows)
+            {
+                Out.W.Write(TokenWriter.Row);
+                for (int c = 0; c < types.Length; c++) types[c].WriteValue(Out.W, row[c]);
+            }
+            Out.WriteDone(TokenWriter.DoneInProc, TokenWriter.DoneMore | TokenWriter.DoneCount, TokenWriter.CmdSelect, rows.Count);
+        }
+
+        static int ManagedType(string t) => t switch
+        {
+            "bigint" => 0, "binary" => 1, "bit" => 2, "char" => 3, "datetime" => 4, "decimal" => 5, "numeric" => 5, "float" => 6,
+            "image" => 7, "int" => 8, "money" => 9, "nchar" => 10, "ntext" => 11, "nvarchar" => 12, "real" => 13,
+            "uniqueidentifier" => 14, "smalldatetime" => 15, "smallint" => 16, "smallmoney" => 17, "text" => 18, "tinyint" => 20,
+            "varbinary" => 21, "varchar" => 22, "date" => 31, "time" => 32, "datetime2" => 33, "datetimeoffset" => 34,
+            _ => 12
+        };
+
+        public static string BaseType(string type)
+        {
+            type = (type ?? "").Trim().ToLowerInvariant();
+            int p = type.IndexOf('(');
+            return (p < 0 ? type : type.Substring(0, p)).Trim().Trim('[', ']', '"');
+        }
+
+        static long[] TypeArgs(string type)
+        {
+            int p = (type ?? "").IndexOf('(');
+            if (p < 0) return new long[0];
+            return type.Substring(p + 1).TrimEnd(')', ' ').Split(',')
+                .Select(s => s.Trim().Equals("max", StringComparison.OrdinalIgnoreCase) ? -1L : long.Parse(s.Trim(), CultureInfo.InvariantCulture)).ToArray();
+        }
+
+        /// <summary>A value as a variable or parameter of the given T-SQL type holds it (in SQLite's terms).</summary>
+        public static object ToDeclared(object v, string type)
+        {
+            v = Values.ToSqlite(v);
+            if (v == null || type == null) return v;
+            try
+            {
+                switch (BaseType(type))
+                {
+                    case "int": case "bigint": case "smallint": case "tinyint": return Values.ToLong(v);
+                    case "bit": return Values.ToLong(v) != 0 ? 1L : 0L;
+                    case "float": case "real": case "decimal": case "numeric": case "money": case "smallmoney": return Values.ToDouble(v);
+                    case "uniqueidentifier": return Values.ToGuid(v).ToString();
+                    case "datetime": case "smalldatetime": case "datetime2": return Values.ToDateTime(v).ToString(Values.DateFormat, CultureInfo.InvariantCulture);
+                    case "date": return Values.ToDateTime(v).ToString("yyyy-MM-dd", CultureInfo.InvariantCulture);
+                    case "char": case "varchar": case "nchar": case "nvarchar": case "text": case "ntext": case "sysname": return Values.ToText(v);
+                }
+            }
+            catch (Exception e) when (e is FormatException || e is OverflowException || e is InvalidCastException)
+            {
+                throw new SqlError(245, $"Conversion failed when converting the value '{Values.ToText(v)}' to data type {BaseType(type)}.");
+            }
+            return v;
+        }
+
+        // ---------------------------------------------------------------- running
+
+        /// <summary>Runs a batch: a procedure definition, or statements.</summary>
+        public void RunBatch(string sql, Frame f)
+        {
+            if (DefineProcedure(sql)) { Out.WriteDone(f.InProc ? TokenWriter.DoneInProc : TokenWriter.Done, TokenWriter.DoneMore, 0, 0); return; }
+            RunList(Parse(TSql.Tokenize(sql)), f);
+        }
+
+        class ReturnSignal : Exception { }
+
+        void RunList(List<Stmt> list, Frame f)
+        {
+            try { foreach (var s in list) Run(s, f); }
+            catch (ReturnSignal) { }
+        }
+
+        void Run(Stmt s, Frame f)
+        {
+            switch (s)
+            {
+                case BlockStmt b: foreach (var x in b.Body) Run(x, f); break;
+                case IfStmt i:
+                    if (Values.ToLong(Eval(Cond(i.Cond), f) ?? 0L) != 0) Run(i.Then, f);
+                    else if (i.Else != null) Run(i.Else, f);
+                    break;
+                case DeclareStmt d:
+                    foreach (var (name, type, init) in d.Items) f.Declare(name, type, init == null ? null : Eval(init, f));
+                    break;
+                case SetStmt st:
+                    if (!f.Types.TryGetValue(st.Var, out var vtype)) throw MustDeclare(st.Var);
+                    f.Vars[st.Var] = ToDeclared(Eval(st.Expr, f), vtype);
+                    break;
+                case OptionStmt o:
+                    if (o.Option == "NOCOUNT") f.NoCount = o.On;
+                    break;
+                case SelectAssignStmt sa: SelectAssign(sa, f); break;
+                case ReturnStmt r:
+                    f.ReturnStatus = r.Expr == null ? 0 : (int)Values.ToLong(Eval(r.Expr, f) ?? 0L);
+                    throw new ReturnSignal();
+                case ExecStmt e: Exec(e, f); break;
+                case SqlStmt q: RunSql(q.Toks, f); break;
+            }
+        }
+
+        static List<Tok> Cond(List<Tok> cond)
+        {
+            var t = new List<Tok> { new Tok(K.Word, "CASE"), new Tok(K.Word, "WHEN") };
+            t.AddRange(cond);
+            t.AddRange(new[] { new Tok(K.Word, "THEN"), new Tok(K.Num, "1"), new Tok(K.Word, "ELSE"), new Tok(K.Num, "0"), new Tok(K.Word, "END") });
+            return t;
+        }
+
+        static SqlError MustDeclare(string name) => new SqlError(137, $"Must declare the scalar variable \"@{name}\".");
+
+        SqliteCommand Command(List<Tok> toks, string sql, Frame f)
+        {
+            var cmd = _db.CreateCommand();
+            cmd.CommandText = sql;
+            foreach (var v in toks.Where(x => x.Kind == K.Var).Select(x => x.Text.ToLowerInvariant()).Distinct())
+            {
+                if (!f.Vars.TryGetValue(v, out var value)) throw MustDeclare(v);
+                cmd.Parameters.AddWithValue("@" + v, Values.ToSqlite(value) ?? DBNull.Value);
+            }
+            return cmd;
+        }
+
+        object Eval(List<Tok> expr, Frame f)
+        {
+            var t = new List<Tok> { new Tok(K.Word, "SELECT") };
+            t.AddRange(expr);
+            using var cmd = Command(t, TSql.Translate(t), f);
+            var v = Execute(() => cmd.ExecuteScalar());
+            return v is DBNull ? null : v;
+        }
+
+        static T Execute<T>(Func<T> run)
+        {
+            try { return run(); }
+            catch (SqliteException e) { throw new SqlError(50000, e.Message.Split('\n')[0]); }
+        }
+
+        void SelectAssign(SelectAssignStmt sa, Frame f)
+        {
+            var t = new List<Tok>(sa.Head);
+            for (int k = 0; k < sa.Items.Count; k++)
+            {
+                if (k > 0) t.Add(new Tok(K.Comma, ","));
+                t.AddRange(sa.Items[k].Expr);
+            }
+            t.AddRange(sa.Rest);
+            using var cmd = Command(t, TSql.Translate(t), f);
+            using var reader = Execute(() => cmd.ExecuteReader());
+            while (Execute(() => reader.Read()))
+                for (int k = 0; k < sa.Items.Count; k++)
+                {
+                    var name = sa.Items[k].Var;
+                    if (!f.Types.TryGetValue(name, out var type)) throw MustDeclare(name);
+                    f.Vars[name] = ToDeclared(reader.IsDBNull(k) ? null : reader.GetValue(k), type);
+                }
+        }
+
+        void Exec(ExecStmt e, Frame f)
+        {
+            var args = e.Args.Select(a => new ProcArg { Name = a.Name, Output = a.Output, Value = Eval(a.Expr, f) }).ToList();
+            int status = RunProcedure(e.Proc, args);
+            for (int k = 0; k < e.Args.Count; k++)
+                if (e.Args[k].Output && e.Args[k].Expr.Count == 1 && e.Args[k].Expr[0].Kind == K.Var)
+                {
+                    string target = e.Args[k].Expr[0].Text;
+                    f.Vars[target] = ToDeclared(args[k].Value, f.Types.TryGetValue(target, out var tt) ? tt : null);
+                }
+            if (e.ReturnVar != null) f.Vars[e.ReturnVar] = (long)status;
+            Out.WriteDone(TokenWriter.DoneProc, TokenWriter.DoneMore, 0, 0);
+        }
+
+        void RunSql(List<Tok> toks, Frame f)
+        {
+            string head = toks[0].Text.ToUpperInvariant();
+            string sql = TSql.Translate(toks);
+            using var cmd = Command(toks, sql, f);
+            using var reader = Execute(() => cmd.ExecuteReader());
+            byte done = f.InProc ? TokenWriter.DoneInProc : TokenWriter.Done;
+            bool wrote = false;
+            do
+            {
+                if (reader.FieldCount > 0)
+                {
+                    int rows = WriteResult(reader);
+                    Out.WriteDone(done, (ushort)(TokenWriter.DoneMore | TokenWriter.DoneCount), TokenWriter.CmdSelect, rows);
+                    wrote = true;
+                }
+            } while (Execute(() => reader.NextResult()));
+            if (wrote) return;
+            ushort cmdKind = head switch { "INSERT" => TokenWriter.CmdInsert, "UPDATE" => TokenWriter.CmdUpdate, "DELETE" => TokenWriter.CmdDelete, _ => 0 };
+            bool count = cmdKind != 0 && !f.NoCount;
+            Out.WriteDone(done, (ushort)(TokenWriter.DoneMore | (count ? TokenWriter.DoneCount : 0)), cmdKind, count ? Math.Max(reader.RecordsAffected, 0) : 0);
+        }
+
+        /// <summary>Writes a result set with the column types SqlClient reads; returns the number of rows.</summary>
+        int WriteResult(SqliteDataReader reader)
+        {
+            int n = reader.FieldCount;
+            var rows = new List<object[]>();
+            var declared = new string[n];
+            bool first = true;
+            while (Execute(() => reader.Read()))
+            {
+                if (first) { for (int c = 0; c < n; c++) declared[c] = DeclaredType(reader, c); first = false; }
+                var row = new object[n];
+                for (int c = 0; c < n; c++) row[c] = reader.IsDBNull(c) ? null : reader.GetValue(c);
+                rows.Add(row);
+            }
+            if (first) for (int c = 0; c < n; c++) declared[c] = DeclaredType(reader, c);
+            var types = new TypeInfo[n];
+            var names = new string[n];
+            for (int c = 0; c < n; c++)
+            {
+                names[c] = reader.GetName(c);
+                types[c] = ColumnType(declared[c], rows.Select(r => r[c]).Where(v => v != null).ToList());
+            }
+            Out.WriteColumns(types, names);
+            foreach (var row in rows)
+            {
+                Out.W.Write(TokenWriter.Row);
+                for (int c = 0; c < n; c++) types[c].WriteValue(Out.W, row[c]);
+            }
+            return rows.Count;
+        }
+
+        static string DeclaredType(SqliteDataReader reader, int c)
+        {
+            try { return reader.GetDataTypeName(c); } catch { return ""; }
+        }
+
+        static TypeInfo ColumnType(string declared, List<object> values)
+        {
+            string t = declared ?? "";
+            bool storageClass = t == "" || t == "INTEGER" || t == "REAL" || t == "TEXT" || t == "BLOB";
+            TypeInfo text = TypeInfo.Of(TypeInfo.NVarChar, 0xFFFF);
+            if (storageClass)
+            {
+                if (values.Count == 0) return text;
+                if (values.All(v => v is long)) return values.All(v => (long)v >= int.MinValue && (long)v <= int.MaxValue) ? TypeInfo.Of(TypeInfo.IntN, 4) : TypeInfo.Of(TypeInfo.IntN, 8);
+                if (values.All(v => v is long || v is double)) return TypeInfo.Of(TypeInfo.FltN, 8);
+                if (values.All(v => v is string s && Values.LooksLikeDate(s))) return TypeInfo.Of(TypeInfo.DateTimeN, 8);
+                if (values.All(v => v is byte[])) return TypeInfo.Of(TypeInfo.BigVarBin, 0xFFFF);
+                return text;
+            }
+            TypeInfo type;
+            switch (BaseType(t))
+            {
+                case "bit": type = TypeInfo.Of(TypeInfo.BitN, 1); break;
+                case "tinyint": type = TypeInfo.Of(TypeInfo.IntN, 1); break;
+                case "smallint": type = TypeInfo.Of(TypeInfo.IntN, 2); break;
+                case "int": case "integer":
+                    type = values.All(v => !(v is long l) || (l >= int.MinValue && l <= int.MaxValue)) ? TypeInfo.Of(TypeInfo.IntN, 4) : TypeInfo.Of(TypeInfo.IntN, 8);
+                    break;
+                case "bigint": type = TypeInfo.Of(TypeInfo.IntN, 8); break;
+                case "decimal": case "numeric": case "money": case "smallmoney":
+                {
+                    int scale = 0;
+                    foreach (var v in values)
+                    {
+                        string s = Values.ToText(v);
+                        int dot = s.IndexOf('.');
+                        if (dot >= 0 && !s.Contains('E')) scale = Math.Max(scale, s.Length - dot - 1);
+                    }
+                    type = TypeInfo.Of(TypeInfo.DecimalN, 17, 38, (byte)Math.Min(scale, 10));
+                    break;
+                }
+                case "float": case "real": case "double": type = TypeInfo.Of(TypeInfo.FltN, 8); break;
+                case "datetime": case "smalldatetime": case "date": case "datetime2": case "datetimeoffset": type = TypeInfo.Of(TypeInfo.DateTimeN, 8); break;
+                case "uniqueidentifier": type = TypeInfo.Of(TypeInfo.Guid, 16); break;
+                case "varbinary": case "binary": case "image": case "timestamp": case "blob": type = TypeInfo.Of(TypeInfo.BigVarBin, 0xFFFF); break;
+                default: return text;
+            }
+            // a value the declared type cannot carry (SQLite does not enforce types) sends the column as text
+            foreach (var v in values)
+            {
+                try { type.WriteValue(new System.IO.BinaryWriter(System.IO.Stream.Null), v); }
+                catch (Exception) { return text; }
+            }
+            return type;
+        }
+    }
+}

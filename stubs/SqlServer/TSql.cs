@@ -1,0 +1,397 @@
+// A stand-in for SQL Server: reads T-SQL into tokens and rewrites the constructs the project uses into SQLite's SQL.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Text;
+
+namespace Galaxy.Stubs.SqlServer
+{
+    enum K { Word, Quoted, Str, Num, Var, SysVar, Op, LP, RP, Comma, Semi, Dot, Raw }
+
+    class Tok
+    {
+        public K Kind;
+        public string Text;
+        public Tok(K kind, string text) { Kind = kind; Text = text; }
+        public bool Is(string word) => (Kind == K.Word) && Text.Equals(word, StringComparison.OrdinalIgnoreCase);
+        public bool IsName(string name) => (Kind == K.Word || Kind == K.Quoted) && Text.Equals(name, StringComparison.OrdinalIgnoreCase);
+        public override string ToString() => Kind switch
+        {
+            K.Quoted => "\"" + Text.Replace("\"", "\"\"") + "\"",
+            K.Str => "'" + Text.Replace("'", "''") + "'",
+            K.Var => "@" + Text.ToLowerInvariant(),
+            K.SysVar => "@@" + Text,
+            _ => Text
+        };
+    }
+
+    static class TSql
+    {
+        public static List<Tok> Tokenize(string sql)
+        {
+            var list = new List<Tok>();
+            int i = 0, n = sql.Length;
+            while (i < n)
+            {
+                char c = sql[i];
+                if (char.IsWhiteSpace(c)) { i++; continue; }
+                if (c == '-' && i + 1 < n && sql[i + 1] == '-') { while (i < n && sql[i] != '\n') i++; continue; }
+                if (c == '/' && i + 1 < n && sql[i + 1] == '*')
+                {
+                    int end = sql.IndexOf("*/", i + 2, StringComparison.Ordinal);
+                    i = end < 0 ? n : end + 2; continue;
+                }
+                if (c == '\'' || ((c == 'N' || c == 'n') && i + 1 < n && sql[i + 1] == '\''))
+                {
+                    if (c != '\'') i++;
+                    var sb = new StringBuilder();
+                    i++;
+                    while (i < n)
+                    {
+                        if (sql[i] == '\'') { if (i + 1 < n && sql[i + 1] == '\'') { sb.Append('\''); i += 2; continue; } i++; break; }
+                        sb.Append(sql[i++]);
+                    }
+                    list.Add(new Tok(K.Str, sb.ToString())); continue;
+                }
+                if (c == '[' || c == '"')
+                {
+                    char close = c == '[' ? ']' : '"';
+                    int end = sql.IndexOf(close, i + 1);
+                    if (end < 0) end = n;
+                    list.Add(new Tok(K.Quoted, sql.Substring(i + 1, end - i - 1))); i = end + 1; continue;
+                }
+                if (c == '@')
+                {
+                    bool sys = i + 1 < n && sql[i + 1] == '@';
+                    int start = i + (sys ? 2 : 1), j = start;
+                    while (j < n && (char.IsLetterOrDigit(sql[j]) || sql[j] == '_' || sql[j] == '#' || sql[j] == '$')) j++;
+                    list.Add(new Tok(sys ? K.SysVar : K.Var, sql.Substring(start, j - start))); i = j; continue;
+                }
+                if (char.IsDigit(c) || (c == '.' && i + 1 < n && char.IsDigit(sql[i + 1])))
+                {
+                    int j = i;
+                    while (j < n && (char.IsDigit(sql[j]) || sql[j] == '.')) j++;
+                    if (j < n && (sql[j] == 'e' || sql[j] == 'E') && j + 1 < n && (char.IsDigit(sql[j + 1]) || sql[j + 1] == '-' || sql[j + 1] == '+'))
+                    { j += 2; while (j < n && char.IsDigit(sql[j])) j++; }
+                    list.Add(new Tok(K.Num, sql.Substring(i, j - i))); i = j; continue;
+                }
+                if (char.IsLetter(c) || c == '_' || c == '#')
+                {
+                    int j = i;
+                    while (j < n && (char.IsLetterOrDigit(sql[j]) || sql[j] == '_' || sql[j] == '#' || sql[j] == '$')) j++;
+                    list.Add(new Tok(K.Word, sql.Substring(i, j - i))); i = j; continue;
+                }
+                switch (c)
+                {
+                    case '(': list.Add(new Tok(K.LP, "(")); i++; continue;
+                    case ')': list.Add(new Tok(K.RP, ")")); i++; continue;
+                    case ',': list.Add(new Tok(K.Comma, ",")); i++; continue;
+                    case ';': list.Add(new Tok(K.Semi, ";")); i++; continue;
+                    case '.': list.Add(new Tok(K.Dot, ".")); i++; continue;
+                }
+                string two = i + 1 < n ? sql.Substring(i, 2) : "";
+                if (two == "<=" || two == ">=" || two == "<>" || two == "!=" || two == "!<" || two == "!>" || two == "||")
+                { list.Add(new Tok(K.Op, two)); i += 2; continue; }
+                list.Add(new Tok(K.Op, c.ToString())); i++;
+            }
+            return list;
+        }
+
+        public static string Join(IEnumerable<Tok> toks)
+        {
+            var sb = new StringBuilder();
+            Tok prev = null;
+            foreach (var t in toks)
+            {
+                if (prev != null && prev.Kind != K.Dot && t.Kind != K.Dot && t.Kind != K.Comma && t.Kind != K.RP && prev.Kind != K.LP
+                    && !(t.Kind == K.LP && (prev.Kind == K.Word || prev.Kind == K.Quoted || prev.Kind == K.Raw)))
+                    sb.Append(' ');
+                sb.Append(t);
+                prev = t;
+            }
+            return sb.ToString();
+        }
+
+        /// <summary>Opens a nesting level: a parenthesis or CASE ... END.</summary>
+        public static bool Opens(Tok t) => t.Kind == K.LP || t.Is("CASE");
+        public static bool Closes(Tok t) => t.Kind == K.RP || t.Is("END");
+
+        /// <summary>The index of the token that closes the level opened at <paramref name="open"/>.</summary>
+        public static int Matching(List<Tok> t, int open)
+        {
+            int depth = 0;
+            for (int i = open; i < t.Count; i++)
+            {
+                if (Opens(t[i])) depth++;
+                else if (Closes(t[i]) && --depth == 0) return i;
+            }
+            return t.Count - 1;
+        }
+
+        /// <summary>Splits the tokens between <paramref name="from"/> and <paramref name="to"/> at top-level commas.</summary>
+        public static List<List<Tok>> SplitCommas(List<Tok> t, int from, int to)
+        {
+            var parts = new List<List<Tok>> { new List<Tok>() };
+            int depth = 0;
+            for (int i = from; i < to; i++)
+            {
+                if (Opens(t[i])) depth++;
+                else if (Closes(t[i])) depth--;
+                if (depth == 0 && t[i].Kind == K.Comma) { parts.Add(new List<Tok>()); continue; }
+                parts[^1].Add(t[i]);
+            }
+            return parts;
+        }
+
+        const string Now = "strftime('%Y-%m-%d %H:%M:%f','now','localtime')";
+
+        /// <summary>Rewrites one T-SQL statement (or expression) into SQLite's SQL.</summary>
+        public static string Translate(List<Tok> input)
+        {
+            var t = new List<Tok>(input);
+            // schema qualifiers and statement forms SQLite lacks
+            for (int i = 0; i + 1 < t.Count; i++)
+                if (t[i].IsName("dbo") && t[i + 1].Kind == K.Dot) { t.RemoveRange(i, 2); i--; }
+            if (t.Count > 1 && t[0].Is("INSERT") && !t[1].Is("INTO")) t.Insert(1, new Tok(K.Word, "INTO"));
+            if (t.Count > 1 && t[0].Is("DELETE") && !t[1].Is("FROM")) t.Insert(1, new Tok(K.Word, "FROM"));
+            if (t.Count > 2 && t[0].Is("CREATE") && t[1].Is("TABLE")) return CreateTable(t);
+            Functions(t);
+            t = Top(t);
+            t = Plus(t, 0, t.Count);
+            return Join(t);
+        }
+
+        static void Functions(List<Tok> t)
+        {
+            for (int i = 0; i < t.Count; i++)
+            {
+                if (t[i].Kind == K.SysVar && t[i].Text.Equals("IDENTITY", StringComparison.OrdinalIgnoreCase)) { t[i] = new Tok(K.Raw, "last_insert_rowid()"); continue; }
+                if (t[i].Is("CURRENT_TIMESTAMP")) { t[i] = new Tok(K.Raw, Now); continue; }
+                if (t[i].Kind != K.Word || i + 1 >= t.Count || t[i + 1].Kind != K.LP) continue;
+                string name = t[i].Text.ToUpperInvariant();
+                switch (name)
+                {
+                    case "GETDATE":
+                    case "SCOPE_IDENTITY":
+                        t.RemoveRange(i + 1, Matching(t, i + 1) - i);
+                        t[i] = new Tok(K.Raw, name == "GETDATE" ? Now : "last_insert_rowid()");
+                        break;
+                    case "ISNULL": t[i] = new Tok(K.Word, "IFNULL"); break;
+                    case "LEFT": t[i] = new Tok(K.Word, "TSQL_LEFT"); break;
+                    case "RIGHT": t[i] = new Tok(K.Word, "TSQL_RIGHT"); break;
+                    case "DATEADD": case "DATEDIFF": case "DATEPART":
+                        if (i + 2 < t.Count && t[i + 2].Kind == K.Word) t[i + 2] = new Tok(K.Str, t[i + 2].Text);
+                        break;
+                    case "CONVERT":
+                    {
+                        var parts = SplitCommas(t, i + 2, Matching(t, i + 1));
+                        int typeLen = parts[0].Count;
+                        t.RemoveRange(i + 2, typeLen);
+                        t.Insert(i + 2, new Tok(K.Str, Join(parts[0])));
+                        t[i] = new Tok(K.Word, "TSQL_CONVERT");
+                        break;
+                    }
+                    case "CAST":
+                    {
+                        int close = Matching(t, i + 1), depth = 0, asAt = -1;
+                        for (int j = i + 2; j < close; j++)
+                        {
+                            if (Opens(t[j])) depth++; else if (Closes(t[j])) depth--;
+                            else if (depth == 0 && t[j].Is("AS")) asAt = j;
+                        }
+                        if (asAt < 0) break;
+                        var type = t.GetRange(asAt + 1, close - asAt - 1);
+                        var expr = t.GetRange(i + 2, asAt - i - 2);
+                        var repl = new List<Tok> { new Tok(K.Word, "TSQL_CONVERT"), new Tok(K.LP, "("), new Tok(K.Str, Join(type)), new Tok(K.Comma, ",") };
+                        repl.AddRange(expr);
+                        repl.Add(new Tok(K.RP, ")"));
+                        t.RemoveRange(i, close - i + 1);
+                        t.InsertRange(i, repl);
+                        break;
+                    }
+                }
+            }
+        }
+
+        /// <summary>SELECT TOP n ... becomes SELECT ... LIMIT n, at the end of the same query level.</summary>
+        static List<Tok> Top(List<Tok> t)
+        {
+            var outp = new List<Tok>();
+            var pending = new Stack<(int depth, List<Tok> limit)>();
+            int depth = 0;
+            for (int i = 0; i < t.Count; i++)
+            {
+                if (t[i].Kind == K.RP)
+                {
+                    while (pending.Count > 0 && pending.Peek().depth == depth) AddLimit(outp, pending.Pop().limit);
+                    depth--;
+                }
+                else if (t[i].Kind == K.LP) depth++;
+                if (t[i].Is("TOP") && i > 0 && (t[i - 1].Is("SELECT") || t[i - 1].Is("DISTINCT")) && i + 1 < t.Count)
+                {
+                    List<Tok> limit;
+                    if (t[i + 1].Kind == K.LP) { int close = Matching(t, i + 1); limit = t.GetRange(i + 1, close - i); i = close; }
+                    else { limit = new List<Tok> { t[i + 1] }; i++; }
+                    if (i + 1 < t.Count && t[i + 1].Is("PERCENT")) i++;
+                    pending.Push((depth, limit));
+                    continue;
+                }
+                outp.Add(t[i]);
+            }
+            while (pending.Count > 0) AddLimit(outp, pending.Pop().limit);
+            return outp;
+        }
+
+        static void AddLimit(List<Tok> outp, List<Tok> limit)
+        {
+            outp.Add(new Tok(K.Word, "LIMIT"));
+            outp.AddRange(limit);
+        }
+
+        static readonly HashSet<string> ExprBreak = new HashSet<string>(StringComparer.OrdinalIgnoreCase)
+        {
+            "SELECT", "FROM", "WHERE", "AND", "OR", "NOT", "ON", "WHEN", "THEN", "ELSE", "AS", "SET", "VALUES", "BETWEEN", "LIKE", "IN",
+            "IS", "BY", "HAVING", "JOIN", "UNION", "ALL", "DISTINCT", "RETURN", "IF", "EXISTS", "ORDER", "GROUP", "INTO", "LIMIT", "ESCAPE",
+            "ASC", "DESC", "LEFT", "RIGHT", "INNER", "OUTER", "CROSS", "UPDATE", "INSERT", "DELETE", "TOP", "WHILE"
+        };
+
+        static bool IsBoundary(Tok t) =>
+            t.Kind == K.Comma || t.Kind == K.Semi || (t.Kind == K.Op && t.Text != "+" && t.Text != "-" && t.Text != "*" && t.Text != "/" && t.Text != "%")
+            || (t.Kind == K.Word && ExprBreak.Contains(t.Text));
+
+        /// <summary>
+        /// T-SQL's + adds numbers and joins strings; SQLite's only adds. Every additive chain that holds a + becomes calls of
+        /// TSQL_ADD, which decides by the values.
+        /// </summary>
+        static List<Tok> Plus(List<Tok> t, int from, int to)
+        {
+            var outp = new List<Tok>();
+            int i = from;
+            while (i < to)
+            {
+                // copy nested levels, rewriting their insides
+                if (Opens(t[i]))
+                {
+                    int close = Math.Min(Matching(t, i), to - 1);
+                    outp.Add(t[i]);
+                    outp.AddRange(Plus(t, i + 1, close));
+                    if (close > i) outp.Add(t[close]);
+                    i = close + 1;
+                    continue;
+                }
+                outp.Add(t[i]);
+                i++;
+            }
+            // find chains at this level: runs of non-boundary tokens containing a binary +
+            var result = new List<Tok>();
+            int start = 0, depth = 0;
+            for (int j = 0; j <= outp.Count; j++)
+            {
+                // two operands side by side (e.g. an expression and its alias) end the chain
+                if (j < outp.Count && depth == 0 && j > start && EndsOperand(outp[j - 1]) && StartsOperand(outp[j - 1], outp[j]))
+                {
+                    result.AddRange(Chain(outp.GetRange(start, j - start)));
+                    start = j;
+                }
+                if (j < outp.Count && Opens(outp[j])) depth++;
+                else if (j < outp.Count && Closes(outp[j])) depth--;
+                bool end = j == outp.Count || (depth == 0 && IsBoundary(outp[j]));
+                if (!end) continue;
+                result.AddRange(Chain(outp.GetRange(start, j - start)));
+                if (j < outp.Count) result.Add(outp[j]);
+                start = j + 1;
+            }
+            return result;
+        }
+
+        static bool IsOperand(Tok t) =>
+            t.Kind == K.Quoted || t.Kind == K.Str || t.Kind == K.Num || t.Kind == K.Var || t.Kind == K.SysVar || t.Kind == K.Raw
+            || (t.Kind == K.Word && !ExprBreak.Contains(t.Text));
+
+        static bool EndsOperand(Tok t) => t.Kind == K.RP || (IsOperand(t) && !t.Is("CASE"));
+
+        static bool StartsOperand(Tok prev, Tok t) =>
+            (IsOperand(t) && !t.Is("END")) || (t.Kind == K.LP && !(prev.Kind == K.Word || prev.Kind == K.Quoted || prev.Kind == K.Raw));
+
+        static List<Tok> Chain(List<Tok> seg)
+        {
+            // split the segment into terms at top-level binary + and -
+            var terms = new List<List<Tok>> { new List<Tok>() };
+            var ops = new List<string>();
+            int depth = 0;
+            for (int i = 0; i < seg.Count; i++)
+            {
+                var tk = seg[i];
+                if (Opens(tk)) depth++; else if (Closes(tk)) depth--;
+                bool binary = depth == 0 && tk.Kind == K.Op && (tk.Text == "+" || tk.Text == "-") && terms[^1].Count > 0
+                    && !(terms[^1][^1].Kind == K.Op);
+                if (binary) { ops.Add(tk.Text); terms.Add(new List<Tok>()); continue; }
+                terms[^1].Add(tk);
+            }
+            if (!ops.Contains("+")) return seg;
+            var acc = terms[0];
+            for (int k = 0; k < ops.Count; k++)
+            {
+                var next = new List<Tok>();
+                if (ops[k] == "+")
+                {
+                    next.Add(new Tok(K.Word, "TSQL_ADD")); next.Add(new Tok(K.LP, "("));
+                    next.AddRange(acc); next.Add(new Tok(K.Comma, ",")); next.AddRange(terms[k + 1]);
+                    next.Add(new Tok(K.RP, ")"));
+                }
+                else
+                {
+                    next.Add(new Tok(K.LP, "(")); next.AddRange(acc); next.Add(new Tok(K.RP, ")"));
+                    next.Add(new Tok(K.Op, "-")); next.AddRange(terms[k + 1]);
+                }
+                acc = next;
+            }
+            return acc;
+        }
+
+        static readonly HashSet<string> TextTypes = new HashSet<string>(StringComparer.OrdinalIgnoreCase)
+            { "char", "varchar", "nchar", "nvarchar", "text", "ntext", "uniqueidentifier", "sysname" };
+
+        /// <summary>CREATE TABLE: T-SQL column types stay as declared (the stand-in reports them back); IDENTITY columns take
+        /// the row id through a trigger; text and GUID columns compare case-insensitively, as under a _CI_ collation.</summary>
+        static string CreateTable(List<Tok> t)
+        {
+            t.RemoveAll(x => x.Is("CLUSTERED") || x.Is("NONCLUSTERED"));
+            int open = t.FindIndex(x => x.Kind == K.LP);
+            int close = Matching(t, open);
+            string table = t[open - 1].ToString();
+            var cols = SplitCommas(t, open + 1, close);
+            var identity = new List<string>();
+            var defs = new List<string>();
+            foreach (var col in cols)
+            {
+                if (col.Count == 0) continue;
+                if (col[0].Is("CONSTRAINT") || col[0].Is("PRIMARY") || col[0].Is("UNIQUE") || col[0].Is("FOREIGN") || col[0].Is("CHECK"))
+                { defs.Add(Join(col)); continue; }
+                var c = new List<Tok>(col);
+                // drop (max)
+                for (int i = 1; i + 2 < c.Count; i++)
+                    if (c[i].Kind == K.LP && c[i + 1].Is("max") && c[i + 2].Kind == K.RP) c.RemoveRange(i, 3);
+                int idAt = c.FindIndex(x => x.Is("IDENTITY"));
+                if (idAt >= 0)
+                {
+                    int end = idAt + 1 < c.Count && c[idAt + 1].Kind == K.LP ? Matching(c, idAt + 1) : idAt;
+                    c.RemoveRange(idAt, end - idAt + 1);
+                    for (int i = 0; i + 1 < c.Count; i++) if (c[i].Is("NOT") && c[i + 1].Is("NULL")) c.RemoveRange(i, 2);
+                    identity.Add(c[0].ToString());
+                }
+                // the type ends after its name and an optional (n[,m])
+                int typeEnd = 2;
+                if (c.Count > 2 && c[2].Kind == K.LP) typeEnd = Matching(c, 2) + 1;
+                if (c.Count > 1 && TextTypes.Contains(c[1].Text)) c.Insert(typeEnd, new Tok(K.Raw, "COLLATE NOCASE"));
+                Functions(c);
+                defs.Add(Join(c));
+            }
+            var sb = new StringBuilder("CREATE TABLE " + table + " (" + string.Join(", ", defs) + ");");
+            foreach (var col in identity)
+                sb.Append($" CREATE TRIGGER \"identity_{t[open - 1].Text}_{col.Trim('"')}\" AFTER INSERT ON {table} FOR EACH ROW WHEN NEW.{col} IS NULL"
+                    + $" BEGIN UPDATE {table} SET {col} = NEW.rowid WHERE rowid = NEW.rowid; END;");
+            return sb.ToString();
+        }
+    }
+}

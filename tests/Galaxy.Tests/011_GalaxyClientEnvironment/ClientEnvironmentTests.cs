@@ -1,0 +1,161 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Text;
+using System.Windows.Forms;
+using Galaxy.Client.Environment;
+using Xunit;
+
+namespace Galaxy.Tests.ClientEnvironment
+{
+    /// <summary>
+    /// 011 keeps its environment in statics and prepares it once a process: a local-server Config.gxd
+    /// in the add-in folder, and 027's DLL in the sibling Server folder where AppHandler loads it.
+    /// </summary>
+    public class LocalEnvironment : IDisposable
+    {
+        private readonly string _serverPath;
+
+        public LocalEnvironment()
+        {
+            // CodeBase, as EnvironmentManagement reads it: the test runner loads shadow copies.
+            string addinPath = Path.GetDirectoryName(new Uri(typeof(EnvironmentManagement).Assembly.CodeBase).LocalPath);
+            File.WriteAllText(Path.Combine(addinPath, "Galaxy.Tests.011.gxd"),
+                "<Values><item key=\"LOCAL.SERVER.ENABLED\">true</item><item key=\"LOCAL.SERVER.ADDRESS\">127.0.0.1:8000</item><item key=\"LOG.FILE.LEVEL\">0</item></Values>");
+            _serverPath = Path.Combine(Directory.GetParent(addinPath).FullName, "Server");
+            Directory.CreateDirectory(_serverPath);
+            File.Copy(Path.Combine(addinPath, "Galaxy.Server.Environment.dll"), Path.Combine(_serverPath, "Galaxy.Server.Environment.dll"), true);
+            ApplicationManagement.PrepareStartEnvironment("Galaxy.Tests.011.gxd");
+        }
+
+        public void Dispose()
+        {
+            Directory.Delete(_serverPath, true);
+        }
+
+        /// <summary>
+        /// Runs the action on the calling thread while a timer closes every message box it opens;
+        /// returns the errors written to the log meanwhile (ReportError logs what it showed).
+        /// </summary>
+        public static List<string> RunClosingMessageBoxes(Action action)
+        {
+            List<string> errors = new List<string>();
+            LogHandler onLog = (sender, e) => errors.Add(e.Message);
+            using (Timer timer = new Timer { Interval = 50 })
+            {
+                timer.Tick += delegate
+                {
+                    foreach (Form form in new List<Form>(FormsOpen()))
+                    {
+                        if (form.Modal) form.Close();
+                    }
+                };
+                LogManagement.LogWrited += onLog;
+                timer.Start();
+                try { action(); }
+                finally
+                {
+                    timer.Stop();
+                    LogManagement.LogWrited -= onLog;
+                }
+            }
+            return errors;
+        }
+
+        private static IEnumerable<Form> FormsOpen()
+        {
+            foreach (Form form in Application.OpenForms) yield return form;
+        }
+    }
+
+    [CollectionDefinition("011 environment")]
+    public class LocalEnvironmentCollection : ICollectionFixture<LocalEnvironment>
+    {
+    }
+
+    [Collection("011 environment")]
+    public class ApplicationManagementTests
+    {
+        [Fact]
+        public void ApplicationCommandsSetTheRunFlags()
+        {
+            ValueHelperFlags(false);
+            ApplicationManagement.ExecuteCommand("cmd://Application/Logout");
+            Assert.True(EnvironmentManagement.RuntimeValue.GetValue("isReloadSystem", false));
+            // The whole command is lower-cased, so the module and method names ignore case.
+            ApplicationManagement.ExecuteCommand("CMD://APPLICATION/EXIT");
+            Assert.True(EnvironmentManagement.RuntimeValue.GetValue("isExitSystem", false));
+            ValueHelperFlags(false);
+        }
+
+        [Fact]
+        public void OpenFormOfAnUnknownFormReportsTheError()
+        {
+            List<string> errors = LocalEnvironment.RunClosingMessageBoxes(() =>
+                ApplicationManagement.ExecuteCommand("cmd://Application/OpenForm?formname=Galaxy.Client.NoSuchModule.frmNoSuchForm"));
+            Assert.Contains(errors, e => e.StartsWith("打开子窗体时失败"));
+        }
+
+        private static void ValueHelperFlags(bool value)
+        {
+            EnvironmentManagement.RuntimeValue.SetValue("isReloadSystem", value);
+            EnvironmentManagement.RuntimeValue.SetValue("isExitSystem", value);
+        }
+    }
+
+    [Collection("011 environment")]
+    public class MenuManagementTests
+    {
+        [Fact]
+        public void ItemsNeedThePermissionOfTheirNameAndGroupsShowWhenAnItemShows()
+        {
+            DataTable permissions = new DataTable("v_User_Permission");
+            permissions.Columns.Add("PermissionCode");
+            permissions.Columns.Add("PermissionName");
+            permissions.Rows.Add("test.menu.granted", "granted");
+            EnvironmentManagement.RuntimeValue.SetValue("UserPermissions", permissions, 30);
+            Assert.Equal(UserType.NormalUser, UserManagement.CurrentUser.UserType);
+
+            string xml = "<Menu>" +
+                "<Menu Name=\"Test.Menu.GroupA\" Caption=\"A\">" +
+                "<Menu Name=\"Test.Menu.Granted\" Caption=\"granted\" Command=\"cmd://Application/ClearCache\" />" +
+                "<Menu Name=\"Test.Menu.Denied\" Caption=\"denied\" Command=\"cmd://Application/ClearCache\" />" +
+                "</Menu>" +
+                "<Menu Name=\"Test.Menu.GroupB\" Caption=\"B\">" +
+                "<Menu Name=\"Test.Menu.Denied2\" Caption=\"denied\" Command=\"cmd://Application/ClearCache\" />" +
+                "<Menu Name=\"Test.Menu.Global\" Caption=\"global\" IsGlobal=\"true\" BeginGroup=\"true\" />" +
+                "</Menu>" +
+                "<Menu Name=\"Test.Menu.GroupC\" Caption=\"C\">" +
+                "<Menu Name=\"Test.Menu.Denied3\" Caption=\"denied\" Command=\"cmd://Application/ClearCache\" />" +
+                "</Menu>" +
+                "</Menu>";
+            MenuManagement.RegisterMenu("Test.Menu.Permissions", "Test", new MemoryStream(Encoding.UTF8.GetBytes(xml)), true);
+
+            GalaxyMenuItem[] groups = MenuManagement.GetMenu("test.menu.permissions").SubMenuItems();
+            Assert.Equal(3, groups.Length);
+            Assert.True(groups[0].Visible);
+            Assert.True(groups[0].SubMenuItems()[0].Visible);
+            Assert.False(groups[0].SubMenuItems()[1].Visible);
+            Assert.True(groups[1].Visible);
+            Assert.True(groups[1].SubMenuItems()[1].Visible);
+            Assert.True(groups[1].SubMenuItems()[1].IsBeginGroup);
+            Assert.False(groups[2].Visible);
+        }
+    }
+
+    [Collection("011 environment")]
+    public class AppHandlerTests
+    {
+        [Fact]
+        public void LocalServerDispatchesToTheServerDllAndRepliesErrorForAnUnknownMethod()
+        {
+            string response;
+            Assert.True(RequestManagement.SendRequest(out response, "test", "Galaxy.Server.Environment.EnvironmentInitialize.GetServerDatetime", "", false));
+            Assert.True(DateTime.TryParse(response, out _));
+
+            Assert.False(RequestManagement.SendRequest(out response, "test", "Galaxy.Server.Environment.EnvironmentInitialize.NoSuchMethod", "", false));
+            Assert.StartsWith("Server cann't support method", response);
+        }
+    }
+}

@@ -1,0 +1,85 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Runtime.CompilerServices;
+using System.Threading;
+using Galaxy.Server.Environment;
+using Xunit;
+
+namespace Galaxy.Tests.ServerEnvironment
+{
+    /// <summary>
+    /// Starts the SQL Server stand-in (bin/SqlServer, built beforehand) on a free loopback port with a fresh copy of the
+    /// catalogs from db/, and points 027's Config.gxd at it; stops the stand-in afterwards.
+    /// </summary>
+    public sealed class SqlServerFixture : IDisposable
+    {
+        readonly Process _server;
+        readonly string _data;
+        readonly string _configFile, _configBefore;
+        readonly System.Text.StringBuilder _errors = new System.Text.StringBuilder();
+
+        public SqlServerFixture()
+        {
+            string root = RepositoryRoot(AppDomain.CurrentDomain.BaseDirectory) ?? RepositoryRoot(SourceFile());
+
+            var probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+
+            _data = Path.Combine(Path.GetTempPath(), "galaxy-sqlserver-" + Guid.NewGuid().ToString("N"));
+            var start = new ProcessStartInfo("dotnet",
+                $"\"{Path.Combine(root, "bin", "SqlServer", "SqlServer.dll")}\" {port} \"{Path.Combine(root, "db")}\" \"{_data}\"")
+            { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true };
+            _server = Process.Start(start);
+            _server.OutputDataReceived += (s, e) => { };
+            _server.ErrorDataReceived += (s, e) => { lock (_errors) _errors.AppendLine(e.Data); };
+            _server.BeginOutputReadLine();
+            _server.BeginErrorReadLine();
+            WaitForPort(port);
+
+            // 027's ConfigManagement loads the Config.gxd beside its assembly; the shipped file goes there with the stand-in's port.
+            _configFile = Path.Combine(Path.GetDirectoryName(new Uri(typeof(ConfigManagement).Assembly.CodeBase).LocalPath), "Config.gxd");
+            _configBefore = File.Exists(_configFile) ? File.ReadAllText(_configFile) : null;
+            string config = File.ReadAllText(Path.Combine(root, "027_GalaxyServerEnvironment", "Config.gxd"));
+            File.WriteAllText(_configFile, config.Replace("127.0.0.1,14330", "127.0.0.1," + port));
+            ConfigManagement.LoadConfig();
+        }
+
+        /// <summary>The folder above <paramref name="path"/> that holds db/ (the test's output folder, else its source).</summary>
+        static string RepositoryRoot(string path)
+        {
+            for (string folder = path; !string.IsNullOrEmpty(folder); folder = Path.GetDirectoryName(folder))
+                if (Directory.Exists(Path.Combine(folder, "db", "Environment"))) return folder;
+            return null;
+        }
+
+        static string SourceFile([CallerFilePath] string path = null) => path;
+
+        void WaitForPort(int port)
+        {
+            for (var until = DateTime.Now.AddSeconds(30); DateTime.Now < until; Thread.Sleep(100))
+            {
+                if (_server.HasExited) { _server.WaitForExit(); lock (_errors) throw new InvalidOperationException("The SQL Server stand-in stopped: " + _errors); }
+                try { using (new TcpClient("127.0.0.1", port)) return; }
+                catch (SocketException) { }
+            }
+            throw new TimeoutException("The SQL Server stand-in did not start.");
+        }
+
+        public void Dispose()
+        {
+            System.Data.SqlClient.SqlConnection.ClearAllPools();
+            if (!_server.HasExited) _server.Kill();
+            _server.WaitForExit();
+            if (_configBefore != null) File.WriteAllText(_configFile, _configBefore); else File.Delete(_configFile);
+            Directory.Delete(_data, true);
+        }
+    }
+
+    [CollectionDefinition("SqlServer")]
+    public class SqlServerCollection : ICollectionFixture<SqlServerFixture> { }
+}
