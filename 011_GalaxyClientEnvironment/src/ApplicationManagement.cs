@@ -10,6 +10,7 @@ using System.Xml;
 using Galaxy.Client.Environment.Base;
 using Galaxy.Client.Environment.CommonForm;
 using Galaxy.Base.Common;
+using CommandType = Galaxy.Client.Environment.Base.CommandType;
 
 namespace Galaxy.Client.Environment
 {

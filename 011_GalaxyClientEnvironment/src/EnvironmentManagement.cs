@@ -76,7 +76,7 @@ namespace Galaxy.Client.Environment
                 string path = typeof(EnvironmentManagement).Assembly.CodeBase;// 启动路径
                 if (path.StartsWith("file:///"))
                 {
-                    path = path.Substring("file:///".Length);
+                    path = new Uri(path).LocalPath;
                 }
 
                 _addinPath = new DirectoryInfo(path).Parent.FullName;
@@ -117,14 +117,14 @@ namespace Galaxy.Client.Environment
                     }
 
                     _localServerAddress = _runtimeValueBuffer.GetValue("LOCAL.SERVER.ADDRESS", "");
-                    if (!_localServerAddress.StartsWith("IPC://"))
+                    if (!_localServerAddress.StartsWith("ipc://"))
                     {
-                        _localServerAddress = "IPC://" + _localServerAddress;
+                        _localServerAddress = "ipc://" + _localServerAddress;
                     }
                 }
                 catch
                 {
-                    _localServerAddress = "IPC://127.0.0.1:8000/";
+                    _localServerAddress = "ipc://127.0.0.1:8000/";
                 }
 
                 try

@@ -8,6 +8,7 @@ namespace Galaxy.Client.Environment
     using System.Reflection;
     using System.Runtime.InteropServices;
     using System.Windows.Forms;
+    using Application = Microsoft.Office.Interop.Excel.Application;
 
     /// <summary>
     ///  Excel模板打印类

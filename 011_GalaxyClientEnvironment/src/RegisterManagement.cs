@@ -20,8 +20,9 @@ namespace Galaxy.Client.Environment
         {
             // For a new instance this check is always true, so the code is computed once on
             // construction.
-            if (this._MachineCode == "")
-                this.GetMachineCode();
+            // Without WMI (Mono) the hardware cannot be read: the code stays "", which no registration matches.
+            try { if (this._MachineCode == "") this.GetMachineCode(); }
+            catch (NotImplementedException) { }
         }
 
         /// <summary>

@@ -314,6 +314,24 @@ namespace Galaxy.Client.Environment
             return fileRequestTask.IsSuccess;
         }
 
+        public static bool SendRequest(out string strResponseData,
+            string strRequestCaption, string strRequestMethod, string strRequestData)
+        {
+            return SendRequest(out strResponseData, strRequestCaption, strRequestMethod, strRequestData, true);
+        }
+
+        //XML, response passed with ref (T is string). C# cannot overload on ref against out alone,
+        //so this form is generic; a ref DataSet still binds to the DataSet overload below.
+        public static bool SendRequest<T>(ref T strResponseData,
+            string strRequestCaption, string strRequestMethod, string strRequestData,
+            bool isShowDialog = true)
+        {
+            string strResponseBuffer;
+            bool isSuccess = SendRequest(out strResponseBuffer, strRequestCaption, strRequestMethod, strRequestData, isShowDialog);
+            strResponseData = (T)(object)strResponseBuffer;
+            return isSuccess;
+        }
+
         public static bool SendRequest(out XmlDocument xmlResponseDoc,
             string strRequestCaption, string strRequestMethod, string strRequestData,
             bool isShowDialog)

@@ -45,7 +45,7 @@ namespace Galaxy.Client.Environment
 
                 if (!string.IsNullOrWhiteSpace(strSQL))
                 {
-                    DBLite.DB.SqlForNonQuery(strSQL,null,null);
+                    DBLite.DB.SqlForNonQuery(strSQL,null,(string[])null);
                 }
                 // The version is recorded only after the batch succeeded; on any exception it
                 // stays unchanged and the same scripts are tried next time.

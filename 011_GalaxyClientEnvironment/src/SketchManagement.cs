@@ -29,15 +29,15 @@ namespace Galaxy.Client.Environment
                 XmlNode ndForm = XmlHelper.GetChildNode(xmlDoc.DocumentElement, frm.GetType().FullName);
                 if (ndForm == null)
                 {
-                    ndForm = XmlHelper.AppendChildNode(xmlDoc.DocumentElement, frm.GetType().FullName);
+                    ndForm = XmlHelper.AppendChildNode(xmlDoc.DocumentElement, frm.GetType().FullName, "");
                 }
                 // Clearing the form node first means each save replaces the previous draft for
                 // this form type instead of appending duplicate control entries to it.
                 ndForm.RemoveAll();//清空子节点
                 // The "Values" and "Tags" children must exist before the walk, because every
                 // control case looks them up by name and appends under them.
-                XmlHelper.AppendChildNode(ndForm, "Values");
-                XmlHelper.AppendChildNode(ndForm, "Tags");
+                XmlHelper.AppendChildNode(ndForm, "Values", "");
+                XmlHelper.AppendChildNode(ndForm, "Tags", "");
 
                 GetChildControlValue(ndForm, frm);
 

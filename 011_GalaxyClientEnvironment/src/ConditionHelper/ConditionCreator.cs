@@ -326,7 +326,7 @@ namespace Galaxy.Client.Environment.ConditionHelper
             #region   添加日期、时间类型默认值处理、替换数据时间类型变量的值。
             // strDefaultValue must not be null, because Trim is called on it. The result replaces
             // date and time variables with actual values before any control sees it.
-            strDefaultValue = Galaxy.Foundation.Tools.ToolsManagement.GetDefaultValue(strDefaultValue.Trim());
+            strDefaultValue = ToolsManagement.GetDefaultValue(strDefaultValue.Trim());
             #endregion
             #endregion
             // Fit test for label, gap and requested width. A wrap also grows the group box by one

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 
 using Infragistics.Win.UltraWinEditors;
-using Galaxy.Client.Environment.ControlExtend.ultDateHelper;
+using static Galaxy.Client.Environment.ControlExtend.ultDateHelper;
 
 namespace Galaxy.Client.Environment.ConditionHelper
 {

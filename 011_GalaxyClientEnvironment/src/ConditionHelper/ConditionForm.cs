@@ -14,6 +14,13 @@ namespace Galaxy.Client.Environment.ConditionHelper
         private IContainer components;
         private Panel pnlConditions;
 
+        /// <summary>
+        /// Positions (by ConditionIndex) of the two conditions a screen may keep under one name: the
+        /// quick query's and the query form's.
+        /// </summary>
+        public const int DefaultCondition = 0;
+        public const int QueryCondition = 1;
+
         private string _strConditionName = null;
         private ConditionEventHandler _QueryHandler = null;
         private AutoCondition _AutoCondition = null;

@@ -6,7 +6,7 @@ using Galaxy.Client.Environment.CommonForm;
 using Galaxy.Client.Environment.Common;
 using Galaxy.Client.Environment.Properties;
 using Infragistics.Win.UltraWinEditors;
-using Galaxy.Base.EX;
+// using Galaxy.Base.EX; (no such namespace in this tree; nothing from it is used)
 
 namespace Galaxy.Client.Environment.ControlExtend
 {

@@ -151,7 +151,7 @@ namespace Galaxy.Tests.ClientEnvironment
         public void LocalServerDispatchesToTheServerDllAndRepliesErrorForAnUnknownMethod()
         {
             string response;
-            Assert.True(RequestManagement.SendRequest(out response, "test", "Galaxy.Server.Environment.EnvironmentInitialize.GetServerDatetime", "", false));
+            Assert.True(RequestManagement.SendRequest(out response, "test", "Galaxy.Server.Environment.EnvironmentInitialize.GetServerDatetime", "", false), response);
             Assert.True(DateTime.TryParse(response, out _));
 
             Assert.False(RequestManagement.SendRequest(out response, "test", "Galaxy.Server.Environment.EnvironmentInitialize.NoSuchMethod", "", false));
