@@ -3,12 +3,13 @@
 set -uo pipefail
 cd "$(dirname "$0")"
 need=()
-for p in mono-complete xvfb xauth libsqlite3-0 ffmpeg fontconfig fonts-dejavu-core libgl1 libgl1-mesa-dri; do dpkg -s "$p" >/dev/null 2>&1 || need+=("$p"); done
+for p in mono-complete xvfb xauth libsqlite3-0 fonts-wqy-microhei ffmpeg fontconfig fonts-dejavu-core libgl1 libgl1-mesa-dri; do dpkg -s "$p" >/dev/null 2>&1 || need+=("$p"); done
 if [ ${#need[@]} -gt 0 ]; then
   apt-get update -qq && DEBIAN_FRONTEND=noninteractive apt-get install -y -qq "${need[@]}" >/dev/null || exit 1
 fi
 export MONO_IOMAP=all
 dotnet build Galaxy.sln -nologo -v q || exit 1
+[ "${1:-}" = "--build-only" ] && exit 0
 rm -rf TestResults
 xvfb-run -a -s "-screen 0 1024x768x24" dotnet test Galaxy.sln --no-build -nologo --logger trx --results-directory TestResults
 rc=$?

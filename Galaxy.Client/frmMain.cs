@@ -15,6 +15,9 @@ namespace Galaxy.Client
         public frmMain()
         {
             IsMdiContainer = true;
+            // Maximized under a window manager; without one the working area is taken as it is.
+            StartPosition = FormStartPosition.Manual;
+            Bounds = Screen.PrimaryScreen.WorkingArea;
             WindowState = FormWindowState.Maximized;
             Text = EnvironmentManagement.ProductCaption + " - " + UserManagement.CurrentUserName;
             StatusStrip status = new StatusStrip();

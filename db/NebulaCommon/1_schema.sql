@@ -149,6 +149,7 @@ CREATE TABLE neb.Shipment (
     sp_ContractNo nvarchar(50) NULL,
     sp_BLNo nvarchar(50) NULL,
     sp_PackType nvarchar(20) NULL,
+    sp_GoodsCategory nvarchar(50) NULL,
     sp_Packages int NULL,
     sp_NetWT decimal(18,4) NULL,
     sp_GrossWT decimal(18,4) NULL,

@@ -1,6 +1,7 @@
 // A stand-in for SQL Server: runs T-SQL batches and stored procedures statement by statement on a SQLite database.
 // Supported: SELECT/INSERT/UPDATE/DELETE/CREATE/DROP (translated to SQLite), DECLARE, SET, SELECT @v = ..., IF/ELSE,
 // BEGIN...END, RETURN, EXEC, and CREATE/ALTER/DROP PROCEDURE (kept as T-SQL text in the table sqlserver_procedures).
+// CREATE SCHEMA names a schema (kept in the table sqlserver_schemas); schema.object is the SQLite object schema_object.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -51,9 +52,17 @@ namespace Galaxy.Stubs.SqlServer
     class Engine
     {
         readonly SqliteConnection _db;
+        readonly HashSet<string> _schemas = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
         public TokenWriter Out;
 
-        public Engine(SqliteConnection db) { _db = db; }
+        public Engine(SqliteConnection db)
+        {
+            _db = db;
+            var cmd = _db.CreateCommand();
+            cmd.CommandText = "SELECT name FROM sqlserver_schemas";
+            using var reader = cmd.ExecuteReader();
+            while (reader.Read()) _schemas.Add(reader.GetString(0));
+        }
 
         // ---------------------------------------------------------------- parsing
 
@@ -223,10 +232,14 @@ namespace Galaxy.Stubs.SqlServer
             return t.Count;
         }
 
+        /// <summary>A procedure's name as stored: schema.name, or the bare name for dbo (and sys, the system procedures).</summary>
         public static string ProcName(List<Tok> nameToks)
         {
             var parts = nameToks.Where(x => x.Kind != K.Dot).Select(x => x.Text).ToList();
-            return parts.Count == 0 ? "" : parts[^1];
+            if (parts.Count == 0) return "";
+            string schema = parts.Count > 1 ? parts[^2] : "";
+            return schema == "" || schema.Equals("dbo", StringComparison.OrdinalIgnoreCase) || schema.Equals("sys", StringComparison.OrdinalIgnoreCase)
+                ? parts[^1] : schema + "." + parts[^1];
         }
 
         // ---------------------------------------------------------------- procedures
@@ -303,10 +316,11 @@ namespace Galaxy.Stubs.SqlServer
             return true;
         }
 
-        public static void EnsureProcedureTable(SqliteConnection db)
+        public static void EnsureCatalogTables(SqliteConnection db)
         {
             var cmd = db.CreateCommand();
-            cmd.CommandText = "CREATE TABLE IF NOT EXISTS sqlserver_procedures (name TEXT PRIMARY KEY COLLATE NOCASE, source TEXT)";
+            cmd.CommandText = "CREATE TABLE IF NOT EXISTS sqlserver_procedures (name TEXT PRIMARY KEY COLLATE NOCASE, source TEXT);"
+                + " CREATE TABLE IF NOT EXISTS sqlserver_schemas (name TEXT PRIMARY KEY COLLATE NOCASE)";
             cmd.ExecuteNonQuery();
         }
 
@@ -484,7 +498,7 @@ namespace Galaxy.Stubs.SqlServer
         {
             var t = new List<Tok> { new Tok(K.Word, "SELECT") };
             t.AddRange(expr);
-            using var cmd = Command(t, TSql.Translate(t), f);
+            using var cmd = Command(t, TSql.Translate(t, _schemas), f);
             var v = Execute(() => cmd.ExecuteScalar());
             return v is DBNull ? null : v;
         }
@@ -504,7 +518,7 @@ namespace Galaxy.Stubs.SqlServer
                 t.AddRange(sa.Items[k].Expr);
             }
             t.AddRange(sa.Rest);
-            using var cmd = Command(t, TSql.Translate(t), f);
+            using var cmd = Command(t, TSql.Translate(t, _schemas), f);
             using var reader = Execute(() => cmd.ExecuteReader());
             while (Execute(() => reader.Read()))
                 for (int k = 0; k < sa.Items.Count; k++)
@@ -532,7 +546,8 @@ namespace Galaxy.Stubs.SqlServer
         void RunSql(List<Tok> toks, Frame f)
         {
             string head = toks[0].Text.ToUpperInvariant();
-            string sql = TSql.Translate(toks);
+            if (head == "CREATE" && toks.Count > 2 && toks[1].Is("SCHEMA")) { CreateSchema(toks[2].Text, f); return; }
+            string sql = TSql.Translate(toks, _schemas);
             using var cmd = Command(toks, sql, f);
             using var reader = Execute(() => cmd.ExecuteReader());
             byte done = f.InProc ? TokenWriter.DoneInProc : TokenWriter.Done;
@@ -550,6 +565,16 @@ namespace Galaxy.Stubs.SqlServer
             ushort cmdKind = head switch { "INSERT" => TokenWriter.CmdInsert, "UPDATE" => TokenWriter.CmdUpdate, "DELETE" => TokenWriter.CmdDelete, _ => 0 };
             bool count = cmdKind != 0 && !f.NoCount;
             Out.WriteDone(done, (ushort)(TokenWriter.DoneMore | (count ? TokenWriter.DoneCount : 0)), cmdKind, count ? Math.Max(reader.RecordsAffected, 0) : 0);
+        }
+
+        void CreateSchema(string name, Frame f)
+        {
+            using var cmd = _db.CreateCommand();
+            cmd.CommandText = "INSERT INTO sqlserver_schemas (name) VALUES (@name)";
+            cmd.Parameters.AddWithValue("@name", name);
+            Execute(() => cmd.ExecuteNonQuery());
+            _schemas.Add(name);
+            Out.WriteDone(f.InProc ? TokenWriter.DoneInProc : TokenWriter.Done, TokenWriter.DoneMore, 0, 0);
         }
 
         /// <summary>Writes a result set with the column types SqlClient reads; returns the number of rows.</summary>

@@ -1,6 +1,7 @@
 // A stand-in for SQL Server: the T-SQL functions the project's SQL calls, registered on each SQLite connection.
 using System;
 using System.Globalization;
+using System.Xml.XPath;
 using Microsoft.Data.Sqlite;
 
 namespace Galaxy.Stubs.SqlServer
@@ -23,6 +24,7 @@ namespace Galaxy.Stubs.SqlServer
             db.CreateFunction<string, object, object>("TSQL_CONVERT", (t, v) => Convert(t, v, null));
             db.CreateFunction<string, object, object, object>("TSQL_CONVERT", (t, v, style) => Convert(t, v, style));
             db.CreateFunction<object, object, object>("TSQL_ADD", Add);
+            db.CreateFunction<object, string, object>("TSQL_XML_VALUE", XmlValue);
         }
 
         static bool Null(object v) => v == null || v is DBNull;
@@ -41,6 +43,14 @@ namespace Galaxy.Stubs.SqlServer
             a = Number(a); b = Number(b);
             if (a is long la && b is long lb) return la + lb;
             return Values.ToDouble(a) + Values.ToDouble(b);
+        }
+
+        /// <summary>xml.value(path, ...): the text of the first node the XPath selects in the XML text; NULL if none.</summary>
+        static object XmlValue(object xml, string path)
+        {
+            if (Null(xml)) return null;
+            var node = System.Xml.Linq.XDocument.Parse(Values.ToText(xml)).CreateNavigator().SelectSingleNode(path);
+            return node?.Value;
         }
 
         static object Number(object v)

@@ -72,6 +72,7 @@ namespace Galaxy.Stubs.SqlServer
             var db = new SqliteConnection(new SqliteConnectionStringBuilder { DataSource = file, Pooling = false, DefaultTimeout = 30 }.ToString());
             db.Open();
             Functions.Register(db);
+            Engine.EnsureCatalogTables(db);
             return db;
         }
 
@@ -82,7 +83,6 @@ namespace Galaxy.Stubs.SqlServer
             using (var db = Connect(temp))
             {
                 using (var wal = db.CreateCommand()) { wal.CommandText = "PRAGMA journal_mode=WAL"; wal.ExecuteNonQuery(); }
-                Engine.EnsureProcedureTable(db);
                 var engine = new Engine(db);
                 foreach (var script in Directory.GetFiles(folder, "*.sql").OrderBy(f => f, StringComparer.Ordinal))
                     foreach (var batch in SplitGo(File.ReadAllText(script)))

@@ -166,7 +166,12 @@ namespace Galaxy.Stubs.SqlServer
                 foreach (var p in ps.Skip(2).Where(p => p.Output)) outputs[p] = f.Vars[p.Name.TrimStart('@')];
             }
             else if (proc.Equals("sp_procedure_params_100_managed", StringComparison.OrdinalIgnoreCase) || proc.Equals("sp_procedure_params_managed", StringComparison.OrdinalIgnoreCase))
-                _engine.WriteProcedureParams(Engine.ProcName(TSql.Tokenize(ps[0].Value as string ?? "")));
+            {
+                // SqlCommandBuilder.DeriveParameters sends the schema of schema.procedure apart
+                string schema = ps.FirstOrDefault(p => p.Name.Equals("@procedure_schema", StringComparison.OrdinalIgnoreCase))?.Value as string;
+                string procName = ps[0].Value as string ?? "";
+                _engine.WriteProcedureParams(Engine.ProcName(TSql.Tokenize(string.IsNullOrEmpty(schema) ? procName : "[" + schema + "].[" + procName + "]")));
+            }
             else
             {
                 var args = ps.Select(p => new ProcArg { Name = p.Name == "" ? null : p.Name, Value = p.Value, Output = p.Output }).ToList();

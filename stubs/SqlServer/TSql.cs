@@ -145,17 +145,29 @@ namespace Galaxy.Stubs.SqlServer
 
         const string Now = "strftime('%Y-%m-%d %H:%M:%f','now','localtime')";
 
-        /// <summary>Rewrites one T-SQL statement (or expression) into SQLite's SQL.</summary>
-        public static string Translate(List<Tok> input)
+        /// <summary>The SQLite object that holds the T-SQL object <paramref name="schema"/>.<paramref name="name"/>
+        /// (SQLite reads a.b as database.table): one identifier, e.g. wms.Product is wms_Product.</summary>
+        public static string ObjectName(string schema, string name) => schema + "_" + name;
+
+        /// <summary>Rewrites one T-SQL statement (or expression) into SQLite's SQL; <paramref name="schemas"/> are the
+        /// catalog's schemas (CREATE SCHEMA) besides dbo.</summary>
+        public static string Translate(List<Tok> input, ICollection<string> schemas)
         {
             var t = new List<Tok>(input);
-            // schema qualifiers and statement forms SQLite lacks
+            // schema qualifiers (also in schema.table.column) and statement forms SQLite lacks
             for (int i = 0; i + 1 < t.Count; i++)
                 if (t[i].IsName("dbo") && t[i + 1].Kind == K.Dot) { t.RemoveRange(i, 2); i--; }
+                else if (i + 2 < t.Count && t[i + 1].Kind == K.Dot && (t[i + 2].Kind == K.Word || t[i + 2].Kind == K.Quoted)
+                    && (t[i].Kind == K.Word || t[i].Kind == K.Quoted) && schemas.Contains(t[i].Text))
+                {
+                    t[i] = new Tok(K.Quoted, ObjectName(t[i].Text, t[i + 2].Text));
+                    t.RemoveRange(i + 1, 2);
+                }
             if (t.Count > 1 && t[0].Is("INSERT") && !t[1].Is("INTO")) t.Insert(1, new Tok(K.Word, "INTO"));
             if (t.Count > 1 && t[0].Is("DELETE") && !t[1].Is("FROM")) t.Insert(1, new Tok(K.Word, "FROM"));
             if (t.Count > 2 && t[0].Is("CREATE") && t[1].Is("TABLE")) return CreateTable(t);
             Functions(t);
+            t = NestedJoins(t);
             t = Top(t);
             t = Plus(t, 0, t.Count);
             return Join(t);
@@ -167,6 +179,20 @@ namespace Galaxy.Stubs.SqlServer
             {
                 if (t[i].Kind == K.SysVar && t[i].Text.Equals("IDENTITY", StringComparison.OrdinalIgnoreCase)) { t[i] = new Tok(K.Raw, "last_insert_rowid()"); continue; }
                 if (t[i].Is("CURRENT_TIMESTAMP")) { t[i] = new Tok(K.Raw, Now); continue; }
+                // @x.value('xpath', 'type') on an xml variable: the XPath's first node, converted to the type
+                if (t[i].Kind == K.Var && i + 3 < t.Count && t[i + 1].Kind == K.Dot && t[i + 2].Is("value") && t[i + 3].Kind == K.LP)
+                {
+                    int close = Matching(t, i + 3);
+                    var parts = SplitCommas(t, i + 4, close);
+                    var repl = new List<Tok> { new Tok(K.Word, "TSQL_CONVERT"), new Tok(K.LP, "(") };
+                    repl.AddRange(parts[1]);
+                    repl.AddRange(new[] { new Tok(K.Comma, ","), new Tok(K.Word, "TSQL_XML_VALUE"), new Tok(K.LP, "("), t[i], new Tok(K.Comma, ",") });
+                    repl.AddRange(parts[0]);
+                    repl.AddRange(new[] { new Tok(K.RP, ")"), new Tok(K.RP, ")") });
+                    t.RemoveRange(i, close - i + 1);
+                    t.InsertRange(i, repl);
+                    continue;
+                }
                 if (t[i].Kind != K.Word || i + 1 >= t.Count || t[i + 1].Kind != K.LP) continue;
                 string name = t[i].Text.ToUpperInvariant();
                 switch (name)
@@ -211,6 +237,30 @@ namespace Galaxy.Stubs.SqlServer
                     }
                 }
             }
+        }
+
+        /// <summary>T-SQL's nested join "A JOIN B JOIN C ON c1 ON c2" (B JOIN C ON c1 is the right side of A's join) becomes
+        /// SQLite's "A JOIN (B JOIN C ON c1) ON c2".</summary>
+        static List<Tok> NestedJoins(List<Tok> t)
+        {
+            for (int i = 0; i < t.Count; i++)
+            {
+                if (!t[i].Is("JOIN") || (i > 0 && t[i - 1].Is("CROSS"))) continue;
+                int pending = 1, depth = 0, on = -1;
+                bool nested = false;
+                for (int j = i + 1; j < t.Count && on < 0; j++)
+                {
+                    if (Opens(t[j])) depth++;
+                    else if (Closes(t[j])) { if (--depth < 0) break; }
+                    else if (depth > 0) continue;
+                    else if (t[j].Is("JOIN") && !t[j - 1].Is("CROSS")) { pending++; nested = true; }
+                    else if (t[j].Is("ON") && --pending == 0) on = j;
+                }
+                if (!nested || on < 0) continue;
+                t.Insert(on, new Tok(K.RP, ")"));
+                t.Insert(i + 1, new Tok(K.LP, "("));
+            }
+            return t;
         }
 
         /// <summary>SELECT TOP n ... becomes SELECT ... LIMIT n, at the end of the same query level.</summary>
