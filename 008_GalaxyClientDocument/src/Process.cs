@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using Galaxy.Base.Common;
 using Galaxy.Client.Environment;
 using Infragistics.Win.UltraWinGrid;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 namespace Galaxy.Client.Document
 {

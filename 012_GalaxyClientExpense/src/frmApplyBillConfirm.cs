@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using Galaxy.Client.Environment;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 namespace Galaxy.Client.Expense
 {

@@ -10,6 +10,7 @@ namespace Galaxy.Client.Expense
     using Galaxy.Client.Environment;
     using Galaxy.Client.Environment.Common;
     using Galaxy.Client.Environment.ConditionHelper;
+    using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
     #endregion
 

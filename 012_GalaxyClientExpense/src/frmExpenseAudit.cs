@@ -8,6 +8,7 @@ using System.IO;
 using Galaxy.Base.Common;
 using Infragistics.Win.UltraWinGrid;
 using System.Windows.Forms.VisualStyles;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 namespace Galaxy.Client.Expense
 {

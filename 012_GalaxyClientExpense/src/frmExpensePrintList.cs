@@ -5,6 +5,7 @@ using Infragistics.Win.UltraWinGrid;
 using Galaxy.Client.Environment;
 using Galaxy.Client.Environment.Common;
 using Galaxy.Base.Common;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 namespace Galaxy.Client.Expense
 {

@@ -12,6 +12,7 @@ namespace Galaxy.Client.HRPlus
     using System.Text;
     using System.Windows.Forms;
     using System.Xml;
+    using Appearance = Infragistics.Win.Appearance;
 
     public class frmExtraWorkCarryDown : Form
     {

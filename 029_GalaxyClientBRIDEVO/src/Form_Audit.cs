@@ -10,6 +10,7 @@ using Galaxy.Client.Environment.Resource;
 using Galaxy.Client.Environment;
 using Galaxy.Client.BRIDEVO.Ds;
 using Infragistics.Win.UltraWinGrid;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 namespace Galaxy.Client.BRIDEVO
 {
     /// <summary>

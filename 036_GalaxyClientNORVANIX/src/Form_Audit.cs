@@ -7,6 +7,7 @@ using Galaxy.Client.Environment.Common;
 using Galaxy.Client.Environment.Getway;
 using Galaxy.Client.Smart.Components;
 using Infragistics.Win.UltraWinGrid;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 namespace Galaxy.Client.NORVANIX
 {
     public partial class Form_Audit : frmQueryFormBase

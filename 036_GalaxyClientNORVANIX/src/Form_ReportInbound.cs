@@ -13,6 +13,7 @@ using Galaxy.Base.Common;
 using Galaxy.Client.Environment;
 using Galaxy.Client.Environment.Common;
 using Galaxy.Client.Environment.ConditionHelper;
+using AutoCompleteMode = Infragistics.Win.AutoCompleteMode;
 
 namespace Galaxy.Client.NORVANIX
 {

@@ -3,6 +3,7 @@ using System.Data;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
 using Galaxy.Client.Smart.DBPisces;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 
 namespace Galaxy.Client.ObvoDex.FENDAZO

@@ -5,6 +5,7 @@ using Galaxy.Base.Common;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using System.Drawing;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 namespace Galaxy.Client.Pisces.Common
 {

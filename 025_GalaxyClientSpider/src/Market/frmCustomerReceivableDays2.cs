@@ -11,6 +11,7 @@ namespace Galaxy.Client.Spider.Market
     using System.Drawing;
     using System.IO;
     using System.Windows.Forms;
+    using ButtonDisplayStyle = Infragistics.Win.UltraWinGrid.ButtonDisplayStyle;
     using Appearance = Infragistics.Win.Appearance;
     using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 

@@ -11,6 +11,7 @@ namespace Galaxy.Client.TaxService.ExchangePayment
     using System.ComponentModel;
     using System.Drawing;
     using System.Windows.Forms;
+    using Appearance = Infragistics.Win.Appearance;
 
     public class frmProfit : frmWizardFormBase
     {

@@ -9,6 +9,7 @@ using Infragistics.Shared;
 using Galaxy.Client.Environment;
 using Galaxy.Client.Smart;
 using Galaxy.Client.Midevel;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 namespace Galaxy.Client.Aries.Market.IC
 {

@@ -5,6 +5,7 @@ namespace Galaxy.Client.Pisces.Agreement.Market
     using System.Windows.Forms;
     using Infragistics.Win;
     using Infragistics.Win.UltraWinGrid;
+    using Appearance = Infragistics.Win.Appearance;
 
     public class frmAgreementEntrust : frmAgreement
     {
