@@ -1,7 +1,10 @@
 using System;
+using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using Galaxy.Base.Common;
 using Galaxy.Client.Environment;
+
+[assembly: InternalsVisibleTo("Galaxy.Tests")]
 
 namespace Galaxy.Client
 {

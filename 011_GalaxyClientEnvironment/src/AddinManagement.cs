@@ -254,13 +254,13 @@ namespace Galaxy.Client.Environment
 			{
 				string text = array[i];
 				string text2 = text.ToLower();
-				// The permission check gets the lower-cased path, and the assembly is loaded from
-				// that path too.
+				// The permission check gets the lower-cased path; the assembly is loaded from the
+				// path as the folder holds it, since file names are case-sensitive off Windows.
 				if (UserManagement.CurrentUser.IsDllInPetmisstion(text2) && text.Length > "*.dll".Length && text.EndsWith(".dll"))
 				{
 					try
 					{
-						Assembly assembly = Assembly.LoadFrom(text2);
+						Assembly assembly = Assembly.LoadFrom(text);
 						Type[] types = assembly.GetTypes();
 						for (int j = 0; j < types.Length; j++)
 						{

@@ -172,7 +172,7 @@ namespace Galaxy.Client.Environment
                 return null;
             }
         }
-        public static Form OpenDialogForm(Form frmChild, NameValueCollection colParas)
+        public static Form OpenDialogForm(Form frmChild, NameValueCollection colParas = null)
         {
             return OpenDialogForm(null, frmChild, colParas);
         }
@@ -338,9 +338,8 @@ namespace Galaxy.Client.Environment
         }
         public static void CloseAllMainForm()
         {
-            // Closing fires MainForm_Closed, which removes entries from this Hashtable while it is
-            // being enumerated.
-            foreach (var obj in _colMainFormList.Values)
+            // Closing fires MainForm_Closed, which removes entries from this Hashtable, so a copy is enumerated.
+            foreach (var obj in new ArrayList(_colMainFormList.Values))
             {
                 var frm = obj as Form;
                 frm.Close();

@@ -3,7 +3,7 @@
 using System;
 using System.Data;
 using Galaxy.Client.Environment.Common;
-using Galaxy.Client.Environment.UserManagement;
+using UserManagement = Galaxy.Client.Environment.UserManagement;
 using Infragistics.Win.UltraWinGrid;
 using System.Collections.Generic;
 
@@ -39,14 +39,14 @@ namespace Galaxy.Client.Smart
                     }
                     else
                     {
-                        dtUser = Galaxy.Client.Environment.Common.SQL.GetDataTable(sql);
+                        dtUser = SQL.GetDataTable(sql);
                         if (useCache) Client.Environment.EnvironmentManagement.RuntimeValue.SetValue<DataTable>(key, dtUser, 30);
 
                     }
                 }
                 else
                 {
-                    dtUser = Galaxy.Client.Environment.Common.SQL.GetDataTable(sql);
+                    dtUser = SQL.GetDataTable(sql);
                 }
                 if (dtUser == null) return "";
                 // The id is pasted unquoted into a DataTable filter, so it is compared as a
@@ -128,7 +128,7 @@ namespace Galaxy.Client.Smart
             {
                 string _primaryCompanyName;
                 string sSQL = string.Format("SELECT dbo.Company.cp_CompanyID, dbo.Company.cp_Company FROM dbo.Company INNER JOIN dbo.UserCompany ON dbo.Company.cp_CompanyID = dbo.UserCompany.uc_CompanyID WHERE     (dbo.UserCompany.uc_UserID = {0}) AND (dbo.UserCompany.uc_Category = '{1}')", UserManagement.CurrentUser.UserIntId, SqlText(category));
-                DataTable dtCom = Galaxy.Client.Environment.Common.SQL.GetDataTable(sSQL);
+                DataTable dtCom = SQL.GetDataTable(sSQL);
                 // Only a single matching row is used. Zero or several rows fall back to the user's
                 // own company name, and that fallback is cached too.
                 if (dtCom != null && dtCom.Rows.Count == 1) _primaryCompanyName = dtCom.Rows[0][1].ToString();
@@ -180,7 +180,7 @@ namespace Galaxy.Client.Smart
                 string _primaryCompanyID;
                 string sSQL =
                     string.Format("SELECT dbo.Company.cp_CompanyID, dbo.Company.cp_Company FROM dbo.Company INNER JOIN dbo.UserCompany ON dbo.Company.cp_CompanyID = dbo.UserCompany.uc_CompanyID WHERE     (dbo.UserCompany.uc_UserID ={0}) AND (dbo.UserCompany.uc_Category = '{1}')", userid, SqlText(category));
-                DataTable dtCom = Galaxy.Client.Environment.Common.SQL.GetDataTable(sSQL);
+                DataTable dtCom = SQL.GetDataTable(sSQL);
                 // The same single-row rule applies as for the name. Column 0 is cp_CompanyID, and
                 // the cached value is text that is parsed on every return.
                 if (dtCom != null && dtCom.Rows.Count == 1) _primaryCompanyID = dtCom.Rows[0][0].ToString();
@@ -331,7 +331,7 @@ namespace Galaxy.Client.Smart
             // The category is fixed to '财务'. Only the exact text "0" denies; any other result
             // grants.
             string sql = string.Format("select count(*) from UserCompany where uc_Category='财务' and uc_UserID={0} and uc_CompanyID={1}", userid, CompanyID);
-            string temp = Galaxy.Client.Environment.Common.SQL.GetValue(sql);
+            string temp = SQL.GetValue(sql);
             if (temp == "0") return false;
             return true;
         }
@@ -393,7 +393,7 @@ namespace Galaxy.Client.Smart
                             // treated as no access.
                             bool validCompanyId = long.TryParse(companyid.ToString(), out companyIdValue);
                             string sql = string.Format("SELECT uc_UserID FROM UserCompany WHERE uc_UserID={0} AND uc_CompanyID={1}", userid, companyid.ToString());
-                            DataTable dt = validCompanyId ? Galaxy.Client.Environment.Common.SQL.GetDataTable(sql) : null;
+                            DataTable dt = validCompanyId ? SQL.GetDataTable(sql) : null;
                             if (dt == null || dt.Rows.Count == 0)
                             {
                                 Client.Environment.EnvironmentManagement.RuntimeValue.SetValue<string>("pisces.判断用户操作指定公司权限:" + companyid.ToString(), "false", 10);

@@ -1,11 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.Text;
-using DBPisces;
+using static Galaxy.Client.Smart.DBPisces;
 using Galaxy.Client.Environment;
 using System.Data;
 using System.Data.SqlClient;
-using UI;
 using Infragistics.Win.UltraWinGrid;
 using Galaxy.Client.Environment.Common;
 using System.Windows.Forms;

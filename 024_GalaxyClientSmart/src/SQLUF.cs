@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.IO;
 using System.Data.SqlClient;
-using UI;
 
 namespace Galaxy.Client.Smart
 {
@@ -16,12 +15,9 @@ namespace Galaxy.Client.Smart
 
         public SQLUF(string ZhangTao, string Year)
         {
-            string strServer = "fin.example";
-            string strName = "sa";
-            string strPass = "<password>";
             string strDatabase = "UFDATA_" + ZhangTao + "_" + Year;
-            ConnectString = string.Format("Initial Catalog={0}; Data Source={1}; User ID={2}; Password={3}",
-                strDatabase, strServer, strName, strPass);
+            // Server and login come from the client setting sqluf.connectstring; the catalog is the account set's.
+            ConnectString = new SqlConnectionStringBuilder(Galaxy.Client.Environment.EnvironmentManagement.RuntimeValue.GetValue<string>("sqluf.connectstring")) { InitialCatalog = strDatabase }.ConnectionString;
         }
 
         private void ConnOpen()

@@ -2,7 +2,7 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 using System.Windows.Forms;
-using Galaxy.Client.Environment.EnvironmentManagement;
+using static Galaxy.Client.Environment.EnvironmentManagement;
 using Galaxy.Client.Environment;
 
 
@@ -57,6 +57,6 @@ namespace Galaxy.Client.Smart
             return result;            
         }
 
-        public static SQL2 mydb = new SQL2("dbGalaxy_Pisces", "203.0.113.10,55552", "sa", "YOUR_DB_PASSWORD");
+        public static SQL2 mydb = new SQL2(RuntimeValue.GetValue<string>("torraro.connectstring"));
     }
 }

@@ -215,7 +215,7 @@ namespace Galaxy.Client.Smart
                 //1.150 情况下用ds.Fill() 方法把datatable 读到dataset ，一样会出错，很奇怪很郁闷！    
                 //两个数据库分开连接执行
 
-                string filePath = Environment.CurrentDirectory + "\\tmp.xml";
+                string filePath = System.Environment.CurrentDirectory + "\\tmp.xml";
                 DataTable dt = new DataTable(DataTableName);
 
                 //先生成DataTable

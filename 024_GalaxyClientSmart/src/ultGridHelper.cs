@@ -13,11 +13,12 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.CalcEngine;
 using Infragistics.Win.UltraWinCalcManager;
 
-using Galaxy.Client.BaseData;
 using System.Linq.Expressions;
 using Microsoft.CSharp.RuntimeBinder;
 using System.Runtime.CompilerServices;
 using Galaxy.Client.Environment;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
+using ButtonDisplayStyle = Infragistics.Win.UltraWinGrid.ButtonDisplayStyle;
 namespace Galaxy.Client.Smart
 {
     public static class ultGridHelper
@@ -37,7 +38,7 @@ namespace Galaxy.Client.Smart
         /// 添加UltraGrid的统计功能，第一列为count(*),以下为逗号分割的列名统计，如SummedUTGrid.DisplayLayout.Bands[0].Columns[0]，则在第一个行内添加所有行数统计
         /// </summary>
         /// <param name="ultGrid"></param>
-        public static void GXSetColumnSummary(this UltraGrid ultGrid, bool CountRows, string strSummaryFieldList)
+        public static void GXSetColumnSummary(this UltraGrid ultGrid, bool CountRows, string strSummaryFieldList = "")
         {
             // Summaries go on the first band only. The row count is attached to column 0 and each
             // sum uses the column key as its summary key.
@@ -863,7 +864,7 @@ namespace Galaxy.Client.Smart
         /// <summary>
         /// Read-only list style: no add, update, delete or filtering; click selects whole rows.
         /// </summary>
-        public static void GXSetGridNormalStyle(this UltraGrid ultGrid, bool AllowMultiRows, bool AllowSort)
+        public static void GXSetGridNormalStyle(this UltraGrid ultGrid, bool AllowMultiRows = false, bool AllowSort = true)
         {
             SetGeneralStyle(ultGrid);
             ultGrid.DisplayLayout.Override.AllowAddNew = AllowAddNew.No;

@@ -6,7 +6,12 @@ CREATE TABLE t_Company_BaseInfo (
     CompanyIntID int IDENTITY(1,1) NOT NULL,
     CompanyCode nvarchar(50) NOT NULL,
     CompanyName nvarchar(100) NOT NULL,
-    IsShowInOther bit NOT NULL DEFAULT (1)
+    CompanyShortName nvarchar(50) NOT NULL DEFAULT (''),
+    CompanyAddress nvarchar(200) NOT NULL DEFAULT (''),
+    ContactPhone nvarchar(50) NOT NULL DEFAULT (''),
+    PostCode nvarchar(20) NOT NULL DEFAULT (''),
+    IsShowInOther bit NOT NULL DEFAULT (1),
+    IsDeleted bit NOT NULL DEFAULT (0)
 )
 
 CREATE TABLE t_Department_BaseInfo (
@@ -32,12 +37,14 @@ CREATE TABLE t_User_BaseInfo (
     UserMobilePhone nvarchar(50) NOT NULL DEFAULT (''),
     UserPhone nvarchar(50) NOT NULL DEFAULT (''),
     UserEMail nvarchar(100) NOT NULL DEFAULT (''),
+    UserAddress nvarchar(200) NOT NULL DEFAULT (''),
     Password varchar(50) NOT NULL DEFAULT (''),
     UserType int NOT NULL DEFAULT (200),
     CompanyID uniqueidentifier NOT NULL,
     DeptID uniqueidentifier NULL,
     IsLock bit NOT NULL DEFAULT (0),
-    IsDelete bit NOT NULL DEFAULT (0)
+    IsDelete bit NOT NULL DEFAULT (0),
+    ReportTo uniqueidentifier NULL
 )
 
 CREATE TABLE t_Connection_List (
@@ -86,17 +93,20 @@ CREATE TABLE t_Permission_BaseInfo (
 
 CREATE TABLE t_Role_BaseInfo (
     RoleID uniqueidentifier NOT NULL PRIMARY KEY DEFAULT (NEWID()),
-    RoleCaption nvarchar(100) NOT NULL
+    RoleCaption nvarchar(100) NOT NULL,
+    Description nvarchar(500) NULL
 )
 
 CREATE TABLE t_Relation_UserRole (
     UserID uniqueidentifier NOT NULL,
     RoleID uniqueidentifier NOT NULL,
     StartDate datetime NOT NULL,
-    EndDate datetime NOT NULL
+    EndDate datetime NOT NULL,
+    ConsignerID uniqueidentifier NULL
 )
 
 CREATE TABLE t_Relation_RolePermission (
+    RolePermissionID uniqueidentifier NOT NULL PRIMARY KEY DEFAULT (NEWID()),
     RoleID uniqueidentifier NOT NULL,
     PermissionID uniqueidentifier NOT NULL
 )
@@ -143,7 +153,7 @@ CREATE TABLE t_Condition_Main (
     ConditionID uniqueidentifier NOT NULL PRIMARY KEY DEFAULT (NEWID()),
     Caption nvarchar(100) NULL,
     Description nvarchar(500) NULL,
-    ConditionType int NULL,
+    ConditionType nvarchar(100) NULL,
     FormNameSpace nvarchar(200) NOT NULL,
     ConditionIndex int NOT NULL DEFAULT (0)
 )
@@ -153,8 +163,8 @@ CREATE TABLE t_Condition_Column (
     ConditionID uniqueidentifier NOT NULL,
     ColumnCaption nvarchar(100) NULL,
     ColumnName nvarchar(100) NULL,
-    ControlType int NULL,
-    SqlDbType int NULL,
+    ControlType nvarchar(50) NULL,
+    SqlDbType nvarchar(50) NULL,
     ControlWidth int NULL,
     IsRange bit NOT NULL DEFAULT (0),
     IsBlur bit NOT NULL DEFAULT (0),
@@ -208,3 +218,36 @@ CREATE TABLE t_Register_Code (
     EndDate datetime NULL,
     CompanyID uniqueidentifier NULL
 )
+
+-- The administration screens (026 Galaxy.Client.UserManagement, through the Galaxy.Server.UserManagement stand-in).
+-- ReportTo shows the superior's name; the grids' column names are kept as the client spells them (UserIntID, UserEmail, imputtime).
+CREATE VIEW v_UserInfo AS
+SELECT u.UserID, u.UserIntId AS UserIntID, u.UserCode, u.LoginName, u.UserName, u.UserNickName, u.UserMobilePhone, u.UserPhone,
+       u.UserEMail AS UserEmail, u.UserAddress, u.UserType, u.IsLock, u.IsDelete, c.CompanyName, d.DeptName,
+       r.UserName AS ReportTo
+FROM t_User_BaseInfo u
+INNER JOIN t_Company_BaseInfo c ON u.CompanyID = c.CompanyID
+LEFT JOIN t_Department_BaseInfo d ON u.DeptID = d.DeptID
+LEFT JOIN t_User_BaseInfo r ON u.ReportTo = r.UserID
+
+CREATE VIEW v_Role_User AS
+SELECT ur.RoleID, ur.UserID, u.UserCode, u.IsLock, u.UserName, u.UserNickName, ur.StartDate, ur.EndDate, ur.ConsignerID, c.UserName AS Consigner
+FROM t_Relation_UserRole ur
+INNER JOIN t_User_BaseInfo u ON ur.UserID = u.UserID
+LEFT JOIN t_User_BaseInfo c ON ur.ConsignerID = c.UserID
+
+CREATE VIEW v_Role_Permission AS
+SELECT rp.RolePermissionID, rp.RoleID, p.PermissionID, p.PermissionCode, p.PermissionName, p.PermissionCaption, p.Description, p.Enabled, p.Opened
+FROM t_Relation_RolePermission rp
+INNER JOIN t_Permission_BaseInfo p ON rp.PermissionID = p.PermissionID
+
+CREATE VIEW v_RegisterCode_Info AS
+SELECT r.RegisterCode, r.MachineCode, r.IsOpen, r.IsInvalid, r.StartDate, r.EndDate, c.CompanyCode, c.CompanyName
+FROM t_Register_Code r
+LEFT JOIN t_Company_BaseInfo c ON r.CompanyID = c.CompanyID
+
+CREATE VIEW v_MachineCode_List AS
+SELECT m.UserID, u.UserCode, u.UserName, m.MachineCode, m.IsAllowed, m.HostName, m.LocalIP, m.InternetIP, m.StartDate, m.EndDate,
+       m.inputtime AS imputtime
+FROM t_Register_MachineCode m
+INNER JOIN t_User_BaseInfo u ON m.UserID = u.UserID

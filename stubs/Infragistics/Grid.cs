@@ -64,6 +64,7 @@ namespace Infragistics.Win.UltraWinGrid
     public enum TipStyle { Default, Hide }
     public enum MergedCellStyle { Default, Always }
     public enum PerformAutoSizeType { None }
+    public enum AutoResizeColumnWidthOptions { All }
     public enum UltraGridAction { ExitEditMode, EnterEditMode, NextCell, NextCellByTab, NextCellByTabKey, PrevCellByShiftTab, PrevCellByTab, PrevCellByTabKey, AboveCell, BelowCell, NextRow, PrevRow, CommitRow }
     #endregion
 
@@ -309,6 +310,7 @@ namespace Infragistics.Win.UltraWinGrid
         /// <summary>Adds a row to the bound list (pending until the grid commits it) and returns it.</summary>
         public UltraGridRow AddNew() => Grid?.AddNewRow(this);
         public void PerformAutoResizeColumns(bool sizeHiddenColumns, PerformAutoSizeType autoSizeType) => Layout?.PerformAutoResizeColumns(sizeHiddenColumns, autoSizeType);
+        public void PerformAutoResizeColumns(bool sizeHiddenColumns, PerformAutoSizeType autoSizeType, AutoResizeColumnWidthOptions options) => PerformAutoResizeColumns(sizeHiddenColumns, autoSizeType);
         internal UltraGridBase Grid => Layout?.Grid;
     }
 

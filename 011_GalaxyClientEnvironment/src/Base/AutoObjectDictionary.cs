@@ -258,7 +258,7 @@ namespace Galaxy.Client.Environment.Base
                     {
                         // Loaded assemblies stay in the AppDomain even when they do not hold the
                         // resource.
-                        System.Reflection.Assembly objAssembly = System.Reflection.Assembly.LoadFrom(filePathLower);
+                        System.Reflection.Assembly objAssembly = System.Reflection.Assembly.LoadFrom(filePath);
                         s = objAssembly.GetManifestResourceStream(strResourceName);
                         if (s != null)
                         {
@@ -376,7 +376,7 @@ namespace Galaxy.Client.Environment.Base
                 {
                     try
                     {
-                        System.Reflection.Assembly objAssembly = System.Reflection.Assembly.LoadFrom(filePathLower);
+                        System.Reflection.Assembly objAssembly = System.Reflection.Assembly.LoadFrom(filePath);
                         // GetType with throwOnError true never returns null. A miss reaches the
                         // catch and the scan continues.
                         if (objAssembly.GetType(strItemName, true, true) != null)

@@ -1,7 +1,6 @@
 using Galaxy.Client.Environment;
 using Galaxy.Client.Environment.Base;
 using Galaxy.Client.Environment.Common;
-using Galaxy.Client.Smart.DataTools;
 using Infragistics.Win.UltraWinGrid;
 using System;
 using System.ComponentModel;

@@ -23,7 +23,7 @@ namespace Galaxy.Client.Smart.Remark
 
             // File storage defaults to SQL Server and switches to MongoDB only when this parameter
             // reads exactly "MONGODB"; upload, delete and open all pass this value on.
-            if (SQL.GetParamText("56", "FileStorage") == "MONGODB") _dbType = Galaxy.Base.DataBaseType.MongoDb;
+            if (SQL.GetParamText("56", "FileStorage") == "MONGODB") _dbType = Galaxy.Base.DataBaseType.MongoDB;
 
         }
 
@@ -143,7 +143,7 @@ namespace Galaxy.Client.Smart.Remark
                 {
                     // A failed upload returns without inserting the remark, and the typed content
                     // stays in the box.
-                    if (!FileManagement.UploadNewFile(uteFile.Text.Trim(), out mGalaxyFileCode, true,this._dbType)) return;
+                    if (!FileManagement.UploadNewFile(uteFile.Text.Trim(), ref mGalaxyFileCode, true,this._dbType)) return;
                 }
 
 
@@ -226,7 +226,7 @@ namespace Galaxy.Client.Smart.Remark
             if (e.Cell.Column.Key == "FileFullName" && e.Cell.Value.ToString() != "")
             {
                 //打开
-                using (var fileOpenSaveDialog = new Common.frmOpenSaveFileDialog(
+                using (var fileOpenSaveDialog = new Galaxy.Client.Environment.CommonForm.frmOpenSaveFileDialog(
                     e.Cell.Row.Cells["rm_GalaxyFileCode"].Value.ToString(), 
                     e.Cell.Value.ToString(),
                     this._dbType,

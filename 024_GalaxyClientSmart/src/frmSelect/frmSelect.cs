@@ -55,7 +55,7 @@ namespace Galaxy.Client.Smart.frmSelect
         public DataTable ReturnValue { get { return _dtReturn; } }
         private void InitEvent()
         {
-            if (EnvironmentManagement.ProductLanguage==Language.ENG)
+            if (EnvironmentManagement.ProductLanguage==Language.English)
             {
                 this.AddButton("Export", () => { ultGridHelper.GXExportToExcel(ultGrid); });
                 if (_AllowMultiSelect) this.AddButton("OK", () => { this.btnOK_Click(); });
@@ -150,7 +150,7 @@ namespace Galaxy.Client.Smart.frmSelect
             // dialog stays open.
             if (_dtReturn.Rows.Count == 0)
             {
-                Galaxy.Client.Smart.FormBase.Base.ShowInfo("没有选中任何数据！");
+                Galaxy.Client.Smart.Base.ShowInfo("没有选中任何数据！");
             }
             else this.DialogResult = DialogResult.OK;
         }
@@ -201,7 +201,7 @@ namespace Galaxy.Client.Smart.frmSelect
                         }
                         catch (Exception ex)
                         {
-                            Galaxy.Client.Smart.FormBase.Base.ShowError(ex.Message);
+                            Galaxy.Client.Smart.Base.ShowError(ex.Message);
                         }
                     }
                 }

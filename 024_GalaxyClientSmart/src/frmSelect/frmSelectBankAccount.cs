@@ -2,13 +2,9 @@ using System;
 using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
-using DBPisces;
-using IDS.Library;
+using static Galaxy.Client.Smart.DBPisces;
 using Galaxy.Client.Environment;
 using Galaxy.Base;
-using Galaxy.UI;
-using Galaxy.UI.GridHelper;
-using Galaxy.Business;
 
 namespace Galaxy.Client.Smart.frmSelect
 {
@@ -144,7 +140,7 @@ namespace Galaxy.Client.Smart.frmSelect
 
             AddButton("新增", () =>
             {
-                object f = Base.AutoObjectDictionary.CreateObject("Galaxy.Client.Aries.Base.frmBankAccountEdit");
+                object f = Galaxy.Client.Environment.Base.AutoObjectDictionary.CreateObject("Galaxy.Client.Aries.Base.frmBankAccountEdit");
                 // Disposal goes through dynamic, so the created editor must implement IDisposable
                 // or this throws at runtime.
                 using ((dynamic)f)

@@ -1,5 +1,3 @@
-using Galaxy.Client.Forms;
-using Galaxy.Client.Smart.frmCustomerBasicManag;
 using Infragistics.Win.UltraWinGrid;
 using System;
 using System.Collections.Generic;

@@ -5,17 +5,20 @@ using System.IO;
 using System.Text;
 using System.Windows.Forms;
 using Galaxy.Client.Environment;
+using Galaxy.Tests.ServerEnvironment;
 using Xunit;
 
 namespace Galaxy.Tests.ClientEnvironment
 {
     /// <summary>
     /// 011 keeps its environment in statics and prepares it once a process: a local-server Config.gxd
-    /// in the add-in folder, and 027's DLL in the sibling Server folder where AppHandler loads it.
+    /// in the add-in folder, the server modules (027 and the Galaxy.Server.UserManagement stand-in) in
+    /// the sibling Server folder where AppHandler loads them, and the SQL Server stand-in they talk to.
     /// </summary>
     public class LocalEnvironment : IDisposable
     {
         private readonly string _serverPath;
+        private readonly SqlServerFixture _sqlServer = new SqlServerFixture();
 
         public LocalEnvironment()
         {
@@ -25,13 +28,25 @@ namespace Galaxy.Tests.ClientEnvironment
                 "<Values><item key=\"LOCAL.SERVER.ENABLED\">true</item><item key=\"LOCAL.SERVER.ADDRESS\">127.0.0.1:8000</item><item key=\"LOG.FILE.LEVEL\">0</item></Values>");
             _serverPath = Path.Combine(Directory.GetParent(addinPath).FullName, "Server");
             Directory.CreateDirectory(_serverPath);
-            File.Copy(Path.Combine(addinPath, "Galaxy.Server.Environment.dll"), Path.Combine(_serverPath, "Galaxy.Server.Environment.dll"), true);
+            foreach (string dll in new[] { "Galaxy.Server.Environment.dll", "Galaxy.Server.UserManagement.dll" })
+                File.Copy(Path.Combine(addinPath, dll), Path.Combine(_serverPath, dll), true);
             ApplicationManagement.PrepareStartEnvironment("Galaxy.Tests.011.gxd");
+            AddStatusStrip();
+        }
+
+        /// <summary>Lists report their row counts in the main window's status bar; this one stands in for it.</summary>
+        public static void AddStatusStrip()
+        {
+            StatusStrip status = new StatusStrip();
+            status.Items.Add(new ToolStripStatusLabel { Name = "lblStatus" });
+            FormManagement.AddMainFormStatus(status);
         }
 
         public void Dispose()
         {
+            UserManagement.Logout(false);
             Directory.Delete(_serverPath, true);
+            _sqlServer.Dispose();
         }
 
         /// <summary>
@@ -69,7 +84,7 @@ namespace Galaxy.Tests.ClientEnvironment
         }
     }
 
-    [CollectionDefinition("011 environment")]
+    [CollectionDefinition("011 environment", DisableParallelization = true)]
     public class LocalEnvironmentCollection : ICollectionFixture<LocalEnvironment>
     {
     }

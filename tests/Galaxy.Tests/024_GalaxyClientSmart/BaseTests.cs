@@ -1,4 +1,6 @@
 using System.Collections.Generic;
+using System.Data;
+using System.IO;
 using System.Windows.Forms;
 using Galaxy.Client.Smart;
 using Xunit;
@@ -31,6 +33,28 @@ namespace Galaxy.Tests.GalaxyClientSmart
         public void ConditionsAreBracketedAndBlanksSkipped()
         {
             Assert.Equal("(a=1) and (b like '%x%')", Base.BuildConditionString(new List<string> { "a=1", " ", "b like '%x%'" }));
+        }
+
+        [Fact]
+        public void TableSavedToExcelIsReadBackAsNumberedLines()
+        {
+            var dt = new DataTable("t");
+            dt.Columns.Add("编号");
+            dt.Columns.Add("名称");
+            dt.Rows.Add("A1", "甲");
+            dt.Rows.Add("A2", "乙");
+            string file = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".xls");
+            try
+            {
+                Base.SaveToExcel3WithFileName(dt, file);
+                // One blank row ends the reading.
+                List<List<string>> lines = Base.GetXlsFileTOList(file, 2, "", false, 1);
+                Assert.Equal(new[] { "No,Column1,Column2", "1,编号,名称", "2,A1,甲", "3,A2,乙" }, lines.ConvertAll(l => string.Join(",", l)));
+            }
+            finally
+            {
+                File.Delete(file);
+            }
         }
 
         [Fact]

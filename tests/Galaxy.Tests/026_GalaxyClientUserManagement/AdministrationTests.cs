@@ -1,0 +1,183 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using Galaxy.Client.Environment;
+using Galaxy.Client.UserManagement;
+using Galaxy.Client.UserManagement.CompanyManagement;
+using Galaxy.Client.UserManagement.ConditionManagement;
+using Galaxy.Client.UserManagement.RegisterCodeManagement;
+using Galaxy.Client.UserManagement.RoleManagement;
+using Galaxy.Client.UserManagement.UserMgr;
+using Infragistics.Win.UltraWinGrid;
+using Xunit;
+using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
+
+namespace Galaxy.Tests.ClientUserManagement
+{
+    /// <summary>026's jobs through its own screens' code, on the Environment catalog.</summary>
+    [Collection("011 environment")]
+    public class AdministrationTests : IClassFixture<AdministrationEnvironment>
+    {
+        private static string NewCode() => "T" + Guid.NewGuid().ToString("N").Substring(0, 8);
+
+        private static void AddUser(string strCode)
+        {
+            frmAddUser form = new frmAddUser();
+            Field<TextBox>(form, "txtUserCode").Text = strCode;
+            Field<TextBox>(form, "txtLoginName").Text = strCode;
+            Field<TextBox>(form, "txtUserName").Text = "用户" + strCode;
+            Field<TextBox>(form, "txtPassword").Text = "pw";
+            Assert.Equal(DialogResult.OK, Save(form));
+        }
+
+        /// <summary>Makes the list's row whose column has the value its active row, as a click on it does.</summary>
+        private static void Activate(UltraGrid grid, string strColumn, string strValue)
+        {
+            grid.ActiveRow = grid.Rows.Cast<UltraGridRow>().Single(r => r.Cells[strColumn].Text == strValue);
+        }
+
+        [Fact]
+        public void TheAddinRegistersTheMenuOfItsSixScreens()
+        {
+            new MainAddin().PrepareDataEnvironment();
+            try
+            {
+                GalaxyMenuItem[] items = MenuManagement.GetMenu(MainAddin.MenuName).SubMenuItems();
+                Assert.Equal(6, items.Length);
+                foreach (string command in items.Select(i => i.Command).Concat(new[] { new MainAddin().DefaultCommand }))
+                {
+                    string formName = command.Substring(command.IndexOf("formname=") + "formname=".Length);
+                    Assert.True(typeof(Form).IsAssignableFrom(typeof(MainAddin).Assembly.GetType(formName, true)));
+                }
+            }
+            finally
+            {
+                MenuManagement.UnRegisterMenu(MainAddin.MenuName);
+            }
+        }
+
+        [Fact]
+        public void AnAddedUserIsInTheUserList()
+        {
+            string code = NewCode();
+            AddUser(code);
+
+            frmUserQuery list = new frmUserQuery();
+            Call(list, "QueryData", "");
+            Assert.Contains(Field<dsUser>(list, "dsUserList").v_UserInfo.Rows.Cast<DataRow>(), r => (string)r["UserCode"] == code);
+        }
+
+        [Fact]
+        public void APermissionGivenToARoleReachesItsUserWhoIsNoAdministrator()
+        {
+            const string permission = "Galaxy.Client.UserManagement.CompanyManagement.frmCompanyQuery";
+            string role = NewCode(), user = NewCode();
+            frmAddRole addRole = new frmAddRole();
+            Field<TextBox>(addRole, "txtRoleCaption").Text = role;
+            Assert.Equal(DialogResult.OK, Save(addRole));
+            frmPermissionDistribute permissions = new frmPermissionDistribute(role);
+            Field<DataSet>(permissions, "dsPermission").Tables[0].Select("PermissionCode = '" + permission + "'")[0]["IsSelected"] = true;
+            Assert.Equal(DialogResult.OK, Save(permissions));
+            AddUser(user);
+            frmUserDistribute users = new frmUserDistribute(role);
+            Field<DataSet>(users, "dsUsers").Tables[0].Select("UserCode = '" + user + "'")[0]["IsSelected"] = true;
+            Assert.Equal(DialogResult.OK, Save(users));
+
+            try
+            {
+                LoginAs(user, "pw");
+                Assert.True(UserManagement.CurrentUser.GetPetmission(permission));
+                Assert.False(UserManagement.CurrentUser.GetPetmission("Galaxy.Client.UserManagement.UserMgr.frmUserQuery"));
+            }
+            finally
+            {
+                LoginAs("admin", "admin");
+            }
+        }
+
+        [Fact]
+        public void AnAddedCompanyIsInTheCompanyList()
+        {
+            string code = NewCode();
+            frmAddCompany form = new frmAddCompany();
+            Field<TextBox>(form, "txtCompanyCode").Text = code;
+            Field<TextBox>(form, "txtCompanyName").Text = "公司" + code;
+            Assert.Equal(DialogResult.OK, Save(form));
+
+            frmCompanyQuery list = new frmCompanyQuery();
+            Call(list, "QueryData", "");
+            Assert.Contains(Field<dsCompany>(list, "dsCompanyList").t_Company_BaseInfo.Rows.Cast<DataRow>(), r => (string)r["CompanyCode"] == code);
+        }
+
+        [Fact]
+        public void ACompanyWithoutANameIsRefused()
+        {
+            string code = NewCode();
+            frmAddCompany form = new frmAddCompany();
+            Field<TextBox>(form, "txtCompanyCode").Text = code;
+            Field<TextBox>(form, "txtCompanyName").Text = " ";
+            Assert.Equal(DialogResult.None, Save(form));
+
+            frmCompanyQuery list = new frmCompanyQuery();
+            Call(list, "QueryData", "");
+            Assert.DoesNotContain(Field<dsCompany>(list, "dsCompanyList").t_Company_BaseInfo.Rows.Cast<DataRow>(), r => (string)r["CompanyCode"] == code);
+        }
+
+        [Fact]
+        public void ASavedConditionIsListedWithItsColumnsAndDeleted()
+        {
+            string formNameSpace = "Galaxy.Tests." + NewCode();
+            frmAddCondition form = new frmAddCondition();
+            Field<TextBox>(form, "txtCaption").Text = "测试条件";
+            Field<TextBox>(form, "txtConditionType").Text = "测试";
+            Field<TextBox>(form, "txtFormNameSpace").Text = formNameSpace;
+            // The row the condition editor's grid adds for one column.
+            Field<dsCondition>(form, "dsConditionInfo").t_Condition_Column.Rows.Add(Guid.NewGuid(), new Guid(Field<string>(form, "_strConditionID")),
+                "名称", "Name", "Text", "NVarChar", 100, false, true, 0, null, null);
+            Assert.Equal(DialogResult.OK, Save(form));
+
+            frmConditonsList list = new frmConditonsList();
+            Call(list, "QueryData", "");
+            dsCondition conditions = Field<dsCondition>(list, "dsConditions");
+            DataRow saved = conditions.t_Condition_Main.Select("FormNameSpace = '" + formNameSpace + "'").Single();
+            Assert.Equal("Name", saved.GetChildRows("t_Condition_Main_t_Condition_Column").Single()["ColumnName"]);
+
+            Activate(Field<UltraGrid>(list, "ultGrid"), "FormNameSpace", formNameSpace);
+            Answering(DialogResult.Yes, () => Call(list, "DeleteButton_Click", null, EventArgs.Empty));
+            Assert.Empty(conditions.t_Condition_Main.Select("FormNameSpace = '" + formNameSpace + "'"));
+        }
+
+        [Fact]
+        public void AnInvalidatedMachineCodeNoLongerPassesTheActivationCheck()
+        {
+            string user = NewCode(), machine = "M" + NewCode();
+            AddUser(user);
+            try
+            {
+                // The user's first login from the machine records its code, not yet allowed.
+                LoginAs(user, "pw");
+                Assert.False(new RegisterManagement().CheckoutMachineCode(machine));
+                LoginAs("admin", "admin");
+                frmMachineCodeInfo info = new frmMachineCodeInfo(machine);
+                Assert.True((bool)Call(info, "LoadmachineCodeInfo"));
+                Field<CheckBox>(info, "chkIsAllowed").Checked = true;
+                Assert.Equal(DialogResult.OK, Save(info));
+                LoginAs(user, "pw");
+                Assert.True(new RegisterManagement().CheckoutMachineCode(machine));
+
+                LoginAs("admin", "admin");
+                frmMachineCodeQuery list = new frmMachineCodeQuery();
+                Call(list, "QueryData", "");
+                Activate(Field<UltraGrid>(list, "ultGrid"), "MachineCode", machine);
+                Answering(DialogResult.Yes, () => Call(list, "DeleteButton_Click", null, EventArgs.Empty));
+                LoginAs(user, "pw");
+                Assert.False(new RegisterManagement().CheckoutMachineCode(machine));
+            }
+            finally
+            {
+                LoginAs("admin", "admin");
+            }
+        }
+    }
+}
