@@ -22,7 +22,7 @@ namespace Galaxy.Client
             Text = EnvironmentManagement.ProductCaption + " - " + UserManagement.CurrentUserName;
             StatusStrip status = new StatusStrip();
             status.Items.Add(new ToolStripStatusLabel { Name = "lblStatus", Spring = true, TextAlign = System.Drawing.ContentAlignment.MiddleLeft });
-            MainMenuStrip = menuBar;
+            // Not set as MainMenuStrip: Mono fails merging an MDI child's tool strip into it, so child menus stay on the child.
             Controls.Add(menuBar);
             Controls.Add(status);
 
