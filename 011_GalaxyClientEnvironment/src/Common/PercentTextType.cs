@@ -13,6 +13,22 @@ namespace Galaxy.Client.Environment.Common
         /// <summary>
         /// 数值显示
         /// </summary>
-        Number
+        Number,
+
+        /// <summary>
+        /// 只显示当前值
+        /// </summary>
+        Value,
+
+        // Names that callers of other versions use, each shown as the kind its name says.
+        PerentOnly = Percent,
+        ValueDivMax = Number,
+        过程和总数 = Number,
+        countTotal = Number,
+        Index = Number,
+        索引文本 = Number,
+        FromMinToMax = Number,
+        AddOneFormat = Number,
+        Int = Value
     }
 }

@@ -179,6 +179,10 @@ namespace Galaxy.Client.Environment.Common
             {
                 lblPercent.Text = string.Format("{0}/{1}", iDone, iRange);
             }
+            else if (_TextType == PercentTextType.Value)
+            {
+                lblPercent.Text = iDone.ToString();
+            }
             else
             {
                 lblPercent.Text = string.Format("{0}%", iRange == 0 ? 100 : iDone * 100 / iRange);
