@@ -53,3 +53,15 @@ INSERT INTO t_Condition_Main (ConditionID, Caption, Description, ConditionType, 
 VALUES ('7d1c3e2a-0c55-4f0b-9a51-3b1f6f0c5006', N'机器码查询', N'按姓名查询', 'Galaxy.Client.UserManagement', 'Galaxy.Client.UserManagement.RegisterCodeManagement.frmMachineCodeQuery', 0)
 INSERT INTO t_Condition_Column (ColumnID, ConditionID, ColumnCaption, ColumnName, ControlType, SqlDbType, ControlWidth, IsRange, IsBlur, ColumnIndex)
 VALUES ('7d1c3e2a-0c55-4f0b-9a51-3b1f6f0c6006', '7d1c3e2a-0c55-4f0b-9a51-3b1f6f0c5006', N'姓名', 'UserName', 'Text', 'NVarChar', 150, 0, 1, 0)
+
+-- The assets add-in (005): the query condition of each of its two list screens.
+INSERT INTO t_Condition_Main (ConditionID, Caption, Description, ConditionType, FormNameSpace, ConditionIndex)
+VALUES ('0050a55e-0c55-4f0b-9a51-3b1f6f0c5001', N'资产查询', N'按资产编号、名称查询', 'Galaxy.Client.Assets', 'Galaxy.Client.Assets.frmAssets', 0)
+INSERT INTO t_Condition_Column (ColumnID, ConditionID, ColumnCaption, ColumnName, ControlType, SqlDbType, ControlWidth, IsRange, IsBlur, ColumnIndex)
+VALUES ('0050a55e-0c55-4f0b-9a51-3b1f6f0c6001', '0050a55e-0c55-4f0b-9a51-3b1f6f0c5001', N'资产编号', 'as_AssetsNo', 'Text', 'NVarChar', 150, 0, 1, 0)
+INSERT INTO t_Condition_Column (ColumnID, ConditionID, ColumnCaption, ColumnName, ControlType, SqlDbType, ControlWidth, IsRange, IsBlur, ColumnIndex)
+VALUES ('0050a55e-0c55-4f0b-9a51-3b1f6f0c6002', '0050a55e-0c55-4f0b-9a51-3b1f6f0c5001', N'资产名称', 'as_Description', 'Text', 'NVarChar', 150, 0, 1, 1)
+INSERT INTO t_Condition_Main (ConditionID, Caption, Description, ConditionType, FormNameSpace, ConditionIndex)
+VALUES ('0050a55e-0c55-4f0b-9a51-3b1f6f0c5002', N'资产调拨查询', N'按调拨说明查询', 'Galaxy.Client.Assets', 'Galaxy.Client.Assets.frmAssetsDispatch', 0)
+INSERT INTO t_Condition_Column (ColumnID, ConditionID, ColumnCaption, ColumnName, ControlType, SqlDbType, ControlWidth, IsRange, IsBlur, ColumnIndex)
+VALUES ('0050a55e-0c55-4f0b-9a51-3b1f6f0c6003', '0050a55e-0c55-4f0b-9a51-3b1f6f0c5002', N'调拨说明', 'ad_Comment', 'Text', 'NVarChar', 150, 0, 1, 0)

@@ -12,7 +12,7 @@ namespace Galaxy.Tests.ClientEnvironment
 {
     /// <summary>
     /// 011 keeps its environment in statics and prepares it once a process: a local-server Config.gxd
-    /// in the add-in folder, the server modules (027 and the Galaxy.Server.UserManagement stand-in) in
+    /// in the add-in folder, the server modules (027 and the server stand-ins the tests reference) in
     /// the sibling Server folder where AppHandler loads them, and the SQL Server stand-in they talk to.
     /// </summary>
     public class LocalEnvironment : IDisposable
@@ -28,8 +28,8 @@ namespace Galaxy.Tests.ClientEnvironment
                 "<Values><item key=\"LOCAL.SERVER.ENABLED\">true</item><item key=\"LOCAL.SERVER.ADDRESS\">127.0.0.1:8000</item><item key=\"LOG.FILE.LEVEL\">0</item></Values>");
             _serverPath = Path.Combine(Directory.GetParent(addinPath).FullName, "Server");
             Directory.CreateDirectory(_serverPath);
-            foreach (string dll in new[] { "Galaxy.Server.Environment.dll", "Galaxy.Server.UserManagement.dll" })
-                File.Copy(Path.Combine(addinPath, dll), Path.Combine(_serverPath, dll), true);
+            foreach (string dll in Directory.GetFiles(addinPath, "Galaxy.Server.*.dll"))
+                File.Copy(dll, Path.Combine(_serverPath, Path.GetFileName(dll)), true);
             ApplicationManagement.PrepareStartEnvironment("Galaxy.Tests.011.gxd");
             AddStatusStrip();
         }

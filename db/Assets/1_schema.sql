@@ -1,0 +1,79 @@
+-- Galaxy catalog "Assets" (key galaxy.server.assets.connectstring): the tables that the server module Galaxy.Server.Assets
+-- (its stand-in stubs/Server/Assets) reads and writes for part 005 (Galaxy.Client.Assets): the employees of the asset
+-- desk, the asset categories and states, the assets and their transfer orders. Plain T-SQL; the SQL Server stand-in
+-- (stubs/SqlServer) creates the catalog from this folder.
+
+-- companies, departments and employees; an employee is matched to his Galaxy login by GalaxyLoginName
+CREATE TABLE t_Company (
+    CompID nvarchar(20) NOT NULL PRIMARY KEY,
+    CompcName nvarchar(100) NOT NULL
+)
+
+CREATE TABLE t_Department (
+    DepID nvarchar(20) NOT NULL PRIMARY KEY,
+    DepcName nvarchar(100) NOT NULL,
+    CompID nvarchar(20) NOT NULL
+)
+
+CREATE TABLE t_Employee (
+    Badge nvarchar(20) NOT NULL PRIMARY KEY,
+    Name nvarchar(50) NOT NULL,
+    DepID nvarchar(20) NOT NULL,
+    CompID nvarchar(20) NOT NULL,
+    GalaxyLoginName nvarchar(50) NULL
+)
+
+-- the category tree (three levels; a root has no parent) and the states of an asset
+CREATE TABLE t_AssetsCategory (
+    ac_ID int NOT NULL PRIMARY KEY,
+    ac_ParentID int NULL,
+    ac_Code nvarchar(20) NOT NULL,
+    ac_Category nvarchar(100) NOT NULL
+)
+
+CREATE TABLE t_AssetsStatus (
+    at_ID int NOT NULL PRIMARY KEY,
+    at_Status nvarchar(50) NOT NULL
+)
+
+-- an asset, held by an employee (as_UserBadge) of a department; deleted ones are kept, marked
+CREATE TABLE t_Assets (
+    as_ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    as_Barcode nvarchar(50) NULL,
+    as_CompanyID nvarchar(20) NOT NULL,
+    as_AssetsNo nvarchar(50) NULL,
+    as_AssetsNo2 nvarchar(50) NULL,
+    as_CategoryID int NOT NULL,
+    as_Description nvarchar(200) NOT NULL,
+    as_Specification nvarchar(200) NULL,
+    as_Unit nvarchar(20) NULL,
+    as_Qty float NULL,
+    as_PurchaseDT datetime NULL,
+    as_PurchaseAmount float NULL,
+    as_UserBadge nvarchar(20) NULL,
+    as_DepartmentID nvarchar(20) NULL,
+    as_UserConfirmDT datetime NULL,
+    as_IsPublic bit NOT NULL DEFAULT (0),
+    as_Location nvarchar(100) NULL,
+    as_Remark nvarchar(500) NULL,
+    as_FinRetirementDT datetime NULL,
+    as_StatusID int NOT NULL,
+    as_OpeBadge nvarchar(20) NULL,
+    as_IsDeleted bit NOT NULL DEFAULT (0)
+)
+
+-- a transfer order of an asset from its holder to another employee, waiting for its next auditor until passed or rejected
+CREATE TABLE t_AssetsDispatch (
+    ad_ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ad_ASID int NOT NULL,
+    ad_FromBadge nvarchar(20) NULL,
+    ad_ToBadge nvarchar(20) NOT NULL,
+    ad_Comment nvarchar(500) NULL,
+    ad_DispatchDT datetime NOT NULL DEFAULT (GETDATE()),
+    ad_Status nvarchar(20) NOT NULL,
+    ad_NextAuditBadge nvarchar(20) NULL,
+    ad_OpeBadge nvarchar(20) NULL,
+    ad_AuditBadge nvarchar(20) NULL,
+    ad_AuditComment nvarchar(500) NULL,
+    ad_AuditDT datetime NULL
+)
