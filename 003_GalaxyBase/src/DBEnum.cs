@@ -9,7 +9,10 @@ namespace Galaxy.Base
         Default = 0,
         SQLServer = 1,
         MongoDB = 2,
-        AliOSS = 3
+        AliOSS = 3,
+        Blob = 4,
+        FTPData = 5,
+        Prowave = 6
     }
 
     /// <summary>

@@ -140,6 +140,8 @@ namespace Galaxy.Client.Environment
     {
         /// <summary>管理员</summary>
         Administrator = 100,
+        /// <summary>基础用户</summary>
+        BaseUser = 300,
         /// <summary>普通用户</summary>
         NormalUser = 200
     }

@@ -267,4 +267,15 @@ namespace Galaxy.Client.Smart
 
         #endregion
     }
+
+    /// <summary>
+    /// ultDateHelper.SetDateRange written as a call on the check box (chkDT.SetDateRange(...)), as callers write it.
+    /// </summary>
+    public static class ultDateHelperExtension
+    {
+        public static ultDateHelper.DateTimeHelper SetDateRange(this CheckBox chkDT, UltraDateTimeEditor ultDateStart, UltraDateTimeEditor ultDateEnd, int defaultStartDays = 0)
+        {
+            return ultDateHelper.SetDateRange(chkDT, ultDateStart, ultDateEnd, defaultStartDays);
+        }
+    }
 }

@@ -12,6 +12,7 @@ using System.Collections.Specialized;
 
 using System.IO;
 using System.Text;
+using InputBox = Galaxy.Client.Environment.InputBox;
 
 
 namespace Galaxy.Client.NebulaCommon
@@ -65,7 +66,7 @@ namespace Galaxy.Client.NebulaCommon
             ApplicationManagement.ReportError(FormManagement.ActiveMainForm, strErrMsg);
         }
 
-        public static void ShowError(Exception ex)
+        public static void ShowError(this Exception ex)
         {
             string strErr = ex.Message;
             strErr += "\r\n" + new string(' ', 100);
@@ -104,7 +105,7 @@ namespace Galaxy.Client.NebulaCommon
         }
 
 
-        public static string GetInput(string Prompt, string Default, bool Password = false)
+        public static string GetInput(string Prompt, string Default = "", bool Password = false)
         {
             InputBox.InputBoxResult<string> ibr;
             // An empty Default selects the overload without a preset value. A null return means

@@ -115,22 +115,22 @@ namespace Galaxy.Client.NebulaCommon
             string iefType = dt.Rows[0][0].ToString();
             switch (iefType) {
                 case KEY_IMPORT: {
-                        frmEdit form = new Galaxy.Client.Crab.HSDecForm.frmHSDecFormImportEdit();
+                        frmEdit form = (frmEdit)AutoObjectDictionary.CreateObject("Galaxy.Client.Crab.HSDecForm.frmHSDecFormImportEdit");
                         form.ShowForm(new string[] { hsDecFormID });
                         break;
                     }
                 case KEY_EXPORT: {
-                        frmEdit form = new Galaxy.Client.Crab.HSDecForm.frmHSDecFormExportEdit();
+                        frmEdit form = (frmEdit)AutoObjectDictionary.CreateObject("Galaxy.Client.Crab.HSDecForm.frmHSDecFormExportEdit");
                         form.ShowForm(new string[] { hsDecFormID });
                         break;
                     }
                 case KEY_REGISTIN: {
-                        frmEdit form = new Galaxy.Client.Crab.HSDecForm.frmHSDecFormRegistInEdit();
+                        frmEdit form = (frmEdit)AutoObjectDictionary.CreateObject("Galaxy.Client.Crab.HSDecForm.frmHSDecFormRegistInEdit");
                         form.ShowForm(new string[] { hsDecFormID });
                         break;
                     }
                 case KEY_REGISTOUT: {
-                        frmEdit form = new Galaxy.Client.Crab.HSDecForm.frmHSDecFormRegistOutEdit();
+                        frmEdit form = (frmEdit)AutoObjectDictionary.CreateObject("Galaxy.Client.Crab.HSDecForm.frmHSDecFormRegistOutEdit");
                         form.ShowForm(new string[] { hsDecFormID });
                         break;
                     }

@@ -29,7 +29,7 @@ namespace Galaxy.Client.NebulaCommon {
 
             g = new Guid("00024500-0000-0000-C000-000000000046");
             t = Type.GetTypeFromCLSID(g);
-            app = (Excel.Application)Activator.CreateInstance(t);
+            app = new Excel.Application();
             app.Visible = isVisible;
         }
 

@@ -324,8 +324,8 @@ namespace Infragistics.Win.UltraWinGrid
         public UltraGridColumn this[int index] => _cols[index];
         public UltraGridColumn this[string key] => _cols.Find(c => string.Equals(c.Key, key, StringComparison.OrdinalIgnoreCase)) ?? throw new ArgumentException("Key not found: " + key, nameof(key));
         public bool Exists(string key) => _cols.Exists(c => string.Equals(c.Key, key, StringComparison.OrdinalIgnoreCase));
-        /// <summary>Designer columns: bound to the data field of the same key.</summary>
-        public void AddRange(object[] columns) { foreach (UltraGridColumn c in columns) Attach(c, _cols.Count); }
+        /// <summary>Designer columns: bound to the data field of the same key; one that no field matches stays as an unbound column.</summary>
+        public void AddRange(object[] columns) { foreach (UltraGridColumn c in columns) { c.FromDesigner = true; Attach(c, _cols.Count); } }
         /// <summary>An unbound column: it keeps a value per row.</summary>
         public UltraGridColumn Insert(int index, string key)
         {
@@ -369,6 +369,7 @@ namespace Infragistics.Win.UltraWinGrid
         public UltraGridColumn(string key, int index, object valueList, int sortIndex, SortIndicator sortIndicator, bool hidden) : this(key) { _valueList = valueList as ValueList; _hidden = hidden; }
         internal PropertyDescriptor Property;
         internal bool Unbound;
+        internal bool FromDesigner;
         internal string DefaultCaption;
         internal void Changed() => Band?.Grid?.OnColumnChanged(this);
         public UltraGridBand Band { get; internal set; }
@@ -877,11 +878,13 @@ namespace Infragistics.Win.UltraWinGrid
             foreach (PropertyDescriptor p in props)
             {
                 if (typeof(IBindingList).IsAssignableFrom(p.PropertyType)) continue;
-                var c = old.Find(o => string.Equals(o.Key, p.Name, StringComparison.OrdinalIgnoreCase) && !o.Unbound) ?? new UltraGridColumn(p.Name);
+                var c = old.Find(o => string.Equals(o.Key, p.Name, StringComparison.OrdinalIgnoreCase) && (!o.Unbound || o.FromDesigner)) ?? new UltraGridColumn(p.Name);
                 c.Property = p;
+                c.Unbound = false;
                 c.DefaultCaption = table != null && table.Columns.Contains(p.Name) ? table.Columns[p.Name].Caption : p.DisplayName;
                 cols.Add(c);
             }
+            foreach (var u in old.Where(o => o.FromDesigner && !o.Unbound && !cols.Contains(o))) { u.Unbound = true; u.Property = null; }
             foreach (var u in old.Where(o => o.Unbound)) cols.Insert(Math.Min(u.Index, cols.Count), u);
             band.Columns.Reset(cols);
         }

@@ -77,7 +77,7 @@ namespace Infragistics.Win
         public ValueListItem(object dataValue, string displayText) { DataValue = dataValue; _text = displayText; }
         public object DataValue { get; set; }
         public string DisplayText { get => _text ?? (DataValue == null ? "" : DataValue.ToString()); set => _text = value; }
-        public bool CheckState { get; set; }
+        public System.Windows.Forms.CheckState CheckState { get; set; }
         public override string ToString() => DisplayText;
     }
 

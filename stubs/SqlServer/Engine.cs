@@ -1,5 +1,5 @@
 // A stand-in for SQL Server: runs T-SQL batches and stored procedures statement by statement on a SQLite database.
-// Supported: SELECT/INSERT/UPDATE/DELETE/CREATE/DROP (translated to SQLite), DECLARE, SET, SELECT @v = ..., IF/ELSE,
+// Supported: SELECT/INSERT/UPDATE/DELETE/CREATE/DROP (translated to SQLite), DECLARE, SET, SELECT @v = ..., IF/ELSE, WHILE,
 // BEGIN...END, RETURN, EXEC, and CREATE/ALTER/DROP PROCEDURE (kept as T-SQL text in the table sqlserver_procedures).
 // CREATE SCHEMA names a schema (kept in the table sqlserver_schemas); schema.object is the SQLite object schema_object.
 using System;
@@ -38,6 +38,7 @@ namespace Galaxy.Stubs.SqlServer
     class OptionStmt : Stmt { public string Option; public bool On; }
     class SelectAssignStmt : Stmt { public List<(string Var, List<Tok> Expr)> Items = new(); public List<Tok> Head = new(), Rest = new(); }
     class IfStmt : Stmt { public List<Tok> Cond; public Stmt Then, Else; }
+    class WhileStmt : Stmt { public List<Tok> Cond; public Stmt Body; }
     class BlockStmt : Stmt { public List<Stmt> Body = new(); }
     class ReturnStmt : Stmt { public List<Tok> Expr; }
     class ExecStmt : Stmt { public string ReturnVar, Proc; public List<(string Name, List<Tok> Expr, bool Output)> Args = new(); }
@@ -119,6 +120,21 @@ namespace Galaxy.Stubs.SqlServer
                 s.Then = ParseOne(t, ref i);
                 while (i < t.Count && t[i].Kind == K.Semi) i++;
                 if (i < t.Count && t[i].Is("ELSE")) { i++; s.Else = ParseOne(t, ref i); }
+                return s;
+            }
+            if (head.Is("WHILE"))
+            {
+                i++;
+                int start = i, depth = 0;
+                while (i < t.Count)
+                {
+                    if (TSql.Opens(t[i])) depth++;
+                    else if (TSql.Closes(t[i])) depth--;
+                    else if (depth == 0 && t[i].Kind == K.Word && StatementStart.Contains(t[i].Text)) break;
+                    i++;
+                }
+                var s = new WhileStmt { Cond = t.GetRange(start, i - start) };
+                s.Body = ParseOne(t, ref i);
                 return s;
             }
             if (head.Is("DECLARE"))
@@ -452,6 +468,9 @@ namespace Galaxy.Stubs.SqlServer
                 case IfStmt i:
                     if (Values.ToLong(Eval(Cond(i.Cond), f) ?? 0L) != 0) Run(i.Then, f);
                     else if (i.Else != null) Run(i.Else, f);
+                    break;
+                case WhileStmt w:
+                    while (Values.ToLong(Eval(Cond(w.Cond), f) ?? 0L) != 0) Run(w.Body, f);
                     break;
                 case DeclareStmt d:
                     foreach (var (name, type, init) in d.Items) f.Declare(name, type, init == null ? null : Eval(init, f));

@@ -32,6 +32,16 @@ namespace Galaxy.Base.Common
         #region 设置变量
 
         /// <summary>
+        /// 变量值：读同 GetValue(名, null)，写同 SetValue(名, 值)
+        /// </summary>
+        /// <param name="strValueName">变量名</param>
+        public object this[string strValueName]
+        {
+            get { return GetValue(strValueName, (object)null); }
+            set { SetValue(strValueName, value); }
+        }
+
+        /// <summary>
         /// 设置变量值
         /// </summary>
         /// <param name="strValueName">变量名</param>

@@ -104,6 +104,11 @@ namespace Galaxy.Client.Environment.Common
             {
                 OnNextPage(iPage, ref isContinue);
             }
+            // The handler may have closed the form (a wizard that ends by opening its result window).
+            if (_form.IsDisposed)
+            {
+                return;
+            }
             // The handler may itself move to another page (e.g. back to the first one to continue).
             if (isContinue && CurrentPage == iPage)
             {

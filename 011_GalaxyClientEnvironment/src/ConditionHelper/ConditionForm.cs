@@ -34,6 +34,13 @@ namespace Galaxy.Client.Environment.ConditionHelper
         {
         }
         /// <summary>
+        /// The conditions of a form, named by its full type name.
+        /// </summary>
+        public ConditionForm(Form frmOwner, ConditionEventHandler QueryHandler)
+            : this(frmOwner.GetType().FullName, false, QueryHandler)
+        {
+        }
+        /// <summary>
         /// 
         /// </summary>
         /// <param name="strConditionName"></param>

@@ -20,6 +20,8 @@ namespace Galaxy.Client.Environment.ControlExtend
 
         DetailInfo,
 
-        OpenFile
+        OpenFile,
+
+        Open
     }
 }

@@ -48,7 +48,7 @@ namespace Galaxy.Client.Environment.ControlExtend
         /// <param name="CountRows">总计行数</param>
         /// <param name="strSummaryFieldList">要求和的列</param>
         /// <Createdate>2013年8月21日 01:13:52</Createdate>
-        public static void EXSetColumnSummary(this UltraGrid ultGrid, bool CountRows, string strSummaryFieldList)
+        public static void EXSetColumnSummary(this UltraGrid ultGrid, bool CountRows = true, string strSummaryFieldList = "")
         {
             UltraGridBand band = ultGrid.DisplayLayout.Bands[0];
             // Summaries are shown in group-by rows. SummaryFooterCaptionVisible false hides the
@@ -161,7 +161,7 @@ namespace Galaxy.Client.Environment.ControlExtend
         /// <param name="ultGrid">表格</param>
         /// <param name="strFieldList">多个列名用逗号分格开</param>
         /// <Createdate>2013年7月25日 10:48:30</Createdate>
-        public static void EXSetColumnAligmentToCenter(this UltraGrid ultGrid, string strFieldList)
+        public static void EXSetColumnAligmentToCenter(this UltraGrid ultGrid, string strFieldList = "")
         {
             if (strFieldList.Trim() == String.Empty)
             {
@@ -253,7 +253,7 @@ namespace Galaxy.Client.Environment.ControlExtend
         /// <param name="ultGrid">表格</param>
         /// <param name="strFieldList">多个列名用逗号分格开</param>
         /// <Createdate>2013年7月25日 10:48:30</Createdate>
-        public static void EXSetColumnButton(this UltraGrid ultGrid, string strFieldList)
+        public static void EXSetColumnButton(this UltraGrid ultGrid, string strFieldList = "")
         {
             EXSetColumnButton(ultGrid, strFieldList, true);
         }
@@ -299,7 +299,7 @@ namespace Galaxy.Client.Environment.ControlExtend
         /// <param name="ultGrid">表格</param>
         /// <param name="strFieldList">多个列名用逗号分格开</param>
         /// <Createdate>2013年7月25日 10:48:30</Createdate>
-        public static void EXSetColumnButtonBig(this UltraGrid ultGrid, string strFieldList)
+        public static void EXSetColumnButtonBig(this UltraGrid ultGrid, string strFieldList = "")
         {
             if (strFieldList.Trim() == String.Empty)
             {
@@ -1170,7 +1170,7 @@ namespace Galaxy.Client.Environment.ControlExtend
         /// <param name="AllowMultiRows">允许选择多行记录</param>
         /// <param name="AllowSort">允许字段排序</param>
         /// <Createdate>2013年10月25日 17:55:37</Createdate>
-        public static void EXSetGridNormalStyle(this UltraGrid ultGrid, bool AllowMultiRows, bool AllowSort)
+        public static void EXSetGridNormalStyle(this UltraGrid ultGrid, bool AllowMultiRows = true, bool AllowSort = true)
         {
             // General styling comes first, because the settings below override its values, for
             // example the active-row colors reapplied at the end.

@@ -19,6 +19,8 @@ namespace Galaxy.Client.Environment.InputBox
         Time,
         DateTime,
         LongTime,
-        DateLongTime
+        DateLongTime,
+        日期 = Date,
+        日期时间 = DateTime
     }
 }

@@ -14,6 +14,12 @@ namespace Galaxy.Client.Environment.InputBox
             return ShowStringBox(strDescription, false, "" , IsPassword, AllowNull);
         }
 
+        // ShowStringBox(text, flag): with both optional-parameter overloads applicable, the call needs this one to bind.
+        public static InputBoxResult<string> ShowStringBox(string strDescription, bool IsPassword)
+        {
+            return ShowStringBox(strDescription, false, "", IsPassword, true);
+        }
+
         public static InputBoxResult<string> ShowStringBox(string strDescription, bool IsMulti ,bool IsPassword = false, bool AllowNull = true)
         {
             return ShowStringBox(strDescription, IsMulti, "", IsPassword, AllowNull);

@@ -14,6 +14,7 @@ using Galaxy.Client.Environment.Common;
 using Infragistics.Win.UltraWinGrid;
 
 using Galaxy.Client.Dalbero;
+using InputBox = Galaxy.Client.Environment.InputBox;
 
 namespace Galaxy.Client.Dalbero.Bill
 {

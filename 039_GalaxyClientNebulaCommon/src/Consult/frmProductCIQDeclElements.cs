@@ -5,6 +5,7 @@ using Infragistics.Win.Misc;
 using Galaxy.Client.NebulaCommon.FormBase;
 using Galaxy.Client.NebulaCommon.ControlExtend;
 using Galaxy.Client.Environment.ControlExtend;
+using ultComboEditorHelper = Galaxy.Client.NebulaCommon.ControlExtend.ultComboEditorHelper;
 
 namespace Galaxy.Client.NebulaCommon.Consult
 {

@@ -6,6 +6,7 @@ using System;
 using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
+using ultTextEditorHelper = Galaxy.Client.Environment.ControlExtend.ultTextEditorHelper;
 
 namespace Galaxy.Client.NebulaCommon.Consult
 {

@@ -15,6 +15,7 @@ using System.Data.SqlClient;
 using Galaxy.Client.Environment.Common.SQLHelper;
 using Galaxy.Client.Environment.PowerOnOff;
 using Galaxy.Client.NebulaCommon.YJDB;
+using ultComboEditorHelper = Galaxy.Client.NebulaCommon.ControlExtend.ultComboEditorHelper;
 
 namespace Galaxy.Client.NebulaCommon.Consult
 {

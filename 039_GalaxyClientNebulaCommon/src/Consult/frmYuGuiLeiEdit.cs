@@ -5,7 +5,7 @@ using Galaxy.Client.Environment;
 using Galaxy.Client.Environment.ControlExtend;
 using System.Data;
 using System.Text.RegularExpressions;
-using Enums;
+using Galaxy.Client.NebulaCommon.Enums;
 using Galaxy.Client.NebulaCommon.ControlExtend;
 
 

@@ -89,7 +89,7 @@ namespace Galaxy.Client.NebulaCommon.ControlExtend
         /// <param name="Condition">The condition.</param>
         /// <param name="Orderby">The orderby.</param>
         /// <param name="isShowDialog">if set to <c>true</c> [is show dialog].</param>
-        public static void EXFill(this System.Data.DataTable dt, string Entity, string Condition, string Orderby, bool isShowDialog = true)
+        public static void EXFill(this System.Data.DataTable dt, string Entity, string Condition, string Orderby = "", bool isShowDialog = true)
         {
             // Entity, Condition and Orderby are joined into the SQL as raw text. An empty string
             // leaves out that clause, but a null is not equal to "", so it still adds the keyword.

@@ -52,6 +52,7 @@ namespace Galaxy.Client.NebulaCommon.ForeignBill
         public frmPayToForeignBill()
         {
             InitializeComponent();
+            INITForm();
 
         }
 

@@ -4,7 +4,7 @@ using Infragistics.Win.UltraWinGrid;
 using System;
 using System.Windows.Forms;
 using System.Data;
-using Galaxy.Client.Environment.ControlExtend.ultDateHelper;
+using static Galaxy.Client.Environment.ControlExtend.ultDateHelper;
 using Galaxy.Client.Environment.PublicAPI;
 using Galaxy.Client.Environment.ControlExtend.ultDropList;
 using Galaxy.SqlHelper;
@@ -50,7 +50,7 @@ namespace Galaxy.Client.NebulaCommon.FormBase
         /// <param name="strQuestion">询问语句，如果等于空不询问</param>
         /// <param name="strPermission">权限</param>
         /// </summary>
-        protected void AddDeleteButton(string strProc, string strQuestion, string strPermission)
+        protected void AddDeleteButton(string strProc, string strQuestion, string strPermission = null)
         {
             this._formFX.MenuDeleteButton.Visible = true;
             // This handler is added on every call, so calling AddDeleteButton twice runs the

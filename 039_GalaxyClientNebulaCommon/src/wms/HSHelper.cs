@@ -1,4 +1,4 @@
-using Galaxy.Client.Environment.DBLite;
+using static Galaxy.Client.Environment.DBLite;
 using System;
 using System.Collections.Generic;
 

@@ -8,6 +8,7 @@ using Galaxy.Client.Environment;
 using Galaxy.Client.NebulaCommon.ControlExtend;
 using Infragistics.Win.UltraWinGrid;
 using System.Windows.Forms;
+using ultComboEditorHelper = Galaxy.Client.NebulaCommon.ControlExtend.ultComboEditorHelper;
 
 namespace Galaxy.Client.NebulaCommon.wms
 {

@@ -11,10 +11,11 @@ using Galaxy.Client.Environment;
 using Galaxy.Client.Environment.ControlExtend;
 using Galaxy.Client.Environment.Common;
 using Galaxy.Client.Environment.DataHelper;
-using Galaxy.Client.Environment.DBLite;
+using static Galaxy.Client.Environment.DBLite;
 
 using Galaxy.Client.Crab;
 using System.Data.SqlClient;
+using ultComboEditorHelper = Galaxy.Client.Environment.ControlExtend.ultComboEditorHelper;
 
 namespace Galaxy.Client.NebulaCommon.wms
 {
@@ -27,6 +28,7 @@ namespace Galaxy.Client.NebulaCommon.wms
         public frmHSIQForm()
         {
             InitializeComponent();
+            INITForm();
         }
 
         /// <summary>
@@ -39,7 +41,7 @@ namespace Galaxy.Client.NebulaCommon.wms
             this._strRemarkCategory = "";
             this._strEntityName = "wms.v_ASNOut_HSFTZWMSFBDec";
 
-            _dtHelper = ultDateHelper.SetDateRange(null, infoCreatedDT1, infoCreatedDT2);
+            _dtHelper = ultDateHelper.SetDateRange(null, infoCreatedDT1, infoCreatedDT2, 0);
             // The empty first item, selected by default, means no status filter is applied.
             ultComboEditorHelper.EXFromArray(infoStatus, new string[] { "","未生成报文", "未回传报文"}, 0);
 
@@ -72,7 +74,7 @@ namespace Galaxy.Client.NebulaCommon.wms
 
             AddButton(ts, "生成海关报文", delegate() { 生成海关报文(); });
             AddButton(ts, "删除海关报文", delegate() { 删除海关报文(); });
-            AddButton(ts, "东方支付->报关申请单", delegate() {App.OpenForm(new Galaxy.Client.Crab.FTZWMS.frmTALLATORProtionMOutQry());});
+            AddButton(ts, "东方支付->报关申请单", delegate() {FormManagement.OpenMDIChildForm(FormManagement.ActiveMainForm, "Galaxy.Client.Crab.FTZWMS.frmTALLATORProtionMOutQry", false, null);});
             AddButton(ts, "获取海关回执", delegate() { 获取海关回执(); });
 
         }

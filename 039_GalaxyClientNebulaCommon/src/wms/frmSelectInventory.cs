@@ -14,6 +14,8 @@ using System.Drawing;
 using System.Windows.Forms;
 using Galaxy.Client.NebulaCommon.FormBase;
 using Infragistics.Win.UltraWinEditors;
+using ultComboEditorHelper = Galaxy.Client.Environment.ControlExtend.ultComboEditorHelper;
+using DataTableHelper = Galaxy.Client.NebulaCommon.ControlExtend.DataTableHelper;
 
 namespace Galaxy.Client.NebulaCommon.wms {
     public class frmSelectInventory : frmBaseEdit {
