@@ -8,6 +8,8 @@ if [ ${#need[@]} -gt 0 ]; then
   apt-get update -qq && DEBIAN_FRONTEND=noninteractive apt-get install -y -qq "${need[@]}" >/dev/null || exit 1
 fi
 export MONO_IOMAP=all
+# The local server's IPC socket lives in the temp folder under a fixed name: a folder of its own keeps runs apart.
+export TMPDIR=$(mktemp -d)
 dotnet build Galaxy.sln -nologo -v q || exit 1
 [ "${1:-}" = "--build-only" ] && exit 0
 rm -rf TestResults
