@@ -54,6 +54,20 @@ namespace Galaxy.Client.Environment.CommonForm
             tspMain.Items.Insert(tspMain.Items.Count - 1, tsb);
         }
 
+        /// <summary>
+        /// 在工具条“关闭”之前加一个下拉按钮，返回它以便加菜单项（EXAddMenuItem）
+        /// </summary>
+        public ToolStripDropDownButton AddDropDownButton(string strText)
+        {
+            ToolStripDropDownButton tsb = new ToolStripDropDownButton(strText);
+            tsb.Name = strText;
+            tsb.AutoToolTip = false;
+            tsb.Image = ToolsManagement.GetButtonImage(strText);
+            tsb.TextImageRelation = TextImageRelation.ImageBeforeText;
+            tspMain.Items.Insert(tspMain.Items.Count - 1, tsb);
+            return tsb;
+        }
+
         private void tsbClose_Click(object sender, EventArgs e)
         {
             // Closes a dialog with Cancel.

@@ -1105,7 +1105,7 @@ namespace Galaxy.Client.Environment.ControlExtend
         /// </summary>
         /// <param name="FieldList">列名,小数点位数</param>
         /// <Createdate>2013年9月3日 19:20:48</Createdate>
-        public static void EXSetColumnNumeric(this UltraGrid ultGrid, string FieldList)
+        public static void EXSetColumnNumeric(this UltraGrid ultGrid, string FieldList = "")
         {
             FieldList = FieldList.Trim();
             if (FieldList == String.Empty)

@@ -80,7 +80,7 @@ namespace Galaxy.Client.TaxService.ExchangePayment
             this.infoRate.BeginInit();
             this.infoCurrency.BeginInit();
             this.ultraTabPageControl3.SuspendLayout();
-            this.picOK.BeginInit();
+            ((ISupportInitialize)this.picOK).BeginInit();
             this.tabMain.BeginInit();
             this.tabMain.SuspendLayout();
             base.SuspendLayout();
@@ -201,7 +201,7 @@ namespace Galaxy.Client.TaxService.ExchangePayment
             this.infoRate.EndInit();
             this.infoCurrency.EndInit();
             this.ultraTabPageControl3.ResumeLayout(false);
-            this.picOK.EndInit();
+            ((ISupportInitialize)this.picOK).EndInit();
             this.tabMain.EndInit();
             this.tabMain.ResumeLayout(false);
             base.ResumeLayout(false);

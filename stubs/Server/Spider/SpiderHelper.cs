@@ -1,0 +1,28 @@
+// A stand-in for the missing server module Galaxy.Server.Spider: its database helper.
+using Galaxy.Server.Environment;
+
+namespace Galaxy.Server.Spider
+{
+    /// <summary>
+    /// 027's RequestHelper on the Spider catalog: a connection with a transaction, for the user of the request key.
+    /// </summary>
+    public class SpiderHelper : RequestHelper
+    {
+        public static SpiderHelper BeginWithTranscation(string strRequestKey)
+        {
+            SpiderHelper theHelper = new SpiderHelper(true);
+
+            theHelper.OpenTranscation();
+            theHelper.OpenRequestKey(strRequestKey);
+
+            return theHelper;
+        }
+
+        protected SpiderHelper(bool isOpenConnection) : base(isOpenConnection) { }
+
+        protected override string GetConnectionString()
+        {
+            return ConfigManagement.GetConfig("galaxy.server.spider.connectstring", "");
+        }
+    }
+}
