@@ -318,7 +318,7 @@ namespace Galaxy.Client.Smart
             ultCombo.MaxDropDownItems = 20;
         }
 
-        public static void GXToCurrency(this UltraComboEditor ultCombo, bool AddNullItem, bool AllowInput = false)
+        public static void GXToCurrency(this UltraComboEditor ultCombo, bool AddNullItem = true, bool AllowInput = false)
         {
             string sql = @" select cr_ID,cr_Currency, cr_DisplayOrder FROM Currency ORDER BY cr_DisplayOrder  ";
 

@@ -9,6 +9,8 @@ using Galaxy.Client.Environment;
 
 namespace Galaxy.Client.InvHelper
 {
+    using Base = Galaxy.Client.Smart.Base;
+
     internal class InvoiceUtils
     {
 

@@ -12,6 +12,8 @@ using Infragistics.Win;
 
 namespace Galaxy.Client.InvHelper
 {
+    using Base = Galaxy.Client.Smart.Base;
+
     public partial class frmCustomer : frmQuery
     {
         /// <summary>

@@ -6,6 +6,8 @@ using Galaxy.Client.Smart;
 
 namespace Galaxy.Client.InvHelper
 {
+    using Base = Galaxy.Client.Smart.Base;
+
     public partial class frmCustomerImport : Form
     {      
         /// <summary>

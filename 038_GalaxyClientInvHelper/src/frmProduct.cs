@@ -11,6 +11,8 @@ using Infragistics.Win.UltraWinGrid;
 
 namespace Galaxy.Client.InvHelper
 {
+    using Base = Galaxy.Client.Smart.Base;
+
     /// <summary>
     /// 商品编码库窗口
     /// </summary>

@@ -8,6 +8,8 @@ using Galaxy.Client.Smart.FormBase;
 
 namespace Galaxy.Client.InvHelper
 {
+    using Base = Galaxy.Client.Smart.Base;
+
     /// <summary>
     /// 商品信息编辑窗口
     /// </summary>

@@ -6,6 +6,8 @@ using Galaxy.Client.Environment;
 
 namespace Galaxy.Client.InvHelper
 {
+    using Base = Galaxy.Client.Smart.Base;
+
     internal class galrodor
     {
 

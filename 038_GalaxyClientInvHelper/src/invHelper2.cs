@@ -13,6 +13,8 @@ using Galaxy.Client.InvHelper.Properties;
 
 namespace Galaxy.Client.InvHelper
 {
+    using Base = Galaxy.Client.Smart.Base;
+
     ///<summary>
     /// 发票助手的主类
     ///</summary>
@@ -141,7 +143,7 @@ namespace Galaxy.Client.InvHelper
         ///<summary>
         /// 开始转换
         ///</summary>
-        public void DoConvert(int fmtConvert, string remarkSplit, decimal maxAmount)
+        public void DoConvert(int fmtConvert, string remarkSplit, decimal maxAmount = 0)
         {
             // Prepare1 and Prepare2 work on invlines in place, so the list must already hold every
             // line read and matched before this call.

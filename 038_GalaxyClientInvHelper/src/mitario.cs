@@ -7,6 +7,8 @@ using Galaxy.Client.Environment;
 
 namespace Galaxy.Client.InvHelper
 {
+    using Base = Galaxy.Client.Smart.Base;
+
     public class mitario
     {
         /// <summary>

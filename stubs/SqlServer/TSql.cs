@@ -157,6 +157,9 @@ namespace Galaxy.Stubs.SqlServer
             // schema qualifiers (also in schema.table.column) and statement forms SQLite lacks
             for (int i = 0; i + 1 < t.Count; i++)
                 if (t[i].IsName("dbo") && t[i + 1].Kind == K.Dot) { t.RemoveRange(i, 2); i--; }
+                // catalog.dbo.object, where the other catalog's objects are kept in this one as a schema of its name
+                else if (i + 3 < t.Count && t[i + 1].Kind == K.Dot && t[i + 2].IsName("dbo") && t[i + 3].Kind == K.Dot
+                    && (t[i].Kind == K.Word || t[i].Kind == K.Quoted) && schemas.Contains(t[i].Text)) { t.RemoveRange(i + 1, 2); i--; }
                 else if (i + 2 < t.Count && t[i + 1].Kind == K.Dot && (t[i + 2].Kind == K.Word || t[i + 2].Kind == K.Quoted)
                     && (t[i].Kind == K.Word || t[i].Kind == K.Quoted) && schemas.Contains(t[i].Text))
                 {
@@ -203,6 +206,8 @@ namespace Galaxy.Stubs.SqlServer
                         t[i] = new Tok(K.Raw, name == "GETDATE" ? Now : "last_insert_rowid()");
                         break;
                     case "ISNULL": t[i] = new Tok(K.Word, "IFNULL"); break;
+                    // JSON_VALUE(json, '$[0]."key"'): SQLite's json_extract reads the same paths
+                    case "JSON_VALUE": t[i] = new Tok(K.Word, "json_extract"); break;
                     case "LEFT": t[i] = new Tok(K.Word, "TSQL_LEFT"); break;
                     case "RIGHT": t[i] = new Tok(K.Word, "TSQL_RIGHT"); break;
                     case "DATEADD": case "DATEDIFF": case "DATEPART":
