@@ -28,7 +28,7 @@ namespace Galaxy.Client.Taltedex
         
         public Image Image
         {
-            get { return Taltedex.Properties.Resources.MainIcon; }
+            get { return Properties.Resources.MainIcon; }
         }
 
         public string ImageName

@@ -8,6 +8,8 @@ using System.Windows.Forms;
 
 namespace Galaxy.Client.Taltedex
 {
+    using Base = Galaxy.Client.Smart.Base;
+
     public class frmImportContract : Galaxy.Client.Smart.FormBase.frmQuery
     {
         private System.ComponentModel.IContainer components = null;

@@ -8,6 +8,8 @@ using Galaxy.Client.Taltedex;
 
 namespace Galaxy.Client.Taltedex
 {
+    using Base = Galaxy.Client.Smart.Base;
+
     //************************************************************
     /// <summary>
     /// frmImportContractEdit : 进口合同编辑窗口

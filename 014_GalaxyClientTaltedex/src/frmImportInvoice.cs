@@ -141,7 +141,7 @@ namespace Galaxy.Client.Taltedex
                         }
                     }
 
-                    System.IO.File.WriteAllBytes(FilePath, Taltedex.Properties.Resources.发票导出模板);
+                    System.IO.File.WriteAllBytes(FilePath, Properties.Resources.发票导出模板);
 
                     XLS.ExcelStart();
                     XLS.FileOpen(FilePath, 1);

@@ -9,6 +9,8 @@ using Infragistics.Win.UltraWinEditors;
 
 namespace Galaxy.Client.Taltedex
 {
+    using Base = Galaxy.Client.Smart.Base;
+
     public class frmProductEdit : frmEdit
     {
         private string id = "";

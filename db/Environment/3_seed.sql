@@ -248,3 +248,8 @@ INSERT INTO t_Condition_Main (ConditionID, Caption, Description, ConditionType, 
 VALUES ('0330dab0-0c55-4f0b-9a51-3b1f6f0c5010', N'汇差查询', N'按合同编号查询', 'Galaxy.Client.Dalbero', 'Dalbero.Query.frmHuiCha_ByContractSupplier', 0)
 INSERT INTO t_Condition_Column (ColumnID, ConditionID, ColumnCaption, ColumnName, ControlType, SqlDbType, ControlWidth, IsRange, IsBlur, ColumnIndex)
 VALUES ('0330dab0-0c55-4f0b-9a51-3b1f6f0c6010', '0330dab0-0c55-4f0b-9a51-3b1f6f0c5010', N'合同编号', N'合同编号', 'Text', 'NVarChar', 150, 0, 1, 0)
+
+-- The expense add-in (012): its approvers' role, the administrator in it.
+INSERT INTO t_Role_BaseInfo (RoleID, RoleCaption, Description) VALUES ('0120e5e0-0c55-4f0b-9a51-3b1f6f0c7001', N'费用报销＿审批人', N'费用报销审批人')
+INSERT INTO t_Relation_UserRole (UserID, RoleID, StartDate, EndDate)
+VALUES ('7d1c3e2a-0c55-4f0b-9a51-3b1f6f0c3001', '0120e5e0-0c55-4f0b-9a51-3b1f6f0c7001', '2000-01-01', '2099-12-31')

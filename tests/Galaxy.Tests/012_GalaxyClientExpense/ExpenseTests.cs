@@ -1,0 +1,140 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using Galaxy.Client.Expense;
+using Galaxy.Client.Environment;
+using Infragistics.Win.UltraWinEditors;
+using Infragistics.Win.UltraWinGrid;
+using Xunit;
+using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
+
+namespace Galaxy.Tests.ClientExpense
+{
+    /// <summary>012's jobs through its own screens' code, on the Expense catalog of the seed (claims of the administrator).</summary>
+    [Collection("011 environment")]
+    public class ExpenseTests : IClassFixture<Galaxy.Tests.ClientUserManagement.AdministrationEnvironment>
+    {
+        private const string Waiting = "5e1a0000-0000-4000-8000-000000001001", Approved = "5e1a0000-0000-4000-8000-000000002001";
+
+        private static DataRow[] Rows(DataTable table, string strColumn, string strValue) =>
+            table.Rows.Cast<DataRow>().Where(r => r[strColumn].ToString() == strValue).ToArray();
+
+        [Fact]
+        public void TheAddinRegistersTheMenuOfItsElevenScreens()
+        {
+            new MainAddin().PrepareDataEnvironment();
+            try
+            {
+                GalaxyMenuItem[] items = MenuManagement.GetMenu(MainAddin.MenuName).SubMenuItems();
+                Assert.Equal(11, items.Length);
+                foreach (string command in items.Select(i => i.Command).Concat(new[] { new MainAddin().DefaultCommand }))
+                {
+                    string formName = command.Substring(command.IndexOf("formname=") + "formname=".Length);
+                    Assert.True(typeof(Form).IsAssignableFrom(typeof(MainAddin).Assembly.GetType(formName, true)));
+                }
+                Assert.NotNull(new MainAddin().Image);
+            }
+            finally
+            {
+                MenuManagement.UnRegisterMenu(MainAddin.MenuName);
+            }
+        }
+
+        [Fact]
+        public void ASubmittedClaimWaitsInTheProposersList()
+        {
+            string caption = "T" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            using (frmExpenseApply form = new frmExpenseApply())
+            {
+                Field<TextBox>(form, "txtApplyCaption").Text = caption;
+                Field<ComboBox>(form, "cboPaymentType").Text = "现金";
+                Field<UltraNumericEditor>(form, "ultBillCount").Value = 1;
+                Field<UltraNumericEditor>(form, "ultMoney").Value = 50m;
+                Field<UltraNumericEditor>(form, "ultMoneyRefund").Value = 0m;
+                Field<UltraCombo>(form, "ultComboAssessor").Value = UserManagement.CurrentUser.UserId;
+                dsExpense ds = Field<dsExpense>(form, "dsApply");
+                dsExpense.t_Expense_ApplyDetailRow line = ds.t_Expense_ApplyDetail.Newt_Expense_ApplyDetailRow();
+                line.ApplyDetailID = Guid.NewGuid();
+                line.Content = "出租车";
+                line.Money = 50m;
+                ds.t_Expense_ApplyDetail.Addt_Expense_ApplyDetailRow(line);
+                Answering(DialogResult.OK, () => Assert.True((bool)Call(form, "SubmitData")));
+            }
+
+            frmExpenseApplyList list = new frmExpenseApplyList();
+            Call(list, "QueryData", "");
+            DataRow claim = Rows(Field<dsExpense>(list, "dsApply").v_Expense_Apply, "ApplyCaption", caption).Single();
+            Assert.Equal("待流转", claim["State"]);
+            Assert.Equal(50m, claim["TotalMoney"]);
+        }
+
+        [Fact]
+        public void AnApprovalThatFinishesApprovesTheClaim()
+        {
+            frmExpenseAuditList list = new frmExpenseAuditList();
+            Call(list, "QueryButton_Click", null, EventArgs.Empty);
+            Assert.Single(Rows(Field<dsExpense>(list, "dsAudit").v_Expense_Apply, "ApplyID", Waiting));
+
+            using (frmExpenseAudit form = new frmExpenseAudit(Waiting))
+            {
+                Assert.True((bool)Call(form, "GetApplyInfo"));
+                Field<ComboBox>(form, "cboAudit").Text = "同意";
+                Field<CheckBox>(form, "chkIsFinish").Checked = true;
+                Assert.True((bool)Call(form, "SubmitData"));
+            }
+
+            Call(list, "QueryData", "");
+            Assert.Equal(200, Rows(Field<dsExpense>(list, "dsAudit").v_Expense_Apply, "ApplyID", Waiting).Single()["iState"]);
+        }
+
+        [Fact]
+        public void TheCashierConfirmsTheBillsOfAnApprovedClaim()
+        {
+            frmApplyBillConfirm form = new frmApplyBillConfirm();
+            dsExpense ds = Field<dsExpense>(form, "dsBill");
+            ((dsExpense.v_Expense_UnBillRow)Rows(ds.v_Expense_UnBill, "ApplyID", Approved).Single()).Selector = true;
+            Answering(DialogResult.Yes, () => Call(form, "EditButton_Click", null, EventArgs.Empty));
+            Assert.Empty(Rows(ds.v_Expense_UnBill, "ApplyID", Approved));
+        }
+
+        [Fact]
+        public void FinanceSeesThePaymentsAndWhatIsLeftOfAnImprest()
+        {
+            frmPaymentPaidList paid = new frmPaymentPaidList();
+            Call(paid, "QueryData", "");
+            Assert.Equal(800m, Rows(Field<dsExpense>(paid, "dsPayment").v_Payment_Apply, "ExpenseCode", "FY20260003").Single()["TotalMoney"]);
+
+            frmImprestCashList imprests = new frmImprestCashList();
+            Call(imprests, "QueryData", "");
+            Assert.Equal(800m, Rows(Field<dsExpense>(imprests, "dsImprest").v_Expense_Imprest, "ExpenseCode", "FY20260004").Single()["Remanent"]);
+        }
+
+        [Fact]
+        public void APaidCreditVoucherClaimIsInTheCreditPrintList()
+        {
+            frmCreditPrintList list = new frmCreditPrintList();
+            Call(list, "QueryData", "");
+            DataRow row = Rows(Field<dsExpense>(list, "dsCredit").v_Expense_CreditPrint_List, "ExpenseCode", "FY20260003").Single();
+            Assert.Equal("工商银行", row["PayerBankName"]);
+        }
+
+        [Fact]
+        public void APaidClaimIsExportedAsABokeVoucherOnce()
+        {
+            frmExportBokeXML form = new frmExportBokeXML();
+            Call(form, "Query", "");
+            DataRow claim = Rows(Field<dsExpense>(form, "dsExport").v_Export_Apply, "ExpenseCode", "FY20260003").Single();
+
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".xml");
+            frmMakeBokeXML export = new frmMakeBokeXML(claim["ApplyID"].ToString());
+            Field<TextBox>(export, "txtXMLPath").Text = file;
+            Assert.True((bool)Call(export, "CreateXMlFile"));
+            Assert.Contains("6602", System.IO.File.ReadAllText(file));
+            System.IO.File.Delete(file);
+
+            Call(form, "Query", "");
+            Assert.Empty(Rows(Field<dsExpense>(form, "dsExport").v_Export_Apply, "ExpenseCode", "FY20260003"));
+        }
+    }
+}

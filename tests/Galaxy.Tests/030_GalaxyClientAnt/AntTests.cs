@@ -1,0 +1,76 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using Galaxy.Client.Ant;
+using Galaxy.Tests.ClientUserManagement;
+using Infragistics.Win.UltraWinEditors;
+using Xunit;
+using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
+
+namespace Galaxy.Tests.ClientAnt
+{
+    /// <summary>030's jobs through its own screens' code, on the NebulaCommon catalog and its seed (db/NebulaCommon), as the
+    /// administrator (UserIntId 1 there).</summary>
+    [Collection("011 environment")]
+    public class AntTests : IClassFixture<AdministrationEnvironment>
+    {
+        /// <summary>The rows a list shows after its query.</summary>
+        private static DataRow[] Query(Form list, string strTable)
+        {
+            Call(list, "QueryData", "");
+            return Field<DataSet>(list, "ds").Tables[strTable].Rows.Cast<DataRow>().ToArray();
+        }
+
+        [Fact]
+        public void ACustomerSavedInItsEditorIsListedWithItsLoginCompany()
+        {
+            string name = "T" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            frmCustomerEdit edit = new frmCustomerEdit();
+            Call(edit, "InitForm");
+            Field<UltraTextEditor>(edit, "infoCustomerName").Value = name;
+            Field<UltraTextEditor>(edit, "infoCustomerPinyin").Value = name.ToLower();
+            Field<UltraTextEditor>(edit, "infoCompanyID").Tag = "1";
+            Call(edit, "SaveData");
+            Assert.Equal(DialogResult.OK, edit.DialogResult);
+
+            frmCustomer list = new frmCustomer();
+            Field<UltraTextEditor>(list, "infoCustomerName").Value = name;
+            DataRow row = Query(list, "Customer").Single();
+            Assert.Equal(edit.outID, row["客户ID"].ToString());
+            Assert.Equal("Galaxy", row["对应登录公司"]);
+        }
+
+        [Fact]
+        public void TheSupplierAndUserLinksOfACustomerAreListed()
+        {
+            frmCustomer2Supplier suppliers = new frmCustomer2Supplier();
+            Field<UltraTextEditor>(suppliers, "infoCustomerName").Value = "renratix";
+            Assert.Equal("营运中心", Query(suppliers, "v_Customer2Supplier").Single()["供应商名称"]);
+
+            frmCustomer2User users = new frmCustomer2User();
+            Field<UltraTextEditor>(users, "infoCustomerName").Value = "营运中心";
+            Assert.Equal("报关公司", Query(users, "v_Customer2User").Single(r => r["用户姓名"].Equals("Administrator"))["角色"]);
+        }
+
+        [Fact]
+        public void TheDeclarationElementsOfAnHSCodeAreListedInTheirOrder()
+        {
+            frmHSDeclElement list = new frmHSDeclElement();
+            Field<UltraTextEditor>(list, "infoHSCode").Value = "8471300000";
+            DataRow row = Query(list, "HSDeclEle").Single();
+            Assert.Equal("品名", row["申报要素1"]);
+            Assert.Equal("品牌", row["申报要素2"]);
+        }
+
+        [Fact]
+        public void TheHolidaysOfTheChosenYearAreListed()
+        {
+            frmHoliday list = new frmHoliday();
+            Field<UltraComboEditor>(list, "infoYear").Value = "2026";
+            Assert.Equal(2, Query(list, "Holiday").Length);
+            Field<UltraComboEditor>(list, "infoYear").Value = "2025";
+            Assert.Empty(Query(list, "Holiday"));
+        }
+    }
+}

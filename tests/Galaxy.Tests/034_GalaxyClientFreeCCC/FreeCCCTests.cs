@@ -1,0 +1,93 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using Galaxy.Client.Environment;
+using Galaxy.Client.FreeCCC;
+using Galaxy.Client.FreeCCC.ResearchTesting;
+using Galaxy.Tests.ClientUserManagement;
+using Infragistics.Win.UltraWinEditors;
+using Xunit;
+using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
+
+namespace Galaxy.Tests.ClientFreeCCC
+{
+    /// <summary>034's job through its own dialogs' code, on the FreeCCC catalog (db/FreeCCC), as the administrator.</summary>
+    [Collection("011 environment")]
+    public class FreeCCCTests : IClassFixture<AdministrationEnvironment>
+    {
+        /// <summary>Clicks a button that the dialog added to its tool bar with AddButton.</summary>
+        private static void Click(Form form, string strButton)
+        {
+            Field<ToolStrip>(form, "tspMain").Items[strButton].PerformClick();
+        }
+
+        private static string Property(Form form, string strName)
+        {
+            return (string)form.GetType().GetProperty(strName, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(form);
+        }
+
+        [Fact]
+        public void TheAddinsMenuOpensItsDefaultForm()
+        {
+            new MainAddin().PrepareDataEnvironment();
+            try
+            {
+                GalaxyMenuItem[] items = MenuManagement.GetMenu(MainAddin.MenuName).SubMenuItems();
+                Assert.Equal(new MainAddin().DefaultCommand, Assert.Single(items).Command);
+                Assert.NotNull(new MainAddin().Image);
+            }
+            finally
+            {
+                MenuManagement.UnRegisterMenu(MainAddin.MenuName);
+            }
+        }
+
+        [Fact]
+        public void ImportedRowsAreRegisteredUnderTheUsersCCCIdAndGetTheirRecordIds()
+        {
+            string contract = "T" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            frmRegisterImport form = new frmRegisterImport();
+            DataTable grid = Field<DataSet>(form, "ds").Tables["v_RecordForResearchTesting"];
+            for (int i = 1; i <= 2; i++)
+            {
+                DataRow row = grid.NewRow();
+                row["国检监督机构ID"] = 10;
+                row["代理公司ID"] = 20;
+                row["合同协议号"] = contract;
+                row["中文品名"] = "试剂" + i;
+                row["进口日期"] = new DateTime(2026, 3, 5);
+                row["金额"] = 12.5m * i;
+                grid.Rows.Add(row);
+            }
+
+            Call(form, "Import");
+
+            Assert.All(grid.Rows.Cast<DataRow>(), r => Assert.NotEqual(DBNull.Value, r["免办记录ID"]));
+            DataTable saved = DBFreeCCC.GetDataTable("select rt_RecordID, rt_ChineseName, rt_Amount, rt_CreatedBy from RecordForResearchTesting where rt_ContractNo = '" + contract + "' order by rt_RecordID");
+            Assert.Equal(new[] { "试剂1", "试剂2" }, saved.Rows.Cast<DataRow>().Select(r => (string)r["rt_ChineseName"]));
+            Assert.Equal(25m, Convert.ToDecimal(saved.Rows[1]["rt_Amount"]));
+            Assert.Equal(grid.Rows[1]["免办记录ID"].ToString(), saved.Rows[1]["rt_RecordID"].ToString());
+            Assert.Equal(Galaxy.Client.FreeCCC.User.CurrentCCCUser.userId, saved.Rows[0]["rt_CreatedBy"].ToString());
+        }
+
+        [Fact]
+        public void AReturnForExportNeedsItsCustomsNumberAndGivesTheDateOnly()
+        {
+            frmCancelExportReturn form = new frmCancelExportReturn();
+            Call(form, "InitForm");
+            Call(form, "InitEvent");
+            Field<UltraDateTimeEditor>(form, "infoExportDT").Value = new DateTime(2026, 3, 5, 14, 30, 0);
+            Field<UltraTextEditor>(form, "infoExportBLNo").Value = "BL1";
+            Field<UltraTextEditor>(form, "infoExportCountry").Value = "US";
+            Answering(DialogResult.OK, () => Click(form, "确定"));
+            Assert.Equal(DialogResult.None, form.DialogResult);
+
+            Field<UltraTextEditor>(form, "infoExportCustomNo").Value = "220120260000000001";
+            Click(form, "确定");
+            Assert.Equal(DialogResult.OK, form.DialogResult);
+            Assert.Equal("2026-03-05", Property(form, "ExportDT"));
+            Assert.Equal("已退运", Property(form, "RecordStatus"));
+        }
+    }
+}
