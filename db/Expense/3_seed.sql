@@ -1,0 +1,62 @@
+-- Galaxy catalog "Expense": the seed, for the company and the administrator of the Environment seed. A budget unit with
+-- one project, a bank account, a finance subject and a Boke customer; four claims of the administrator: one waiting for
+-- his approval, one approved and unpaid, one paid by credit voucher, and a paid imprest partly repaid.
+
+INSERT INTO t_Budget_Organization (OrganizationID, OrganizationCode, OrganizationCaption, BudgetYear, FullPath, CompanyID, CompanyName)
+VALUES ('5e1a0000-0000-4000-8000-000000000101', 'ADM', N'行政部', '2026', N'Galaxy/行政部', '7d1c3e2a-0c55-4f0b-9a51-3b1f6f0c1001', N'Galaxy')
+
+INSERT INTO t_Project (ProjectID, ProjectCode, ProjectCaption, BudgetYear, ProjectType, CompanyID, CompanyName)
+VALUES ('5e1a0000-0000-4000-8000-000000000201', 'P01', N'差旅费', '2026', N'费用', '7d1c3e2a-0c55-4f0b-9a51-3b1f6f0c1001', N'Galaxy')
+
+INSERT INTO t_Budget_OrgProject (OrgProjectID, OrganizationID, ProjectID, Total)
+VALUES ('5e1a0000-0000-4000-8000-000000000301', '5e1a0000-0000-4000-8000-000000000101', '5e1a0000-0000-4000-8000-000000000201', 10000)
+
+INSERT INTO t_Bank_Account (AccountID, CompanyID, BankName, Account)
+VALUES ('5e1a0000-0000-4000-8000-000000000401', '7d1c3e2a-0c55-4f0b-9a51-3b1f6f0c1001', N'工商银行', '6222000000000001')
+
+INSERT INTO t_Subject (SubjectID, SubjectCode, SubjectCaption, CompanyID)
+VALUES ('5e1a0000-0000-4000-8000-000000000501', '6602', N'管理费用', '7d1c3e2a-0c55-4f0b-9a51-3b1f6f0c1001')
+
+INSERT INTO t_Boke_Customer (CustomerCode, CustomerCaption, CompanyID) VALUES ('C001', N'示例客户', '7d1c3e2a-0c55-4f0b-9a51-3b1f6f0c1001')
+
+INSERT INTO t_User_Boke (UserID, UserName, OperatorCode, DealerCode)
+VALUES ('7d1c3e2a-0c55-4f0b-9a51-3b1f6f0c3001', N'Administrator', 'OP01', 'DL01')
+
+INSERT INTO t_Expense_Apply (ApplyID, ExpenseCode, ApplyCaption, ApplyDate, BillCount, TotalMoney, Beneficiary, BeneficiaryID, Proposer, ProposerID, PaymentType, AssessorID, CompanyID, CompanyName, iState)
+VALUES ('5e1a0000-0000-4000-8000-000000001001', 'FY20260001', N'出差北京', '2026-12-01', 2, 300, N'Administrator', '7d1c3e2a-0c55-4f0b-9a51-3b1f6f0c3001', N'Administrator', '7d1c3e2a-0c55-4f0b-9a51-3b1f6f0c3001', N'现金', '7d1c3e2a-0c55-4f0b-9a51-3b1f6f0c3001', '7d1c3e2a-0c55-4f0b-9a51-3b1f6f0c1001', N'Galaxy', 0)
+
+INSERT INTO t_Expense_ApplyDetail (ApplyDetailID, ApplyID, ExpenseDate_S, ExpenseDate_E, ExpenseAddress, Content, Money, DepartmentID, ProjectID, OrgProjectID)
+VALUES ('5e1a0000-0000-4000-8000-000000001101', '5e1a0000-0000-4000-8000-000000001001', '2026-11-20', '2026-11-22', N'北京', N'火车票', 300, '5e1a0000-0000-4000-8000-000000000101', '5e1a0000-0000-4000-8000-000000000201', '5e1a0000-0000-4000-8000-000000000301')
+
+INSERT INTO t_Expense_Audit (AuditID, ApplyID, AssessorID, UserName, Result, Inputtime)
+VALUES ('5e1a0000-0000-4000-8000-000000001201', '5e1a0000-0000-4000-8000-000000001001', '7d1c3e2a-0c55-4f0b-9a51-3b1f6f0c3001', N'Administrator', 0, '2026-12-01')
+
+INSERT INTO t_Expense_Apply (ApplyID, ExpenseCode, ApplyCaption, ApplyDate, BillCount, TotalMoney, Beneficiary, BeneficiaryID, Proposer, ProposerID, PaymentType, CompanyID, CompanyName, iState)
+VALUES ('5e1a0000-0000-4000-8000-000000002001', 'FY20260002', N'办公用品', '2026-12-02', 1, 120, N'Administrator', '7d1c3e2a-0c55-4f0b-9a51-3b1f6f0c3001', N'Administrator', '7d1c3e2a-0c55-4f0b-9a51-3b1f6f0c3001', N'现金', '7d1c3e2a-0c55-4f0b-9a51-3b1f6f0c1001', N'Galaxy', 200)
+
+INSERT INTO t_Expense_ApplyDetail (ApplyDetailID, ApplyID, ExpenseDate_S, ExpenseDate_E, ExpenseAddress, Content, Money, DepartmentID, ProjectID, OrgProjectID, SubjectID)
+VALUES ('5e1a0000-0000-4000-8000-000000002101', '5e1a0000-0000-4000-8000-000000002001', '2026-12-02', '2026-12-02', N'上海', N'文具', 120, '5e1a0000-0000-4000-8000-000000000101', '5e1a0000-0000-4000-8000-000000000201', '5e1a0000-0000-4000-8000-000000000301', '5e1a0000-0000-4000-8000-000000000501')
+
+INSERT INTO t_Expense_Audit (AuditID, ApplyID, AssessorID, UserName, AuditDate, AuditOpinion, Result, Inputtime)
+VALUES ('5e1a0000-0000-4000-8000-000000002201', '5e1a0000-0000-4000-8000-000000002001', '7d1c3e2a-0c55-4f0b-9a51-3b1f6f0c3001', N'Administrator', '2026-12-03', N'同意', 100, '2026-12-02')
+
+INSERT INTO t_Payment (PaymentID, PayDate, TotalPay, AccountID, PayerID)
+VALUES ('5e1a0000-0000-4000-8000-000000000601', '2026-12-05', 800, '5e1a0000-0000-4000-8000-000000000401', '7d1c3e2a-0c55-4f0b-9a51-3b1f6f0c3001')
+
+INSERT INTO t_Expense_Apply (ApplyID, ExpenseCode, ApplyCaption, ApplyDate, BillCount, TotalMoney, Proposer, ProposerID, BeneficialCompany, BankAccount, BankName, PaymentType, CompanyID, CompanyName, iState, IsBill, PaymentID, PayDate)
+VALUES ('5e1a0000-0000-4000-8000-000000003001', 'FY20260003', N'会议场地', '2026-12-03', 1, 800, N'Administrator', '7d1c3e2a-0c55-4f0b-9a51-3b1f6f0c3001', N'示例会展公司', '6222000000000099', N'建设银行', N'贷记凭证', '7d1c3e2a-0c55-4f0b-9a51-3b1f6f0c1001', N'Galaxy', 210, 1, '5e1a0000-0000-4000-8000-000000000601', '2026-12-05')
+
+INSERT INTO t_Expense_ApplyDetail (ApplyDetailID, ApplyID, ExpenseDate_S, ExpenseDate_E, ExpenseAddress, Content, Money, DepartmentID, ProjectID, OrgProjectID, SubjectID, BokeCustomerCode)
+VALUES ('5e1a0000-0000-4000-8000-000000003101', '5e1a0000-0000-4000-8000-000000003001', '2026-12-03', '2026-12-03', N'上海', N'会议室租用', 800, '5e1a0000-0000-4000-8000-000000000101', '5e1a0000-0000-4000-8000-000000000201', '5e1a0000-0000-4000-8000-000000000301', '5e1a0000-0000-4000-8000-000000000501', 'C001')
+
+INSERT INTO t_Expense_Audit (AuditID, ApplyID, AssessorID, UserName, AuditDate, AuditOpinion, Result, Inputtime)
+VALUES ('5e1a0000-0000-4000-8000-000000003201', '5e1a0000-0000-4000-8000-000000003001', '7d1c3e2a-0c55-4f0b-9a51-3b1f6f0c3001', N'Administrator', '2026-12-04', N'同意', 100, '2026-12-03')
+
+INSERT INTO t_Expense_Apply (ApplyID, ExpenseCode, ApplyCaption, ApplyDate, ApplyType, BillCount, TotalMoney, Beneficiary, BeneficiaryID, Proposer, ProposerID, PaymentType, CompanyID, CompanyName, iState, PayDate)
+VALUES ('5e1a0000-0000-4000-8000-000000004001', 'FY20260004', N'差旅备用金', '2026-12-01', N'备用金', 0, 1000, N'Administrator', '7d1c3e2a-0c55-4f0b-9a51-3b1f6f0c3001', N'Administrator', '7d1c3e2a-0c55-4f0b-9a51-3b1f6f0c3001', N'现金', '7d1c3e2a-0c55-4f0b-9a51-3b1f6f0c1001', N'Galaxy', 210, '2026-12-01')
+
+INSERT INTO t_Expense_Imprest (ImprestID, ApplyID, Money, UsedMoney, Purpose)
+VALUES ('5e1a0000-0000-4000-8000-000000004501', '5e1a0000-0000-4000-8000-000000004001', 1000, 200, N'出差')
+
+INSERT INTO t_Expense_ImprestRefund (RefundID, ImprestID, Money, RefundDate, RefundType, RefundPersonID, UserName)
+VALUES ('5e1a0000-0000-4000-8000-000000004601', '5e1a0000-0000-4000-8000-000000004501', 200, '2026-12-06', 1, '7d1c3e2a-0c55-4f0b-9a51-3b1f6f0c3001', N'Administrator')
