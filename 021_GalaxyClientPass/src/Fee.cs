@@ -7,10 +7,12 @@ using System.Windows.Forms;
 using Galaxy.Client.Environment;
 using Galaxy.Client.Smart;
 using Infragistics.Win.UltraWinGrid;
+using FormBase = Galaxy.Client.Smart.FormBase;
 
 
 namespace Galaxy.Client.Pass
 {
+    using Base = Galaxy.Client.Smart.Base;
     /// <summary>
     /// Fee query screen: lists fee rows joined to their inspection registration and optional
     /// invoice, and lets permitted users invoice the ticked rows that have no invoice yet.

@@ -9,6 +9,7 @@ using Galaxy.Client.Environment;
 
 namespace Galaxy.Client.Pass
 {
+    using Base = Galaxy.Client.Smart.Base;
     /// <summary>
     /// 收费项目清单
     /// </summary>

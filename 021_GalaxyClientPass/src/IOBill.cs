@@ -9,6 +9,7 @@ using System.Collections.Generic;
 
 namespace Galaxy.Client.Pass
 {
+    using Base = Galaxy.Client.Smart.Base;
     public class IOBill : Galaxy.Client.Smart.FormBase.frmQuery
     {
         private System.ComponentModel.IContainer components;
@@ -625,7 +626,7 @@ namespace Galaxy.Client.Pass
                     string xmlParam = xx.GetXml();
                     // The procedure reports the affected id; "0" means no row with this IR_ID was
                     // found, so the edit is undone and the user is asked to query again.
-                    Galaxy.Client.Smart.SQL.ExecProc2("[kakou].[p_update]", "", xmlParam, out id);
+                    Galaxy.Client.Smart.SQL.ExecProc2("[kakou].[p_update]", "", xmlParam, ref id);
                     if (id == "0")
                     {
                         e.Cell.CancelUpdate();

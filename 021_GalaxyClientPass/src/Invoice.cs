@@ -10,6 +10,7 @@ using Galaxy.Client.Environment;
 
 namespace Galaxy.Client.Pass
 {
+	using Base = Galaxy.Client.Smart.Base;
 	/// <summary>
 	/// Invoice list screen. Rows come from kakou.v_Invoice, and cell buttons confirm or undo
 	/// payment receipt, delete an invoice, or open the matching Fee list.

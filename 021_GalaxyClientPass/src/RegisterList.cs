@@ -6,6 +6,7 @@ using Galaxy.Client.Smart;
 using System.Linq;
 namespace Galaxy.Client.Pass
 {
+    using Base = Galaxy.Client.Smart.Base;
     /// <summary>
     /// 查验登记列表
     /// </summary>
@@ -457,7 +458,7 @@ namespace Galaxy.Client.Pass
             if (e.Cell.Column.Key == "仓库附言" && e.Cell.Row.Cells["需入库"].Value.ToString() == "是")
             {
                 int iCount = 0;
-                App.ShowRemark("监管库存", e.Cell.Row.Cells[_strPrimaryKey].Value.ToString(), ref iCount);
+                App.ShowRemark("监管库存", e.Cell.Row.Cells[_strPrimaryKey].Value.ToString(), out iCount);
                 if (iCount > 0)
                 {
                     e.Cell.Value = iCount;

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 
 using Galaxy.Client.Environment;
 
-namespace Galaxy.Client.Pass
+namespace Galaxy.Client.Smart
 {
     /// <summary>
     /// Builds combo-box item lists from the current user's permissions. Each list is filled on

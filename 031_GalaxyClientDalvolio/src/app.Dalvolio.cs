@@ -1,6 +1,6 @@
 namespace Galaxy.Client.Dalvolio
 {
-    using Galaxy.Client.Environment.EnvironmentManagement;
+    using static Galaxy.Client.Environment.EnvironmentManagement;
     using Galaxy.Client.Smart;
 
     public class app

@@ -8,6 +8,7 @@ using Galaxy.Client.Pass.WinForm;
 
 namespace Galaxy.Client.Pass.Report
 {
+    using Base = Galaxy.Client.Smart.Base;
     public partial class Form_Shangjian1 : Galaxy.Client.Smart.FormBase.frmQuery
     {
         private Smart.ultDateHelper.DateTimeHelper _dthelper;

@@ -7,6 +7,7 @@ using Galaxy.Client.Environment;
 
 namespace Galaxy.Client.Pass.Report
 {
+	using Base = Galaxy.Client.Smart.Base;
 	/// <summary>
 	/// 商检查验报表 的摘要说明。
 	/// </summary>

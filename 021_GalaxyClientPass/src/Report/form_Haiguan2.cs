@@ -10,6 +10,7 @@ using Infragistics.Win.UltraWinGrid;
 
 namespace Galaxy.Client.Pass.Report
 {
+    using Base = Galaxy.Client.Smart.Base;
     /// <summary>
     /// Query form listing inspection registrations from kakou.v_海关查验报表2. Users with the edit
     /// permission can edit cells, and each edit is written straight to kakou.InspectionRegister.

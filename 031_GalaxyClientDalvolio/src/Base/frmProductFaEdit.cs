@@ -208,7 +208,7 @@ namespace Galaxy.Client.Dalvolio.Base
                 // An empty ID inserts a new product; otherwise the product with that ID is
                 // updated.
                 if (id=="")
-                    SQL.ExecProc2("cnl.p_Product_Insert", "", xmlstr, out outID);
+                    SQL.ExecProc2("cnl.p_Product_Insert", "", xmlstr, ref outID);
                 else
                     SQL.ExecProc2("cnl.p_Product_Update", id, xmlstr);
                 // Setting DialogResult closes the modal form with OK, but only after the stored

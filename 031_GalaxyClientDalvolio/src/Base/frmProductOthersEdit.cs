@@ -243,7 +243,7 @@ namespace Galaxy.Client.Dalvolio.Base
                 // An empty id means the form was opened for a new product, so it inserts.
                 // Otherwise it updates the row with this id.
                 if (id == "")
-                    SQL.ExecProc2("cnl.p_Product_Insert", "", str, out outID);
+                    SQL.ExecProc2("cnl.p_Product_Insert", "", str, ref outID);
                 else
                     SQL.ExecProc2("cnl.p_Product_Update", id, str);
 

@@ -197,7 +197,7 @@ namespace Galaxy.Client.Dalvolio.Base
 
                 // An empty id means a new product: insert passes an empty key, and any other id
                 // goes to update with the same XML payload.
-                if (id == "") SQL.ExecProc2("cnl.p_Product_Insert", "", xdoc, out outID);
+                if (id == "") SQL.ExecProc2("cnl.p_Product_Insert", "", xdoc, ref outID);
                 else SQL.ExecProc2("cnl.p_Product_Update", id, xdoc);
 
                 // DialogResult is set only after the stored procedure call returns; on any

@@ -2,6 +2,7 @@ using System;
 using System.Reflection;
 using System.Windows.Forms;
 using Galaxy.Client.Dalvolio.Base;
+using Galaxy.Tests.ClientEnvironment;
 using Galaxy.Tests.ClientUserManagement;
 using Infragistics.Win.UltraWinEditors;
 using Xunit;
@@ -18,8 +19,13 @@ namespace Galaxy.Tests.ClientDalvolio
         {
             frmProductFAEdit form = new frmProductFAEdit();
             typeof(frmProductFAEdit).GetField("id", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, id);
-            Call(form, "InitForm");
-            Assert.True((bool)Call(form, "LoadData"));
+            bool loaded = false;
+            Assert.Empty(LocalEnvironment.RunClosingMessageBoxes(() =>
+            {
+                Call(form, "InitForm");
+                loaded = (bool)Call(form, "LoadData");
+            }));
+            Assert.True(loaded);
             return form;
         }
 
@@ -31,9 +37,9 @@ namespace Galaxy.Tests.ClientDalvolio
             Field<UltraTextEditor>(form, "infoDescriptionCH").Value = "女式针织裙";
             Field<UltraTextEditor>(form, "infoCusDef1").Value = "KIDS";
             Field<UltraTextEditor>(form, "infoHSCode").Value = " 6106100000 ";
-            Call(form, "LoadCustomInfo");
+            Assert.Empty(LocalEnvironment.RunClosingMessageBoxes(() => Call(form, "LoadCustomInfo")));
             Assert.Equal(14.0, Convert.ToDouble(Field<UltraNumericEditor>(form, "infoCMDutyRate").Value));
-            Answering(DialogResult.OK, () => Call(form, "SaveData"));
+            Assert.Empty(LocalEnvironment.RunClosingMessageBoxes(() => Call(form, "SaveData")));
             Assert.Equal(DialogResult.OK, form.DialogResult);
 
             frmProductFAEdit saved = OpenFA(form.outID);

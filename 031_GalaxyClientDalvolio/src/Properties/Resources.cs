@@ -1,0 +1,22 @@
+using System.IO;
+
+namespace Galaxy.Client.Dalvolio.Properties
+{
+    /// <summary>
+    /// The resources 031 names: the text of the customs note (Product.ShowHelpinfo), read from Resources/Remark1.txt,
+    /// which the project embeds (a placeholder: the original text is not in the repo).
+    /// </summary>
+    internal class Resources
+    {
+        internal static string Remark1 { get { return GetText("Remark1"); } }
+
+        private static string GetText(string strName)
+        {
+            using (Stream s = typeof(Resources).Assembly.GetManifestResourceStream("Galaxy.Client.Dalvolio.Resources." + strName + ".txt"))
+            using (StreamReader r = new StreamReader(s))
+            {
+                return r.ReadToEnd();
+            }
+        }
+    }
+}
