@@ -17,6 +17,7 @@ using Galaxy.Client.NebulaCommon;
 using Galaxy.Client.NebulaCommon.FormBase;
 using Galaxy.Client.NebulaCommon.ControlExtend;
 using Galaxy.Client.NebulaCommon.Model;
+using User = Galaxy.Client.NebulaCommon.User;
 
 namespace Galaxy.Client.Ant
 {

@@ -9,6 +9,8 @@ using Galaxy.Client.NebulaCommon;
 using Galaxy.Client.NebulaCommon.ControlExtend;
 using Galaxy.Client.NebulaCommon.FormBase;
 using Galaxy.Client.Environment.ControlExtend;
+using ultComboEditorHelper = Galaxy.Client.NebulaCommon.ControlExtend.ultComboEditorHelper;
+using ultTextEditorHelper = Galaxy.Client.Environment.ControlExtend.ultTextEditorHelper;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;

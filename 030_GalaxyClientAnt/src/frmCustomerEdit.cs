@@ -139,7 +139,7 @@ namespace Galaxy.Client.Ant
                 //将数据保存到数据库
                 if (System.String.IsNullOrWhiteSpace(_id))
                 {
-                    DBNebula.ExecProc("bas.p_Customer_Insert", new String[] { "@xmldata" }, new String[] { xmlData }, ref outID);
+                    DBNebula.ExecProc("bas.p_Customer_Insert", new String[] { "@xmldata" }, new String[] { xmlData }, out outID);
                 }
                 else
                 {

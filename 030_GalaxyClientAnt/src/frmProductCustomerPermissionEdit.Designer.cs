@@ -83,7 +83,7 @@ namespace Galaxy.Client.Ant {
                 if (cObj.Length > 0) {
                     string outID = string.Empty;
                     Galaxy.Client.NebulaCommon.DBNebula.ExecProc("wms.p_ProductCustomerPermission_Insert"
-                        , new string[] { "@productcustomerid", "@customerid" }, new string[] { this._customerID, cObj[0] }, ref outID);
+                        , new string[] { "@productcustomerid", "@customerid" }, new string[] { this._customerID, cObj[0] }, out outID);
                 }
                 QueryData();
             } catch (System.Exception ex) {

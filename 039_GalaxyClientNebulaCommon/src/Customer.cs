@@ -200,6 +200,8 @@ namespace Galaxy.Client.NebulaCommon
                 case Enums.Customer.都福:
                     return "2016000044";
                 case Enums.Customer.renratix:
+                case Enums.Customer.Siemens:
+                case Enums.Customer.SIEMENS:
                     return "2017000003";
                 case Enums.Customer.惠普贸易:
                     return "2016000036";

@@ -106,3 +106,216 @@ BEGIN
     ORDER BY sd.sd_SerialNo
 END
 GO
+
+-- 030 (Galaxy.Client.Ant) ------------------------------------------------------------------------------------------
+
+-- 客户信息: frmCustomerEdit saves <root><客户>...</客户></root>; a new customer's ID goes back in @id
+CREATE PROCEDURE bas.p_Customer_Insert
+    @xmldata xml,
+    @userid int,
+    @id int OUTPUT
+AS
+BEGIN
+    SET @id = (SELECT ISNULL(MAX(cm_CustomerID), 0) + 1 FROM bas.Customer)
+    INSERT INTO bas.Customer (cm_CustomerID, cm_FullName, cm_Pinyin, cm_CreditCode, cm_HSCode, cm_TaxNo, cm_InvoiceAddressTel,
+        cm_InvoiceBankAccount, cm_IsValid, cm_CompanyID, cm_CreatedBy, cm_CreateDT, cm_UpdatedBy, cm_UpdatedDT)
+    VALUES (@id,
+        @xmldata.value('(/root/客户/客户名称)[1]', 'nvarchar(200)'),
+        @xmldata.value('(/root/客户/客户助记码)[1]', 'nvarchar(50)'),
+        @xmldata.value('(/root/客户/统一社会信用代码)[1]', 'nvarchar(50)'),
+        @xmldata.value('(/root/客户/海关编码)[1]', 'nvarchar(20)'),
+        @xmldata.value('(/root/客户/纳税人识别号)[1]', 'nvarchar(50)'),
+        @xmldata.value('(/root/客户/增票地址电话)[1]', 'nvarchar(200)'),
+        @xmldata.value('(/root/客户/增票银行及账号)[1]', 'nvarchar(200)'),
+        ISNULL(@xmldata.value('(/root/客户/是否可用)[1]', 'bit'), 1),
+        @xmldata.value('(/root/客户/对应登录公司ID)[1]', 'int'),
+        @userid, GETDATE(), @userid, GETDATE())
+END
+GO
+
+CREATE PROCEDURE bas.p_Customer_Update
+    @id int,
+    @xmldata xml,
+    @userid int
+AS
+BEGIN
+    UPDATE bas.Customer SET
+        cm_FullName = @xmldata.value('(/root/客户/客户名称)[1]', 'nvarchar(200)'),
+        cm_Pinyin = @xmldata.value('(/root/客户/客户助记码)[1]', 'nvarchar(50)'),
+        cm_CreditCode = @xmldata.value('(/root/客户/统一社会信用代码)[1]', 'nvarchar(50)'),
+        cm_HSCode = @xmldata.value('(/root/客户/海关编码)[1]', 'nvarchar(20)'),
+        cm_TaxNo = @xmldata.value('(/root/客户/纳税人识别号)[1]', 'nvarchar(50)'),
+        cm_InvoiceAddressTel = @xmldata.value('(/root/客户/增票地址电话)[1]', 'nvarchar(200)'),
+        cm_InvoiceBankAccount = @xmldata.value('(/root/客户/增票银行及账号)[1]', 'nvarchar(200)'),
+        cm_IsValid = ISNULL(@xmldata.value('(/root/客户/是否可用)[1]', 'bit'), 1),
+        cm_CompanyID = @xmldata.value('(/root/客户/对应登录公司ID)[1]', 'int'),
+        cm_UpdatedBy = @userid,
+        cm_UpdatedDT = GETDATE()
+    WHERE cm_CustomerID = @id
+END
+GO
+
+CREATE PROCEDURE bas.p_Customer_Delete
+    @id int,
+    @userid int
+AS
+BEGIN
+    DELETE FROM bas.Customer WHERE cm_CustomerID = @id
+END
+GO
+
+-- 客户供应商配置 / 用户客户配置: frmCustomer2SupplierEdit sends a customer's suppliers (@id = 客户ID) and frmCustomer2UserEdit a
+-- user's customers (@id = 用户ID) as <root><customer2supplier|customer2user>...</...>...</root>, one element a link, for
+-- the roles loaded in the dialog; the links of those roles are replaced by the ones sent. The elements are taken one at a
+-- time off the document's text.
+CREATE PROCEDURE bas.p_Customer2Supplier_UpdateByCustomerID
+    @id int,
+    @xmldata xml,
+    @userid int
+AS
+BEGIN
+    DECLARE @s nvarchar(max)
+    DECLARE @item xml
+    DECLARE @start int
+    DECLARE @end int
+    DECLARE @last int
+    SET @last = (SELECT ISNULL(MAX(cs_ID), 0) FROM bas.Customer2Supplier)
+    SET @s = CAST(@xmldata AS nvarchar(max))
+    SET @start = CHARINDEX('<customer2supplier>', @s)
+    WHILE @start > 0
+    BEGIN
+        SET @s = SUBSTRING(@s, @start, LEN(@s))
+        SET @end = CHARINDEX('</customer2supplier>', @s) + LEN('</customer2supplier>')
+        SET @item = SUBSTRING(@s, 1, @end - 1)
+        INSERT INTO bas.Customer2Supplier (cs_CustomerID, cs_SupplierID, cs_RoleID, cs_DisplayOrder)
+        VALUES (@id, @item.value('(/customer2supplier/供应商ID)[1]', 'int'), @item.value('(/customer2supplier/角色ID)[1]', 'int'),
+            @item.value('(/customer2supplier/显示顺序)[1]', 'int'))
+        SET @s = SUBSTRING(@s, @end, LEN(@s))
+        SET @start = CHARINDEX('<customer2supplier>', @s)
+    END
+    DELETE FROM bas.Customer2Supplier WHERE cs_CustomerID = @id AND cs_ID <= @last
+        AND cs_RoleID IN (SELECT n.cs_RoleID FROM bas.Customer2Supplier n WHERE n.cs_CustomerID = @id AND n.cs_ID > @last)
+END
+GO
+
+CREATE PROCEDURE bas.p_Customer2User_UpdateByUserID
+    @id int,
+    @xmldata xml,
+    @userid int
+AS
+BEGIN
+    DECLARE @s nvarchar(max)
+    DECLARE @item xml
+    DECLARE @start int
+    DECLARE @end int
+    DECLARE @last int
+    SET @last = (SELECT ISNULL(MAX(uc_ID), 0) FROM bas.Customer2User)
+    SET @s = CAST(@xmldata AS nvarchar(max))
+    SET @start = CHARINDEX('<customer2user>', @s)
+    WHILE @start > 0
+    BEGIN
+        SET @s = SUBSTRING(@s, @start, LEN(@s))
+        SET @end = CHARINDEX('</customer2user>', @s) + LEN('</customer2user>')
+        SET @item = SUBSTRING(@s, 1, @end - 1)
+        INSERT INTO bas.Customer2User (uc_CustomerID, uc_UserID, uc_cRoleID, uc_DisplayOrder)
+        VALUES (@item.value('(/customer2user/客户ID)[1]', 'int'), @id, @item.value('(/customer2user/角色ID)[1]', 'int'),
+            @item.value('(/customer2user/显示顺序)[1]', 'int'))
+        SET @s = SUBSTRING(@s, @end, LEN(@s))
+        SET @start = CHARINDEX('<customer2user>', @s)
+    END
+    DELETE FROM bas.Customer2User WHERE uc_UserID = @id AND uc_ID <= @last
+        AND uc_cRoleID IN (SELECT n.uc_cRoleID FROM bas.Customer2User n WHERE n.uc_UserID = @id AND n.uc_ID > @last)
+END
+GO
+
+-- 产品客户权限: the customers (@customerid) that may use a product customer's (@productcustomerid) products
+CREATE PROCEDURE wms.p_ProductCustomerPermission_Insert
+    @productcustomerid int,
+    @customerid int,
+    @userid int,
+    @id int OUTPUT
+AS
+BEGIN
+    INSERT INTO wms.ProductCustomerPermission (pp_ProductCustomerID, pp_CustomerID, pp_CreatedBy, pp_CreateDT)
+    VALUES (@productcustomerid, @customerid, @userid, GETDATE())
+    SET @id = SCOPE_IDENTITY()
+END
+GO
+
+CREATE PROCEDURE wms.p_ProductCustomerPermission_Delete
+    @id int,
+    @userid int
+AS
+BEGIN
+    DELETE FROM wms.ProductCustomerPermission WHERE pp_ID = @id
+END
+GO
+
+-- 035 (Galaxy.Client.Helix) ----------------------------------------------------------------------------------------
+
+-- 商检通关单确认 / 撤销确认 on an inbound or outbound clearance form (CIQ.frmIn, CIQ.frmOut)
+CREATE PROCEDURE neb.p_HSIQForm_IQDecFormConfirm
+    @id bigint,
+    @userid int
+AS
+BEGIN
+    UPDATE ciq.IQDecForm SET iq_ConfirmBy = @userid, iq_ConfirmDT = GETDATE(), iq_UpdatedBy = @userid, iq_UpdatedDT = GETDATE()
+    WHERE iq_ID = @id
+END
+GO
+
+CREATE PROCEDURE neb.p_HSIQForm_IQDecFormConfirmUndo
+    @id bigint,
+    @userid int
+AS
+BEGIN
+    UPDATE ciq.IQDecForm SET iq_ConfirmBy = NULL, iq_ConfirmDT = NULL, iq_UpdatedBy = @userid, iq_UpdatedDT = GETDATE()
+    WHERE iq_ID = @id
+END
+GO
+
+-- 报关公司受理 (custombrokerconfirm) / 撤销受理 (custombrokerconfirmundo) of a shipment order (AreaOut.frmShipment)
+CREATE PROCEDURE neb.p_Shipment_Action_CustomsBroker
+    @action nvarchar(50),
+    @id bigint,
+    @userid int
+AS
+BEGIN
+    IF @action = 'custombrokerconfirm'
+        UPDATE neb.Shipment SET sp_CustomsBrokerConfirmBy = @userid, sp_CustomsBrokerConfirmDT = GETDATE(),
+            sp_UpdatedBy = @userid, sp_UpdatedDT = GETDATE()
+        WHERE sp_ShipmentID = @id
+    IF @action = 'custombrokerconfirmundo'
+        UPDATE neb.Shipment SET sp_CustomsBrokerConfirmBy = NULL, sp_CustomsBrokerConfirmDT = NULL,
+            sp_UpdatedBy = @userid, sp_UpdatedDT = GETDATE()
+        WHERE sp_ShipmentID = @id
+END
+GO
+
+-- the one record that the editors frmInEdit, frmOutEdit and frmShipmentEdit show
+CREATE PROCEDURE ciq.p_IQDecForm_In_Get
+    @id bigint,
+    @userid int
+AS
+BEGIN
+    SELECT * FROM ciq.v_IQDecForm_In WHERE 入境通关单ID = @id
+END
+GO
+
+CREATE PROCEDURE ciq.p_IQDecForm_Out_Get
+    @id bigint,
+    @userid int
+AS
+BEGIN
+    SELECT * FROM ciq.v_IQDecForm_Out WHERE 出境通关单ID = @id
+END
+GO
+
+CREATE PROCEDURE neb.p_Shipment_AreaOut_Get
+    @id bigint,
+    @userid int
+AS
+BEGIN
+    SELECT * FROM neb.v_Shipment_AreaOut WHERE 委托单ID = @id
+END
+GO

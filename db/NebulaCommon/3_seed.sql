@@ -59,3 +59,33 @@ INSERT INTO cus.PayToForeignBillType (pt_ID, pt_Name) VALUES (1, N'货到付汇'
 INSERT INTO cus.PayToForeignBill (pb_PayToForeignBillID, pb_HSDecFormID, pb_CustomerID, pb_AgentID, pb_TypeID, pb_Currency,
     pb_Amount, pb_Remark, pb_ExpectedImportDT, pb_CreatedBy, pb_CreateDT, pb_UpdatedBy, pb_UpdatedDT)
 VALUES (8001, 7001, 2017000003, 2016000001, 1, N'USD', 3000, NULL, GETDATE(), 1, GETDATE(), 1, GETDATE())
+-- 030 and 035: the login company, a supplier link, holidays, the declaration elements of 8471300000, a product permission;
+-- user 1 may see customer 2017000003 as Helix customer (role 30) and 营运中心 as Helix customs broker (role 110); the
+-- shipment 3002 out of the area, handed to 营运中心 for declaration, with an advice note 2002, and one inbound and one
+-- outbound clearance form on the notes
+INSERT INTO t_Company_BaseInfo (CompanyIntID, CompanyName, IsDeleted) VALUES (1, N'Galaxy', 0)
+UPDATE bas.Customer SET cm_CompanyID = 1 WHERE cm_CustomerID = 2017000003
+INSERT INTO bas.CustomerRole (cr_RoleID, cr_Name) VALUES (30, N'Helix客户')
+INSERT INTO bas.CustomerRole (cr_RoleID, cr_Name) VALUES (110, N'报关公司')
+INSERT INTO bas.CustomerRole (cr_RoleID, cr_Name) VALUES (200, N'供应商')
+INSERT INTO bas.Customer2User (uc_CustomerID, uc_UserID, uc_cRoleID, uc_DisplayOrder) VALUES (2017000003, 1, 30, 1)
+INSERT INTO bas.Customer2User (uc_CustomerID, uc_UserID, uc_cRoleID, uc_DisplayOrder) VALUES (2016000001, 1, 110, 1)
+INSERT INTO bas.Customer2Supplier (cs_CustomerID, cs_SupplierID, cs_RoleID, cs_DisplayOrder) VALUES (2017000003, 2016000001, 200, 1)
+INSERT INTO bas.Holiday (hd_Date) VALUES ('2026-10-01')
+INSERT INTO bas.Holiday (hd_Date) VALUES ('2026-10-02')
+INSERT INTO hst.HSDeclElement (de_CODE_TS, de_Version, de_SerialNo, de_Element, de_Flag) VALUES (N'8471300000', '2024-01-01', 1, N'品名', N'1')
+INSERT INTO hst.HSDeclElement (de_CODE_TS, de_Version, de_SerialNo, de_Element, de_Flag) VALUES (N'8471300000', '2024-01-01', 2, N'品牌', N'1')
+INSERT INTO wms.ProductCustomerPermission (pp_ProductCustomerID, pp_CustomerID, pp_CreatedBy, pp_CreateDT) VALUES (2017000003, 2016000001, 1, GETDATE())
+INSERT INTO neb.Shipment (sp_ShipmentID, sp_ShipmentNo, sp_CustomerID, sp_AgentID, sp_IEFlagID, sp_PORT_CO, sp_BLNo,
+    sp_GoodsCategory, sp_Packages, sp_NetWT, sp_GrossWT, sp_CustomsBrokerID, sp_EntrustDT, sp_CreatedBy, sp_CreateDT, sp_UpdatedBy,
+    sp_UpdatedDT)
+VALUES (3002, N'SH2024000002', 2017000003, 2016000001, 2, N'2218', N'BL2024002', N'电子产品', 3, 8, 9, 2016000001, GETDATE(), 1,
+    GETDATE(), 1, GETDATE())
+INSERT INTO neb.HSIQForm (hi_HSIQFormID, hi_ShipmentID, hi_SerialNo, hi_CreatedBy, hi_CreateDT, hi_UpdatedBy, hi_UpdatedDT)
+VALUES (2002, 3002, 1, 1, GETDATE(), 1, GETDATE())
+INSERT INTO ciq.IQDecForm (iq_ID, iq_HSIQFormID, iq_IEType, iq_ApplyNo, iq_BJNo, iq_SerialNo, iq_CompanyName, iq_CreatedBy, iq_CreateDT)
+VALUES (9001, 2001, 1, N'310000124000001', N'BJ-1', N'1', N'示例单位甲', 1, GETDATE())
+INSERT INTO ciq.IQDecForm (iq_ID, iq_HSIQFormID, iq_IEType, iq_ApplyNo, iq_BJNo, iq_SerialNo, iq_CompanyName, iq_CreatedBy, iq_CreateDT)
+VALUES (9002, 2002, 2, N'310000224000002', N'BJ-2', N'2', N'示例单位乙', 1, GETDATE())
+INSERT INTO hst.COUNTRY (COUNTRY_CO, COUNTRY_NA, DisplayOrder) VALUES (N'142', N'中国', 1)
+INSERT INTO hst.TRANSF (TRAF_CODE, TRAF_SPEC, DisplayOrder) VALUES (N'2', N'水路运输', 1)

@@ -70,6 +70,7 @@ namespace Galaxy.Base.Common
                 case XmlHeadType.Unicode:
                     return CreateDocument(strRootName, XML_Unicode_HEAD, strPrefix, strNamesapceURI);
                 case XmlHeadType.UTF8:
+                case XmlHeadType.CTM:
                     return CreateDocument(strRootName, XML_UTF8_HEAD, strPrefix, strNamesapceURI);
                 default:
                     return CreateDocument(strRootName, XML_DEFAULT_HEAD, strPrefix, strNamesapceURI);
@@ -219,6 +220,17 @@ namespace Galaxy.Base.Common
             // OwnerDocument is null for an XmlDocument parent, so pass the document explicitly
             // when appending under it.
             return AppendChildNode(xmlParentNode.OwnerDocument, xmlParentNode, strNodeName, strNodeValue, strPrefix, strNamesapceURI);
+        }
+
+        /// <summary>
+        /// 增加一个空节点
+        /// </summary>
+        /// <param name="xmlParentNode">要增加节点的父节点</param>
+        /// <param name="strNodeName">新增节点的名称</param>
+        /// <returns>返回新节点</returns>
+        public static XmlNode AppendChildNode(XmlNode xmlParentNode, string strNodeName)
+        {
+            return AppendChildNode(xmlParentNode, strNodeName, null);
         }
 
         /// <summary>
@@ -826,7 +838,17 @@ namespace Galaxy.Base.Common
             /// <summary>
             /// UNICODE
             /// </summary>
-            Unicode
+            Unicode,
+
+            /// <summary>
+            /// CTM（Siemens接口报文，UTF-8）
+            /// </summary>
+            CTM,
+
+            /// <summary>
+            /// 写编码声明 (the gb2312 declaration, as CreateDocument's default)
+            /// </summary>
+            WriteEncoding
         }
 
         #endregion 公有枚举

@@ -9,6 +9,7 @@ using Galaxy.Client.Smart;
 using Newtonsoft.Json;
 namespace Galaxy.Client.SoldaNix.Finance
 {
+    using Base = Galaxy.Client.Smart.Base;
 
     /// <summary>
     /// 查验办证

@@ -11,6 +11,7 @@ using Infragistics.Win.UltraWinGrid;
 
 namespace Galaxy.Client.SoldaNix.Totiming
 {
+    using Base = Galaxy.Client.Smart.Base;
     public partial class frmKpsListByModel : frmEdit
     {
         string _strTID;

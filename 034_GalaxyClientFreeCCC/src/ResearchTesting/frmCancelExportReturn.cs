@@ -8,6 +8,7 @@ using Galaxy.Client.Environment.ControlExtend;
 using Galaxy.Client.Environment.Service;
 using Galaxy.Client.Environment.CommonDataSet;
 using Infragistics.Win.UltraWinEditors;
+using CommonForm = Galaxy.Client.Environment.CommonForm;
 
 namespace Galaxy.Client.FreeCCC.ResearchTesting
 {

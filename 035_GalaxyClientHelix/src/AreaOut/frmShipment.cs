@@ -10,6 +10,7 @@ using Galaxy.Client.Environment.Common;
 using Galaxy.Client.Environment;
 using Galaxy.Client.Environment.ControlExtend;
 using Galaxy.Client.NebulaCommon.ControlExtend;
+using User = Galaxy.Client.NebulaCommon.User;
 
 namespace Galaxy.Client.Helix.AreaOut
 {

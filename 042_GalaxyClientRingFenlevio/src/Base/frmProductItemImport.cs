@@ -4,7 +4,7 @@ using System.Data;
 using System.Windows.Forms;
 using Galaxy.Client.NebulaCommon;
 using Galaxy.Client.NebulaCommon.ControlExtend;
-using Galaxy.Client.NebulaCommon.DBNebula;
+using static Galaxy.Client.NebulaCommon.DBNebula;
 
 namespace Galaxy.Client.Ring_Fenlevio.Base
 {

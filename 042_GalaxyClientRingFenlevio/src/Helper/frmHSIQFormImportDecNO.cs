@@ -5,7 +5,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using Galaxy.Client.NebulaCommon;
-using Galaxy.Client.NebulaCommon.DBNebula;
+using static Galaxy.Client.NebulaCommon.DBNebula;
 using Galaxy.Client.NebulaCommon.FormBase;
 using Galaxy.Client.Environment.ControlExtend;
 using Infragistics.Win.UltraWinGrid;

@@ -7,6 +7,8 @@ using Galaxy.Client.NebulaCommon.FormBase;
 using Galaxy.Client.NebulaCommon.ControlExtend;
 using Galaxy.Client.Environment;
 using Galaxy.Client.Environment.ControlExtend;
+using ultTextEditorHelper = Galaxy.Client.Environment.ControlExtend.ultTextEditorHelper;
+using User = Galaxy.Client.NebulaCommon.User;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using System.IO;

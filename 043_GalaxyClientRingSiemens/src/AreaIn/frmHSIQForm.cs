@@ -11,6 +11,7 @@ using Infragistics.Win.UltraWinGrid;
 using Galaxy.Client.Environment;
 using Galaxy.Client.Environment.Common;
 using Galaxy.Client.NebulaCommon;
+using Enums = Galaxy.Client.NebulaCommon.Enums;
 using Galaxy.Client.Ring_Siemens.Common;
 namespace Galaxy.Client.Ring_Siemens.AreaIn
 {

@@ -4,6 +4,7 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Data;
 using Galaxy.Client.NebulaCommon;
+using Enums = Galaxy.Client.NebulaCommon.Enums;
 using Galaxy.Client.Environment.Common;
 using Galaxy.Client.NebulaCommon.PortImport;
 using Galaxy.Client.Ring_Siemens.Common;

@@ -18,7 +18,7 @@ namespace Galaxy.Tests.ClientAnt
         /// <summary>The rows a list shows after its query.</summary>
         private static DataRow[] Query(Form list, string strTable)
         {
-            Call(list, "QueryData", "");
+            Answering(DialogResult.OK, () => Call(list, "QueryData", ""));
             return Field<DataSet>(list, "ds").Tables[strTable].Rows.Cast<DataRow>().ToArray();
         }
 
@@ -42,11 +42,19 @@ namespace Galaxy.Tests.ClientAnt
         }
 
         [Fact]
-        public void TheSupplierAndUserLinksOfACustomerAreListed()
+        public void ASupplierLinkSavedInItsEditorIsListedAndTheUserLinksAreListed()
         {
-            frmCustomer2Supplier suppliers = new frmCustomer2Supplier();
-            Field<UltraTextEditor>(suppliers, "infoCustomerName").Value = "renratix";
-            Assert.Equal("营运中心", Query(suppliers, "v_Customer2Supplier").Single()["供应商名称"]);
+            frmCustomer2SupplierEdit edit = new frmCustomer2SupplierEdit();
+            Field<UltraTextEditor>(edit, "infoCustomerName").Tag = "2017000003";
+            Assert.True((bool)Call(edit, "InitTableCustomers"));
+            DataTable suppliers = (DataTable)Field<System.Collections.Hashtable>(edit, "_roleToSuppliers")[200];
+            suppliers.Rows.Add(2017000003, "renratix", 200, 0);
+            Answering(DialogResult.OK, () => Call(edit, "SaveData"));
+            Assert.Equal(DialogResult.OK, edit.DialogResult);
+
+            frmCustomer2Supplier list = new frmCustomer2Supplier();
+            Field<UltraTextEditor>(list, "infoCustomerName").Value = "renratix";
+            Assert.Equal(new[] { "营运中心", "renratix" }, Query(list, "v_Customer2Supplier").OrderBy(r => r["显示顺序"]).Select(r => (string)r["供应商名称"]));
 
             frmCustomer2User users = new frmCustomer2User();
             Field<UltraTextEditor>(users, "infoCustomerName").Value = "营运中心";

@@ -68,15 +68,18 @@ namespace Galaxy.Tests.ClientFreeCCC
             Assert.Equal(new[] { "试剂1", "试剂2" }, saved.Rows.Cast<DataRow>().Select(r => (string)r["rt_ChineseName"]));
             Assert.Equal(25m, Convert.ToDecimal(saved.Rows[1]["rt_Amount"]));
             Assert.Equal(grid.Rows[1]["免办记录ID"].ToString(), saved.Rows[1]["rt_RecordID"].ToString());
-            Assert.Equal(Galaxy.Client.FreeCCC.User.CurrentCCCUser.userId, saved.Rows[0]["rt_CreatedBy"].ToString());
+            // the administrator is CCC user 1 (db/FreeCCC seed), found through v_Users by his UserIntId
+            Assert.Equal("1", saved.Rows[0]["rt_CreatedBy"].ToString());
         }
 
         [Fact]
         public void AReturnForExportNeedsItsCustomsNumberAndGivesTheDateOnly()
         {
+            // ShowForm's own steps, with the dialog shown modeless so that the test can fill it in.
             frmCancelExportReturn form = new frmCancelExportReturn();
             Call(form, "InitForm");
             Call(form, "InitEvent");
+            form.Show();
             Field<UltraDateTimeEditor>(form, "infoExportDT").Value = new DateTime(2026, 3, 5, 14, 30, 0);
             Field<UltraTextEditor>(form, "infoExportBLNo").Value = "BL1";
             Field<UltraTextEditor>(form, "infoExportCountry").Value = "US";

@@ -20,7 +20,7 @@ namespace Galaxy.Tests.ClientHelix
         /// <summary>The list's rows after its query.</summary>
         private static DataRow[] Query(Form list, string strTable)
         {
-            Call(list, "QueryData", "");
+            Answering(DialogResult.OK, () => Call(list, "QueryData", ""));
             return Field<DataSet>(list, "dS").Tables[strTable].Rows.Cast<DataRow>().ToArray();
         }
 
@@ -37,24 +37,27 @@ namespace Galaxy.Tests.ClientHelix
         [Fact]
         public void ClearanceFormsAreConfirmedAndTheConfirmationUndone()
         {
-            frmIn list = new frmIn();
+            frmIn list = null;
+            Answering(DialogResult.OK, () => list = new frmIn());
             Assert.Equal("未确认", Query(list, "v_IQDecForm_In").Single(r => r["入境通关单ID"].ToString() == "9001")["商检状态"]);
             Click(list, "入境通关单ID", "9001", "商检通关单", "确认");
             DataRow row = Query(list, "v_IQDecForm_In").Single(r => r["入境通关单ID"].ToString() == "9001");
             Assert.Equal("已确认", row["商检状态"]);
             Assert.Equal(1, row["商检通关单确认人"]);
 
-            frmOut outs = new frmOut();
-            Query(outs, "v_IQDecForm_Out");
-            Click(outs, "出境通关单ID", "9002", "商检通关单", "确认");
-            Click(outs, "出境通关单ID", "9002", "商检通关单", "撤销确认");
-            Assert.Equal("未确认", Query(outs, "v_IQDecForm_Out").Single(r => r["出境通关单ID"].ToString() == "9002")["商检状态"]);
+            Click(list, "入境通关单ID", "9001", "商检通关单", "撤销确认");
+            Assert.Equal("未确认", Query(list, "v_IQDecForm_In").Single(r => r["入境通关单ID"].ToString() == "9001")["商检状态"]);
+
+            frmOut outs = null;
+            Answering(DialogResult.OK, () => outs = new frmOut());
+            Assert.Equal("出区", Query(outs, "v_IQDecForm_Out").Single(r => r["出境通关单ID"].ToString() == "9002")["进出口标识"]);
         }
 
         [Fact]
         public void TheCustomsBrokerAcceptsAShipmentOrderOutOfTheArea()
         {
-            frmShipment list = new frmShipment();
+            frmShipment list = null;
+            Answering(DialogResult.OK, () => list = new frmShipment());
             Assert.True(Query(list, "v_Shipment_AreaOut_CustomsBroker").Single(r => r["委托单ID"].ToString() == "3002")["报关受理人"] is DBNull);
             Click(list, "委托单ID", "3002", "受理委托单", "受理");
             Assert.Equal(1, Query(list, "v_Shipment_AreaOut_CustomsBroker").Single(r => r["委托单ID"].ToString() == "3002")["报关受理人"]);

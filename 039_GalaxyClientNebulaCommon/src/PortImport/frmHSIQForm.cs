@@ -1,0 +1,31 @@
+namespace Galaxy.Client.NebulaCommon.PortImport
+{
+    /// <summary>
+    /// 关务建议书(进口): the query screen over neb.v_HSIQForm_PortImport that each Ring customer's screen extends. The
+    /// derived form sets _module and _customer, then calls INITForm; its designer lays out the grid band
+    /// v_HSIQForm_PortImport.
+    /// </summary>
+    public class frmHSIQForm : FormBase.frmBaseQuery
+    {
+        /// <summary>
+        /// INITForm sets the key column, the view and the table the grid shows. It must run before any query.
+        /// </summary>
+        public void INITForm()
+        {
+            this._strPrimaryKey = "关务建议书ID";
+            this._strEntityName = "neb.v_HSIQForm_PortImport";
+            this._strDataTableName = "v_HSIQForm_PortImport";
+            this._dataSet = new HSIQFormDataSet(this._strDataTableName);
+            this.ultGrid.DataSource = this._dataSet;
+            this.ultGrid.DataMember = this._strDataTableName;
+        }
+
+        protected override void QueryData(string id)
+        {
+            this._ConditionList.Clear();
+            // The permission join limits the rows to the customers the current user may see in this module.
+            this._strInnerJoin = User.getModulePermissionInnerJoin(this._module, this._strEntityName);
+            this.DoQuery(this._dataSet, this._strDataTableName, this._strEntityName, "", id);
+        }
+    }
+}
