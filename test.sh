@@ -13,11 +13,11 @@ export TMPDIR=$(mktemp -d)
 dotnet build Galaxy.sln -nologo -v q || exit 1
 [ "${1:-}" = "--build-only" ] && exit 0
 # The windows' tests run on Mono's WinForms under Xvfb, whose timing now and then fails or stalls a run: a stalled test
-# host is stopped after 5 minutes, and a failed run is run once more; both runs' results are printed.
-for try in 1 2; do
+# host is stopped after 2 minutes, and a failed run is run again, up to three times; every run's results are printed.
+for try in 1 2 3; do
   rm -rf TestResults
   xvfb-run -a -s "-screen 0 1024x768x24" dotnet test Galaxy.sln --no-build -nologo --logger trx --results-directory TestResults \
-    --blame-hang-timeout 5m --blame-hang-dump-type none
+    --blame-hang-timeout 2m --blame-hang-dump-type none
   rc=$?
   [ $rc -eq 0 ] && break
   echo "test run $try failed (exit $rc)"

@@ -12,7 +12,7 @@ using Galaxy.Client.Smart;
 
 namespace Galaxy.Client.Brarevel
 {
-    internal static class App
+    internal static partial class App
     {
         //品牌
         public static void GXToBrand(this UltraComboEditor ultControl, bool AddNullItem = true)

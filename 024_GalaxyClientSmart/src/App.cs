@@ -725,6 +725,19 @@ namespace Galaxy.Client.Smart
         }
 
         /// <summary>
+        /// 动态显示窗体: loads the assembly by name, creates the form with the given constructor
+        /// arguments and shows it modally.
+        /// </summary>
+        public static void DynamicShowWinForm(string assemblyName, string formNamespace, object[] parameters)
+        {
+            System.Reflection.Assembly assembly = System.Reflection.Assembly.Load(assemblyName);
+            object objFrm = assembly.CreateInstance(formNamespace, true, System.Reflection.BindingFlags.Default,
+            null, parameters, null, null);
+            System.Windows.Forms.Form f = (System.Windows.Forms.Form)objFrm;
+            f.ShowDialog();
+        }
+
+        /// <summary>
         /// 根需CustomerID获需该客资料
         /// </summary>
         /// <param name="Customer"></param>

@@ -41,7 +41,7 @@ namespace Galaxy.Stubs.SqlServer
     class WhileStmt : Stmt { public List<Tok> Cond; public Stmt Body; }
     class BlockStmt : Stmt { public List<Stmt> Body = new(); }
     class ReturnStmt : Stmt { public List<Tok> Expr; }
-    class ExecStmt : Stmt { public string ReturnVar, Proc; public List<(string Name, List<Tok> Expr, bool Output)> Args = new(); }
+    class ExecStmt : Stmt { public string ReturnVar, Proc; public List<(string Name, List<Tok> Expr, bool Output)> Args = new(); public List<Tok> Dynamic; }
     class NoopStmt : Stmt { }
 
     class ProcParam { public string Name, Type; public List<Tok> Default; public bool Output; }
@@ -197,6 +197,8 @@ namespace Galaxy.Stubs.SqlServer
                 int end = StatementEnd(t, i), j = i + 1;
                 var s = new ExecStmt();
                 if (j + 1 < end && t[j].Kind == K.Var && t[j + 1].Text == "=") { s.ReturnVar = t[j].Text; j += 2; }
+                // EXEC (@sql): dynamic SQL, the batch that the expression in parentheses makes
+                if (j < end && TSql.Opens(t[j])) { s.Dynamic = t.GetRange(j + 1, end - j - 2); i = end; return s; }
                 int nameStart = j;
                 while (j < end && (t[j].Kind == K.Word || t[j].Kind == K.Quoted || t[j].Kind == K.Dot) && (j == nameStart || t[j].Kind == K.Dot || t[j - 1].Kind == K.Dot)) j++;
                 s.Proc = ProcName(t.GetRange(nameStart, j - nameStart));
@@ -550,6 +552,7 @@ namespace Galaxy.Stubs.SqlServer
 
         void Exec(ExecStmt e, Frame f)
         {
+            if (e.Dynamic != null) { RunBatch(Values.ToText(Eval(e.Dynamic, f)), new Frame { InProc = true }); return; }
             var args = e.Args.Select(a => new ProcArg { Name = a.Name, Output = a.Output, Value = Eval(a.Expr, f) }).ToList();
             int status = RunProcedure(e.Proc, args);
             for (int k = 0; k < e.Args.Count; k++)

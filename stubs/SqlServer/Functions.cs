@@ -25,6 +25,24 @@ namespace Galaxy.Stubs.SqlServer
             db.CreateFunction<string, object, object, object>("TSQL_CONVERT", (t, v, style) => Convert(t, v, style));
             db.CreateFunction<object, object, object>("TSQL_ADD", Add);
             db.CreateFunction<object, string, object>("TSQL_XML_VALUE", XmlValue);
+            db.CreateFunction<object, object, object>("f_GetUserOpCompanyString", (u, c) => UserOpCompanyString(db, u, c));
+        }
+
+        /// <summary>
+        /// dbo.f_GetUserOpCompanyString(userid, category), the Pisces catalog's function behind Smart's App.BuildCompanyCondition:
+        /// the companies (a comma list, userCompany.uc_companys) the user may work for in the category; "" when none is
+        /// saved (or the catalog keeps no userCompany table), which limits the user to their own company.
+        /// </summary>
+        static object UserOpCompanyString(SqliteConnection db, object user, object category)
+        {
+            using var cmd = db.CreateCommand();
+            cmd.CommandText = "SELECT COUNT(*) FROM sqlite_master WHERE type = 'table' AND name = 'userCompany'";
+            if (Values.ToLong(cmd.ExecuteScalar()) == 0) return "";
+            cmd.CommandText = "SELECT uc_companys FROM userCompany WHERE uc_userid = $u AND uc_category = $c";
+            cmd.Parameters.AddWithValue("$u", Null(user) ? DBNull.Value : user);
+            cmd.Parameters.AddWithValue("$c", Null(category) ? DBNull.Value : category);
+            object v = cmd.ExecuteScalar();
+            return Null(v) ? "" : Values.ToText(v);
         }
 
         static bool Null(object v) => v == null || v is DBNull;

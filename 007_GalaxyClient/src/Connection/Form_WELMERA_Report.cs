@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using Galaxy.Client.Smart;
 using Galaxy.Client.Connection.DS;
 using Infragistics.Win;
+using FormBase = Galaxy.Client.Smart.FormBase;
 
 namespace Galaxy.Client.Connection
 {

@@ -10,6 +10,7 @@ using Galaxy.Client.Smart;
 
 namespace Galaxy.Client.Brarevel.Base
 {
+    using FormatControl = Galaxy.Client.Brarevel.Common.FormatControl;
     /// <summary>
     /// 产品信息详细
     /// </summary>

@@ -7,6 +7,7 @@ using Galaxy.Client.Smart;
 
 namespace Galaxy.Client.Brarevel.Common
 { 
+    using Base = Galaxy.Client.Smart.Base;
     public class Inventory
     {
         //系统中不能写死客户ID

@@ -5,6 +5,7 @@ using Infragistics.Win.UltraWinGrid;
 
 namespace Galaxy.Client.Brarevel.Common
 {
+    using Base = Galaxy.Client.Smart.Base;
     internal class Zhong
     {
         /// <summary>

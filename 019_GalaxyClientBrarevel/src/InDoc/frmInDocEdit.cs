@@ -9,6 +9,8 @@ using Galaxy.Client.Brarevel.Common;
 
 namespace Galaxy.Client.Brarevel.InDoc
 {
+    using Base = Galaxy.Client.Smart.Base;
+    using Inventory = Galaxy.Client.Brarevel.Common.Inventory;
     public partial class frmInDocEdit : System.Windows.Forms.Form
     {
         #region -----新建时赋初值----

@@ -1,5 +1,6 @@
 namespace Galaxy.Client.Brarevel.InvQuery
 {
+    using FormatControl = Galaxy.Client.Brarevel.Common.FormatControl;
     using Galaxy.Client.Environment.Common;
     using Galaxy.Client.Brarevel.Common;
     using Galaxy.Client.Brarevel.InDoc;

@@ -1,5 +1,6 @@
 namespace Galaxy.Client.Brarevel.InvQuery
 {
+    using App = Galaxy.Client.Brarevel.App;
     using Galaxy.Client.Environment.Common;
     using Galaxy.Client.Smart;
     using System;

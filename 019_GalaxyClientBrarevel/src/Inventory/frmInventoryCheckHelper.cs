@@ -7,6 +7,7 @@ using Galaxy.Base;
 
 namespace Galaxy.Client.Brarevel.Inventory
 {
+    using Base = Galaxy.Client.Smart.Base;
     public partial class frmInventoryCheckHelper : System.Windows.Forms.Form
     {
         public frmInventoryCheckHelper()

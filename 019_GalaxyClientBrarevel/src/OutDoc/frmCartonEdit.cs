@@ -9,6 +9,7 @@ using DALRITRA.WH.GuangDong.Invoice;
 
 namespace Galaxy.Client.Brarevel.OutDoc
 {
+    using Base = Galaxy.Client.Smart.Base;
     public partial class frmCartonEdit : Galaxy.Client.Smart.FormBase.frmEdit
     {
         String CartonID="";
