@@ -19,6 +19,8 @@ namespace Galaxy.Tests.ClientEnvironment
     {
         private readonly string _serverPath;
         private readonly SqlServerFixture _sqlServer = new SqlServerFixture();
+        private readonly System.Threading.Timer _watchdog;
+        private readonly Dictionary<Form, DateTime> _modalSeen = new Dictionary<Form, DateTime>();
 
         public LocalEnvironment()
         {
@@ -32,6 +34,37 @@ namespace Galaxy.Tests.ClientEnvironment
                 File.Copy(dll, Path.Combine(_serverPath, Path.GetFileName(dll)), true);
             ApplicationManagement.PrepareStartEnvironment("Galaxy.Tests.011.gxd");
             AddStatusStrip();
+            // A modal window that no test answers would stall the whole run: after 20 seconds it is closed and its text
+            // written out, so the test fails with the message instead.
+            _watchdog = new System.Threading.Timer(delegate { CloseStalledModals(); }, null, 5000, 5000);
+        }
+
+        private void CloseStalledModals()
+        {
+            List<Form> open;
+            try { open = new List<Form>(FormsOpen()); }
+            catch (InvalidOperationException) { return; }
+            lock (_modalSeen)
+            {
+                foreach (Form form in open)
+                {
+                    if (!form.Modal || form is RequestForm) continue;
+                    if (!_modalSeen.ContainsKey(form)) { _modalSeen[form] = DateTime.Now; continue; }
+                    if (DateTime.Now - _modalSeen[form] < TimeSpan.FromSeconds(20)) continue;
+                    _modalSeen.Remove(form);
+                    Console.WriteLine("Closed a stalled window: " + form.Text + " " + string.Join(" ", ControlTexts(form)));
+                    form.BeginInvoke(new MethodInvoker(form.Close));
+                }
+            }
+        }
+
+        private static IEnumerable<string> ControlTexts(Control control)
+        {
+            foreach (Control child in control.Controls)
+            {
+                yield return child.Text;
+                foreach (string text in ControlTexts(child)) yield return text;
+            }
         }
 
         /// <summary>Lists report their row counts in the main window's status bar; this one stands in for it.</summary>
@@ -44,6 +77,7 @@ namespace Galaxy.Tests.ClientEnvironment
 
         public void Dispose()
         {
+            _watchdog.Dispose();
             UserManagement.Logout(false);
             Directory.Delete(_serverPath, true);
             _sqlServer.Dispose();
