@@ -5,6 +5,7 @@ using Infragistics.Win.UltraWinGrid;
 
 namespace Galaxy.Client.TELLERAHelper
 {
+    using Base = Galaxy.Client.Smart.Base;
     /// <summary>
     /// Collects the selected pending invoices from ultGrid, with the sender details, into one XML
     /// document and passes it to tellera.p_HoldInvoice_Insert. Every failure, including the checks

@@ -1,5 +1,6 @@
 namespace Galaxy.Client.TELLERAHelper
 {
+    using Base = Galaxy.Client.Smart.Base;
     using System;
     using System.Collections.Generic;
     using System.Data;

@@ -5,6 +5,7 @@ using Galaxy.Client.Environment;
 
 namespace Galaxy.Client.TELLERAHelper
 {
+    using Base = Galaxy.Client.Smart.Base;
     /// <summary>
     /// Follows the same pattern as ReceiverMatchHelper2: clear dt, derive one key from the input,
     /// then query by a fixed 客户ID.

@@ -5,6 +5,7 @@ using Galaxy.Client.Environment;
 
 namespace Galaxy.Client.TELLERAHelper
 {
+    using Base = Galaxy.Client.Smart.Base;
     /// <summary>
     /// Each method fills dt with candidate receivers for one customer rule. It clears dt first, so
     /// an early return leaves an empty table. The 客户ID in each query is fixed per rule. Queries on

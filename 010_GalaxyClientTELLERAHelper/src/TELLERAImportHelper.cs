@@ -1,5 +1,6 @@
 namespace Galaxy.Client.TELLERAHelper
 {
+    using Base = Galaxy.Client.Smart.Base;
     using Galaxy.Client.Smart;
     using Infragistics.Win.UltraWinGrid;
     using System;

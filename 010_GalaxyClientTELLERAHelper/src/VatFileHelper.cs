@@ -6,6 +6,7 @@ using Galaxy.Client.Smart;
 
 namespace Galaxy.Client.TELLERAHelper
 {
+    using Base = Galaxy.Client.Smart.Base;
     ////////////////////////////////////////// 增值税专用发票读取 ///////////////////////////////////////////////
 
     /// <summary>

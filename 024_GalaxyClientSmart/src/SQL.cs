@@ -282,6 +282,17 @@ namespace Galaxy.Client.Smart
                 return dicOut;
             }
         }
+        /// <summary>
+        /// 执行存储过程(@id, @xmldata), 参数次序为 ID, XML 数据, 过程名; outID 返回新记录的ID (见 ExecProc2)
+        /// </summary>
+        public static void ExecProc(string strID, string strXmlData, string strProc, ref string outID)
+        {
+            ExecProc2(strProc, strID, strXmlData, ref outID);
+        }
+        public static void ExecProc(string strID, string strXmlData, string strProc)
+        {
+            ExecProc2(strProc, strID, strXmlData);
+        }
         public static void ExecDDL(string DDL)
         {
             if (TORRARO.isDirectAccess())

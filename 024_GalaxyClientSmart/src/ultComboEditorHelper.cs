@@ -283,7 +283,7 @@ namespace Galaxy.Client.Smart
         /// <param name="paramCode"></param>
         /// <param name="AddNullItem"></param>
         /// <param name="AllowInput">是否能输入选项里没有的东西</param>
-        public static void GXFromParamCode(this UltraComboEditor ultCombo, string paramCode, bool AddNullItem, bool AllowInput = false)
+        public static void GXFromParamCode(this UltraComboEditor ultCombo, string paramCode, bool AddNullItem = true, bool AllowInput = false)
         {
             string sql = string.Format("SELECT pd_FieldValue, pd_FieldText, pd_DisplayOrder  FROM v_Param WHERE pa_ParamCode='{0}' ORDER BY pd_DisplayOrder", SqlQuote(paramCode));
             if (AddNullItem) sql = "SELECT '' as pd_FieldValue, '' as pd_FieldText, null as pd_DisplayOrder union " + sql;
@@ -446,7 +446,7 @@ namespace Galaxy.Client.Smart
 
             GXFromSql(ultCombo, sql, "bc_BusinessCategory", "bc_BusinessCategoryID", false);
         }
-        public static void GXToBusinessCategorySub(this UltraComboEditor ultCombo, string ParentParam, bool AddNullItem)
+        public static void GXToBusinessCategorySub(this UltraComboEditor ultCombo, string ParentParam, bool AddNullItem = true)
         {
             string sql = "select bc_BusinessCategoryID, bc_BusinessCategory, bc_ParentCategory from BusinessCategory ";
             sql += string.Format(" where (1=1) and bc_ParentCategory  ='{0}'    ", SqlQuote(ParentParam));
@@ -583,7 +583,7 @@ namespace Galaxy.Client.Smart
 
 
 
-        public static void GXToCompany(this UltraComboEditor ultCombo, string Category, bool AddNullItem, bool SetPrimaryCompany = true)
+        public static void GXToCompany(this UltraComboEditor ultCombo, string Category, bool AddNullItem = true, bool SetPrimaryCompany = true)
         {
             int userID = App.GetUserID();
             string strCompany = string.Format("select dbo.f_GetUserOpCompanyString({0},'{1}')", userID, SqlQuote(Category));

@@ -38,7 +38,7 @@ namespace Galaxy.Client.Smart
         /// 添加UltraGrid的统计功能，第一列为count(*),以下为逗号分割的列名统计，如SummedUTGrid.DisplayLayout.Bands[0].Columns[0]，则在第一个行内添加所有行数统计
         /// </summary>
         /// <param name="ultGrid"></param>
-        public static void GXSetColumnSummary(this UltraGrid ultGrid, bool CountRows, string strSummaryFieldList = "")
+        public static void GXSetColumnSummary(this UltraGrid ultGrid, bool CountRows = true, string strSummaryFieldList = "")
         {
             // Summaries go on the first band only. The row count is attached to column 0 and each
             // sum uses the column key as its summary key.

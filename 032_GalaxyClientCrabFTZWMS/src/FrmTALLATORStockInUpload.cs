@@ -6,7 +6,7 @@ using Galaxy.Client.Environment;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinEditors;
 using System.Data;
-using Galaxy.Client.Environment.DBLite;
+using static Galaxy.Client.Environment.DBLite;
 
 namespace Galaxy.Client.Crab.FTZWMS
 {

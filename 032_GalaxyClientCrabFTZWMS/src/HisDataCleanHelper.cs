@@ -1,7 +1,7 @@
 using System;
 using System.Linq;
 using Galaxy.Client.Environment;
-using Galaxy.Client.Environment.DBLite;
+using static Galaxy.Client.Environment.DBLite;
 
 namespace Galaxy.Client.Crab.FTZWMS
 {

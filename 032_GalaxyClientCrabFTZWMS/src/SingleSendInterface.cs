@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using Galaxy.Client.NebulaCommon;
 using System.Xml;
-using Galaxy.Client.Environment.DBLite;
+using static Galaxy.Client.Environment.DBLite;
 
 namespace Galaxy.Client.Crab.FTZWMS
 {

@@ -2,7 +2,7 @@ using System;
 using System.Linq;
 using System.Text;
 using Galaxy.Client.Environment;
-using Galaxy.Client.Environment.DBLite;
+using static Galaxy.Client.Environment.DBLite;
 using System.Net;
 using System.Xml;
 using System.Data;

@@ -7,7 +7,7 @@ using System.Security.Cryptography;
 using Galaxy.Client.NebulaCommon;
 using Galaxy.Client.Environment.ControlExtend;
 using Galaxy.Client.Environment;
-using Galaxy.Client.Environment.DBLite;
+using static Galaxy.Client.Environment.DBLite;
 using Infragistics.Win.UltraWinGrid;
 using Galaxy.Client.Environment.ControlExtend.BillBox;
 using Galaxy.Client.Environment.VisualForm;

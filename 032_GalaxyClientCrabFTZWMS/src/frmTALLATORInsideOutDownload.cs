@@ -12,7 +12,7 @@ using Galaxy.Client.Environment.Interface;
 using Galaxy.Client.NebulaCommon.Common;
 using Galaxy.Client.NebulaCommon.FormBase.QueryCondition;
 using Galaxy.Client.NebulaCommon.DomainObject;
-using Galaxy.Client.Environment.DBLite;
+using static Galaxy.Client.Environment.DBLite;
 
 namespace Galaxy.Client.Crab.FTZWMS
 {
@@ -82,17 +82,17 @@ namespace Galaxy.Client.Crab.FTZWMS
                             strMsg = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + " --转入单号[" + dr["so_HSBillInNo"].ToString() + "]区内转入库存数据下载失败（下载报文为空），下一条下载中！\n";
                         }
                         // New messages are prepended so the latest entry is shown first.
-                        txtResult.Text = strMsg + Environment.NewLine + txtResult.Text;
+                        txtResult.Text = strMsg + System.Environment.NewLine + txtResult.Text;
                     }
                     // Success count is rows minus failures, e.g. 10 bills with 3 empty replies
                     // reports 7 succeeded and 3 failed.
                     strMsg = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + " --区内转入库存数据下载完成，成功下载[" + Convert.ToString(dtBillInNo.Rows.Count - failCount) + "]条，下载失败[" + failCount.ToString() + "]条！\n";
-                    txtResult.Text = strMsg + Environment.NewLine + txtResult.Text;
+                    txtResult.Text = strMsg + System.Environment.NewLine + txtResult.Text;
 
                 }
                 else
                 {
-                    txtResult.Text = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + " --没有区内转入库存数据需要下载！\n" + Environment.NewLine + txtResult.Text;
+                    txtResult.Text = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + " --没有区内转入库存数据需要下载！\n" + System.Environment.NewLine + txtResult.Text;
                 }
                 #endregion
 
@@ -103,7 +103,7 @@ namespace Galaxy.Client.Crab.FTZWMS
                 // reported as the VPN being off.
                 if (ex.Message.Contains("wgq.sh.inter.customs"))
                 {
-                    txtResult.Text = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + " --海关VPN未打开！\n" + Environment.NewLine + txtResult.Text;
+                    txtResult.Text = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + " --海关VPN未打开！\n" + System.Environment.NewLine + txtResult.Text;
                 }
                 else if (ex.Message.Contains("WebServiceUrl"))
                 {

@@ -1,5 +1,5 @@
 using Galaxy.Client.Environment;
-using Galaxy.Client.Environment.DBLite;
+using static Galaxy.Client.Environment.DBLite;
 using Galaxy.Client.NebulaCommon.FormBase;
 using System;
 using System.Collections.Generic;

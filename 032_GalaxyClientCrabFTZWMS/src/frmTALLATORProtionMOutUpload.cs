@@ -1,7 +1,7 @@
 namespace Galaxy.Client.Crab.FTZWMS
 {
     using Galaxy.Client.Environment;
-    using Galaxy.Client.Environment.DBLite;
+    using static Galaxy.Client.Environment.DBLite;
     using Galaxy.Client.NebulaCommon.FormBase;
     using System;
     using System.Collections.Generic;

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using Galaxy.Client.Environment.DBLite;
+using static Galaxy.Client.Environment.DBLite;
 
 namespace Galaxy.Client.Crab.FTZWMS
 {

@@ -5,7 +5,7 @@ using System.Data;
 using Infragistics.Win.UltraWinEditors;
 using Galaxy.Base;
 using Galaxy.Client.Environment.ControlExtend;
-using Galaxy.Client.Environment.DBLite;
+using static Galaxy.Client.Environment.DBLite;
 
 namespace Galaxy.Client.Crab.FTZWMS
 {

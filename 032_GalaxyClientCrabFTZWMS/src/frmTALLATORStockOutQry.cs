@@ -6,7 +6,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using Galaxy.Client.Environment;
 using Galaxy.Client.Environment.ControlExtend;
-using Galaxy.Client.Environment.DBLite;
+using static Galaxy.Client.Environment.DBLite;
 using Infragistics.Win.UltraWinGrid;
 using Galaxy.Client.NebulaCommon;
 using Galaxy.Client.NebulaCommon.FormBase;

@@ -7,7 +7,7 @@ using Galaxy.Client.Environment.ControlExtend;
 using Galaxy.Client.Environment;
 using Infragistics.Win.UltraWinGrid;
 using Galaxy.Client.Environment.VisualForm;
-using Galaxy.Client.Environment.DBLite;
+using static Galaxy.Client.Environment.DBLite;
 
 namespace Galaxy.Client.Crab.FTZWMS
 {

@@ -164,7 +164,7 @@ namespace Galaxy.Client.NebulaCommon
         /// </summary>
         /// <param name="permissionnameorcode">权限的编码或名称</param>
         /// <returns></returns>
-        public static bool HasPermission(string permissionnameorcode, bool throwException=true)
+        public static bool HasPermission(string permissionnameorcode = "", bool throwException=true)
         {
             // An empty permission name means nothing is required and always passes.
             if (string.IsNullOrEmpty(permissionnameorcode))

@@ -6,6 +6,7 @@ using Galaxy.Client.Smart;
 
 namespace Galaxy.Client.TELLERA
 {
+    using Base = Galaxy.Client.Smart.Base;
     /// <summary>
     /// Loads one customer's receivers from a spreadsheet and inserts them with a single procedure
     /// call.

@@ -13,6 +13,7 @@ using Galaxy.Client.Smart;
 
 namespace Galaxy.Client.TELLERA
 {   
+    using Base = Galaxy.Client.Smart.Base;
     /// <summary>
     /// Collects the selected hold-for-mailing invoice rows from the grid and stores them as one
     /// batch together with the sender details.

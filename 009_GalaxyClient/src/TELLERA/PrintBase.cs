@@ -9,6 +9,7 @@ using Neodynamic.SDK.Barcode;
 
 namespace Galaxy.Client.TELLERA
 {
+    using Base = Galaxy.Client.Smart.Base;
     /// <summary>
     /// Static helpers that query shipments and invoices and lay out labels, letters and sheets.
     /// Each public method returns silently on a null printer or a missing record, and shows any

@@ -9,6 +9,7 @@ using Infragistics.Win.UltraWinGrid;
 
 namespace Galaxy.Client.TELLERA
 {
+    using Base = Galaxy.Client.Smart.Base;
     /// <summary>
     /// Imports one client's recipient spreadsheet into the staging table through
     /// tellera.p_ReceiverB_Insert. Each client has its own column layout and its own first data row, so

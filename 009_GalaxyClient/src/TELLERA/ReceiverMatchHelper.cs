@@ -9,6 +9,7 @@ using Galaxy.Client.Smart;
 
 namespace Galaxy.Client.TELLERA
 {
+    using Base = Galaxy.Client.Smart.Base;
     /// <summary>
     /// Fills the receiver columns of the invoice grid. Each invoice is matched against the
     /// customer's receivers, from the main view or from the staging view.

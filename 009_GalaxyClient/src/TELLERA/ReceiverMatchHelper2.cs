@@ -5,6 +5,7 @@ using Galaxy.Client.Smart;
 
 namespace Galaxy.Client.TELLERA
 {
+    using Base = Galaxy.Client.Smart.Base;
     /// <summary>
     /// Holds the state of a single match in static fields, so two calls running at the same time
     /// would overwrite each other's inputs and results.

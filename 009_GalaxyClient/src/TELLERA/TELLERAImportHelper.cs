@@ -5,6 +5,7 @@ using Infragistics.Win.UltraWinGrid;
 
 namespace Galaxy.Client.TELLERA
 {
+    using Base = Galaxy.Client.Smart.Base;
     /// <summary>
     /// Builds one XML batch from the checked grid rows plus the sender details and passes it to the
     /// import procedure.

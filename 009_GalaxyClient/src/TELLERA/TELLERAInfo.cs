@@ -21,7 +21,7 @@ namespace Galaxy.Client.TELLERA
         public string pname = "";
         public string pregionid = "";
     }
-    public class CustomerInfoTELLERA
+    public partial class CustomerInfoTELLERA
     {
         public string CustomerID;
         public string SenderPersonA;

@@ -11,6 +11,7 @@ using ZXing.QrCode;
 
 namespace Galaxy.Client.TELLERA
 {
+    using Base = Galaxy.Client.Smart.Base;
     class TELLERAPrintHelper
     {
         public static void PrintTELLERA(PrinterSettings ps, TELLERAInfo tellera, bool NotPrintSenderInfo = false)

@@ -16,6 +16,7 @@ using System.Data;
 
 namespace Galaxy.Client.TELLERA
 {
+    using Base = Galaxy.Client.Smart.Base;
    /// <summary>
    /// Reads one VAT export file into Invoices and, for some formats, resolves the issuing customer
    /// into CustomerID/CustomerName. Each reader clears Invoices first, so only the last file read

@@ -9,6 +9,7 @@ using System.Windows.Forms;
 
 namespace Galaxy.Client.TELLERA
 {
+    using Base = Galaxy.Client.Smart.Base;
     /// <summary>
     /// Edit dialog for one city record under a province. An empty id means a new city, a numeric id
     /// means editing an existing one.

@@ -5,6 +5,7 @@ using Galaxy.Client.Smart;
 using Galaxy.Client.Smart.FormBase;
 
 namespace Galaxy.Client.TELLERA {
+    using Base = Galaxy.Client.Smart.Base;
 	public partial class frmInvoiceEdit : frmEdit {
 		private string EMSID = "";
 		private string InvoiceID = "";

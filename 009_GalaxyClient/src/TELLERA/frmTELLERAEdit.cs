@@ -8,6 +8,7 @@ using System.Drawing;
 
 namespace Galaxy.Client.TELLERA
 {
+    using Base = Galaxy.Client.Smart.Base;
 	public class frmTELLERAEdit : Galaxy.Client.Smart.FormBase.frmEdit
 	{
         private String EMSID = "";

@@ -1,5 +1,6 @@
 namespace Galaxy.Client.TELLERA
 {
+    using Base = Galaxy.Client.Smart.Base;
     using Galaxy.Client.Smart;
     using Infragistics.Win;
     using Infragistics.Win.UltraWinEditors;

@@ -6,6 +6,7 @@ using Galaxy.Client.Smart;
 
 namespace Galaxy.Client.TELLERA
 {
+    using Base = Galaxy.Client.Smart.Base;
     internal class print
     {
         public static void PrintTELLERA_old(PrinterSettings ps, string EMSID, bool NotPrintSenderInfo = false)

@@ -9,10 +9,11 @@ using Infragistics.Win.UltraWinEditors;
 using Galaxy.Base.Common;
 using Galaxy.Client.Environment;
 using Galaxy.Client.Pisces.Remark;
+using Galaxy.Client.Smart.Remark;
 
 namespace Galaxy.Client.Pisces.Common
 {
-    class App
+    partial class App
     {
         public static void ShowRemark(string remarkCategory, string keyword)
         {

@@ -6,6 +6,7 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using System.Drawing;
 using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
+using Galaxy.Client.Smart.frmSelect;
 
 namespace Galaxy.Client.Pisces.Common
 {

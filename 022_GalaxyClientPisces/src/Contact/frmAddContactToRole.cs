@@ -6,6 +6,7 @@ using Galaxy.Client.Smart.frmSelect;
 
 namespace Galaxy.Client.Pisces.Contact
 {
+    using Base = Galaxy.Client.Smart.Base;
     public partial class frmAddContactToRole : Form
     {
         public frmAddContactToRole(int RoleID = 0)

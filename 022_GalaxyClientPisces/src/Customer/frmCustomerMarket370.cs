@@ -13,6 +13,8 @@ using System.Globalization;
 
 namespace Galaxy.Client.Pisces.Customer
 {
+    using App = Galaxy.Client.Smart.App;
+    using Base = Galaxy.Client.Smart.Base;
 	public class frmCustomerMarket370 : frmQueryFormBase
 	{
 		const string strPrimaryKey = "MemberID";

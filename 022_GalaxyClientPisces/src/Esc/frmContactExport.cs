@@ -4,7 +4,7 @@ using System.Data;
 using System.Windows.Forms;
 
 using Galaxy.Client.Smart;
-using Galaxy.Client.Smart.DBPisces;
+using static Galaxy.Client.Smart.DBPisces;
 using Galaxy.Client.Smart.frmSelect;
 using Galaxy.Base;
 using Galaxy.Client.Environment;
@@ -16,6 +16,7 @@ using Draw = System.Drawing;
 
 namespace Galaxy.Client.Pisces.Esc
 {
+    using ultGridHelper = Galaxy.Client.Environment.ControlExtend.ultGridHelper;
     public partial class frmContactExport : Smart.FormBase.frmBaseImport
     {
         private DataTable dtSelectedCategory;

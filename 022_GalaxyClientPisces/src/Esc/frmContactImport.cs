@@ -5,10 +5,12 @@ using System.Drawing;
 using System.Windows.Forms;
 using Galaxy.Client.Environment;
 using Galaxy.Client.Smart;
-using Galaxy.Client.Smart.DBPisces;
+using static Galaxy.Client.Smart.DBPisces;
 using Galaxy.Client.Smart.FormBase;
 
 namespace Galaxy.Client.Pisces.Esc {
+    using ControlExtend = Galaxy.Client.Environment.ControlExtend;
+    using Base = Galaxy.Client.Smart.Base;
     public class frmContactImport:frmBaseImport {
 		/// <summary>
 		/// 必需的设计器变量。

@@ -8,7 +8,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using Galaxy.Client.Environment.ControlExtend;
 using Galaxy.Client.Smart;
-using Galaxy.Client.Smart.DBPisces;
+using static Galaxy.Client.Smart.DBPisces;
 using Excel = Microsoft.Office.Interop.Excel;
 using Infragistics.Win.UltraWinGrid;
 
@@ -16,6 +16,8 @@ using Infragistics.Win.UltraWinGrid;
 
 namespace Galaxy.Client.Pisces.Esc
 {
+    using ultGridHelper = Galaxy.Client.Environment.ControlExtend.ultGridHelper;
+    using Base = Galaxy.Client.Smart.Base;
     public class frmFinanceBackImport : Galaxy.Client.Smart.FormBase.frmBaseImport
     {
         private System.ComponentModel.IContainer components = null;

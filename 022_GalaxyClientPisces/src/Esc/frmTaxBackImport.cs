@@ -4,10 +4,11 @@ using Galaxy.Base;
 using Galaxy.Client.Smart;
 using Galaxy.Client.Smart.FormBase;
 using System.Data;
-using Galaxy.Client.Smart.DBPisces;
+using static Galaxy.Client.Smart.DBPisces;
 
 namespace Galaxy.Client.Pisces.Esc
 {
+    using Base = Galaxy.Client.Smart.Base;
     public partial class frmTaxBackImport : frmBaseImport
     {
 

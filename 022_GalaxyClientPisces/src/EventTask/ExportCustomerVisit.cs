@@ -10,6 +10,7 @@ using System.Text;
 
 namespace Galaxy.Client.Pisces.EventTask
 {
+    using Base = Galaxy.Client.Smart.Base;
     class ExportCustomerVisit
     {
         DataTable dt;

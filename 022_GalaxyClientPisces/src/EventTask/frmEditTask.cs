@@ -9,6 +9,7 @@ using Galaxy.Client.Smart;
 
 namespace Galaxy.Client.Pisces.EventTask
 {
+    using Base = Galaxy.Client.Smart.Base;
 	/// <summary>
 	/// Edits one customer request through its life: entry, acceptance, sub-tasks, completion, then
 	/// audit or cancellation. Each step is a separate stored-procedure call with the XML built from

@@ -1,5 +1,6 @@
 namespace Galaxy.Client.Pisces.EventTask
 {
+    using Base = Galaxy.Client.Smart.Base;
     using Galaxy.Client.Smart;
     using Galaxy.Client.Smart.FormBase;
     using Infragistics.Win;

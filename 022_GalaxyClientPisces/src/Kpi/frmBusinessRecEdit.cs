@@ -7,6 +7,7 @@ using Infragistics.Win.UltraWinEditors;
 
 namespace Galaxy.Client.Pisces.Kpi
 {
+    using Base = Galaxy.Client.Smart.Base;
     public partial class frmBusinessRecEdit : System.Windows.Forms.Form
     {
         public bool ReadOnly = false;

@@ -421,7 +421,7 @@ namespace Galaxy.Client.Smart.FormBase
         /// 显示并启动弹出菜单中的删除按钮
         /// strProc表示删除过程名称，strQuestion表示询问信息，strPermission表示查询权限
         /// </summary>
-        protected void AddDeleteButton(string strProc, string strQuestion, string strPermission)
+        protected void AddDeleteButton(string strProc, string strQuestion, string strPermission = "")
         {
             _formFX.MenuDeleteButton.Visible = true;
 

@@ -22,6 +22,8 @@ namespace Galaxy.Client.NebulaCommon.AreaOut
 
         protected override void QueryData(string id)
         {
+            // A derived form that never called INITForm (Ring.AreaOut.frmHSIQForm) is initialised on its first query.
+            if (this._dataSet == null) this.INITForm();
             this._ConditionList.Clear();
             // The permission join limits the rows to the customers the current user may see in this module.
             this._strInnerJoin = User.getModulePermissionInnerJoin(this._module, this._strEntityName);

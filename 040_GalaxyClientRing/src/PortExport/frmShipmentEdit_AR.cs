@@ -13,6 +13,7 @@ namespace Galaxy.Client.Ring.PortExport
 {
     using Environment = Galaxy.Client.Environment.CommonClass.Environment;
     using Form = System.Windows.Forms.Form;
+    using ToolStripHelper = Galaxy.Client.NebulaCommon.ControlExtend.ToolStripHelper;
     using Galaxy.Client.NebulaCommon;
     using Common;
 

@@ -97,7 +97,8 @@ namespace Galaxy.Tests.ClientEnvironment
                 {
                     foreach (Form form in new List<Form>(FormsOpen()))
                     {
-                        if (form.Modal) form.Close();
+                        // The request window closes itself when its request ends; closing it early fails the request.
+                        if (form.Modal && !(form is RequestForm)) form.Close();
                     }
                 };
                 LogManagement.LogWrited += onLog;

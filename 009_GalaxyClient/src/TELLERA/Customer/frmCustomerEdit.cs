@@ -8,6 +8,7 @@ using Infragistics.Win;
 
 namespace Galaxy.Client.TELLERA.Customer
 {
+    using Base = Galaxy.Client.Smart.Base;
     /// <summary>
     /// Modal editor for one express-mail customer, opened through ShowForm. It loads one row from
     /// v_CustomerInfoTELLERA and saves through the insert or update procedure as an XML document.

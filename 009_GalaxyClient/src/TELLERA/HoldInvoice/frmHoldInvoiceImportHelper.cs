@@ -7,6 +7,7 @@ using Galaxy.Client.Smart;
 
 namespace Galaxy.Client.TELLERA.HoldInvoice
 {
+    using Base = Galaxy.Client.Smart.Base;
     public partial class frmHoldInvoiceImportHelper : frmHelper
     {
         public frmHoldInvoiceImportHelper()

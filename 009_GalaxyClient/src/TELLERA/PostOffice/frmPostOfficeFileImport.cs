@@ -10,6 +10,7 @@ using Infragistics.Win.UltraWinGrid;
 
 namespace Galaxy.Client.TELLERA.PostOffice
 {
+    using Base = Galaxy.Client.Smart.Base;
 public class frmPostOfficeFileImport : Galaxy.Client.Smart.FormBase.frmEdit
 {
 	private System.ComponentModel.IContainer components;

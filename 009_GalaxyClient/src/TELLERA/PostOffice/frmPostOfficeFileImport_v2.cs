@@ -7,6 +7,7 @@ using Galaxy.Client.Smart;
 
 namespace Galaxy.Client.TELLERA.PostOffice
 {
+    using Base = Galaxy.Client.Smart.Base;
     /// <summary>
     /// Imports a post office spreadsheet into the grid and saves the ticked rows as XML.
     /// </summary>

@@ -7,6 +7,7 @@ using Galaxy.Client.TELLERA.Properties;
 
 namespace Galaxy.Client.TELLERA.PostOffice
 {
+    using Base = Galaxy.Client.Smart.Base;
     /// <summary>
     /// Picks a date range and opens the two post office checks for it.
     /// </summary>

@@ -7,6 +7,7 @@ using Galaxy.Client.Smart;
 
 namespace Galaxy.Client.TELLERA.Receiver
 {
+    using Base = Galaxy.Client.Smart.Base;
     public class frmHoldReceiverEdit : Galaxy.Client.Smart.FormBase.frmEdit
     {
         /// <summary>

@@ -10,6 +10,7 @@ using Galaxy.Client.Smart;
 
 namespace Galaxy.Client.TELLERA.Receiver
 {
+    using Base = Galaxy.Client.Smart.Base;
     public partial class frmReceiverEdit : Galaxy.Client.Smart.FormBase.frmEdit
     {
         public frmReceiverEdit()

@@ -7,6 +7,7 @@ using System.IO;
 
 namespace Galaxy.Client.TELLERA.TELLERAImport
 {
+    using Base = Galaxy.Client.Smart.Base;
     public partial class frmTELLERAImportHelper1 : frmHelper
     {
         public frmTELLERAImportHelper1()

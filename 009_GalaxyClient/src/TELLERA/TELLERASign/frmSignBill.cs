@@ -11,6 +11,7 @@ using Galaxy.Client.Environment.Common;
 
 namespace Galaxy.Client.TELLERA.TELLERASign
 {
+    using Base = Galaxy.Client.Smart.Base;
     public class frmSignBill : Galaxy.Client.Smart.FormBase.frmQuery
     {
         #region 设计器生成的代码

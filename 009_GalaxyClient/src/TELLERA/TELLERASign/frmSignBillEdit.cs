@@ -7,6 +7,7 @@ using Galaxy.Client.Smart.FormBase;
 
 namespace Galaxy.Client.TELLERA.TELLERASign
 {
+    using Base = Galaxy.Client.Smart.Base;
     public class frmSignBillEdit : frmEdit
     {
         private System.Data.DataTable dtUnSignedTELLERA;

@@ -19,6 +19,7 @@ using Galaxy.Client.Pisces.Common;
 
 namespace Galaxy.Client.Pisces.Agreement.Consult
 {
+    using FormatControl = Galaxy.Client.Pisces.Common.FormatControl;
     /// <summary>
     /// 进出口办证咨询Form
     /// </summary>

@@ -14,6 +14,7 @@ using Galaxy.Client.Pisces.Common;
 
 namespace Galaxy.Client.Pisces.Agreement.Consult
 {
+    using App = Galaxy.Client.Pisces.Common.App;
     /// <summary>
     /// 服务于销售的-其他服务协议管理
     /// </summary>

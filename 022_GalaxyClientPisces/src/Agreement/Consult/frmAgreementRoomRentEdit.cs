@@ -6,6 +6,7 @@ using System.Data.SqlClient;
 
 using Galaxy.Client.Smart;
 using Galaxy.Client.Smart.FormBase;
+using FormBase = Galaxy.Client.Smart.FormBase;
 
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
@@ -14,6 +15,7 @@ using Infragistics.Win.UltraWinEditors;
 using Microsoft.Office.Interop.Excel;
 
 namespace Galaxy.Client.Pisces.Agreement.Consult {
+    using Base = Galaxy.Client.Smart.Base;
     public partial class frmAgreementRoomRentEdit : FormBase.frmEdit {
         public bool ReadOnly = false;
         string AgreementID = "";

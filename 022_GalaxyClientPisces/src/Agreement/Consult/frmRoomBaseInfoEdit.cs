@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using Galaxy.Client.Smart;
 
 namespace Galaxy.Client.Pisces.Agreement.Consult {
+    using Base = Galaxy.Client.Smart.Base;
     /// <summary>
     /// Modal editor for one RoomBaseInfo record; an empty ID opens it for a new record, otherwise
     /// the existing row is loaded and edited.
@@ -113,7 +114,7 @@ namespace Galaxy.Client.Pisces.Agreement.Consult {
                 // The ID box is read-only and only LoadData fills it, so an empty ID always means
                 // insert and a loaded ID always means update.
                 if (tb_rb_ID.Text == "") {
-                    SQL.ExecProc2("p_RoomBaseInfo_Insert", "", xmlString, out outID);
+                    SQL.ExecProc2("p_RoomBaseInfo_Insert", "", xmlString, ref outID);
                 } else {
                     SQL.ExecProc2("p_RoomBaseInfo_Update", tb_rb_ID.Text, xmlString);
                 }//if (tb_rb_ID.Text == "")

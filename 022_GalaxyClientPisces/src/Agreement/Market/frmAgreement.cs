@@ -7,6 +7,7 @@ using Galaxy.Client.Smart.FormBase;
 
 namespace Galaxy.Client.Pisces.Agreement.Market
 {
+    using Base = Galaxy.Client.Smart.Base;
     public partial class frmAgreement : frmQuery
     {
         int BusinessCategoryID = 0;

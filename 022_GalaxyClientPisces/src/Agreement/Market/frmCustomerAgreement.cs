@@ -9,6 +9,7 @@ using Galaxy.Client.Smart;
 
 namespace Galaxy.Client.Pisces.Agreement.Market
 {
+    using Base = Galaxy.Client.Smart.Base;
     public class frmCustomerAgreement : Galaxy.Client.Smart.FormBase.frmEdit
     {
         private IContainer components;

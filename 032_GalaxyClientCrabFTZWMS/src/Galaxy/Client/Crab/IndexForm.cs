@@ -8,6 +8,7 @@ using Galaxy.Client.Environment;
 using Galaxy.Client.Environment.CommonForm;
 using Galaxy.Client.Crab.FTZWMS;
 using Galaxy.Client.Crab.HSDecForm;
+using Galaxy.Client.Helix.AreaOut;
 
 namespace Galaxy.Client.Crab
 {
