@@ -143,7 +143,9 @@ namespace Galaxy.Client.Environment
         /// <summary>基础用户</summary>
         BaseUser = 300,
         /// <summary>普通用户</summary>
-        NormalUser = 200
+        NormalUser = 200,
+        /// <summary>供应商（如指定报关行的用户）</summary>
+        供应商 = 400
     }
 
  

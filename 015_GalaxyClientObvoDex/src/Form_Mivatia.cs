@@ -18,6 +18,7 @@ using System.Drawing;
 
 namespace Galaxy.Client.ObvoDex
 {
+    using Base = Galaxy.Client.Smart.Base;
     /// <summary>
     /// Screen for the Mivatia item-number/HS-code catalogue. Pairs stored with BillID -1 form the
     /// catalogue shown in the grid. The buttons write codes into an invoice workbook and import
@@ -478,7 +479,7 @@ namespace Galaxy.Client.ObvoDex
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message + Environment.NewLine + worksheetname);
+                MessageBox.Show(ex.Message + System.Environment.NewLine + worksheetname);
             }
         }
 

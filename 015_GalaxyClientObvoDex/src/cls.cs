@@ -16,6 +16,7 @@ using Excel = Microsoft.Office.Interop.Excel;
 
 namespace Galaxy.Client.ObvoDex
 {
+    using Base = Galaxy.Client.Smart.Base;
     /// <summary>
     /// Static helpers shared by the forms: cross-thread control reads, print preview, Excel
     /// formatting, list filling, XML field updates, grid totals and dictionary translation.

@@ -192,7 +192,7 @@ namespace Galaxy.Client.Environment.ControlExtend
         /// <param name="ultGrid">表格</param>
         /// <param name="strFieldList">多个列名用逗号分格开</param>
         /// <Createdate>2013年10月8日 17:55:58</Createdate>
-        public static void EXSetColumnDateTime(this UltraGrid ultGrid, string strFieldList)
+        public static void EXSetColumnDateTime(this UltraGrid ultGrid, string strFieldList = "")
         {
             if (strFieldList.Trim() == String.Empty)
             {

@@ -5,7 +5,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using Galaxy.Client.Smart;
-using Galaxy.Client.Smart.DBPisces;
+using static Galaxy.Client.Smart.DBPisces;
 using Galaxy.Client.Smart.FormBase;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
@@ -13,6 +13,8 @@ using Infragistics.Win.UltraWinGrid;
 using Galaxy.Client.Environment;
 namespace Galaxy.Client.ObvoDex.FENDAZO
 {
+    using Base = Galaxy.Client.Smart.Base;
+    using EnumUserType = Galaxy.Client.Environment.UserType;
     public class Form_KPI : frmQuery
     {
         ultDateHelper.DateTimeHelper _dthelper;
@@ -104,7 +106,7 @@ namespace Galaxy.Client.ObvoDex.FENDAZO
             if (e.Cell.Column.Key == "附言")
             {
                 int intC = 0;
-                App.ShowRemark(_strRemarkCategory, e.Cell.Row.Cells[_strPrimaryKey].Value.ToString(), ref intC);
+                App.ShowRemark(_strRemarkCategory, e.Cell.Row.Cells[_strPrimaryKey].Value.ToString(), out intC);
                 // A count above zero is written back to the cell and pushed to the data source,
                 // leaving the grid's remark count current.
                 if (intC > 0)

@@ -7,6 +7,7 @@ using Galaxy.Client.Smart;
 
 namespace Galaxy.Client.ObvoDex.FENDAZO
 {
+    using Base = Galaxy.Client.Smart.Base;
     public class Form_Shipment : Galaxy.Client.Smart.FormBase.frmQuery
     {
         private ultDateHelper.DateTimeHelper _dthelper;
@@ -283,7 +284,7 @@ namespace Galaxy.Client.ObvoDex.FENDAZO
                 int rc = 0;
                 // ShowRemark returns the remark count in rc. The cell is only updated when the
                 // count is above 0.
-                App.ShowRemark(this._strRemarkCategory, e.Cell.Row.Cells[_strPrimaryKey].Value.ToString(), ref rc);
+                App.ShowRemark(this._strRemarkCategory, e.Cell.Row.Cells[_strPrimaryKey].Value.ToString(), out rc);
                 if (rc > 0)
                 {
                     e.Cell.Value = rc;

@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinTabbedMdi;
-using Galaxy.DB;
+using static Galaxy.Client.Smart.DBPisces;
 
 namespace Galaxy.Client.ObvoDex.FENDAZO
 {

@@ -6,9 +6,11 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinEditors;
 using Galaxy.Client.Smart;
+using FormBase = Galaxy.Client.Smart.FormBase;
 
 namespace Galaxy.Client.ObvoDex.FENDAZO
 {
+    using Base = Galaxy.Client.Smart.Base;
     /// <summary>
     /// Lists sub-waybills with their clearance milestones. Date-range or single-ID lookup,
     /// immediate save of 分运单号, delete after confirmation.

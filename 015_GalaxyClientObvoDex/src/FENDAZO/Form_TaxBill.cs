@@ -8,6 +8,7 @@ using Infragistics.Win.UltraWinTabbedMdi;
 
 namespace Galaxy.Client.ObvoDex.FENDAZO
 {
+    using Base = Galaxy.Client.Smart.Base;
     public partial class Form_TaxBill : Galaxy.Client.Smart.FormBase.frmEdit
     {
         public Form_TaxBill(string fn)

@@ -1,7 +1,7 @@
 using Galaxy.Client.Environment;
 using Galaxy.Client.ObvoDex.Properties;
 using Galaxy.Client.Smart;
-using Galaxy.Client.Smart.DBPisces;
+using static Galaxy.Client.Smart.DBPisces;
 using Galaxy.Client.Smart.FormBase;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;

@@ -9,6 +9,7 @@ using Galaxy.Client.Environment;
 
 namespace Galaxy.Client.ObvoDex.Lanrobex
 {
+    using Base = Galaxy.Client.Smart.Base;
     /// <summary>
     /// Query screen for obvodex.Lanrobex_Out invoices. List holds one row per invoice, keyed by
     /// InvID. Detail holds the item lines, tied to List by Relation1, so the grid shows items under

@@ -1,7 +1,7 @@
 namespace Galaxy.Client.ObvoDex.Lanrobex
 {
     using Galaxy.Client.Smart;
-    using Galaxy.Client.Smart.DBPisces;
+    using static Galaxy.Client.Smart.DBPisces;
     using Galaxy.Client.Smart.FormBase;
     using Infragistics.Win;
     using Infragistics.Win.UltraWinGrid;

@@ -8,6 +8,7 @@ using Infragistics.Win;
 using System.IO;
 using Excel=Microsoft.Office.Interop.Excel;
 using Galaxy.Client.Environment;
+using FormBase = Galaxy.Client.Smart.FormBase;
 namespace Galaxy.Client.ObvoDex.WMS
 {
     public partial class Form_CustomsCheck : FormBase.frmQuery
