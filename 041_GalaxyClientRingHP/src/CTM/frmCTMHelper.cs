@@ -416,7 +416,7 @@ namespace Galaxy.Client.Ring_HP.CTM
                     default:
                         throw new Exception("进出口标识未指定！");
                 }
-                DBNebula.ExecInsertProc(sqlProc, sqlData, ref outID);
+                DBNebula.ExecInsertProc(sqlProc, sqlData, out outID);
                 // This closes the modal dialog with OK only after the insert call has returned.
                 this.DialogResult = DialogResult.OK;
             }

@@ -3,6 +3,7 @@ using System.Text;
 using System.Net;
 using System.IO;
 using System.Xml;
+using Galaxy.Client.Ring_Siemens.Common;
 
 namespace Galaxy.Client.Ring_HP.Common
 {

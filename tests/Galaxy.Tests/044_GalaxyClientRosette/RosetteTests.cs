@@ -1,0 +1,71 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using Galaxy.Client.Environment.Common;
+using Galaxy.Tests.ClientUserManagement;
+using Infragistics.Win.UltraWinGrid;
+using Xunit;
+using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
+
+namespace Galaxy.Tests.ClientRosette
+{
+    /// <summary>044's jobs through its own screens' code, on the NebulaCommon catalog and its seed
+    /// (db/NebulaCommon/3_seed_044.sql: the order 4401 out of the area entrusted to the agent 2016000044, the notes 4402 into
+    /// the area and 4403 out of it), as the administrator, who may see that customer and that agent.</summary>
+    [Collection("011 environment")]
+    public class RosetteTests : IClassFixture<AdministrationEnvironment>
+    {
+        /// <summary>The list's rows after its query.</summary>
+        private static DataRow[] Query(Form list, string strDataSet, string strTable)
+        {
+            Answering(DialogResult.OK, () => Call(list, "QueryData", ""));
+            return Field<DataSet>(list, strDataSet).Tables[strTable].Rows.Cast<DataRow>().ToArray();
+        }
+
+        /// <summary>Makes a row the list's active row and clicks an item of one of its drop-down buttons, answering Yes.</summary>
+        private static void Click(Form list, string strID, string strButton, string strItem)
+        {
+            UltraGrid grid = Field<UltraGrid>(list, "ultGrid");
+            grid.ActiveRow = grid.Rows.Cast<UltraGridRow>().Single(r => r.Cells["委托单ID"].Text == strID);
+            ToolStripDropDownButton button = Field<FormFX>(list, "_formFX").MenuBar.Items.OfType<ToolStripDropDownButton>().Single(b => b.Text == strButton);
+            ToolStripItem item = button.DropDownItems.Cast<ToolStripItem>().Single(i => i.Text == strItem);
+            Answering(DialogResult.Yes, () => item.PerformClick());
+        }
+
+        private static DataRow Order(Form list, string strID)
+        {
+            return Query(list, "dS", "v_Shipment_AreaOut_Agent").Single(r => r["委托单ID"].ToString() == strID);
+        }
+
+        [Fact]
+        public void TheAgentAcceptsAnOrderOutOfTheAreaAndCreatesItsAdviceNote()
+        {
+            Galaxy.Client.Rosette.AreaOut.frmShipment list = null;
+            Answering(DialogResult.OK, () => list = new Galaxy.Client.Rosette.AreaOut.frmShipment());
+            Assert.True(Order(list, "4401")["代理受理人"] is DBNull);
+            Click(list, "4401", "受理委托单", "受理");
+            Assert.Equal(1, Order(list, "4401")["代理受理人"]);
+            Click(list, "4401", "关务建议书", "生成关务建议书");
+            Assert.False(Order(list, "4401")["关务建议书创建时间"] is DBNull);
+            Click(list, "4401", "关务建议书", "撤销关务建议书");
+            Assert.True(Order(list, "4401")["关务建议书创建时间"] is DBNull);
+            Click(list, "4401", "受理委托单", "撤销受理");
+            Assert.True(Order(list, "4401")["代理受理人"] is DBNull);
+        }
+
+        [Fact]
+        public void EachAdviceNoteScreenListsTheAgentsNotesOfItsDirection()
+        {
+            Form areaIn = null, areaOut = null;
+            Answering(DialogResult.OK, () => areaIn = new Galaxy.Client.Rosette.AreaIn.frmHSIQForm());
+            Answering(DialogResult.OK, () => areaOut = new Galaxy.Client.Rosette.AreaOut.frmHSIQForm());
+            string[] inIDs = Query(areaIn, "_dataSet", "v_HSIQForm_AreaIn").Select(r => r["关务建议书ID"].ToString()).ToArray();
+            string[] outIDs = Query(areaOut, "_dataSet", "v_HSIQForm_AreaOut").Select(r => r["关务建议书ID"].ToString()).ToArray();
+            Assert.Contains("4402", inIDs);
+            Assert.DoesNotContain("4403", inIDs);
+            Assert.Contains("4403", outIDs);
+            Assert.DoesNotContain("4402", outIDs);
+        }
+    }
+}
