@@ -69,6 +69,8 @@ namespace Galaxy.Base.Common
                     return CreateDocument(strRootName, XML_DEFAULT_HEAD, strPrefix, strNamesapceURI);
                 case XmlHeadType.Unicode:
                     return CreateDocument(strRootName, XML_Unicode_HEAD, strPrefix, strNamesapceURI);
+                case XmlHeadType.None:
+                    return CreateDocument(strRootName, string.Empty, strPrefix, strNamesapceURI);
                 case XmlHeadType.UTF8:
                 case XmlHeadType.CTM:
                     return CreateDocument(strRootName, XML_UTF8_HEAD, strPrefix, strNamesapceURI);
@@ -848,7 +850,22 @@ namespace Galaxy.Base.Common
             /// <summary>
             /// 写编码声明 (the gb2312 declaration, as CreateDocument's default)
             /// </summary>
-            WriteEncoding
+            WriteEncoding,
+
+            /// <summary>
+            /// 不生成声明 (no declaration; the customs e-book messages of 029)
+            /// </summary>
+            None,
+
+            /// <summary>
+            /// 不生成 (the same as None)
+            /// </summary>
+            不生成 = None,
+
+            /// <summary>
+            /// UTF-8 (the same as UTF8)
+            /// </summary>
+            Utf8 = UTF8
         }
 
         #endregion 公有枚举

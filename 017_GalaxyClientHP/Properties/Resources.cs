@@ -1,0 +1,26 @@
+using System.IO;
+
+namespace Galaxy.Client.HP.Properties
+{
+    /// <summary>
+    /// The files 017 names, read from Resources/ that the project embeds (blank placeholders).
+    /// </summary>
+    internal class Resources
+    {
+        /// <summary>作业单模板（Excel）。</summary>
+        internal static byte[] 作业单 { get { return GetBytes("作业单.xls"); } }
+
+        /// <summary>出区单 MDB 模板。</summary>
+        internal static byte[] QYSJ { get { return GetBytes("QYSJ.mdb"); } }
+
+        private static byte[] GetBytes(string strName)
+        {
+            using (Stream s = typeof(Resources).Assembly.GetManifestResourceStream("Galaxy.Client.HP.Resources." + strName))
+            using (MemoryStream m = new MemoryStream())
+            {
+                s.CopyTo(m);
+                return m.ToArray();
+            }
+        }
+    }
+}

@@ -1,0 +1,48 @@
+using System;
+using System.Windows.Forms;
+using Galaxy.Client.Environment;
+
+namespace Galaxy.Client.HP
+{
+    /// <summary>
+    /// 报关单批量确认：one 内销进口海关条码 per line; 确认 sets 关务确认 (CustomCheck, CustomCheckTime) on those customs
+    /// bills through Ds.Update, keyed by Bar18A (the 内销进口海关条码 column of CustomBill).
+    /// </summary>
+    public class Form_CBill_Confirm : Form
+    {
+        private TextBox txtBars;
+        private Button btnOK;
+
+        public Form_CBill_Confirm()
+        {
+            this.Text = "报关单批量确认";
+            this.StartPosition = FormStartPosition.CenterParent;
+            this.Width = 360;
+            this.Height = 420;
+            txtBars = new TextBox { Multiline = true, ScrollBars = ScrollBars.Vertical, Dock = DockStyle.Fill };
+            btnOK = new Button { Text = "确认", Dock = DockStyle.Bottom };
+            btnOK.Click += new EventHandler(btnOK_Click);
+            this.Controls.Add(txtBars);
+            this.Controls.Add(btnOK);
+        }
+
+        private void btnOK_Click(object sender, EventArgs e)
+        {
+            Ds.Update update = new Ds.Update();
+            foreach (string s in txtBars.Lines)
+            {
+                if (s.Trim() == string.Empty)
+                    continue;
+                update._Update.AddUpdateRow("CustomBill", "Bar18A", s.Trim(), "CustomCheck", UserManagement.CurrentUser.UserId);
+                update._Update.AddUpdateRow("CustomBill", "Bar18A", s.Trim(), "CustomCheckTime", "SqldbNow");
+            }
+            if (update._Update.Rows.Count == 0)
+                return;
+            if (update.ExUpdate())
+            {
+                ApplicationManagement.ReportOk("确认完成！");
+                this.Close();
+            }
+        }
+    }
+}

@@ -1,0 +1,48 @@
+using System.Drawing;
+using System.IO;
+
+namespace Galaxy.Client.BRIDEVO.Properties
+{
+    /// <summary>
+    /// The images and file templates 029 names, read images from the PNG files under Resources/ that the project embeds
+    /// (blank placeholders).
+    /// </summary>
+    internal class Resources
+    {
+        internal static Bitmap MainIcon { get { return GetImage("MainIcon"); } }
+
+        // The file templates the code writes to disk (Excel forms, the QYSJ Access database) are not in the repo:
+        // each is an empty placeholder.
+        internal static byte[] QYSJ { get { return new byte[0]; } }
+
+        internal static byte[] 进口4700 { get { return new byte[0]; } }
+
+        internal static byte[] 进口5100 { get { return new byte[0]; } }
+
+        internal static byte[] 出口 { get { return new byte[0]; } }
+
+        internal static byte[] 内销 { get { return new byte[0]; } }
+
+        internal static byte[] 进口代理报关委托书 { get { return new byte[0]; } }
+
+        internal static byte[] 出口代理报关委托书 { get { return new byte[0]; } }
+
+        internal static byte[] 内销代理报关委托书 { get { return new byte[0]; } }
+
+        internal static byte[] 原产地证进口4700 { get { return new byte[0]; } }
+
+        internal static byte[] 原产地证进口5100 { get { return new byte[0]; } }
+
+        internal static byte[] 作业单 { get { return new byte[0]; } }
+
+        private static Bitmap GetImage(string strName)
+        {
+            // GDI+ needs the stream for the bitmap's whole life, so a copy is returned.
+            using (Stream s = typeof(Resources).Assembly.GetManifestResourceStream("Galaxy.Client.BRIDEVO.Resources." + strName + ".png"))
+            using (Bitmap b = new Bitmap(s))
+            {
+                return new Bitmap(b);
+            }
+        }
+    }
+}

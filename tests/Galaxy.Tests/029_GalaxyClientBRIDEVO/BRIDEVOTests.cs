@@ -1,0 +1,113 @@
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Galaxy.Client.BRIDEVO;
+using Galaxy.Client.Environment;
+using Galaxy.Tests.ClientUserManagement;
+using Xunit;
+using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
+
+namespace Galaxy.Tests.ClientBRIDEVO
+{
+    /// <summary>029's jobs through its own screens' code, on the BRIDEVO catalog (server stand-in Galaxy.Server.BRIDEVO).</summary>
+    [Collection("011 environment")]
+    public class BRIDEVOTests : IClassFixture<AdministrationEnvironment>
+    {
+        [Fact]
+        public void TheAddinRegistersTheMenuOfItsFourteenScreens()
+        {
+            new MainAddin().PrepareDataEnvironment();
+            try
+            {
+                GalaxyMenuItem[] items = MenuManagement.GetMenu(MainAddin.MenuName).SubMenuItems();
+                Assert.Equal(14, items.Length);
+                foreach (string command in items.Select(i => i.Command).Concat(new[] { new MainAddin().DefaultCommand }))
+                {
+                    string formName = command.Substring(command.IndexOf("formname=") + "formname=".Length);
+                    Assert.True(typeof(Form).IsAssignableFrom(typeof(MainAddin).Assembly.GetType(formName, true)));
+                }
+            }
+            finally
+            {
+                MenuManagement.UnRegisterMenu(MainAddin.MenuName);
+            }
+        }
+
+        private static void QueryAll(Galaxy.Client.Environment.Common.frmQueryFormBase form)
+        {
+            // An empty condition set, as the query dialog gives with no field filled: the screen adds its warehouse.
+            typeof(Galaxy.Client.Environment.Common.frmQueryFormBase).GetField("_strQueryCondition", BindingFlags.NonPublic | BindingFlags.Instance)
+                .SetValue(form, "<Conditions></Conditions>");
+            // The screen's own query (Form_Invoice has a second QueryData for one file).
+            form.GetType().GetMethod("QueryData", BindingFlags.NonPublic | BindingFlags.Instance, null, System.Type.EmptyTypes, null).Invoke(form, null);
+        }
+
+        [Fact]
+        public void TheAccountBookListsTheLoginWarehousesItemsWithTheirPartNumbers()
+        {
+            Form_Book form = new Form_Book();
+            QueryAll(form);
+            Galaxy.Client.BRIDEVO.Ds.Item item = Field<Galaxy.Client.BRIDEVO.Ds.Item>(form, "item");
+            Assert.Equal(new[] { 1, 2 }, item.v_帐册.Rows.Cast<DataRow>().Select(r => (int)r["项号编号"]).OrderBy(i => i));
+            Assert.Equal(new[] { "10000001", "10000002", "10000003" }, item.v_帐册料号明细.Rows.Cast<DataRow>().Select(r => (string)r["料号"]).OrderBy(s => s));
+        }
+
+        [Fact]
+        public void TheMCLogFindsTheExchangesOfTheLoginWarehouseOnly()
+        {
+            Form_MC_LOG form = new Form_MC_LOG();
+            // MC0002 is an exchange of another warehouse: reported as not found.
+            Answering(DialogResult.OK, () => Call(form, "QueryBills", new object[] { new[] { "MC编号", "MC0001", "MC0002" } }));
+            DataTable list = Field<Galaxy.Client.BRIDEVO.Ds.MC_LOG>(form, "mC_LOG").vi_MC_Log;
+            Assert.Equal(new[] { "E123456780001" }, list.Rows.Cast<DataRow>().Select(r => (string)r["FORM_E_No"]));
+        }
+
+        [Fact]
+        public void TheFormEListShowsTheApplicationsOfTheLoginWarehouseOnly()
+        {
+            Form_FORM_E_Balance form = new Form_FORM_E_Balance();
+            QueryAll(form);
+            DataTable list = Field<Galaxy.Client.BRIDEVO.Ds.FORM_E_Balance>(form, "fORM_E_Balance").vi_流动证明申请记录;
+            Assert.Equal(new[] { "E123456780001", "E123456780002" }, list.Rows.Cast<DataRow>().Select(r => (string)r["原产地证号"]).OrderBy(s => s));
+        }
+
+        [Fact]
+        public void TheCertificatesListShowsTheBalanceOfEachCertificateOfTheLoginWarehouse()
+        {
+            Form_Coo form = new Form_Coo();
+            QueryAll(form);
+            Galaxy.Client.BRIDEVO.Ds.Coo.vi_Coo_ReportDataTable list = Field<Galaxy.Client.BRIDEVO.Ds.Coo>(form, "coo").vi_Coo_Report;
+            Assert.Equal(2, list.Rows.Count);
+            Galaxy.Client.BRIDEVO.Ds.Coo.vi_Coo_ReportRow used = list.Single(r => r.原产地证号 == "E123456780001");
+            Assert.Equal(380m, used.结余数量);
+            Assert.Equal("上海报关行", used.备案单位);
+            // Nothing used yet counts as 0; an expired certificate shows 0 days left.
+            Galaxy.Client.BRIDEVO.Ds.Coo.vi_Coo_ReportRow unused = list.Single(r => r.原产地证号 == "E123456780002");
+            Assert.Equal(300m, unused.结余数量);
+            Assert.Equal(0, unused.有效期);
+        }
+
+        [Fact]
+        public void TheDISCUSListShowsTheLoginWarehousesFilesWithTheirBillsAndLines()
+        {
+            Form_Invoice form = null;
+            Answering(DialogResult.OK, () => { form = new Form_Invoice(); QueryAll(form); });
+            Galaxy.Client.BRIDEVO.Ds.Invoice invoice = Field<Galaxy.Client.BRIDEVO.Ds.Invoice>(form, "invoice");
+            Assert.Equal("INV0001", invoice.v_DISCUS.Single().发票号码);
+            Assert.Equal("BI0001", invoice.v_DISCUS_In_Out_Bill.Single().出入库单据号);
+            Assert.Equal(new[] { "10000001", "10000003" }, invoice.v_DISCUS_In_Out_Detail.Select(r => r.Article).OrderBy(a => a));
+            Assert.Equal("10000001", invoice.v_报关单一线Detail.Single().G_NAME);
+        }
+
+        [Fact]
+        public void TheDeclarationsListShowsTheLoginWarehousesDeclarationsWithTheirLines()
+        {
+            Form_CustomBill form = new Form_CustomBill();
+            QueryAll(form);
+            Galaxy.Client.BRIDEVO.Ds.CustomBill bills = Field<Galaxy.Client.BRIDEVO.Ds.CustomBill>(form, "customBill");
+            Assert.Equal("CSM0001", bills.v_报关单Head.Single().CSMID);
+            Assert.Equal(new[] { 1, 2 }, bills.v_报关单Detail.Select(r => (int)r["报关单明细号"]).OrderBy(i => i));
+        }
+    }
+}
