@@ -1,0 +1,117 @@
+// A stand-in for the missing server module Galaxy.Server.Pisces: its database helper and what its request methods share.
+using System;
+using System.Data.SqlClient;
+using Galaxy.Base.Common;
+using Galaxy.Server.Environment;
+
+namespace Galaxy.Server.Pisces
+{
+    /// <summary>
+    /// 027's RequestHelper on the Pisces catalog: a connection with a transaction, for the user of the request key.
+    /// </summary>
+    public class PiscesHelper : RequestHelper
+    {
+        public static PiscesHelper BeginWithTranscation(string strRequestKey)
+        {
+            PiscesHelper theHelper = new PiscesHelper(true);
+
+            theHelper.OpenTranscation();
+            theHelper.OpenRequestKey(strRequestKey);
+
+            return theHelper;
+        }
+
+        protected PiscesHelper(bool isOpenConnection) : base(isOpenConnection) { }
+
+        protected override string GetConnectionString()
+        {
+            return ConfigManagement.GetConfig("galaxy.server.pisces.connectstring", "");
+        }
+
+        /// <summary>
+        /// Runs one request in a transaction: the work gets the helper and the request's ValueHelper and returns the
+        /// response; an exception rolls back and is the failure.
+        /// </summary>
+        public static string Run(string strRequestKey, string strRequestData, Func<PiscesHelper, ValueHelper, string> work)
+        {
+            PiscesHelper dh = null;
+            try
+            {
+                dh = BeginWithTranscation(strRequestKey);
+
+                ValueHelper vhPara = new ValueHelper();
+                if (!string.IsNullOrEmpty(strRequestData) && strRequestData.TrimStart().StartsWith("<"))
+                {
+                    vhPara.LoadXml(strRequestData);
+                }
+
+                string strResponse = work(dh, vhPara);
+
+                RequestHelper.OkEnd(dh);
+
+                return strResponse;
+            }
+            catch (Exception e)
+            {
+                RequestHelper.FailEnd(dh);
+                return RequestHelper.ToResponseFail(e.Message);
+            }
+        }
+
+        /// <summary>The client's DataSet schema (dsXML), or an empty DataSet when it sent none.</summary>
+        public void InitClientDataSet(ValueHelper vhPara)
+        {
+            string strSchema = vhPara.GetValue("dsXML", "");
+            if (strSchema == "") NewDataSet(); else InitDataSet(strSchema);
+        }
+
+        /// <summary>A command with its parameters given as name, value pairs.</summary>
+        public SqlCommand Command(string strSQL, params object[] nameValues)
+        {
+            SqlCommand cmd = CreateCommand();
+            cmd.CommandText = strSQL;
+            for (int i = 0; i < nameValues.Length; i += 2)
+            {
+                cmd.Parameters.AddWithValue((string)nameValues[i], nameValues[i + 1] ?? DBNull.Value);
+            }
+            return cmd;
+        }
+
+        public int Execute(string strSQL, params object[] nameValues)
+        {
+            return Command(strSQL, nameValues).ExecuteNonQuery();
+        }
+
+        public object Scalar(string strSQL, params object[] nameValues)
+        {
+            return Command(strSQL, nameValues).ExecuteScalar();
+        }
+
+        /// <summary>
+        /// The client's query condition (ConditionCreator XML) and the screen's attached condition, joined to the fixed
+        /// one, as " where ..."; the condition is made by 027's ConditionSQLMaker.
+        /// </summary>
+        public static string Where(string strFixed, string strConditionXML, string strAddCondition)
+        {
+            ConditionSQLMaker maker = new ConditionSQLMaker();
+            maker.LoadXml(strConditionXML ?? "");
+            string strSQL = strFixed;
+
+            foreach (string strPart in new[] { maker.CreateSQL(""), strAddCondition ?? "" })
+            {
+                if (strPart.Trim() != "")
+                {
+                    strSQL = strSQL == "" ? strPart : strSQL + " and " + strPart;
+                }
+            }
+
+            return strSQL == "" ? "" : " where " + strSQL;
+        }
+
+        /// <summary>An empty text is NULL.</summary>
+        public static object Text(string strValue)
+        {
+            return string.IsNullOrEmpty(strValue) ? (object)DBNull.Value : strValue;
+        }
+    }
+}
