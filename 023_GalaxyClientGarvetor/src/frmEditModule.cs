@@ -7,6 +7,7 @@ using Galaxy.Client.Smart;
 using Galaxy.Client.Smart.FormBase;
 namespace Galaxy.Client.Garvetor
 {
+    using Base = Galaxy.Client.Smart.Base;
 	/// <summary>
 	/// Summary description for frmEdit.
 	/// </summary>

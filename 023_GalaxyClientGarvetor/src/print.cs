@@ -175,7 +175,7 @@ namespace Galaxy.Client.Garvetor
             }
             catch (Exception ex)
             {
-                Base.ShowError("打印时出错:" + ex.Message);
+                Smart.Base.ShowError("打印时出错:" + ex.Message);
             }
         }
     }

@@ -9,6 +9,7 @@ using Galaxy.Client.Environment;
 using Galaxy.Client.Smart.Company;
 namespace Galaxy.Client.Garvetor.Common
 {
+    using Base = Galaxy.Client.Smart.Base;
 public partial class frmSelectContract : Galaxy.Client.Smart.FormBase.frmEdit
 {
     private bool _AllowMultiSelect;

@@ -11,6 +11,7 @@ using Infragistics.Win.UltraWinGrid;
 
 namespace Galaxy.Client.Garvetor.Common
 {
+    using Base = Galaxy.Client.Smart.Base;
     public class frmSelectContractTaxRefund : Galaxy.Client.Smart.FormBase.frmEdit
     {
         private bool _AllowMultiSelect;

@@ -8,6 +8,7 @@ using Infragistics.Win.UltraWinGrid;
 
 namespace Galaxy.Client.Garvetor.Export
 {
+    using Base = Galaxy.Client.Smart.Base;
     public partial class frmContractTaxRefundEdit : Galaxy.Client.Smart.FormBase.frmEdit
     {
         private string _strIncomeID = "";

@@ -8,6 +8,7 @@ using BaseImpl;
 
 namespace Galaxy.Client.Garvetor.Export
 {
+    using Base = Galaxy.Client.Smart.Base;
     public partial class frmProjectContractTransfer : Galaxy.Client.Smart.FormBase.frmEdit
     {
         string _BPID = "";

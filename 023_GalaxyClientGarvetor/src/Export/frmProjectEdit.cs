@@ -5,6 +5,7 @@ using Galaxy.Client.Smart;
 
 namespace Galaxy.Client.Garvetor.Export
 {
+    using Base = Galaxy.Client.Smart.Base;
     public partial class frmProjectEdit : Galaxy.Client.Smart.FormBase.frmEdit
     {
         private string _strContractID = "";

@@ -1,15 +1,15 @@
 using System;
 using System.Windows.Forms;
 using Galaxy.Client.Smart;
-using Galaxy.Client.Smart.ultDateHelper;
-using Galaxy.Client.Smart.ultComboEditorHelper;
-using Galaxy.Client.Smart.ultGridHelper;
+using static Galaxy.Client.Smart.ultDateHelper;
+using static Galaxy.Client.Smart.ultComboEditorHelper;
+using static Galaxy.Client.Smart.ultGridHelper;
 using Infragistics.Win;
 using Galaxy.Client.Smart.FormBase;
 using Infragistics.Win.UltraWinGrid;
 using Galaxy.Client.Garvetor.Import;
 using Galaxy.Client.Smart;
-using Galaxy.Client.Smart.DBPisces;
+using static Galaxy.Client.Smart.DBPisces;
 
 namespace Galaxy.Client.Garvetor.Export
 {

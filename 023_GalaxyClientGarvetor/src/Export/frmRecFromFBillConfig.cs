@@ -6,10 +6,11 @@ using Galaxy.Client.Garvetor.Common;
 using Galaxy.Client.Garvetor.Common.dsCommonTableAdapters;
 using System.Data;
 using App = Galaxy.Client.Smart.App;
-using DB = Galaxy.Client.Smart.DBPisces.DB;
+using static Galaxy.Client.Smart.DBPisces;
 
 namespace Galaxy.Client.Garvetor.Export
 {
+    using Base = Galaxy.Client.Smart.Base;
     public partial class frmRecFromFBillConfig : Smart.FormBase.frmEdit
     {
         private string sdID = ""; //收汇水单ID

@@ -2,10 +2,11 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using Galaxy.Client.Smart;
-using Galaxy.Client.Smart.DBPisces;
+using static Galaxy.Client.Smart.DBPisces;
 
 namespace Galaxy.Client.Garvetor.Export
 {
+    using Base = Galaxy.Client.Smart.Base;
     public partial class frmRecFromFBillEdit : Galaxy.Client.Smart.FormBase.frmEdit
     {
         /// <summary>

@@ -8,6 +8,7 @@ using System.Drawing;
 
 namespace Galaxy.Client.Garvetor.Export
 {
+    using Base = Galaxy.Client.Smart.Base;
     public partial class frmSaleInvoice : Galaxy.Client.Smart.FormBase.frmQuery
     {
         private ultDateHelper.DateTimeHelper _dtHelper;

@@ -14,6 +14,7 @@ using Galaxy.Client.Smart.FormBase;
 
 namespace Galaxy.Client.Garvetor.Export
 {
+    using Base = Galaxy.Client.Smart.Base;
     public class frmSettlementBySCEdit : frmEdit
     {
         private int _ExpSaleContractID;

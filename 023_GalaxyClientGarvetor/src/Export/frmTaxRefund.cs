@@ -1,11 +1,12 @@
 namespace Galaxy.Client.Garvetor.Export
 {
+    using Base = Galaxy.Client.Smart.Base;
 	using System;
 	using System.Windows.Forms;
 
 	using Galaxy.Client.Garvetor.Voucher;
 	using Galaxy.Client.Smart;
-	using Galaxy.Client.Smart.DBPisces;
+	using static Galaxy.Client.Smart.DBPisces;
 	using Galaxy.Client.Smart.FormBase;
 
 	public partial class frmTaxRefund : frmQuery

@@ -8,6 +8,7 @@ using Galaxy.Client.Garvetor.Common;
 
 namespace Galaxy.Client.Garvetor.Export
 {
+    using Base = Galaxy.Client.Smart.Base;
     public partial class frmTaxRefundCustomer : Smart.FormBase.frmEdit
     {
         private string _trid = "";

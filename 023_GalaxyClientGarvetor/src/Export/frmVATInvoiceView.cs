@@ -7,9 +7,11 @@ using System.Windows.Forms;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Galaxy.Client.Smart;
+using FormBase = Galaxy.Client.Smart.FormBase;
 
 namespace Galaxy.Client.Garvetor.Export
 {
+    using Base = Galaxy.Client.Smart.Base;
     public class frmVATInvoiceView : FormBase.frmEdit
     {
         private System.ComponentModel.IContainer components;

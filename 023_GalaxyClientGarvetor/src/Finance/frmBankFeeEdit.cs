@@ -12,6 +12,7 @@ using Galaxy.Client.Garvetor.Common;
 
 namespace Galaxy.Client.Garvetor.Finance
 {
+    using Base = Galaxy.Client.Smart.Base;
     public class frmBankFeeEdit : frmEdit
     {
         private IContainer components;

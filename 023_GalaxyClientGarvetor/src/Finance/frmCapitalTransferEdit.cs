@@ -4,6 +4,7 @@ using Galaxy.Client.Smart;
 
 namespace Galaxy.Client.Garvetor.Finance
 {
+    using Base = Galaxy.Client.Smart.Base;
     public partial class frmCapitalTransferEdit : Galaxy.Client.Smart.FormBase.frmEdit
     {
         string CTID = "";

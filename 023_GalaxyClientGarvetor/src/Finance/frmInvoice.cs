@@ -1,5 +1,6 @@
 namespace Galaxy.Client.Garvetor.Finance
 {
+    using Base = Galaxy.Client.Smart.Base;
     using Galaxy.Client.Environment;
     using Galaxy.Client.Garvetor;
     using Galaxy.Client.Smart;

@@ -6,6 +6,7 @@ using Galaxy.Client.Smart;
 
 namespace Galaxy.Client.Garvetor.Finance
 {
+    using Base = Galaxy.Client.Smart.Base;
     /// <summary>
     /// 根据海关编号生成发票用的向导
     /// </summary>

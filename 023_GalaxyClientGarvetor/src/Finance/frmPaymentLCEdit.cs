@@ -7,6 +7,7 @@ using System.Windows.Forms;
 
 namespace Galaxy.Client.Garvetor.Finance
 {
+    using Base = Galaxy.Client.Smart.Base;
     public partial class frmPaymentLCEdit : frmEdit
     {
         public frmPaymentLCEdit()

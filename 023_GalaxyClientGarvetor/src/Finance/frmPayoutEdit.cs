@@ -7,6 +7,7 @@ using Galaxy.Client.Smart;
 
 namespace Galaxy.Client.Garvetor.Finance
 {
+    using Base = Galaxy.Client.Smart.Base;
     /// <summary>
     /// Dialog for one payout record: loads it from v_Payout by ID, saves the voucher number,
     /// summary, paying account and remark, and runs approval through stored procedures.

@@ -7,6 +7,7 @@ using Infragistics.Win.UltraWinGrid;
 
 namespace Galaxy.Client.Garvetor.Import
 {
+    using Base = Galaxy.Client.Smart.Base;
     /// <summary>
     /// 代理费结算
     /// </summary>

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using Galaxy.Client.Smart;
-using Galaxy.Client.Smart.DBPisces;
+using static Galaxy.Client.Smart.DBPisces;
 using Galaxy.Client.Garvetor.Common;
 using Infragistics.Win.UltraWinGrid;
 using Galaxy.Client.Smart.FormBase;
@@ -11,6 +11,7 @@ using Galaxy.Client.Smart.Import;
 
 namespace Galaxy.Client.Garvetor.Import
 {
+    using Base = Galaxy.Client.Smart.Base;
     public partial class frmAppPayToCustom : frmEdit
     {
         public frmAppPayToCustom()

@@ -11,6 +11,7 @@ using Microsoft.Reporting.WinForms;
 
 namespace Galaxy.Client.Garvetor.Import
 {
+    using Base = Galaxy.Client.Smart.Base;
     public class frmAppPayToForeign : Galaxy.Client.Smart.FormBase.frmEdit
     {
 

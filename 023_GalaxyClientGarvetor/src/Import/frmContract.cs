@@ -106,7 +106,7 @@ namespace Galaxy.Client.Garvetor.Import
             });
 
             Smart.ultGridHelper.GXBindCellButtonClick(this.ultGrid);
-            this.app.JCKBindCellButtonClick(this.ultGrid);
+            app.JCKBindCellButtonClick(this.ultGrid);
 
 
             this.ultGrid.InitializeRow += (sender, e) =>

@@ -10,6 +10,7 @@ using Infragistics.Win.UltraWinEditors;
 
 namespace Galaxy.Client.Garvetor.Import
 {
+    using Base = Galaxy.Client.Smart.Base;
     public partial class frmContractEdit : frmEdit
     {
         private string _strContractID = "";

@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 using Galaxy.Client.Smart.FormBase;
-using Galaxy.Client.Smart.DBPisces;
+using static Galaxy.Client.Smart.DBPisces;
 using Galaxy.Client.Environment;
 using Infragistics.Win.UltraWinGrid;
 

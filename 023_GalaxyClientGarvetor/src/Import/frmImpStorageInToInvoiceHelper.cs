@@ -12,6 +12,7 @@ using Galaxy.Client.Smart.QueryForms;
 
 namespace Galaxy.Client.Garvetor.Import
 {
+    using Base = Galaxy.Client.Smart.Base;
     public class frmImpStorageInToInvoiceHelper : frmEdit
     {
         private decimal SuiDanRate100;

@@ -1,3 +1,5 @@
+using Galaxy.Client.Smart;
+
 namespace Galaxy.Client.Garvetor.Import
 {
     public class frmPayToForeign : Galaxy.Client.Smart.FormBase.frmQuery

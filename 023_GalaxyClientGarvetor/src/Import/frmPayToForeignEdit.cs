@@ -6,9 +6,11 @@ using System.Data.OleDb;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Galaxy.Client.Smart;
+using FormBase = Galaxy.Client.Smart.FormBase;
 
 namespace Galaxy.Client.Garvetor.Import
 {
+    using Base = Galaxy.Client.Smart.Base;
     public partial class frmPayToForeignEdit : FormBase.frmEdit
     {
         #region 变量区

@@ -1,6 +1,7 @@
 using System;
 using Galaxy.Client.Smart;
-using Galaxy.Client.Smart.DBPisces;
+using FormBase = Galaxy.Client.Smart.FormBase;
+using static Galaxy.Client.Smart.DBPisces;
 
 namespace Galaxy.Client.Garvetor.Import
 {

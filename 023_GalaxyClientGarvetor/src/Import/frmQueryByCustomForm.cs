@@ -2,7 +2,7 @@ using System.Data;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
 using Galaxy.Client.Smart;
-using Galaxy.Client.Smart.DBPisces;
+using static Galaxy.Client.Smart.DBPisces;
 
 namespace Galaxy.Client.Garvetor.Import
 {

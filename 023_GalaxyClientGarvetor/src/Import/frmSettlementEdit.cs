@@ -12,6 +12,7 @@ using Galaxy.Client.Garvetor.Finance;
 
 namespace Galaxy.Client.Garvetor.Import
 {
+    using Base = Galaxy.Client.Smart.Base;
     public partial class frmSettlementEdit : Galaxy.Client.Smart.FormBase.frmEdit
     {
         private int _ContractID;

@@ -4,7 +4,7 @@ namespace Galaxy.Client.Garvetor.Others
     using Galaxy.Client.Garvetor.Import;
     using Galaxy.Client.Garvetor.RecPay;
     using Galaxy.Client.Smart;
-    using Galaxy.Client.Smart.DBPisces;
+    using static Galaxy.Client.Smart.DBPisces;
     using Galaxy.Client.Smart.FormBase;
     using Galaxy.Client.Smart.frmSelect;
     using Infragistics.Win;

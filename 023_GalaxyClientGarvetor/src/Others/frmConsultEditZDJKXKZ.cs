@@ -1,5 +1,6 @@
 namespace Galaxy.Client.Garvetor.Others
 {
+    using Base = Galaxy.Client.Smart.Base;
     using Galaxy.Client.Smart;
     using Galaxy.Client.Smart.FormBase;
     using Infragistics.Win.UltraWinEditors;

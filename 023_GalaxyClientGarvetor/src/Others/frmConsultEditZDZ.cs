@@ -9,6 +9,7 @@ using Galaxy.Client.Smart;
 
 namespace Galaxy.Client.Garvetor.Others
 {
+    using Base = Galaxy.Client.Smart.Base;
     /// <summary>
     /// Edit dialog for one certificate-of-origin application. The master fields come from
     /// jck.v_Consult and the details from jck.ConsultZDZ, and both are saved through one XML

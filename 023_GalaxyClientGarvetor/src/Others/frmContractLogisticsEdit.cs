@@ -6,6 +6,7 @@ using Galaxy.Client.Smart;
 
 namespace Galaxy.Client.Garvetor.Others
 {
+    using Base = Galaxy.Client.Smart.Base;
     public partial class frmContractLogisticsEdit : Galaxy.Client.Smart.FormBase.frmEdit
     {
         private string _strContractID = "";

@@ -8,6 +8,7 @@ using System.Windows.Forms;
 
 namespace Galaxy.Client.Garvetor.Others
 {
+    using Base = Galaxy.Client.Smart.Base;
     public class frmContractNeimao : Smart.FormBase.frmQuery
     {
         public frmContractNeimao()

@@ -10,6 +10,7 @@ using Galaxy.Client.Garvetor.Common;
 
 namespace Galaxy.Client.Garvetor.Others
 {
+    using Base = Galaxy.Client.Smart.Base;
     /// <summary>
     /// 合同信息编辑
     /// </summary>

@@ -1,16 +1,17 @@
 using Galaxy.Client.Smart.eventHelper;
 using System.Windows.Forms;
 using Galaxy;
+using Galaxy.Client.Smart;
 using Galaxy.Client.Smart.FormBase;
 using Galaxy.Client.Smart.sqlHelper;
-using Galaxy.Client.Smart.ultDateHelper;
-using Galaxy.Client.Smart.ultGridHelper;
+using static Galaxy.Client.Smart.ultDateHelper;
+using static Galaxy.Client.Smart.ultGridHelper;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
-using Galaxy.Client.Smart.ultComboEditorHelper;
+using static Galaxy.Client.Smart.ultComboEditorHelper;
 namespace Galaxy.Client.Garvetor.Others {
     /// <summary>
     /// Query screen for domestic-trade sales orders, with edit and confirmed delete.
@@ -24,13 +25,13 @@ namespace Galaxy.Client.Garvetor.Others {
             // table.
             _strPrimaryKey = "编号";
             _strRemarkCategory = "内贸合同";
-            this.ultGridHelper.GXSetGridNormalStyle(this.ultGrid, true, true);
+            ultGridHelper.GXSetGridNormalStyle(this.ultGrid, true, true);
             // The default range starts 30 days back; chkDT turns the date filter on or off.
-            _dateHelper = Galaxy.Client.Smart.ultDateHelper.DateTimeHelper.SetDateRange(this.chkDT, this.dtFrom, this.dtTo, -30);
-            this.ultComboEditorHelper.GXToCompany(this.cboCompany, "garvetor", true, true);
+            _dateHelper = Galaxy.Client.Smart.ultDateHelper.SetDateRange(this.chkDT, this.dtFrom, this.dtTo, -30);
+            ultComboEditorHelper.GXToCompany(this.cboCompany, "garvetor", true, true);
             // The leading row with a null ID and empty name gives the salesperson list a blank
             // choice, so the filter can be left unset.
-            this.ultComboEditorHelper.GXFromSql(this.infoUser, "select null as 业务员ID, '' as 业务员 union select distinct 录入人ID as [业务员ID], 录入人 as 业务员 from jck.v_NeimaoGoodsOutOrder", "业务员", "业务员ID", false);
+            ultComboEditorHelper.GXFromSql(this.infoUser, "select null as 业务员ID, '' as 业务员 union select distinct 录入人ID as [业务员ID], 录入人 as 业务员 from jck.v_NeimaoGoodsOutOrder", "业务员", "业务员ID", false);
             // This must run last. QueryData reads _dateHelper and the combos, which are only ready
             // after the lines above, so an earlier call would hit a null date helper.
             base.QueryData();

@@ -14,6 +14,7 @@ using Galaxy.Client.Garvetor.Voucher;
 
 namespace Galaxy.Client.Garvetor.RecPay
 {
+    using Base = Galaxy.Client.Smart.Base;
     public partial class frmBusinessPay : frmQuery
     {
         private ultDateHelper.DateTimeHelper _dtHelper;

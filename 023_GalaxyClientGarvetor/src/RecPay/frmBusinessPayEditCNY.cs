@@ -1,5 +1,5 @@
 using Galaxy.Client.Smart;
-using Galaxy.Client.Smart.DBPisces;
+using static Galaxy.Client.Smart.DBPisces;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using System;

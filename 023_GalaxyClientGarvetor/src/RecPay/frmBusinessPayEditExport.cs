@@ -6,12 +6,14 @@ using System.Windows.Forms;
 using Galaxy.Client.Garvetor.Common;
 using Galaxy.Client.Garvetor.Common.dsCommonTableAdapters;
 using Galaxy.Client.Smart;
-using Galaxy.Client.Smart.DBPisces;
+using FormBase = Galaxy.Client.Smart.FormBase;
+using static Galaxy.Client.Smart.DBPisces;
 
 #endregion
 
 namespace Galaxy.Client.Garvetor.RecPay
 {
+    using Base = Galaxy.Client.Smart.Base;
     public class frmBusinessPayEditExport : FormBase.frmEdit
     {
         private int ContractType;

@@ -47,7 +47,7 @@ namespace Galaxy.Client.Garvetor.RecPay
             });
             this.AddButton("显示合同信息", () =>
             {
-                this.app.ShowFrmContract(infoContractID.Text);
+                app.ShowFrmContract(infoContractID.Text);
             });
         }
         #endregion

@@ -14,6 +14,7 @@ using Infragistics.Win.UltraWinEditors;
 
 namespace Galaxy.Client.Garvetor.RecPay
 {
+    using Base = Galaxy.Client.Smart.Base;
     /// <summary>
     /// 录入合同收入
     /// </summary>

@@ -11,6 +11,7 @@ using System.Data.SqlClient;
 using Galaxy.Client.Smart.SqlClientEX;
 namespace Galaxy.Client.Garvetor.RecPay
 {
+    using Base = Galaxy.Client.Smart.Base;
     public partial class frmPayInvoice : frmQuery
     {
         private ultDateHelper.DateTimeHelper _dthelper;

@@ -6,6 +6,7 @@ using Galaxy.Client.Environment;
 using Galaxy.Client.Smart;
 namespace Galaxy.Client.Garvetor.RecPay
 {
+    using Base = Galaxy.Client.Smart.Base;
     public partial class frmPayListInputInvoiceNotVAT : Smart.FormBase.frmEdit
     {
         private bool ReadOnly;

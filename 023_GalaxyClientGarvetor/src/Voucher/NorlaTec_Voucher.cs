@@ -7,6 +7,7 @@ using Galaxy.Client.Smart;
 
 namespace Galaxy.Client.Garvetor.Voucher
 {
+    using Base = Galaxy.Client.Smart.Base;
     /// <summary>
     /// Builds one accounting voucher: a header (HVoucher) plus detail lines (IVouchers). Defaults
     /// are filled in by VerifyData, the voucher is serialised by GetXML, and it is written and

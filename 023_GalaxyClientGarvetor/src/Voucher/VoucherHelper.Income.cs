@@ -7,6 +7,7 @@ using Galaxy.Client.Smart;
 
 namespace Galaxy.Client.Garvetor.Voucher
 {
+    using Base = Galaxy.Client.Smart.Base;
     /// <summary>
     /// Builds an advance-receipt voucher from an income record: the bank or cash account is debited
     /// and 213103 is credited with the same CNY amount.

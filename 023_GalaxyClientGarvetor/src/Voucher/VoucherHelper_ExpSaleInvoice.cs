@@ -5,12 +5,13 @@ using System.Linq;
 using System.Windows.Forms;
 using Galaxy.Client.Smart;
 using System.Data.SqlClient;
-using Galaxy.Client.Smart.DBPisces;
+using static Galaxy.Client.Smart.DBPisces;
 using Galaxy.Client.Environment;
 using Infragistics.Win.UltraWinGrid;
 
 namespace Galaxy.Client.Garvetor.Voucher
 {
+    using Base = Galaxy.Client.Smart.Base;
     public class VoucherHelper_ExpSaleInvoice
     {
         #region inner class

@@ -5,10 +5,11 @@ using Infragistics.Win.UltraWinGrid;
 using Galaxy.Client.Smart;
 using System.Data.SqlClient;
 using Galaxy.Client.Environment;
-using Galaxy.Client.Smart.DBPisces;
+using static Galaxy.Client.Smart.DBPisces;
 
 namespace Galaxy.Client.Garvetor.Voucher
 {
+    using Base = Galaxy.Client.Smart.Base;
     /// <summary>
     /// Export tax refund vouchers. Rows come from stored procedures; null or empty results return
     /// false without showing a dialog.

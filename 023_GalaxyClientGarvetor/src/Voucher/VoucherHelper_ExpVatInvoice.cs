@@ -7,6 +7,7 @@ using Galaxy.Client.Garvetor.Export;
 
 namespace Galaxy.Client.Garvetor.Voucher
 {
+    using Base = Galaxy.Client.Smart.Base;
     /// <summary>生成出口进项发票凭证</summary> 
     class VoucherHelper_ExpVatInvoice
     {

@@ -6,6 +6,7 @@ using Galaxy.Client.Smart;
 
 namespace Galaxy.Client.Garvetor.Voucher
 {
+    using Base = Galaxy.Client.Smart.Base;
     /// <summary>生成进口入库单凭证</summary>
     class VoucherHelper_ImpStorage
     {

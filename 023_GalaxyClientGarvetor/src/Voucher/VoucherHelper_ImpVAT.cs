@@ -7,6 +7,7 @@ using Galaxy.Client.Smart;
 
 namespace Galaxy.Client.Garvetor.Voucher
 {
+    using Base = Galaxy.Client.Smart.Base;
     /// <summary>
     /// Builds the import-sales voucher: per contract it books the receivable, revenue and output
     /// VAT, transfers cost of goods out of inventory, and accrues surtax on the VAT left after

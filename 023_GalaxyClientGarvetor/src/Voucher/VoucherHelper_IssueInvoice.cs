@@ -6,6 +6,7 @@ using Galaxy.Client.Smart;
 
 namespace Galaxy.Client.Garvetor.Voucher
 {
+    using Base = Galaxy.Client.Smart.Base;
     /// <summary>
     /// Builds a bookkeeping voucher from an audited agency invoice: each detail row is booked as an
     /// agency fee or an advanced cost, per-row surtax is accrued, and the invoice-level surtax

@@ -7,6 +7,7 @@ using Galaxy.Client.Smart;
 
 namespace Galaxy.Client.Garvetor.Voucher
 {
+    using Base = Galaxy.Client.Smart.Base;
     /// <summary>
     /// 生成 预收汇/收汇分配的 凭证
     /// </summary>

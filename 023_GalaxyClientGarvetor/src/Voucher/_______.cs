@@ -8,6 +8,7 @@ using Galaxy.Linq;
 
 namespace Galaxy.Client.Garvetor.Voucher
 {
+    using Base = Galaxy.Client.Smart.Base;
     public class VoucherCategoryID
     {
 

@@ -10,6 +10,7 @@ using Galaxy.Client.Smart.CAP;
 
 namespace Galaxy.Client.Garvetor.Voucher
 {
+    using Base = Galaxy.Client.Smart.Base;
     public partial class frmChangeVoucherInfo : frmEdit
     {
         /// <summary>

@@ -6,7 +6,7 @@ using Infragistics.Win.UltraWinGrid;
 using Galaxy.Client.Smart;
 using System.Data.SqlClient;
 using Galaxy.Client.Environment;
-using Galaxy.Client.Smart.DBPisces;
+using static Galaxy.Client.Smart.DBPisces;
 using System.Linq;
 
 namespace Galaxy.Client.Garvetor.Voucher
