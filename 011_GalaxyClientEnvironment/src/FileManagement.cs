@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Windows.Forms;
 using Galaxy.Base;
+using Galaxy.Base.Common;
 
 namespace Galaxy.Client.Environment
 {
@@ -104,10 +105,24 @@ namespace Galaxy.Client.Environment
         /// <param name="dbType">服务器存放文件的库</param>
         public static bool UploadNewFile(string strFilePath, ref string strFileCode, bool isShowDialog, DataBaseType dbType)
         {
+            string strNewFileCode;
+            if (!UploadNewFile(strFilePath, out strNewFileCode, isShowDialog, dbType, string.Empty))
+            {
+                return false;
+            }
+            strFileCode = strNewFileCode;
+            return true;
+        }
+
+        /// <param name="strDBStringKey">库的连接键</param>
+        public static bool UploadNewFile(string strFilePath, out string strFileCode, bool isShowDialog, DataBaseType dbType, string strDBStringKey)
+        {
+            strFileCode = string.Empty;
             FileInfo fileInfo = new FileInfo(strFilePath);
             FileTransferBlock bFile = new FileTransferBlock();
             bFile.RequestMode = FileRequestMode.Upload;
             bFile.DBType = dbType;
+            bFile.DBStringKey = strDBStringKey;
             bFile.FileName = fileInfo.Name;
             bFile.CreateTime = fileInfo.CreationTime;
             bFile.LastWriteTime = fileInfo.LastWriteTime;
@@ -116,6 +131,11 @@ namespace Galaxy.Client.Environment
             bFile.UserIntID = iUserIntID;
             using (FileStream fs = new FileStream(strFilePath, FileMode.Open, FileAccess.Read))
             {
+                // The server checks the blocks it stored against this when the last one arrives.
+                using (System.Security.Cryptography.MD5 md5 = System.Security.Cryptography.MD5.Create())
+                {
+                    bFile.FileMD5 = BitConverter.ToString(md5.ComputeHash(fs)).Replace("-", "");
+                }
                 FileRequestTask task = RequestManagement.SendFileRequest(fs, bFile, isShowDialog);
                 if (!task.IsSuccess)
                 {
@@ -169,11 +189,20 @@ namespace Galaxy.Client.Environment
 
         public static bool DeleteFile(string strFileCode, bool isShowDialog, DataBaseType dbType)
         {
-            FileTransferBlock bFile = new FileTransferBlock();
-            bFile.RequestMode = FileRequestMode.Delete;
-            bFile.FileCode = strFileCode;
-            bFile.DBType = dbType;
-            return RequestManagement.SendFileRequest(null, bFile, isShowDialog).IsSuccess;
+            return DeleteFile(strFileCode, isShowDialog, dbType, string.Empty);
+        }
+
+        /// <summary>
+        /// AppHandler.TransferFile carries uploads and downloads only; a delete is a request to the file module.
+        /// </summary>
+        public static bool DeleteFile(string strFileCode, bool isShowDialog, DataBaseType dbType, string strDBStringKey)
+        {
+            ValueHelper vhPara = new ValueHelper();
+            vhPara.SetValue("FileCode", strFileCode);
+            vhPara.SetValue("DBType", dbType.ToString());
+            vhPara.SetValue("DBStringKey", strDBStringKey);
+            string strResponseData;
+            return RequestManagement.SendRequest(out strResponseData, "删除文件", "Galaxy.Server.FileManagement.TransferManagement.DeleteFile", vhPara.GetXml(), isShowDialog);
         }
         #endregion
     }

@@ -111,10 +111,6 @@ namespace Galaxy.Client.Environment
                     {
                         Download();
                     }
-                    else if (_RequestBlock.RequestMode == FileRequestMode.Delete)
-                    {
-                        Transfer();
-                    }
                     else
                     {
                         Upload();
