@@ -25,6 +25,8 @@ namespace Galaxy.Stubs.SqlServer
             db.CreateFunction<string, object, object, object>("TSQL_CONVERT", (t, v, style) => Convert(t, v, style));
             db.CreateFunction<object, object, object>("TSQL_ADD", Add);
             db.CreateFunction<object, string, object>("TSQL_XML_VALUE", XmlValue);
+            db.CreateFunction<object, string, object>("TSQL_XML_NODES", XmlNodes);
+            db.CreateFunction<object, string, object>("TSQL_XML_NODE_VALUE", XmlNodeValue);
             db.CreateFunction<object, object, object>("f_GetUserOpCompanyString", (u, c) => UserOpCompanyString(db, u, c));
         }
 
@@ -69,6 +71,25 @@ namespace Galaxy.Stubs.SqlServer
             if (Null(xml)) return null;
             var node = System.Xml.Linq.XDocument.Parse(Values.ToText(xml)).CreateNavigator().SelectSingleNode(path);
             return node?.Value;
+        }
+
+        /// <summary>xml.nodes(path): the outer XML of each node the XPath selects, as a JSON array for json_each.</summary>
+        static object XmlNodes(object xml, string path)
+        {
+            var nodes = new System.Collections.Generic.List<string>();
+            if (!Null(xml))
+                foreach (XPathNavigator node in System.Xml.Linq.XDocument.Parse(Values.ToText(xml)).CreateNavigator().Select(path))
+                    nodes.Add(node.OuterXml);
+            return System.Text.Json.JsonSerializer.Serialize(nodes);
+        }
+
+        /// <summary>T.c.value(path, ...) on a row of nodes(): the text of the first node the XPath selects from the row's node.</summary>
+        static object XmlNodeValue(object node, string path)
+        {
+            if (Null(node)) return null;
+            var root = System.Xml.Linq.XDocument.Parse(Values.ToText(node)).CreateNavigator();
+            root.MoveToFirstChild();
+            return root.SelectSingleNode(path)?.Value;
         }
 
         static object Number(object v)

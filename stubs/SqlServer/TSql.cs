@@ -169,11 +169,53 @@ namespace Galaxy.Stubs.SqlServer
             if (t.Count > 1 && t[0].Is("INSERT") && !t[1].Is("INTO")) t.Insert(1, new Tok(K.Word, "INTO"));
             if (t.Count > 1 && t[0].Is("DELETE") && !t[1].Is("FROM")) t.Insert(1, new Tok(K.Word, "FROM"));
             if (t.Count > 2 && t[0].Is("CREATE") && t[1].Is("TABLE")) return CreateTable(t);
+            XmlNodes(t);
             Functions(t);
             t = NestedJoins(t);
             t = Top(t);
             t = Plus(t, 0, t.Count);
             return Join(t);
+        }
+
+        /// <summary>
+        /// FROM @x.nodes('xpath') [AS] T(c): the XML variable's nodes become a row set, json_each over their outer XML
+        /// (TSQL_XML_NODES); T.c.value('path', 'type') and c.value(...) read a value relative to the row's node.
+        /// </summary>
+        static void XmlNodes(List<Tok> t)
+        {
+            var aliases = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+            for (int i = 0; i + 3 < t.Count; i++)
+            {
+                if (t[i].Kind != K.Var || t[i + 1].Kind != K.Dot || !t[i + 2].Is("nodes") || t[i + 3].Kind != K.LP) continue;
+                int close = Matching(t, i + 3), a = close + 1;
+                if (a < t.Count && t[a].Is("AS")) a++;
+                if (a + 3 >= t.Count || t[a + 1].Kind != K.LP || t[a + 3].Kind != K.RP) continue;
+                string alias = t[a].Text;
+                aliases[t[a + 2].Text] = alias;
+                var repl = new List<Tok> { new Tok(K.Word, "json_each"), new Tok(K.LP, "("), new Tok(K.Word, "TSQL_XML_NODES"), new Tok(K.LP, "("), t[i], new Tok(K.Comma, ",") };
+                repl.AddRange(t.GetRange(i + 4, close - i - 4));
+                repl.AddRange(new[] { new Tok(K.RP, ")"), new Tok(K.RP, ")"), new Tok(K.Word, "AS"), new Tok(K.Word, alias) });
+                t.RemoveRange(i, a + 4 - i);
+                t.InsertRange(i, repl);
+            }
+            if (aliases.Count == 0) return;
+            for (int i = 0; i + 3 < t.Count; i++)
+            {
+                int at = i;
+                if (i + 5 < t.Count && t[i + 1].Kind == K.Dot && aliases.TryGetValue(t[i + 2].Text, out string owner) && owner.Equals(t[i].Text, StringComparison.OrdinalIgnoreCase)) at = i + 2;
+                else if (!aliases.ContainsKey(t[i].Text) || (i > 0 && t[i - 1].Kind == K.Dot)) continue;
+                if (t[at + 1].Kind != K.Dot || !t[at + 2].Is("value") || at + 3 >= t.Count || t[at + 3].Kind != K.LP) continue;
+                int close = Matching(t, at + 3);
+                var parts = SplitCommas(t, at + 4, close);
+                var repl = new List<Tok> { new Tok(K.Word, "TSQL_CONVERT"), new Tok(K.LP, "(") };
+                repl.AddRange(parts[1]);
+                repl.AddRange(new[] { new Tok(K.Comma, ","), new Tok(K.Word, "TSQL_XML_NODE_VALUE"), new Tok(K.LP, "("), new Tok(K.Word, aliases[t[at].Text]),
+                    new Tok(K.Dot, "."), new Tok(K.Word, "value"), new Tok(K.Comma, ",") });
+                repl.AddRange(parts[0]);
+                repl.AddRange(new[] { new Tok(K.RP, ")"), new Tok(K.RP, ")") });
+                t.RemoveRange(i, close - i + 1);
+                t.InsertRange(i, repl);
+            }
         }
 
         static void Functions(List<Tok> t)
