@@ -67,7 +67,8 @@ CREATE TABLE WELMERA (
 CREATE TABLE Company (
     cp_CompanyID int NOT NULL PRIMARY KEY,
     cp_Company nvarchar(100) NOT NULL,
-    cp_ShortName nvarchar(50) NULL
+    cp_ShortName nvarchar(50) NULL,
+    cp_isDelete bit NOT NULL DEFAULT 0
 )
 
 CREATE TABLE userCompany (

@@ -6,7 +6,13 @@
 CREATE TABLE Customer (
     cm_CustomerID int NOT NULL PRIMARY KEY,
     cm_FullName nvarchar(100) NOT NULL,
-    cm_Pinyin nvarchar(50) NULL
+    cm_Pinyin nvarchar(50) NULL,
+    cm_Code nvarchar(50) NULL,
+    cm_ShortName nvarchar(50) NULL,
+    cm_isactive bit NOT NULL DEFAULT 1,
+    cp_BT_JK bit NOT NULL DEFAULT 0,
+    cp_BT_CK bit NOT NULL DEFAULT 0,
+    cp_BT_ZK bit NOT NULL DEFAULT 0
 )
 
 CREATE TABLE wmsWarehouse (
