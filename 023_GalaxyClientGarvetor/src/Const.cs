@@ -66,3 +66,17 @@ namespace Galaxy.Client.Garvetor
         public const string Finance_ptBP_DP_Text = "付款申请D/P费用";
     }
 }
+
+namespace Galaxy.Client.Garvetor
+{
+    /// <summary>
+    /// 合同的业务类型常量：GX 为物流（国际货运）合同，业务类型 26，与物流协议相同。
+    /// </summary>
+    public static class jcConst
+    {
+        public enum BusinessCategory
+        {
+            GX = 26
+        }
+    }
+}

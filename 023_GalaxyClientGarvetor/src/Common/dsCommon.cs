@@ -44,6 +44,8 @@ namespace Galaxy.Client.Garvetor.Common
 
             public v_ContractRow this[int index] { get { return (v_ContractRow)Rows[index]; } }
 
+            public System.Collections.Generic.IEnumerator<v_ContractRow> GetEnumerator() { foreach (v_ContractRow row in Rows) yield return row; }
+
             public v_ContractRow Newv_ContractRow() { return (v_ContractRow)NewRow(); }
 
             public void Addv_ContractRow(v_ContractRow row) { Rows.Add(row); }

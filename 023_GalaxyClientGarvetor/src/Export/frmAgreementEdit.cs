@@ -165,7 +165,7 @@ namespace Galaxy.Client.Garvetor.Export
                     FmtControl();
                     infoOtherCharge2.Checked = true;
 
-                    ultGridHelper.GXSetGridEditStyle(ultGrid);
+                    ultGridHelper.GXSetGridEditStyle(ultGrid, false, false);
                     ultGridHelper.GXAddDeleteButtonColumn(ultGrid
                         , ultGridRow => { ultGridHelper.GXDeleteActiveRow(ultGrid); });
 
@@ -312,7 +312,7 @@ namespace Galaxy.Client.Garvetor.Export
                     }
                     else
                     {
-                        ultGridHelper.GXSetGridEditStyle(ultGrid);
+                        ultGridHelper.GXSetGridEditStyle(ultGrid, false, false);
                         ultGridHelper.GXAddDeleteButtonColumn(ultGrid
                             , ultGridRow => { ultGridHelper.GXDeleteActiveRow(ultGrid); });
                         ultGridHelper.GXSetGridEditStyle(ultGrid2, false, false, "退税率", false);

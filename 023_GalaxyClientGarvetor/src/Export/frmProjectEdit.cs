@@ -158,7 +158,7 @@ namespace Galaxy.Client.Garvetor.Export
             }
             else
             {
-                using (frmSelect.frmSelect frm = new frmSelect.frmSelect("选择协议", dt, false, "", false))
+                using (Smart.frmSelect.frmSelect frm = new Smart.frmSelect.frmSelect("选择协议", dt, false, "", false))
                 {
                     if (frm.ShowDialog() != DialogResult.OK)
                         return "";

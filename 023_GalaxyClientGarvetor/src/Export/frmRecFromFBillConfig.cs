@@ -110,7 +110,7 @@ namespace Galaxy.Client.Garvetor.Export
                     infoYSHCustomer.Text = App.GetCustomerNameByID(custID);
                 }
                 //载入合同列表
-                SQL.QueryData(ds, "v_RecFromFBillContract", "jck.v_RecFromFBillContract", "收汇水单ID=" + sdNumber);
+                SQL.QueryData(ds, "v_RecFromFBillContract", "jck.v_RecFromFBillContract", "收汇水单ID=" + sdNumber, "");
                 
                 foreach (DataRow a in ds.Tables["v_RecFromFBillContract"].Rows)
                 {

@@ -33,7 +33,7 @@ namespace Galaxy.Client.Garvetor.Finance
 
             _dateHelper = chkDT.SetDateRange(dtFrom, dtTo, -30);
             cboCompany.GXToCompany("garvetor");
-            cboLCCategory.GXFromParamID(51);
+            cboLCCategory.GXFromParamID(51, false);
         }
 
         private void InitEvent()
@@ -73,31 +73,31 @@ namespace Galaxy.Client.Garvetor.Finance
             {
                 InputBoxResult<decimal> r = InputBoxCollection.ShowDecimalBox("输入议付金额", string.IsNullOrEmpty(val) ? 0 : decimal.Parse(val), 2);
                 if (r.OK)
-                    PaymentLC_Action(id, 1, amount: r.GetValue());
+                    PaymentLC_Action(id, 1, amount: r.GetValue(0));
             }
             else if (ColumnKey == "LC号码")
             {
                 InputBoxResult<string> r = InputBoxCollection.ShowStringBox("输入LC号码", false, val);
                 if (r.OK)
-                    PaymentLC_Action(id, 3, text: r.GetValue());
+                    PaymentLC_Action(id, 3, text: r.GetValue(0));
             }
             else if (ColumnKey == "未解冻保证金CNY")
             {
                 InputBoxResult<decimal> r = InputBoxCollection.ShowDecimalBox("输入解冻金额", string.IsNullOrEmpty(val) ? 0 : decimal.Parse(val), 2);
                 if (r.OK)
-                    PaymentLC_Action(id, 2, amount: r.GetValue());
+                    PaymentLC_Action(id, 2, amount: r.GetValue(0));
             }
             else if (ColumnKey == "有效期")
             {
-                InputBoxResult<DateTime> r = InputBoxCollection.ShowDateTimeBox("输入有效期", DateTimeBoxType.ANYDATE, string.IsNullOrEmpty(val) ? DateTime.MinValue : DateTime.Parse(val));
+                InputBoxResult<DateTime> r = InputBoxCollection.ShowDateTimeBox("输入有效期", DateTimeBoxType.Date, string.IsNullOrEmpty(val) ? DateTime.MinValue : DateTime.Parse(val));
                 if (r.OK)
-                    PaymentLC_Action(id, 4, dt: r.GetValue());
+                    PaymentLC_Action(id, 4, dt: r.GetValue(0));
             }
             else if (ColumnKey == "开证日期")
             {
-                InputBoxResult<DateTime> r = InputBoxCollection.ShowDateTimeBox("输入开证日期", DateTimeBoxType.ANYDATE, string.IsNullOrEmpty(val) ? DateTime.MinValue : DateTime.Parse(val));
+                InputBoxResult<DateTime> r = InputBoxCollection.ShowDateTimeBox("输入开证日期", DateTimeBoxType.Date, string.IsNullOrEmpty(val) ? DateTime.MinValue : DateTime.Parse(val));
                 if (r.OK)
-                    PaymentLC_Action(id, 5, dt: r.GetValue());
+                    PaymentLC_Action(id, 5, dt: r.GetValue(0));
             }
             else if (ColumnKey == "银行费用")
             {

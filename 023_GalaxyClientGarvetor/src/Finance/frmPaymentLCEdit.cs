@@ -62,7 +62,7 @@ namespace Galaxy.Client.Garvetor.Finance
         {
             try
             {
-                var dr = app.SelectContract(false, Common.BusinessCategoryLimitType.Import);
+                var dr = app.SelectContract(false, BusinessCategoryLimitType.Import);
                 if (dr == null)
                 {
                     return false;

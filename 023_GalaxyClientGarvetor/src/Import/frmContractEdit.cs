@@ -80,7 +80,7 @@ namespace Galaxy.Client.Garvetor.Import
                   ORDER BY ts_ID",
                  "ts_Name", "ts_ID", false);
 
-            ultGridHelper.GXSetGridEditStyle(ultGrid);
+            ultGridHelper.GXSetGridEditStyle(ultGrid, false, false);
             ultGrid.DisplayLayout.CaptionVisible = DefaultableBoolean.True;
             ultGridHelper.GXSetColumnHidden(ultGrid, "cg_id,cg_ContractID");
             ultGridHelper.GXSetColumnDropdown(ultGrid, "cg_MeasureID", SQL.GetDataTable("select mt_CHUnit,mt_ID from jck.Measure order by mt_CHUnit"),
@@ -93,7 +93,7 @@ namespace Galaxy.Client.Garvetor.Import
             ultNumericEdtiorHelper.GXToDouble(infoMEAS, 8, 4);
             ultNumericEdtiorHelper.GXToDouble(infoNetWT, 8, 4);
             ultNumericEdtiorHelper.GXToDouble(infoGrossWT, 8, 4);
-            ultTextEditorHelper.GXSetGeneralSelectStyle(ultCompanyContractNo);
+            ultTextEditorHelper.GXSetGeneralSelectStyle(ultCompanyContractNo, true);
         }
 
         //生成公司合同号
@@ -392,7 +392,7 @@ namespace Galaxy.Client.Garvetor.Import
             else if (dt.Rows.Count == 1)
                 return dt.Rows[0]["协议ID"].ToString();
             else
-                using (Smart.frmSelect.frmSelect frmSelect = new Smart.frmSelect.frmSelect("选择协议", dt))
+                using (Smart.frmSelect.frmSelect frmSelect = new Smart.frmSelect.frmSelect("选择协议", dt, false))
                 {
                     frmSelect.SetColumnButtonForm<frmAgreementEdit>("协议ID");
                     if (frmSelect.ShowDialog() != DialogResult.OK) return "";

@@ -298,11 +298,11 @@ namespace Galaxy.Client.Garvetor.Import
                 {
                     // The insert returns the new request ID, which the payment request form below
                     // needs.
-                    Galaxy.Client.Smart.SQL.ExecProc2(App.DbPrefix + "p_AppPayToF_Insert", "", xml, ref _PayToFID);
+                    Galaxy.Client.Smart.SQL.ExecProc2("jck.p_AppPayToF_Insert", "", xml, ref _PayToFID);
                 }
                 else
                 {
-                    Galaxy.Client.Smart.SQL.ExecProc2(App.DbPrefix + "p_AppPayToF_Update", _PayToFID, xml);
+                    Galaxy.Client.Smart.SQL.ExecProc2("jck.p_AppPayToF_Update", _PayToFID, xml);
                 }
 
                 if (Galaxy.Client.Smart.Base.ShowQuestion("保存完毕! 是否要填写付款申请单？"))

@@ -254,7 +254,7 @@ namespace Galaxy.Client.Garvetor.Import
         {
             try
             {
-                DataTable dt = Galaxy.Client.Smart.DBPisces.DB.ProcForDataTableWithUserIDCompanyID("jck.p_Contract_Settle_FinanceDetail", new string[] { "@id", "@category" }, infoContractID.Text, category);
+                DataTable dt = Galaxy.Client.Smart.DBPisces.DB.ProcForDataTableWithUserIDCompanyID("jck.p_Contract_Settle_FinanceDetail", new string[] { "@id", "@category" }, new string[] { infoContractID.Text, category });
                 using (Galaxy.Client.Smart.frmSelect.frmSelect fs = new Galaxy.Client.Smart.frmSelect.frmSelect("显示明细", dt, false, "", false))
                 {
                     fs.ShowDialog();
@@ -366,7 +366,7 @@ namespace Galaxy.Client.Garvetor.Import
         //加载未结算数据
         private void LoadDataUnSettle()
         {
-            Galaxy.Client.Smart.DBPisces.DB.ProcFillDataTable(ds, "settle", "[jck].[p_ContractImport_Settle_QueryDetail]", new string[] { "@contractid" }, infoContractID.Text);
+            Galaxy.Client.Smart.DBPisces.DB.ProcFillDataTable(ds, "settle", "[jck].[p_ContractImport_Settle_QueryDetail]", new string[] { "@contractid" }, new string[] { infoContractID.Text });
            //通过合同ID获取结算的协议费用
             infoProfitAmt.Value = SQL.GetValue("SELECT jck.f_ContractImport_GetAgentFee(" + _ContractID + ")");
             // The final profit starts equal to the agreement profit. The Calc call in LoadData
@@ -534,7 +534,7 @@ namespace Galaxy.Client.Garvetor.Import
                 int userid = Galaxy.Client.Smart.App.GetUserID();
 
                 // actionid 1 confirms and 2 revokes, as passed by the buttons in LoadData.
-                SQL.ExecProc2("jck.p_ContractImport_Settle_Action", new string[] { "@id", "@action", "@userid" }, _ContractID.ToString(), actionid.ToString(), userid.ToString());
+                SQL.ExecProc2("jck.p_ContractImport_Settle_Action", new string[] { "@id", "@action", "@userid" }, new string[] { _ContractID.ToString(), actionid.ToString(), userid.ToString() });
 
                 //返回
                 this.DialogResult = DialogResult.OK;
@@ -555,7 +555,7 @@ namespace Galaxy.Client.Garvetor.Import
                 Dictionary<string, string> outParams =
                  Galaxy.Client.Smart.DBPisces.DB.ProcForNonQueryWithOutParams("[jck].[p_Contract_Settle_Finance]",
                      new String[] { "@contractid", "@userid" },
-                     infoContractID.Text, App.GetUserID().ToString());
+                     new string[] { infoContractID.Text, App.GetUserID().ToString() });
                 infoSSSR.Value = outParams["@sssr"];
                 infoSSCB.Value = outParams["@sscb"];
                 infoQTSR.Value = outParams["@qtsr"];

@@ -461,13 +461,13 @@ namespace Galaxy.Client.Garvetor.Others
                
                 xml.Finish();
                 string xmlStr = xml.GetXml();
-                string outID;
+                string outID = "";
 
                 // An empty AgreementID selects the insert procedure. Any other value is passed as
                 // the key to the update procedure.
                 if (AgreementID == "")  //新增
                 {
-                    SQL.ExecProc2("jck.p_AgreementNeimao_Insert", "", xmlStr, out outID);
+                    SQL.ExecProc2("jck.p_AgreementNeimao_Insert", "", xmlStr, ref outID);
                 }
                 else
                 {

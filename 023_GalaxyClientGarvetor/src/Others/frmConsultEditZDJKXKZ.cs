@@ -132,7 +132,7 @@ namespace Galaxy.Client.Garvetor.Others
                 // picks, limited to import contracts.
                 if (this.id == "")
                 {
-                    if (!base.app.SelectContracts(false, new BusinessCategoryLimitType?(BusinessCategoryLimitType.Import)))
+                    if (!app.SelectContracts(false, BusinessCategoryLimitType.Import))
                     {
                         return false;
                     }
@@ -174,14 +174,14 @@ namespace Galaxy.Client.Garvetor.Others
                     {
                         throw new Exception("数据不存在!");
                     }
-                    DataTable dataTable = SQL.GetDataTable(string.Format("select * from jck.v_Consult where 办证咨询ID={0}", consultId), new string[0]);
+                    DataTable dataTable = SQL.GetDataTable(string.Format("select * from jck.v_Consult where 办证咨询ID={0}", consultId));
                     // The summary view and the detail table must each return exactly one row for
                     // this id. Zero or duplicate rows abort the load.
                     if ((dataTable == null) || (dataTable.Rows.Count != 1))
                     {
                         throw new Exception("数据不存在!");
                     }
-                    DataTable table2 = SQL.GetDataTable(string.Format("select * from jck.ConsultZDJKXKZ where cz_CTID={0}", consultId), new string[0]);
+                    DataTable table2 = SQL.GetDataTable(string.Format("select * from jck.ConsultZDJKXKZ where cz_CTID={0}", consultId));
                     if ((table2 == null) || (table2.Rows.Count != 1))
                     {
                         throw new Exception("数据不存在!");
@@ -274,11 +274,11 @@ namespace Galaxy.Client.Garvetor.Others
                 // receives the id as its key.
                 if (this.id == "")
                 {
-                    SQL.ExecProc2("jck.p_ConsultZDJKXKZ_Insert", "", new object[] { xml });
+                    SQL.ExecProc2("jck.p_ConsultZDJKXKZ_Insert", "", xml);
                 }
                 else
                 {
-                    SQL.ExecProc2("jck.p_ConsultZDJKXKZ_Update", this.id, new object[] { xml });
+                    SQL.ExecProc2("jck.p_ConsultZDJKXKZ_Update", this.id, xml);
                 }
                 Base.ShowInfo("保存完毕!");
                 base.DialogResult = DialogResult.OK;

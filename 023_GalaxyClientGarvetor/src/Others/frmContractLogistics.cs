@@ -160,7 +160,7 @@ namespace Galaxy.Client.Garvetor.Others
                 x = new xlsHelper();
                 x.ExcelStart();
                 x.FileOpen(strTemplate, strSheetName);
-                x.SetSheetVisible(true, strSheetName);
+                x.SetSheetVisible(true, new string[] { strSheetName });
 
                 x.SetCell(4, "E", dr["公司合同号"].ToString());
                 x.SetCell(5, "E", dr["合同ID"].ToString());

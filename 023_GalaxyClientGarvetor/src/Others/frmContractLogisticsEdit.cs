@@ -27,7 +27,7 @@ namespace Galaxy.Client.Garvetor.Others
         {
             ultTextEditorHelper.GXToBankAccount(txtSellerInfo, true, txtSeller);
             ultTextEditorHelper.GXToBankAccount(txtBuyerInfo, true, ultBuyer);
-            ultComboEditorHelper.GXToCompanyFullName(cboCompany, "garvetor");
+            ultComboEditorHelper.GXToCompanyFullName(cboCompany, "garvetor", false);
             ultTextEditorHelper.GXToCustomer(ultCustomer);
             ultTextEditorHelper.GXToCustomer(ultBuyer);
             ultTextEditorHelper.GXToCustomerEditable(txtSeller);
@@ -41,7 +41,7 @@ namespace Galaxy.Client.Garvetor.Others
             ultNumericEdtiorHelper.GXToDouble(infoNetWT, 8, 4);
             ultNumericEdtiorHelper.GXToDouble(infoGrossWT, 8, 4);
 
-            ultTextEditorHelper.GXSetGeneralSelectStyle(ultCompanyContractNo);
+            ultTextEditorHelper.GXSetGeneralSelectStyle(ultCompanyContractNo, true);
         }
 
         private void InitEvent()
@@ -125,7 +125,7 @@ namespace Galaxy.Client.Garvetor.Others
                     // text as anything but a number; the exception is shown and the form is not
                     // opened.
                     SQL.QueryData(ds, "v_ContractImport", "jck.v_ContractImport",
-                    "合同ID=" + long.Parse(id));
+                    "合同ID=" + long.Parse(id), "");
 
                     // Exactly one row is required; zero rows or several are both reported as a
                     // missing contract.

@@ -151,7 +151,7 @@ namespace Galaxy.Client.Garvetor.Others
                 x = new xlsHelper();
                 x.ExcelStart();
                 x.FileOpen(path1, sign);
-                x.SetSheetVisible(true, sign);
+                x.SetSheetVisible(true, new string[] { sign });
 
                 //公司合同号
                 x.SetCell(4, "E", row["公司合同号"].ToString());

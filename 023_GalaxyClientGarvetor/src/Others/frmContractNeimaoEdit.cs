@@ -186,7 +186,7 @@ namespace Galaxy.Client.Garvetor.Others
                 // An empty id means a blank new contract, and nothing is read from the database.
                 if (id != "")//读取合同数据
                 {
-                    SQL.QueryData(this.ds, "v_ContractImport", "jck.v_ContractImport", "合同ID=" + ToSqlInteger(id));
+                    SQL.QueryData(this.ds, "v_ContractImport", "jck.v_ContractImport", "合同ID=" + ToSqlInteger(id), "");
                     // Anything other than exactly one row is an error, and ShowForm then returns
                     // Cancel without showing the form.
                     if (ds.v_ContractImport.Rows.Count != 1)
@@ -240,7 +240,7 @@ namespace Galaxy.Client.Garvetor.Others
 
                     txtRemark.Text = row.Is备注Null() ? "" : row.备注;
                     SetContractBaseInfo(row);
-                    SQL.QueryData(this.ds1, "v_NeimaoGoodsIn", "jck.v_NeimaoGoodsIn", "合同ID=" + ToSqlInteger(id));
+                    SQL.QueryData(this.ds1, "v_NeimaoGoodsIn", "jck.v_NeimaoGoodsIn", "合同ID=" + ToSqlInteger(id), "");
                 }
 
                 // Handlers are attached only here, after loading, so filling the fields during
@@ -521,7 +521,7 @@ namespace Galaxy.Client.Garvetor.Others
             }
             else//多个方案供选择
             {
-                using (frmSelect.frmSelect frm = new frmSelect.frmSelect("选择协议", dt,  false,"协议ID"))
+                using (Smart.frmSelect.frmSelect frm = new Smart.frmSelect.frmSelect("选择协议", dt,  false,"协议ID"))
                 {
                     frm.SetColumnButtonForm<frmAgreementNeimaoEdit>("协议ID");
                     if (frm.ShowDialog() != DialogResult.OK)

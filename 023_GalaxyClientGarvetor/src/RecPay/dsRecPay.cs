@@ -137,6 +137,8 @@ namespace Galaxy.Client.Garvetor.RecPay
 
             public v_BusinessPay_ContractRow this[int index] { get { return (v_BusinessPay_ContractRow)Rows[index]; } }
 
+            public System.Collections.Generic.IEnumerator<v_BusinessPay_ContractRow> GetEnumerator() { foreach (v_BusinessPay_ContractRow row in Rows) yield return row; }
+
             public v_BusinessPay_ContractRow Newv_BusinessPay_ContractRow() { return (v_BusinessPay_ContractRow)NewRow(); }
 
             public void Addv_BusinessPay_ContractRow(v_BusinessPay_ContractRow row) { Rows.Add(row); }

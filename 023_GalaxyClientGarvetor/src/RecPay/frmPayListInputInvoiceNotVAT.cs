@@ -59,7 +59,7 @@ namespace Galaxy.Client.Garvetor.RecPay
         private void InitForm()
         {
             //支付方式
-            ultComboEditorHelper.GXToPaymentTerm(this.infoPaymentTerm);
+            ultComboEditorHelper.GXToPaymentTerm(this.infoPaymentTerm, false);
             //收款人账号，默认为收款人账号
             ultTextEditorHelper.GXToBankAccount(this.infoPayeeBank, true);
         }
