@@ -76,7 +76,7 @@ namespace Galaxy.Jobs.Providers.Msg
                             string fileUrl = _ftpLocalPath + localFileName;
                             string fileErrorUrl = _ftpErroLocalPath + localFileName;
                             //下载
-                            bool bol = ftpHelper.Download(ftpPath + "/" + arrFileList[i], _ftpLocalPath, localFileName);
+                            bool bol = ftpHelper.Download(arrFileList[i], _ftpLocalPath, localFileName);
 
                             // A failed download is skipped without logging and left on the server,
                             // so the next run tries it again.
@@ -149,7 +149,7 @@ namespace Galaxy.Jobs.Providers.Msg
                                         GetReturnStrXml(fileUrl, "2", out appNo);
                                     }
                                 }
-                                ftpHelper.DeleteFileName(ftpPath + "/" + arrFileList[i]);
+                                ftpHelper.DeleteFileName(arrFileList[i]);
                             }
                             catch (Exception ex)
                             {

@@ -58,9 +58,9 @@ namespace Galaxy.Jobs.Providers.Msg
                     //说明：
                     //TSI[备案企业编码]_[申报类型]_[报送单位备案号末4位]_[报送时间yyyyMMddhhmmss].xml
                     string piDeclareType = GetRowValue(drHead, "pi_declare_type");
-                    // Takes the last four characters of piid; an id shorter than four characters
+                    // Takes the last four characters of pi_id; an id shorter than four characters
                     // throws, which ends this pass.
-                    string pi_regno_lastfour = GetRowValue(drHead, "piid").Substring(GetRowValue(drHead, "piid").Length - 4);
+                    string pi_regno_lastfour = GetRowValue(drHead, "pi_id").Substring(GetRowValue(drHead, "pi_id").Length - 4);
                     string companyCode = GetRowValue(drFtpInfo, "COMPANY_USERNAME");//备案企业编码
                     // hh is the 12-hour clock, so a form sent at 09:00 and another at 21:00 get
                     // the same time part, e.g. 20240105090000.

@@ -96,7 +96,7 @@ namespace Galaxy.Jobs.Services.Common
         }
 
         /// <summary>
-        /// 下载远程文件到本地
+        /// 下载远程文件到本地（目录不存在时建立）
         /// </summary>
         /// <param name="remoteFile">远程文件路径</param>
         /// <param name="localPath">本地目录（含结尾分隔符）</param>
@@ -106,10 +106,12 @@ namespace Galaxy.Jobs.Services.Common
         {
             try
             {
+                string fullName = Path.GetFullPath(localPath + localFileName);
+                Directory.CreateDirectory(Path.GetDirectoryName(fullName));
                 FtpWebRequest reqFTP = Connect(remoteFile, WebRequestMethods.Ftp.DownloadFile);
                 using (WebResponse response = reqFTP.GetResponse())
                 using (Stream ftpStream = response.GetResponseStream())
-                using (FileStream outputStream = new FileStream(localPath + localFileName, FileMode.Create))
+                using (FileStream outputStream = new FileStream(fullName, FileMode.Create))
                 {
                     ftpStream.CopyTo(outputStream);
                 }

@@ -28,7 +28,7 @@ namespace Galaxy.Jobs.Services.Common
         }
 
         /// <summary>
-        /// 将报文字符串保存为xml文件，按报文头声明的编码写入（无声明时 utf-8）
+        /// 将报文字符串保存为xml文件（目录不存在时建立），按报文头声明的编码写入（无声明时 utf-8）
         /// </summary>
         /// <param name="path">目录（含结尾分隔符）</param>
         /// <param name="fileName">文件名</param>
@@ -42,7 +42,9 @@ namespace Galaxy.Jobs.Services.Common
                 encoding = Encoding.GetEncoding(m.Groups[1].Value);
                 if (encoding is UTF8Encoding) encoding = new UTF8Encoding(false);
             }
-            File.WriteAllText(path + fileName, xmlStr, encoding);
+            string fullName = Path.GetFullPath(path + fileName);
+            Directory.CreateDirectory(Path.GetDirectoryName(fullName));
+            File.WriteAllText(fullName, xmlStr, encoding);
         }
     }
 }
