@@ -535,3 +535,19 @@ LEFT JOIN CustomerTaskStatus ts ON ts.ts_CustomerTaskStatusID = t.ct_StatusID
 LEFT JOIN Users ua ON ua.us_UserID = t.ct_AssignUserID
 LEFT JOIN Users uau ON uau.us_UserID = t.ct_AuditUserID
 LEFT JOIN Users uu ON uu.us_UserID = t.ct_UpdateUserID
+
+-- 二市场老系统会员 (022's SQLMarket, key galaxy.server.market.connectstring, served from this catalog): the members that
+-- frmCustomerMarket370 lists and imports as customers
+CREATE TABLE jvt_item_市场会员 (
+    MemberID int NOT NULL PRIMARY KEY,
+    会员编号 nvarchar(50) NULL,
+    公司名称 nvarchar(100) NOT NULL,
+    公司简称 nvarchar(50) NULL,
+    纳税登记号 nvarchar(50) NULL,
+    归档号 nvarchar(50) NULL,
+    企业工商编号 nvarchar(50) NULL,
+    入会时间 datetime NULL,
+    注册资金 decimal(14,2) NULL,
+    注册资金币种 nvarchar(10) NULL,
+    主营类型 nvarchar(50) NULL
+)

@@ -313,7 +313,8 @@ BEGIN
 END
 GO
 
--- 客户 (frmEditCustomer): <root><customer><cm_*>; a new customer takes the next number
+-- 客户 (frmEditCustomer, and frmCustomerMarket370's import of a member of the older market system):
+-- <root><customer><cm_*>, and the member's number in <customersystemcode><cs_market2no>; a new customer takes the next number
 CREATE PROCEDURE p_Customer_Insert
     @id int,
     @xmldata xml,
@@ -323,7 +324,7 @@ CREATE PROCEDURE p_Customer_Insert
 AS
 BEGIN
     SELECT @outid = ISNULL(MAX(cm_CustomerID), 0) + 1 FROM Customer
-    INSERT INTO Customer (cm_CustomerID, cm_FullName) VALUES (@outid, @xmldata.value('(/root/customer/cm_FullName)[1]', 'nvarchar(100)'))
+    INSERT INTO Customer (cm_CustomerID, cm_FullName) VALUES (@outid, @xmldata.value('(/root/customer/cm_fullname)[1]', 'nvarchar(100)'))
     EXEC p_Customer_Update @outid, @xmldata, @userid, @companyid
 END
 GO
@@ -336,12 +337,17 @@ CREATE PROCEDURE p_Customer_Update
 AS
 BEGIN
     UPDATE Customer SET
-        cm_FullName = @xmldata.value('(/root/customer/cm_FullName)[1]', 'nvarchar(100)'),
-        cm_Code = @xmldata.value('(/root/customer/cm_Code)[1]', 'nvarchar(50)'),
-        cm_ShortName = @xmldata.value('(/root/customer/cm_ShortName)[1]', 'nvarchar(50)'),
-        cm_Pinyin = @xmldata.value('(/root/customer/cm_Pinyin)[1]', 'nvarchar(50)'),
+        cm_FullName = @xmldata.value('(/root/customer/cm_fullname)[1]', 'nvarchar(100)'),
+        cm_Code = @xmldata.value('(/root/customer/cm_code)[1]', 'nvarchar(50)'),
+        cm_ShortName = @xmldata.value('(/root/customer/cm_shortname)[1]', 'nvarchar(50)'),
+        cm_Pinyin = @xmldata.value('(/root/customer/cm_pinyin)[1]', 'nvarchar(50)'),
         cm_isactive = ISNULL(@xmldata.value('(/root/customer/cm_isactive)[1]', 'bit'), 1)
     WHERE cm_CustomerID = @id
+    IF @xmldata.value('(/root/customersystemcode/cs_market2no)[1]', 'nvarchar(50)') IS NOT NULL
+    BEGIN
+        DELETE FROM CustomerSystemCode WHERE cs_CustomerID = @id
+        INSERT INTO CustomerSystemCode (cs_CustomerID, cs_Market2No) VALUES (@id, @xmldata.value('(/root/customersystemcode/cs_market2no)[1]', 'nvarchar(50)'))
+    END
 END
 GO
 

@@ -78,3 +78,6 @@ INSERT INTO ParamDetail (pd_ParamID, pd_FieldValue, pd_FieldText, pd_DisplayOrde
 INSERT INTO ParamDetail (pd_ParamID, pd_FieldValue, pd_FieldText, pd_DisplayOrder) VALUES (12001, N'代办退税', N'代办退税', 2)
 INSERT INTO ParamDetail (pd_ParamID, pd_FieldValue, pd_FieldText, pd_DisplayOrder) VALUES (12002, N'元/张', N'元/张', 1)
 INSERT INTO ParamDetail (pd_ParamID, pd_FieldValue, pd_FieldText, pd_DisplayOrder) VALUES (12002, N'元/月', N'元/月', 2)
+
+INSERT INTO jvt_item_市场会员 (MemberID, 会员编号, 公司名称, 公司简称, 纳税登记号, 归档号, 入会时间, 注册资金, 注册资金币种, 主营类型)
+VALUES (370001, N'M370001', N'二市场示例贸易有限公司', N'示例贸易', N'310000000000001', N'A-001', '2015-03-01', 500, N'人民币', N'批发')

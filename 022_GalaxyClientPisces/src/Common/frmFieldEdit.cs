@@ -14,6 +14,8 @@ namespace Galaxy.Client.Pisces.Common
     public class frmFieldEdit : Galaxy.Client.Smart.FormBase.frmEdit
     {
         protected readonly Dictionary<string, UltraTextEditor> Fields = new Dictionary<string, UltraTextEditor>();
+        protected readonly Dictionary<string, CheckBox> Checks = new Dictionary<string, CheckBox>();
+        protected readonly Dictionary<string, UltraComboEditor> Combos = new Dictionary<string, UltraComboEditor>();
         private readonly TableLayoutPanel _panel = new TableLayoutPanel();
 
         public frmFieldEdit()
@@ -46,12 +48,47 @@ namespace Galaxy.Client.Pisces.Common
             _panel.Controls.Add(lbl, 0, _panel.RowCount - 1);
             _panel.Controls.Add(ute, 1, _panel.RowCount - 1);
             Fields[strField] = ute;
-            this.Height = 90 + 28 * Fields.Count;
+            this.Height = 90 + 28 * (Fields.Count + Checks.Count + Combos.Count);
             return ute;
         }
 
         /// <summary>
-        /// Fills every field whose column the row has.
+        /// Adds a captioned yes/no box for the column strField.
+        /// </summary>
+        protected CheckBox AddCheck(string strField, string strCaption)
+        {
+            CheckBox chk = new CheckBox();
+            chk.Name = "info" + strField;
+            chk.Text = strCaption;
+            chk.AutoSize = true;
+            AddRow(new Label(), chk);
+            Checks[strField] = chk;
+            return chk;
+        }
+
+        /// <summary>
+        /// Adds a captioned drop-down list for the column strField (its items are filled by the caller).
+        /// </summary>
+        protected UltraComboEditor AddCombo(string strField, string strCaption)
+        {
+            UltraComboEditor uce = new UltraComboEditor();
+            uce.Name = "info" + strField;
+            uce.Dock = DockStyle.Fill;
+            AddRow(new Label() { Text = strCaption, AutoSize = true, Anchor = AnchorStyles.Left }, uce);
+            Combos[strField] = uce;
+            return uce;
+        }
+
+        private void AddRow(Control caption, Control editor)
+        {
+            _panel.RowCount++;
+            _panel.Controls.Add(caption, 0, _panel.RowCount - 1);
+            _panel.Controls.Add(editor, 1, _panel.RowCount - 1);
+            this.Height = 90 + 28 * (Fields.Count + Checks.Count + Combos.Count + 1);
+        }
+
+        /// <summary>
+        /// Fills every field whose column the row has (a date as yyyy-MM-dd, as the fields are typed).
         /// </summary>
         protected void LoadFields(DataRow row)
         {
@@ -59,7 +96,21 @@ namespace Galaxy.Client.Pisces.Common
             {
                 if (row.Table.Columns.Contains(field.Key))
                 {
-                    field.Value.Text = row[field.Key].ToString();
+                    field.Value.Text = row[field.Key] is System.DateTime ? ((System.DateTime)row[field.Key]).ToString("yyyy-MM-dd") : row[field.Key].ToString();
+                }
+            }
+            foreach (KeyValuePair<string, CheckBox> check in Checks)
+            {
+                if (row.Table.Columns.Contains(check.Key))
+                {
+                    check.Value.Checked = row[check.Key] != System.DBNull.Value && System.Convert.ToBoolean(row[check.Key]);
+                }
+            }
+            foreach (KeyValuePair<string, UltraComboEditor> combo in Combos)
+            {
+                if (row.Table.Columns.Contains(combo.Key))
+                {
+                    combo.Value.Value = row[combo.Key];
                 }
             }
         }
@@ -75,6 +126,14 @@ namespace Galaxy.Client.Pisces.Common
             foreach (KeyValuePair<string, UltraTextEditor> field in Fields)
             {
                 h.WriteElementString(field.Key, field.Value.Text);
+            }
+            foreach (KeyValuePair<string, CheckBox> check in Checks)
+            {
+                h.WriteElementString(check.Key, check.Value.Checked);
+            }
+            foreach (KeyValuePair<string, UltraComboEditor> combo in Combos)
+            {
+                h.WriteElementString(combo.Key, combo.Value.Value);
             }
             for (int i = 0; i + 1 < extraNameValues.Length; i += 2)
             {

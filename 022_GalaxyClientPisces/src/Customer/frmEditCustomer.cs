@@ -7,7 +7,7 @@ using Galaxy.Client.Pisces.Common;
 namespace Galaxy.Client.Pisces.Customer
 {
     /// <summary>
-    /// 客户资料 (v_customer, cm_*). ShowForm(客户ID) 打开已有客户, ShowForm("") 新增;
+    /// 客户资料 (v_customer, cm_*; the procedures read the element names in lower case, as frmCustomerMarket370 writes them). ShowForm(客户ID) 打开已有客户, ShowForm("") 新增;
     /// ReadOnly 时只查看. 保存调用 p_Customer_Insert / p_Customer_Update (@id, @xmldata).
     /// </summary>
     public class frmEditCustomer : frmFieldEdit
@@ -18,11 +18,11 @@ namespace Galaxy.Client.Pisces.Customer
         public frmEditCustomer()
         {
             this.Text = "客户资料";
-            AddField("cm_CustomerID", "客户ID", true);
-            AddField("cm_Code", "客户编码");
-            AddField("cm_FullName", "客户名称");
-            AddField("cm_ShortName", "简称");
-            AddField("cm_Pinyin", "助记码");
+            AddField("cm_customerid", "客户ID", true);
+            AddField("cm_code", "客户编码");
+            AddField("cm_fullname", "客户名称");
+            AddField("cm_shortname", "简称");
+            AddField("cm_pinyin", "助记码");
         }
 
         public DialogResult ShowForm(params string[] args)
@@ -57,7 +57,7 @@ namespace Galaxy.Client.Pisces.Customer
         {
             try
             {
-                RequireField("cm_FullName", "客户名称");
+                RequireField("cm_fullname", "客户名称");
                 string xml = GetFieldsXml("customer", "cm_isactive", "true");
                 if (CustomerID == "")
                 {

@@ -9,12 +9,14 @@ namespace Galaxy.Client.Pisces.Agreement.Consult
     /// <summary>
     /// 咨询类协议(投资、财税、其他、租房中介、海关预归类、对外人力资源服务、进出口办证咨询)的编辑窗体.
     /// 协议存于 Agreement 表 (ag_*), 业务类别 ag_BusinessCategoryID 即 AgreementType 的值.
-    /// 新增调用 p_AgreementOthers_Insert, 修改调用 p_AgreementOthers_Update (@id, @xmldata).
+    /// 新增调用 p_AgreementOthers_Insert, 修改调用 p_AgreementOthers_Update (@id, @xmldata 为 &lt;协议&gt;, 同 p_Agreement_*).
+    /// ShowForm(协议ID) 供按名称打开的调用者 (024 RelatedForm) 使用, ReadOnly 时只查看.
     /// </summary>
     public class frmAgreementOthersEdit : frmFieldEdit
     {
         private readonly AgreementType _agreementType;
-        private readonly int _agreementID;
+        private int _agreementID;
+        public bool ReadOnly = false;
 
         public frmAgreementOthersEdit(AgreementType agreementType) : this(agreementType, 0)
         {
@@ -38,6 +40,25 @@ namespace Galaxy.Client.Pisces.Agreement.Consult
 
             AddButton("保存", () => { this.btnSave(); });
             LoadData();
+        }
+
+        public DialogResult ShowForm(string strAgreementID)
+        {
+            try
+            {
+                _agreementID = string.IsNullOrEmpty(strAgreementID) ? 0 : int.Parse(strAgreementID);
+                if (_agreementID != 0) LoadData();
+            }
+            catch (Exception ex)
+            {
+                Galaxy.Client.Smart.Base.ShowError(ex.Message);
+                return DialogResult.Cancel;
+            }
+            if (ReadOnly)
+            {
+                foreach (var field in Fields.Values) field.ReadOnly = true;
+            }
+            return this.ShowDialog();
         }
 
         private void LoadData()
@@ -66,6 +87,7 @@ namespace Galaxy.Client.Pisces.Agreement.Consult
 
         private void btnSave()
         {
+            if (ReadOnly) return;
             try
             {
                 RequireField("ag_CustomerID", "客户");
@@ -77,11 +99,21 @@ namespace Galaxy.Client.Pisces.Agreement.Consult
                     throw new Exception("结束日期不能小于起始日期，请修改！");
                 }
 
-                string xml = GetFieldsXml("agreement",
-                    "ag_BusinessCategoryID", ((int)_agreementType).ToString(),
-                    "CustomerID", Convert.ToString(Fields["ag_CustomerID"].Tag),
-                    "CompanyID", Convert.ToString(Fields["ag_CompanyID"].Tag),
-                    "OperatorUserID", Convert.ToString(Fields["ag_OperatorUserID"].Tag));
+                xmlHelper h = new xmlHelper();
+                h.Start();
+                h.ElementStart("协议");
+                h.WriteElementString("协议类型", ((int)_agreementType).ToString());
+                h.WriteElementString("客户ID", Fields["ag_CustomerID"].Tag);
+                h.WriteElementString("所属公司ID", Fields["ag_CompanyID"].Tag);
+                h.WriteElementString("客户协议编号", Fields["ag_CustomerAgreementNo"].Text);
+                h.WriteElementString("公司协议编号", Fields["ag_CompanyAgreementNo"].Text);
+                h.WriteElementString("协议起始日期", Fields["ag_StartDT"].Text);
+                h.WriteElementString("协议结束日期", Fields["ag_EndDT"].Text);
+                h.WriteElementString("经办人ID", Fields["ag_OperatorUserID"].Tag);
+                h.WriteElementString("备注", Fields["ag_Remark"].Text);
+                h.ElementFinish();
+                h.Finish();
+                string xml = h.GetXml();
                 if (_agreementID == 0)
                 {
                     SQL.ExecProc2("p_AgreementOthers_Insert", "", xml, ref outID);
