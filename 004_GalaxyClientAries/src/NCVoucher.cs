@@ -87,7 +87,7 @@ namespace Galaxy.Client.Aries
                 // the caller always gets the send error message.
                 try
                 {
-                    Base.CreateDirectory(@"c:\GalaxyNC");
+                    Smart.Base.CreateDirectory(@"c:\GalaxyNC");
                     // The file name comes from the local time of the failure.
                     myVoucher.SaveAs(string.Format(@"c:\GalaxyNC\{0}.xml", DateTime.Now.ToString("error.yyyyMMdd.hhmmss")));
                 }

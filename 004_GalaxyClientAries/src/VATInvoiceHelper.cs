@@ -57,7 +57,7 @@ namespace Galaxy.Client.Aries
             }
             catch (Exception ex)
             {
-                Base.ShowError(ex.Message);
+                Smart.Base.ShowError(ex.Message);
                 // Callers get null on any failure, not an empty list.
                 return  null;
             }

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using Galaxy.Client.Smart; 
-using Galaxy.Client.Smart.DBPisces;
+using static Galaxy.Client.Smart.DBPisces;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Galaxy.Client.Environment;

@@ -12,6 +12,7 @@ using Galaxy.Client.Smart.FormBase;
 
 namespace Galaxy.Client.Aries.Analysis
 {
+    using Base = Galaxy.Client.Smart.Base;
     /// <summary>
     /// Query form for the cost and expense figures of the review sheet. Each row is one department
     /// and period, with an amount per center column.

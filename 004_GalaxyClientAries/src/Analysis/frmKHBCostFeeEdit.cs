@@ -6,6 +6,7 @@ using Galaxy.Client.Smart;
 
 namespace Galaxy.Client.Aries.Analysis
 {
+    using Base = Galaxy.Client.Smart.Base;
     public partial class frmKHBCostFeeEdit : frmEdit
     {
         string id = "";

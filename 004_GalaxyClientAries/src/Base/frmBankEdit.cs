@@ -88,7 +88,7 @@ namespace Galaxy.Client.Aries.Base
                 App.HasPermissionWithException("Aries.Base.Bank.NewEdit");
                 this.VerifyData();
 
-                XmlDocument doc = XmlHelper.CreateDocument("root", XmlHelper.XmlHeadType.MaxHead, "", "");
+                XmlDocument doc = XmlHelper.CreateDocument("root", XmlHelper.XmlHeadType.UTF8, "", "");
                 XmlNode xmlrow = XmlHelper.AppendChildNode(doc.DocumentElement, "bank", "", "", "");
                 XmlHelper.AppendChildNode(xmlrow, "bk_BankName", this.bk_BankName.Text, "", "");
                 XmlHelper.AppendChildNode(xmlrow, "bk_PinYin", this.bk_PinYin.Text.ToLower(), "", "");

@@ -6,6 +6,7 @@ using Galaxy.Client.Environment.InputBox;
 
 namespace Galaxy.Client.Aries.BusinessRec
 {
+    using Base = Galaxy.Client.Smart.Base;
     internal class BRCommon
     {
         #region 调整金额

@@ -8,6 +8,7 @@ using Galaxy;
 using Galaxy.Client.Environment;
 using Galaxy.Base.Common;
 using Galaxy.Client.Smart;
+using Galaxy.Client.Smart.Remark;
 namespace Galaxy.Client.Aries.Common
 {
     class App

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
+using Galaxy.Client.Smart.frmSelect;
 
 namespace Galaxy.Client.Aries.Common
 {

@@ -9,6 +9,7 @@ using Galaxy.Client.Aries.PayRec;
 
 namespace Galaxy.Client.Aries.Consult
 {
+    using Base = Galaxy.Client.Smart.Base;
     public partial class frmConsultEdit : frmEdit
     {
         #region  窗体方法
@@ -207,7 +208,7 @@ namespace Galaxy.Client.Aries.Consult
                 if (!int.TryParse(AgreementID, out agreementKey))
                     throw new Exception("协议不存在!");
 
-                SQL.QueryData(ds, "协议", "v_AgreementConsult", "协议ID=" + agreementKey);
+                SQL.QueryData(ds, "协议", "v_AgreementConsult", "协议ID=" + agreementKey, "");
                 // Exactly one row is required. Zero rows or duplicates are both reported as a
                 // missing agreement.
                 if (ds.Tables["协议"].Rows.Count != 1)
@@ -257,17 +258,17 @@ namespace Galaxy.Client.Aries.Consult
 
         private void LoadDataProject()
         {
-            SQL.QueryData(ds, "Project", "v_AgreementConsultDetail", string.Format("协议ID={0}", AgreementID));
+            SQL.QueryData(ds, "Project", "v_AgreementConsultDetail", string.Format("协议ID={0}", AgreementID), "");
         }
 
         private void LoadDataRecItem()
         {
-            SQL.QueryData(ds, "Rec", "v_AgreementRec", string.Format("协议ID={0}", AgreementID));
+            SQL.QueryData(ds, "Rec", "v_AgreementRec", string.Format("协议ID={0}", AgreementID), "");
         }
 
         private void LoadDataPayItem()
         {
-            SQL.QueryData(ds, "Pay", "v_AgreementPay", string.Format("协议ID={0}", AgreementID));
+            SQL.QueryData(ds, "Pay", "v_AgreementPay", string.Format("协议ID={0}", AgreementID), "");
         }
 
         private void BusinessRec()

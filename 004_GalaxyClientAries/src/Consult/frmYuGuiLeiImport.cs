@@ -10,6 +10,7 @@ using Galaxy.Client.Smart;
 using Galaxy.Client.Smart.FormBase;
 
 namespace Galaxy.Client.Aries.Consult {
+    using Base = Galaxy.Client.Smart.Base;
     /// <summary>
     /// Dialog that loads pre-classification rows from an Excel sheet into the grid and submits them
     /// all as one XML batch.

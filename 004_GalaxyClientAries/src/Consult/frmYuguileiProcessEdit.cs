@@ -3,12 +3,15 @@ using System.Windows.Forms;
 using Galaxy.Client.Smart;
 using Galaxy.Client.Smart.FormBase;
 using Galaxy.Client.Aries.Common;
+using Galaxy.Client.NebulaCommon.Consult;
 using Infragistics.Win.UltraWinEditors;
 using System.Data;
-using Galaxy.Client.Smart.DBPisces;
+using static Galaxy.Client.Smart.DBPisces;
 
 namespace Galaxy.Client.Aries.Consult
 {
+    using App = Galaxy.Client.Smart.App;
+    using Base = Galaxy.Client.Smart.Base;
     public partial class frmYuguileiProcessEdit : frmEdit
     {
         private string m_strID;

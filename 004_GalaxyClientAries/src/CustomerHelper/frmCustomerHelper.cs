@@ -10,6 +10,7 @@ using Galaxy.Client.Aries.Properties;
 
 namespace Galaxy.Client.Aries.CustomerHelper
 {
+	using Base = Galaxy.Client.Smart.Base;
 	/// <summary>
 	/// frmCustomerHelper 的摘要说明。
 	/// </summary>
@@ -2521,9 +2522,9 @@ namespace Galaxy.Client.Aries.CustomerHelper
             {
                 if (ultGrid.Rows.Count == 0) return;
                 ultGrid.Selected.Rows.Clear();
-                foreach (UltraGridRow row in ultGrid.Rows)
+                foreach (UltraGridRow gridRow in ultGrid.Rows)
                 {
-                    if ((bool)row.Cells["选择"].Value) ultGrid.Selected.Rows.Add(row);
+                    if ((bool)gridRow.Cells["选择"].Value) ultGrid.Selected.Rows.Add(gridRow);
                 }
                 if (ultGrid.Selected.Rows.Count == 0) return;
 

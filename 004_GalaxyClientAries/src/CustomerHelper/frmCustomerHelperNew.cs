@@ -207,8 +207,8 @@ namespace Galaxy.Client.Aries.CustomerHelper
                 // The trade data is stored first. If this call throws, the catch skips the
                 // settlement call below, so no settlement is written for an unsaved month.
                 SQL.ExecProc("", parameters, "p_MarketTradeData_Insert_AAA");
-                string userCompanyID = App.GetUserCompanyID();
-                string userID = App.GetUserID();
+                string userCompanyID = App.GetUserCompanyID().ToString();
+                string userID = App.GetUserID().ToString();
                 string documentID = this.infoCustomer.Tag.ToString();
                 // The year and month are packed as YYYYMM. For example, 2023 and 5 give 2023*100+5
                 // = 202305. The same packing is used by every settle button.
@@ -245,7 +245,7 @@ namespace Galaxy.Client.Aries.CustomerHelper
                 list.Add("已开票金额=0 and 调整后金额>0");
                 list.Add(string.Format("客户ID={0}", ToSqlString(this.infoCustomer.Tag.ToString())));
                 string condition = Base.BuildConditionString(list);
-                SQL.QueryData(ref this.ds, "结算清单", "v_BusinessRec_Base", condition, "所属月份, 结算ID");
+                SQL.QueryData(this.ds, "结算清单", "v_BusinessRec_Base", condition, "所属月份, 结算ID");
                 this.ultGrid.Focus();
                 // Every reload clears all check boxes, so a tick made before a refresh is never
                 // carried onto new rows.
@@ -284,8 +284,8 @@ namespace Galaxy.Client.Aries.CustomerHelper
                 App.HasPermissionWithException("Aries.IssueInvoice.新增编辑删除");
                 base.Cursor = Cursors.WaitCursor;
                 string parameters = "p_IssueInvoice_Insert_CreateHelper";
-                string userCompanyID = App.GetUserCompanyID();
-                string userID = App.GetUserID();
+                string userCompanyID = App.GetUserCompanyID().ToString();
+                string userID = App.GetUserID().ToString();
                 // The chosen 结算ID values are passed to the procedure as one XML string, and all of
                 // them are invoiced in a single call.
                 string str4 = Grid.GetSelectedIDListXml(this.ultGrid, "结算ID", "SelectedItem");
@@ -480,7 +480,7 @@ namespace Galaxy.Client.Aries.CustomerHelper
                 string pk = "";
                 // The grid is reloaded only when at least one row was processed. A cancelled
                 // confirmation leaves the grid as it is.
-                if (App.DocBatchProcessByLoop(this.ultGrid, "结算ID", msg, proc, pk, null) > 0)
+                if (App.DocsExecProc(this.ultGrid, "结算ID", msg, proc, pk) > 0)
                 {
                     this.LoadBR();
                 }
@@ -517,10 +517,9 @@ namespace Galaxy.Client.Aries.CustomerHelper
         {
             if (this.CheckCustomer())
             {
-                using (frmEditCustomer customer = new frmEditCustomer(this.infoCustomer.Tag.ToString()))
+                using (frmEditCustomer customer = new frmEditCustomer())
                 {
-                    customer.btnAgreement.Visible = false;
-                    customer.ShowDialog();
+                    customer.ShowForm(this.infoCustomer.Tag.ToString());
                 }
             }
         }
@@ -529,9 +528,9 @@ namespace Galaxy.Client.Aries.CustomerHelper
         {
             if (this.CheckCustomer())
             {
-                using (frmCustomerAgreement agreement = new frmCustomerAgreement(this.infoCustomer.Tag.ToString()))
+                using (frmCustomerAgreement agreement = new frmCustomerAgreement())
                 {
-                    agreement.ShowDialog();
+                    agreement.ShowForm(this.infoCustomer.Tag.ToString());
                 }
             }
         }
@@ -1480,9 +1479,9 @@ namespace Galaxy.Client.Aries.CustomerHelper
             {
                 case "客户ID":
                 {
-                    using (frmEditCustomer customer = new frmEditCustomer(this.ultGrid.ActiveCell.Text))
+                    using (frmEditCustomer customer = new frmEditCustomer())
                     {
-                        customer.ShowDialog();
+                        customer.ShowForm(this.ultGrid.ActiveCell.Text);
                     }
                     return;
                 }

@@ -7,10 +7,12 @@ using Infragistics.Win.UltraWinGrid;
 using Galaxy.Client.Smart;
 
 namespace Galaxy.Client.Aries.CustomerHelper {
+    using Base = Galaxy.Client.Smart.Base;
     public partial class frmCustomerIssueInvoice : Galaxy.Client.Smart.FormBase.frmEdit {
         private ultDateHelper.DateTimeHelper _dateHelper;
         private string CustomerID = "";
         private string CustomerName = "";
+        public ToolStripItem btnNew;
 
         #region 构造、初始化、释放、属性
 
@@ -37,6 +39,7 @@ namespace Galaxy.Client.Aries.CustomerHelper {
                     frm.ShowDialog();
                 }
             });
+            btnNew = tspMain.Items["新增"];
 
             AddButton("删除", delegate() {
                 if (SQL.docs.ExecProc(ultGrid, "发票ID", "删除发票, 是否继续?", "p_IssueInvoice_Delete", "Aries.IssueInvoice.新增编辑删除") > 0) {
@@ -134,7 +137,7 @@ namespace Galaxy.Client.Aries.CustomerHelper {
 
             #region Grid
 
-            ultGrid.GXSetGridNormalStyle(DesignedEnv: true, GroupByBoxVisible: true);
+            ultGrid.GXSetGridNormalStyle(true, true);
             ultGrid.GXSetColumnButtonBig("附言,开票日期,发票号码,客户ID,应收ID");
             ultGrid.GXSetColumnNumeric("发票金额,2");
             ultGrid.GXSetColumnSummary(true, "发票金额");

@@ -9,6 +9,7 @@ using Galaxy.Client.Aries.BusinessRec;
 
 namespace Galaxy.Client.Aries.Invoice
 {
+    using Base = Galaxy.Client.Smart.Base;
     public class frmInvoiceCreateHelper : Smart.FormBase.frmEdit
     {
         private string CustomerID = "";

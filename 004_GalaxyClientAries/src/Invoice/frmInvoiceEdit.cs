@@ -11,6 +11,7 @@ using Galaxy.Client.Environment;
 
 namespace Galaxy.Client.Aries.Invoice
 {
+    using Base = Galaxy.Client.Smart.Base;
     public partial class frmInvoiceEdit : Galaxy.Client.Smart.FormBase.frmEdit
     {
         public bool ShowOperateButton = true;

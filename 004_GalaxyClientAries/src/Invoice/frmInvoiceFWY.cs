@@ -11,6 +11,8 @@ using System.Data;
 
 namespace Galaxy.Client.Aries.Invoice
 {
+    using App = Galaxy.Client.Smart.App;
+    using Base = Galaxy.Client.Smart.Base;
     public partial class frmInvoiceFWY : frmQuery
     {
         private ultDateHelper.DateTimeHelper _dateHelper;

@@ -12,6 +12,7 @@ using App = Galaxy.Client.Smart.App;
 
 namespace Galaxy.Client.Aries.Invoice
 {
+    using Base = Galaxy.Client.Smart.Base;
     public partial class frmInvoiceVAT_ZY : frmQueryFromBaseAdv
     {
         /// <summary>
@@ -55,8 +56,8 @@ namespace Galaxy.Client.Aries.Invoice
 
             infoConfirm.DataSource = new string[] { "未审核", "已审核" };
 
-            App.SetComboxBusinessCategory(infoBC);
-            App.SetComboxCompany(infoCompany);
+            infoBC.GXToBusinessCategory(true);
+            infoCompany.GXToCompany("财务");
         }
 
         protected override void QueryData()
@@ -64,8 +65,8 @@ namespace Galaxy.Client.Aries.Invoice
             // Both bounds become whole-day yyyyMMdd integers and are matched against
             // dbo.f_GetYYYYMMDD. Any time of day on the end date still falls inside the inclusive
             // between.
-            int intDT1 = Base.GetYYYYMMDD(infoDT1.Value.ToString());
-            int intDT2 = Base.GetYYYYMMDD(infoDT2.Value.ToString());
+            int intDT1 = int.Parse(Base.GetYYYYMMDD(infoDT1.Value.ToString()));
+            int intDT2 = int.Parse(Base.GetYYYYMMDD(infoDT2.Value.ToString()));
 
             List<string> conditions = new List<string>();
             if (infoCustomer.Text != "")
@@ -95,7 +96,7 @@ namespace Galaxy.Client.Aries.Invoice
 
             // The table name must match the designer DataTable so the grid layout still binds.
             // Newest invoices come first.
-            SQL.QueryData(ref ds, "增值税专用发票", "v_IssueInvoice_VAT_ZY", strFind, "发票ID desc");
+            SQL.QueryData(ds, "增值税专用发票", "v_IssueInvoice_VAT_ZY", strFind, "发票ID desc");
 
             ultGrid.Focus();
         }
@@ -120,11 +121,9 @@ namespace Galaxy.Client.Aries.Invoice
 
             string strKey = ultGrid.ActiveRow.Cells [strPrimaryKey].Text;
 
-            using (frmInvoiceEdit frmEdit = new frmInvoiceEdit (strKey))
+            using (frmInvoiceEdit frmEdit = new frmInvoiceEdit())
             {
-                frmEdit.ShowDialog();
-
-                if (frmEdit.Changed)
+                if (frmEdit.ShowForm(strKey) == DialogResult.OK)
                 {
                     QueryData();
 
@@ -147,7 +146,7 @@ namespace Galaxy.Client.Aries.Invoice
             string moduleName = "Aries.IssueInvoice.新增编辑删除";
 
             // The list is requeried only when at least one row was processed.
-            if (App.DocBatchProcessByLoop(ultGrid, strPrimaryKey, strPrompt, storedProcedureName, moduleName, null) > 0)
+            if (App.DocsExecProc(ultGrid, strPrimaryKey, strPrompt, storedProcedureName, moduleName) > 0)
             {
                 QueryData();
             }
@@ -178,20 +177,20 @@ namespace Galaxy.Client.Aries.Invoice
                     // An empty ID cell opens no dialog.
                     if (ultGrid.ActiveCell.Text == "") return;
 
-                    using (frmEditCustomer frmFrom = new frmEditCustomer (ultGrid.ActiveCell.Text))
+                    using (frmEditCustomer frmFrom = new frmEditCustomer())
                     {
-                        // The OK button is hidden so the customer form is view-only here.
-                        frmFrom.btnOK.Visible = false;
-                        frmFrom.ShowDialog();
+                        // The form is view-only here.
+                        frmFrom.ReadOnly = true;
+                        frmFrom.ShowForm(ultGrid.ActiveCell.Text);
                     }
                     break;
 
                 case "应收ID":
                     if (ultGrid.ActiveCell.Text == "") return;
 
-                    using (frmReceivablesEdit frmEdit = new frmReceivablesEdit(ultGrid.ActiveCell.Text))
+                    using (frmReceivablesEdit frmEdit = new frmReceivablesEdit())
                     {
-                        frmEdit.ShowDialog();
+                        frmEdit.ShowForm(ultGrid.ActiveCell.Text);
                     }
                     break;
             }
@@ -235,7 +234,7 @@ namespace Galaxy.Client.Aries.Invoice
 
                 // Only this row is updated in place instead of requerying, so the grid keeps its
                 // position.
-                if (App.DocProcess(InvoiceID, strSuccessRow, storedProcedureName, moduleName, objXML.GetXml()))
+                if (App.DocExecProc(InvoiceID, strSuccessRow, storedProcedureName, moduleName, new string[] { "@xmldata" }, new string[] { objXML.GetXml() }))
                 {
                     // A cleared date is stored as DBNull because the column is typed DateTime.
                     if (strValue != "")
@@ -282,7 +281,7 @@ namespace Galaxy.Client.Aries.Invoice
 
                 // The same date is applied to every selected row, and the list is requeried when
                 // at least one row succeeds.
-                if (App.DocBatchProcessByLoop(ultGrid, strPrimaryKey, strSuccessRow, storedProcedureName, moduleName, objXML.GetXml(), pgb) > 0)
+                if (App.DocsExecProc(ultGrid, strPrimaryKey, strSuccessRow, storedProcedureName, moduleName, new string[] { "@xmldata" }, new string[] { objXML.GetXml() }) > 0)
                 {
                     QueryData();
                 }
@@ -318,7 +317,7 @@ namespace Galaxy.Client.Aries.Invoice
                 string storedProcedureName = "p_IssueInvoice_Update_InvoiceNo";
                 string moduleName = "Aries.IssueInvoice.新增编辑删除";
 
-                if (App.DocProcess(InvoiceID, strSuccessRow, storedProcedureName, moduleName, objXML.GetXml()))
+                if (App.DocExecProc(InvoiceID, strSuccessRow, storedProcedureName, moduleName, new string[] { "@xmldata" }, new string[] { objXML.GetXml() }))
                 {
                     // Unlike the date, an empty number is stored as an empty string, not DBNull.
                     ultGrid.ActiveRow.Cells["发票号码"].Value = strValue;
@@ -401,7 +400,7 @@ namespace Galaxy.Client.Aries.Invoice
             string storedProcedureName = "p_IssueInvoice_Confirm";
             string moduleName = "Aries.IssueInvoice.审核";
 
-            if (App.DocBatchProcessByLoop(ultGrid, strPrimaryKey, strPrompt, storedProcedureName, moduleName, null) > 0)
+            if (App.DocsExecProc(ultGrid, strPrimaryKey, strPrompt, storedProcedureName, moduleName) > 0)
                 QueryData();
         }
 
@@ -411,7 +410,7 @@ namespace Galaxy.Client.Aries.Invoice
             string storedProcedureName = "p_IssueInvoice_ConfirmUndo";
             string moduleName = "Aries.IssueInvoice.审核";
 
-            if (App.DocBatchProcessByLoop(ultGrid, strPrimaryKey, strPrompt, storedProcedureName, moduleName, null) > 0)
+            if (App.DocsExecProc(ultGrid, strPrimaryKey, strPrompt, storedProcedureName, moduleName) > 0)
                 QueryData();
         }
 
@@ -421,7 +420,7 @@ namespace Galaxy.Client.Aries.Invoice
             string storedProcedureName = "p_IssueInvoice_RedInvoice";
             string moduleName = "Aries.IssueInvoice.红冲";
 
-            if (App.DocBatchProcessByLoop(ultGrid, strPrimaryKey, strPrompt, storedProcedureName, moduleName, null) > 0)
+            if (App.DocsExecProc(ultGrid, strPrimaryKey, strPrompt, storedProcedureName, moduleName) > 0)
                 QueryData();
         }
 

@@ -12,6 +12,7 @@ using Infragistics.Win.UltraWinEditors;
 
 namespace Galaxy.Client.Aries.Invoice
 {
+    using Base = Galaxy.Client.Smart.Base;
     /// <summary>
     /// Lists approved, numbered, not-yet-exported CNY invoices and posts the ticked ones as NC
     /// vouchers. Each voucher holds one invoice or an adjacent pair.

@@ -5,6 +5,7 @@ using Galaxy.Client.Smart;
 
 namespace Galaxy.Client.Aries.Market
 {
+    using Base = Galaxy.Client.Smart.Base;
     internal class MarketHelper
     {
         // 转义SQL字符串中的单引号

@@ -112,7 +112,7 @@ namespace Galaxy.Client.Aries.Market
                 }
                 else
                 {
-                    SQL.ExecProc2("p_WebUser_Update", new object[] { this.infowebUserID.Text, xml });
+                    SQL.ExecProc2("p_WebUser_Update", this.infowebUserID.Text, xml);
                 }
                 Base.ShowInfo("保存完毕！");
                 // Setting DialogResult closes the modal dialog, and only after a successful save.

@@ -110,12 +110,12 @@ namespace Galaxy.Client.Aries.PayRec
             }
 
             ultTextEditorHelper.GXToBankAccount(this.infoPayeeBank, false, this.infoPayee, this.infoPaymentTerm);
-            ultComboEditorHelper.GXToCompanyFullName(this.infoCompany, "财务");
+            ultComboEditorHelper.GXToCompanyFullName(this.infoCompany, "财务", false);
             ultTextEditorHelper.GXToCustomer(this.infoCustomer);
             ultTextEditorHelper.GXToCustomer(this.infoPayee);
             ultComboEditorHelper.GXToRecPayCategory(this.infoRecPayCategory);
             ultComboEditorHelper.GXToRecPayItem_PayOnly(this.infoRecPayItem);
-            ultComboEditorHelper.GXToPaymentTerm(this.infoPaymentTerm);
+            ultComboEditorHelper.GXToPaymentTerm(this.infoPaymentTerm, true);
             ultComboEditorHelper.GXToCurrency(this.infoCurrency);
             this.infoRecPayCategory.ReadOnly = true;
             this.infoRecPayItem.ReadOnly = true;

@@ -11,6 +11,7 @@ using System.Collections.Generic;
 
 namespace Galaxy.Client.Aries.PayRec
 {
+	using Base = Galaxy.Client.Smart.Base;
 	public class frmHXDetails : Galaxy.Client.Smart.FormBase.frmQuery
     {
         private ultDateHelper.DateTimeHelper _dateHelper;

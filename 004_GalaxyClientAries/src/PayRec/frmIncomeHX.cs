@@ -9,6 +9,7 @@ using Galaxy.Client.Smart.FormBase;
 
 namespace Galaxy.Client.Aries.PayRec
 {
+    using Base = Galaxy.Client.Smart.Base;
     /// <summary>
     /// Settles one income record against the open receivables of its agreement customer.
     /// </summary>

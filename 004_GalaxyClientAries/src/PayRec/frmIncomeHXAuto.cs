@@ -6,6 +6,7 @@ using Galaxy.Client.Smart;
 
 namespace Galaxy.Client.Aries.PayRec
 {
+    using Base = Galaxy.Client.Smart.Base;
     public partial class frmIncomeHXAuto : Form
     {
         public frmIncomeHXAuto()

@@ -6,6 +6,7 @@ using Galaxy.Client.Smart.FormBase;
 
 namespace Galaxy.Client.Aries.PayRec
 {
+    using Base = Galaxy.Client.Smart.Base;
     /// <summary>
     /// 来款核销向导（手工核销）
     /// </summary>

@@ -7,9 +7,11 @@ using System.Data.SqlClient;
 
 using Galaxy.Client.Aries.PayRec;
 using Galaxy.Client.Smart;
+using Galaxy.Client.Aries.CONST;
 
 namespace Galaxy.Client.Aries.PayRec
 {
+    using Base = Galaxy.Client.Smart.Base;
     public partial class frmIncomeImport : System.Windows.Forms.Form
     {
         string _CompanyID = "";

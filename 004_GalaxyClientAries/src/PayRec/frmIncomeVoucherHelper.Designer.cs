@@ -11,6 +11,7 @@ using Infragistics.Win.UltraWinGrid;
 
 namespace Galaxy.Client.Aries.PayRec
 {
+	using Base = Galaxy.Client.Smart.Base;
 	public partial class frmIncomeVoucherHelper : frmEdit
 	{
 		private IContainer components;

@@ -8,10 +8,12 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 
 using Galaxy.Client.Smart;
+using FormBase = Galaxy.Client.Smart.FormBase;
 using Galaxy.Client.Environment;
 
 namespace Galaxy.Client.Aries.PayRec
 {
+    using Base = Galaxy.Client.Smart.Base;
     public partial class frmPayout : FormBase.frmQuery
     {
         private ultDateHelper.DateTimeHelper _dateHelper;

@@ -7,8 +7,10 @@ using System.Windows.Forms;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Galaxy.Client.Smart;
+using FormBase = Galaxy.Client.Smart.FormBase;
 
 namespace Galaxy.Client.Aries.PayRec {
+    using Base = Galaxy.Client.Smart.Base;
     /// <summary>
     /// Lists audited, unexported CNY payments so vouchers can be prepared; any filter change
     /// queries again.

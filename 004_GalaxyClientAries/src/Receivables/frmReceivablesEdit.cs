@@ -14,6 +14,7 @@ using Galaxy.Client.Smart.FormBase;
 
 namespace Galaxy.Client.Aries.Receivables
 {
+    using Base = Galaxy.Client.Smart.Base;
     /// <summary>
     /// 应收记录修改窗口
     /// </summary>

@@ -13,6 +13,7 @@ using Infragistics.Win.UltraWinEditors;
 
 namespace Galaxy.Client.Aries.BusinessRec.Market
 {
+    using Base = Galaxy.Client.Smart.Base;
     public class frmBusinessRec : frmQuery
     {
         int BusinessCategoryID;

@@ -8,6 +8,7 @@ using Galaxy.Client.Smart;
 
 namespace Galaxy.Client.Aries.BusinessRec.Market
 {
+    using Base = Galaxy.Client.Smart.Base;
     /// <summary>
     /// A dialog that settles fees for one month, category, company and customer scope.
     /// </summary>

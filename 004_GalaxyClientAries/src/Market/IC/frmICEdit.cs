@@ -9,6 +9,7 @@ using Galaxy.Client.Smart.FormBase;
 
 namespace Galaxy.Client.Aries.Market.IC
 {
+    using Base = Galaxy.Client.Smart.Base;
     public partial class frmICEdit : frmEdit
     {
         string ID = "";

@@ -8,6 +8,7 @@ using Galaxy.Client.Smart;
 using Infragistics.Win.UltraWinGrid;
 namespace Galaxy.Client.Aries.Market.InvoiceCredit
 {
+    using Base = Galaxy.Client.Smart.Base;
     /// <summary>
     /// Edits one invoice credit record. strFlag "A" records the verification result and "B" records
     /// how the invoice was returned. Any other flag leaves both panels as designed and makes OK do

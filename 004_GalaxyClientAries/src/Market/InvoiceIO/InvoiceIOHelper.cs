@@ -9,6 +9,7 @@ using Galaxy.Client.Environment;
 
 namespace Galaxy.Client.Aries.Market.InvoiceIO
 {
+    using Base = Galaxy.Client.Smart.Base;
     internal class InvoiceIOHelper
     {
         /// <summary>

@@ -8,11 +8,12 @@ using Galaxy.Client.Environment.Common;
 using Galaxy.Client.Smart;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
-using Galaxy.Client.Smart.DBPisces;
+using static Galaxy.Client.Smart.DBPisces;
 using Appearance = Infragistics.Win.Appearance;
 
 namespace Galaxy.Client.Aries.Market.InvoiceIO
 {
+    using Base = Galaxy.Client.Smart.Base;
     /// <summary>
     /// This is a query form that lists client disks and records them as lent out (借出) or returned
     /// (归还).

@@ -19,6 +19,8 @@ using Galaxy.Client.Aries.Draw;
 
 namespace Galaxy.Client.Aries.Market.InvoiceIO
 {
+	using frmCustomerInfo = Galaxy.Client.Aries.Analysis.frmCustomerInfo;
+	using Base = Galaxy.Client.Smart.Base;
 	public partial class frmInvoiceIO_Approve1 : Galaxy.Client.Environment.Common.frmQueryFormBase
 	{
 		private int UserCompanyID;

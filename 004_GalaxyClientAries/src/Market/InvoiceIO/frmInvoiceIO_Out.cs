@@ -18,6 +18,7 @@ using ac = Galaxy.Client.Aries;
 
 namespace Galaxy.Client.Aries.Market.InvoiceIO
 {
+	using frmCustomerInfo = Galaxy.Client.Aries.Analysis.frmCustomerInfo;
 	/// <summary>
 	/// Outbound approval screen. The top grid lists filed requests. Grid A shows the selected
 	/// customer's stock books that are still usable, and grid B shows the books already handed out

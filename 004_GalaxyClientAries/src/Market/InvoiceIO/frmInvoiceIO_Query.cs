@@ -8,6 +8,7 @@ using Galaxy.Client.Smart;
 
 namespace Galaxy.Client.Aries.Market.InvoiceIO
 {
+	using Base = Galaxy.Client.Smart.Base;
 	public class frmInvoiceIO_Query : Galaxy.Client.Environment.Common.frmQueryFormBase
 	{
 		private IContainer components;

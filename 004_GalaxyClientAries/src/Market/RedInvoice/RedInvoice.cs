@@ -10,6 +10,8 @@ using System.Drawing.Printing;
 
 namespace Galaxy.Client.Aries.Market.RedInvoice
 {
+    using App = Galaxy.Client.Smart.App;
+    using Base = Galaxy.Client.Smart.Base;
     class RedInvoice
     {
         /// <summary>

@@ -9,6 +9,7 @@ namespace Galaxy.Client.Aries.Market.RedInvoice
     using System.Windows.Forms;
 
     using Galaxy.Client.Smart;
+    using FormBase = Galaxy.Client.Smart.FormBase;
     using Galaxy.Client.Environment;
 
     using Infragistics.Win;
@@ -97,6 +98,16 @@ namespace Galaxy.Client.Aries.Market.RedInvoice
             QueryData();
         }
         #endregion
+
+        /// <summary>
+        /// Narrows the screen to one side's requests, as frmRedInvoiceBuyer calls it with "购方申请".
+        /// </summary>
+        public void INITFORM(string AppFlag)
+        {
+            this.Text = "红票申请单(" + AppFlag + ")";
+            infoCategory.Value = AppFlag == "购方申请" ? "购买方" : "销售方";
+            QueryData();
+        }
 
         #region private void btnEdit()
         /// <summary>

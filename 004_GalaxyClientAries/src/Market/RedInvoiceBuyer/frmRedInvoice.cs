@@ -28,6 +28,7 @@ using System;
 
 namespace Galaxy.Client.Aries.Market.RedInvoiceBuyer
 {
+    using RedInvoice = Galaxy.Client.Aries.Market.RedInvoice.RedInvoice;
     /// <summary>
     /// 购买方红票申请单
     /// </summary>
@@ -817,7 +818,7 @@ namespace Galaxy.Client.Aries.Market.RedInvoiceBuyer
             string strIDList = ultGrid.GXGetSelectedIDList("申请单ID");
             // Only rows already loaded in ds can be exported; a selected ID missing from the table
             // is not fetched again.
-            DataTable dt = ds.Tables[0].CopyDataTableByIDList("申请单ID", strIDList);
+            DataTable dt = Galaxy.Client.Aries.Common.App.CopyDataTableByIDList(ds.Tables[0], "申请单ID", strIDList);
             RedInvoice.ExportRedInvoice(dt);
         }
 

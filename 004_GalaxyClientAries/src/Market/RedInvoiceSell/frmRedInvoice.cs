@@ -11,6 +11,7 @@ using Galaxy.Client.Smart;
 
 namespace Galaxy.Client.Aries.Market.RedInvoiceSell
 {
+    using Base = Galaxy.Client.Smart.Base;
     /// <summary>
     /// 销售方红票申请单
     /// </summary>

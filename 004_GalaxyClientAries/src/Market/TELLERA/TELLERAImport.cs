@@ -6,6 +6,7 @@ using Galaxy.Client.Smart;
 
 namespace Galaxy.Client.Aries.Market.TELLERA
 {
+    using Base = Galaxy.Client.Smart.Base;
     class TELLERAImport
     {
         public static void PrepareInvoice(int ModeID, int CusID, string InvoiceFile, string ReceiverFile, DataSet ds, ProgressBar pbr, Label lblInfo)
@@ -609,7 +610,7 @@ namespace Galaxy.Client.Aries.Market.TELLERA
                     // QueryData fills the shared "Receiver" table, so it is cleared for each
                     // invoice to keep counts from adding up.
                     dt.Rows.Clear();
-                    SQL.QueryData(ref ds, "Receiver", r2g);
+                    SQL.QueryData(ds, "Receiver", r2g);
                     // Exactly one recipient must match. Zero or several matches both mark the row
                     // as not imported, never as a guess.
                     switch (dt.Rows.Count)

@@ -12,6 +12,7 @@ using Galaxy.Client.Aries.Common;
 
 namespace Galaxy.Client.Aries.Market.TELLERA
 {
+	using App = Galaxy.Client.Smart.App;
 	/// <summary>
 	/// frmInvoice 的摘要说明。
 	/// </summary>
@@ -288,7 +289,7 @@ namespace Galaxy.Client.Aries.Market.TELLERA
 
             // Fills the "Invoice" table, which the grid band of the same name binds to. Rows are
             // ordered by customer name, then newest date and highest number first.
-            SQL.QueryData(ref ds, "Invoice", "v_telleraInvoice", _strAttachCondition, "客户名称,发票日期 desc,发票号码 desc");
+            SQL.QueryData(ds, "Invoice", "v_telleraInvoice", _strAttachCondition, "客户名称,发票日期 desc,发票号码 desc");
         }
 
         /// <summary>

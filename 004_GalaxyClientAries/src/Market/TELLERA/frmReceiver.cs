@@ -14,6 +14,8 @@ using Galaxy.Client.Aries.Common;
 
 namespace Galaxy.Client.Aries.Market.TELLERA
 {
+	using App = Galaxy.Client.Smart.App;
+	using Base = Galaxy.Client.Smart.Base;
 	public class frmReceiver : frmQueryFormBase
     {
         /// <summary>
@@ -64,7 +66,7 @@ namespace Galaxy.Client.Aries.Market.TELLERA
             // Only recipients of the logged-in user's company are listed, sorted by customer,
             // recipient company and contact.
             _strAttachCondition = "所属公司ID=" + UserManagement.CurrentUser.UserCompanyIntID; 
-            SQL.QueryData(ref ds, "收件人", "v_telleraReceiver", _strAttachCondition, "客户名称,收件公司名称,联系人");
+            SQL.QueryData(ds, "收件人", "v_telleraReceiver", _strAttachCondition, "客户名称,收件公司名称,联系人");
         }
    
         protected override void NewButton_Click(object sender, EventArgs e)

@@ -486,7 +486,7 @@ namespace Galaxy.Client.Aries.Market.TradeData
             if (this.ultGrid.ActiveCell.Column.Header.Caption == "税号")
             {
                 MarketHelper.CustomerInfo ci = new MarketHelper.CustomerInfo();
-                if (!MarketHelper.GetCustomerByTaxNo(this.ultGrid.ActiveRow.Cells["税号"].Text, out ci))
+                if (!MarketHelper.GetCustomerByTaxNo(this.ultGrid.ActiveRow.Cells["税号"].Text, ref ci))
                 {
                     // A failed lookup clears both the name and the Tag, so the row cannot pass
                     // validation with a stale customer from an earlier tax number.

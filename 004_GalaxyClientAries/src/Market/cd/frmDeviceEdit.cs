@@ -7,6 +7,7 @@ using Galaxy.Client.Smart;
 
 namespace Galaxy.Client.Aries.Market.cd
 {
+    using Base = Galaxy.Client.Smart.Base;
     public class frmDeviceEdit : Galaxy.Client.Smart.FormBase.frmEdit
     {
         private System.ComponentModel.IContainer components;

@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using Galaxy.Client.Smart;
+using FormBase = Galaxy.Client.Smart.FormBase;
 
 namespace Galaxy.Client.Aries.Market.feimao {
     public partial class frmFeimaoEdit : FormBase.frmEdit {
