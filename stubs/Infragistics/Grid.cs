@@ -24,6 +24,7 @@ namespace Infragistics.Win.UltraWinGrid
     public enum AllowGroupMoving { Default, NotAllowed, WithinBand }
     public enum AllowGroupSwapping { Default, NotAllowed, WithinBand }
     public enum AllowRowSummaries { Default, False, True }
+    [Flags] public enum AllowMultiCellOperation { Default = 0, None = 1, Copy = 2, CopyWithHeaders = 4, Cut = 8, Delete = 16, Paste = 32, Undo = 64, Redo = 128, All = 254 }
     public enum AutoFitStyle { None, ResizeAllColumns, ExtendLastColumn }
     public enum ButtonDisplayStyle { OnMouseEnter, Always, OnCellActivate }
     public enum CellClickAction { Default, Edit, RowSelect, CellSelect, EditAndSelectText }
@@ -167,7 +168,7 @@ namespace Infragistics.Win.UltraWinGrid
         public GroupBySummaryDisplayStyle GroupBySummaryDisplayStyle { get; set; }
         public DefaultableBoolean AllowRowFiltering { get; set; }
         public DefaultableBoolean AllowGroupBy { get; set; }
-        public DefaultableBoolean AllowMultiCellOperations { get; set; }
+        public AllowMultiCellOperation AllowMultiCellOperations { get; set; }
         public AllowColMoving AllowColMoving { get; set; }
         public AllowColSwapping AllowColSwapping { get; set; }
         public AllowGroupMoving AllowGroupMoving { get; set; }
