@@ -1,6 +1,7 @@
 namespace Galaxy.Client.NORVANIX
 {
     using Galaxy.Base;
+    using DSPrint = Galaxy.Client.BRIDEVO.Ds.DSPrint;
     using Galaxy.Base.Common;
     using Galaxy.Client.Environment;
     using Microsoft.Office.Interop.Excel;

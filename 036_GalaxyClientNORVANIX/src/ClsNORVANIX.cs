@@ -491,6 +491,15 @@ namespace Galaxy.Client.NORVANIX
         }
         #endregion 生成并调用XML报文
 
+        /// <summary>
+        /// Shows the progress of a long job (the monthly summary's Excel export) in the main window's status bar,
+        /// after the login warehouse.
+        /// </summary>
+        public static void SpeedMsg(string Msg)
+        {
+            ClsNORVANIX2.SetMainFormStatusText(Msg);
+        }
+
         public static void MsgBox(string Msg)
         {
             try

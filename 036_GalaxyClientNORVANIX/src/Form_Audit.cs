@@ -1,4 +1,5 @@
 using System;
+using DSPrint = Galaxy.Client.BRIDEVO.Ds.DSPrint;
 using System.Collections.Generic;
 using System.Data;
 using System.Globalization;
@@ -54,7 +55,7 @@ namespace Galaxy.Client.NORVANIX
         {
             // Only the exact value 是 counts as on. Any other value is treated as off and offers to
             // switch it on. A missing setting row makes Rows[0] throw here.
-            string t =Galaxy.Client.Environment.EnvironmentManagement.ExecuteSql(
+            string t =AK.ExecuteSql(
                 "SELECT SettingValue FROM Setting WHERE (SettingName = N'自动审单')").Rows[0][0].ToString().Trim();
        
             if (t == "是")
@@ -99,7 +100,7 @@ namespace Galaxy.Client.NORVANIX
         /// </summary>
         protected override void QueryData()
         {
-            SqlInfo _sqlInfo = new SqlInfo();
+            AK.SqlInfo _sqlInfo = new AK.SqlInfo();
             _sqlInfo.ExSql = "select * from vi_宜家审核 ";
             _sqlInfo.TableName = "宜家审核";
             _sqlInfo.QueryCondition = _strQueryCondition;
@@ -107,9 +108,9 @@ namespace Galaxy.Client.NORVANIX
             _sqlInfo.Key = "流水号";
 
             // An empty child list means the grid has only the single band.
-            _sqlInfo.ChildSqlInfo = new List<SqlInfo>();
+            _sqlInfo.ChildSqlInfo = new List<AK.SqlInfo>();
 
-            Galaxy.Client.Environment.EnvironmentManagement.ExecuteSqlWithXmlSchema(this.dS, _sqlInfo);
+            AK.ExecuteSqlWithXmlSchema(this.dS, _sqlInfo);
         }
 
         private void ultGrid_ClickCellButton(object sender, CellEventArgs e)
@@ -218,7 +219,7 @@ namespace Galaxy.Client.NORVANIX
                 string safeID = long.Parse(ID).ToString(CultureInfo.InvariantCulture);
                 // The inner join returns no row for an invoice without detail lines. dt.Rows[0]
                 // then throws, and the message box reports it.
-                DataTable dt =Galaxy.Client.Environment.EnvironmentManagement.ExecuteSql(
+                DataTable dt =AK.ExecuteSql(
                     "SELECT t_NORVANIX_Invoice.ContainerNo, t_NORVANIX_Invoice.BLNo,t_NORVANIX_Invoice.ShipmentID, t_NORVANIX_Invoice.BusinessCategory, t_NORVANIX_Invoice.ContractNo, t_NORVANIX_Invoice.JobNo, "
                             + "SUM(t_NORVANIX_Invoice_Detail.NW) AS 净重, SUM(t_NORVANIX_Invoice_Detail.GW) AS 毛重, "
                             + " SUM(t_NORVANIX_Invoice_Detail.NewCtens) AS 件数, MAX(t_NORVANIX_Invoice_Detail.Page) AS 报关单数 "
@@ -226,7 +227,7 @@ namespace Galaxy.Client.NORVANIX
                             + "WHERE (t_NORVANIX_Invoice.ID = " + safeID + ") "
                             + "GROUP BY t_NORVANIX_Invoice.ContainerNo, t_NORVANIX_Invoice.BLNo,t_NORVANIX_Invoice.ShipmentID, "
                             + " t_NORVANIX_Invoice.BusinessCategory, t_NORVANIX_Invoice.ContractNo, t_NORVANIX_Invoice.JobNo");
-                DataTable dt1 = Galaxy.Client.Environment.EnvironmentManagement.ExecuteSql(
+                DataTable dt1 = AK.ExecuteSql(
                     "SELECT  ArticleNo, KBookID, HSCode, ZZ1 as '品名', ZZ2 as '申报要素', QTY, UnitPrice,Amount,NW, "
                             + " GW, NW1,  GW1, CountryofOrigin,SupplierID, BookCode,帐册,Unit,Page,显示序号 as 'ShowID' " +
                            "FROM vi_NORVANIX_Invoice_Detail " +
@@ -501,7 +502,7 @@ namespace Galaxy.Client.NORVANIX
 
                 }
                 // The preview is driven entirely by the rows collected in ds1.
-                Galaxy.Client.Environment.Getway.Print print = new Galaxy.Client.Environment.Getway.Print(ds1);
+                AK.Print print = new AK.Print(ds1);
             }
             catch (Exception ex)
             {

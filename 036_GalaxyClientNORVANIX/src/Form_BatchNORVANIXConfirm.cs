@@ -30,7 +30,7 @@ namespace Galaxy.Client.NORVANIX
             }
             else
             {
-                textBox1.Text = t + Environment.NewLine + textBox1.Text;
+                textBox1.Text = t + System.Environment.NewLine + textBox1.Text;
             }
         }
 

@@ -1,4 +1,5 @@
 using System;
+using ShowCooOne = Galaxy.Client.BRIDEVO.ShowCooOne;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
@@ -442,12 +443,12 @@ namespace Galaxy.Client.NORVANIX
         {
             DateTime tdy = DateTime.Now;
             //先删除旧的在添加新的
-            Coo.vi_Coo_ReportRow[] rows = this.coo.vi_Coo_Report.Select("FORM_E_ID=" + DelCooID) as Coo.vi_Coo_ReportRow[];
+            Coo.vi_Coo_ReportRow[] delRows = this.coo.vi_Coo_Report.Select("FORM_E_ID=" + DelCooID) as Coo.vi_Coo_ReportRow[];
             // Deletes run from the end of the array, the order used for every local delete on this
             // form.
-            for (int i = rows.Length - 1; i >= 0; i--)
+            for (int i = delRows.Length - 1; i >= 0; i--)
             {
-                rows[i].Delete();
+                delRows[i].Delete();
             }
 
             AK.SqlInfo sr = new AK.SqlInfo();

@@ -1,4 +1,5 @@
 using System;
+using ShowCooOne = Galaxy.Client.BRIDEVO.ShowCooOne;
 using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;

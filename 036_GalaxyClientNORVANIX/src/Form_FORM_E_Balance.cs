@@ -1,4 +1,5 @@
 using System;
+using Form_BatchQuery = Galaxy.Client.BRIDEVO.Form_BatchQuery;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
 using Galaxy.Client.Environment;

@@ -9,7 +9,7 @@ using System.Security.Cryptography;
 using D = System.Data;
 using L = Galaxy.LoginControl;
 using R = Galaxy.ReportFuncs;
-using EXCEL = Galaxy.Client.Excel.Excel;
+// (using EXCEL = Galaxy.Client.Excel.Excel: an unused alias of an assembly that is not in the repo.)
 using One = Infragistics.Excel;
 using Component = Infragistics.Win;
 

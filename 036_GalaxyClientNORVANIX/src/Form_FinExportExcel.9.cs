@@ -99,7 +99,7 @@ namespace Galaxy.Client.NORVANIX
                 this.Invoke(LW, new object[] { text }); return;
             }
             // Newest entry goes on top, so the box reads latest first.
-            Pro.Text = text + Environment.NewLine + Pro.Text;
+            Pro.Text = text + System.Environment.NewLine + Pro.Text;
         }
         private void ErrAddItem(string text)
         {
@@ -108,7 +108,7 @@ namespace Galaxy.Client.NORVANIX
                 LogWrite LW = ErrAddItem;
                 this.Invoke(LW, new object[] { text }); return;
             }
-            Err.Text = text + Environment.NewLine + Err.Text;
+            Err.Text = text + System.Environment.NewLine + Err.Text;
         }
 
         private void changeButton(bool Fv)

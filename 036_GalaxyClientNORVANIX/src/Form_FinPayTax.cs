@@ -1,4 +1,6 @@
 using System;
+using Form_BatchQuery = Galaxy.Client.BRIDEVO.Form_BatchQuery;
+using Form_FinReturnReceipt = Galaxy.Client.BRIDEVO.Form_FinReturnReceipt;
 using System.Data;
 using System.Windows.Forms;
 using Galaxy.Client.Environment;

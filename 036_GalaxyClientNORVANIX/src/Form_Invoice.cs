@@ -1,4 +1,6 @@
 using System;
+using Form_MC_Info = Galaxy.Client.BRIDEVO.Form_MC_Info;
+using Form_Expect = Galaxy.Client.BRIDEVO.Form_Expect;
 using System.Collections.Specialized;
 using System.Data;
 using System.Drawing;

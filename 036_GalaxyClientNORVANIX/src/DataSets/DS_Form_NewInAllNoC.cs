@@ -1,0 +1,57 @@
+using System;
+using System.Data;
+
+namespace Galaxy.Client.NORVANIX
+{
+    /// <summary>
+    /// Hand-written stand-in for the typed DataSet DS_Form_NewInAllNoC (its .xsd is not in the repo): the tables, columns and
+    /// members 036's code uses.
+    /// </summary>
+    public partial class DS_Form_NewInAllNoC : DataSet
+    {
+        private DataTable1DataTable _tDataTable1;
+
+        public DS_Form_NewInAllNoC()
+        {
+            this.DataSetName = "DS_Form_NewInAllNoC";
+            _tDataTable1 = new DataTable1DataTable();
+            this.Tables.Add(_tDataTable1);
+        }
+
+        public DataTable1DataTable DataTable1 { get { return _tDataTable1; } }
+
+        public partial class DataTable1DataTable : DataTable, System.Collections.Generic.IEnumerable<DataTable1Row>
+        {
+            public DataTable1DataTable() : base("DataTable1")
+            {
+            }
+
+            public int Count { get { return Rows.Count; } }
+
+            public DataTable1Row this[int index] { get { return (DataTable1Row)Rows[index]; } }
+
+            public DataTable1Row NewDataTable1Row() { return (DataTable1Row)NewRow(); }
+
+            public void AddDataTable1Row(DataTable1Row row) { Rows.Add(row); }
+
+            public void RemoveDataTable1Row(DataTable1Row row) { Rows.Remove(row); }
+
+            public System.Collections.Generic.IEnumerator<DataTable1Row> GetEnumerator() { foreach (DataRow r in Rows) yield return (DataTable1Row)r; }
+
+            System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() { return GetEnumerator(); }
+
+            protected override Type GetRowType() { return typeof(DataTable1Row); }
+
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new DataTable1Row(builder); }
+
+            protected override DataTable CreateInstance() { return new DataTable1DataTable(); }
+        }
+
+        public partial class DataTable1Row : DataRow
+        {
+            internal DataTable1Row(DataRowBuilder rb) : base(rb) { }
+
+        }
+
+    }
+}
