@@ -3,7 +3,7 @@
 set -uo pipefail
 cd "$(dirname "$0")"
 need=()
-for p in mono-complete xvfb xauth libsqlite3-0 fonts-wqy-microhei ffmpeg fontconfig fonts-dejavu-core libgl1 libgl1-mesa-dri; do dpkg -s "$p" >/dev/null 2>&1 || need+=("$p"); done
+for p in mono-complete xvfb xauth libsqlite3-0 fonts-wqy-microhei ffmpeg fontconfig fonts-dejavu-core libgl1 libgl1-mesa-dri python3-pyftpdlib; do dpkg -s "$p" >/dev/null 2>&1 || need+=("$p"); done
 if [ ${#need[@]} -gt 0 ]; then
   apt-get update -qq && DEBIAN_FRONTEND=noninteractive apt-get install -y -qq "${need[@]}" >/dev/null || exit 1
 fi
