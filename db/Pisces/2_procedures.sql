@@ -415,7 +415,7 @@ END
 GO
 
 -- The grids' cell edits (<Update>: TableName, TableIDFieldName, TableID, Field, FieldValue; "SqldbNull" = NULL): one
--- field of kakou.InspectionRegister (by ID) or kakou.IOBill (by IR_ID); @outid is the number of rows found ("0": none)
+-- field of kakou.InspectionRegister (by ID), kakou.IOBill (by IR_ID) or 015's obvodex.FENDAZO_Shipment_Sub_Batch (by ID); @outid is the number of rows found ("0": none)
 CREATE PROCEDURE kakou.p_update
     @id int,
     @xmldata xml,
@@ -454,6 +454,32 @@ BEGIN
             商检扣货经营单位 = CASE WHEN @field = '商检扣货经营单位' THEN @value ELSE 商检扣货经营单位 END,
             商检扣货品名 = CASE WHEN @field = '商检扣货品名' THEN @value ELSE 商检扣货品名 END
         WHERE IR_ID = @tid
+    END
+    ELSE IF @table = 'obvodex.FENDAZO_Shipment_Sub_Batch'
+    BEGIN
+        SET @outid = (SELECT COUNT(*) FROM obvodex.FENDAZO_Shipment_Sub_Batch WHERE ID = @tid)
+        UPDATE obvodex.FENDAZO_Shipment_Sub_Batch SET
+            报关行序号 = CASE WHEN @field = '报关行序号' THEN @value ELSE 报关行序号 END,
+            商检单位 = CASE WHEN @field = '商检单位' THEN @value ELSE 商检单位 END,
+            报关单号 = CASE WHEN @field = '报关单号' THEN @value ELSE 报关单号 END,
+            单证当前状态 = CASE WHEN @field = '单证当前状态' THEN @value ELSE 单证当前状态 END,
+            报关行锁定 = CASE WHEN @field = '报关行锁定' THEN @value ELSE 报关行锁定 END,
+            单证齐全时间 = CASE WHEN @field = '单证齐全时间' THEN CONVERT(datetime, @value) ELSE 单证齐全时间 END,
+            通知抽单日 = CASE WHEN @field = '通知抽单日' THEN CONVERT(datetime, @value) ELSE 通知抽单日 END,
+            抽单日 = CASE WHEN @field = '抽单日' THEN CONVERT(datetime, @value) ELSE 抽单日 END,
+            海关申报日期 = CASE WHEN @field = '海关申报日期' THEN CONVERT(datetime, @value) ELSE 海关申报日期 END,
+            付税通知日期 = CASE WHEN @field = '付税通知日期' THEN CONVERT(datetime, @value) ELSE 付税通知日期 END,
+            付税完成时间 = CASE WHEN @field = '付税完成时间' THEN CONVERT(datetime, @value) ELSE 付税完成时间 END,
+            海关查验日期 = CASE WHEN @field = '海关查验日期' THEN CONVERT(datetime, @value) ELSE 海关查验日期 END,
+            海关放行日期 = CASE WHEN @field = '海关放行日期' THEN CONVERT(datetime, @value) ELSE 海关放行日期 END,
+            送货到达日期 = CASE WHEN @field = '送货到达日期' THEN CONVERT(datetime, @value) ELSE 送货到达日期 END,
+            商检查验日期 = CASE WHEN @field = '商检查验日期' THEN CONVERT(datetime, @value) ELSE 商检查验日期 END,
+            采样日期 = CASE WHEN @field = '采样日期' THEN CONVERT(datetime, @value) ELSE 采样日期 END,
+            通关单生成时间 = CASE WHEN @field = '通关单生成时间' THEN CONVERT(datetime, @value) ELSE 通关单生成时间 END,
+            报关单生成时间 = CASE WHEN @field = '报关单生成时间' THEN CONVERT(datetime, @value) ELSE 报关单生成时间 END,
+            放行时间 = CASE WHEN @field = '放行时间' THEN CONVERT(datetime, @value) ELSE 放行时间 END,
+            寄放行时间 = CASE WHEN @field = '寄放行时间' THEN CONVERT(datetime, @value) ELSE 寄放行时间 END
+        WHERE ID = @tid
     END
     ELSE
     BEGIN

@@ -43,6 +43,7 @@ namespace Galaxy.Stubs.SqlServer
     class ReturnStmt : Stmt { public List<Tok> Expr; }
     class ExecStmt : Stmt { public string ReturnVar, Proc; public List<(string Name, List<Tok> Expr, bool Output)> Args = new(); public List<Tok> Dynamic; }
     class NoopStmt : Stmt { }
+    class RaiseStmt : Stmt { public List<Tok> Message; }
 
     class ProcParam { public string Name, Type; public List<Tok> Default; public bool Output; }
     class Procedure { public string Name; public List<ProcParam> Params = new(); public List<Stmt> Body; }
@@ -70,7 +71,7 @@ namespace Galaxy.Stubs.SqlServer
         static readonly HashSet<string> StatementStart = new HashSet<string>(StringComparer.OrdinalIgnoreCase)
         {
             "SELECT", "INSERT", "UPDATE", "DELETE", "DECLARE", "SET", "IF", "ELSE", "BEGIN", "END", "RETURN", "EXEC", "EXECUTE",
-            "CREATE", "DROP", "ALTER", "PRINT", "WHILE", "TRUNCATE", "COMMIT", "ROLLBACK"
+            "CREATE", "DROP", "ALTER", "PRINT", "WHILE", "TRUNCATE", "COMMIT", "ROLLBACK", "RAISERROR"
         };
 
         public static List<Stmt> Parse(List<Tok> t)
@@ -216,6 +217,14 @@ namespace Galaxy.Stubs.SqlServer
                 return s;
             }
             if (head.Is("PRINT")) { i = StatementEnd(t, i); return new NoopStmt(); }
+            // RAISERROR (message, severity, state): the batch stops with the message as a SQL error
+            if (head.Is("RAISERROR") && i + 1 < t.Count && t[i + 1].Kind == K.LP)
+            {
+                int close = TSql.Matching(t, i + 1);
+                var s = new RaiseStmt { Message = TSql.SplitCommas(t, i + 2, close)[0] };
+                i = StatementEnd(t, i);
+                return s;
+            }
             {
                 int end = StatementEnd(t, i);
                 var s = new SqlStmt { Toks = t.GetRange(i, end - i) };
@@ -489,6 +498,7 @@ namespace Galaxy.Stubs.SqlServer
                     f.ReturnStatus = r.Expr == null ? 0 : (int)Values.ToLong(Eval(r.Expr, f) ?? 0L);
                     throw new ReturnSignal();
                 case ExecStmt e: Exec(e, f); break;
+                case RaiseStmt re: throw new SqlError(50000, Values.ToText(Eval(re.Message, f)));
                 case SqlStmt q: RunSql(q.Toks, f); break;
             }
         }
