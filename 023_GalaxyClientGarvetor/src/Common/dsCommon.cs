@@ -40,6 +40,16 @@ namespace Galaxy.Client.Garvetor.Common
                 Columns.Add("所属公司ID", typeof(string));
                 Columns.Add("货币", typeof(string));
                 Columns.Add("金额", typeof(decimal));
+                Columns.Add("客户助记码", typeof(string));
+                Columns.Add("协议ID", typeof(int));
+                Columns.Add("合同日期", typeof(DateTime));
+                Columns.Add("金额USD", typeof(decimal));
+                Columns.Add("金额CNY", typeof(decimal));
+                Columns.Add("部门ID", typeof(int));
+                Columns.Add("部门", typeof(string));
+                Columns.Add("录入时间", typeof(DateTime));
+                Columns.Add("备注", typeof(string));
+                Columns.Add("类别", typeof(string));
             }
 
             public v_ContractRow this[int index] { get { return (v_ContractRow)Rows[index]; } }
@@ -74,6 +84,16 @@ namespace Galaxy.Client.Garvetor.Common
             public string 所属公司ID { get { return (string)this["所属公司ID"]; } set { this["所属公司ID"] = value; } }
             public string 货币 { get { return (string)this["货币"]; } set { this["货币"] = value; } }
             public decimal 金额 { get { return (decimal)this["金额"]; } set { this["金额"] = value; } }
+            public string 客户助记码 { get { return (string)this["客户助记码"]; } set { this["客户助记码"] = value; } }
+            public int 协议ID { get { return (int)this["协议ID"]; } set { this["协议ID"] = value; } }
+            public DateTime 合同日期 { get { return (DateTime)this["合同日期"]; } set { this["合同日期"] = value; } }
+            public decimal 金额USD { get { return (decimal)this["金额USD"]; } set { this["金额USD"] = value; } }
+            public decimal 金额CNY { get { return (decimal)this["金额CNY"]; } set { this["金额CNY"] = value; } }
+            public int 部门ID { get { return (int)this["部门ID"]; } set { this["部门ID"] = value; } }
+            public string 部门 { get { return (string)this["部门"]; } set { this["部门"] = value; } }
+            public DateTime 录入时间 { get { return (DateTime)this["录入时间"]; } set { this["录入时间"] = value; } }
+            public string 备注 { get { return (string)this["备注"]; } set { this["备注"] = value; } }
+            public string 类别 { get { return (string)this["类别"]; } set { this["类别"] = value; } }
 
             public bool Is公司合同号Null() { return IsNull("公司合同号"); }
             public void Set公司合同号Null() { this["公司合同号"] = DBNull.Value; }

@@ -37,6 +37,28 @@ namespace Galaxy.Client.Garvetor.Finance
         {
             public v_CapitalTransferDataTable() : base("v_CapitalTransfer")
             {
+                Columns.Add("资金调拨ID", typeof(int));
+                Columns.Add("所属公司ID", typeof(int));
+                Columns.Add("所属公司", typeof(string));
+                Columns.Add("申请人ID", typeof(int));
+                Columns.Add("申请人", typeof(string));
+                Columns.Add("申请日期", typeof(DateTime));
+                Columns.Add("货币", typeof(string));
+                Columns.Add("金额", typeof(decimal));
+                Columns.Add("调拨方式ID", typeof(int));
+                Columns.Add("调拨方式", typeof(string));
+                Columns.Add("调出帐号ID", typeof(int));
+                Columns.Add("调出银行", typeof(string));
+                Columns.Add("调出帐号", typeof(string));
+                Columns.Add("调入帐号ID", typeof(int));
+                Columns.Add("调入银行", typeof(string));
+                Columns.Add("调入帐号", typeof(string));
+                Columns.Add("确认人ID", typeof(int));
+                Columns.Add("确认人", typeof(string));
+                Columns.Add("确认时间", typeof(DateTime));
+                Columns.Add("备注", typeof(string));
+                Columns.Add("凭证编号", typeof(string));
+                Columns.Add("手续费", typeof(string));
             }
 
             public v_CapitalTransferRow this[int index] { get { return (v_CapitalTransferRow)Rows[index]; } }
@@ -56,12 +78,64 @@ namespace Galaxy.Client.Garvetor.Finance
         {
             internal v_CapitalTransferRow(DataRowBuilder builder) : base(builder) { }
 
+            public int 资金调拨ID { get { return (int)this["资金调拨ID"]; } set { this["资金调拨ID"] = value; } }
+            public int 所属公司ID { get { return (int)this["所属公司ID"]; } set { this["所属公司ID"] = value; } }
+            public string 所属公司 { get { return (string)this["所属公司"]; } set { this["所属公司"] = value; } }
+            public int 申请人ID { get { return (int)this["申请人ID"]; } set { this["申请人ID"] = value; } }
+            public string 申请人 { get { return (string)this["申请人"]; } set { this["申请人"] = value; } }
+            public DateTime 申请日期 { get { return (DateTime)this["申请日期"]; } set { this["申请日期"] = value; } }
+            public string 货币 { get { return (string)this["货币"]; } set { this["货币"] = value; } }
+            public decimal 金额 { get { return (decimal)this["金额"]; } set { this["金额"] = value; } }
+            public int 调拨方式ID { get { return (int)this["调拨方式ID"]; } set { this["调拨方式ID"] = value; } }
+            public string 调拨方式 { get { return (string)this["调拨方式"]; } set { this["调拨方式"] = value; } }
+            public int 调出帐号ID { get { return (int)this["调出帐号ID"]; } set { this["调出帐号ID"] = value; } }
+            public string 调出银行 { get { return (string)this["调出银行"]; } set { this["调出银行"] = value; } }
+            public string 调出帐号 { get { return (string)this["调出帐号"]; } set { this["调出帐号"] = value; } }
+            public int 调入帐号ID { get { return (int)this["调入帐号ID"]; } set { this["调入帐号ID"] = value; } }
+            public string 调入银行 { get { return (string)this["调入银行"]; } set { this["调入银行"] = value; } }
+            public string 调入帐号 { get { return (string)this["调入帐号"]; } set { this["调入帐号"] = value; } }
+            public int 确认人ID { get { return (int)this["确认人ID"]; } set { this["确认人ID"] = value; } }
+            public string 确认人 { get { return (string)this["确认人"]; } set { this["确认人"] = value; } }
+            public DateTime 确认时间 { get { return (DateTime)this["确认时间"]; } set { this["确认时间"] = value; } }
+            public string 备注 { get { return (string)this["备注"]; } set { this["备注"] = value; } }
+            public string 凭证编号 { get { return (string)this["凭证编号"]; } set { this["凭证编号"] = value; } }
+            public string 手续费 { get { return (string)this["手续费"]; } set { this["手续费"] = value; } }
         }
 
         public class v_PaymentLCDataTable : DataTable
         {
             public v_PaymentLCDataTable() : base("v_PaymentLC")
             {
+                Columns.Add("LCID", typeof(int));
+                Columns.Add("所属公司ID", typeof(int));
+                Columns.Add("所属公司", typeof(string));
+                Columns.Add("客户ID", typeof(int));
+                Columns.Add("客户名称", typeof(string));
+                Columns.Add("客户助记码", typeof(string));
+                Columns.Add("合同ID", typeof(int));
+                Columns.Add("公司合同号", typeof(string));
+                Columns.Add("LC类型", typeof(string));
+                Columns.Add("LC号码", typeof(string));
+                Columns.Add("受益人", typeof(string));
+                Columns.Add("银行名称", typeof(string));
+                Columns.Add("货币", typeof(string));
+                Columns.Add("开证金额", typeof(decimal));
+                Columns.Add("汇率", typeof(decimal));
+                Columns.Add("开证金额CNY", typeof(decimal));
+                Columns.Add("未议付金额", typeof(decimal));
+                Columns.Add("冻结保证金CNY", typeof(decimal));
+                Columns.Add("保证金来款ID", typeof(int));
+                Columns.Add("未解冻保证金CNY", typeof(decimal));
+                Columns.Add("备注", typeof(string));
+                Columns.Add("申请人ID", typeof(int));
+                Columns.Add("申请人", typeof(string));
+                Columns.Add("申请时间", typeof(DateTime));
+                Columns.Add("开证日期", typeof(DateTime));
+                Columns.Add("有效期", typeof(string));
+                Columns.Add("确认人ID", typeof(int));
+                Columns.Add("确认人", typeof(string));
+                Columns.Add("银行费用", typeof(string));
+                Columns.Add("v_PaymentLC_v_PaymentLCDetail", typeof(string));
             }
 
             public v_PaymentLCRow this[int index] { get { return (v_PaymentLCRow)Rows[index]; } }
@@ -81,6 +155,36 @@ namespace Galaxy.Client.Garvetor.Finance
         {
             internal v_PaymentLCRow(DataRowBuilder builder) : base(builder) { }
 
+            public int LCID { get { return (int)this["LCID"]; } set { this["LCID"] = value; } }
+            public int 所属公司ID { get { return (int)this["所属公司ID"]; } set { this["所属公司ID"] = value; } }
+            public string 所属公司 { get { return (string)this["所属公司"]; } set { this["所属公司"] = value; } }
+            public int 客户ID { get { return (int)this["客户ID"]; } set { this["客户ID"] = value; } }
+            public string 客户名称 { get { return (string)this["客户名称"]; } set { this["客户名称"] = value; } }
+            public string 客户助记码 { get { return (string)this["客户助记码"]; } set { this["客户助记码"] = value; } }
+            public int 合同ID { get { return (int)this["合同ID"]; } set { this["合同ID"] = value; } }
+            public string 公司合同号 { get { return (string)this["公司合同号"]; } set { this["公司合同号"] = value; } }
+            public string LC类型 { get { return (string)this["LC类型"]; } set { this["LC类型"] = value; } }
+            public string LC号码 { get { return (string)this["LC号码"]; } set { this["LC号码"] = value; } }
+            public string 受益人 { get { return (string)this["受益人"]; } set { this["受益人"] = value; } }
+            public string 银行名称 { get { return (string)this["银行名称"]; } set { this["银行名称"] = value; } }
+            public string 货币 { get { return (string)this["货币"]; } set { this["货币"] = value; } }
+            public decimal 开证金额 { get { return (decimal)this["开证金额"]; } set { this["开证金额"] = value; } }
+            public decimal 汇率 { get { return (decimal)this["汇率"]; } set { this["汇率"] = value; } }
+            public decimal 开证金额CNY { get { return (decimal)this["开证金额CNY"]; } set { this["开证金额CNY"] = value; } }
+            public decimal 未议付金额 { get { return (decimal)this["未议付金额"]; } set { this["未议付金额"] = value; } }
+            public decimal 冻结保证金CNY { get { return (decimal)this["冻结保证金CNY"]; } set { this["冻结保证金CNY"] = value; } }
+            public int 保证金来款ID { get { return (int)this["保证金来款ID"]; } set { this["保证金来款ID"] = value; } }
+            public decimal 未解冻保证金CNY { get { return (decimal)this["未解冻保证金CNY"]; } set { this["未解冻保证金CNY"] = value; } }
+            public string 备注 { get { return (string)this["备注"]; } set { this["备注"] = value; } }
+            public int 申请人ID { get { return (int)this["申请人ID"]; } set { this["申请人ID"] = value; } }
+            public string 申请人 { get { return (string)this["申请人"]; } set { this["申请人"] = value; } }
+            public DateTime 申请时间 { get { return (DateTime)this["申请时间"]; } set { this["申请时间"] = value; } }
+            public DateTime 开证日期 { get { return (DateTime)this["开证日期"]; } set { this["开证日期"] = value; } }
+            public string 有效期 { get { return (string)this["有效期"]; } set { this["有效期"] = value; } }
+            public int 确认人ID { get { return (int)this["确认人ID"]; } set { this["确认人ID"] = value; } }
+            public string 确认人 { get { return (string)this["确认人"]; } set { this["确认人"] = value; } }
+            public string 银行费用 { get { return (string)this["银行费用"]; } set { this["银行费用"] = value; } }
+            public string v_PaymentLC_v_PaymentLCDetail { get { return (string)this["v_PaymentLC_v_PaymentLCDetail"]; } set { this["v_PaymentLC_v_PaymentLCDetail"] = value; } }
         }
 
         public class rp_CapitalTransferDataTable : DataTable

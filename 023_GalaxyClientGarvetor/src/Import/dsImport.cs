@@ -104,6 +104,16 @@ namespace Galaxy.Client.Garvetor.Import
                 Columns.Add("金额", typeof(string));
                 Columns.Add("集装箱号", typeof(string));
                 Columns.Add("确认人ID", typeof(int));
+                Columns.Add("合同ID", typeof(int));
+                Columns.Add("附言", typeof(string));
+                Columns.Add("所属公司", typeof(string));
+                Columns.Add("客户助记码", typeof(string));
+                Columns.Add("业务类型", typeof(string));
+                Columns.Add("金额USD", typeof(decimal));
+                Columns.Add("金额CNY", typeof(decimal));
+                Columns.Add("部门ID", typeof(int));
+                Columns.Add("部门", typeof(string));
+                Columns.Add("成交方式", typeof(string));
             }
 
             public v_ContractImportRow this[int index] { get { return (v_ContractImportRow)Rows[index]; } }
@@ -160,6 +170,16 @@ namespace Galaxy.Client.Garvetor.Import
             public string 金额 { get { return (string)this["金额"]; } set { this["金额"] = value; } }
             public string 集装箱号 { get { return (string)this["集装箱号"]; } set { this["集装箱号"] = value; } }
             public int 确认人ID { get { return (int)this["确认人ID"]; } set { this["确认人ID"] = value; } }
+            public int 合同ID { get { return (int)this["合同ID"]; } set { this["合同ID"] = value; } }
+            public string 附言 { get { return (string)this["附言"]; } set { this["附言"] = value; } }
+            public string 所属公司 { get { return (string)this["所属公司"]; } set { this["所属公司"] = value; } }
+            public string 客户助记码 { get { return (string)this["客户助记码"]; } set { this["客户助记码"] = value; } }
+            public string 业务类型 { get { return (string)this["业务类型"]; } set { this["业务类型"] = value; } }
+            public decimal 金额USD { get { return (decimal)this["金额USD"]; } set { this["金额USD"] = value; } }
+            public decimal 金额CNY { get { return (decimal)this["金额CNY"]; } set { this["金额CNY"] = value; } }
+            public int 部门ID { get { return (int)this["部门ID"]; } set { this["部门ID"] = value; } }
+            public string 部门 { get { return (string)this["部门"]; } set { this["部门"] = value; } }
+            public string 成交方式 { get { return (string)this["成交方式"]; } set { this["成交方式"] = value; } }
 
             public bool Is买方信息Null() { return IsNull("买方信息"); }
             public void Set买方信息Null() { this["买方信息"] = DBNull.Value; }
@@ -205,6 +225,14 @@ namespace Galaxy.Client.Garvetor.Import
         {
             public ContractImportGoodsDataTable() : base("ContractImportGoods")
             {
+                Columns.Add("cg_ID", typeof(int));
+                Columns.Add("cg_ContractID", typeof(int));
+                Columns.Add("cg_Description", typeof(string));
+                Columns.Add("cg_Specification", typeof(string));
+                Columns.Add("cg_MeasureID", typeof(int));
+                Columns.Add("cg_Qty", typeof(string));
+                Columns.Add("cg_Price", typeof(string));
+                Columns.Add("cg_COOID", typeof(int));
             }
 
             public ContractImportGoodsRow this[int index] { get { return (ContractImportGoodsRow)Rows[index]; } }
@@ -224,12 +252,46 @@ namespace Galaxy.Client.Garvetor.Import
         {
             internal ContractImportGoodsRow(DataRowBuilder builder) : base(builder) { }
 
+            public int cg_ID { get { return (int)this["cg_ID"]; } set { this["cg_ID"] = value; } }
+            public int cg_ContractID { get { return (int)this["cg_ContractID"]; } set { this["cg_ContractID"] = value; } }
+            public string cg_Description { get { return (string)this["cg_Description"]; } set { this["cg_Description"] = value; } }
+            public string cg_Specification { get { return (string)this["cg_Specification"]; } set { this["cg_Specification"] = value; } }
+            public int cg_MeasureID { get { return (int)this["cg_MeasureID"]; } set { this["cg_MeasureID"] = value; } }
+            public string cg_Qty { get { return (string)this["cg_Qty"]; } set { this["cg_Qty"] = value; } }
+            public string cg_Price { get { return (string)this["cg_Price"]; } set { this["cg_Price"] = value; } }
+            public int cg_COOID { get { return (int)this["cg_COOID"]; } set { this["cg_COOID"] = value; } }
         }
 
         public class v_ContractImport_AgentFeeDataTable : DataTable
         {
             public v_ContractImport_AgentFeeDataTable() : base("v_ContractImport_AgentFee")
             {
+                Columns.Add("合同ID", typeof(int));
+                Columns.Add("所属公司ID", typeof(int));
+                Columns.Add("所属公司", typeof(string));
+                Columns.Add("客户ID", typeof(int));
+                Columns.Add("客户名称", typeof(string));
+                Columns.Add("客户助记码", typeof(string));
+                Columns.Add("协议ID", typeof(int));
+                Columns.Add("合同日期", typeof(DateTime));
+                Columns.Add("公司合同号", typeof(string));
+                Columns.Add("客户合同号", typeof(string));
+                Columns.Add("业务类型ID", typeof(int));
+                Columns.Add("业务类型", typeof(string));
+                Columns.Add("货币", typeof(string));
+                Columns.Add("金额", typeof(decimal));
+                Columns.Add("代理费ID", typeof(int));
+                Columns.Add("结算汇率", typeof(decimal));
+                Columns.Add("代理费结算备注", typeof(string));
+                Columns.Add("代理费金额", typeof(decimal));
+                Columns.Add("代理费最终金额", typeof(decimal));
+                Columns.Add("代理费调整原因", typeof(string));
+                Columns.Add("代理费已开票金额", typeof(decimal));
+                Columns.Add("业务员ID", typeof(int));
+                Columns.Add("业务员", typeof(string));
+                Columns.Add("部门ID", typeof(int));
+                Columns.Add("部门", typeof(string));
+                Columns.Add("录入时间", typeof(DateTime));
             }
 
             public v_ContractImport_AgentFeeRow this[int index] { get { return (v_ContractImport_AgentFeeRow)Rows[index]; } }
@@ -249,6 +311,32 @@ namespace Galaxy.Client.Garvetor.Import
         {
             internal v_ContractImport_AgentFeeRow(DataRowBuilder builder) : base(builder) { }
 
+            public int 合同ID { get { return (int)this["合同ID"]; } set { this["合同ID"] = value; } }
+            public int 所属公司ID { get { return (int)this["所属公司ID"]; } set { this["所属公司ID"] = value; } }
+            public string 所属公司 { get { return (string)this["所属公司"]; } set { this["所属公司"] = value; } }
+            public int 客户ID { get { return (int)this["客户ID"]; } set { this["客户ID"] = value; } }
+            public string 客户名称 { get { return (string)this["客户名称"]; } set { this["客户名称"] = value; } }
+            public string 客户助记码 { get { return (string)this["客户助记码"]; } set { this["客户助记码"] = value; } }
+            public int 协议ID { get { return (int)this["协议ID"]; } set { this["协议ID"] = value; } }
+            public DateTime 合同日期 { get { return (DateTime)this["合同日期"]; } set { this["合同日期"] = value; } }
+            public string 公司合同号 { get { return (string)this["公司合同号"]; } set { this["公司合同号"] = value; } }
+            public string 客户合同号 { get { return (string)this["客户合同号"]; } set { this["客户合同号"] = value; } }
+            public int 业务类型ID { get { return (int)this["业务类型ID"]; } set { this["业务类型ID"] = value; } }
+            public string 业务类型 { get { return (string)this["业务类型"]; } set { this["业务类型"] = value; } }
+            public string 货币 { get { return (string)this["货币"]; } set { this["货币"] = value; } }
+            public decimal 金额 { get { return (decimal)this["金额"]; } set { this["金额"] = value; } }
+            public int 代理费ID { get { return (int)this["代理费ID"]; } set { this["代理费ID"] = value; } }
+            public decimal 结算汇率 { get { return (decimal)this["结算汇率"]; } set { this["结算汇率"] = value; } }
+            public string 代理费结算备注 { get { return (string)this["代理费结算备注"]; } set { this["代理费结算备注"] = value; } }
+            public decimal 代理费金额 { get { return (decimal)this["代理费金额"]; } set { this["代理费金额"] = value; } }
+            public decimal 代理费最终金额 { get { return (decimal)this["代理费最终金额"]; } set { this["代理费最终金额"] = value; } }
+            public string 代理费调整原因 { get { return (string)this["代理费调整原因"]; } set { this["代理费调整原因"] = value; } }
+            public decimal 代理费已开票金额 { get { return (decimal)this["代理费已开票金额"]; } set { this["代理费已开票金额"] = value; } }
+            public int 业务员ID { get { return (int)this["业务员ID"]; } set { this["业务员ID"] = value; } }
+            public string 业务员 { get { return (string)this["业务员"]; } set { this["业务员"] = value; } }
+            public int 部门ID { get { return (int)this["部门ID"]; } set { this["部门ID"] = value; } }
+            public string 部门 { get { return (string)this["部门"]; } set { this["部门"] = value; } }
+            public DateTime 录入时间 { get { return (DateTime)this["录入时间"]; } set { this["录入时间"] = value; } }
         }
 
         public class v_CustomFormImportAmountDataTable : DataTable
@@ -262,6 +350,20 @@ namespace Galaxy.Client.Garvetor.Import
                 Columns.Add("海关编号", typeof(string));
                 Columns.Add("货币", typeof(string));
                 Columns.Add("金额", typeof(decimal));
+                Columns.Add("所属公司ID", typeof(int));
+                Columns.Add("所属公司", typeof(string));
+                Columns.Add("客户ID", typeof(int));
+                Columns.Add("客户名称", typeof(string));
+                Columns.Add("客户助记码", typeof(string));
+                Columns.Add("合同日期", typeof(DateTime));
+                Columns.Add("合同金额", typeof(decimal));
+                Columns.Add("申报日期", typeof(DateTime));
+                Columns.Add("税单汇率", typeof(decimal));
+                Columns.Add("进口日期", typeof(DateTime));
+                Columns.Add("业务员ID", typeof(int));
+                Columns.Add("业务员", typeof(string));
+                Columns.Add("备注", typeof(string));
+                Columns.Add("返回日期", typeof(DateTime));
             }
 
             public v_CustomFormImportAmountRow this[int index] { get { return (v_CustomFormImportAmountRow)Rows[index]; } }
@@ -288,6 +390,20 @@ namespace Galaxy.Client.Garvetor.Import
             public string 海关编号 { get { return (string)this["海关编号"]; } set { this["海关编号"] = value; } }
             public string 货币 { get { return (string)this["货币"]; } set { this["货币"] = value; } }
             public decimal 金额 { get { return (decimal)this["金额"]; } set { this["金额"] = value; } }
+            public int 所属公司ID { get { return (int)this["所属公司ID"]; } set { this["所属公司ID"] = value; } }
+            public string 所属公司 { get { return (string)this["所属公司"]; } set { this["所属公司"] = value; } }
+            public int 客户ID { get { return (int)this["客户ID"]; } set { this["客户ID"] = value; } }
+            public string 客户名称 { get { return (string)this["客户名称"]; } set { this["客户名称"] = value; } }
+            public string 客户助记码 { get { return (string)this["客户助记码"]; } set { this["客户助记码"] = value; } }
+            public DateTime 合同日期 { get { return (DateTime)this["合同日期"]; } set { this["合同日期"] = value; } }
+            public decimal 合同金额 { get { return (decimal)this["合同金额"]; } set { this["合同金额"] = value; } }
+            public DateTime 申报日期 { get { return (DateTime)this["申报日期"]; } set { this["申报日期"] = value; } }
+            public decimal 税单汇率 { get { return (decimal)this["税单汇率"]; } set { this["税单汇率"] = value; } }
+            public DateTime 进口日期 { get { return (DateTime)this["进口日期"]; } set { this["进口日期"] = value; } }
+            public int 业务员ID { get { return (int)this["业务员ID"]; } set { this["业务员ID"] = value; } }
+            public string 业务员 { get { return (string)this["业务员"]; } set { this["业务员"] = value; } }
+            public string 备注 { get { return (string)this["备注"]; } set { this["备注"] = value; } }
+            public DateTime 返回日期 { get { return (DateTime)this["返回日期"]; } set { this["返回日期"] = value; } }
         }
 
         public class v_AppPayToFDataTable : DataTable
@@ -348,6 +464,7 @@ namespace Galaxy.Client.Garvetor.Import
                 Columns.Add("报关单货币", typeof(string));
                 Columns.Add("报关单金额", typeof(decimal));
                 Columns.Add("海关编号", typeof(string));
+                Columns.Add("购汇申请ID", typeof(int));
             }
 
             public v_AppPayToFCFRow this[int index] { get { return (v_AppPayToFCFRow)Rows[index]; } }
@@ -375,6 +492,7 @@ namespace Galaxy.Client.Garvetor.Import
             public string 报关单货币 { get { return (string)this["报关单货币"]; } set { this["报关单货币"] = value; } }
             public decimal 报关单金额 { get { return (decimal)this["报关单金额"]; } set { this["报关单金额"] = value; } }
             public string 海关编号 { get { return (string)this["海关编号"]; } set { this["海关编号"] = value; } }
+            public int 购汇申请ID { get { return (int)this["购汇申请ID"]; } set { this["购汇申请ID"] = value; } }
         }
 
         public class v_AppPayToFContractDataTable : DataTable
@@ -389,6 +507,7 @@ namespace Galaxy.Client.Garvetor.Import
                 Columns.Add("合同货币", typeof(string));
                 Columns.Add("合同金额", typeof(decimal));
                 Columns.Add("金额", typeof(decimal));
+                Columns.Add("购汇申请ID", typeof(int));
             }
 
             public v_AppPayToFContractRow this[int index] { get { return (v_AppPayToFContractRow)Rows[index]; } }
@@ -416,6 +535,7 @@ namespace Galaxy.Client.Garvetor.Import
             public string 合同货币 { get { return (string)this["合同货币"]; } set { this["合同货币"] = value; } }
             public decimal 合同金额 { get { return (decimal)this["合同金额"]; } set { this["合同金额"] = value; } }
             public decimal 金额 { get { return (decimal)this["金额"]; } set { this["金额"] = value; } }
+            public int 购汇申请ID { get { return (int)this["购汇申请ID"]; } set { this["购汇申请ID"] = value; } }
         }
 
         public class rp_BusinessPayDataTable : DataTable

@@ -37,6 +37,33 @@ namespace Galaxy.Client.Garvetor.Others
         {
             public v_ContractLogisticsDataTable() : base("v_ContractLogistics")
             {
+                Columns.Add("合同ID", typeof(int));
+                Columns.Add("附言", typeof(string));
+                Columns.Add("所属公司ID", typeof(int));
+                Columns.Add("所属公司", typeof(string));
+                Columns.Add("客户ID", typeof(int));
+                Columns.Add("客户名称", typeof(string));
+                Columns.Add("客户助记码", typeof(string));
+                Columns.Add("协议ID", typeof(int));
+                Columns.Add("合同日期", typeof(DateTime));
+                Columns.Add("公司合同号", typeof(string));
+                Columns.Add("客户合同号", typeof(string));
+                Columns.Add("业务类型ID", typeof(int));
+                Columns.Add("业务类型", typeof(string));
+                Columns.Add("货币", typeof(string));
+                Columns.Add("金额", typeof(decimal));
+                Columns.Add("金额USD", typeof(decimal));
+                Columns.Add("金额CNY", typeof(decimal));
+                Columns.Add("业务员ID", typeof(int));
+                Columns.Add("业务员", typeof(string));
+                Columns.Add("部门ID", typeof(int));
+                Columns.Add("部门", typeof(string));
+                Columns.Add("录入时间", typeof(DateTime));
+                Columns.Add("确认人ID", typeof(int));
+                Columns.Add("确认人", typeof(string));
+                Columns.Add("确认时间", typeof(DateTime));
+                Columns.Add("备注", typeof(string));
+                Columns.Add("类别", typeof(string));
             }
 
             public v_ContractLogisticsRow this[int index] { get { return (v_ContractLogisticsRow)Rows[index]; } }
@@ -56,12 +83,66 @@ namespace Galaxy.Client.Garvetor.Others
         {
             internal v_ContractLogisticsRow(DataRowBuilder builder) : base(builder) { }
 
+            public int 合同ID { get { return (int)this["合同ID"]; } set { this["合同ID"] = value; } }
+            public string 附言 { get { return (string)this["附言"]; } set { this["附言"] = value; } }
+            public int 所属公司ID { get { return (int)this["所属公司ID"]; } set { this["所属公司ID"] = value; } }
+            public string 所属公司 { get { return (string)this["所属公司"]; } set { this["所属公司"] = value; } }
+            public int 客户ID { get { return (int)this["客户ID"]; } set { this["客户ID"] = value; } }
+            public string 客户名称 { get { return (string)this["客户名称"]; } set { this["客户名称"] = value; } }
+            public string 客户助记码 { get { return (string)this["客户助记码"]; } set { this["客户助记码"] = value; } }
+            public int 协议ID { get { return (int)this["协议ID"]; } set { this["协议ID"] = value; } }
+            public DateTime 合同日期 { get { return (DateTime)this["合同日期"]; } set { this["合同日期"] = value; } }
+            public string 公司合同号 { get { return (string)this["公司合同号"]; } set { this["公司合同号"] = value; } }
+            public string 客户合同号 { get { return (string)this["客户合同号"]; } set { this["客户合同号"] = value; } }
+            public int 业务类型ID { get { return (int)this["业务类型ID"]; } set { this["业务类型ID"] = value; } }
+            public string 业务类型 { get { return (string)this["业务类型"]; } set { this["业务类型"] = value; } }
+            public string 货币 { get { return (string)this["货币"]; } set { this["货币"] = value; } }
+            public decimal 金额 { get { return (decimal)this["金额"]; } set { this["金额"] = value; } }
+            public decimal 金额USD { get { return (decimal)this["金额USD"]; } set { this["金额USD"] = value; } }
+            public decimal 金额CNY { get { return (decimal)this["金额CNY"]; } set { this["金额CNY"] = value; } }
+            public int 业务员ID { get { return (int)this["业务员ID"]; } set { this["业务员ID"] = value; } }
+            public string 业务员 { get { return (string)this["业务员"]; } set { this["业务员"] = value; } }
+            public int 部门ID { get { return (int)this["部门ID"]; } set { this["部门ID"] = value; } }
+            public string 部门 { get { return (string)this["部门"]; } set { this["部门"] = value; } }
+            public DateTime 录入时间 { get { return (DateTime)this["录入时间"]; } set { this["录入时间"] = value; } }
+            public int 确认人ID { get { return (int)this["确认人ID"]; } set { this["确认人ID"] = value; } }
+            public string 确认人 { get { return (string)this["确认人"]; } set { this["确认人"] = value; } }
+            public DateTime 确认时间 { get { return (DateTime)this["确认时间"]; } set { this["确认时间"] = value; } }
+            public string 备注 { get { return (string)this["备注"]; } set { this["备注"] = value; } }
+            public string 类别 { get { return (string)this["类别"]; } set { this["类别"] = value; } }
         }
 
         public class v_ContractNeimaoDataTable : DataTable
         {
             public v_ContractNeimaoDataTable() : base("v_ContractNeimao")
             {
+                Columns.Add("合同ID", typeof(int));
+                Columns.Add("附言", typeof(string));
+                Columns.Add("所属公司ID", typeof(int));
+                Columns.Add("所属公司", typeof(string));
+                Columns.Add("客户ID", typeof(int));
+                Columns.Add("客户名称", typeof(string));
+                Columns.Add("客户助记码", typeof(string));
+                Columns.Add("协议ID", typeof(int));
+                Columns.Add("合同日期", typeof(DateTime));
+                Columns.Add("公司合同号", typeof(string));
+                Columns.Add("客户合同号", typeof(string));
+                Columns.Add("业务类型ID", typeof(int));
+                Columns.Add("业务类型", typeof(string));
+                Columns.Add("货币", typeof(string));
+                Columns.Add("金额", typeof(decimal));
+                Columns.Add("金额USD", typeof(decimal));
+                Columns.Add("金额CNY", typeof(decimal));
+                Columns.Add("业务员ID", typeof(int));
+                Columns.Add("业务员", typeof(string));
+                Columns.Add("部门ID", typeof(int));
+                Columns.Add("部门", typeof(string));
+                Columns.Add("录入时间", typeof(DateTime));
+                Columns.Add("确认人ID", typeof(int));
+                Columns.Add("确认人", typeof(string));
+                Columns.Add("确认时间", typeof(DateTime));
+                Columns.Add("备注", typeof(string));
+                Columns.Add("类别", typeof(string));
             }
 
             public v_ContractNeimaoRow this[int index] { get { return (v_ContractNeimaoRow)Rows[index]; } }
@@ -81,6 +162,33 @@ namespace Galaxy.Client.Garvetor.Others
         {
             internal v_ContractNeimaoRow(DataRowBuilder builder) : base(builder) { }
 
+            public int 合同ID { get { return (int)this["合同ID"]; } set { this["合同ID"] = value; } }
+            public string 附言 { get { return (string)this["附言"]; } set { this["附言"] = value; } }
+            public int 所属公司ID { get { return (int)this["所属公司ID"]; } set { this["所属公司ID"] = value; } }
+            public string 所属公司 { get { return (string)this["所属公司"]; } set { this["所属公司"] = value; } }
+            public int 客户ID { get { return (int)this["客户ID"]; } set { this["客户ID"] = value; } }
+            public string 客户名称 { get { return (string)this["客户名称"]; } set { this["客户名称"] = value; } }
+            public string 客户助记码 { get { return (string)this["客户助记码"]; } set { this["客户助记码"] = value; } }
+            public int 协议ID { get { return (int)this["协议ID"]; } set { this["协议ID"] = value; } }
+            public DateTime 合同日期 { get { return (DateTime)this["合同日期"]; } set { this["合同日期"] = value; } }
+            public string 公司合同号 { get { return (string)this["公司合同号"]; } set { this["公司合同号"] = value; } }
+            public string 客户合同号 { get { return (string)this["客户合同号"]; } set { this["客户合同号"] = value; } }
+            public int 业务类型ID { get { return (int)this["业务类型ID"]; } set { this["业务类型ID"] = value; } }
+            public string 业务类型 { get { return (string)this["业务类型"]; } set { this["业务类型"] = value; } }
+            public string 货币 { get { return (string)this["货币"]; } set { this["货币"] = value; } }
+            public decimal 金额 { get { return (decimal)this["金额"]; } set { this["金额"] = value; } }
+            public decimal 金额USD { get { return (decimal)this["金额USD"]; } set { this["金额USD"] = value; } }
+            public decimal 金额CNY { get { return (decimal)this["金额CNY"]; } set { this["金额CNY"] = value; } }
+            public int 业务员ID { get { return (int)this["业务员ID"]; } set { this["业务员ID"] = value; } }
+            public string 业务员 { get { return (string)this["业务员"]; } set { this["业务员"] = value; } }
+            public int 部门ID { get { return (int)this["部门ID"]; } set { this["部门ID"] = value; } }
+            public string 部门 { get { return (string)this["部门"]; } set { this["部门"] = value; } }
+            public DateTime 录入时间 { get { return (DateTime)this["录入时间"]; } set { this["录入时间"] = value; } }
+            public int 确认人ID { get { return (int)this["确认人ID"]; } set { this["确认人ID"] = value; } }
+            public string 确认人 { get { return (string)this["确认人"]; } set { this["确认人"] = value; } }
+            public DateTime 确认时间 { get { return (DateTime)this["确认时间"]; } set { this["确认时间"] = value; } }
+            public string 备注 { get { return (string)this["备注"]; } set { this["备注"] = value; } }
+            public string 类别 { get { return (string)this["类别"]; } set { this["类别"] = value; } }
         }
 
         public class v_ContractImportDataTable : DataTable
@@ -123,6 +231,17 @@ namespace Galaxy.Client.Garvetor.Others
                 Columns.Add("金额", typeof(string));
                 Columns.Add("集装箱号", typeof(string));
                 Columns.Add("确认人ID", typeof(int));
+                Columns.Add("合同ID", typeof(int));
+                Columns.Add("附言", typeof(string));
+                Columns.Add("所属公司", typeof(string));
+                Columns.Add("客户助记码", typeof(string));
+                Columns.Add("业务类型ID", typeof(int));
+                Columns.Add("业务类型", typeof(string));
+                Columns.Add("金额USD", typeof(decimal));
+                Columns.Add("金额CNY", typeof(decimal));
+                Columns.Add("部门ID", typeof(int));
+                Columns.Add("部门", typeof(string));
+                Columns.Add("成交方式", typeof(string));
             }
 
             public v_ContractImportRow this[int index] { get { return (v_ContractImportRow)Rows[index]; } }
@@ -178,6 +297,17 @@ namespace Galaxy.Client.Garvetor.Others
             public string 金额 { get { return (string)this["金额"]; } set { this["金额"] = value; } }
             public string 集装箱号 { get { return (string)this["集装箱号"]; } set { this["集装箱号"] = value; } }
             public int 确认人ID { get { return (int)this["确认人ID"]; } set { this["确认人ID"] = value; } }
+            public int 合同ID { get { return (int)this["合同ID"]; } set { this["合同ID"] = value; } }
+            public string 附言 { get { return (string)this["附言"]; } set { this["附言"] = value; } }
+            public string 所属公司 { get { return (string)this["所属公司"]; } set { this["所属公司"] = value; } }
+            public string 客户助记码 { get { return (string)this["客户助记码"]; } set { this["客户助记码"] = value; } }
+            public int 业务类型ID { get { return (int)this["业务类型ID"]; } set { this["业务类型ID"] = value; } }
+            public string 业务类型 { get { return (string)this["业务类型"]; } set { this["业务类型"] = value; } }
+            public decimal 金额USD { get { return (decimal)this["金额USD"]; } set { this["金额USD"] = value; } }
+            public decimal 金额CNY { get { return (decimal)this["金额CNY"]; } set { this["金额CNY"] = value; } }
+            public int 部门ID { get { return (int)this["部门ID"]; } set { this["部门ID"] = value; } }
+            public string 部门 { get { return (string)this["部门"]; } set { this["部门"] = value; } }
+            public string 成交方式 { get { return (string)this["成交方式"]; } set { this["成交方式"] = value; } }
 
             public bool Is买方信息Null() { return IsNull("买方信息"); }
             public void Set买方信息Null() { this["买方信息"] = DBNull.Value; }
@@ -223,6 +353,22 @@ namespace Galaxy.Client.Garvetor.Others
         {
             public v_NeimaoGoodsInDataTable() : base("v_NeimaoGoodsIn")
             {
+                Columns.Add("客户名称", typeof(string));
+                Columns.Add("客户拼音", typeof(string));
+                Columns.Add("编号", typeof(string));
+                Columns.Add("合同ID", typeof(int));
+                Columns.Add("客户ID", typeof(int));
+                Columns.Add("产品ID", typeof(int));
+                Columns.Add("数量", typeof(decimal));
+                Columns.Add("剩余数量", typeof(decimal));
+                Columns.Add("单价", typeof(decimal));
+                Columns.Add("总价", typeof(decimal));
+                Columns.Add("备注", typeof(string));
+                Columns.Add("货物名称", typeof(string));
+                Columns.Add("货物描述", typeof(string));
+                Columns.Add("单位", typeof(string));
+                Columns.Add("公司合同号", typeof(string));
+                Columns.Add("客户合同号", typeof(string));
             }
 
             public v_NeimaoGoodsInRow this[int index] { get { return (v_NeimaoGoodsInRow)Rows[index]; } }
@@ -242,6 +388,22 @@ namespace Galaxy.Client.Garvetor.Others
         {
             internal v_NeimaoGoodsInRow(DataRowBuilder builder) : base(builder) { }
 
+            public string 客户名称 { get { return (string)this["客户名称"]; } set { this["客户名称"] = value; } }
+            public string 客户拼音 { get { return (string)this["客户拼音"]; } set { this["客户拼音"] = value; } }
+            public string 编号 { get { return (string)this["编号"]; } set { this["编号"] = value; } }
+            public int 合同ID { get { return (int)this["合同ID"]; } set { this["合同ID"] = value; } }
+            public int 客户ID { get { return (int)this["客户ID"]; } set { this["客户ID"] = value; } }
+            public int 产品ID { get { return (int)this["产品ID"]; } set { this["产品ID"] = value; } }
+            public decimal 数量 { get { return (decimal)this["数量"]; } set { this["数量"] = value; } }
+            public decimal 剩余数量 { get { return (decimal)this["剩余数量"]; } set { this["剩余数量"] = value; } }
+            public decimal 单价 { get { return (decimal)this["单价"]; } set { this["单价"] = value; } }
+            public decimal 总价 { get { return (decimal)this["总价"]; } set { this["总价"] = value; } }
+            public string 备注 { get { return (string)this["备注"]; } set { this["备注"] = value; } }
+            public string 货物名称 { get { return (string)this["货物名称"]; } set { this["货物名称"] = value; } }
+            public string 货物描述 { get { return (string)this["货物描述"]; } set { this["货物描述"] = value; } }
+            public string 单位 { get { return (string)this["单位"]; } set { this["单位"] = value; } }
+            public string 公司合同号 { get { return (string)this["公司合同号"]; } set { this["公司合同号"] = value; } }
+            public string 客户合同号 { get { return (string)this["客户合同号"]; } set { this["客户合同号"] = value; } }
         }
     }
 }

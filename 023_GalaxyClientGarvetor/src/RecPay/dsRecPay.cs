@@ -76,6 +76,34 @@ namespace Galaxy.Client.Garvetor.RecPay
                 Columns.Add("申请人", typeof(string));
                 Columns.Add("申请日期", typeof(string));
                 Columns.Add("金额", typeof(decimal));
+                Columns.Add("付款申请ID", typeof(int));
+                Columns.Add("附言", typeof(string));
+                Columns.Add("业务类型ID", typeof(int));
+                Columns.Add("付款类型ID", typeof(int));
+                Columns.Add("客户助记码", typeof(string));
+                Columns.Add("支出类型ID", typeof(int));
+                Columns.Add("支付项目ID", typeof(int));
+                Columns.Add("支付方式ID", typeof(int));
+                Columns.Add("收款人ID", typeof(int));
+                Columns.Add("收款人助记码", typeof(string));
+                Columns.Add("收款帐号ID", typeof(int));
+                Columns.Add("汇率", typeof(decimal));
+                Columns.Add("金额CNY", typeof(decimal));
+                Columns.Add("未支付金额CNY", typeof(decimal));
+                Columns.Add("期望支付日期", typeof(DateTime));
+                Columns.Add("申请人ID", typeof(int));
+                Columns.Add("申请部门ID", typeof(int));
+                Columns.Add("申请部门", typeof(string));
+                Columns.Add("付款单ID", typeof(int));
+                Columns.Add("审核流转编号", typeof(string));
+                Columns.Add("一审ID", typeof(int));
+                Columns.Add("一审", typeof(string));
+                Columns.Add("一审日期", typeof(DateTime));
+                Columns.Add("付款单审核人ID", typeof(int));
+                Columns.Add("状态ID", typeof(int));
+                Columns.Add("状态", typeof(string));
+                Columns.Add("合同转移", typeof(string));
+                Columns.Add("凭证编号", typeof(string));
             }
 
             public v_BusinessPayRow this[int index] { get { return (v_BusinessPayRow)Rows[index]; } }
@@ -114,6 +142,34 @@ namespace Galaxy.Client.Garvetor.RecPay
             public string 申请人 { get { return (string)this["申请人"]; } set { this["申请人"] = value; } }
             public string 申请日期 { get { return (string)this["申请日期"]; } set { this["申请日期"] = value; } }
             public decimal 金额 { get { return (decimal)this["金额"]; } set { this["金额"] = value; } }
+            public int 付款申请ID { get { return (int)this["付款申请ID"]; } set { this["付款申请ID"] = value; } }
+            public string 附言 { get { return (string)this["附言"]; } set { this["附言"] = value; } }
+            public int 业务类型ID { get { return (int)this["业务类型ID"]; } set { this["业务类型ID"] = value; } }
+            public int 付款类型ID { get { return (int)this["付款类型ID"]; } set { this["付款类型ID"] = value; } }
+            public string 客户助记码 { get { return (string)this["客户助记码"]; } set { this["客户助记码"] = value; } }
+            public int 支出类型ID { get { return (int)this["支出类型ID"]; } set { this["支出类型ID"] = value; } }
+            public int 支付项目ID { get { return (int)this["支付项目ID"]; } set { this["支付项目ID"] = value; } }
+            public int 支付方式ID { get { return (int)this["支付方式ID"]; } set { this["支付方式ID"] = value; } }
+            public int 收款人ID { get { return (int)this["收款人ID"]; } set { this["收款人ID"] = value; } }
+            public string 收款人助记码 { get { return (string)this["收款人助记码"]; } set { this["收款人助记码"] = value; } }
+            public int 收款帐号ID { get { return (int)this["收款帐号ID"]; } set { this["收款帐号ID"] = value; } }
+            public decimal 汇率 { get { return (decimal)this["汇率"]; } set { this["汇率"] = value; } }
+            public decimal 金额CNY { get { return (decimal)this["金额CNY"]; } set { this["金额CNY"] = value; } }
+            public decimal 未支付金额CNY { get { return (decimal)this["未支付金额CNY"]; } set { this["未支付金额CNY"] = value; } }
+            public DateTime 期望支付日期 { get { return (DateTime)this["期望支付日期"]; } set { this["期望支付日期"] = value; } }
+            public int 申请人ID { get { return (int)this["申请人ID"]; } set { this["申请人ID"] = value; } }
+            public int 申请部门ID { get { return (int)this["申请部门ID"]; } set { this["申请部门ID"] = value; } }
+            public string 申请部门 { get { return (string)this["申请部门"]; } set { this["申请部门"] = value; } }
+            public int 付款单ID { get { return (int)this["付款单ID"]; } set { this["付款单ID"] = value; } }
+            public string 审核流转编号 { get { return (string)this["审核流转编号"]; } set { this["审核流转编号"] = value; } }
+            public int 一审ID { get { return (int)this["一审ID"]; } set { this["一审ID"] = value; } }
+            public string 一审 { get { return (string)this["一审"]; } set { this["一审"] = value; } }
+            public DateTime 一审日期 { get { return (DateTime)this["一审日期"]; } set { this["一审日期"] = value; } }
+            public int 付款单审核人ID { get { return (int)this["付款单审核人ID"]; } set { this["付款单审核人ID"] = value; } }
+            public int 状态ID { get { return (int)this["状态ID"]; } set { this["状态ID"] = value; } }
+            public string 状态 { get { return (string)this["状态"]; } set { this["状态"] = value; } }
+            public string 合同转移 { get { return (string)this["合同转移"]; } set { this["合同转移"] = value; } }
+            public string 凭证编号 { get { return (string)this["凭证编号"]; } set { this["凭证编号"] = value; } }
 
             public bool Is备注Null() { return IsNull("备注"); }
             public void Set备注Null() { this["备注"] = DBNull.Value; }
@@ -167,6 +223,26 @@ namespace Galaxy.Client.Garvetor.RecPay
         {
             public v_ContractPayDataTable() : base("v_ContractPay")
             {
+                Columns.Add("合同支出ID", typeof(int));
+                Columns.Add("费用清单ID", typeof(int));
+                Columns.Add("合同ID", typeof(int));
+                Columns.Add("公司合同号", typeof(string));
+                Columns.Add("支出项目ID", typeof(int));
+                Columns.Add("支出项目", typeof(string));
+                Columns.Add("收支类型ID", typeof(int));
+                Columns.Add("收支类型", typeof(string));
+                Columns.Add("支付金额", typeof(decimal));
+                Columns.Add("确认人ID", typeof(int));
+                Columns.Add("确认人", typeof(string));
+                Columns.Add("确认时间", typeof(DateTime));
+                Columns.Add("所属公司ID", typeof(int));
+                Columns.Add("所属公司", typeof(string));
+                Columns.Add("客户ID", typeof(int));
+                Columns.Add("客户名称", typeof(string));
+                Columns.Add("客户助记码", typeof(string));
+                Columns.Add("业务类型ID", typeof(int));
+                Columns.Add("业务类型", typeof(string));
+                Columns.Add("业务员ID", typeof(int));
             }
 
             public v_ContractPayRow this[int index] { get { return (v_ContractPayRow)Rows[index]; } }
@@ -186,12 +262,56 @@ namespace Galaxy.Client.Garvetor.RecPay
         {
             internal v_ContractPayRow(DataRowBuilder builder) : base(builder) { }
 
+            public int 合同支出ID { get { return (int)this["合同支出ID"]; } set { this["合同支出ID"] = value; } }
+            public int 费用清单ID { get { return (int)this["费用清单ID"]; } set { this["费用清单ID"] = value; } }
+            public int 合同ID { get { return (int)this["合同ID"]; } set { this["合同ID"] = value; } }
+            public string 公司合同号 { get { return (string)this["公司合同号"]; } set { this["公司合同号"] = value; } }
+            public int 支出项目ID { get { return (int)this["支出项目ID"]; } set { this["支出项目ID"] = value; } }
+            public string 支出项目 { get { return (string)this["支出项目"]; } set { this["支出项目"] = value; } }
+            public int 收支类型ID { get { return (int)this["收支类型ID"]; } set { this["收支类型ID"] = value; } }
+            public string 收支类型 { get { return (string)this["收支类型"]; } set { this["收支类型"] = value; } }
+            public decimal 支付金额 { get { return (decimal)this["支付金额"]; } set { this["支付金额"] = value; } }
+            public int 确认人ID { get { return (int)this["确认人ID"]; } set { this["确认人ID"] = value; } }
+            public string 确认人 { get { return (string)this["确认人"]; } set { this["确认人"] = value; } }
+            public DateTime 确认时间 { get { return (DateTime)this["确认时间"]; } set { this["确认时间"] = value; } }
+            public int 所属公司ID { get { return (int)this["所属公司ID"]; } set { this["所属公司ID"] = value; } }
+            public string 所属公司 { get { return (string)this["所属公司"]; } set { this["所属公司"] = value; } }
+            public int 客户ID { get { return (int)this["客户ID"]; } set { this["客户ID"] = value; } }
+            public string 客户名称 { get { return (string)this["客户名称"]; } set { this["客户名称"] = value; } }
+            public string 客户助记码 { get { return (string)this["客户助记码"]; } set { this["客户助记码"] = value; } }
+            public int 业务类型ID { get { return (int)this["业务类型ID"]; } set { this["业务类型ID"] = value; } }
+            public string 业务类型 { get { return (string)this["业务类型"]; } set { this["业务类型"] = value; } }
+            public int 业务员ID { get { return (int)this["业务员ID"]; } set { this["业务员ID"] = value; } }
         }
 
         public class v_BusinessRecDataTable : DataTable
         {
             public v_BusinessRecDataTable() : base("v_BusinessRec")
             {
+                Columns.Add("业务应收ID", typeof(int));
+                Columns.Add("客户ID", typeof(int));
+                Columns.Add("客户名称", typeof(string));
+                Columns.Add("客户助记码", typeof(string));
+                Columns.Add("所属公司ID", typeof(int));
+                Columns.Add("所属公司", typeof(string));
+                Columns.Add("业务类型ID", typeof(int));
+                Columns.Add("业务类型", typeof(string));
+                Columns.Add("合同ID", typeof(int));
+                Columns.Add("公司合同号", typeof(string));
+                Columns.Add("收入项目ID", typeof(int));
+                Columns.Add("收入项目", typeof(string));
+                Columns.Add("货币", typeof(string));
+                Columns.Add("金额", typeof(decimal));
+                Columns.Add("最终金额", typeof(decimal));
+                Columns.Add("调整原因", typeof(string));
+                Columns.Add("已开票金额", typeof(decimal));
+                Columns.Add("更新人ID", typeof(int));
+                Columns.Add("更新人", typeof(string));
+                Columns.Add("更新时间", typeof(DateTime));
+                Columns.Add("部门ID", typeof(int));
+                Columns.Add("部门", typeof(string));
+                Columns.Add("合同支出ID", typeof(int));
+                Columns.Add("业务员ID", typeof(int));
             }
 
             public v_BusinessRecRow this[int index] { get { return (v_BusinessRecRow)Rows[index]; } }
@@ -211,12 +331,67 @@ namespace Galaxy.Client.Garvetor.RecPay
         {
             internal v_BusinessRecRow(DataRowBuilder builder) : base(builder) { }
 
+            public int 业务应收ID { get { return (int)this["业务应收ID"]; } set { this["业务应收ID"] = value; } }
+            public int 客户ID { get { return (int)this["客户ID"]; } set { this["客户ID"] = value; } }
+            public string 客户名称 { get { return (string)this["客户名称"]; } set { this["客户名称"] = value; } }
+            public string 客户助记码 { get { return (string)this["客户助记码"]; } set { this["客户助记码"] = value; } }
+            public int 所属公司ID { get { return (int)this["所属公司ID"]; } set { this["所属公司ID"] = value; } }
+            public string 所属公司 { get { return (string)this["所属公司"]; } set { this["所属公司"] = value; } }
+            public int 业务类型ID { get { return (int)this["业务类型ID"]; } set { this["业务类型ID"] = value; } }
+            public string 业务类型 { get { return (string)this["业务类型"]; } set { this["业务类型"] = value; } }
+            public int 合同ID { get { return (int)this["合同ID"]; } set { this["合同ID"] = value; } }
+            public string 公司合同号 { get { return (string)this["公司合同号"]; } set { this["公司合同号"] = value; } }
+            public int 收入项目ID { get { return (int)this["收入项目ID"]; } set { this["收入项目ID"] = value; } }
+            public string 收入项目 { get { return (string)this["收入项目"]; } set { this["收入项目"] = value; } }
+            public string 货币 { get { return (string)this["货币"]; } set { this["货币"] = value; } }
+            public decimal 金额 { get { return (decimal)this["金额"]; } set { this["金额"] = value; } }
+            public decimal 最终金额 { get { return (decimal)this["最终金额"]; } set { this["最终金额"] = value; } }
+            public string 调整原因 { get { return (string)this["调整原因"]; } set { this["调整原因"] = value; } }
+            public decimal 已开票金额 { get { return (decimal)this["已开票金额"]; } set { this["已开票金额"] = value; } }
+            public int 更新人ID { get { return (int)this["更新人ID"]; } set { this["更新人ID"] = value; } }
+            public string 更新人 { get { return (string)this["更新人"]; } set { this["更新人"] = value; } }
+            public DateTime 更新时间 { get { return (DateTime)this["更新时间"]; } set { this["更新时间"] = value; } }
+            public int 部门ID { get { return (int)this["部门ID"]; } set { this["部门ID"] = value; } }
+            public string 部门 { get { return (string)this["部门"]; } set { this["部门"] = value; } }
+            public int 合同支出ID { get { return (int)this["合同支出ID"]; } set { this["合同支出ID"] = value; } }
+            public int 业务员ID { get { return (int)this["业务员ID"]; } set { this["业务员ID"] = value; } }
         }
 
         public class v_PayInvoiceDataTable : DataTable
         {
             public v_PayInvoiceDataTable() : base("v_PayInvoice")
             {
+                Columns.Add("应付票据ID", typeof(int));
+                Columns.Add("附言", typeof(string));
+                Columns.Add("所属公司ID", typeof(int));
+                Columns.Add("所属公司", typeof(string));
+                Columns.Add("应付票据类型ID", typeof(int));
+                Columns.Add("应付票据类型", typeof(string));
+                Columns.Add("票据号码", typeof(string));
+                Columns.Add("票据摘要", typeof(string));
+                Columns.Add("收款人ID", typeof(int));
+                Columns.Add("收款人", typeof(string));
+                Columns.Add("收款人助记码", typeof(string));
+                Columns.Add("收款人账号ID", typeof(int));
+                Columns.Add("收款银行", typeof(string));
+                Columns.Add("收款账号", typeof(string));
+                Columns.Add("货币", typeof(string));
+                Columns.Add("金额", typeof(decimal));
+                Columns.Add("金额CNY", typeof(decimal));
+                Columns.Add("税额", typeof(decimal));
+                Columns.Add("税率", typeof(decimal));
+                Columns.Add("支付方式ID", typeof(int));
+                Columns.Add("支付方式", typeof(string));
+                Columns.Add("收到票据日期", typeof(DateTime));
+                Columns.Add("期望支付日期", typeof(DateTime));
+                Columns.Add("备注", typeof(string));
+                Columns.Add("更新人ID", typeof(int));
+                Columns.Add("更新人", typeof(string));
+                Columns.Add("更新时间", typeof(DateTime));
+                Columns.Add("已支付", typeof(string));
+                Columns.Add("付款申请人", typeof(string));
+                Columns.Add("付款申请时间", typeof(DateTime));
+                Columns.Add("付款申请人ID", typeof(int));
             }
 
             public v_PayInvoiceRow this[int index] { get { return (v_PayInvoiceRow)Rows[index]; } }
@@ -236,12 +411,57 @@ namespace Galaxy.Client.Garvetor.RecPay
         {
             internal v_PayInvoiceRow(DataRowBuilder builder) : base(builder) { }
 
+            public int 应付票据ID { get { return (int)this["应付票据ID"]; } set { this["应付票据ID"] = value; } }
+            public string 附言 { get { return (string)this["附言"]; } set { this["附言"] = value; } }
+            public int 所属公司ID { get { return (int)this["所属公司ID"]; } set { this["所属公司ID"] = value; } }
+            public string 所属公司 { get { return (string)this["所属公司"]; } set { this["所属公司"] = value; } }
+            public int 应付票据类型ID { get { return (int)this["应付票据类型ID"]; } set { this["应付票据类型ID"] = value; } }
+            public string 应付票据类型 { get { return (string)this["应付票据类型"]; } set { this["应付票据类型"] = value; } }
+            public string 票据号码 { get { return (string)this["票据号码"]; } set { this["票据号码"] = value; } }
+            public string 票据摘要 { get { return (string)this["票据摘要"]; } set { this["票据摘要"] = value; } }
+            public int 收款人ID { get { return (int)this["收款人ID"]; } set { this["收款人ID"] = value; } }
+            public string 收款人 { get { return (string)this["收款人"]; } set { this["收款人"] = value; } }
+            public string 收款人助记码 { get { return (string)this["收款人助记码"]; } set { this["收款人助记码"] = value; } }
+            public int 收款人账号ID { get { return (int)this["收款人账号ID"]; } set { this["收款人账号ID"] = value; } }
+            public string 收款银行 { get { return (string)this["收款银行"]; } set { this["收款银行"] = value; } }
+            public string 收款账号 { get { return (string)this["收款账号"]; } set { this["收款账号"] = value; } }
+            public string 货币 { get { return (string)this["货币"]; } set { this["货币"] = value; } }
+            public decimal 金额 { get { return (decimal)this["金额"]; } set { this["金额"] = value; } }
+            public decimal 金额CNY { get { return (decimal)this["金额CNY"]; } set { this["金额CNY"] = value; } }
+            public decimal 税额 { get { return (decimal)this["税额"]; } set { this["税额"] = value; } }
+            public decimal 税率 { get { return (decimal)this["税率"]; } set { this["税率"] = value; } }
+            public int 支付方式ID { get { return (int)this["支付方式ID"]; } set { this["支付方式ID"] = value; } }
+            public string 支付方式 { get { return (string)this["支付方式"]; } set { this["支付方式"] = value; } }
+            public DateTime 收到票据日期 { get { return (DateTime)this["收到票据日期"]; } set { this["收到票据日期"] = value; } }
+            public DateTime 期望支付日期 { get { return (DateTime)this["期望支付日期"]; } set { this["期望支付日期"] = value; } }
+            public string 备注 { get { return (string)this["备注"]; } set { this["备注"] = value; } }
+            public int 更新人ID { get { return (int)this["更新人ID"]; } set { this["更新人ID"] = value; } }
+            public string 更新人 { get { return (string)this["更新人"]; } set { this["更新人"] = value; } }
+            public DateTime 更新时间 { get { return (DateTime)this["更新时间"]; } set { this["更新时间"] = value; } }
+            public string 已支付 { get { return (string)this["已支付"]; } set { this["已支付"] = value; } }
+            public string 付款申请人 { get { return (string)this["付款申请人"]; } set { this["付款申请人"] = value; } }
+            public DateTime 付款申请时间 { get { return (DateTime)this["付款申请时间"]; } set { this["付款申请时间"] = value; } }
+            public int 付款申请人ID { get { return (int)this["付款申请人ID"]; } set { this["付款申请人ID"] = value; } }
         }
 
         public class v_PayListDataTable : DataTable
         {
             public v_PayListDataTable() : base("v_PayList")
             {
+                Columns.Add("费用清单ID", typeof(int));
+                Columns.Add("所属公司ID", typeof(int));
+                Columns.Add("所属公司", typeof(string));
+                Columns.Add("收款人ID", typeof(int));
+                Columns.Add("收款人", typeof(string));
+                Columns.Add("收款人助记码", typeof(string));
+                Columns.Add("清单描述", typeof(string));
+                Columns.Add("金额", typeof(decimal));
+                Columns.Add("录入人ID", typeof(int));
+                Columns.Add("录入人", typeof(string));
+                Columns.Add("录入时间", typeof(DateTime));
+                Columns.Add("应付票据ID", typeof(int));
+                Columns.Add("确认时间", typeof(DateTime));
+                Columns.Add("备注", typeof(string));
             }
 
             public v_PayListRow this[int index] { get { return (v_PayListRow)Rows[index]; } }
@@ -261,6 +481,20 @@ namespace Galaxy.Client.Garvetor.RecPay
         {
             internal v_PayListRow(DataRowBuilder builder) : base(builder) { }
 
+            public int 费用清单ID { get { return (int)this["费用清单ID"]; } set { this["费用清单ID"] = value; } }
+            public int 所属公司ID { get { return (int)this["所属公司ID"]; } set { this["所属公司ID"] = value; } }
+            public string 所属公司 { get { return (string)this["所属公司"]; } set { this["所属公司"] = value; } }
+            public int 收款人ID { get { return (int)this["收款人ID"]; } set { this["收款人ID"] = value; } }
+            public string 收款人 { get { return (string)this["收款人"]; } set { this["收款人"] = value; } }
+            public string 收款人助记码 { get { return (string)this["收款人助记码"]; } set { this["收款人助记码"] = value; } }
+            public string 清单描述 { get { return (string)this["清单描述"]; } set { this["清单描述"] = value; } }
+            public decimal 金额 { get { return (decimal)this["金额"]; } set { this["金额"] = value; } }
+            public int 录入人ID { get { return (int)this["录入人ID"]; } set { this["录入人ID"] = value; } }
+            public string 录入人 { get { return (string)this["录入人"]; } set { this["录入人"] = value; } }
+            public DateTime 录入时间 { get { return (DateTime)this["录入时间"]; } set { this["录入时间"] = value; } }
+            public int 应付票据ID { get { return (int)this["应付票据ID"]; } set { this["应付票据ID"] = value; } }
+            public DateTime 确认时间 { get { return (DateTime)this["确认时间"]; } set { this["确认时间"] = value; } }
+            public string 备注 { get { return (string)this["备注"]; } set { this["备注"] = value; } }
         }
 
         public class ContractPayDataTable : DataTable
@@ -271,6 +505,14 @@ namespace Galaxy.Client.Garvetor.RecPay
                 Columns.Add("cp_PayAmount", typeof(decimal));
                 Columns.Add("cp_RecPayCategoryID", typeof(int));
                 Columns.Add("cp_RecPayItemID", typeof(int));
+                Columns.Add("cp_ID", typeof(int));
+                Columns.Add("cp_PayListID", typeof(int));
+                Columns.Add("cp_ConfirmUserID", typeof(int));
+                Columns.Add("cp_ConfirmDT", typeof(string));
+                Columns.Add("us_FullName", typeof(string));
+                Columns.Add("ct_CompanyContractNo", typeof(string));
+                Columns.Add("ct_CustomerContractNo", typeof(string));
+                Columns.Add("cp_Tax", typeof(string));
             }
 
             public ContractPayRow this[int index] { get { return (ContractPayRow)Rows[index]; } }
@@ -294,6 +536,14 @@ namespace Galaxy.Client.Garvetor.RecPay
             public decimal cp_PayAmount { get { return (decimal)this["cp_PayAmount"]; } set { this["cp_PayAmount"] = value; } }
             public int cp_RecPayCategoryID { get { return (int)this["cp_RecPayCategoryID"]; } set { this["cp_RecPayCategoryID"] = value; } }
             public int cp_RecPayItemID { get { return (int)this["cp_RecPayItemID"]; } set { this["cp_RecPayItemID"] = value; } }
+            public int cp_ID { get { return (int)this["cp_ID"]; } set { this["cp_ID"] = value; } }
+            public int cp_PayListID { get { return (int)this["cp_PayListID"]; } set { this["cp_PayListID"] = value; } }
+            public int cp_ConfirmUserID { get { return (int)this["cp_ConfirmUserID"]; } set { this["cp_ConfirmUserID"] = value; } }
+            public string cp_ConfirmDT { get { return (string)this["cp_ConfirmDT"]; } set { this["cp_ConfirmDT"] = value; } }
+            public string us_FullName { get { return (string)this["us_FullName"]; } set { this["us_FullName"] = value; } }
+            public string ct_CompanyContractNo { get { return (string)this["ct_CompanyContractNo"]; } set { this["ct_CompanyContractNo"] = value; } }
+            public string ct_CustomerContractNo { get { return (string)this["ct_CustomerContractNo"]; } set { this["ct_CustomerContractNo"] = value; } }
+            public string cp_Tax { get { return (string)this["cp_Tax"]; } set { this["cp_Tax"] = value; } }
 
             public bool Iscp_RecPayCategoryIDNull() { return IsNull("cp_RecPayCategoryID"); }
             public void Setcp_RecPayCategoryIDNull() { this["cp_RecPayCategoryID"] = DBNull.Value; }
@@ -303,6 +553,18 @@ namespace Galaxy.Client.Garvetor.RecPay
         {
             public ContractPayUnConfirmDataTable() : base("ContractPayUnConfirm")
             {
+                Columns.Add("合同ID", typeof(int));
+                Columns.Add("公司合同号", typeof(string));
+                Columns.Add("所属公司", typeof(string));
+                Columns.Add("客户名称", typeof(string));
+                Columns.Add("支付金额", typeof(decimal));
+                Columns.Add("所属公司ID", typeof(int));
+                Columns.Add("客户ID", typeof(int));
+                Columns.Add("业务员ID", typeof(int));
+                Columns.Add("部门ID", typeof(int));
+                Columns.Add("业务员", typeof(string));
+                Columns.Add("部门", typeof(string));
+                Columns.Add("合同日期", typeof(DateTime));
             }
 
             public ContractPayUnConfirmRow this[int index] { get { return (ContractPayUnConfirmRow)Rows[index]; } }
@@ -322,6 +584,18 @@ namespace Galaxy.Client.Garvetor.RecPay
         {
             internal ContractPayUnConfirmRow(DataRowBuilder builder) : base(builder) { }
 
+            public int 合同ID { get { return (int)this["合同ID"]; } set { this["合同ID"] = value; } }
+            public string 公司合同号 { get { return (string)this["公司合同号"]; } set { this["公司合同号"] = value; } }
+            public string 所属公司 { get { return (string)this["所属公司"]; } set { this["所属公司"] = value; } }
+            public string 客户名称 { get { return (string)this["客户名称"]; } set { this["客户名称"] = value; } }
+            public decimal 支付金额 { get { return (decimal)this["支付金额"]; } set { this["支付金额"] = value; } }
+            public int 所属公司ID { get { return (int)this["所属公司ID"]; } set { this["所属公司ID"] = value; } }
+            public int 客户ID { get { return (int)this["客户ID"]; } set { this["客户ID"] = value; } }
+            public int 业务员ID { get { return (int)this["业务员ID"]; } set { this["业务员ID"] = value; } }
+            public int 部门ID { get { return (int)this["部门ID"]; } set { this["部门ID"] = value; } }
+            public string 业务员 { get { return (string)this["业务员"]; } set { this["业务员"] = value; } }
+            public string 部门 { get { return (string)this["部门"]; } set { this["部门"] = value; } }
+            public DateTime 合同日期 { get { return (DateTime)this["合同日期"]; } set { this["合同日期"] = value; } }
         }
     }
 }
