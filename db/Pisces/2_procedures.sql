@@ -415,7 +415,7 @@ END
 GO
 
 -- The grids' cell edits (<Update>: TableName, TableIDFieldName, TableID, Field, FieldValue; "SqldbNull" = NULL): one
--- field of kakou.InspectionRegister (by ID), kakou.IOBill (by IR_ID) or 015's obvodex.FENDAZO_Shipment_Sub_Batch (by ID); @outid is the number of rows found ("0": none)
+-- field of kakou.InspectionRegister (by ID), kakou.IOBill (by IR_ID) or 015's obvodex.FENDAZO_Shipment, _Sub and _Sub_Batch (by their ID); @outid is the number of rows found ("0": none)
 CREATE PROCEDURE kakou.p_update
     @id int,
     @xmldata xml,
@@ -454,6 +454,20 @@ BEGIN
             商检扣货经营单位 = CASE WHEN @field = '商检扣货经营单位' THEN @value ELSE 商检扣货经营单位 END,
             商检扣货品名 = CASE WHEN @field = '商检扣货品名' THEN @value ELSE 商检扣货品名 END
         WHERE IR_ID = @tid
+    END
+    ELSE IF @table = 'obvodex.FENDAZO_Shipment'
+    BEGIN
+        SET @outid = (SELECT COUNT(*) FROM obvodex.FENDAZO_Shipment WHERE 总运单ID = @tid)
+        UPDATE obvodex.FENDAZO_Shipment SET
+            到港日期 = CASE WHEN @field = '到港日期' THEN CONVERT(datetime, @value) ELSE 到港日期 END,
+            总运单号 = CASE WHEN @field = '总运单号' THEN @value ELSE 总运单号 END
+        WHERE 总运单ID = @tid
+    END
+    ELSE IF @table = 'obvodex.FENDAZO_Shipment_Sub'
+    BEGIN
+        SET @outid = (SELECT COUNT(*) FROM obvodex.FENDAZO_Shipment_Sub WHERE 分运单ID = @tid)
+        UPDATE obvodex.FENDAZO_Shipment_Sub SET 分运单号 = CASE WHEN @field = '分运单号' THEN @value ELSE 分运单号 END
+        WHERE 分运单ID = @tid
     END
     ELSE IF @table = 'obvodex.FENDAZO_Shipment_Sub_Batch'
     BEGIN

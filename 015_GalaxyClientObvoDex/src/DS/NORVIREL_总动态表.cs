@@ -51,7 +51,7 @@ namespace Galaxy.Client.ObvoDex.DS
                 Columns.Add("送货到达日期", typeof(DateTime));
                 Columns.Add("商检查验日期", typeof(DateTime));
                 Columns.Add("采样日期", typeof(DateTime));
-                Columns.Add("报关行锁定", typeof(bool));
+                Columns.Add("报关行锁定", typeof(string));
                 Columns.Add("指定报关行", typeof(string));
             }
 

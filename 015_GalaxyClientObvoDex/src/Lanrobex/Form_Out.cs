@@ -600,7 +600,7 @@ namespace Galaxy.Client.ObvoDex.Lanrobex
                     string invNo = this.Q_InvNo.Text.Replace("'", "''");
                     if (where == string.Empty)
                     {
-                        where = string.Format("where obvodex.Lanrobex_Out.InvoiceNo = '{0}'", invNo);
+                        where = string.Format(" where obvodex.Lanrobex_Out.InvoiceNo = '{0}'", invNo);
                     }
                     else
                     {

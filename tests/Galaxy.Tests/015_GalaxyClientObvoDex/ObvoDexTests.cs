@@ -1,12 +1,19 @@
 using System;
 using System.Data;
+using System.IO;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using Galaxy.Client.ObvoDex;
 using Galaxy.Client.ObvoDex.FENDAZO;
+using Galaxy.Client.ObvoDex.Lanrobex;
 using Galaxy.Client.ObvoDex.MK;
+using Galaxy.Client.ObvoDex.WMS;
+using NPOI.HSSF.UserModel;
+using NPOI.SS.UserModel;
 using Galaxy.Tests.ClientUserManagement;
 using Infragistics.Win.UltraWinEditors;
+using Infragistics.Win.UltraWinGrid;
 using Xunit;
 using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 
@@ -27,6 +34,144 @@ namespace Galaxy.Tests.ClientObvoDex
             Field<CheckBox>(list, "chkDT").Checked = true;
             Field<UltraDateTimeEditor>(list, "dtFrom").Value = from;
             Field<UltraDateTimeEditor>(list, "dtTo").Value = to;
+        }
+
+        /// <summary>A workbook the test makes: rows of cells from row 1, column 1 (null leaves a cell empty).</summary>
+        private static string Workbook(params object[][] rows)
+        {
+            string file = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".xls");
+            HSSFWorkbook book = new HSSFWorkbook();
+            ISheet sheet = book.CreateSheet("Sheet1");
+            for (int r = 0; r < rows.Length; r++)
+            {
+                if (rows[r] == null) continue;
+                IRow row = sheet.CreateRow(r);
+                for (int c = 0; c < rows[r].Length; c++)
+                    if (rows[r][c] != null) row.CreateCell(c).SetCellValue(rows[r][c].ToString());
+            }
+            using (FileStream stream = File.Create(file)) book.Write(stream);
+            return file;
+        }
+
+        private static DataRow Stock(string strInvoiceNo, string strSN)
+        {
+            return Query(new Form_WH_Query(), "dS", "List").SingleOrDefault(r => r["InvoiceNo"].ToString() == strInvoiceNo && r["SN"].ToString() == strSN);
+        }
+
+        /// <summary>One field saved as the part's grids save a cell edit (cls.DBUpdata, internal to the part).</summary>
+        private static bool CellSaved(string strTable, string strId, string strField, string strValue)
+        {
+            return (bool)typeof(Form_KPI).Assembly.GetType("Galaxy.Client.ObvoDex.cls")
+                .GetMethod("DBUpdata", new[] { typeof(string), typeof(string), typeof(string), typeof(string), typeof(string) })
+                .Invoke(null, new object[] { strTable, "ID", strId, strField, strValue });
+        }
+
+        [Fact]
+        public void AnEntryInvoiceImportedFromItsWorkbookIsListedAndPickingItsGoodsForExitTakesThemFromStock()
+        {
+            // The entry layout that Form_In's 导出单证 writes: the invoice number on row 8, the lines from row 12, then totals.
+            object[][] rows = new object[16][];
+            rows[7] = new object[] { " INVOICE NO: LB-IN-1" };
+            rows[11] = new object[] { "1", "Handbag", "LB", "4202210000", "M-1", "S-1", "4", "No", "", "2.5", "FR", "EUR", "400" };
+            rows[12] = new object[] { "2", "Watch", "LB", "9102110000", "M-2", "S-2", "1", "Yes", "C-9", "0.5", "CH", "EUR", "900" };
+            rows[13] = new object[] { null, null, null, null, null, null, "5", null, null, "3", null, "EUR", "1300" };
+            rows[15] = new object[] { " TOTAL GROSS : 4 KG" };
+            string file = Workbook(rows);
+            Form_In_New import = new Form_In_New();
+            Call(import, "OpenFile", file);
+            File.Delete(file);
+            Assert.Equal("LB-IN-1", Field<TextBox>(import, "txtInvoiceNo").Text);
+            Assert.Equal("4", Field<TextBox>(import, "txtGW").Text);
+            Answering(DialogResult.OK, () => Call(import, "SaveData"));
+            Assert.Equal(DialogResult.OK, import.DialogResult);
+
+            Form_In list = new Form_In();
+            Field<CheckBox>(list, "chkDT").Checked = false;
+            Field<TextBox>(list, "Q_InvNo").Text = "LB-IN-1";
+            DataRow invoice = Query(list, "ds", "List").Single();
+            Assert.Equal(import.outID, invoice["InvID"].ToString());
+            Assert.Equal(2, Field<DataSet>(list, "ds").Tables["Detail"].Rows.Count);
+
+            // 挑货: three of the four handbags leave on a 保税展示 invoice; asking for more than is left is refused.
+            Form_Out_New pick = new Form_Out_New();
+            Field<TextBox>(pick, "txtInvoiceNo").Text = "LB-OUT-1";
+            DataTable stock = (DataTable)Field<DataGridView>(pick, "grid").DataSource;
+            DataRow handbag = stock.Rows.Cast<DataRow>().Single(r => r["InvoiceNo"].ToString() == "LB-IN-1" && r["SN"].ToString() == "1");
+            handbag["出境数量"] = 9m;
+            Answering(DialogResult.OK, () => Call(pick, "SaveData"));
+            Assert.Equal("", pick.outID);
+            handbag["出境数量"] = 3m;
+            Answering(DialogResult.OK, () => Call(pick, "SaveData"));
+            Assert.NotEqual("", pick.outID);
+            Assert.Equal(1m, Convert.ToDecimal(Stock("LB-IN-1", "1")["可用数量"]));
+
+            // 保税展示返回: the shown goods come back to stock.
+            Form_Out exits = new Form_Out();
+            Field<CheckBox>(exits, "chkDT").Checked = false;
+            Field<TextBox>(exits, "Q_InvNo").Text = "LB-OUT-1";
+            Assert.Equal("保税展示", Query(exits, "ds", "List").Single()["Catogory"]);
+            UltraGrid grid = Field<UltraGrid>(exits, "ultGrid");
+            grid.ActiveRow = grid.Rows.Cast<UltraGridRow>().Single();
+            Answering(DialogResult.OK, () => Call(exits, "Back"));
+            Assert.Equal(4m, Convert.ToDecimal(Stock("LB-IN-1", "1")["可用数量"]));
+        }
+
+        [Fact]
+        public void ANewMasterWaybillGoesOnTheBoardWithItsSubWaybillsAndABoardEditReachesItsBatch()
+        {
+            Form_Shipment list = new Form_Shipment();
+            // The master waybill as Form_Shipment_Info hands it over.
+            Call(list, "Save_Shipment", "999-55555555", "巴黎", "FD-7001 FD-7002", "30", "3", "空运", "航空运输", "浦东机场", "进口", "一般贸易");
+            DataRow master = Field<DataSet>(list, "dS").Tables["总运单"].Rows.Cast<DataRow>().Single(r => r["总运单号"].ToString() == "999-55555555");
+            Assert.Equal("FD-7002", master["分运单(2)"]);
+
+            // The arrival date is entered on the master's row, and the board lists by arrival date.
+            Assert.True(CellSaved("obvodex.FENDAZO_Shipment", master["总运单ID"].ToString(), "到港日期", "2026-03-02"));
+            Form_KPI board = new Form_KPI();
+            Dates(board, new DateTime(2026, 3, 1), new DateTime(2026, 3, 31));
+            DataRow[] batches = Query(board, "norviRel_总动态表", "NORVIREL_总动态表").Where(r => r["总运单号"].ToString() == "999-55555555").ToArray();
+            Assert.Equal(new[] { "FD-7001", "FD-7002" }, batches.Select(r => r["分运单号"].ToString()).OrderBy(x => x).ToArray());
+            // A cell edit on the board.
+            Assert.True(CellSaved("obvodex.FENDAZO_Shipment_Sub_Batch", batches[0]["ID"].ToString(), "报关单号", "220120260000000777"));
+            Assert.Contains(Query(board, "norviRel_总动态表", "NORVIREL_总动态表"), r => r["报关单号"].ToString() == "220120260000000777");
+
+            // Deleting the master takes its sub-waybills and their board rows with it.
+            UltraGrid grid = Field<UltraGrid>(list, "ultGrid");
+            grid.ActiveRow = grid.Rows.Cast<UltraGridRow>().Single(r => r.Cells["总运单号"].Text == "999-55555555");
+            Answering(DialogResult.OK, () => Call(list, "Del_Shipment"));
+            Assert.DoesNotContain(Query(board, "norviRel_总动态表", "NORVIREL_总动态表"), r => r["总运单号"].ToString() == "999-55555555");
+        }
+
+        [Fact]
+        public void TheMKImportAddsTheItemsOfItsWorkbookThatTheLibraryLacks()
+        {
+            object[][] rows = new object[4][];
+            // The import reads columns 4 (a line is kept when it is filled), 9 (Style Code), 18 (品名) and 21 (Remark).
+            rows[2] = new object[] { null, null, null, "x", null, null, null, null, "MK-7001", null, null, null, null, null, null, null, null, "围巾", null, null, "R" };
+            rows[3] = new object[] { null, null, null, "x", null, null, null, null, "MK-1001", null, null, null, null, null, null, null, null, "手提包", null, null, "R" };
+            string file = Workbook(rows);
+            Item_New import = new Item_New();
+            // The library's items, which the form starts loading when it is made, are read before the file is opened.
+            SpinWait.SpinUntil(() => Field<DataTable>(import, "db_Items") != null, 10000);
+            Call(import, "OpenFile", file);
+            File.Delete(file);
+            Answering(DialogResult.OK, () => Call(import, "button1_Click", null, EventArgs.Empty));
+            MK_Item form = new MK_Item();
+            Field<ComboBox>(form, "cbo_Key").Text = "Style Code";
+            Field<TextBox>(form, "txt_Value").Text = "MK-7001";
+            Assert.Equal("围巾", Query(form, "dS", "Item").Single()["品名"]);
+        }
+
+        [Fact]
+        public void TheCustomsReviewCountsTheTransferBillsOfEachDay()
+        {
+            Form_CustomsCheck form = new Form_CustomsCheck();
+            Field<ComboBox>(form, "cb_Store").Text = "展厅";
+            Dates(form, new DateTime(2026, 1, 5), new DateTime(2026, 1, 6));
+            Answering(DialogResult.OK, () => Call(form, "QueryData", ""));
+            DataRow day = Field<DS_CustomsReport>(form, "dS_CustomsReport").Report.Rows[0];
+            Assert.Equal(1, day["分拨展出票数"]);
+            Assert.Equal(5000m, day["分拨展出金额"]);
         }
 
         [Fact]
