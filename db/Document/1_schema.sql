@@ -2,13 +2,11 @@
 -- (Galaxy.Client.Document) and their flow templates, which the Galaxy.Server.Document stand-in reads and writes.
 -- Plain T-SQL; the SQL Server stand-in (stubs/SqlServer) creates the catalog from this folder.
 
--- the users (UserID of the Environment catalog) as the lists show them, and by login name as the flow templates name them
-CREATE TABLE t_User (
-    UserID uniqueidentifier NOT NULL PRIMARY KEY,
-    LoginName nvarchar(50) NOT NULL,
-    UserName nvarchar(50) NOT NULL,
-    CompanyName nvarchar(100) NOT NULL
-)
+-- the users of the Environment catalog (dbGalaxy_Main, which 026 maintains) as the lists show them, and by login name as
+-- the flow templates name them
+CREATE VIEW t_User AS
+SELECT u.UserID, u.LoginName, u.UserName, c.CompanyName
+FROM [dbGalaxy_Main].dbo.t_User_BaseInfo u INNER JOIN [dbGalaxy_Main].dbo.t_Company_BaseInfo c ON u.CompanyID = c.CompanyID
 
 -- 流转分类
 CREATE TABLE t_Official_Category (

@@ -1,6 +1,4 @@
--- Galaxy catalog "Document": the seed. The administrator is the one of the Environment catalog (its UserID).
-INSERT INTO t_User (UserID, LoginName, UserName, CompanyName)
-VALUES ('7d1c3e2a-0c55-4f0b-9a51-3b1f6f0c3001', 'admin', N'Administrator', N'Galaxy')
+-- Galaxy catalog "Document": the seed. Its users are those of the Environment catalog (t_User).
 
 INSERT INTO t_Official_Category (CategoryName) VALUES (N'发文审批')
 INSERT INTO t_Official_Category (CategoryName) VALUES (N'收文传阅')

@@ -2,6 +2,8 @@
 // Supported: SELECT/INSERT/UPDATE/DELETE/CREATE/DROP (translated to SQLite), DECLARE, SET, SELECT @v = ..., IF/ELSE, WHILE,
 // BEGIN...END, RETURN, EXEC, and CREATE/ALTER/DROP PROCEDURE (kept as T-SQL text in the table sqlserver_procedures).
 // CREATE SCHEMA names a schema (kept in the table sqlserver_schemas); schema.object is the SQLite object schema_object.
+// A view that reads another catalog (catalog.dbo.object, an attached database), or a view that reads such a view, is a
+// temporary view (SQLite keeps a database's views to its own objects), kept in sqlserver_views and made on every connection.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -55,11 +57,14 @@ namespace Galaxy.Stubs.SqlServer
     {
         readonly SqliteConnection _db;
         readonly HashSet<string> _schemas = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+        readonly Func<string, string> _catalogs;
         public TokenWriter Out;
 
-        public Engine(SqliteConnection db)
+        /// <param name="catalogs">the SQLite name under which another catalog is read, "" for this one, null for none</param>
+        public Engine(SqliteConnection db, Func<string, string> catalogs)
         {
             _db = db;
+            _catalogs = catalogs;
             var cmd = _db.CreateCommand();
             cmd.CommandText = "SELECT name FROM sqlserver_schemas";
             using var reader = cmd.ExecuteReader();
@@ -347,7 +352,9 @@ namespace Galaxy.Stubs.SqlServer
         {
             var cmd = db.CreateCommand();
             cmd.CommandText = "CREATE TABLE IF NOT EXISTS sqlserver_procedures (name TEXT PRIMARY KEY COLLATE NOCASE, source TEXT);"
-                + " CREATE TABLE IF NOT EXISTS sqlserver_schemas (name TEXT PRIMARY KEY COLLATE NOCASE)";
+                + " CREATE TABLE IF NOT EXISTS sqlserver_schemas (name TEXT PRIMARY KEY COLLATE NOCASE);"
+                + " CREATE TABLE IF NOT EXISTS sqlserver_links (name TEXT PRIMARY KEY COLLATE NOCASE, catalog TEXT);"
+                + " CREATE TABLE IF NOT EXISTS sqlserver_views (seq INTEGER PRIMARY KEY, name TEXT COLLATE NOCASE, sql TEXT)";
             cmd.ExecuteNonQuery();
         }
 
@@ -529,7 +536,7 @@ namespace Galaxy.Stubs.SqlServer
         {
             var t = new List<Tok> { new Tok(K.Word, "SELECT") };
             t.AddRange(expr);
-            using var cmd = Command(t, TSql.Translate(t, _schemas), f);
+            using var cmd = Command(t, TSql.Translate(t, _schemas, _catalogs), f);
             var v = Execute(() => cmd.ExecuteScalar());
             return v is DBNull ? null : v;
         }
@@ -549,7 +556,7 @@ namespace Galaxy.Stubs.SqlServer
                 t.AddRange(sa.Items[k].Expr);
             }
             t.AddRange(sa.Rest);
-            using var cmd = Command(t, TSql.Translate(t, _schemas), f);
+            using var cmd = Command(t, TSql.Translate(t, _schemas, _catalogs), f);
             using var reader = Execute(() => cmd.ExecuteReader());
             while (Execute(() => reader.Read()))
                 for (int k = 0; k < sa.Items.Count; k++)
@@ -579,7 +586,9 @@ namespace Galaxy.Stubs.SqlServer
         {
             string head = toks[0].Text.ToUpperInvariant();
             if (head == "CREATE" && toks.Count > 2 && toks[1].Is("SCHEMA")) { CreateSchema(toks[2].Text, f); return; }
-            string sql = TSql.Translate(toks, _schemas);
+            string sql = TSql.Translate(toks, _schemas, _catalogs);
+            if (head == "CREATE" && toks.Count > 2 && toks[1].Is("VIEW")) { CreateView(toks, sql, f); return; }
+            if (head == "DROP" && toks.Count > 2 && toks[1].Is("VIEW")) ForgetView(sql);
             using var cmd = Command(toks, sql, f);
             using var reader = Execute(() => cmd.ExecuteReader());
             byte done = f.InProc ? TokenWriter.DoneInProc : TokenWriter.Done;
@@ -597,6 +606,92 @@ namespace Galaxy.Stubs.SqlServer
             ushort cmdKind = head switch { "INSERT" => TokenWriter.CmdInsert, "UPDATE" => TokenWriter.CmdUpdate, "DELETE" => TokenWriter.CmdDelete, _ => 0 };
             bool count = cmdKind != 0 && !f.NoCount;
             Out.WriteDone(done, (ushort)(TokenWriter.DoneMore | (count ? TokenWriter.DoneCount : 0)), cmdKind, count ? Math.Max(reader.RecordsAffected, 0) : 0);
+        }
+
+        /// <summary>
+        /// CREATE VIEW: a view of this catalog, or, when it reads another catalog or a temporary view, a temporary view
+        /// (kept in sqlserver_views); the views of this catalog that read a name now held by a temporary view follow it.
+        /// </summary>
+        void CreateView(List<Tok> toks, string sql, Frame f)
+        {
+            try
+            {
+                using var cmd = Command(toks, sql, f);
+                cmd.ExecuteNonQuery();
+                cmd.CommandText = "SELECT COUNT(*) FROM temp.sqlite_master WHERE type = 'view'";
+                if ((long)cmd.ExecuteScalar() > 0) MoveReadingViews();
+            }
+            catch (SqliteException e) when (e.Message.Contains("cannot reference objects in database") || e.Message.Contains("no such table: main."))
+            {
+                Execute(() => KeepTemporary(System.Text.RegularExpressions.Regex.Replace(sql, @"^\s*CREATE\s+VIEW\b", "CREATE TEMP VIEW",
+                    System.Text.RegularExpressions.RegexOptions.IgnoreCase)));
+                MoveReadingViews();
+            }
+            catch (SqliteException e) { throw new SqlError(50000, e.Message.Split('\n')[0]); }
+            Out.WriteDone(f.InProc ? TokenWriter.DoneInProc : TokenWriter.Done, TokenWriter.DoneMore, 0, 0);
+        }
+
+        static string ViewName(string sql)
+        {
+            var m = System.Text.RegularExpressions.Regex.Match(sql, @"^\s*(?:DROP|CREATE(?:\s+TEMP)?)\s+VIEW\s+(?:IF\s+EXISTS\s+)?(""(?:[^""]|"""")+""|[^\s(]+)",
+                System.Text.RegularExpressions.RegexOptions.IgnoreCase);
+            return m.Groups[1].Value.Trim('"').Replace("\"\"", "\"");
+        }
+
+        int KeepTemporary(string sql)
+        {
+            using var cmd = _db.CreateCommand();
+            cmd.CommandText = sql;
+            cmd.ExecuteNonQuery();
+            cmd.CommandText = "DELETE FROM sqlserver_views WHERE name = $name; INSERT INTO sqlserver_views (name, sql) VALUES ($name, $sql)";
+            cmd.Parameters.AddWithValue("$name", ViewName(sql));
+            cmd.Parameters.AddWithValue("$sql", sql);
+            return cmd.ExecuteNonQuery();
+        }
+
+        /// <summary>Makes temporary each view of the catalog that no longer reads (a name it reads is a temporary view now).</summary>
+        void MoveReadingViews()
+        {
+            for (bool moved = true; moved;)
+            {
+                moved = false;
+                var views = new List<(string Name, string Sql)>();
+                using (var cmd = _db.CreateCommand())
+                {
+                    cmd.CommandText = "SELECT name, sql FROM main.sqlite_master WHERE type = 'view'";
+                    using var reader = cmd.ExecuteReader();
+                    while (reader.Read()) views.Add((reader.GetString(0), reader.GetString(1)));
+                }
+                foreach (var (name, sql) in views)
+                {
+                    using var cmd = _db.CreateCommand();
+                    cmd.CommandText = "SELECT * FROM main.\"" + name.Replace("\"", "\"\"") + "\" LIMIT 0";
+                    try { cmd.ExecuteReader().Dispose(); continue; }
+                    catch (SqliteException e) when (e.Message.Contains("no such table: main."))
+                    {
+                        // only a view that reads a name held by a temporary view follows it
+                        var missing = System.Text.RegularExpressions.Regex.Match(e.Message, @"no such table: main\.([^'\s]+)").Groups[1].Value;
+                        cmd.CommandText = "SELECT COUNT(*) FROM temp.sqlite_master WHERE name = $name COLLATE NOCASE";
+                        cmd.Parameters.AddWithValue("$name", missing);
+                        if ((long)cmd.ExecuteScalar() == 0) continue;
+                        cmd.Parameters.Clear();
+                    }
+                    try { KeepTemporary(System.Text.RegularExpressions.Regex.Replace(sql, @"^\s*CREATE\s+VIEW\b", "CREATE TEMP VIEW", System.Text.RegularExpressions.RegexOptions.IgnoreCase)); }
+                    catch (SqliteException) { continue; }
+                    cmd.CommandText = "DROP VIEW main.\"" + name.Replace("\"", "\"\"") + "\"";
+                    cmd.ExecuteNonQuery();
+                    moved = true;
+                }
+            }
+        }
+
+        /// <summary>DROP VIEW of a temporary view: it is no longer made on connecting.</summary>
+        void ForgetView(string sql)
+        {
+            using var cmd = _db.CreateCommand();
+            cmd.CommandText = "DELETE FROM sqlserver_views WHERE name = $name";
+            cmd.Parameters.AddWithValue("$name", ViewName(sql));
+            cmd.ExecuteNonQuery();
         }
 
         void CreateSchema(string name, Frame f)

@@ -93,7 +93,7 @@ namespace Galaxy.Stubs.SqlServer
             try
             {
                 _db = _catalogs.Open(database);
-                _engine = new Engine(_db);
+                _engine = _catalogs.NewEngine(_db, database);
             }
             catch (Exception e)
             {

@@ -150,8 +150,9 @@ namespace Galaxy.Stubs.SqlServer
         public static string ObjectName(string schema, string name) => schema + "_" + name;
 
         /// <summary>Rewrites one T-SQL statement (or expression) into SQLite's SQL; <paramref name="schemas"/> are the
-        /// catalog's schemas (CREATE SCHEMA) besides dbo.</summary>
-        public static string Translate(List<Tok> input, ICollection<string> schemas)
+        /// catalog's schemas (CREATE SCHEMA) besides dbo; <paramref name="catalogs"/> gives the SQLite name under which
+        /// another catalog is read ("" for the catalog itself, null for a name that is no catalog).</summary>
+        public static string Translate(List<Tok> input, ICollection<string> schemas, Func<string, string> catalogs = null)
         {
             var t = new List<Tok>(input);
             // schema qualifiers (also in schema.table.column) and statement forms SQLite lacks
@@ -160,6 +161,13 @@ namespace Galaxy.Stubs.SqlServer
                 // catalog.dbo.object, where the other catalog's objects are kept in this one as a schema of its name
                 else if (i + 3 < t.Count && t[i + 1].Kind == K.Dot && t[i + 2].IsName("dbo") && t[i + 3].Kind == K.Dot
                     && (t[i].Kind == K.Word || t[i].Kind == K.Quoted) && schemas.Contains(t[i].Text)) { t.RemoveRange(i + 1, 2); i--; }
+                // catalog.dbo.object of another catalog (an attached database) or of this one
+                else if (i + 3 < t.Count && t[i + 1].Kind == K.Dot && t[i + 2].IsName("dbo") && t[i + 3].Kind == K.Dot
+                    && (t[i].Kind == K.Word || t[i].Kind == K.Quoted) && catalogs?.Invoke(t[i].Text) is string catalog)
+                {
+                    if (catalog == "") { t.RemoveRange(i, 4); i--; }
+                    else { t[i] = new Tok(K.Quoted, catalog); t.RemoveRange(i + 1, 2); }
+                }
                 else if (i + 2 < t.Count && t[i + 1].Kind == K.Dot && (t[i + 2].Kind == K.Word || t[i + 2].Kind == K.Quoted)
                     && (t[i].Kind == K.Word || t[i].Kind == K.Quoted) && schemas.Contains(t[i].Text))
                 {
