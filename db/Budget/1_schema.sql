@@ -2,8 +2,9 @@
 -- Galaxy.Server.Budget (its stand-in stubs/Server/Budget) reads and writes for part 006 (Galaxy.Client.Budget):
 -- budget units, project groups and projects of a company and year, the Boke subjects, each unit's budget on a project
 -- (expense or income, for the year and each month), and the expense claims whose lines use the expense budgets.
--- The tables have the names and columns of the same things in the Expense catalog (db/Expense) plus what the budget
--- screens show. Names of companies are kept on the rows (companies live in the Environment catalog). Plain T-SQL;
+-- One store with the Expense catalog (db/Expense): the units, projects, budgets and subjects kept here are what 012's
+-- claims pick (the Expense catalog reads them as [Budget].dbo.x), and the claims are 012's, read here from the Expense
+-- catalog. Names of companies are kept on the rows (companies live in the Environment catalog). Plain T-SQL;
 -- the SQL Server stand-in (stubs/SqlServer) creates the catalog from this folder.
 
 -- a budget unit. ParentID is its parent unit, or its company for a top unit; FullPath is the path of names from the
@@ -76,35 +77,16 @@ CREATE TABLE t_Subject (
     CompanyName nvarchar(100) NOT NULL DEFAULT ('')
 )
 
--- an expense claim and its lines; a line uses the budget of its OrgProjectID. iState 300 is a refused claim, whose
--- lines use no budget.
-CREATE TABLE t_Expense_Apply (
-    ApplyID uniqueidentifier NOT NULL PRIMARY KEY,
-    ApplyDate datetime NOT NULL,
-    ApplyType nvarchar(20) NOT NULL DEFAULT (N'普通费用'),
-    BillCount int NOT NULL DEFAULT (0),
-    Beneficiary nvarchar(50) NOT NULL DEFAULT (''),
-    BeneficialCompany nvarchar(200) NOT NULL DEFAULT (''),
-    PaymentType nvarchar(20) NOT NULL DEFAULT (''),
-    Proposer nvarchar(50) NOT NULL,
-    CompanyID uniqueidentifier NOT NULL,
-    CompanyName nvarchar(100) NOT NULL DEFAULT (''),
-    iState int NOT NULL DEFAULT (0),
-    PayDate datetime NULL
-)
+-- an expense claim and its lines, the claims of the Expense catalog (012); a line uses the budget of its OrgProjectID.
+-- iState 300 is a refused claim, whose lines use no budget.
+CREATE VIEW t_Expense_Apply AS
+SELECT ApplyID, ApplyDate, ApplyType, BillCount, Beneficiary, BeneficialCompany, PaymentType, Proposer, CompanyID, CompanyName,
+       iState, PayDate
+FROM [Expense].dbo.t_Expense_Apply
 
-CREATE TABLE t_Expense_ApplyDetail (
-    ApplyDetailID uniqueidentifier NOT NULL PRIMARY KEY,
-    ApplyID uniqueidentifier NOT NULL,
-    ExpenseDate_S datetime NULL,
-    ExpenseDate_E datetime NULL,
-    ExpenseAddress nvarchar(200) NOT NULL DEFAULT (''),
-    Attendee nvarchar(200) NOT NULL DEFAULT (''),
-    Content nvarchar(500) NOT NULL DEFAULT (''),
-    Money decimal(18,2) NOT NULL DEFAULT (0),
-    OrgProjectID uniqueidentifier NULL,
-    SubjectID uniqueidentifier NULL
-)
+CREATE VIEW t_Expense_ApplyDetail AS
+SELECT ApplyDetailID, ApplyID, ExpenseDate_S, ExpenseDate_E, ExpenseAddress, Attendee, Content, Money, OrgProjectID, SubjectID
+FROM [Expense].dbo.t_Expense_ApplyDetail
 
 -- the lists of the base-setting screens
 CREATE VIEW v_Budget_Organization AS

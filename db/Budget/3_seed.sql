@@ -1,6 +1,7 @@
 -- Galaxy catalog "Budget": the seed. For the seeded company Galaxy (Environment catalog) in 2026: a unit with a
 -- sub-unit, a project group, two expense projects and an income project, the unit's budgets on one expense project
--- and on the income project, a Boke subject, and one claim whose line uses the expense budget in March.
+-- and on the income project, a Boke subject; and the unit, project and budget that the claims of the Expense seed use
+-- (db/Expense/3_seed.sql holds the claims, among them one whose line uses the first unit's expense budget in March).
 
 INSERT INTO t_Budget_Organization (OrganizationID, OrganizationCode, OrganizationCaption, ParentID, BudgetYear, FullPath, CompanyID, CompanyName)
 VALUES ('5b0d6e3a-7c21-4d8e-9f10-2a6b00001001', 'B01', N'行政部', '7d1c3e2a-0c55-4f0b-9a51-3b1f6f0c1001', '2026', N'Galaxy\行政部', '7d1c3e2a-0c55-4f0b-9a51-3b1f6f0c1001', N'Galaxy')
@@ -25,7 +26,9 @@ VALUES ('5b0d6e3a-7c21-4d8e-9f10-2a6b00004002', '5b0d6e3a-7c21-4d8e-9f10-2a6b000
 INSERT INTO t_Subject (SubjectID, SubjectCode, SubjectCaption, CashItemCode, CashItemName, CompanyID, CompanyName)
 VALUES ('5b0d6e3a-7c21-4d8e-9f10-2a6b00005001', '6602', N'管理费用', '07', N'支付的其他与经营活动有关的现金', '7d1c3e2a-0c55-4f0b-9a51-3b1f6f0c1001', N'Galaxy')
 
-INSERT INTO t_Expense_Apply (ApplyID, ApplyDate, ApplyType, BillCount, Beneficiary, PaymentType, Proposer, CompanyID, CompanyName, iState)
-VALUES ('5b0d6e3a-7c21-4d8e-9f10-2a6b00006001', '2026-03-10', N'普通费用', 2, N'Administrator', N'现金', N'Administrator', '7d1c3e2a-0c55-4f0b-9a51-3b1f6f0c1001', N'Galaxy', 200)
-INSERT INTO t_Expense_ApplyDetail (ApplyDetailID, ApplyID, ExpenseDate_S, ExpenseDate_E, ExpenseAddress, Content, Money, OrgProjectID, SubjectID)
-VALUES ('5b0d6e3a-7c21-4d8e-9f10-2a6b00007001', '5b0d6e3a-7c21-4d8e-9f10-2a6b00006001', '2026-03-02', '2026-03-04', N'上海', N'出差', 300, '5b0d6e3a-7c21-4d8e-9f10-2a6b00004001', '5b0d6e3a-7c21-4d8e-9f10-2a6b00005001')
+INSERT INTO t_Budget_Organization (OrganizationID, OrganizationCode, OrganizationCaption, ParentID, BudgetYear, FullPath, CompanyID, CompanyName)
+VALUES ('5e1a0000-0000-4000-8000-000000000101', 'ADM', N'综合部', '7d1c3e2a-0c55-4f0b-9a51-3b1f6f0c1001', '2026', N'Galaxy\综合部', '7d1c3e2a-0c55-4f0b-9a51-3b1f6f0c1001', N'Galaxy')
+INSERT INTO t_Project (ProjectID, ProjectCode, ProjectCaption, BudgetYear, ProjectType, pGroupID, CompanyID, CompanyName)
+VALUES ('5e1a0000-0000-4000-8000-000000000201', 'P01', N'综合费用', '2026', 'Expense', NULL, '7d1c3e2a-0c55-4f0b-9a51-3b1f6f0c1001', N'Galaxy')
+INSERT INTO t_Budget_OrgProject (OrgProjectID, OrganizationID, ProjectID, BudgetYear, Total, January, February, March, April, May, June, July, August, September, October, November, December)
+VALUES ('5e1a0000-0000-4000-8000-000000000301', '5e1a0000-0000-4000-8000-000000000101', '5e1a0000-0000-4000-8000-000000000201', '2026', 12000, 1000, 1000, 1000, 1000, 1000, 1000, 1000, 1000, 1000, 1000, 1000, 1000)

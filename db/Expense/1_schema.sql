@@ -1,8 +1,9 @@
 -- Galaxy catalog "Expense" (key galaxy.server.expense.connectstring): the tables and views that the server module
 -- Galaxy.Server.Expense (its stand-in stubs/Server/Expense) reads and writes for part 012 (Galaxy.Client.Expense):
 -- expense claims with their lines and approvals, payments, imprests and their repayments, credit vouchers, the budget
--- units and projects, the finance subjects and customers of the Boke accounting export. Names of users and companies
--- are kept on the rows (they live in the Environment catalog). Plain T-SQL; the SQL Server stand-in (stubs/SqlServer)
+-- units and projects, the finance subjects and customers of the Boke accounting export. The budget units, projects,
+-- budgets and subjects are the Budget catalog's (006 keeps them; one store, read as [Budget].dbo.x), and the Budget
+-- catalog reads the claims from here. Names of users and companies are kept on the rows (they live in the Environment catalog). Plain T-SQL; the SQL Server stand-in (stubs/SqlServer)
 -- creates the catalog from this folder.
 
 -- a claim. ApplyType: 普通费用, 备用金 (imprest), 预付款 (advance). iState: 0 waiting for its first approver, 100 in
@@ -122,42 +123,26 @@ CREATE TABLE t_User_Payee (
     BankAccount nvarchar(50) NOT NULL DEFAULT ('')
 )
 
--- budget units (departments) and projects of a company and year; a unit's projects (OrgProjectID) carry its budget
-CREATE TABLE t_Budget_Organization (
-    OrganizationID uniqueidentifier NOT NULL PRIMARY KEY,
-    OrganizationCode nvarchar(50) NOT NULL DEFAULT (''),
-    OrganizationCaption nvarchar(50) NOT NULL,
-    BudgetYear nvarchar(4) NOT NULL,
-    FullPath nvarchar(200) NOT NULL DEFAULT (''),
-    CompanyID uniqueidentifier NOT NULL,
-    CompanyName nvarchar(100) NOT NULL DEFAULT ('')
-)
+-- budget units (departments) and projects of a company and year; a unit's projects (OrgProjectID) carry its budget.
+-- They are the Budget catalog's; a project's type is shown as the claims name it (费用, 收入), not as 006 keeps it.
+CREATE VIEW t_Budget_Organization AS
+SELECT OrganizationID, OrganizationCode, OrganizationCaption, BudgetYear, FullPath, CompanyID, CompanyName
+FROM [Budget].dbo.t_Budget_Organization
 
-CREATE TABLE t_Project (
-    ProjectID uniqueidentifier NOT NULL PRIMARY KEY,
-    ProjectCode nvarchar(100) NOT NULL,
-    ProjectCaption nvarchar(100) NOT NULL,
-    BudgetYear nvarchar(4) NOT NULL,
-    ProjectType nvarchar(20) NOT NULL DEFAULT (N'费用'),
-    pGroupID uniqueidentifier NULL,
-    CompanyID uniqueidentifier NOT NULL,
-    CompanyName nvarchar(100) NOT NULL DEFAULT ('')
-)
+CREATE VIEW t_Project AS
+SELECT ProjectID, ProjectCode, ProjectCaption, BudgetYear,
+       CASE ProjectType WHEN 'Expense' THEN N'费用' WHEN 'Income' THEN N'收入' ELSE ProjectType END AS ProjectType,
+       pGroupID, CompanyID, CompanyName
+FROM [Budget].dbo.t_Project
 
-CREATE TABLE t_Budget_OrgProject (
-    OrgProjectID uniqueidentifier NOT NULL PRIMARY KEY,
-    OrganizationID uniqueidentifier NOT NULL,
-    ProjectID uniqueidentifier NOT NULL,
-    Total decimal(18,2) NOT NULL DEFAULT (0)
-)
+CREATE VIEW t_Budget_OrgProject AS
+SELECT OrgProjectID, OrganizationID, ProjectID, Total
+FROM [Budget].dbo.t_Budget_OrgProject
 
--- Boke's finance subjects and customers, and the Boke codes of the users
-CREATE TABLE t_Subject (
-    SubjectID uniqueidentifier NOT NULL PRIMARY KEY,
-    SubjectCode nvarchar(50) NOT NULL,
-    SubjectCaption nvarchar(100) NOT NULL,
-    CompanyID uniqueidentifier NOT NULL
-)
+-- Boke's finance subjects (the Budget catalog's) and customers, and the Boke codes of the users
+CREATE VIEW t_Subject AS
+SELECT SubjectID, SubjectCode, SubjectCaption, CompanyID
+FROM [Budget].dbo.t_Subject
 
 CREATE TABLE t_Boke_Customer (
     CustomerCode nvarchar(50) NOT NULL PRIMARY KEY,

@@ -1,21 +1,10 @@
--- Galaxy catalog "Expense": the seed, for the company and the administrator of the Environment seed. A budget unit with
--- one project, a bank account, a finance subject and a Boke customer; four claims of the administrator: one waiting for
--- his approval, one approved and unpaid, one paid by credit voucher, and a paid imprest partly repaid.
-
-INSERT INTO t_Budget_Organization (OrganizationID, OrganizationCode, OrganizationCaption, BudgetYear, FullPath, CompanyID, CompanyName)
-VALUES ('5e1a0000-0000-4000-8000-000000000101', 'ADM', N'行政部', '2026', N'Galaxy/行政部', '7d1c3e2a-0c55-4f0b-9a51-3b1f6f0c1001', N'Galaxy')
-
-INSERT INTO t_Project (ProjectID, ProjectCode, ProjectCaption, BudgetYear, ProjectType, CompanyID, CompanyName)
-VALUES ('5e1a0000-0000-4000-8000-000000000201', 'P01', N'差旅费', '2026', N'费用', '7d1c3e2a-0c55-4f0b-9a51-3b1f6f0c1001', N'Galaxy')
-
-INSERT INTO t_Budget_OrgProject (OrgProjectID, OrganizationID, ProjectID, Total)
-VALUES ('5e1a0000-0000-4000-8000-000000000301', '5e1a0000-0000-4000-8000-000000000101', '5e1a0000-0000-4000-8000-000000000201', 10000)
+-- Galaxy catalog "Expense": the seed, for the company and the administrator of the Environment seed. A bank account and
+-- a Boke customer (the budget units, projects, budgets and the subject 6602 are the Budget seed's); five claims of the
+-- administrator: one waiting for his approval, one approved and unpaid, one paid by credit voucher, a paid imprest
+-- partly repaid, and an approved one in March on 行政部's travel budget.
 
 INSERT INTO t_Bank_Account (AccountID, CompanyID, BankName, Account)
 VALUES ('5e1a0000-0000-4000-8000-000000000401', '7d1c3e2a-0c55-4f0b-9a51-3b1f6f0c1001', N'工商银行', '6222000000000001')
-
-INSERT INTO t_Subject (SubjectID, SubjectCode, SubjectCaption, CompanyID)
-VALUES ('5e1a0000-0000-4000-8000-000000000501', '6602', N'管理费用', '7d1c3e2a-0c55-4f0b-9a51-3b1f6f0c1001')
 
 INSERT INTO t_Boke_Customer (CustomerCode, CustomerCaption, CompanyID) VALUES ('C001', N'示例客户', '7d1c3e2a-0c55-4f0b-9a51-3b1f6f0c1001')
 
@@ -35,7 +24,7 @@ INSERT INTO t_Expense_Apply (ApplyID, ExpenseCode, ApplyCaption, ApplyDate, Bill
 VALUES ('5e1a0000-0000-4000-8000-000000002001', 'FY20260002', N'办公用品', '2026-12-02', 1, 120, N'Administrator', '7d1c3e2a-0c55-4f0b-9a51-3b1f6f0c3001', N'Administrator', '7d1c3e2a-0c55-4f0b-9a51-3b1f6f0c3001', N'现金', '7d1c3e2a-0c55-4f0b-9a51-3b1f6f0c1001', N'Galaxy', 200)
 
 INSERT INTO t_Expense_ApplyDetail (ApplyDetailID, ApplyID, ExpenseDate_S, ExpenseDate_E, ExpenseAddress, Content, Money, DepartmentID, ProjectID, OrgProjectID, SubjectID)
-VALUES ('5e1a0000-0000-4000-8000-000000002101', '5e1a0000-0000-4000-8000-000000002001', '2026-12-02', '2026-12-02', N'上海', N'文具', 120, '5e1a0000-0000-4000-8000-000000000101', '5e1a0000-0000-4000-8000-000000000201', '5e1a0000-0000-4000-8000-000000000301', '5e1a0000-0000-4000-8000-000000000501')
+VALUES ('5e1a0000-0000-4000-8000-000000002101', '5e1a0000-0000-4000-8000-000000002001', '2026-12-02', '2026-12-02', N'上海', N'文具', 120, '5e1a0000-0000-4000-8000-000000000101', '5e1a0000-0000-4000-8000-000000000201', '5e1a0000-0000-4000-8000-000000000301', '5b0d6e3a-7c21-4d8e-9f10-2a6b00005001')
 
 INSERT INTO t_Expense_Audit (AuditID, ApplyID, AssessorID, UserName, AuditDate, AuditOpinion, Result, Inputtime)
 VALUES ('5e1a0000-0000-4000-8000-000000002201', '5e1a0000-0000-4000-8000-000000002001', '7d1c3e2a-0c55-4f0b-9a51-3b1f6f0c3001', N'Administrator', '2026-12-03', N'同意', 100, '2026-12-02')
@@ -47,7 +36,7 @@ INSERT INTO t_Expense_Apply (ApplyID, ExpenseCode, ApplyCaption, ApplyDate, Bill
 VALUES ('5e1a0000-0000-4000-8000-000000003001', 'FY20260003', N'会议场地', '2026-12-03', 1, 800, N'Administrator', '7d1c3e2a-0c55-4f0b-9a51-3b1f6f0c3001', N'示例会展公司', '6222000000000099', N'建设银行', N'贷记凭证', '7d1c3e2a-0c55-4f0b-9a51-3b1f6f0c1001', N'Galaxy', 210, 1, '5e1a0000-0000-4000-8000-000000000601', '2026-12-05')
 
 INSERT INTO t_Expense_ApplyDetail (ApplyDetailID, ApplyID, ExpenseDate_S, ExpenseDate_E, ExpenseAddress, Content, Money, DepartmentID, ProjectID, OrgProjectID, SubjectID, BokeCustomerCode)
-VALUES ('5e1a0000-0000-4000-8000-000000003101', '5e1a0000-0000-4000-8000-000000003001', '2026-12-03', '2026-12-03', N'上海', N'会议室租用', 800, '5e1a0000-0000-4000-8000-000000000101', '5e1a0000-0000-4000-8000-000000000201', '5e1a0000-0000-4000-8000-000000000301', '5e1a0000-0000-4000-8000-000000000501', 'C001')
+VALUES ('5e1a0000-0000-4000-8000-000000003101', '5e1a0000-0000-4000-8000-000000003001', '2026-12-03', '2026-12-03', N'上海', N'会议室租用', 800, '5e1a0000-0000-4000-8000-000000000101', '5e1a0000-0000-4000-8000-000000000201', '5e1a0000-0000-4000-8000-000000000301', '5b0d6e3a-7c21-4d8e-9f10-2a6b00005001', 'C001')
 
 INSERT INTO t_Expense_Audit (AuditID, ApplyID, AssessorID, UserName, AuditDate, AuditOpinion, Result, Inputtime)
 VALUES ('5e1a0000-0000-4000-8000-000000003201', '5e1a0000-0000-4000-8000-000000003001', '7d1c3e2a-0c55-4f0b-9a51-3b1f6f0c3001', N'Administrator', '2026-12-04', N'同意', 100, '2026-12-03')
@@ -60,3 +49,12 @@ VALUES ('5e1a0000-0000-4000-8000-000000004501', '5e1a0000-0000-4000-8000-0000000
 
 INSERT INTO t_Expense_ImprestRefund (RefundID, ImprestID, Money, RefundDate, RefundType, RefundPersonID, UserName)
 VALUES ('5e1a0000-0000-4000-8000-000000004601', '5e1a0000-0000-4000-8000-000000004501', 200, '2026-12-06', 1, '7d1c3e2a-0c55-4f0b-9a51-3b1f6f0c3001', N'Administrator')
+
+INSERT INTO t_Expense_Apply (ApplyID, ExpenseCode, ApplyCaption, ApplyDate, BillCount, TotalMoney, Beneficiary, BeneficiaryID, Proposer, ProposerID, PaymentType, CompanyID, CompanyName, iState)
+VALUES ('5b0d6e3a-7c21-4d8e-9f10-2a6b00006001', 'FY20260005', N'出差上海', '2026-03-10', 2, 300, N'Administrator', '7d1c3e2a-0c55-4f0b-9a51-3b1f6f0c3001', N'Administrator', '7d1c3e2a-0c55-4f0b-9a51-3b1f6f0c3001', N'现金', '7d1c3e2a-0c55-4f0b-9a51-3b1f6f0c1001', N'Galaxy', 200)
+
+INSERT INTO t_Expense_ApplyDetail (ApplyDetailID, ApplyID, ExpenseDate_S, ExpenseDate_E, ExpenseAddress, Content, Money, DepartmentID, ProjectID, OrgProjectID, SubjectID)
+VALUES ('5b0d6e3a-7c21-4d8e-9f10-2a6b00007001', '5b0d6e3a-7c21-4d8e-9f10-2a6b00006001', '2026-03-02', '2026-03-04', N'上海', N'出差', 300, '5b0d6e3a-7c21-4d8e-9f10-2a6b00001001', '5b0d6e3a-7c21-4d8e-9f10-2a6b00003001', '5b0d6e3a-7c21-4d8e-9f10-2a6b00004001', '5b0d6e3a-7c21-4d8e-9f10-2a6b00005001')
+
+INSERT INTO t_Expense_Audit (AuditID, ApplyID, AssessorID, UserName, AuditDate, AuditOpinion, Result, Inputtime)
+VALUES ('5b0d6e3a-7c21-4d8e-9f10-2a6b00006201', '5b0d6e3a-7c21-4d8e-9f10-2a6b00006001', '7d1c3e2a-0c55-4f0b-9a51-3b1f6f0c3001', N'Administrator', '2026-03-11', N'同意', 100, '2026-03-10')
