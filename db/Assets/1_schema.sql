@@ -3,25 +3,31 @@
 -- desk, the asset categories and states, the assets and their transfer orders. Plain T-SQL; the SQL Server stand-in
 -- (stubs/SqlServer) creates the catalog from this folder.
 
--- companies, departments and employees; an employee is matched to his Galaxy login by GalaxyLoginName
-CREATE TABLE t_Company (
-    CompID nvarchar(20) NOT NULL PRIMARY KEY,
-    CompcName nvarchar(100) NOT NULL
-)
+-- companies, departments and employees; an employee is matched to his Galaxy login by GalaxyLoginName. The companies
+-- and departments are those of the Environment catalog (dbGalaxy_Main, by their codes); the employees are the desk's
+-- own (t_Employee_Badge, with their badges) and every Galaxy user who has none of them, under his user code.
+CREATE VIEW t_Company AS
+SELECT CompanyCode AS CompID, CompanyName AS CompcName FROM [dbGalaxy_Main].dbo.t_Company_BaseInfo
 
-CREATE TABLE t_Department (
-    DepID nvarchar(20) NOT NULL PRIMARY KEY,
-    DepcName nvarchar(100) NOT NULL,
-    CompID nvarchar(20) NOT NULL
-)
+CREATE VIEW t_Department AS
+SELECT d.DeptCode AS DepID, d.DeptName AS DepcName, c.CompanyCode AS CompID
+FROM [dbGalaxy_Main].dbo.t_Department_BaseInfo d INNER JOIN [dbGalaxy_Main].dbo.t_Company_BaseInfo c ON d.CompanyID = c.CompanyID
 
-CREATE TABLE t_Employee (
+CREATE TABLE t_Employee_Badge (
     Badge nvarchar(20) NOT NULL PRIMARY KEY,
     Name nvarchar(50) NOT NULL,
     DepID nvarchar(20) NOT NULL,
     CompID nvarchar(20) NOT NULL,
     GalaxyLoginName nvarchar(50) NULL
 )
+
+CREATE VIEW t_Employee AS
+SELECT Badge, Name, DepID, CompID, GalaxyLoginName FROM t_Employee_Badge
+UNION ALL
+SELECT u.UserCode, u.UserName, ISNULL(d.DeptCode, ''), c.CompanyCode, u.LoginName
+FROM [dbGalaxy_Main].dbo.t_User_BaseInfo u INNER JOIN [dbGalaxy_Main].dbo.t_Company_BaseInfo c ON u.CompanyID = c.CompanyID
+LEFT JOIN [dbGalaxy_Main].dbo.t_Department_BaseInfo d ON u.DeptID = d.DeptID
+WHERE NOT EXISTS (SELECT 1 FROM t_Employee_Badge e WHERE e.GalaxyLoginName = u.LoginName)
 
 -- the category tree (three levels; a root has no parent) and the states of an asset
 CREATE TABLE t_AssetsCategory (

@@ -1,13 +1,9 @@
--- Galaxy catalog "Assets": the seed. The seeded company with one department and two employees, the first of them the
--- administrator's (login admin); a small category tree, the asset states, one asset held by the administrator, and one
--- transfer order of it waiting for his audit.
+-- Galaxy catalog "Assets": the seed. Two employees with badges in the seeded company's department (ADMIN, GALAXY of the
+-- Environment catalog), the first of them the administrator's (login admin); a small category tree, the asset states,
+-- one asset held by the administrator, and one transfer order of it waiting for his audit.
 
-INSERT INTO t_Company (CompID, CompcName) VALUES ('GALAXY', N'Galaxy')
-
-INSERT INTO t_Department (DepID, DepcName, CompID) VALUES ('ADMIN', N'Administration', 'GALAXY')
-
-INSERT INTO t_Employee (Badge, Name, DepID, CompID, GalaxyLoginName) VALUES ('A0001', N'Administrator', 'ADMIN', 'GALAXY', 'admin')
-INSERT INTO t_Employee (Badge, Name, DepID, CompID, GalaxyLoginName) VALUES ('A0002', N'张三', 'ADMIN', 'GALAXY', NULL)
+INSERT INTO t_Employee_Badge (Badge, Name, DepID, CompID, GalaxyLoginName) VALUES ('A0001', N'Administrator', 'ADMIN', 'GALAXY', 'admin')
+INSERT INTO t_Employee_Badge (Badge, Name, DepID, CompID, GalaxyLoginName) VALUES ('A0002', N'张三', 'ADMIN', 'GALAXY', NULL)
 
 INSERT INTO t_AssetsCategory (ac_ID, ac_ParentID, ac_Code, ac_Category) VALUES (1, NULL, '01', N'办公设备')
 INSERT INTO t_AssetsCategory (ac_ID, ac_ParentID, ac_Code, ac_Category) VALUES (2, 1, '0101', N'电脑')
