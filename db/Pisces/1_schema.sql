@@ -31,11 +31,10 @@ CREATE TABLE Currency (
 -- Taltedex import trade (part 014, schema hms): products, import contracts with their fees, import invoices and their lines
 CREATE SCHEMA hms
 
--- the names of the users (UserIntId of the Environment catalog) who enter records
-CREATE TABLE hms.Users (
-    us_ID int NOT NULL PRIMARY KEY,
-    us_Name nvarchar(50) NOT NULL
-)
+-- the names of the users (UserIntId) who enter records: the users of the Environment catalog, which 026 maintains (in
+-- this catalog the name dbGalaxy_Main is 038's schema, so the Environment catalog is named by the name it is served under)
+CREATE VIEW hms.Users AS
+SELECT UserIntId AS us_ID, UserName AS us_Name FROM [Environment].dbo.t_User_BaseInfo
 
 CREATE TABLE hms.Product (
     pd_id bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,
@@ -145,7 +144,8 @@ SELECT d.id_id AS 进口发票明细ID, d.id_InvoiceID AS 进口发票ID, d.id_S
 FROM hms.ImportInvoiceDetail d LEFT JOIN hms.Product p ON d.id_ProductID = p.pd_id
 
 -- 用户 (dbo.Users): the names of the users (UserIntId of the Environment catalog) shown beside the records they entered
--- (024's App user list, 021's kakou lists)
+-- (024's App user list, 021's kakou lists). A table while the scripts of the parts run; 4_store.sql makes it the view
+-- over the Environment catalog's users.
 CREATE TABLE Users (
     us_UserID int NOT NULL PRIMARY KEY,
     us_FullName nvarchar(50) NOT NULL,

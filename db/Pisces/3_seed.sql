@@ -1,5 +1,5 @@
 -- Galaxy catalog "Pisces": the seed, so that the screens reading it show rows. User 1 is the administrator of the
--- Environment catalog (its UserIntId).
+-- Environment catalog (its UserIntId); the users, companies and departments are that catalog's (4_store.sql).
 
 -- 邮件发送账号: the accounts 020's frmMailNew sends from (value: the address, text: the name shown)
 INSERT INTO Param (pa_ParamCode, pa_CompanyID) VALUES (N'邮件发送账号', NULL)
@@ -9,7 +9,6 @@ INSERT INTO Currency (cr_ID, cr_Currency, cr_DisplayOrder) VALUES (N'CNY', N'人
 INSERT INTO Currency (cr_ID, cr_Currency, cr_DisplayOrder) VALUES (N'USD', N'美元', 2)
 
 -- Taltedex (014)
-INSERT INTO hms.Users (us_ID, us_Name) VALUES (1, N'Administrator')
 INSERT INTO hms.Product (pd_SKU, pd_SKU2, pd_DescriptionCH, pd_DescriptionEN, pd_Materials, pd_HSCode, pd_HSCodeT, pd_HSCodeS,
     pd_DutyRate, pd_VATRate, pd_IsActive, pd_CreatedBy, pd_CreatedDT)
 VALUES (N'04170044-RED', N'04170044', N'女式针织上衣', N'LADIES KNITTED TOP', N'100%棉', N'6106100000', N'61061000', N'00',
@@ -17,9 +16,6 @@ VALUES (N'04170044-RED', N'04170044', N'女式针织上衣', N'LADIES KNITTED TO
 INSERT INTO hms.ImportContract (ic_MAWB, ic_HAWB, ic_ContractNo, ic_ContractDate, ic_Transac, ic_Currency, ic_Amount,
     ic_ExchangeRate100, ic_FeeFreight, ic_CreatedBy, ic_CreatedDT)
 VALUES (N'784-12345675', N'H0001', N'TX2026-001', GETDATE(), N'CIF', N'USD', 1200, 710, 150, 1, GETDATE())
-
--- the users whose names the lists show beside the records they entered (024's App, 021's kakou lists)
-INSERT INTO Users (us_UserID, us_FullName, us_DepartmentID) VALUES (1, N'Administrator', NULL)
 
 -- Pass (021): the fee items of two gates, one customs inspection at 六号门 with a fee line, an invoice and its goods
 -- in bonded stock, and one inspection-bureau inspection at 港建路
