@@ -1,8 +1,7 @@
--- The rows a first run needs: the warehouse 松江仓库 (its own account book of the same name, and 一般出口, the book the
--- export invoices are imported into), the administrator working in it, the audit setting and the year's USD rate.
+-- The rows a first run needs: the warehouse 松江仓库 (with its account book of the same name), the administrator working
+-- in it, the audit setting and the year's USD rate.
 INSERT INTO t_BigWarehouse (BigWH) VALUES ('松江仓库')
 INSERT INTO t_Warehouse (WarehouseName, BigWH, WHGroup) VALUES ('松江仓库', '松江仓库', 1)
-INSERT INTO t_Warehouse (WarehouseName, BigWH, WHGroup) VALUES ('一般出口', '松江仓库', 1)
 INSERT INTO t_UserInfo (UserID, UserName) VALUES ('7d1c3e2a-0c55-4f0b-9a51-3b1f6f0c3001', 'Administrator')
 INSERT INTO t_WH2User (UserID, WareHouse) VALUES ('7d1c3e2a-0c55-4f0b-9a51-3b1f6f0c3001', '松江仓库')
 INSERT INTO Setting (SettingName, SettingValue) VALUES (N'自动审单', N'否')

@@ -24,14 +24,14 @@ namespace Galaxy.Client.NORVANIX
         {
             public v_报关单库存状态确认DataTable() : base("v_报关单库存状态确认")
             {
-                Columns.Add("条码流水号", typeof(string));
-                Columns.Add("发票ID", typeof(string));
-                Columns.Add("发票包含报关单序号", typeof(string));
+                Columns.Add("条码流水号", typeof(int));
+                Columns.Add("发票ID", typeof(int));
+                Columns.Add("发票包含报关单序号", typeof(int));
                 Columns.Add("海关条码", typeof(string));
                 Columns.Add("海关库存确认", typeof(string));
-                Columns.Add("海关库存确认时间", typeof(string));
+                Columns.Add("海关库存确认时间", typeof(System.DateTime));
                 Columns.Add("IKEA库存确认", typeof(string));
-                Columns.Add("IKEA库存确认时间", typeof(string));
+                Columns.Add("IKEA库存确认时间", typeof(System.DateTime));
                 Columns.Add("业务类别", typeof(string));
                 Columns.Add("仓库", typeof(string));
             }
@@ -81,19 +81,19 @@ namespace Galaxy.Client.NORVANIX
         {
             internal v_报关单库存状态确认Row(DataRowBuilder rb) : base(rb) { }
 
-            public string 条码流水号 { get { return (string)this["条码流水号"]; } set { this["条码流水号"] = value; } }
+            public int 条码流水号 { get { return (int)this["条码流水号"]; } set { this["条码流水号"] = value; } }
 
             public bool Is条码流水号Null() { return IsNull("条码流水号"); }
 
             public void Set条码流水号Null() { this["条码流水号"] = DBNull.Value; }
 
-            public string 发票ID { get { return (string)this["发票ID"]; } set { this["发票ID"] = value; } }
+            public int 发票ID { get { return (int)this["发票ID"]; } set { this["发票ID"] = value; } }
 
             public bool Is发票IDNull() { return IsNull("发票ID"); }
 
             public void Set发票IDNull() { this["发票ID"] = DBNull.Value; }
 
-            public string 发票包含报关单序号 { get { return (string)this["发票包含报关单序号"]; } set { this["发票包含报关单序号"] = value; } }
+            public int 发票包含报关单序号 { get { return (int)this["发票包含报关单序号"]; } set { this["发票包含报关单序号"] = value; } }
 
             public bool Is发票包含报关单序号Null() { return IsNull("发票包含报关单序号"); }
 
@@ -111,7 +111,7 @@ namespace Galaxy.Client.NORVANIX
 
             public void Set海关库存确认Null() { this["海关库存确认"] = DBNull.Value; }
 
-            public string 海关库存确认时间 { get { return (string)this["海关库存确认时间"]; } set { this["海关库存确认时间"] = value; } }
+            public System.DateTime 海关库存确认时间 { get { return (System.DateTime)this["海关库存确认时间"]; } set { this["海关库存确认时间"] = value; } }
 
             public bool Is海关库存确认时间Null() { return IsNull("海关库存确认时间"); }
 
@@ -123,7 +123,7 @@ namespace Galaxy.Client.NORVANIX
 
             public void SetIKEA库存确认Null() { this["IKEA库存确认"] = DBNull.Value; }
 
-            public string IKEA库存确认时间 { get { return (string)this["IKEA库存确认时间"]; } set { this["IKEA库存确认时间"] = value; } }
+            public System.DateTime IKEA库存确认时间 { get { return (System.DateTime)this["IKEA库存确认时间"]; } set { this["IKEA库存确认时间"] = value; } }
 
             public bool IsIKEA库存确认时间Null() { return IsNull("IKEA库存确认时间"); }
 

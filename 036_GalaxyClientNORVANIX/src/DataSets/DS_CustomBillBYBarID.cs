@@ -29,12 +29,12 @@ namespace Galaxy.Client.NORVANIX
         {
             public v_报关单库存状态确认DataTable() : base("v_报关单库存状态确认")
             {
-                Columns.Add("条码流水号", typeof(string));
+                Columns.Add("条码流水号", typeof(int));
                 Columns.Add("海关条码", typeof(string));
                 Columns.Add("海关库存确认", typeof(string));
-                Columns.Add("海关库存确认时间", typeof(string));
+                Columns.Add("海关库存确认时间", typeof(System.DateTime));
                 Columns.Add("IKEA库存确认", typeof(string));
-                Columns.Add("IKEA库存确认时间", typeof(string));
+                Columns.Add("IKEA库存确认时间", typeof(System.DateTime));
             }
 
             public int Count { get { return Rows.Count; } }
@@ -74,7 +74,7 @@ namespace Galaxy.Client.NORVANIX
         {
             internal v_报关单库存状态确认Row(DataRowBuilder rb) : base(rb) { }
 
-            public string 条码流水号 { get { return (string)this["条码流水号"]; } set { this["条码流水号"] = value; } }
+            public int 条码流水号 { get { return (int)this["条码流水号"]; } set { this["条码流水号"] = value; } }
 
             public bool Is条码流水号Null() { return IsNull("条码流水号"); }
 
@@ -92,7 +92,7 @@ namespace Galaxy.Client.NORVANIX
 
             public void Set海关库存确认Null() { this["海关库存确认"] = DBNull.Value; }
 
-            public string 海关库存确认时间 { get { return (string)this["海关库存确认时间"]; } set { this["海关库存确认时间"] = value; } }
+            public System.DateTime 海关库存确认时间 { get { return (System.DateTime)this["海关库存确认时间"]; } set { this["海关库存确认时间"] = value; } }
 
             public bool Is海关库存确认时间Null() { return IsNull("海关库存确认时间"); }
 
@@ -104,7 +104,7 @@ namespace Galaxy.Client.NORVANIX
 
             public void SetIKEA库存确认Null() { this["IKEA库存确认"] = DBNull.Value; }
 
-            public string IKEA库存确认时间 { get { return (string)this["IKEA库存确认时间"]; } set { this["IKEA库存确认时间"] = value; } }
+            public System.DateTime IKEA库存确认时间 { get { return (System.DateTime)this["IKEA库存确认时间"]; } set { this["IKEA库存确认时间"] = value; } }
 
             public bool IsIKEA库存确认时间Null() { return IsNull("IKEA库存确认时间"); }
 

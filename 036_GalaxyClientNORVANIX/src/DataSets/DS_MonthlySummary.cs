@@ -24,8 +24,8 @@ namespace Galaxy.Client.NORVANIX
         {
             public vi_MonthlySummaryDataTable() : base("vi_MonthlySummary")
             {
-                Columns.Add("海关条码流水号", typeof(string));
-                Columns.Add("发票流水号", typeof(string));
+                Columns.Add("海关条码流水号", typeof(int));
+                Columns.Add("发票流水号", typeof(int));
                 Columns.Add("关联号", typeof(string));
                 Columns.Add("CSM", typeof(string));
                 Columns.Add("ContainerNo", typeof(string));
@@ -34,10 +34,10 @@ namespace Galaxy.Client.NORVANIX
                 Columns.Add("海关条码", typeof(string));
                 Columns.Add("仓库", typeof(string));
                 Columns.Add("业务类别", typeof(string));
-                Columns.Add("海关条码序号", typeof(string));
-                Columns.Add("Amount", typeof(string));
-                Columns.Add("DiscusAmount", typeof(string));
-                Columns.Add("报关单数", typeof(string));
+                Columns.Add("海关条码序号", typeof(int));
+                Columns.Add("Amount", typeof(decimal));
+                Columns.Add("DiscusAmount", typeof(decimal));
+                Columns.Add("报关单数", typeof(int));
             }
 
             public int Count { get { return Rows.Count; } }
@@ -93,13 +93,13 @@ namespace Galaxy.Client.NORVANIX
         {
             internal vi_MonthlySummaryRow(DataRowBuilder rb) : base(rb) { }
 
-            public string 海关条码流水号 { get { return (string)this["海关条码流水号"]; } set { this["海关条码流水号"] = value; } }
+            public int 海关条码流水号 { get { return (int)this["海关条码流水号"]; } set { this["海关条码流水号"] = value; } }
 
             public bool Is海关条码流水号Null() { return IsNull("海关条码流水号"); }
 
             public void Set海关条码流水号Null() { this["海关条码流水号"] = DBNull.Value; }
 
-            public string 发票流水号 { get { return (string)this["发票流水号"]; } set { this["发票流水号"] = value; } }
+            public int 发票流水号 { get { return (int)this["发票流水号"]; } set { this["发票流水号"] = value; } }
 
             public bool Is发票流水号Null() { return IsNull("发票流水号"); }
 
@@ -153,25 +153,25 @@ namespace Galaxy.Client.NORVANIX
 
             public void Set业务类别Null() { this["业务类别"] = DBNull.Value; }
 
-            public string 海关条码序号 { get { return (string)this["海关条码序号"]; } set { this["海关条码序号"] = value; } }
+            public int 海关条码序号 { get { return (int)this["海关条码序号"]; } set { this["海关条码序号"] = value; } }
 
             public bool Is海关条码序号Null() { return IsNull("海关条码序号"); }
 
             public void Set海关条码序号Null() { this["海关条码序号"] = DBNull.Value; }
 
-            public string Amount { get { return (string)this["Amount"]; } set { this["Amount"] = value; } }
+            public decimal Amount { get { return (decimal)this["Amount"]; } set { this["Amount"] = value; } }
 
             public bool IsAmountNull() { return IsNull("Amount"); }
 
             public void SetAmountNull() { this["Amount"] = DBNull.Value; }
 
-            public string DiscusAmount { get { return (string)this["DiscusAmount"]; } set { this["DiscusAmount"] = value; } }
+            public decimal DiscusAmount { get { return (decimal)this["DiscusAmount"]; } set { this["DiscusAmount"] = value; } }
 
             public bool IsDiscusAmountNull() { return IsNull("DiscusAmount"); }
 
             public void SetDiscusAmountNull() { this["DiscusAmount"] = DBNull.Value; }
 
-            public string 报关单数 { get { return (string)this["报关单数"]; } set { this["报关单数"] = value; } }
+            public int 报关单数 { get { return (int)this["报关单数"]; } set { this["报关单数"] = value; } }
 
             public bool Is报关单数Null() { return IsNull("报关单数"); }
 

@@ -134,7 +134,8 @@ namespace Galaxy.Server.NORVANIX
 
         /// <summary>
         /// An export invoice read from an Excel invoice file (Form_FinExportExcel): its header and lines are saved as an
-        /// export invoice of the warehouse, once per file (FN): a file imported before is refused.
+        /// export invoice of the warehouse with a customs declaration for each page of lines, once per file (FN): a file
+        /// imported before is refused.
         /// </summary>
         private static string FinExportManu(NORVANIXHelper dh, XmlDocument doc, ValueHelper vh)
         {
@@ -157,15 +158,25 @@ namespace Galaxy.Server.NORVANIX
                 "@W", NORVANIXHelper.Get(a, "Warehouse"), "@BC", NORVANIXHelper.Get(a, "BusinessCategory"), "@FN", strFN, "@U", NORVANIXHelper.Get(a, "AddUserID"));
             int id = Convert.ToInt32(dh.Scalar("select SCOPE_IDENTITY()"));
             int show = 0;
+            SortedSet<int> pages = new SortedSet<int>();
             foreach (Dictionary<string, string> l in lines)
             {
                 show++;
+                // The page (第几页) is the declaration the line goes on: P where the layout gives it, else the line
+                // number's sheet (20 lines a sheet).
+                int page = (int)Dec(NORVANIXHelper.Get(l, "P"), ((int)Dec(NORVANIXHelper.Get(l, "ID"), show) - 1) / 20 + 1);
+                pages.Add(page);
                 dh.Execute("insert into t_NORVANIX_Invoice_Detail (ID, 显示序号, Page, ArticleNo, HSCode, ZZ1, Description_EN, CountryofOrigin, QTY, UnitPrice, Amount, NW, GW, SupplierID)"
                     + " values (@ID, @SH, @P, @A, @H, @N, @E, @O, @Q, @UP, @AM, @NW, @GW, @SUP)",
-                    "@ID", id, "@SH", show, "@P", Dec(NORVANIXHelper.Get(l, "P"), 1), "@A", NORVANIXHelper.Get(l, "ArticleNo"), "@H", NORVANIXHelper.Get(l, "HSCode"),
+                    "@ID", id, "@SH", show, "@P", page, "@A", NORVANIXHelper.Get(l, "ArticleNo"), "@H", NORVANIXHelper.Get(l, "HSCode"),
                     "@N", NORVANIXHelper.Get(l, "Description_CH"), "@E", NORVANIXHelper.Get(l, "Description_EN"), "@O", NORVANIXHelper.Get(l, "CountryofOrigin"),
                     "@Q", Dec(NORVANIXHelper.Get(l, "QTY"), 0), "@UP", Dec(NORVANIXHelper.Get(l, "UnitPrice"), 0), "@AM", Dec(NORVANIXHelper.Get(l, "Amount"), 0),
                     "@NW", Dec(NORVANIXHelper.Get(l, "NW"), 0), "@GW", Dec(NORVANIXHelper.Get(l, "GW"), 0), "@SUP", NORVANIXHelper.Get(l, "SupplierID"));
+            }
+            // One customs declaration a page, its bar code entered later (Form_CustomBarCode).
+            foreach (int page in pages)
+            {
+                dh.Execute("insert into t_NORVANIX_Invoice_CustomBar (InvoiceID, ShowID) values (@ID, @P)", "@ID", id, "@P", page);
             }
             return "True";
         }
