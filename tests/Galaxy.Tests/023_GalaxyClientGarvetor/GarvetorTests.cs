@@ -1,0 +1,126 @@
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Galaxy.Client.Environment.InputBox;
+using Galaxy.Client.Garvetor.Base;
+using Galaxy.Client.Garvetor.Voucher;
+using Galaxy.Client.Environment;
+using Galaxy.Client.Smart;
+using Galaxy.Tests.ClientEnvironment;
+using Galaxy.Tests.ClientUserManagement;
+using Galaxy.Tests.Start;
+using Infragistics.Win.UltraWinEditors;
+using Infragistics.Win.UltraWinGrid;
+using Xunit;
+using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
+
+namespace Galaxy.Tests.ClientGarvetor
+{
+    /// <summary>023's jobs through its own screens and voucher code, on the Pisces and PDSN catalogs, as the administrator.</summary>
+    [Collection("011 environment")]
+    public class GarvetorTests : IClassFixture<AdministrationEnvironment>
+    {
+        /// <summary>Clicks the cell's button as the grid does, answering the rate box (if one opens) with the value.</summary>
+        private static List<string> ClickCell(FrmRateFin form, UltraGridCell cell, decimal rate100)
+        {
+            CellEventArgs e = (CellEventArgs)Activator.CreateInstance(typeof(CellEventArgs),
+                BindingFlags.NonPublic | BindingFlags.Instance, null, new object[] { cell }, null);
+            // The rate box takes its title from the main window.
+            using (new MenuHost())
+            {
+                return LocalEnvironment.RunClosingMessageBoxes(() => Answering(box =>
+                {
+                    if (!(box is frmNumericBox)) { box.DialogResult = DialogResult.OK; return; }
+                    Field<UltraNumericEditor>(box, "num_S").Value = rate100;
+                    Call(box, "btnOK_Click", box, EventArgs.Empty);
+                }, () => Call(form, "ultGrid_ClickCellButton", form, e)));
+            }
+        }
+
+        private static UltraGridRow UsdRow(FrmRateFin form)
+        {
+            UltraGrid grid = Field<UltraGrid>(form, "ultGrid");
+            return grid.Rows.Cast<UltraGridRow>().First(r => r.Cells["货币"].Text == "USD"
+                && r.Cells["日期"].Text == DateTime.Today.ToString("yyyy-MM-dd"));
+        }
+
+        [Fact]
+        public void TodaysAccountingRateIsEnteredConfirmedAndThenKept()
+        {
+            // The screen cuts its dates from the culture's text (Substring(0, 10)): a yyyy-MM-dd short date, as on the
+            // machines it was written for.
+            CultureInfo culture = CultureInfo.CurrentCulture;
+            CultureInfo dated = (CultureInfo)CultureInfo.GetCultureInfo("zh-CN").Clone();
+            dated.DateTimeFormat.ShortDatePattern = "yyyy-MM-dd";
+            Thread.CurrentThread.CurrentCulture = dated;
+            try
+            {
+                EnterConfirmAndKeep();
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
+            }
+        }
+
+        private static void EnterConfirmAndKeep()
+        {
+            FrmRateFin form = null;
+            Assert.Empty(LocalEnvironment.RunClosingMessageBoxes(() => form = new FrmRateFin()));
+            using (form)
+            {
+                Assert.Empty(ClickCell(form, UsdRow(form).Cells["记账汇率"], 685.23m));
+                Assert.Equal("685.23", SQL.GetValue("SELECT CAST(rf_Rate100 AS nvarchar(20)) FROM ExchangeRateFin "
+                    + "WHERE rf_Currency = 'USD' AND rf_CompanyID = 1 AND rf_Date = CONVERT(char(10), GETDATE(), 120)"));
+
+                Assert.Empty(ClickCell(form, UsdRow(form).Cells["确认人"], 0));
+                form.QueryDataAnyway();
+                Assert.NotEqual("", UsdRow(form).Cells["确认人"].Text);
+
+                // A confirmed rate is refused a new value.
+                Assert.Contains(ClickCell(form, UsdRow(form).Cells["记账汇率"], 700m), m => m.Contains("已经确认"));
+                form.QueryDataAnyway();
+                Assert.Equal(685.23m, Convert.ToDecimal(UsdRow(form).Cells["记账汇率"].Value));
+            }
+        }
+
+        private static NorlaTec_Voucher TaxRefundVoucher(decimal debit, decimal credit)
+        {
+            NorlaTec_Voucher v = new SNSoft_Voucher(NorlaTec_Voucher.VoucherType.银行凭证, 41);
+            v.HVoucher.vdate = DateTime.Today.ToString("yyyy-MM-dd");
+            v.HVoucher.vexpl = "收退税款: T-1";
+            v.HVoucher.innercode = "1";
+            v.IVouchers.Add(new NorlaTec_Voucher.iVoucher { expl = "收退税款", vdc = 1, acode = "100202", aname = "银行存款-人民币户", bcode = "11069999", bname = "进出口部", rmb = debit });
+            v.IVouchers.Add(new NorlaTec_Voucher.iVoucher { expl = "收退税款", vdc = -1, acode = "11610103", aname = "应收出口退税", rmb = credit });
+            return v;
+        }
+
+        [Fact]
+        public void ABalancedVoucherIsWrittenToTheLedgerWithItsNumber()
+        {
+            NorlaTec_Voucher v = TaxRefundVoucher(1200m, 1200m);
+            bool ok = false;
+            Assert.Empty(LocalEnvironment.RunClosingMessageBoxes(() => ok = v.Insert()));
+            Assert.True(ok);
+            Assert.False(string.IsNullOrEmpty(v.HVoucher.vno));
+            Assert.Equal("Galaxy-收退税款: T-1", DBPDSN.DB.SqlForString(string.Format("select vexpl from hvoucher where id='{0}'", v.HVoucher.id)));
+            Assert.Equal("2", DBPDSN.DB.SqlForString(string.Format("select count(*) from ivoucher where hid='{0}'", v.HVoucher.id)));
+            Assert.True(v.Delete(v.HVoucher.id));
+        }
+
+        [Fact]
+        public void AnUnbalancedVoucherIsRefusedAndNothingIsWritten()
+        {
+            NorlaTec_Voucher v = TaxRefundVoucher(1200m, 1000m);
+            bool ok = true;
+            var messages = LocalEnvironment.RunClosingMessageBoxes(() => ok = v.Insert());
+            Assert.False(ok);
+            Assert.Contains(messages, m => m.Contains("借贷金额不平"));
+            Assert.Equal("0", DBPDSN.DB.SqlForString(string.Format("select count(*) from hvoucher where id='{0}'", v.HVoucher.id)));
+        }
+    }
+}
