@@ -38,7 +38,7 @@ namespace Galaxy.Server.Aries.Invoice
                     "select br_BusinessRecID, br_IssueDescription, br_IssueInvoiceItem, br_Currency," +
                     " br_FinalAmount - br_IssuedAmount as br_UnissuedAmount, br_FinalAmount - br_IssuedAmount as br_IssueAmount," +
                     " 0 as Selected, rp_Item" +
-                    " from BusinessRec left join RecPayItem on rp_RecPayItemID = br_RecPayItemID" +
+                    " from BusinessRec left join RecPayItem on rp_ItemID = br_RecPayItemID" +
                     " where br_CustomerID=@CustomerID and br_CompanyID=@CompanyID and br_FinalAmount > br_IssuedAmount" +
                     " order by br_YYYYMM, br_BusinessRecID",
                     "@CustomerID", vhPara.GetValue("CustomerID", 0), "@CompanyID", vhPara.GetValue("CompanyID", 0)));

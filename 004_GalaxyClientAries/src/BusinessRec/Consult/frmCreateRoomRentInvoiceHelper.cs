@@ -41,7 +41,7 @@ namespace Galaxy.Client.Aries.BusinessRec.Consult
                 App.HasPermissionWithException("Aries.IssueInvoice.新增编辑删除");
                 int InvName = infoInvoice.SelectedIndex % 2 == 0 ? 1 : 2;
                 decimal InvTax = infoInvoice.SelectedIndex < 2 ? 11.0m : 10.0m;
-                string IDList = "<SelectedItem><ID>" + Int64.Parse(_Row.Cells["结算ID"].Text) + "</ID></SelectedItem>";
+                string IDList = "<root><SelectedItem><ItemID>" + Int64.Parse(_Row.Cells["结算ID"].Text) + "</ItemID></SelectedItem></root>";
                 SQL.ExecDDL(string.Format("exec dbo.p_IssueInvoice_Insert_CreateHelper {0},{1},N'{2}',{3}, {4}",
                     Convert.ToInt32(_Row.Cells["所属公司ID"].Value), App.GetUserID(), IDList, InvName, InvTax));
                 Base.ShowInfo("发票生成完毕!");

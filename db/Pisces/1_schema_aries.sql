@@ -1,0 +1,611 @@
+-- Galaxy catalog "Pisces": the objects of 004 Galaxy.Client.Aries (market-service billing and finance): settlements of the
+-- service fees, the members' trading amounts they are reckoned from, invoices and their lines, receivables, receipts and
+-- their write-offs, payouts, banks and own bank accounts, red-invoice requests, EMS recipients, customer market records.
+-- Agreements, customers, companies and users are 022's (1_schema_pisces.sql, 1_schema.sql).
+
+-- 收付类别 and 收付项目: what a settlement, receivable or payout is for (024's pickers read rp_*)
+CREATE TABLE RecPayCategory (
+    rp_RecPayCategoryID int NOT NULL PRIMARY KEY,
+    rp_RecPayCategory nvarchar(50) NOT NULL
+)
+
+CREATE TABLE RecPayItem (
+    rp_ItemID int NOT NULL PRIMARY KEY,
+    rp_Item nvarchar(50) NOT NULL,
+    rp_category int NOT NULL DEFAULT 3,
+    rp_RecItem bit NOT NULL DEFAULT 1,
+    rp_PayItem bit NOT NULL DEFAULT 0
+)
+
+-- 支付方式
+CREATE TABLE PaymentTerm (
+    pr_PaymentTermID int NOT NULL PRIMARY KEY,
+    pr_PaymentTerm nvarchar(50) NOT NULL
+)
+
+-- 海关 (the customs a mailing label may name) and the customer classes of the trade analysis
+CREATE TABLE Custom (
+    cm_IID int NOT NULL PRIMARY KEY,
+    cm_Name nvarchar(100) NOT NULL,
+    cm_Order int NOT NULL DEFAULT 0
+)
+
+CREATE TABLE CustomerClassifyCategory (
+    cd_CustomerclassifyID int NOT NULL PRIMARY KEY,
+    cd_customerClassify nvarchar(50) NOT NULL,
+    cd_companyid int NULL
+)
+
+-- 台帐控制台 (Analysis.ReckoningEdit): the ledgers a user may open, each a view
+CREATE TABLE Reportinfo (
+    RI_ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    RI_Name nvarchar(100) NOT NULL,
+    RI_Tag nvarchar(50) NULL,
+    RI_ViewName nvarchar(100) NULL,
+    RI_Schema nvarchar(4000) NULL,
+    RI_PermissionName nvarchar(100) NULL,
+    RI_isOpen bit NOT NULL DEFAULT 0,
+    ri_isenable bit NOT NULL DEFAULT 1
+)
+
+-- 客户的市场档案: dossier number (归档号), tax number and market fields of a customer
+CREATE TABLE CustomerInfoMarket (
+    im_customerid int NOT NULL PRIMARY KEY,
+    im_computeNo nvarchar(50) NULL,
+    ci_TaxNo nvarchar(50) NULL,
+    im_Grade nvarchar(20) NULL,
+    im_JoinDT datetime NULL,
+    im_Address nvarchar(200) NULL,
+    im_Tel nvarchar(50) NULL,
+    im_assignuser nvarchar(50) NULL
+)
+
+CREATE VIEW v_CustomerInfomarket AS
+SELECT c.cm_CustomerID AS im_customerid, c.cm_FullName AS cm_fullname, c.cm_Code, c.cm_Pinyin, m.im_computeNo, m.ci_TaxNo,
+       m.im_Grade, m.im_JoinDT, m.im_Address, m.im_Tel, m.im_assignuser
+FROM Customer c LEFT JOIN CustomerInfoMarket m ON m.im_customerid = c.cm_CustomerID
+
+-- 会员交易额: one row a customer and month, amounts by invoice kind (special/plain, 6% lines apart)
+CREATE TABLE MarketTradeData (
+    td_ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    td_CustomerID int NOT NULL,
+    td_CompanyID int NOT NULL,
+    td_YYYYMM int NOT NULL,
+    td_ZPAmount decimal(14,2) NOT NULL DEFAULT 0,
+    td_PPAmount decimal(14,2) NOT NULL DEFAULT 0,
+    td_ZPTax decimal(14,2) NOT NULL DEFAULT 0,
+    td_PPTax decimal(14,2) NOT NULL DEFAULT 0,
+    td_ZPAmount6 decimal(14,2) NOT NULL DEFAULT 0,
+    td_PPAmount6 decimal(14,2) NOT NULL DEFAULT 0,
+    td_ZPTax6 decimal(14,2) NOT NULL DEFAULT 0,
+    td_PPTax6 decimal(14,2) NOT NULL DEFAULT 0,
+    td_Remark nvarchar(200) NULL,
+    td_UpdateUserID int NULL,
+    td_UpdateDT datetime NULL
+)
+
+CREATE VIEW v_MarketTradeData AS
+SELECT t.td_ID AS 交易数据ID, t.td_CustomerID AS 客户ID, c.cm_FullName AS 客户名称, t.td_CompanyID AS 所属公司ID, t.td_YYYYMM AS 所属月份,
+       t.td_ZPAmount AS 增票金额, t.td_PPAmount AS 普票金额, t.td_ZPTax AS 增票税额, t.td_PPTax AS 普票税额,
+       t.td_ZPAmount6 AS 增票金额6, t.td_PPAmount6 AS 普票金额6, t.td_ZPTax6 AS 增票税额6, t.td_PPTax6 AS 普票税额6,
+       t.td_ZPAmount + t.td_PPAmount + t.td_ZPAmount6 + t.td_PPAmount6 AS 交易额, t.td_Remark AS 摘要, t.td_UpdateDT AS 更新时间
+FROM MarketTradeData t LEFT JOIN Customer c ON c.cm_CustomerID = t.td_CustomerID
+
+-- 结算记录: a service fee of one customer and month (业务应收); what is invoiced of it is br_IssuedAmount
+CREATE TABLE BusinessRec (
+    br_BusinessRecID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    br_CompanyID int NOT NULL,
+    br_CustomerID int NOT NULL,
+    br_AgreementID int NULL,
+    br_BusinessCategoryID int NOT NULL,
+    br_SubBusinessCategoryID int NULL,
+    br_YYYYMM int NOT NULL,
+    br_RecPayItemID int NULL,
+    br_Amount decimal(14,2) NOT NULL,
+    br_FinalAmount decimal(14,2) NOT NULL,
+    br_AdjustReason nvarchar(200) NULL,
+    br_IssuedAmount decimal(14,2) NOT NULL DEFAULT 0,
+    br_Currency nvarchar(10) NOT NULL DEFAULT 'CNY',
+    br_IssueInvoiceItem nvarchar(200) NULL,
+    br_IssueDescription nvarchar(200) NULL,
+    br_Description nvarchar(500) NULL,
+    br_PlanInvoiceYYYYMM int NULL,
+    br_DepartmentID int NULL,
+    br_Remark nvarchar(500) NULL,
+    br_UpdateUserID int NULL,
+    br_UpdateDT datetime NULL
+)
+
+CREATE VIEW v_BusinessRec_Base AS
+SELECT b.br_BusinessRecID AS 结算ID, b.br_AgreementID AS 协议ID, b.br_CustomerID AS 客户ID, c.cm_Code AS 客户编码, c.cm_FullName AS 客户名称,
+       c.cm_Pinyin AS 客户助记码, c.cm_ShortName AS 客户简称, b.br_CompanyID AS 所属公司ID, cp.cp_ShortName AS 所属公司简称, b.br_YYYYMM AS 所属月份,
+       b.br_BusinessCategoryID AS 业务类型ID, b.br_BusinessCategoryID AS 业务分类ID, bc.bc_BusinessCategory AS 业务类型, b.br_SubBusinessCategoryID AS 子业务类别ID,
+       sc.bc_BusinessCategory AS 子业务类别, b.br_Amount AS 结算金额, b.br_FinalAmount AS 调整后金额, b.br_FinalAmount AS 金额,
+       b.br_AdjustReason AS 调整原因, b.br_IssuedAmount AS 已开票金额, b.br_Description AS 说明, b.br_IssueInvoiceItem AS 开票项目,
+       b.br_IssueInvoiceItem AS 项目, b.br_PlanInvoiceYYYYMM AS 计划开票月份, d.dp_Department AS 部门, u.us_FullName AS 更新人,
+       b.br_Remark AS 备注, b.br_UpdateDT AS 更新时间
+FROM BusinessRec b
+LEFT JOIN Customer c ON c.cm_CustomerID = b.br_CustomerID
+LEFT JOIN Company cp ON cp.cp_CompanyID = b.br_CompanyID
+LEFT JOIN BusinessCategory bc ON bc.bc_BusinessCategoryID = b.br_BusinessCategoryID
+LEFT JOIN BusinessCategory sc ON sc.bc_BusinessCategoryID = b.br_SubBusinessCategoryID
+LEFT JOIN Department d ON d.dp_DepartmentID = b.br_DepartmentID
+LEFT JOIN Users u ON u.us_UserID = b.br_UpdateUserID
+
+CREATE VIEW v_BusinessRec_Trade AS SELECT * FROM v_BusinessRec_Base WHERE 业务类型ID = 1
+CREATE VIEW v_BusinessRec_EquipmentRent AS SELECT * FROM v_BusinessRec_Base WHERE 业务类型ID = 2
+CREATE VIEW v_BusinessRec_ExtendService AS SELECT * FROM v_BusinessRec_Base WHERE 业务类型ID = 4
+CREATE VIEW v_BusinessRec_Comprehensive AS SELECT * FROM v_BusinessRec_Base WHERE 业务类型ID = 16
+CREATE VIEW v_BusinessRec_Other AS SELECT * FROM v_BusinessRec_Base WHERE 业务类型ID = 19
+CREATE VIEW v_BusinessRec_Member AS SELECT * FROM v_BusinessRec_Base WHERE 业务类型ID = 23
+CREATE VIEW v_BusinessRec_Entrust AS SELECT * FROM v_BusinessRec_Base WHERE 业务类型ID = 24
+-- 交易服务费 of 300 or more: the customers the invoicing wizard lists apart (its 300 box)
+CREATE VIEW v_BusinessRecTrade300 AS
+SELECT DISTINCT br_CustomerID FROM BusinessRec WHERE br_BusinessCategoryID = 1 AND br_FinalAmount >= 300
+
+-- 异常客户: customers the invoicing wizard keeps apart for a company
+CREATE TABLE AbnormalCustomer (
+    ac_ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ac_CompanyID int NOT NULL,
+    ac_CustomerID int NOT NULL
+)
+
+CREATE VIEW v_BusinessRecConsult_TZZX AS SELECT * FROM v_BusinessRec_Base WHERE 业务类型ID = 10
+CREATE VIEW v_BusinessRecConsult_CSZX AS SELECT * FROM v_BusinessRec_Base WHERE 业务类型ID = 11
+CREATE VIEW v_BusinessRecConsult_Other AS SELECT * FROM v_BusinessRec_Base WHERE 业务类型ID = 12
+CREATE VIEW v_BusinessRecConsult_FWZL AS SELECT * FROM v_BusinessRec_Base WHERE 业务类型ID = 14
+CREATE VIEW v_BusinessRecConsult_Yuguilei AS SELECT * FROM v_BusinessRec_Base WHERE 业务类型ID = 15
+
+-- 开票申请/发票: ii_InvoiceName 1 增值税专用发票, 2 增值税普通发票, 3 服务业统一发票; one line a settlement invoiced
+CREATE TABLE IssueInvoice (
+    ii_IssueInvoiceID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ii_CompanyID int NOT NULL,
+    ii_CustomerID int NOT NULL,
+    ii_InvoiceName int NOT NULL,
+    ii_TaxRate decimal(6,2) NOT NULL DEFAULT 0,
+    ii_Amount decimal(14,2) NOT NULL DEFAULT 0,
+    ii_Tax decimal(14,2) NOT NULL DEFAULT 0,
+    ii_InvoiceNo nvarchar(20) NULL,
+    ii_InvoiceDT datetime NULL,
+    ii_Remark nvarchar(500) NULL,
+    ii_ApplyUserID int NULL,
+    ii_ApplyDT datetime NULL,
+    ii_ConfirmUserID int NULL,
+    ii_ConfirmDT datetime NULL,
+    ii_RedOfID int NULL,
+    ii_VoucherDone bit NOT NULL DEFAULT 0,
+    ii_VoucherUserID int NULL,
+    ii_VoucherDT datetime NULL
+)
+
+CREATE TABLE IssueInvoiceDetail (
+    id_ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    id_IssueInvoiceID int NOT NULL,
+    id_BusinessRecID int NULL,
+    id_Description nvarchar(200) NULL,
+    id_Specification nvarchar(100) NULL,
+    id_Measure nvarchar(20) NULL,
+    id_Qty decimal(14,4) NULL,
+    id_UnitPrice decimal(14,4) NULL,
+    id_Amount decimal(14,2) NOT NULL,
+    id_100TaxRate decimal(6,2) NOT NULL DEFAULT 0,
+    id_Tax decimal(14,2) NOT NULL DEFAULT 0
+)
+
+CREATE VIEW v_IssueInvoice AS
+SELECT i.ii_IssueInvoiceID AS 发票ID, i.ii_CompanyID AS 所属公司ID, cp.cp_ShortName AS 所属公司简称, i.ii_CustomerID AS 客户ID,
+       c.cm_Code AS 客户编码, c.cm_FullName AS 客户名称, c.cm_Pinyin AS 客户助记码,
+       CASE i.ii_InvoiceName WHEN 1 THEN N'增值税专用发票' WHEN 2 THEN N'增值税普通发票' ELSE N'服务业统一发票' END AS 发票种类,
+       i.ii_InvoiceName AS 发票种类ID, i.ii_TaxRate AS 税率, i.ii_Amount AS 金额, i.ii_Tax AS 税额, i.ii_Amount + i.ii_Tax AS 价税合计,
+       i.ii_Amount + i.ii_Tax AS 发票金额, i.ii_InvoiceNo AS 发票号码, i.ii_InvoiceDT AS 开票日期, i.ii_Remark AS 备注, i.ii_Remark AS 发票备注,
+       i.ii_Remark AS 附言, i.ii_ApplyUserID AS 申请人ID, au.us_FullName AS 申请人, i.ii_ApplyDT AS 申请日期, d.dp_Department AS 部门,
+       i.ii_ConfirmUserID AS 审核人ID, cu.us_FullName AS 审核人, i.ii_ConfirmDT AS 审核日期,
+       (SELECT MAX(r.re_ReceivableID) FROM Receivables r WHERE r.re_IssueInvoiceID = i.ii_IssueInvoiceID) AS 应收ID,
+       (SELECT MIN(bc.bc_BusinessCategory) FROM IssueInvoiceDetail x JOIN BusinessRec b ON b.br_BusinessRecID = x.id_BusinessRecID
+           JOIN BusinessCategory bc ON bc.bc_BusinessCategoryID = b.br_BusinessCategoryID WHERE x.id_IssueInvoiceID = i.ii_IssueInvoiceID) AS 业务类型,
+       N'CNY' AS 币种, i.ii_VoucherDone AS 凭证已做, i.ii_VoucherUserID AS 凭证导出人ID, i.ii_VoucherDT AS 凭证导出时间
+FROM IssueInvoice i
+LEFT JOIN Customer c ON c.cm_CustomerID = i.ii_CustomerID
+LEFT JOIN Company cp ON cp.cp_CompanyID = i.ii_CompanyID
+LEFT JOIN Users au ON au.us_UserID = i.ii_ApplyUserID
+LEFT JOIN Department d ON d.dp_DepartmentID = au.us_DepartmentID
+LEFT JOIN Users cu ON cu.us_UserID = i.ii_ConfirmUserID
+
+CREATE VIEW v_IssueInvoice_FWY AS SELECT * FROM v_IssueInvoice
+CREATE VIEW v_IssueInvoice_VAT AS SELECT * FROM v_IssueInvoice WHERE 发票种类ID IN (1, 2)
+CREATE VIEW v_IssueInvoice_VAT_ZY AS SELECT * FROM v_IssueInvoice WHERE 发票种类ID = 1
+
+CREATE VIEW v_IssueInvoiceDetail AS
+SELECT x.id_ID AS 发票明细ID, x.id_IssueInvoiceID AS 发票ID, x.id_BusinessRecID AS 结算ID, x.id_Description AS 描述,
+       x.id_Specification AS 规格型号, x.id_Measure AS 单位, x.id_Qty AS 数量, x.id_UnitPrice AS 单价, x.id_Amount AS 金额,
+       x.id_100TaxRate AS 税率, x.id_Tax AS 税额, x.id_Amount + x.id_Tax AS 价税合计
+FROM IssueInvoiceDetail x
+
+-- 应收: made when an invoice is confirmed; written off by receipts (ReceivableToIncome)
+CREATE TABLE Receivables (
+    re_ReceivableID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    re_CompanyID int NOT NULL,
+    re_CustomerID int NOT NULL,
+    re_IssueInvoiceID int NULL,
+    re_RecPayItemID int NULL,
+    re_Currency nvarchar(10) NOT NULL DEFAULT 'CNY',
+    re_Amount decimal(14,2) NOT NULL,
+    re_HXAmount decimal(14,2) NOT NULL DEFAULT 0,
+    re_Date datetime NOT NULL,
+    re_Remark nvarchar(500) NULL,
+    re_ConfirmUserID int NULL,
+    re_CreateUserID int NULL
+)
+
+CREATE VIEW v_Receivables AS
+SELECT r.re_ReceivableID AS 应收ID, r.re_CompanyID AS 所属公司ID, cp.cp_ShortName AS 所属公司简称, r.re_CustomerID AS 客户ID,
+       c.cm_FullName AS 客户名称, r.re_IssueInvoiceID AS 发票ID, i.ii_InvoiceNo AS 发票号码, rp.rp_Item AS 收付项目,
+       r.re_Currency AS 币种, r.re_Amount AS 金额, r.re_Amount AS 金额RMB, r.re_HXAmount AS 已核销金额,
+       r.re_Amount - r.re_HXAmount AS 未核销金额, CAST(NULL AS decimal(14,2)) AS 本次核销金额, r.re_Date AS 应收日期,
+       r.re_Remark AS 备注, r.re_ConfirmUserID AS 审核人ID
+FROM Receivables r
+LEFT JOIN Customer c ON c.cm_CustomerID = r.re_CustomerID
+LEFT JOIN Company cp ON cp.cp_CompanyID = r.re_CompanyID
+LEFT JOIN IssueInvoice i ON i.ii_IssueInvoiceID = r.re_IssueInvoiceID
+LEFT JOIN RecPayItem rp ON rp.rp_ItemID = r.re_RecPayItemID
+
+-- 来款: a receipt from a bank statement, for the customer of an agreement; what is written off is in_HXAmount
+CREATE TABLE Income (
+    in_IncomeID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    in_CompanyID int NOT NULL,
+    in_PayerName nvarchar(200) NULL,
+    in_PayerAccount nvarchar(100) NULL,
+    in_CustomerID int NULL,
+    in_BankAccountID int NULL,
+    in_Currency nvarchar(10) NOT NULL DEFAULT 'CNY',
+    in_Amount decimal(14,2) NOT NULL,
+    in_HXAmount decimal(14,2) NOT NULL DEFAULT 0,
+    in_FreezeAmount decimal(14,2) NOT NULL DEFAULT 0,
+    in_Date datetime NOT NULL,
+    in_Remark nvarchar(500) NULL,
+    in_InputUserID int NULL,
+    in_ConfirmUserID int NULL,
+    in_ConfirmDT datetime NULL,
+    in_CategoryID int NULL,
+    in_NoVoucher bit NOT NULL DEFAULT 0,
+    in_370ID int NULL,
+    in_VoucherDone bit NOT NULL DEFAULT 0,
+    in_VoucherUserID int NULL,
+    in_VoucherDT datetime NULL
+)
+
+CREATE VIEW v_Income AS
+SELECT n.in_IncomeID AS 来款单ID, n.in_CompanyID AS 所属公司ID, cp.cp_ShortName AS 所属公司简称, n.in_PayerName AS 来款客户名称,
+       n.in_PayerName AS 对方户名, n.in_PayerAccount AS 对方帐号, n.in_CustomerID AS 协议客户ID, n.in_CustomerID AS 客户ID,
+       c.cm_FullName AS 协议客户名称, c.cm_FullName AS 客户名称, n.in_Currency AS 币种, n.in_Amount AS 金额, n.in_Amount AS 金额CNY,
+       n.in_HXAmount AS 已核销金额, n.in_Amount - n.in_HXAmount AS 未核销金额, n.in_FreezeAmount AS 冻结金额,
+       n.in_Amount - n.in_HXAmount - n.in_FreezeAmount AS 可用金额, n.in_Date AS 到款日期, n.in_Date AS 来款日期, n.in_ConfirmDT AS 审核日期, n.in_CategoryID AS 分类ID, n.in_NoVoucher AS 不导凭证, n.in_BankAccountID AS 收款银行ID,
+       ba.ba_BankName AS 收款银行, n.in_Remark AS 备注, iu.us_FullName AS 录入人, n.in_ConfirmUserID AS 审核人ID,
+       n.in_370ID, n.in_VoucherDone AS 凭证已做, n.in_VoucherUserID AS 凭证导出人ID, n.in_VoucherDT AS 凭证导出时间
+FROM Income n
+LEFT JOIN Customer c ON c.cm_CustomerID = n.in_CustomerID
+LEFT JOIN Company cp ON cp.cp_CompanyID = n.in_CompanyID
+LEFT JOIN BankAccount ba ON ba.ba_BankAccountID = n.in_BankAccountID
+LEFT JOIN Users iu ON iu.us_UserID = n.in_InputUserID
+
+-- 核销: a part of a receipt set against a receivable
+CREATE TABLE ReceivableToIncome (
+    ri_ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ri_ReceivableID int NOT NULL,
+    ri_IncomeID int NOT NULL,
+    ri_Amount decimal(14,2) NOT NULL,
+    ri_HXDate datetime NOT NULL,
+    ri_UserID int NULL,
+    ri_UpdateDT datetime NULL
+)
+
+CREATE VIEW v_ReceivableToIncome AS
+SELECT h.ri_ID AS 核销ID, h.ri_ReceivableID AS 应收ID, h.ri_IncomeID AS 来款单ID, h.ri_Amount AS 核销金额, h.ri_HXDate AS 核销日期,
+       r.re_CustomerID AS 客户ID, c.cm_FullName AS 客户名称, r.re_CompanyID AS 所属公司ID, i.ii_InvoiceNo AS 发票号码,
+       n.in_PayerName AS 来款客户名称, u.us_FullName AS 核销人, h.ri_UpdateDT AS 更新时间
+FROM ReceivableToIncome h
+JOIN Receivables r ON r.re_ReceivableID = h.ri_ReceivableID
+JOIN Income n ON n.in_IncomeID = h.ri_IncomeID
+LEFT JOIN Customer c ON c.cm_CustomerID = r.re_CustomerID
+LEFT JOIN IssueInvoice i ON i.ii_IssueInvoiceID = r.re_IssueInvoiceID
+LEFT JOIN Users u ON u.us_UserID = h.ri_UserID
+
+-- 银行 (frmBankEdit, through Galaxy.Server.Aries.Base.Bank) and the customers' and own bank accounts (frmBankAccount)
+CREATE TABLE Bank (
+    bk_BankID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    bk_BankName nvarchar(100) NOT NULL,
+    bk_PinYin nvarchar(50) NULL,
+    bk_IsDelete bit NOT NULL DEFAULT 0,
+    bk_CompanyID int NULL,
+    bk_BankAddress nvarchar(200) NULL,
+    bk_SWIFTCode nvarchar(50) NULL,
+    bk_Remark nvarchar(500) NULL,
+    bk_UpdateUserID int NULL,
+    bk_UpdateDT datetime NULL
+)
+
+CREATE VIEW v_Bank AS
+SELECT bk_BankID AS 银行ID, bk_BankName AS 银行名称, bk_PinYin AS 助记码, bk_BankAddress AS 银行地址, bk_SWIFTCode AS SWIFT地址,
+       bk_CompanyID AS 所属公司ID
+FROM Bank WHERE bk_IsDelete = 0
+
+CREATE TABLE BankAccount (
+    ba_BankAccountID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ba_CustomerID int NOT NULL,
+    ba_CompanyID int NOT NULL,
+    ba_Currency nvarchar(10) NOT NULL,
+    ba_BankName nvarchar(100) NOT NULL,
+    ba_BankAddress nvarchar(200) NULL,
+    ba_AccountNumber nvarchar(50) NOT NULL,
+    ba_SWIFTCode nvarchar(50) NULL,
+    ba_FinAccountCode nvarchar(50) NULL,
+    ba_CountryID int NULL,
+    ba_Remark nvarchar(500) NULL,
+    ba_ConfirmUserID int NULL,
+    ba_UpdateUserID int NULL,
+    ba_UpdateDT datetime NULL
+)
+
+CREATE VIEW v_BankAccount AS
+SELECT a.ba_BankAccountID AS 帐号ID, a.ba_CustomerID AS 客户ID, c.cm_FullName AS 客户名称, c.cm_Pinyin AS 客户助记码,
+       a.ba_CompanyID AS 所属公司ID, cp.cp_ShortName AS 所属公司简称, a.ba_Currency AS 货币, a.ba_BankName AS 银行名称,
+       a.ba_BankAddress AS 银行地址, a.ba_SWIFTCode AS SWIFT地址, a.ba_AccountNumber AS 银行帐号, a.ba_FinAccountCode AS 财务科目,
+       a.ba_CountryID AS 国别ID, co.co_Name AS 国别, a.ba_Remark AS 备注, u.us_FullName AS 更新人, a.ba_UpdateDT AS 更新时间
+FROM BankAccount a
+LEFT JOIN Customer c ON c.cm_CustomerID = a.ba_CustomerID
+LEFT JOIN Company cp ON cp.cp_CompanyID = a.ba_CompanyID
+LEFT JOIN Country co ON co.co_ID = a.ba_CountryID
+LEFT JOIN Users u ON u.us_UserID = a.ba_UpdateUserID
+
+-- 业务付款申请 and 付款单 (frmPayout): a payout pays the requests that name it
+CREATE TABLE Payout (
+    po_PayoutID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    po_CompanyID int NOT NULL,
+    po_PayeeID int NULL,
+    po_Currency nvarchar(10) NOT NULL DEFAULT 'CNY',
+    po_Amount decimal(14,2) NOT NULL DEFAULT 0,
+    po_Remark nvarchar(500) NULL,
+    po_CreateUserID int NULL,
+    po_CreateDT datetime NULL,
+    po_ConfirmUserID int NULL,
+    po_ConfirmDT datetime NULL,
+    po_PayUserID int NULL,
+    po_PayDT datetime NULL,
+    po_PaymentTermID int NULL,
+    po_RecPayItemID int NULL,
+    po_VoucherDone bit NOT NULL DEFAULT 0,
+    po_VoucherUserID int NULL,
+    po_VoucherDT datetime NULL
+)
+
+CREATE TABLE BusinessPay (
+    bp_BusinessPayID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    bp_CompanyID int NOT NULL,
+    bp_CustomerID int NULL,
+    bp_PayeeID int NULL,
+    bp_Amount decimal(14,2) NOT NULL,
+    bp_Remark nvarchar(500) NULL,
+    bp_PayoutID int NULL,
+    bp_CreateUserID int NULL,
+    bp_CreateDT datetime NULL
+)
+
+CREATE VIEW v_Payout AS
+SELECT p.po_PayoutID AS 付款单ID, p.po_CompanyID AS 所属公司ID, cp.cp_ShortName AS 所属公司简称, p.po_PayeeID AS 收款人ID,
+       c.cm_FullName AS 收款人, p.po_Currency AS 币种, p.po_Amount AS 金额, p.po_Remark AS 备注, cu.us_FullName AS 制单人,
+       p.po_CreateDT AS 制单日期, p.po_ConfirmUserID AS 审核人ID, au.us_FullName AS 审核人, p.po_ConfirmDT AS 审核日期,
+       p.po_PayUserID AS 付款确认人ID, p.po_PayDT AS 付款日期, p.po_PaymentTermID AS 支付方式ID, p.po_RecPayItemID AS 费收项目ID, pt.pr_PaymentTerm AS 支付方式,
+       p.po_VoucherDone AS 凭证已做, p.po_VoucherUserID AS 凭证导出人ID, p.po_VoucherDT AS 凭证导出时间
+FROM Payout p
+LEFT JOIN PaymentTerm pt ON pt.pr_PaymentTermID = p.po_PaymentTermID
+LEFT JOIN Company cp ON cp.cp_CompanyID = p.po_CompanyID
+LEFT JOIN Customer c ON c.cm_CustomerID = p.po_PayeeID
+LEFT JOIN Users cu ON cu.us_UserID = p.po_CreateUserID
+LEFT JOIN Users au ON au.us_UserID = p.po_ConfirmUserID
+
+CREATE VIEW v_BusinessPay AS
+SELECT b.bp_BusinessPayID AS 付款申请ID, b.bp_CompanyID AS 所属公司ID, b.bp_CustomerID AS 客户ID, c.cm_FullName AS 客户名称,
+       b.bp_PayeeID AS 收款人ID, pc.cm_FullName AS 收款人, b.bp_Amount AS 金额, b.bp_Remark AS 备注, b.bp_PayoutID AS 付款单ID,
+       u.us_FullName AS 申请人, b.bp_CreateDT AS 申请日期
+FROM BusinessPay b
+LEFT JOIN Customer c ON c.cm_CustomerID = b.bp_CustomerID
+LEFT JOIN Customer pc ON pc.cm_CustomerID = b.bp_PayeeID
+LEFT JOIN Users u ON u.us_UserID = b.bp_CreateUserID
+
+-- 催款记录
+CREATE TABLE PayNotice (
+    pn_ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    pn_CustomerID int NOT NULL,
+    pn_CompanyID int NULL,
+    pn_Amount decimal(14,2) NULL,
+    pn_Content nvarchar(500) NULL,
+    pn_UserID int NULL,
+    pn_DT datetime NOT NULL
+)
+
+CREATE VIEW v_PayNotice AS
+SELECT n.pn_ID AS 催款ID, n.pn_CustomerID AS 客户ID, c.cm_FullName AS 客户名称, n.pn_Amount AS 欠款金额, n.pn_Content AS 内容,
+       u.us_FullName AS 催款人, n.pn_DT AS 催款时间
+FROM PayNotice n LEFT JOIN Customer c ON c.cm_CustomerID = n.pn_CustomerID LEFT JOIN Users u ON u.us_UserID = n.pn_UserID
+
+-- 红票申请单: seller side (RedInvoice, v_RedInvoice) and the market's buyer side (v_MarketRedInvoice) in one table
+CREATE TABLE RedInvoice (
+    rv_RedInvoiceID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    rv_No nvarchar(50) NULL,
+    rv_Category nvarchar(20) NOT NULL,
+    rv_CompanyID int NULL,
+    rv_SalerName nvarchar(200) NULL,
+    rv_SalerTaxNo nvarchar(50) NULL,
+    rv_BuyerName nvarchar(200) NULL,
+    rv_BuyerTaxNo nvarchar(50) NULL,
+    rv_XXBNo nvarchar(50) NULL,
+    rv_BlueCode nvarchar(50) NULL,
+    rv_BlueNo nvarchar(50) NULL,
+    rv_Reason nvarchar(500) NULL,
+    rv_Amount decimal(14,2) NOT NULL DEFAULT 0,
+    rv_Tax decimal(14,2) NOT NULL DEFAULT 0,
+    rv_HXDT datetime NULL,
+    rv_State nvarchar(20) NULL,
+    rv_CreateUserID int NULL,
+    rv_CreateDT datetime NULL
+)
+
+CREATE TABLE RedInvoiceDetail (
+    rd_ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    rd_RedInvoiceID int NOT NULL,
+    rd_Goods nvarchar(200) NULL,
+    rd_Qty decimal(14,4) NULL,
+    rd_Price decimal(14,4) NULL,
+    rd_Amount decimal(14,2) NULL,
+    rd_TaxRate decimal(6,4) NULL,
+    rd_Tax decimal(14,2) NULL
+)
+
+CREATE VIEW v_RedInvoice AS
+SELECT r.rv_RedInvoiceID AS 申请单ID, r.rv_RedInvoiceID AS No, r.rv_No AS 申请单编号, r.rv_Category AS 红票类型, r.rv_CompanyID AS 所属公司ID,
+       r.rv_SalerName AS 销售方名称, r.rv_SalerTaxNo AS 销售方税号, r.rv_BuyerName AS 购买方名称, r.rv_BuyerTaxNo AS 购买方税号,
+       r.rv_XXBNo AS 信息表编号, r.rv_BlueCode AS 对应蓝票代码, r.rv_BlueNo AS 对应蓝票号码, r.rv_Reason AS 申请原因,
+       r.rv_Amount AS 金额, r.rv_Tax AS 税额, r.rv_HXDT AS 核销时间, r.rv_State AS 状态, u.us_FullName AS 制单, r.rv_CreateDT AS 制单时间, r.rv_CompanyID AS 所属公司编号
+FROM RedInvoice r LEFT JOIN Users u ON u.us_UserID = r.rv_CreateUserID
+
+CREATE VIEW v_MarketRedInvoice AS SELECT * FROM v_RedInvoice WHERE 红票类型 = N'购买方'
+
+CREATE VIEW v_MarketRedInvoiceDetail AS
+SELECT rd_ID AS 明细ID, rd_RedInvoiceID AS 申请单ID, rd_Goods AS 商品名称, rd_Qty AS 数量, rd_Price AS 单价, rd_Amount AS 金额,
+       rd_TaxRate AS 税率, rd_Tax AS 税额
+FROM RedInvoiceDetail
+
+-- EMS 收件人 (Market.TELLERA.frmReceiver)
+CREATE TABLE telleraReceiver (
+    tr_ReceiverID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    tr_CustomerID int NOT NULL,
+    tr_CompanyID int NOT NULL,
+    tr_CompanyName nvarchar(200) NOT NULL,
+    tr_CompanyTaxNo nvarchar(50) NULL,
+    tr_Person nvarchar(50) NULL,
+    tr_Tel nvarchar(50) NULL,
+    tr_Postcode nvarchar(20) NULL,
+    tr_Province nvarchar(50) NULL,
+    tr_Address nvarchar(200) NOT NULL,
+    tr_RegionID nvarchar(20) NULL,
+    tr_Define1 nvarchar(100) NULL,
+    tr_Define2 nvarchar(100) NULL,
+    tr_Define3 nvarchar(100) NULL,
+    tr_CreateUserID int NULL,
+    tr_CreateDT datetime NULL,
+    tr_UpdateUserID int NULL,
+    tr_UpdateDT datetime NULL
+)
+
+CREATE VIEW v_telleraReceiver AS
+SELECT r.tr_ReceiverID AS 收件人ID, r.tr_CustomerID AS 客户ID, c.cm_FullName AS 客户名称, r.tr_CompanyName AS 收件公司名称,
+       r.tr_CompanyTaxNo AS 收件公司税号, r.tr_Person AS 联系人, r.tr_Tel AS 联系电话, r.tr_Postcode AS 邮编, r.tr_Address AS 地址,
+       r.tr_RegionID AS 区域ID, r.tr_Define1 AS 自定义1, r.tr_Define2 AS 自定义2, r.tr_Define3 AS 自定义3, uu.us_FullName AS 更新人,
+       r.tr_UpdateDT AS 更新时间, cu.us_FullName AS 创建人, r.tr_CreateDT AS 创建时间, r.tr_CompanyID AS 所属公司ID,
+       cp.cp_ShortName AS 所属公司, c.cm_FullName + r.tr_CompanyName + ISNULL(r.tr_Person, '') AS 搜索字符, r.tr_Province AS 省份
+FROM telleraReceiver r
+LEFT JOIN Customer c ON c.cm_CustomerID = r.tr_CustomerID
+LEFT JOIN Company cp ON cp.cp_CompanyID = r.tr_CompanyID
+LEFT JOIN Users uu ON uu.us_UserID = r.tr_UpdateUserID
+LEFT JOIN Users cu ON cu.us_UserID = r.tr_CreateUserID
+
+-- EMS 客户发票 (Market.TELLERA.frmInvoice, imported by frmInvoiceImport)
+CREATE TABLE telleraInvoice (
+    ti_InvoiceID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ti_CompanyID int NOT NULL,
+    ti_CustomerID int NOT NULL,
+    ti_InvoiceDT datetime NULL,
+    ti_InvoiceCode nvarchar(20) NULL,
+    ti_InvoiceNo nvarchar(20) NOT NULL,
+    ti_BuyerName nvarchar(200) NULL,
+    ti_BuyerTaxNo nvarchar(50) NULL,
+    ti_Amount decimal(14,2) NULL,
+    ti_Tax decimal(14,2) NULL,
+    ti_Total decimal(14,2) NULL,
+    ti_Summary nvarchar(200) NULL,
+    ti_CreateUserID int NULL,
+    ti_CreateDT datetime NULL
+)
+
+CREATE VIEW v_telleraInvoice AS
+SELECT t.ti_InvoiceID AS 发票ID, t.ti_CompanyID AS 所属公司ID, t.ti_CustomerID AS 客户ID, c.cm_FullName AS 客户名称, t.ti_InvoiceDT AS 发票日期,
+       t.ti_InvoiceCode AS 发票代码, t.ti_InvoiceNo AS 发票号码, t.ti_BuyerName AS 购方名称, t.ti_BuyerTaxNo AS 购方税号, t.ti_Amount AS 发票金额,
+       t.ti_Tax AS 发票税额, t.ti_Total AS 价税合计, t.ti_Summary AS 发票摘要
+FROM telleraInvoice t LEFT JOIN Customer c ON c.cm_CustomerID = t.ti_CustomerID
+
+-- 发票出入库 (Market.InvoiceIO): a customer's request for blank invoices (流水号) with its approvals, the invoice books it
+-- takes (MarketInvoiceIOLogList) and the books in stock (MarketInvoiceBook)
+CREATE TABLE MarketInvoiceBook (
+    ib_BookID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ib_CustomerID int NOT NULL,
+    ib_CompanyID int NOT NULL,
+    ib_InvoiceType nvarchar(20) NOT NULL,
+    ib_InvoiceCode nvarchar(20) NULL,
+    ib_StartNo nvarchar(20) NOT NULL,
+    ib_EndNo nvarchar(20) NOT NULL,
+    ib_BuyDT datetime NULL,
+    ib_AvailableQTY int NOT NULL DEFAULT 0,
+    ib_AvailableStartNo nvarchar(20) NULL,
+    ib_Locked bit NULL,
+    ib_CancelDT datetime NULL
+)
+
+CREATE VIEW v_MarketInvoiceBook AS
+SELECT b.ib_BookID AS 发票本ID, b.ib_CustomerID AS 客户ID, c.cm_FullName AS 客户名称, b.ib_CompanyID AS 所属公司ID, b.ib_InvoiceType AS 发票类型,
+       b.ib_InvoiceCode AS 发票代码, b.ib_StartNo AS 起始号码, b.ib_EndNo AS 结束号码, b.ib_BuyDT AS 购买日期, b.ib_AvailableQTY AS 可用份数,
+       b.ib_AvailableStartNo AS 可用发票起始号, b.ib_Locked AS 锁定, b.ib_CancelDT AS 注销日期
+FROM MarketInvoiceBook b LEFT JOIN Customer c ON c.cm_CustomerID = b.ib_CustomerID
+
+CREATE TABLE MarketInvoiceIOLog (
+    il_LogNo int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    il_CustomerID int NOT NULL,
+    il_CompanyID int NOT NULL,
+    il_A1UserID int NULL,
+    il_A1DT datetime NULL,
+    il_A1ZPQty int NULL,
+    il_A1PPQty int NULL,
+    il_A2UserID int NULL,
+    il_A2DT datetime NULL,
+    il_A2ZPQty int NULL,
+    il_A2PPQty int NULL,
+    il_OutUserID int NULL,
+    il_OutDT datetime NULL,
+    il_InUserID int NULL,
+    il_InDT datetime NULL,
+    il_RoomNo nvarchar(50) NULL,
+    il_BoxNo nvarchar(50) NULL,
+    il_Remark nvarchar(500) NULL
+)
+
+CREATE VIEW v_MarketInvoiceIOLog AS
+SELECT l.il_LogNo AS 流水号, l.il_CustomerID AS 客户ID, c.cm_FullName AS 客户名称, m.im_computeNo AS 归档号, l.il_CompanyID AS 所属公司ID,
+       cp.cp_ShortName AS 所属公司简称, u1.us_FullName AS 一审, l.il_A1DT AS 一审时间, l.il_A1ZPQty AS 一审专票开票份数,
+       l.il_A1PPQty AS 一审普票开票份数, u2.us_FullName AS 二审, l.il_A2DT AS 二审时间, l.il_A2ZPQty AS 二审专票开票份数,
+       l.il_A2PPQty AS 二审普票开票份数, u3.us_FullName AS 出库审核, l.il_OutDT AS 出库审核时间, u4.us_FullName AS 入库审核,
+       l.il_InDT AS 入库审核时间, l.il_RoomNo AS 房号, l.il_BoxNo AS 箱号, l.il_Remark AS 附言
+FROM MarketInvoiceIOLog l
+LEFT JOIN Customer c ON c.cm_CustomerID = l.il_CustomerID
+LEFT JOIN CustomerInfoMarket m ON m.im_customerid = l.il_CustomerID
+LEFT JOIN Company cp ON cp.cp_CompanyID = l.il_CompanyID
+LEFT JOIN Users u1 ON u1.us_UserID = l.il_A1UserID
+LEFT JOIN Users u2 ON u2.us_UserID = l.il_A2UserID
+LEFT JOIN Users u3 ON u3.us_UserID = l.il_OutUserID
+LEFT JOIN Users u4 ON u4.us_UserID = l.il_InUserID
+
+CREATE TABLE MarketInvoiceIOLogList (
+    ll_ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ll_LogNo int NOT NULL,
+    ll_BookID int NOT NULL,
+    ll_UsedEndNo nvarchar(20) NULL,
+    ll_CancelNos nvarchar(200) NULL,
+    ll_IssuedQty int NULL
+)
+
+CREATE VIEW v_MarketInvoiceIOLogList AS
+SELECT x.ll_ID AS 明细流水号, x.ll_LogNo AS 流水号, l.所属公司简称 AS 所属公司, x.ll_BookID AS 发票本ID, b.ib_InvoiceType AS 发票类型,
+       b.ib_InvoiceType AS 发票种类, b.ib_StartNo AS 起始号码, b.ib_EndNo AS 结束号码, b.ib_AvailableQTY AS 可用份数, b.ib_AvailableQTY AS 份数,
+       b.ib_AvailableStartNo AS 可用发票起始号, x.ll_UsedEndNo AS 已用发票末尾号, x.ll_CancelNos AS 作废号码, x.ll_IssuedQty AS 开票份数,
+       l.一审, l.二审, l.出库审核
+FROM MarketInvoiceIOLogList x
+JOIN v_MarketInvoiceIOLog l ON l.流水号 = x.ll_LogNo
+LEFT JOIN MarketInvoiceBook b ON b.ib_BookID = x.ll_BookID

@@ -1,0 +1,533 @@
+-- Galaxy catalog "Pisces": the stored procedures of 004 Galaxy.Client.Aries. Those called through 024's SQL.ExecProc2 take
+-- @id and @xmldata (<root><element>...</element></root>), the signed-in user's @userid and @companyid and, when the caller
+-- asks for it, @outid; those called through Galaxy.Server.Aries.Common take @xmldata, @userid and @companyid.
+
+-- 银行帐号 (Base.frmBankAccountEdit, <root><BankAccount>...</BankAccount></root>)
+CREATE PROCEDURE p_BankAccount_Insert
+    @id bigint,
+    @xmldata xml,
+    @outid bigint OUTPUT,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    INSERT INTO BankAccount (ba_CustomerID, ba_CompanyID, ba_Currency, ba_BankName, ba_BankAddress, ba_AccountNumber, ba_SWIFTCode,
+        ba_FinAccountCode, ba_CountryID, ba_Remark, ba_UpdateUserID, ba_UpdateDT)
+    VALUES (@xmldata.value('(/root/BankAccount/客户ID)[1]', 'int'), @xmldata.value('(/root/BankAccount/所属公司ID)[1]', 'int'),
+        @xmldata.value('(/root/BankAccount/货币)[1]', 'nvarchar(10)'), @xmldata.value('(/root/BankAccount/银行名称)[1]', 'nvarchar(100)'),
+        @xmldata.value('(/root/BankAccount/银行地址)[1]', 'nvarchar(200)'), @xmldata.value('(/root/BankAccount/银行帐号)[1]', 'nvarchar(50)'),
+        @xmldata.value('(/root/BankAccount/SWIFT地址)[1]', 'nvarchar(50)'), @xmldata.value('(/root/BankAccount/财务科目)[1]', 'nvarchar(50)'),
+        @xmldata.value('(/root/BankAccount/国别ID)[1]', 'int'), @xmldata.value('(/root/BankAccount/备注)[1]', 'nvarchar(500)'),
+        @userid, GETDATE())
+    SET @outid = SCOPE_IDENTITY()
+END
+GO
+
+CREATE PROCEDURE p_BankAccount_Update
+    @id bigint,
+    @xmldata xml,
+    @outid bigint OUTPUT,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    IF NOT EXISTS (SELECT 1 FROM BankAccount WHERE ba_BankAccountID = @id)
+    BEGIN
+        RAISERROR (N'银行帐号不存在!', 16, 1)
+        RETURN
+    END
+    UPDATE BankAccount SET
+        ba_CustomerID = @xmldata.value('(/root/BankAccount/客户ID)[1]', 'int'),
+        ba_CompanyID = @xmldata.value('(/root/BankAccount/所属公司ID)[1]', 'int'),
+        ba_Currency = @xmldata.value('(/root/BankAccount/货币)[1]', 'nvarchar(10)'),
+        ba_BankName = @xmldata.value('(/root/BankAccount/银行名称)[1]', 'nvarchar(100)'),
+        ba_BankAddress = @xmldata.value('(/root/BankAccount/银行地址)[1]', 'nvarchar(200)'),
+        ba_AccountNumber = @xmldata.value('(/root/BankAccount/银行帐号)[1]', 'nvarchar(50)'),
+        ba_SWIFTCode = @xmldata.value('(/root/BankAccount/SWIFT地址)[1]', 'nvarchar(50)'),
+        ba_FinAccountCode = @xmldata.value('(/root/BankAccount/财务科目)[1]', 'nvarchar(50)'),
+        ba_CountryID = @xmldata.value('(/root/BankAccount/国别ID)[1]', 'int'),
+        ba_Remark = @xmldata.value('(/root/BankAccount/备注)[1]', 'nvarchar(500)'),
+        ba_UpdateUserID = @userid, ba_UpdateDT = GETDATE()
+    WHERE ba_BankAccountID = @id
+    SET @outid = @id
+END
+GO
+
+CREATE PROCEDURE p_BankAccount_Delete
+    @id bigint,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    IF EXISTS (SELECT 1 FROM Income WHERE in_BankAccountID = @id)
+    BEGIN
+        RAISERROR (N'银行帐号已有来款, 不能删除!', 16, 1)
+        RETURN
+    END
+    DELETE FROM BankAccount WHERE ba_BankAccountID = @id
+END
+GO
+
+-- 会员交易额 (Market.TradeData.frmTradeDataNewHelper): one <交易额> a customer of the month; a month entered again replaces it
+CREATE PROCEDURE p_MarketTradeData_Insert
+    @id bigint,
+    @xmldata xml,
+    @outid bigint OUTPUT,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    DELETE FROM MarketTradeData WHERE td_CompanyID = @companyid AND EXISTS (SELECT 1 FROM @xmldata.nodes('/root/交易额') AS T(c)
+        WHERE T.c.value('(客户ID)[1]', 'int') = td_CustomerID
+          AND T.c.value('(所属年份)[1]', 'int') * 100 + T.c.value('(所属月份)[1]', 'int') = td_YYYYMM)
+    INSERT INTO MarketTradeData (td_CustomerID, td_CompanyID, td_YYYYMM, td_ZPAmount, td_PPAmount, td_ZPTax, td_PPTax, td_ZPAmount6,
+        td_PPAmount6, td_ZPTax6, td_PPTax6, td_Remark, td_UpdateUserID, td_UpdateDT)
+    SELECT T.c.value('(客户ID)[1]', 'int'), @companyid, T.c.value('(所属年份)[1]', 'int') * 100 + T.c.value('(所属月份)[1]', 'int'),
+        ISNULL(T.c.value('(增票金额)[1]', 'decimal(14,2)'), 0), ISNULL(T.c.value('(普票金额)[1]', 'decimal(14,2)'), 0),
+        ISNULL(T.c.value('(增票税额)[1]', 'decimal(14,2)'), 0), ISNULL(T.c.value('(普票税额)[1]', 'decimal(14,2)'), 0),
+        ISNULL(T.c.value('(增票金额6)[1]', 'decimal(14,2)'), 0), ISNULL(T.c.value('(普票金额6)[1]', 'decimal(14,2)'), 0),
+        ISNULL(T.c.value('(增票税额6)[1]', 'decimal(14,2)'), 0), ISNULL(T.c.value('(普票税额6)[1]', 'decimal(14,2)'), 0),
+        T.c.value('(摘要)[1]', 'nvarchar(200)'), @userid, GETDATE()
+    FROM @xmldata.nodes('/root/交易额') AS T(c)
+    SET @outid = @@ROWCOUNT
+END
+GO
+
+-- 交易服务费结算 (BusinessRec.Market.frmBusinessRecCreateHelper, <root><结算><CompanyID/><YYYYMM/>[<CustomerID/>]</结算></root>):
+-- each confirmed trade agreement of the company in force that month is reckoned per invoice-type line from the month's
+-- trading amount of that type: the tier is the first threshold (万元) the amount stays under; 定额 bills the tier value,
+-- the rates bill amount × tier value. A month already settled for an agreement is not settled again.
+CREATE PROCEDURE p_BusinessRec_Insert_Trade
+    @id bigint,
+    @xmldata xml,
+    @outid bigint OUTPUT,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    DECLARE @CompanyID int
+    DECLARE @YYYYMM int
+    DECLARE @CustomerID int
+    SET @CompanyID = @xmldata.value('(/root/结算/CompanyID)[1]', 'int')
+    SET @YYYYMM = @xmldata.value('(/root/结算/YYYYMM)[1]', 'int')
+    SET @CustomerID = @xmldata.value('(/root/结算/CustomerID)[1]', 'int')
+    INSERT INTO BusinessRec (br_CompanyID, br_CustomerID, br_AgreementID, br_BusinessCategoryID, br_YYYYMM, br_RecPayItemID, br_Amount,
+        br_FinalAmount, br_IssueInvoiceItem, br_IssueDescription, br_Description, br_UpdateUserID, br_UpdateDT)
+    SELECT x.ag_CompanyID, x.ag_CustomerID, x.ag_AgreementID, 1, @YYYYMM, 1, x.Fee, x.Fee, N'交易服务费', x.at_InvoiceType,
+        x.at_InvoiceType + N' 交易额 ' + CAST(x.TradeAmount AS nvarchar(30)), @userid, GETDATE()
+    FROM (SELECT a.ag_CompanyID, a.ag_CustomerID, a.ag_AgreementID, t.at_InvoiceType, d.TradeAmount,
+              CASE WHEN t.at_Settlement = N'定额' THEN
+                  CASE WHEN t.at_Class1 IS NULL OR d.TradeAmount / 10000 < t.at_Class1 THEN t.at_Value1
+                       WHEN t.at_Class2 IS NULL OR d.TradeAmount / 10000 < t.at_Class2 THEN t.at_Value2
+                       WHEN t.at_Class3 IS NULL OR d.TradeAmount / 10000 < t.at_Class3 THEN t.at_Value3 ELSE t.at_Value4 END
+              ELSE ROUND(d.TradeAmount *
+                  CASE WHEN t.at_Class1 IS NULL OR d.TradeAmount / 10000 < t.at_Class1 THEN t.at_Value1
+                       WHEN t.at_Class2 IS NULL OR d.TradeAmount / 10000 < t.at_Class2 THEN t.at_Value2
+                       WHEN t.at_Class3 IS NULL OR d.TradeAmount / 10000 < t.at_Class3 THEN t.at_Value3 ELSE t.at_Value4 END, 2) END AS Fee
+          FROM Agreement a
+          JOIN AgreementTrade t ON t.at_AgreementID = a.ag_AgreementID
+          JOIN (SELECT td_CustomerID, td_CompanyID, N'增值税专用发票' AS InvoiceType, td_ZPAmount + td_ZPAmount6 AS TradeAmount
+                  FROM MarketTradeData WHERE td_YYYYMM = @YYYYMM
+                UNION ALL
+                SELECT td_CustomerID, td_CompanyID, N'增值税普通发票', td_PPAmount + td_PPAmount6
+                  FROM MarketTradeData WHERE td_YYYYMM = @YYYYMM) d
+            ON d.td_CustomerID = a.ag_CustomerID AND d.td_CompanyID = a.ag_CompanyID AND d.InvoiceType = t.at_InvoiceType
+          WHERE a.ag_BusinessCategoryID = 1 AND a.ag_CompanyID = @CompanyID AND a.ag_ConfirmDT IS NOT NULL AND a.ag_CancelDT IS NULL
+            AND YEAR(a.ag_StartDT) * 100 + MONTH(a.ag_StartDT) <= @YYYYMM AND YEAR(a.ag_EndDT) * 100 + MONTH(a.ag_EndDT) >= @YYYYMM
+            AND (@CustomerID IS NULL OR @CustomerID <= 0 OR a.ag_CustomerID = @CustomerID)
+            AND NOT EXISTS (SELECT 1 FROM BusinessRec b WHERE b.br_AgreementID = a.ag_AgreementID AND b.br_YYYYMM = @YYYYMM
+                            AND b.br_IssueDescription = t.at_InvoiceType)) x
+    WHERE x.Fee IS NOT NULL AND x.Fee <> 0
+    SET @outid = @@ROWCOUNT
+END
+GO
+
+-- 市场其他服务费 (BusinessRec.Market.frmBusinessRecEdit, <root><BusinessRec>...</BusinessRec></root>): this month's fee
+CREATE PROCEDURE p_BusinessRec_Insert
+    @id bigint,
+    @xmldata xml,
+    @outid bigint OUTPUT,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    INSERT INTO BusinessRec (br_CompanyID, br_CustomerID, br_BusinessCategoryID, br_YYYYMM, br_RecPayItemID, br_Amount, br_FinalAmount,
+        br_IssueInvoiceItem, br_DepartmentID, br_UpdateUserID, br_UpdateDT)
+    VALUES (@xmldata.value('(/root/BusinessRec/CompanyID)[1]', 'int'), @xmldata.value('(/root/BusinessRec/CustomerID)[1]', 'int'),
+        @xmldata.value('(/root/BusinessRec/BusinessCategoryID)[1]', 'int'), YEAR(GETDATE()) * 100 + MONTH(GETDATE()), 1,
+        @xmldata.value('(/root/BusinessRec/Amount)[1]', 'decimal(14,2)'), @xmldata.value('(/root/BusinessRec/Amount)[1]', 'decimal(14,2)'),
+        @xmldata.value('(/root/BusinessRec/Desc)[1]', 'nvarchar(200)'), @xmldata.value('(/root/BusinessRec/DeptID)[1]', 'int'),
+        @userid, GETDATE())
+    SET @outid = SCOPE_IDENTITY()
+END
+GO
+
+-- 调整金额 (BRCommon.AdjustAmount, <root><businessrec><br_finalamount/><br_adjustreason/></businessrec></root>)
+CREATE PROCEDURE p_BusinessRec_AdjustAmount
+    @id bigint,
+    @xmldata xml,
+    @outid bigint OUTPUT,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    DECLARE @amount decimal(14,2)
+    SET @amount = @xmldata.value('(/root/businessrec/br_finalamount)[1]', 'decimal(14,2)')
+    IF @amount < (SELECT br_IssuedAmount FROM BusinessRec WHERE br_BusinessRecID = @id)
+    BEGIN
+        RAISERROR (N'调整后金额不能小于已开票金额!', 16, 1)
+        RETURN
+    END
+    UPDATE BusinessRec SET br_FinalAmount = @amount, br_AdjustReason = @xmldata.value('(/root/businessrec/br_adjustreason)[1]', 'nvarchar(200)'),
+        br_UpdateUserID = @userid, br_UpdateDT = GETDATE()
+    WHERE br_BusinessRecID = @id
+END
+GO
+
+-- 说明 (BusinessRec.Market.frmBusinessRecUpdateDesc, <root><businessrec><说明/></businessrec></root>)
+CREATE PROCEDURE p_BusinessRec_UpdateDesc
+    @id bigint,
+    @xmldata xml,
+    @outid bigint OUTPUT,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    UPDATE BusinessRec SET br_Description = @xmldata.value('(/root/businessrec/说明)[1]', 'nvarchar(500)'), br_UpdateUserID = @userid,
+        br_UpdateDT = GETDATE()
+    WHERE br_BusinessRecID = @id
+END
+GO
+
+CREATE PROCEDURE p_BusinessRec_Delete
+    @id bigint,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    IF (SELECT br_IssuedAmount FROM BusinessRec WHERE br_BusinessRecID = @id) <> 0
+    BEGIN
+        RAISERROR (N'结算记录已开票, 不能删除!', 16, 1)
+        RETURN
+    END
+    DELETE FROM BusinessRec WHERE br_BusinessRecID = @id
+END
+GO
+
+-- 开票 (Invoice.frmInvoiceCreateHelper and the billing screens: exec p_IssueInvoice_Insert_CreateHelper company, user,
+-- N'<root><SelectedItem><ItemID/></SelectedItem>...</root>', kind, rate): one invoice a customer of the chosen settlements,
+-- one line a settlement for what is left to invoice of it; the tax is taken out of the amount at the rate.
+CREATE PROCEDURE p_IssueInvoice_Insert_CreateHelper
+    @CompanyID int,
+    @UserID int,
+    @IDList nvarchar(4000),
+    @InvName int,
+    @InvTax decimal(6,2)
+AS
+BEGIN
+    DECLARE @x xml
+    DECLARE @CustomerID int
+    DECLARE @InvoiceID int
+    SET @x = @IDList
+    IF NOT EXISTS (SELECT 1 FROM @x.nodes('/root/SelectedItem') AS T(c))
+    BEGIN
+        RAISERROR (N'请选择要开票的结算记录!', 16, 1)
+        RETURN
+    END
+    IF EXISTS (SELECT 1 FROM BusinessRec b JOIN @x.nodes('/root/SelectedItem') AS T(c) ON T.c.value('(ItemID)[1]', 'int') = b.br_BusinessRecID
+               WHERE b.br_FinalAmount = b.br_IssuedAmount)
+    BEGIN
+        RAISERROR (N'所选结算记录已开票!', 16, 1)
+        RETURN
+    END
+    SET @CustomerID = (SELECT MIN(b.br_CustomerID) FROM BusinessRec b JOIN @x.nodes('/root/SelectedItem') AS T(c)
+                       ON T.c.value('(ItemID)[1]', 'int') = b.br_BusinessRecID)
+    WHILE @CustomerID IS NOT NULL
+    BEGIN
+        INSERT INTO IssueInvoice (ii_CompanyID, ii_CustomerID, ii_InvoiceName, ii_TaxRate, ii_ApplyUserID, ii_ApplyDT)
+        VALUES (@CompanyID, @CustomerID, @InvName, @InvTax, @UserID, GETDATE())
+        SET @InvoiceID = SCOPE_IDENTITY()
+        INSERT INTO IssueInvoiceDetail (id_IssueInvoiceID, id_BusinessRecID, id_Description, id_Qty, id_UnitPrice, id_Amount, id_100TaxRate, id_Tax)
+        SELECT @InvoiceID, b.br_BusinessRecID, ISNULL(b.br_IssueInvoiceItem, N'服务费'), 1,
+            ROUND((b.br_FinalAmount - b.br_IssuedAmount) / (1 + @InvTax / 100), 2),
+            ROUND((b.br_FinalAmount - b.br_IssuedAmount) / (1 + @InvTax / 100), 2), @InvTax,
+            (b.br_FinalAmount - b.br_IssuedAmount) - ROUND((b.br_FinalAmount - b.br_IssuedAmount) / (1 + @InvTax / 100), 2)
+        FROM BusinessRec b JOIN @x.nodes('/root/SelectedItem') AS T(c) ON T.c.value('(ItemID)[1]', 'int') = b.br_BusinessRecID
+        WHERE b.br_CustomerID = @CustomerID
+        UPDATE IssueInvoice SET ii_Amount = (SELECT SUM(id_Amount) FROM IssueInvoiceDetail WHERE id_IssueInvoiceID = @InvoiceID),
+            ii_Tax = (SELECT SUM(id_Tax) FROM IssueInvoiceDetail WHERE id_IssueInvoiceID = @InvoiceID)
+        WHERE ii_IssueInvoiceID = @InvoiceID
+        UPDATE BusinessRec SET br_IssuedAmount = br_FinalAmount
+        WHERE br_BusinessRecID IN (SELECT id_BusinessRecID FROM IssueInvoiceDetail WHERE id_IssueInvoiceID = @InvoiceID)
+        SET @CustomerID = (SELECT MIN(b.br_CustomerID) FROM BusinessRec b JOIN @x.nodes('/root/SelectedItem') AS T(c)
+                           ON T.c.value('(ItemID)[1]', 'int') = b.br_BusinessRecID WHERE b.br_CustomerID > @CustomerID)
+    END
+END
+GO
+
+-- 审核: the confirmed invoice becomes the customer's receivable
+CREATE PROCEDURE p_IssueInvoice_Confirm
+    @id bigint,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    IF (SELECT ii_ConfirmUserID FROM IssueInvoice WHERE ii_IssueInvoiceID = @id) IS NOT NULL
+    BEGIN
+        RAISERROR (N'发票已经审核!', 16, 1)
+        RETURN
+    END
+    UPDATE IssueInvoice SET ii_ConfirmUserID = @userid, ii_ConfirmDT = GETDATE() WHERE ii_IssueInvoiceID = @id
+    INSERT INTO Receivables (re_CompanyID, re_CustomerID, re_IssueInvoiceID, re_RecPayItemID, re_Amount, re_Date, re_CreateUserID)
+    SELECT ii_CompanyID, ii_CustomerID, ii_IssueInvoiceID, 1, ii_Amount + ii_Tax, ISNULL(ii_InvoiceDT, GETDATE()), @userid
+    FROM IssueInvoice WHERE ii_IssueInvoiceID = @id
+END
+GO
+
+CREATE PROCEDURE p_IssueInvoice_ConfirmUndo
+    @id bigint,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    IF EXISTS (SELECT 1 FROM Receivables WHERE re_IssueInvoiceID = @id AND re_HXAmount <> 0)
+    BEGIN
+        RAISERROR (N'发票应收已核销, 不能撤销审核!', 16, 1)
+        RETURN
+    END
+    DELETE FROM Receivables WHERE re_IssueInvoiceID = @id
+    UPDATE IssueInvoice SET ii_ConfirmUserID = NULL, ii_ConfirmDT = NULL WHERE ii_IssueInvoiceID = @id
+END
+GO
+
+-- 删除: an unconfirmed invoice; its settlements are open to invoice again
+CREATE PROCEDURE p_IssueInvoice_Delete
+    @id bigint,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    IF (SELECT ii_ConfirmUserID FROM IssueInvoice WHERE ii_IssueInvoiceID = @id) IS NOT NULL
+    BEGIN
+        RAISERROR (N'发票已经审核, 不能删除!', 16, 1)
+        RETURN
+    END
+    UPDATE BusinessRec SET br_IssuedAmount = br_IssuedAmount - (SELECT SUM(id_Amount + id_Tax) FROM IssueInvoiceDetail
+        WHERE id_IssueInvoiceID = @id AND id_BusinessRecID = br_BusinessRecID)
+    WHERE br_BusinessRecID IN (SELECT id_BusinessRecID FROM IssueInvoiceDetail WHERE id_IssueInvoiceID = @id)
+    DELETE FROM IssueInvoiceDetail WHERE id_IssueInvoiceID = @id
+    DELETE FROM IssueInvoice WHERE ii_IssueInvoiceID = @id
+END
+GO
+
+-- 设置发票号码 / 开票日期 (<root><发票><发票号码/></发票></root>, <root><发票><开票日期/></发票></root>)
+CREATE PROCEDURE p_IssueInvoice_Update_InvoiceNo
+    @xmldata xml,
+    @id bigint,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    UPDATE IssueInvoice SET ii_InvoiceNo = @xmldata.value('(/root/*/发票号码)[1]', 'nvarchar(20)') WHERE ii_IssueInvoiceID = @id
+END
+GO
+
+CREATE PROCEDURE p_IssueInvoice_Update_InvoiceDT
+    @xmldata xml,
+    @id bigint,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    UPDATE IssueInvoice SET ii_InvoiceDT = @xmldata.value('(/root/*/开票日期)[1]', 'datetime') WHERE ii_IssueInvoiceID = @id
+END
+GO
+
+-- 来款核销 (PayRec.frmIncomeHX, <root><来款核销><IncomeID/><Rec><RecID/><Amount/><hxDate/></Rec>...</来款核销></root>): a receipt
+-- is set against receivables of its customer, never beyond what is left open on either side
+CREATE PROCEDURE p_Income_HX
+    @id bigint,
+    @xmldata xml,
+    @outid bigint OUTPUT,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    DECLARE @total decimal(14,2)
+    SET @total = (SELECT SUM(T.c.value('(Amount)[1]', 'decimal(14,2)')) FROM @xmldata.nodes('/root/来款核销/Rec') AS T(c))
+    IF @total IS NULL OR @total <= 0
+    BEGIN
+        RAISERROR (N'没有核销金额!', 16, 1)
+        RETURN
+    END
+    IF @total > (SELECT in_Amount - in_HXAmount - in_FreezeAmount FROM Income WHERE in_IncomeID = @id)
+    BEGIN
+        RAISERROR (N'核销金额超过来款单可用金额!', 16, 1)
+        RETURN
+    END
+    IF EXISTS (SELECT 1 FROM Receivables r JOIN @xmldata.nodes('/root/来款核销/Rec') AS T(c) ON T.c.value('(RecID)[1]', 'int') = r.re_ReceivableID
+               WHERE T.c.value('(Amount)[1]', 'decimal(14,2)') > r.re_Amount - r.re_HXAmount)
+    BEGIN
+        RAISERROR (N'核销金额超过应收未核销金额!', 16, 1)
+        RETURN
+    END
+    INSERT INTO ReceivableToIncome (ri_ReceivableID, ri_IncomeID, ri_Amount, ri_HXDate, ri_UserID, ri_UpdateDT)
+    SELECT T.c.value('(RecID)[1]', 'int'), @id, T.c.value('(Amount)[1]', 'decimal(14,2)'), T.c.value('(hxDate)[1]', 'datetime'), @userid, GETDATE()
+    FROM @xmldata.nodes('/root/来款核销/Rec') AS T(c)
+    WHERE T.c.value('(Amount)[1]', 'decimal(14,2)') <> 0
+    UPDATE Receivables SET re_HXAmount = (SELECT ISNULL(SUM(ri_Amount), 0) FROM ReceivableToIncome WHERE ri_ReceivableID = re_ReceivableID)
+    WHERE re_ReceivableID IN (SELECT ri_ReceivableID FROM ReceivableToIncome WHERE ri_IncomeID = @id)
+    UPDATE Income SET in_HXAmount = (SELECT ISNULL(SUM(ri_Amount), 0) FROM ReceivableToIncome WHERE ri_IncomeID = @id)
+    WHERE in_IncomeID = @id
+END
+GO
+
+-- 撤销核销 (PayRec.frmHXDetails, @id the write-off)
+CREATE PROCEDURE p_Income_HXUndo
+    @id bigint,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    DECLARE @RecID int
+    DECLARE @IncomeID int
+    SET @RecID = (SELECT ri_ReceivableID FROM ReceivableToIncome WHERE ri_ID = @id)
+    SET @IncomeID = (SELECT ri_IncomeID FROM ReceivableToIncome WHERE ri_ID = @id)
+    DELETE FROM ReceivableToIncome WHERE ri_ID = @id
+    UPDATE Receivables SET re_HXAmount = (SELECT ISNULL(SUM(ri_Amount), 0) FROM ReceivableToIncome WHERE ri_ReceivableID = @RecID)
+    WHERE re_ReceivableID = @RecID
+    UPDATE Income SET in_HXAmount = (SELECT ISNULL(SUM(ri_Amount), 0) FROM ReceivableToIncome WHERE ri_IncomeID = @IncomeID)
+    WHERE in_IncomeID = @IncomeID
+END
+GO
+
+-- 自动核销 (PayRec.frmIncomeHXAuto): each open receipt of the company up to @FDate is set against its customer's open
+-- receivables, oldest first
+CREATE PROCEDURE p_Income_HXAuto
+    @CompanyID int,
+    @UserID int,
+    @FDate datetime
+AS
+BEGIN
+    DECLARE @IncomeID int
+    DECLARE @RecID int
+    DECLARE @amount decimal(14,2)
+    SET @IncomeID = (SELECT MIN(in_IncomeID) FROM Income WHERE in_CompanyID = @CompanyID AND in_Date <= @FDate
+                     AND in_CustomerID IS NOT NULL AND in_Amount - in_HXAmount - in_FreezeAmount > 0)
+    WHILE @IncomeID IS NOT NULL
+    BEGIN
+        SET @RecID = (SELECT MIN(r.re_ReceivableID) FROM Receivables r JOIN Income n ON n.in_IncomeID = @IncomeID
+                      WHERE r.re_CustomerID = n.in_CustomerID AND r.re_CompanyID = n.in_CompanyID AND r.re_Amount > r.re_HXAmount)
+        WHILE @RecID IS NOT NULL AND (SELECT in_Amount - in_HXAmount - in_FreezeAmount FROM Income WHERE in_IncomeID = @IncomeID) > 0
+        BEGIN
+            SET @amount = (SELECT re_Amount - re_HXAmount FROM Receivables WHERE re_ReceivableID = @RecID)
+            IF @amount > (SELECT in_Amount - in_HXAmount - in_FreezeAmount FROM Income WHERE in_IncomeID = @IncomeID)
+                SET @amount = (SELECT in_Amount - in_HXAmount - in_FreezeAmount FROM Income WHERE in_IncomeID = @IncomeID)
+            INSERT INTO ReceivableToIncome (ri_ReceivableID, ri_IncomeID, ri_Amount, ri_HXDate, ri_UserID, ri_UpdateDT)
+            VALUES (@RecID, @IncomeID, @amount, GETDATE(), @UserID, GETDATE())
+            UPDATE Receivables SET re_HXAmount = re_HXAmount + @amount WHERE re_ReceivableID = @RecID
+            UPDATE Income SET in_HXAmount = in_HXAmount + @amount WHERE in_IncomeID = @IncomeID
+            SET @RecID = (SELECT MIN(r.re_ReceivableID) FROM Receivables r JOIN Income n ON n.in_IncomeID = @IncomeID
+                          WHERE r.re_CustomerID = n.in_CustomerID AND r.re_CompanyID = n.in_CompanyID AND r.re_Amount > r.re_HXAmount
+                            AND r.re_ReceivableID > @RecID)
+        END
+        SET @IncomeID = (SELECT MIN(in_IncomeID) FROM Income WHERE in_CompanyID = @CompanyID AND in_Date <= @FDate
+                         AND in_CustomerID IS NOT NULL AND in_Amount - in_HXAmount - in_FreezeAmount > 0 AND in_IncomeID > @IncomeID)
+    END
+END
+GO
+
+-- 红票申请单 (Market.RedInvoice.frmRedInvoiceEdit, <root><RedInvoice>...</RedInvoice></root>), both sides
+CREATE PROCEDURE p_RedInvoice_Update
+    @id bigint,
+    @xmldata xml,
+    @outid bigint OUTPUT,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    UPDATE RedInvoice SET rv_XXBNo = @xmldata.value('(/root/RedInvoice/信息表编号)[1]', 'nvarchar(50)'),
+        rv_BlueCode = @xmldata.value('(/root/RedInvoice/对应蓝票代码)[1]', 'nvarchar(50)'),
+        rv_BlueNo = @xmldata.value('(/root/RedInvoice/对应蓝票号码)[1]', 'nvarchar(50)'),
+        rv_Reason = @xmldata.value('(/root/RedInvoice/申请原因)[1]', 'nvarchar(500)')
+    WHERE rv_RedInvoiceID = @id
+END
+GO
+
+CREATE PROCEDURE p_MarketRedInvoice_Update
+    @id bigint,
+    @xmldata xml,
+    @outid bigint OUTPUT,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    EXEC p_RedInvoice_Update @id, @xmldata, @outid, @userid, @companyid
+END
+GO
+
+CREATE PROCEDURE p_RedInvoice_Delete
+    @id bigint,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    DELETE FROM RedInvoiceDetail WHERE rd_RedInvoiceID = @id
+    DELETE FROM RedInvoice WHERE rv_RedInvoiceID = @id
+END
+GO
+
+-- EMS 收件人 (Market.TELLERA.frmReceiverEdit, <root><Receiver>...</Receiver></root>)
+CREATE PROCEDURE p_telleraReceiver_Insert
+    @id bigint,
+    @xmldata xml,
+    @outid bigint OUTPUT,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    INSERT INTO telleraReceiver (tr_CustomerID, tr_CompanyID, tr_CompanyName, tr_CompanyTaxNo, tr_Person, tr_Tel, tr_Postcode, tr_Province,
+        tr_Address, tr_RegionID, tr_Define1, tr_Define2, tr_Define3, tr_CreateUserID, tr_CreateDT, tr_UpdateUserID, tr_UpdateDT)
+    VALUES (@xmldata.value('(/root/Receiver/客户ID)[1]', 'int'), @xmldata.value('(/root/Receiver/所属公司ID)[1]', 'int'),
+        @xmldata.value('(/root/Receiver/收件公司名称)[1]', 'nvarchar(200)'), @xmldata.value('(/root/Receiver/收件公司税号)[1]', 'nvarchar(50)'),
+        @xmldata.value('(/root/Receiver/联系人)[1]', 'nvarchar(50)'), @xmldata.value('(/root/Receiver/联系电话)[1]', 'nvarchar(50)'),
+        @xmldata.value('(/root/Receiver/邮编)[1]', 'nvarchar(20)'), @xmldata.value('(/root/Receiver/省份)[1]', 'nvarchar(50)'),
+        @xmldata.value('(/root/Receiver/地址)[1]', 'nvarchar(200)'), @xmldata.value('(/root/Receiver/区域ID)[1]', 'nvarchar(20)'),
+        @xmldata.value('(/root/Receiver/自定义1)[1]', 'nvarchar(100)'), @xmldata.value('(/root/Receiver/自定义2)[1]', 'nvarchar(100)'),
+        @xmldata.value('(/root/Receiver/自定义3)[1]', 'nvarchar(100)'), @userid, GETDATE(), @userid, GETDATE())
+    SET @outid = SCOPE_IDENTITY()
+END
+GO
+
+CREATE PROCEDURE p_telleraReceiver_Update
+    @id bigint,
+    @xmldata xml,
+    @outid bigint OUTPUT,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    UPDATE telleraReceiver SET tr_CustomerID = @xmldata.value('(/root/Receiver/客户ID)[1]', 'int'),
+        tr_CompanyName = @xmldata.value('(/root/Receiver/收件公司名称)[1]', 'nvarchar(200)'),
+        tr_CompanyTaxNo = @xmldata.value('(/root/Receiver/收件公司税号)[1]', 'nvarchar(50)'),
+        tr_Person = @xmldata.value('(/root/Receiver/联系人)[1]', 'nvarchar(50)'), tr_Tel = @xmldata.value('(/root/Receiver/联系电话)[1]', 'nvarchar(50)'),
+        tr_Postcode = @xmldata.value('(/root/Receiver/邮编)[1]', 'nvarchar(20)'), tr_Province = @xmldata.value('(/root/Receiver/省份)[1]', 'nvarchar(50)'),
+        tr_Address = @xmldata.value('(/root/Receiver/地址)[1]', 'nvarchar(200)'), tr_RegionID = @xmldata.value('(/root/Receiver/区域ID)[1]', 'nvarchar(20)'),
+        tr_Define1 = @xmldata.value('(/root/Receiver/自定义1)[1]', 'nvarchar(100)'), tr_Define2 = @xmldata.value('(/root/Receiver/自定义2)[1]', 'nvarchar(100)'),
+        tr_Define3 = @xmldata.value('(/root/Receiver/自定义3)[1]', 'nvarchar(100)'), tr_UpdateUserID = @userid, tr_UpdateDT = GETDATE()
+    WHERE tr_ReceiverID = @id
+END
+GO
+
+-- 来款单 with what is written off of them (PayRec.frmIncomeHXHelper): the receipts the screen's condition @con selects
+CREATE PROCEDURE p_Income_GetFullInfo
+    @con nvarchar(4000)
+AS
+BEGIN
+    DECLARE @sql nvarchar(4000)
+    SET @sql = N'SELECT * FROM v_Income'
+    IF @con IS NOT NULL AND @con <> N''
+        SET @sql = @sql + N' WHERE ' + @con
+    EXEC (@sql + N' ORDER BY 到款日期, 来款单ID')
+END
+GO

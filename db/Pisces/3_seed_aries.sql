@@ -1,0 +1,12 @@
+-- Galaxy catalog "Pisces": what 004 Galaxy.Client.Aries needs on a first run: the receipt and payment categories and
+-- items (CONST.RecPayCategory), the payment terms, and the administrator's companies for the finance screens (财务).
+INSERT INTO RecPayCategory (rp_RecPayCategoryID, rp_RecPayCategory) VALUES (1, N'代收代付')
+INSERT INTO RecPayCategory (rp_RecPayCategoryID, rp_RecPayCategory) VALUES (2, N'我司承担费用')
+INSERT INTO RecPayCategory (rp_RecPayCategoryID, rp_RecPayCategory) VALUES (3, N'发票应收款')
+INSERT INTO RecPayItem (rp_ItemID, rp_Item, rp_category, rp_RecItem, rp_PayItem) VALUES (1, N'服务费', 3, 1, 0)
+INSERT INTO RecPayItem (rp_ItemID, rp_Item, rp_category, rp_RecItem, rp_PayItem) VALUES (2, N'代收代付', 1, 1, 1)
+INSERT INTO RecPayItem (rp_ItemID, rp_Item, rp_category, rp_RecItem, rp_PayItem) VALUES (3, N'我司承担费用', 2, 0, 1)
+INSERT INTO PaymentTerm (pr_PaymentTermID, pr_PaymentTerm) VALUES (1, N'电汇')
+INSERT INTO PaymentTerm (pr_PaymentTermID, pr_PaymentTerm) VALUES (2, N'支票')
+INSERT INTO PaymentTerm (pr_PaymentTermID, pr_PaymentTerm) VALUES (3, N'现金')
+INSERT INTO userCompany (uc_userid, uc_companyid, uc_remark, uc_category, uc_companys) VALUES (1, 1, N'Administrator', N'财务', N'1')
