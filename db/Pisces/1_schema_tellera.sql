@@ -9,7 +9,7 @@ GO
 CREATE TABLE tellera.SignBill (
     sb_ID bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,
     sb_CompanyID int NOT NULL,
-    sb_Category nvarchar(20) NOT NULL DEFAULT (N'EMS'),
+    sb_Category nvarchar(20) NOT NULL DEFAULT (N'tellera'),
     sb_Count int NOT NULL DEFAULT (0),
     sb_StdCost decimal(18, 2) NOT NULL DEFAULT (0),
     sb_CreatedBy nvarchar(50) NOT NULL,

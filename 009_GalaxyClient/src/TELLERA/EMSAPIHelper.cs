@@ -14,7 +14,7 @@ namespace Galaxy.Client.TELLERA
     /// Client of the carrier's big-account web service (frmSignBill uploads signed shipments with it): builds the
     /// print-data XML, posts it to the URL the caller gives and reads the answer. The account and password of each
     /// company come from the client's Config.gxd (keys galaxy.client.tellera.emsapi.&lt;CompanyID&gt;.sysaccount /
-    /// .password); the app key from galaxy.client.tellera.emsapi.appkey.
+    /// .password); the app key from galaxy.client.tellera.emsapi.appkey, the address from galaxy.client.tellera.emsapi.url.
     /// </summary>
     public static class EMSAPIHelper
     {
@@ -23,6 +23,14 @@ namespace Galaxy.Client.TELLERA
             public static string appKey
             {
                 get { return EnvironmentManagement.RuntimeValue.GetValue("galaxy.client.tellera.emsapi.appkey", ""); }
+            }
+
+            /// <summary>
+            /// The service's updatePrintDatas address, ending with "xml=" (setting galaxy.client.tellera.emsapi.url).
+            /// </summary>
+            public static string url
+            {
+                get { return EnvironmentManagement.RuntimeValue.GetValue("galaxy.client.tellera.emsapi.url", "http://127.0.0.1:8081/zkweb/bigaccount/getBigAccountDataAction.do?method=updatePrintDatas&xml="); }
             }
         }
 

@@ -14,7 +14,7 @@ namespace Galaxy.Client.TELLERA
     {
         public static string GetCompanyID()
         {
-            return UserManagement.CurrentUser.UserCompanyID;
+            return UserManagement.CurrentUser.UserCompanyIntID;
         }
 
         public static string GetCompanyName()

@@ -681,7 +681,7 @@ namespace Galaxy.Client.TELLERA.TELLERASign
 
 
                 EMSAPIHelper.HttpXmlPost p = new EMSAPIHelper.HttpXmlPost();
-                p.strUrl = "http://os.tellera.com.cn:8081/zkweb/bigaccount/getBigAccountDataAction.do?method=updatePrintDatas&xml=";
+                p.strUrl = EMSAPIHelper.BaseDefine.url;
                 p.strXml = o.xmlString;
                 p.Request();
 
