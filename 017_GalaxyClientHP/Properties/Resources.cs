@@ -1,3 +1,4 @@
+using System.Drawing;
 using System.IO;
 
 namespace Galaxy.Client.HP.Properties
@@ -7,6 +8,20 @@ namespace Galaxy.Client.HP.Properties
     /// </summary>
     internal class Resources
     {
+        /// <summary>The add-in's image (MainAddin.Image), a blank placeholder PNG under Resources/.</summary>
+        internal static Bitmap MainIcon
+        {
+            get
+            {
+                // GDI+ needs the stream for the bitmap's whole life, so a copy is returned.
+                using (Stream s = typeof(Resources).Assembly.GetManifestResourceStream("Galaxy.Client.HP.Resources.MainIcon.png"))
+                using (Bitmap b = new Bitmap(s))
+                {
+                    return new Bitmap(b);
+                }
+            }
+        }
+
         /// <summary>作业单模板（Excel）。</summary>
         internal static byte[] 作业单 { get { return GetBytes("作业单.xls"); } }
 

@@ -19,6 +19,8 @@ namespace Galaxy.Client.Brarevel.Properties
 
         internal static Bitmap Info { get { return GetImage("Info"); } }
 
+        internal static Bitmap MainIcon { get { return GetImage("MainIcon"); } }
+
         internal static Bitmap Print { get { return GetImage("Print"); } }
 
         private static Bitmap GetImage(string strName)

@@ -1,3 +1,4 @@
+using System.Drawing;
 using System.IO;
 
 namespace Galaxy.Client.Dalbero.Properties
@@ -8,6 +9,20 @@ namespace Galaxy.Client.Dalbero.Properties
     /// </summary>
     internal class Resources
     {
+        /// <summary>The add-in's image (MainAddin.Image), a blank placeholder PNG under Resources/.</summary>
+        internal static Bitmap MainIcon
+        {
+            get
+            {
+                // GDI+ needs the stream for the bitmap's whole life, so a copy is returned.
+                using (Stream s = typeof(Resources).Assembly.GetManifestResourceStream("Galaxy.Client.Dalbero.Resources.MainIcon.png"))
+                using (Bitmap b = new Bitmap(s))
+                {
+                    return new Bitmap(b);
+                }
+            }
+        }
+
         internal static byte[] ExpSales { get { return GetFile("ExpSales"); } }
 
         internal static byte[] ExpFormalInvoice { get { return GetFile("ExpFormalInvoice"); } }

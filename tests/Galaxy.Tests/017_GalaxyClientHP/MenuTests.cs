@@ -1,0 +1,20 @@
+using Galaxy.Tests.ClientUserManagement;
+using Galaxy.Tests.Start;
+using Xunit;
+
+namespace Galaxy.Tests.ClientHP
+{
+    /// <summary>The add-in's menu opens 017's book, invoice, customs bill, origin certificate and report screens in the main window, as the administrator.</summary>
+    [Collection("011 environment")]
+    public class MenuTests : IClassFixture<AdministrationEnvironment>
+    {
+        [Fact]
+        public void EveryItemOfTheAddinsMenuOpensItsScreen()
+        {
+            using (MenuHost host = new MenuHost())
+            {
+                Assert.Equal(6, host.OpenEveryItem(new Galaxy.Client.HP.MainAddin()).Count);
+            }
+        }
+    }
+}

@@ -1,0 +1,20 @@
+using Galaxy.Tests.ClientUserManagement;
+using Galaxy.Tests.Start;
+using Xunit;
+
+namespace Galaxy.Tests.ClientBrarevel
+{
+    /// <summary>The add-in's menu opens 019's inventory queries, stock-take wizard and out-bill summary in the main window, as the administrator.</summary>
+    [Collection("011 environment")]
+    public class MenuTests : IClassFixture<AdministrationEnvironment>
+    {
+        [Fact]
+        public void EveryItemOfTheAddinsMenuOpensItsScreen()
+        {
+            using (MenuHost host = new MenuHost())
+            {
+                Assert.Equal(4, host.OpenEveryItem(new Galaxy.Client.Brarevel.MainAddin()).Count);
+            }
+        }
+    }
+}

@@ -1,0 +1,20 @@
+using Galaxy.Tests.ClientUserManagement;
+using Galaxy.Tests.Start;
+using Xunit;
+
+namespace Galaxy.Tests.ClientMessage
+{
+    /// <summary>The add-in's menu opens 020's new-mail screen in the main window, as the administrator.</summary>
+    [Collection("011 environment")]
+    public class MenuTests : IClassFixture<AdministrationEnvironment>
+    {
+        [Fact]
+        public void EveryItemOfTheAddinsMenuOpensItsScreen()
+        {
+            using (MenuHost host = new MenuHost())
+            {
+                Assert.Equal(1, host.OpenEveryItem(new Galaxy.Client.Message.MainAddin()).Count);
+            }
+        }
+    }
+}

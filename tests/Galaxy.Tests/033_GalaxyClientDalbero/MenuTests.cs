@@ -1,0 +1,20 @@
+using Galaxy.Tests.ClientUserManagement;
+using Galaxy.Tests.Start;
+using Xunit;
+
+namespace Galaxy.Tests.ClientDalbero
+{
+    /// <summary>The add-in's menu opens 033's base, bill, FX and ledger screens in the main window, as the administrator.</summary>
+    [Collection("011 environment")]
+    public class MenuTests : IClassFixture<AdministrationEnvironment>
+    {
+        [Fact]
+        public void EveryItemOfTheAddinsMenuOpensItsScreen()
+        {
+            using (MenuHost host = new MenuHost())
+            {
+                Assert.Equal(10, host.OpenEveryItem(new Galaxy.Client.Dalbero.MainAddin()).Count);
+            }
+        }
+    }
+}

@@ -1,0 +1,20 @@
+using Galaxy.Tests.ClientUserManagement;
+using Galaxy.Tests.Start;
+using Xunit;
+
+namespace Galaxy.Tests.ClientHelix
+{
+    /// <summary>The add-in's menu opens 035's shipment and CIQ screens in the main window, as the administrator.</summary>
+    [Collection("011 environment")]
+    public class MenuTests : IClassFixture<AdministrationEnvironment>
+    {
+        [Fact]
+        public void EveryItemOfTheAddinsMenuOpensItsScreen()
+        {
+            using (MenuHost host = new MenuHost())
+            {
+                Assert.Equal(3, host.OpenEveryItem(new Galaxy.Client.Helix.MainAddin()).Count);
+            }
+        }
+    }
+}
