@@ -28,6 +28,7 @@ namespace Galaxy.Stubs.SqlServer
             db.CreateFunction<object, string, object>("TSQL_XML_NODES", XmlNodes);
             db.CreateFunction<object, string, object>("TSQL_XML_NODE_VALUE", XmlNodeValue);
             db.CreateFunction<object, object, object>("f_GetUserOpCompanyString", (u, c) => UserOpCompanyString(db, u, c));
+            db.CreateFunction<object, object, object>("f_wms_GetNotExistsSKU", (c, x) => NotExistsSKU(db, c, x));
         }
 
         /// <summary>
@@ -45,6 +46,26 @@ namespace Galaxy.Stubs.SqlServer
             cmd.Parameters.AddWithValue("$c", Null(category) ? DBNull.Value : category);
             object v = cmd.ExecuteScalar();
             return Null(v) ? "" : Values.ToText(v);
+        }
+
+        /// <summary>
+        /// dbo.f_wms_GetNotExistsSKU(customerid, '&lt;root&gt;&lt;Product&gt;&lt;SKU&gt;…'), the Pisces catalog's function behind 019's
+        /// import of document lines: the SKUs of the list that the customer's product file (wmsProduct) lacks, one a line; "" when all are there.
+        /// </summary>
+        static object NotExistsSKU(SqliteConnection db, object customer, object xml)
+        {
+            var missing = new System.Collections.Generic.List<string>();
+            if (Null(xml)) return "";
+            using var cmd = db.CreateCommand();
+            cmd.CommandText = "SELECT COUNT(*) FROM wmsProduct WHERE pd_CustomerID = $c AND pd_SKU = $s";
+            foreach (XPathNavigator sku in System.Xml.Linq.XDocument.Parse(Values.ToText(xml)).CreateNavigator().Select("/root/Product/SKU"))
+            {
+                cmd.Parameters.Clear();
+                cmd.Parameters.AddWithValue("$c", Null(customer) ? DBNull.Value : customer);
+                cmd.Parameters.AddWithValue("$s", sku.Value);
+                if (Values.ToLong(cmd.ExecuteScalar()) == 0 && !missing.Contains(sku.Value)) missing.Add(sku.Value);
+            }
+            return string.Join("\r\n", missing);
         }
 
         static bool Null(object v) => v == null || v is DBNull;
