@@ -567,6 +567,8 @@ namespace Infragistics.Win.UltraWinGrid
                 for (int i = 0; i < list.Count; i++)
                 {
                     var item = list[i];
+                    // The add-new row that the view holds while the template row is edited is no row of the grid yet.
+                    if (item is DataRowView pending && pending.IsNew) continue;
                     object key = item is DataRowView drv ? drv.Row : item;
                     if (key == null || cache.ContainsKey(key)) key = new object();
                     if (!_cache.TryGetValue(key, out var row)) { row = new UltraGridRow(_grid, this); created.Add(row); }
