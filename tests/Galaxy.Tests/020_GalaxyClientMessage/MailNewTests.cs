@@ -43,6 +43,22 @@ namespace Galaxy.Tests.ClientMessage
         }
 
         [Fact]
+        public void AMailTakesAnAttachmentThatComesBackUnchanged()
+        {
+            string subject = "T" + Guid.NewGuid().ToString("N");
+            frmMailNew form = NewMail(subject, "a@example.com");
+            byte[] content;
+            string path = Galaxy.Tests.ServerFileManagement.FileTransferTests.NewFile(3000, out content);
+            Galaxy.Tests.ServerFileManagement.FileTransferTests.ChoosingFile(path, () => Call(form, "btnUploadFile_Click", null, EventArgs.Empty));
+            Answering(DialogResult.OK, () => Call(form, "btnSend_Click", null, EventArgs.Empty));
+
+            string attachment = DBMessage.DB.SqlForString("SELECT sm_Attachment FROM SendMessageList WHERE sm_Subject = '" + subject + "'");
+            string copy = path + ".copy";
+            Assert.True(Galaxy.Client.Environment.FileManagement.DownloadFile(copy, attachment, false));
+            Assert.Equal(content, System.IO.File.ReadAllBytes(copy));
+        }
+
+        [Fact]
         public void AMailWithoutReceiversIsNotQueued()
         {
             string subject = "T" + Guid.NewGuid().ToString("N");

@@ -25,7 +25,7 @@ namespace Galaxy.Tests.ServerFileManagement
     [Collection("011 environment")]
     public class FileTransferTests : IClassFixture<AdministrationEnvironment>
     {
-        private static string NewFile(int iLength, out byte[] content)
+        internal static string NewFile(int iLength, out byte[] content)
         {
             content = new byte[iLength];
             new Random(iLength).NextBytes(content);
@@ -83,7 +83,7 @@ namespace Galaxy.Tests.ServerFileManagement
         }
 
         /// <summary>Runs the action while a timer picks the file in the open-file dialog it shows.</summary>
-        private static void ChoosingFile(string strPath, Action action)
+        internal static void ChoosingFile(string strPath, Action action)
         {
             bool isChosen = false;
             using (Timer timer = new Timer { Interval = 100 })
