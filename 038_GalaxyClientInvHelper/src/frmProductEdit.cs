@@ -114,8 +114,8 @@ namespace Galaxy.Client.InvHelper
             {
                 // Each check throws on empty input, so nothing is written until both fields are
                 // filled in.
-                ultTextEditorHelper.GXCheckEmptyInput(infoProName, "客户名称不能为空");
-                ultTextEditorHelper.GXCheckEmptyInput(infoProFLBM, "税收分类编码不能为空");
+                ultTextEditorHelper.GXCheckEmptyInput(infoProName, "客户名称不能为空", false);
+                ultTextEditorHelper.GXCheckEmptyInput(infoProFLBM, "税收分类编码不能为空", false);
 
                 // The same XML shape is sent to both the insert and the update procedure. Element
                 // names must match what those procedures read.

@@ -88,6 +88,31 @@ namespace Galaxy.Tests.ClientInvHelper
         }
 
         [Fact]
+        public void ProductsEnteredInTheEditorAreSavedAndEditedButAnEmptyNameIsRefused()
+        {
+            string name = NewName();
+            frmProduct list = new frmProduct();
+            frmProductEdit edit = new frmProductEdit();
+            Field<UltraTextEditor>(edit, "infoProFLBM").Value = "1060301020000000000";
+            // an empty name stops the save and shows the field's message
+            Answering(DialogResult.OK, () => Call(edit, "SaveData"));
+            Assert.NotEqual(DialogResult.OK, edit.DialogResult);
+
+            Field<UltraTextEditor>(edit, "infoProName").Value = name;
+            Answering(DialogResult.OK, () => Call(edit, "SaveData"));
+            Assert.Equal(DialogResult.OK, edit.DialogResult);
+            DataRow row = Query(list, "Products").Single(r => (string)r["商品名称"] == name);
+            Assert.Equal("1060301020000000000", row["税收分类编码"]);
+
+            edit = new frmProductEdit();
+            typeof(frmProductEdit).GetField("ProductID", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(edit, row["商品ID"].ToString());
+            Assert.True((bool)Call(edit, "LoadData"));
+            Field<UltraTextEditor>(edit, "infoRemark").Value = "改过";
+            Answering(DialogResult.OK, () => Call(edit, "SaveData"));
+            Assert.Equal("改过", Query(list, "Products").Single(r => (string)r["商品名称"] == name)["备注"]);
+        }
+
+        [Fact]
         public void CustomersImportedFromTheTaxTxtFileAreListedEditedAndDeleted()
         {
             string kept = NewName(), deleted = NewName();
