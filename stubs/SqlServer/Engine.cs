@@ -1,6 +1,7 @@
 // A stand-in for SQL Server: runs T-SQL batches and stored procedures statement by statement on a SQLite database.
 // Supported: SELECT/INSERT/UPDATE/DELETE/CREATE/DROP (translated to SQLite), DECLARE, SET, SELECT @v = ..., IF/ELSE, WHILE,
-// BEGIN...END, RETURN, EXEC, and CREATE/ALTER/DROP PROCEDURE (kept as T-SQL text in the table sqlserver_procedures).
+// BEGIN...END, RETURN, EXEC, CREATE/ALTER/DROP PROCEDURE (kept as T-SQL text in the table sqlserver_procedures) and CREATE FUNCTION
+// of scalar functions (kept in sqlserver_functions, registered on each connection as SQLite functions).
 // CREATE SCHEMA names a schema (kept in the table sqlserver_schemas); schema.object is the SQLite object schema_object.
 // A view that reads another catalog (catalog.dbo.object, an attached database), or a view that reads such a view, is a
 // temporary view (SQLite keeps a database's views to its own objects), kept in sqlserver_views and made on every connection.
@@ -25,6 +26,7 @@ namespace Galaxy.Stubs.SqlServer
         public readonly Dictionary<string, string> Types = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
         public bool InProc, NoCount;
         public int ReturnStatus;
+        public object ReturnValue;
 
         public void Declare(string name, string type, object value)
         {
@@ -329,6 +331,7 @@ namespace Galaxy.Stubs.SqlServer
         bool DefineProcedure(string sql)
         {
             var t = TSql.Tokenize(sql);
+            if (t.Count > 2 && t[1].Is("FUNCTION") && (t[0].Is("CREATE") || t[0].Is("ALTER"))) return DefineFunction(sql);
             if (t.Count < 3 || !(t[1].Is("PROC") || t[1].Is("PROCEDURE"))) return false;
             var cmd = _db.CreateCommand();
             if (t[0].Is("CREATE") || t[0].Is("ALTER"))
@@ -348,10 +351,58 @@ namespace Galaxy.Stubs.SqlServer
             return true;
         }
 
+        /// <summary>
+        /// CREATE FUNCTION of a scalar function (name (params) RETURNS type AS BEGIN ... RETURN expr END): stored as T-SQL text
+        /// in sqlserver_functions and registered on the connection as a SQLite function of its name (schema.name as
+        /// schema_name, as the statements name it).
+        /// </summary>
+        bool DefineFunction(string sql)
+        {
+            string name = ParseProcedure(sql).Name;
+            var cmd = _db.CreateCommand();
+            cmd.CommandText = "INSERT OR REPLACE INTO sqlserver_functions (name, source) VALUES (@name, @source)";
+            cmd.Parameters.AddWithValue("@name", name);
+            cmd.Parameters.AddWithValue("@source", sql);
+            cmd.ExecuteNonQuery();
+            RegisterFunction(_db, _catalogs, sql);
+            return true;
+        }
+
+        /// <summary>Registers the catalog's scalar functions on a connection.</summary>
+        public static void RegisterFunctions(SqliteConnection db, Func<string, string> catalogs)
+        {
+            var sources = new List<string>();
+            var cmd = db.CreateCommand();
+            cmd.CommandText = "SELECT source FROM sqlserver_functions";
+            using (var reader = cmd.ExecuteReader()) while (reader.Read()) sources.Add(reader.GetString(0));
+            foreach (var source in sources) RegisterFunction(db, catalogs, source);
+        }
+
+        static void RegisterFunction(SqliteConnection db, Func<string, string> catalogs, string source)
+        {
+            var proc = ParseProcedure(source);
+            var t = TSql.Tokenize(source);
+            int returns = t.FindIndex(x => x.Is("RETURNS")), asAt = returns < 0 ? -1 : t.FindIndex(returns, x => x.Is("AS"));
+            string type = returns < 0 || asAt < 0 ? null : TSql.Join(t.GetRange(returns + 1, asAt - returns - 1));
+            db.CreateFunction<object>(proc.Name.Replace('.', '_'), args =>
+            {
+                var f = new Frame { InProc = true };
+                var engine = new Engine(db, catalogs);
+                for (int k = 0; k < proc.Params.Count; k++)
+                {
+                    var p = proc.Params[k];
+                    f.Declare(p.Name, p.Type, k < args.Length ? args[k] : p.Default != null ? engine.Eval(p.Default, f) : null);
+                }
+                engine.RunList(proc.Body, f);
+                return ToDeclared(f.ReturnValue, type);
+            }, isDeterministic: false);
+        }
+
         public static void EnsureCatalogTables(SqliteConnection db)
         {
             var cmd = db.CreateCommand();
             cmd.CommandText = "CREATE TABLE IF NOT EXISTS sqlserver_procedures (name TEXT PRIMARY KEY COLLATE NOCASE, source TEXT);"
+                + " CREATE TABLE IF NOT EXISTS sqlserver_functions (name TEXT PRIMARY KEY COLLATE NOCASE, source TEXT);"
                 + " CREATE TABLE IF NOT EXISTS sqlserver_schemas (name TEXT PRIMARY KEY COLLATE NOCASE);"
                 + " CREATE TABLE IF NOT EXISTS sqlserver_links (name TEXT PRIMARY KEY COLLATE NOCASE, catalog TEXT);"
                 + " CREATE TABLE IF NOT EXISTS sqlserver_views (seq INTEGER PRIMARY KEY, name TEXT COLLATE NOCASE, sql TEXT)";
@@ -502,7 +553,8 @@ namespace Galaxy.Stubs.SqlServer
                     break;
                 case SelectAssignStmt sa: SelectAssign(sa, f); break;
                 case ReturnStmt r:
-                    f.ReturnStatus = r.Expr == null ? 0 : (int)Values.ToLong(Eval(r.Expr, f) ?? 0L);
+                    f.ReturnValue = r.Expr == null ? null : Eval(r.Expr, f);
+                    f.ReturnStatus = f.ReturnValue is long || f.ReturnValue is double ? (int)Values.ToLong(f.ReturnValue) : 0;
                     throw new ReturnSignal();
                 case ExecStmt e: Exec(e, f); break;
                 case RaiseStmt re: throw new SqlError(50000, Values.ToText(Eval(re.Message, f)));

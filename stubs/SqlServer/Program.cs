@@ -130,6 +130,7 @@ namespace Galaxy.Stubs.SqlServer
             db.Open();
             Functions.Register(db);
             Engine.EnsureCatalogTables(db);
+            Engine.RegisterFunctions(db, name => Link(db, catalog, name));
             var links = new System.Collections.Generic.List<(string Name, string Catalog)>();
             var views = new System.Collections.Generic.List<string>();
             using (var cmd = db.CreateCommand())
