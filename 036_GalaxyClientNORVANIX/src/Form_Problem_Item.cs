@@ -18,6 +18,7 @@ namespace Galaxy.Client.NORVANIX
         public Form_Problem_Item()
         {
             this.InitializeComponent();
+            _strConditionKey = "Galaxy.Client.NORVANIX.Form_Problem_Item";
             base.InitForm(true);
             base._formFX.MenuNewButton.Visible = false;
             base._formFX.MenuEditButton.Visible = false;

@@ -24,9 +24,24 @@ namespace Galaxy.Client.NORVANIX
         {
             public Art_historyDataTable() : base("Art_history")
             {
+                Columns.Add("g_name", typeof(string));
+                Columns.Add("g_modal", typeof(string));
+                Columns.Add("hs", typeof(string));
+                Columns.Add("Unit", typeof(string));
+                Columns.Add("essential", typeof(string));
             }
 
             public int Count { get { return Rows.Count; } }
+
+            public DataColumn g_nameColumn { get { return Columns["g_name"]; } }
+
+            public DataColumn g_modalColumn { get { return Columns["g_modal"]; } }
+
+            public DataColumn hsColumn { get { return Columns["hs"]; } }
+
+            public DataColumn UnitColumn { get { return Columns["Unit"]; } }
+
+            public DataColumn essentialColumn { get { return Columns["essential"]; } }
 
             public Art_historyRow this[int index] { get { return (Art_historyRow)Rows[index]; } }
 
@@ -50,6 +65,36 @@ namespace Galaxy.Client.NORVANIX
         public partial class Art_historyRow : DataRow
         {
             internal Art_historyRow(DataRowBuilder rb) : base(rb) { }
+
+            public string g_name { get { return (string)this["g_name"]; } set { this["g_name"] = value; } }
+
+            public bool Isg_nameNull() { return IsNull("g_name"); }
+
+            public void Setg_nameNull() { this["g_name"] = DBNull.Value; }
+
+            public string g_modal { get { return (string)this["g_modal"]; } set { this["g_modal"] = value; } }
+
+            public bool Isg_modalNull() { return IsNull("g_modal"); }
+
+            public void Setg_modalNull() { this["g_modal"] = DBNull.Value; }
+
+            public string hs { get { return (string)this["hs"]; } set { this["hs"] = value; } }
+
+            public bool IshsNull() { return IsNull("hs"); }
+
+            public void SethsNull() { this["hs"] = DBNull.Value; }
+
+            public string Unit { get { return (string)this["Unit"]; } set { this["Unit"] = value; } }
+
+            public bool IsUnitNull() { return IsNull("Unit"); }
+
+            public void SetUnitNull() { this["Unit"] = DBNull.Value; }
+
+            public string essential { get { return (string)this["essential"]; } set { this["essential"] = value; } }
+
+            public bool IsessentialNull() { return IsNull("essential"); }
+
+            public void SetessentialNull() { this["essential"] = DBNull.Value; }
 
         }
 

@@ -296,9 +296,15 @@ namespace Galaxy.Client.NORVANIX
         {
             public TotalDataTable() : base("Total")
             {
+                Columns.Add("发票ID", typeof(string));
+                Columns.Add("S", typeof(int));
             }
 
             public int Count { get { return Rows.Count; } }
+
+            public DataColumn 发票IDColumn { get { return Columns["发票ID"]; } }
+
+            public DataColumn SColumn { get { return Columns["S"]; } }
 
             public TotalRow this[int index] { get { return (TotalRow)Rows[index]; } }
 
@@ -322,6 +328,18 @@ namespace Galaxy.Client.NORVANIX
         public partial class TotalRow : DataRow
         {
             internal TotalRow(DataRowBuilder rb) : base(rb) { }
+
+            public string 发票ID { get { return (string)this["发票ID"]; } set { this["发票ID"] = value; } }
+
+            public bool Is发票IDNull() { return IsNull("发票ID"); }
+
+            public void Set发票IDNull() { this["发票ID"] = DBNull.Value; }
+
+            public int S { get { return (int)this["S"]; } set { this["S"] = value; } }
+
+            public bool IsSNull() { return IsNull("S"); }
+
+            public void SetSNull() { this["S"] = DBNull.Value; }
 
         }
 

@@ -24,9 +24,18 @@ namespace Galaxy.Client.NORVANIX
         {
             public DataTable1DataTable() : base("DataTable1")
             {
+                Columns.Add("发票ID", typeof(string));
+                Columns.Add("报关条码", typeof(string));
+                Columns.Add("条码扫入日期", typeof(string));
             }
 
             public int Count { get { return Rows.Count; } }
+
+            public DataColumn 发票IDColumn { get { return Columns["发票ID"]; } }
+
+            public DataColumn 报关条码Column { get { return Columns["报关条码"]; } }
+
+            public DataColumn 条码扫入日期Column { get { return Columns["条码扫入日期"]; } }
 
             public DataTable1Row this[int index] { get { return (DataTable1Row)Rows[index]; } }
 
@@ -50,6 +59,24 @@ namespace Galaxy.Client.NORVANIX
         public partial class DataTable1Row : DataRow
         {
             internal DataTable1Row(DataRowBuilder rb) : base(rb) { }
+
+            public string 发票ID { get { return (string)this["发票ID"]; } set { this["发票ID"] = value; } }
+
+            public bool Is发票IDNull() { return IsNull("发票ID"); }
+
+            public void Set发票IDNull() { this["发票ID"] = DBNull.Value; }
+
+            public string 报关条码 { get { return (string)this["报关条码"]; } set { this["报关条码"] = value; } }
+
+            public bool Is报关条码Null() { return IsNull("报关条码"); }
+
+            public void Set报关条码Null() { this["报关条码"] = DBNull.Value; }
+
+            public string 条码扫入日期 { get { return (string)this["条码扫入日期"]; } set { this["条码扫入日期"] = value; } }
+
+            public bool Is条码扫入日期Null() { return IsNull("条码扫入日期"); }
+
+            public void Set条码扫入日期Null() { this["条码扫入日期"] = DBNull.Value; }
 
         }
 

@@ -1,6 +1,7 @@
 // A stand-in for the missing server module Galaxy.Server.NORVANIX: ClassDB, the SQL and procedure requests of 036's
 // ClsNORVANIX and AK helpers.
 using System.Data;
+using System.IO;
 using System.Data.SqlClient;
 using Galaxy.Base.Common;
 using Galaxy.Server.Environment;
@@ -9,14 +10,19 @@ namespace Galaxy.Server.NORVANIX
 {
     public class ClassDB
     {
-        /// <summary>The rows of the client's SELECT (the request data itself) as a DataSet.</summary>
+        /// <summary>
+        /// The rows of the client's SELECT (the request data itself) as a DataSet, with its schema: the client reads the
+        /// rows into a table of their own, and a column whose values are all NULL keeps its place.
+        /// </summary>
         public string ExecuteSql(string strRequestKey, string strRequestData)
         {
             return NORVANIXHelper.Run(strRequestKey, strRequestData, false, delegate (NORVANIXHelper dh, ValueHelper vh)
             {
                 dh.NewDataSet();
                 dh.QueryData("Table", strRequestData);
-                return dh.ToResponseDataset();
+                StringWriter sw = new StringWriter();
+                dh.theDataSet.WriteXml(sw, XmlWriteMode.WriteSchema);
+                return RequestHelper.ToResponseData(sw.ToString());
             });
         }
 

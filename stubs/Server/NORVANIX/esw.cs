@@ -1,8 +1,9 @@
 // A stand-in for the missing server module Galaxy.Server.NORVANIX: esw, the ESW (electronic bonded-warehouse)
 // documents of 036.
 using System;
-using System.Data;
-using System.IO;
+using System.Collections.Generic;
+using System.Linq;
+using System.Xml;
 using Galaxy.Base.Common;
 using Galaxy.Server.Environment;
 
@@ -56,55 +57,77 @@ namespace Galaxy.Server.NORVANIX
         /// </summary>
         private static int Import(NORVANIXHelper dh, string strXml, int iCategory, string strSupTable)
         {
-            DataSet ds = new DataSet();
-            ds.ReadXml(new StringReader(strXml.Substring(strXml.IndexOf("?>") + 2)), XmlReadMode.InferSchema);
-            if (!ds.Tables.Contains(strSupTable) || ds.Tables[strSupTable].Rows.Count != 1)
+            XmlDocument doc = NORVANIXHelper.LoadXml(strXml);
+            List<Dictionary<string, string>> sups = Rows(doc, strSupTable);
+            List<Dictionary<string, string>> bills = Rows(doc, "bill");
+            if (sups.Count != 1)
             {
                 throw new Exception("单证必须有且只有一个供应商！");
             }
-            if (!ds.Tables.Contains("bill") || ds.Tables["bill"].Rows.Count == 0)
+            if (bills.Count == 0)
             {
                 throw new Exception("单证没有报关单！");
             }
-            DataRow sup = ds.Tables[strSupTable].Rows[0];
             dh.Execute("insert into t_ESW (categoryValue, supplier, adduser, addtime) values (@C, @S, @U, GETDATE())",
-                "@C", iCategory, "@S", sup["sup"].ToString(), "@U", dh.theRequestUser.UserId);
+                "@C", iCategory, "@S", V(sups[0], "sup"), "@U", dh.theRequestUser.UserId);
             int eswID = Convert.ToInt32(dh.Scalar("select SCOPE_IDENTITY()"));
-            foreach (DataRow bill in ds.Tables["bill"].Rows)
+            List<Dictionary<string, string>> dts = Rows(doc, "bill_dt");
+            List<Dictionary<string, string>> froms = Rows(doc, "bill_dt_from");
+            foreach (Dictionary<string, string> bill in bills)
             {
                 dh.Execute("insert into t_ESW_BarBill (eswID, TradeCategory, cur, rate, shipmentORctn) values (@E, @T, @C, @R, @S)",
-                    "@E", eswID, "@T", bill["TradeCategory"].ToString(), "@C", bill["cur"].ToString(), "@R", Num(bill, "rate"),
-                    "@S", bill.Table.Columns.Contains("shipmentORctn") ? bill["shipmentORctn"].ToString() : string.Empty);
+                    "@E", eswID, "@T", V(bill, "TradeCategory"), "@C", V(bill, "cur"), "@R", Num(bill, "rate"), "@S", V(bill, "shipmentORctn"));
                 int barID = Convert.ToInt32(dh.Scalar("select SCOPE_IDENTITY()"));
-                if (!ds.Tables.Contains("bill_dt")) continue;
-                foreach (DataRow dt in ds.Tables["bill_dt"].Select("billID = '" + bill["ID"] + "'"))
+                foreach (Dictionary<string, string> dt in dts.Where(r => V(r, "billID") == V(bill, "ID")))
                 {
                     decimal qty = Num(dt, "qty");
-                    decimal amount = dt.Table.Columns.Contains("amount") ? Num(dt, "amount") : Num(dt, "price") * qty;
+                    decimal amount = dt.ContainsKey("amount") ? Num(dt, "amount") : Num(dt, "price") * qty;
                     dh.Execute("insert into t_ESW_BarBill_Detail (eswBarID, ArticleNo, supplier, g_name, g_modal, essential, hs, Unit, Qty, c_Qty, NW, GW, Vol, amount, Price)"
                         + " values (@B, @A, @S, @N, @M, @E, @H, @U, @Q, @CQ, @NW, @GW, @V, @AM, @P)",
-                        "@B", barID, "@A", dt["art"].ToString(), "@S", dt["sup"].ToString(), "@N", dt["g_name"].ToString(), "@M", dt["g_modal"].ToString(),
-                        "@E", dt["essential"].ToString(), "@H", dt["hs"].ToString(), "@U", dt["Unit"].ToString(), "@Q", qty, "@CQ", Num(dt, "c_qty"),
+                        "@B", barID, "@A", V(dt, "art"), "@S", V(dt, "sup"), "@N", V(dt, "g_name"), "@M", V(dt, "g_modal"),
+                        "@E", V(dt, "essential"), "@H", V(dt, "hs"), "@U", V(dt, "Unit"), "@Q", qty, "@CQ", Num(dt, "c_qty"),
                         "@NW", Num(dt, "NW"), "@GW", Num(dt, "GW"), "@V", Num(dt, "Vol"), "@AM", amount, "@P", qty == 0 ? 0 : Math.Round(amount / qty, 4));
                     int dtID = Convert.ToInt32(dh.Scalar("select SCOPE_IDENTITY()"));
-                    if (!ds.Tables.Contains("bill_dt_from")) continue;
-                    foreach (DataRow from in ds.Tables["bill_dt_from"].Select("bill_dt_id = '" + dt["bill_dt_id"] + "'"))
+                    foreach (Dictionary<string, string> from in froms.Where(r => V(r, "bill_dt_id") == V(dt, "bill_dt_id")))
                     {
                         dh.Execute("insert into t_ESW_BarBill_Detail_From (eswBarDtID, supplier, ArticleNo, Qty, c_Qty, CSMID, shipmentORctn, in_dt_from_id)"
                             + " values (@D, @S, @A, @Q, @CQ, @CSM, @SC, @IN)",
-                            "@D", dtID, "@S", from["sup"].ToString(), "@A", from["art"].ToString(), "@Q", Num(from, "qty"), "@CQ", Num(from, "c_qty"),
-                            "@CSM", from["csm"].ToString(), "@SC", from["shipmentORctn"].ToString(),
-                            "@IN", from.Table.Columns.Contains("in_dt_from_id") ? (object)Convert.ToInt32(Num(from, "in_dt_from_id")) : DBNull.Value);
+                            "@D", dtID, "@S", V(from, "sup"), "@A", V(from, "art"), "@Q", Num(from, "qty"), "@CQ", Num(from, "c_qty"),
+                            "@CSM", V(from, "csm"), "@SC", V(from, "shipmentORctn"),
+                            "@IN", from.ContainsKey("in_dt_from_id") ? (object)Convert.ToInt32(Num(from, "in_dt_from_id")) : DBNull.Value);
                     }
                 }
             }
             return eswID;
         }
 
-        private static decimal Num(DataRow r, string strColumn)
+        /// <summary>The rows of table strTable of the DataSet XML (the root's child elements of that name), each as its fields.</summary>
+        private static List<Dictionary<string, string>> Rows(XmlDocument doc, string strTable)
+        {
+            List<Dictionary<string, string>> rows = new List<Dictionary<string, string>>();
+            foreach (XmlNode n in doc.DocumentElement.ChildNodes)
+            {
+                if (n.NodeType != XmlNodeType.Element || n.LocalName != strTable) continue;
+                Dictionary<string, string> d = new Dictionary<string, string>();
+                foreach (XmlNode f in n.ChildNodes)
+                {
+                    if (f.NodeType == XmlNodeType.Element) d[f.LocalName] = f.InnerText;
+                }
+                rows.Add(d);
+            }
+            return rows;
+        }
+
+        private static string V(Dictionary<string, string> r, string strField)
+        {
+            string s;
+            return r.TryGetValue(strField, out s) ? s : string.Empty;
+        }
+
+        private static decimal Num(Dictionary<string, string> r, string strField)
         {
             decimal d;
-            return r.Table.Columns.Contains(strColumn) && decimal.TryParse(r[strColumn].ToString(), System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out d) ? d : 0m;
+            return decimal.TryParse(V(r, strField), System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out d) ? d : 0m;
         }
     }
 }
