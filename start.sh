@@ -3,13 +3,18 @@
 # (under the user's display, or under Xvfb when there is none); the stand-in stops when the client exits.
 set -u
 cd "$(dirname "$0")"
-[ -f bin/Client/Galaxy.Client.exe ] && [ -f bin/SqlServer/SqlServer.dll ] && [ -f bin/EdiPartner/EdiPartner.dll ] || bash test.sh --build-only || exit 1
+[ -f bin/Client/Galaxy.Client.exe ] && [ -f bin/SqlServer/SqlServer.dll ] && [ -f bin/EdiPartner/EdiPartner.dll ] && [ -f bin/NCXChange/NCXChange.dll ] && [ -f bin/InspectionService/InspectionService.dll ] || bash test.sh --build-only || exit 1
 port=$(sed -n 's/.*127\.0\.0\.1,\([0-9]*\).*/\1/p' bin/Server/Config.gxd | head -1)
 dotnet bin/SqlServer/SqlServer.dll "${port:-14330}" db bin/SqlServerData &
 server=$!
 # The EDI partners' service stand-in that the server module Galaxy.Server.Brarevel posts to (bin/Server/Config.gxd).
 dotnet bin/EdiPartner/EdiPartner.dll 14341 bin/EdiPartnerData &
 partner=$!
-trap 'kill $server $partner 2>/dev/null' EXIT
+# The outside services the client reaches at the addresses of its Data/Config.gxd: the NC voucher servlet and the inspection service.
+dotnet bin/NCXChange/NCXChange.dll 14342 bin/NCXChangeData &
+nc=$!
+dotnet bin/InspectionService/InspectionService.dll 14343 &
+inspection=$!
+trap 'kill $server $partner $nc $inspection 2>/dev/null' EXIT
 export MONO_IOMAP=all
 if [ -n "${DISPLAY:-}" ]; then mono bin/Client/Galaxy.Client.exe; else xvfb-run -a -s "-screen 0 1280x800x24" mono bin/Client/Galaxy.Client.exe; fi

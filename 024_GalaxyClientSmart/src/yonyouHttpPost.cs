@@ -14,9 +14,12 @@ namespace Galaxy.Client.Smart
     public class yonyouHttpPost
     {
         /// <summary>
-        /// 期用凭证待处理URL
+        /// 期用凭证待处理URL：客户端设置 yonyou.nc.url（{0} 为接收方），默认为本机的 NC 服务
         /// </summary>
-        public const string _PostUrl = "http://203.0.113.84:80/service/XChangeServlet?account=04&receiver={0}";
+        public static string _PostUrl
+        {
+            get { return Galaxy.Client.Environment.EnvironmentManagement.RuntimeValue.GetValue("yonyou.nc.url", "http://127.0.0.1:14342/service/XChangeServlet?account=04&receiver={0}"); }
+        }
 
         /// <summary>
         /// 发送凭证

@@ -16,7 +16,7 @@ namespace Galaxy.Client.SoldaNix.Finance
     /// </summary>
     public class frmCYBZ : Galaxy.Client.Smart.FormBase.frmQuery
     {
-        private string _strUrl = "http://service.example/services/CommService?wsdl";
+        private string _strUrl = Galaxy.Client.Environment.EnvironmentManagement.RuntimeValue.GetValue("soldanix.commservice.url", "http://127.0.0.1:14343/services/CommService?wsdl");
         private string _strMethodName = "call";
         private string _strAct = "wgqcw";
         private string _strArg1 = "YOUR-SERVICE-KEY";
