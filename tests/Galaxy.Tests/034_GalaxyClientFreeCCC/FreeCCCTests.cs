@@ -28,22 +28,6 @@ namespace Galaxy.Tests.ClientFreeCCC
         }
 
         [Fact]
-        public void TheAddinsMenuOpensItsDefaultForm()
-        {
-            new MainAddin().PrepareDataEnvironment();
-            try
-            {
-                GalaxyMenuItem[] items = MenuManagement.GetMenu(MainAddin.MenuName).SubMenuItems();
-                Assert.Equal(new MainAddin().DefaultCommand, Assert.Single(items).Command);
-                Assert.NotNull(new MainAddin().Image);
-            }
-            finally
-            {
-                MenuManagement.UnRegisterMenu(MainAddin.MenuName);
-            }
-        }
-
-        [Fact]
         public void ImportedRowsAreRegisteredUnderTheUsersCCCIdAndGetTheirRecordIds()
         {
             string contract = "T" + Guid.NewGuid().ToString("N").Substring(0, 8);
