@@ -27,6 +27,12 @@ namespace Galaxy.Client
             Controls.Add(status);
 
             ToolStripMenuItem system = new ToolStripMenuItem(LanguageManagement.GetLanguageText("系统", "System"));
+            ToolStripMenuItem update = CreateItem(LanguageManagement.GetLanguageText("系统更新", "Update"), "cmd://Application/Update");
+            // An update that needs the program restarted (or that failed) sets the exit flag: the window closes and Main reads the flags.
+            update.Click += delegate { if (EnvironmentManagement.RuntimeValue.GetValue("isExitSystem", false)) ApplicationManagement.ExecuteCommand(this, "cmd://Application/CloseMainForm"); };
+            system.DropDownItems.Add(update);
+            system.DropDownItems.Add(CreateItem(LanguageManagement.GetLanguageText("清除缓存", "Clear cache"), "cmd://Application/ClearCache"));
+            system.DropDownItems.Add(new ToolStripSeparator());
             system.DropDownItems.Add(CreateItem(LanguageManagement.GetLanguageText("注销", "Logout"), "cmd://Application/Logout"));
             system.DropDownItems.Add(CreateItem(new LanguageManagement().GetText("Exit"), "cmd://Application/Exit"));
             menuBar.Items.Add(system);

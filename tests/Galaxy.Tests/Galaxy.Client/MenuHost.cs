@@ -25,8 +25,11 @@ namespace Galaxy.Tests.Start
         public void Dispose()
         {
             foreach (Form child in Main.MdiChildren) child.Dispose();
-            // Taken out of the main windows without closing it, which would log out and end the message loop.
+            // Taken out of the main windows without closing it, which would log out and end the message loop; its closing
+            // handlers go too, or disposing it would run them later, in another test's main window.
             typeof(FormManagement).GetMethod("RemoveMainForm", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { Main });
+            Main.Closing -= (System.ComponentModel.CancelEventHandler)Delegate.CreateDelegate(typeof(System.ComponentModel.CancelEventHandler), typeof(FormManagement).GetMethod("MainForm_Closing", BindingFlags.NonPublic | BindingFlags.Static));
+            Main.Closed -= (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), typeof(FormManagement).GetMethod("MainForm_Closed", BindingFlags.NonPublic | BindingFlags.Static));
             typeof(FormManagement).GetField("_frmActiveMainForm", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
             Main.Dispose();
         }

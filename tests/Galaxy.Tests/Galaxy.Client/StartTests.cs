@@ -53,6 +53,17 @@ namespace Galaxy.Tests.Start
                     Assert.Contains(LanguageManagement.GetLanguageText(MenuManagement.GetMenu(menu).Caption ?? menu), captions);
                 Assert.Same(main, FormManagement.ActiveMainForm);
 
+                // 系统: clearing the cache drops what was kept for a while; an update against the server's (empty) list
+                // leaves the program running.
+                ToolStripMenuItem system = (ToolStripMenuItem)main.menuBar.Items[0];
+                Assert.Equal(new[] { "系统更新", "清除缓存", "", "注销" }, system.DropDownItems.Cast<ToolStripItem>().Take(4).Select(i => i.Text));
+                EnvironmentManagement.RuntimeValue.SetValue("Galaxy.Tests.Cached", "x", 30);
+                system.DropDownItems[1].PerformClick();
+                Assert.Null(EnvironmentManagement.RuntimeValue.GetValue<string>("Galaxy.Tests.Cached"));
+                system.DropDownItems[0].PerformClick();
+                Assert.False(EnvironmentManagement.RuntimeValue.GetValue("isExitSystem", false));
+                Assert.False(main.IsDisposed);
+
                 ApplicationManagement.ExecuteCommand(main, "cmd://Application/Exit");
                 Assert.True(EnvironmentManagement.RuntimeValue.GetValue("isExitSystem", false));
                 Assert.True(main.IsDisposed);
