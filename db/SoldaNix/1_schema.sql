@@ -75,3 +75,11 @@ CREATE TABLE Totiming_Accessory (
     用量 nvarchar(20) NULL,
     单位 nvarchar(10) NULL
 )
+
+-- the VIN lookup's decoding: a VIN's first eight characters (maker and vehicle description) to the variants they make,
+-- read by the VIN service's stand-in (stubs/VinService) with the model year of the VIN's tenth character
+CREATE TABLE Totiming_VIN (
+    VinPrefix nvarchar(8) NOT NULL,
+    TID nvarchar(50) NOT NULL,
+    PRIMARY KEY (VinPrefix, TID)
+)

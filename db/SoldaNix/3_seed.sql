@@ -19,3 +19,7 @@ INSERT INTO Totiming_Maintenance (TID, 行驶里程, 更换间隔里程, 行驶�
 
 INSERT INTO Totiming_Accessory (TID, 辅料类型, 规格, 用量, 单位) VALUES ('T0001', N'机油', N'SAE 5W-40 VW 502 00', '4', N'升')
 INSERT INTO Totiming_Accessory (TID, 辅料类型, 规格, 用量, 单位) VALUES ('T0001', N'蓄电池', N'12V 60Ah', '1', N'个')
+
+-- the 朗逸 variants behind VINs LSVAA418…
+INSERT INTO Totiming_VIN (VinPrefix, TID) VALUES ('LSVAA418', 'T0001')
+INSERT INTO Totiming_VIN (VinPrefix, TID) VALUES ('LSVAA418', 'T0002')

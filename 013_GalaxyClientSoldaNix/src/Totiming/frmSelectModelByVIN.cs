@@ -27,7 +27,7 @@ namespace Galaxy.Client.SoldaNix.Totiming
 
         private DataTable _dtVINHistory;//VIN历史状态值
 
-        private string _strRequestUrl = "http://203.0.113.10/DataFunc?grantCode=YOUR_GRANT_CODE&vinCode={0}";//请求url
+        private string _strRequestUrl = Galaxy.Client.Environment.EnvironmentManagement.RuntimeValue.GetValue("soldanix.vin.url", "http://127.0.0.1:14344/DataFunc?grantCode=YOUR_GRANT_CODE&vinCode={0}");//请求url：客户端设置 soldanix.vin.url
         
         private string _strVINHistoryKey = "Galaxy.Client.SoldaNix.Totiming.frmSelectModelByVIN.VINHistory";//VIN历史记录保存键
 

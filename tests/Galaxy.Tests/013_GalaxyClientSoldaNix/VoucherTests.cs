@@ -19,10 +19,29 @@ namespace Galaxy.Tests.ClientSoldaNix
     public class VoucherTests : IClassFixture<AdministrationEnvironment>
     {
         [Fact]
+        public void AVinIsDecodedToTheVariantsOfItsModelYearAndAWrongOneIsRefused()
+        {
+            using (StandIn vin = new StandIn("VinService", "YOUR_GRANT_CODE", Galaxy.Server.Environment.ConfigManagement.GetConfig("galaxy.server.soldanix.connectstring", "")))
+            {
+                EnvironmentManagement.RuntimeValue.SetValue("soldanix.vin.url", "http://127.0.0.1:" + vin.Port + "/DataFunc?grantCode=YOUR_GRANT_CODE&vinCode={0}");
+                Galaxy.Client.SoldaNix.Totiming.frmSelectModelByVIN form = new Galaxy.Client.SoldaNix.Totiming.frmSelectModelByVIN();
+                Field<UltraComboEditor>(form, "ultVIN").Text = "LSVAA4181FN123456";
+                Answering(DialogResult.OK, () => Call(form, "QueryData", ""));
+                System.Data.DataTable variants = (System.Data.DataTable)Field<Infragistics.Win.UltraWinGrid.UltraGrid>(form, "ultGrid").DataSource;
+                Assert.Equal(new[] { "T0001", "T0002" }, variants.Rows.Cast<System.Data.DataRow>().Select(r => r["TID"].ToString()).ToArray());
+
+                // A changed character breaks the check digit: the service's -2, and the grid keeps what it showed.
+                Field<UltraComboEditor>(form, "ultVIN").Text = "LSVAA4181FN123457";
+                Answering(DialogResult.OK, () => Call(form, "QueryData", ""));
+                Assert.Same(variants, Field<Infragistics.Win.UltraWinGrid.UltraGrid>(form, "ultGrid").DataSource);
+            }
+        }
+
+        [Fact]
         public void TheDaysInspectionsBecomeABalancedVoucherThatTheNCServiceKeeps()
         {
-            using (StandIn inspection = new StandIn("InspectionService", false))
-            using (StandIn nc = new StandIn("NCXChange"))
+            using (StandIn inspection = new StandIn("InspectionService"))
+            using (StandIn nc = new StandIn("NCXChange", StandIn.FolderArgument))
             {
                 EnvironmentManagement.RuntimeValue.SetValue("soldanix.commservice.url", "http://127.0.0.1:" + inspection.Port + "/services/CommService?wsdl");
                 EnvironmentManagement.RuntimeValue.SetValue("yonyou.nc.url", "http://127.0.0.1:" + nc.Port + "/service/XChangeServlet?account=04&receiver={0}");

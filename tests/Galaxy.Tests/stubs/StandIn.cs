@@ -8,8 +8,9 @@ using System.Runtime.CompilerServices;
 namespace Galaxy.Tests.Stubs
 {
     /// <summary>
-    /// One of the outside services' stand-ins (bin/&lt;Name&gt;/&lt;Name&gt;.dll, net10.0) on a free loopback port, with a data folder of
-    /// its own when it keeps what it is sent; stopped, and its folder removed, when disposed.
+    /// One of the outside services' stand-ins (bin/&lt;Name&gt;/&lt;Name&gt;.dll on the SDK's runtime, or &lt;Name&gt;.exe under Mono) on a free
+    /// loopback port, given after the port the arguments named (<see cref="FolderArgument"/>: a data folder of its own, for one
+    /// that keeps what it is sent); stopped, and its folder removed, when disposed.
     /// </summary>
     public sealed class StandIn : IDisposable
     {
@@ -17,19 +18,26 @@ namespace Galaxy.Tests.Stubs
         public readonly int Port;
         public readonly string Folder = Path.Combine(Path.GetTempPath(), "galaxy-standin-" + Guid.NewGuid().ToString("N"));
 
-        public StandIn(string strName, bool withFolder = true, [CallerFilePath] string source = null)
+        public const string FolderArgument = "{folder}";
+
+        public StandIn(string strName, params string[] args)
         {
-            string root = Path.GetDirectoryName(source);
+            string root = Path.GetDirectoryName(SourceFile());
             while (!Directory.Exists(Path.Combine(root, "db", "Environment"))) root = Path.GetDirectoryName(root);
             TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
             probe.Start();
             Port = ((IPEndPoint)probe.LocalEndpoint).Port;
             probe.Stop();
-            string arguments = string.Format("\"{0}\" {1}", Path.Combine(root, "bin", strName, strName + ".dll"), Port) + (withFolder ? " \"" + Folder + "\"" : "");
-            _process = Process.Start(new ProcessStartInfo("dotnet", arguments) { UseShellExecute = false, RedirectStandardOutput = true });
+            string exe = Path.Combine(root, "bin", strName, strName + ".exe");
+            bool mono = File.Exists(exe);
+            string arguments = string.Format("\"{0}\" {1}", mono ? exe : Path.Combine(root, "bin", strName, strName + ".dll"), Port);
+            foreach (string arg in args) arguments += " \"" + (arg == FolderArgument ? Folder : arg) + "\"";
+            _process = Process.Start(new ProcessStartInfo(mono ? "mono" : "dotnet", arguments) { UseShellExecute = false, RedirectStandardOutput = true });
             // The stand-in writes its first line once it listens.
             _process.StandardOutput.ReadLine();
         }
+
+        static string SourceFile([CallerFilePath] string path = null) => path;
 
         public void Dispose()
         {
