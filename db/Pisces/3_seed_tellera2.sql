@@ -22,20 +22,20 @@ INSERT INTO tellera.tellera (tellera_CompanyID, tellera_CustomerID, tellera_Cate
     tellera_SenderPerson, tellera_SenderTel, tellera_SenderZip, tellera_SenderAddress,
     tellera_RecCompany, tellera_RecPerson, tellera_RecTel, tellera_RecZip, tellera_RecAddress, tellera_ProvinceID, tellera_City, tellera_RegionID,
     tellera_UpdateUserID, tellera_UpdateDT)
-VALUES (1, 1201, N'tellera', N'EA100000001CN', N'00000101', N'李四', N'021-50000001', N'200131', N'上海市浦东新区示例路1号',
+VALUES (1, 1201, N'tellera', N'EA100000011CN', N'00000101', N'李四', N'021-50000001', N'200131', N'上海市浦东新区示例路1号',
     N'苏州示例电子有限公司', N'赵六', N'0512-60000001', N'215000', N'苏州市工业园区示例街1号', 32, N'苏州', 'B', 1, GETDATE())
 
 INSERT INTO tellera.tellera (tellera_CompanyID, tellera_CustomerID, tellera_Category, tellera_No, tellera_Remark,
     tellera_SenderPerson, tellera_SenderTel, tellera_SenderZip, tellera_SenderAddress,
     tellera_RecCompany, tellera_RecPerson, tellera_RecTel, tellera_RecZip, tellera_RecAddress, tellera_ProvinceID, tellera_City, tellera_RegionID,
     tellera_UpdateUserID, tellera_UpdateDT)
-VALUES (1, 1201, N'tellera', N'EA100000002CN', N'00000102', N'李四', N'021-50000001', N'200131', N'上海市浦东新区示例路1号',
+VALUES (1, 1201, N'tellera', N'EA100000025CN', N'00000102', N'李四', N'021-50000001', N'200131', N'上海市浦东新区示例路1号',
     N'上海示例贸易有限公司', N'钱七', N'021-60000002', N'200001', N'上海市黄浦区示例路9号', 31, N'上海', 'A', 1, GETDATE())
 
 INSERT INTO tellera.invoices (inv_EMSID, inv_Date, inv_Code, inv_No, inv_BuyerName, inv_BuyerTaxNo, inv_Amount, inv_Tax, inv_Total)
 SELECT tellera_EMSID, '20260801', '3100000000', '00000101', N'苏州示例电子有限公司', N'913205001111111111', 1000, 130, 1130
-FROM tellera.tellera WHERE tellera_No = N'EA100000001CN'
+FROM tellera.tellera WHERE tellera_No = N'EA100000011CN'
 
 INSERT INTO tellera.invoices (inv_EMSID, inv_Date, inv_Code, inv_No, inv_BuyerName, inv_BuyerTaxNo, inv_Amount, inv_Tax, inv_Total)
 SELECT tellera_EMSID, '20260801', '3100000000', '00000102', N'上海示例贸易有限公司', N'913101002222222222', 500, 65, 565
-FROM tellera.tellera WHERE tellera_No = N'EA100000002CN'
+FROM tellera.tellera WHERE tellera_No = N'EA100000025CN'

@@ -88,7 +88,7 @@ namespace Galaxy.Client.TELLERA {
                 // The folder name is stamped to the minute, so runs started within the same minute
                 // write into the same folder.
                 string path = string.Format(@"c:\EMS客户对账单.{0}", DateTime.Now.ToString("yyyyMMddhhmm"));
-                Smart.Base.CreateDirectory(path);
+                Smart.Base.CreateDirectory(path.Replace('\\', System.IO.Path.DirectorySeparatorChar));
 
                 if (infoCustomerOne.Checked) {
                     sql = string.Format("select 客户id, 签收日期, EMS编号, 收件方信息, 信封费, 服务费, 邮寄费加调整, 费用小计 from tellera.v_CustomerDzd where 客户id={0} and {1} order by 签收日期,EMS编号", infoCustomer.Tag.ToString(), strwhere);
