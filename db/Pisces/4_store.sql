@@ -3,9 +3,9 @@
 -- CompanyIntID, dp_DepartmentID the DeptIntID). The parts' scripts before this one keep copies as tables; they are
 -- replaced here. userCompany stays this catalog's own table: 007's frmUserCompany writes it (by those ids). In this
 -- catalog the name dbGalaxy_Main is 038's schema, so the Environment catalog is named by the name it is served under.
-DROP TABLE Users
-DROP TABLE Company
-DROP TABLE Department
+DROP TABLE IF EXISTS Users
+DROP TABLE IF EXISTS Company
+DROP TABLE IF EXISTS Department
 
 CREATE VIEW Users AS
 SELECT u.UserIntId AS us_UserID, u.UserName AS us_FullName, d.DeptIntID AS us_DepartmentID, u.UserIntId AS us_GalaxyUserID

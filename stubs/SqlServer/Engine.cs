@@ -261,6 +261,7 @@ namespace Galaxy.Stubs.SqlServer
                 { seenSelect = true; continue; }
                 if (w == "SET" && head == "UPDATE" && !seenSet) { seenSet = true; continue; }
                 if ((w == "DELETE" || w == "UPDATE") && prev.Is("ON")) continue;
+                if (w == "IF" && (prev.Is("TABLE") || prev.Is("VIEW")) && i + 1 < t.Count && t[i + 1].Is("EXISTS")) continue;
                 return i;
             }
             return t.Count;
