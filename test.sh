@@ -12,16 +12,11 @@ export MONO_IOMAP=all
 export TMPDIR=$(mktemp -d)
 dotnet build Galaxy.sln -nologo -v q || exit 1
 [ "${1:-}" = "--build-only" ] && exit 0
-# The windows' tests run on Mono's WinForms under Xvfb, whose timing now and then fails or stalls a run: a stalled test
-# host is stopped after 2 minutes, and a failed run is run again, up to three times; every run's results are printed.
-for try in 1 2 3; do
-  rm -rf TestResults
-  xvfb-run -a -s "-screen 0 1024x768x24" dotnet test Galaxy.sln --no-build -nologo --logger trx --results-directory TestResults \
-    --blame-hang-timeout 2m --blame-hang-dump-type none
-  rc=$?
-  [ $rc -eq 0 ] && break
-  echo "test run $try failed (exit $rc)"
-done
+# The windows' tests run on Mono's WinForms under Xvfb; a test host that stalls all the same is stopped after 2 minutes.
+rm -rf TestResults
+xvfb-run -a -s "-screen 0 1024x768x24" dotnet test Galaxy.sln --no-build -nologo --logger trx --results-directory TestResults \
+  --blame-hang-timeout 2m --blame-hang-dump-type none
+rc=$?
 python3 - <<'PY'
 import glob, re
 p = f = 0

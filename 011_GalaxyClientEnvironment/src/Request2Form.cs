@@ -38,7 +38,9 @@ namespace Galaxy.Client.Environment
         /// </summary>
         private void CloseForm(Request2Task o)
         {
-            this.Close();
+            // Mono drops the WM_CLOSE of Close() while another modal window (the dialog that sent the request)
+            // is the active one, which it stays until this window gets the focus; the result ends the dialog.
+            this.DialogResult = DialogResult.Cancel;
         }
 
         private void btnCancel_Click(object sender, EventArgs e)

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.IO;
+using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
 using Galaxy.Client.Environment;
@@ -86,19 +87,24 @@ namespace Galaxy.Tests.ClientEnvironment
         /// <summary>
         /// Runs the action on the calling thread while a timer closes every message box it opens;
         /// returns the errors written to the log meanwhile (ReportError logs what it showed).
+        /// A window still open after 15 seconds (a request window too) is closed and the test fails.
         /// </summary>
         public static List<string> RunClosingMessageBoxes(Action action)
         {
             List<string> errors = new List<string>();
             LogHandler onLog = (sender, e) => errors.Add(e.Message);
+            DateTime start = DateTime.Now;
+            List<string> stalled = new List<string>();
             using (Timer timer = new Timer { Interval = 50 })
             {
                 timer.Tick += delegate
                 {
                     foreach (Form form in new List<Form>(FormsOpen()))
                     {
+                        if (!form.Modal) continue;
+                        if (DateTime.Now - start > TimeSpan.FromSeconds(15)) { stalled.Add(form.GetType().Name + " " + form.Text); OnItsThread(form, f => f.DialogResult = DialogResult.Cancel); }
                         // The request window closes itself when its request ends; closing it early fails the request.
-                        if (form.Modal && !(form is RequestForm)) form.Close();
+                        else if (!(form is RequestForm)) OnItsThread(form, f => f.Close());
                     }
                 };
                 LogManagement.LogWrited += onLog;
@@ -110,7 +116,77 @@ namespace Galaxy.Tests.ClientEnvironment
                     LogManagement.LogWrited -= onLog;
                 }
             }
+            Assert.False(stalled.Count > 0, "a window was left open: " + string.Join(", ", stalled) + " " + string.Join(" ", errors));
             return errors;
+        }
+
+        /// <summary>
+        /// Answers a window on the thread that shows it: a request reports its failure in a message box of its own thread.
+        /// </summary>
+        private static void OnItsThread(Form form, Action<Form> answer)
+        {
+            if (form.InvokeRequired) form.BeginInvoke(new MethodInvoker(() => answer(form)));
+            else answer(form);
+        }
+
+        /// <summary>
+        /// Runs the action while a timer hands every modal window it opens, but the request windows, to the answer;
+        /// a window left open 15 seconds (a request window too) is closed and the test fails.
+        /// </summary>
+        public static void Answering(Action<Form> answer, Action action)
+        {
+            List<string> errors = new List<string>();
+            LogHandler onLog = (sender, e) => errors.Add(e.Message);
+            LogManagement.LogWrited += onLog;
+            DateTime start = DateTime.Now;
+            List<string> stalled = new List<string>();
+            using (Timer timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += delegate
+                {
+                    foreach (Form form in new List<Form>(FormsOpen()))
+                    {
+                        if (!form.Modal) continue;
+                        if (DateTime.Now - start > TimeSpan.FromSeconds(15)) { stalled.Add(form.GetType().Name + " " + form.Text); OnItsThread(form, f => f.DialogResult = DialogResult.Cancel); }
+                        else if (!(form is RequestForm)) OnItsThread(form, answer);
+                    }
+                };
+                timer.Start();
+                try { action(); }
+                finally
+                {
+                    timer.Stop();
+                    LogManagement.LogWrited -= onLog;
+                }
+            }
+            Assert.False(stalled.Count > 0, "a window was left open: " + string.Join(", ", stalled) + " " + string.Join(" ", errors));
+        }
+
+        [System.Runtime.InteropServices.DllImport("libX11")]
+        private static extern int XSetInputFocus(IntPtr display, IntPtr window, int revertTo, IntPtr time);
+
+        /// <summary>Gives the window the keyboard focus of the display, as the user's click or a window manager does.</summary>
+        public static void FocusWindow(Form form)
+        {
+            IntPtr display = (IntPtr)typeof(Form).Assembly.GetType("System.Windows.Forms.XplatUIX11")
+                .GetField("DisplayHandle", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+            XSetInputFocus(display, form.Handle, 2, IntPtr.Zero);
+        }
+
+        /// <summary>Tells whether a request window got a message, that is, was shown.</summary>
+        public sealed class RequestWindowWatch : IMessageFilter, IDisposable
+        {
+            public bool Shown { get; private set; }
+
+            public RequestWindowWatch() { Application.AddMessageFilter(this); }
+
+            public bool PreFilterMessage(ref Message m)
+            {
+                Shown |= Control.FromHandle(m.HWnd) is RequestForm;
+                return false;
+            }
+
+            public void Dispose() { Application.RemoveMessageFilter(this); }
         }
 
         private static IEnumerable<Form> FormsOpen()
@@ -206,6 +282,41 @@ namespace Galaxy.Tests.ClientEnvironment
 
             Assert.False(RequestManagement.SendRequest(out response, "test", "Galaxy.Server.Environment.EnvironmentInitialize.NoSuchMethod", "", false));
             Assert.StartsWith("Server cann't support method", response);
+        }
+
+        [Fact]
+        public void ARequestTheServerRefusesFromADialogShowsItsMessageAndItsWaitWindowCloses()
+        {
+            bool isSuccess = true;
+            List<string> errors = new List<string>();
+            LogHandler onLog = (sender, e) => errors.Add(e.Message);
+            LogManagement.LogWrited += onLog;
+            try
+            {
+                using (Form dialog = new Form())
+                {
+                    // The dialog that sends the request has the focus; the error box comes from the request's own thread.
+                    dialog.Shown += delegate
+                    {
+                        LocalEnvironment.FocusWindow(dialog);
+                        dialog.BeginInvoke(new MethodInvoker(delegate
+                        {
+                            isSuccess = RequestManagement.SendRequest(out string response, "test", "Galaxy.Server.Environment.EnvironmentInitialize.NoSuchMethod", "", true);
+                            dialog.DialogResult = DialogResult.OK;
+                        }));
+                    };
+                    LocalEnvironment.Answering(form =>
+                    {
+                        if (form != dialog) form.DialogResult = DialogResult.OK;
+                    }, () => dialog.ShowDialog());
+                }
+            }
+            finally
+            {
+                LogManagement.LogWrited -= onLog;
+            }
+            Assert.False(isSuccess);
+            Assert.Contains(errors, e => e.StartsWith("Server cann't support method"));
         }
     }
 }

@@ -4,6 +4,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Galaxy.Client.Environment;
+using Galaxy.Tests.ClientEnvironment;
 using Xunit;
 
 namespace Galaxy.Tests.ClientUserManagement
@@ -38,19 +39,7 @@ namespace Galaxy.Tests.ClientUserManagement
         /// </summary>
         public static void Answering(DialogResult answer, Action action)
         {
-            using (Timer timer = new Timer { Interval = 100 })
-            {
-                timer.Tick += delegate
-                {
-                    foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
-                    {
-                        if (form.Modal && !(form is RequestForm)) form.DialogResult = answer;
-                    }
-                };
-                timer.Start();
-                try { action(); }
-                finally { timer.Stop(); }
-            }
+            LocalEnvironment.Answering(form => form.DialogResult = answer, action);
         }
 
         /// <summary>A designer field of a form (private, declared on the form or a base form).</summary>

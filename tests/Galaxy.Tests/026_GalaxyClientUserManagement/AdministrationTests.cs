@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Galaxy.Client.Environment;
 using Galaxy.Client.UserManagement;
@@ -9,6 +10,7 @@ using Galaxy.Client.UserManagement.ConditionManagement;
 using Galaxy.Client.UserManagement.RegisterCodeManagement;
 using Galaxy.Client.UserManagement.RoleManagement;
 using Galaxy.Client.UserManagement.UserMgr;
+using Galaxy.Tests.ClientEnvironment;
 using Infragistics.Win.UltraWinGrid;
 using Xunit;
 using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
@@ -66,6 +68,52 @@ namespace Galaxy.Tests.ClientUserManagement
             frmUserQuery list = new frmUserQuery();
             Call(list, "QueryData", "");
             Assert.Contains(Field<dsUser>(list, "dsUserList").v_UserInfo.Rows.Cast<DataRow>(), r => (string)r["UserCode"] == code);
+        }
+
+        [Fact]
+        public void ANewUserSavedInTheDialogOfTheListsMenuItemWithItsWaitWindowIsListed()
+        {
+            string code = NewCode();
+            Form main = new Form { IsMdiContainer = true };
+            FormManagement.AddMainForm(main);
+            new MainAddin().PrepareDataEnvironment();
+            try
+            {
+                ApplicationManagement.ExecuteCommand(MenuManagement.GetMenu(MainAddin.MenuName).SubMenuItems()
+                    .Single(i => i.Command.EndsWith(typeof(frmUserQuery).FullName)).Command);
+                frmUserQuery list = main.MdiChildren.OfType<frmUserQuery>().Single();
+                bool saved = false;
+                using (LocalEnvironment.RequestWindowWatch watch = new LocalEnvironment.RequestWindowWatch())
+                {
+                    // 新增 opens frmAddUser as a dialog; it is filled and saved, and 保存成功！ answered.
+                    LocalEnvironment.Answering(form =>
+                    {
+                        frmAddUser add = form as frmAddUser;
+                        if (add == null) { form.DialogResult = DialogResult.OK; return; }
+                        if (saved) return;
+                        saved = true;
+                        Field<TextBox>(add, "txtUserCode").Text = code;
+                        Field<TextBox>(add, "txtLoginName").Text = code;
+                        Field<TextBox>(add, "txtUserName").Text = "用户" + code;
+                        Field<TextBox>(add, "txtPassword").Text = "pw";
+                        // The dialog has the focus, as the user typed into it; 保存 is clicked after the timer's tick, which
+                        // does not tick again until it returns.
+                        LocalEnvironment.FocusWindow(add);
+                        add.BeginInvoke(new MethodInvoker(Field<Button>(add, "btnSave").PerformClick));
+                    }, () => Call(list, "NewButton_Click", null, EventArgs.Empty));
+                    Assert.True(watch.Shown);
+                }
+
+                Call(list, "QueryData", "");
+                Assert.Contains(Field<dsUser>(list, "dsUserList").v_UserInfo.Rows.Cast<DataRow>(), r => (string)r["UserCode"] == code);
+            }
+            finally
+            {
+                MenuManagement.UnRegisterMenu(MainAddin.MenuName);
+                typeof(FormManagement).GetMethod("RemoveMainForm", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { main });
+                typeof(FormManagement).GetField("_frmActiveMainForm", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
+                main.Dispose();
+            }
         }
 
         [Fact]
