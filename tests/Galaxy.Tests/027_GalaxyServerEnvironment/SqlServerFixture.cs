@@ -31,9 +31,11 @@ namespace Galaxy.Tests.ServerEnvironment
             probe.Stop();
 
             _data = Path.Combine(Path.GetTempPath(), "galaxy-sqlserver-" + Guid.NewGuid().ToString("N"));
-            var start = new ProcessStartInfo("dotnet",
+            // A shell runs the stand-in and stops it when its input closes: at Dispose, or when the test host ends however it ends.
+            var start = new ProcessStartInfo("/bin/sh",
+                $"-c \"dotnet \\\"$0\\\" \\\"$@\\\" </dev/null & read _; kill $!; wait\" " +
                 $"\"{Path.Combine(root, "bin", "SqlServer", "SqlServer.dll")}\" {port} \"{Path.Combine(root, "db")}\" \"{_data}\"")
-            { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true };
+            { UseShellExecute = false, RedirectStandardInput = true, RedirectStandardOutput = true, RedirectStandardError = true };
             _server = Process.Start(start);
             _server.OutputDataReceived += (s, e) => { };
             _server.ErrorDataReceived += (s, e) => { lock (_errors) _errors.AppendLine(e.Data); };
@@ -73,7 +75,7 @@ namespace Galaxy.Tests.ServerEnvironment
         public void Dispose()
         {
             System.Data.SqlClient.SqlConnection.ClearAllPools();
-            if (!_server.HasExited) _server.Kill();
+            _server.StandardInput.Close();
             _server.WaitForExit();
             if (_configBefore != null) File.WriteAllText(_configFile, _configBefore); else File.Delete(_configFile);
             Directory.Delete(_data, true);
