@@ -3,7 +3,7 @@
 # (under the user's display, or under Xvfb when there is none); the stand-in stops when the client exits.
 set -u
 cd "$(dirname "$0")"
-[ -f bin/Client/Galaxy.Client.exe ] && [ -f bin/SqlServer/SqlServer.dll ] && [ -f bin/EdiPartner/EdiPartner.dll ] && [ -f bin/NCXChange/NCXChange.dll ] && [ -f bin/InspectionService/InspectionService.dll ] && [ -f bin/VinService/VinService.exe ] || bash test.sh --build-only || exit 1
+[ -f bin/Client/Galaxy.Client.exe ] && [ -f bin/SqlServer/SqlServer.dll ] && [ -f bin/EdiPartner/EdiPartner.dll ] && [ -f bin/NCXChange/NCXChange.dll ] && [ -f bin/InspectionService/InspectionService.dll ] && [ -f bin/VinService/VinService.exe ] && [ -f bin/FxRatePage/FxRatePage.dll ] && [ -f bin/SmtpServer/SmtpServer.dll ] || bash test.sh --build-only || exit 1
 port=$(sed -n 's/.*127\.0\.0\.1,\([0-9]*\).*/\1/p' bin/Server/Config.gxd | head -1)
 dotnet bin/SqlServer/SqlServer.dll "${port:-14330}" db bin/SqlServerData &
 server=$!
@@ -19,6 +19,11 @@ inspection=$!
 soldanix=$(sed -n 's/.*key="galaxy.server.soldanix.connectstring">\([^<]*\)<.*/\1/p' bin/Server/Config.gxd)
 mono bin/VinService/VinService.exe 14344 YOUR_GRANT_CODE "$soldanix" &
 vin=$!
-trap 'kill $server $partner $nc $inspection $vin 2>/dev/null' EXIT
+# The bank's FX rate page and the mail server.
+dotnet bin/FxRatePage/FxRatePage.dll 14345 &
+fx=$!
+dotnet bin/SmtpServer/SmtpServer.dll 14346 bin/SmtpServerData &
+smtp=$!
+trap 'kill $server $partner $nc $inspection $vin $fx $smtp 2>/dev/null' EXIT
 export MONO_IOMAP=all
 if [ -n "${DISPLAY:-}" ]; then mono bin/Client/Galaxy.Client.exe; else xvfb-run -a -s "-screen 0 1280x800x24" mono bin/Client/Galaxy.Client.exe; fi

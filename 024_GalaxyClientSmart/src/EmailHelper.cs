@@ -30,7 +30,8 @@ namespace Galaxy.Client.Smart
                 mailMessage.BodyEncoding = System.Text.Encoding.UTF8;
                 mailMessage.Priority = MailPriority.Normal;
 
-                SmtpClient smtp = new SmtpClient(SMTPHost, 25);
+                // The port is the client setting smtp.port (25 unless set).
+                SmtpClient smtp = new SmtpClient(SMTPHost, Galaxy.Client.Environment.EnvironmentManagement.RuntimeValue.GetValue("smtp.port", 25));
 
                 smtp.UseDefaultCredentials = false;
                 smtp.Credentials = new NetworkCredential(SenderAccount, SenderPassword);

@@ -43,3 +43,19 @@ BEGIN
         AND rf_Currency = @xmldata.value('(/root/rf_Currency)[1]', 'nvarchar(10)')
 END
 GO
+
+-- 汇率导入 (frmRateDay): today's rate of each currency that the rate page gave (<getForexRmbRate><ForexRmbRate>: Symbol, Name,
+-- BasePrice, the middle rate per 100 units); a currency that already has today's rate keeps it
+CREATE PROCEDURE p_ExchangeRateDay_Insert
+    @id int,
+    @xmldata xml,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    INSERT INTO ExchangeRateDay (rd_Date, rd_Currency, rd_Rate100)
+    SELECT CONVERT(char(10), GETDATE(), 120), T.c.value('(Symbol)[1]', 'nvarchar(10)'), CONVERT(decimal(18,4), T.c.value('(BasePrice)[1]', 'nvarchar(30)'))
+    FROM @xmldata.nodes('/getForexRmbRate/ForexRmbRate') AS T(c)
+    WHERE NOT EXISTS (SELECT 1 FROM ExchangeRateDay WHERE rd_Date = CONVERT(char(10), GETDATE(), 120) AND rd_Currency = T.c.value('(Symbol)[1]', 'nvarchar(10)'))
+END
+GO

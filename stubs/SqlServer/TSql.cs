@@ -178,11 +178,33 @@ namespace Galaxy.Stubs.SqlServer
             if (t.Count > 1 && t[0].Is("DELETE") && !t[1].Is("FROM")) t.Insert(1, new Tok(K.Word, "FROM"));
             if (t.Count > 2 && t[0].Is("CREATE") && t[1].Is("TABLE")) return CreateTable(t);
             XmlNodes(t);
+            DateLiterals(t);
             Functions(t);
             t = NestedJoins(t);
             t = Top(t);
             t = Plus(t, 0, t.Count);
             return Join(t);
+        }
+
+        static readonly System.Text.RegularExpressions.Regex SlashDate = new System.Text.RegularExpressions.Regex(
+            @"^(?:(?<m>\d{1,2})/(?<d>\d{1,2})/(?<y>\d{4})|(?<y>\d{4})/(?<m>\d{1,2})/(?<d>\d{1,2}))(?<t> \d{1,2}:\d{2}(?::\d{2})?)?$");
+
+        /// <summary>
+        /// A date literal written with slashes (the client's short date, M/d/yyyy or yyyy/M/d, with an optional time) is the
+        /// ISO text the catalog keeps dates as, so comparing a date column with it compares dates, as SQL Server's conversion does.
+        /// </summary>
+        static void DateLiterals(List<Tok> t)
+        {
+            for (int i = 0; i < t.Count; i++)
+            {
+                if (t[i].Kind != K.Str) continue;
+                var m = SlashDate.Match(t[i].Text);
+                if (!m.Success) continue;
+                string time = m.Groups["t"].Success ? m.Groups["t"].Value.Trim() : "";
+                if (time.Length > 0 && time.IndexOf(':') == time.LastIndexOf(':')) time += ":00";
+                if (time.Length == 7) time = "0" + time;
+                t[i] = new Tok(K.Str, $"{m.Groups["y"].Value}-{int.Parse(m.Groups["m"].Value):00}-{int.Parse(m.Groups["d"].Value):00}" + (time.Length > 0 ? " " + time : ""));
+            }
         }
 
         /// <summary>

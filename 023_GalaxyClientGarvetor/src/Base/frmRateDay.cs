@@ -75,7 +75,7 @@ namespace Galaxy.Client.Garvetor.Base
                 if (int.Parse(q.Rows[0][0].ToString()) < 16)
                 {
                     System.Net.WebClient MyWebClient = new System.Net.WebClient();
-                    Byte[] pageData = MyWebClient.DownloadData("http://www.boc.cn/sourcedb/whpj/");
+                    Byte[] pageData = MyWebClient.DownloadData(EnvironmentManagement.RuntimeValue.GetValue("garvetor.fxrate.url", "http://127.0.0.1:14345/sourcedb/whpj/"));
                     string str = System.Text.Encoding.UTF8.GetString(pageData);
 
                     int n = str.IndexOf("<th>发布时间</th>");
