@@ -24,6 +24,10 @@ dotnet bin/FxRatePage/FxRatePage.dll 14345 &
 fx=$!
 dotnet bin/SmtpServer/SmtpServer.dll 14346 bin/SmtpServerData &
 smtp=$!
-trap 'kill $server $partner $nc $inspection $vin $fx $smtp 2>/dev/null' EXIT
+# The FTP peer (Debian's pyftpdlib) that 007's 3M declarations and the 046/047 job providers upload to.
+mkdir -p bin/FtpPeer/imp
+/usr/bin/python3 -m pyftpdlib -i 127.0.0.1 -p 2121 -w -d bin/FtpPeer -u galaxy -P galaxy >/dev/null 2>&1 &
+ftp=$!
+trap 'kill $server $partner $nc $inspection $vin $fx $smtp $ftp 2>/dev/null' EXIT
 export MONO_IOMAP=all
 if [ -n "${DISPLAY:-}" ]; then mono bin/Client/Galaxy.Client.exe; else xvfb-run -a -s "-screen 0 1280x800x24" mono bin/Client/Galaxy.Client.exe; fi

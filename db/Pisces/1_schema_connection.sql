@@ -67,8 +67,7 @@ CREATE TABLE WELMERA (
 CREATE TABLE Company (
     cp_CompanyID int NOT NULL PRIMARY KEY,
     cp_Company nvarchar(100) NOT NULL,
-    cp_ShortName nvarchar(50) NULL,
-    cp_isDelete bit NOT NULL DEFAULT 0
+    cp_ShortName nvarchar(50) NULL
 )
 
 CREATE TABLE userCompany (
@@ -88,3 +87,4 @@ CREATE TABLE baoguan.UNIT (UNIT_CODE nvarchar(10) NOT NULL PRIMARY KEY, UNIT_NAM
 CREATE TABLE baoguan.CURR (CURR_CODE nvarchar(10) NOT NULL PRIMARY KEY, CURR_SYMB nvarchar(10) NOT NULL)
 CREATE TABLE baoguan.TRANSAC (TRANS_MODE nvarchar(10) NOT NULL PRIMARY KEY, TRANS_SPEC nvarchar(20) NOT NULL)
 CREATE TABLE baoguan.FEE_MARK (Code nvarchar(10) NOT NULL PRIMARY KEY, Name nvarchar(20) NOT NULL)
+CREATE TABLE baoguan.WRAP_TYPE (WRAP_CODE nvarchar(10) NOT NULL PRIMARY KEY, WRAP_NAME nvarchar(20) NOT NULL)

@@ -298,7 +298,9 @@ WHERE (dbo.mmmContractXml.ID = " + e.Cell.Row.Cells["ID"].Value.ToString() + ") 
                     ConvertXmlToString(xmldoc);
                     string fullfilename = string.Format("{0}\\{1}.xml", Galaxy.Client.Environment.EnvironmentManagement.TempPath, dt.BILL_NO.TrimEnd() + "-" + i.ToString());
                     xmldoc.Save(fullfilename);
-                    if (!UploadFtp(fullfilename, "ftp://203.0.113.10/imp/", "ftpuser", "FTP_PASSWORD_PLACEHOLDER")) {
+                    // The FTP address and login are client settings (connection.3m.ftp.*).
+                    if (!UploadFtp(fullfilename, Galaxy.Client.Environment.EnvironmentManagement.RuntimeValue.GetValue("connection.3m.ftp.url", "ftp://127.0.0.1:2121/imp/"),
+                        Galaxy.Client.Environment.EnvironmentManagement.RuntimeValue.GetValue("connection.3m.ftp.user", ""), Galaxy.Client.Environment.EnvironmentManagement.RuntimeValue.GetValue("connection.3m.ftp.password", ""))) {
                         throw new Exception("上传到FTP时出错！");
                     }
                 }
@@ -482,7 +484,8 @@ WHERE (dbo.mmmContractXml.ID = " + e.Cell.Row.Cells["ID"].Value.ToString() + ") 
                     ConvertXmlToString(xmldoc).Replace("<?xml version=\"1.0\"?>", "<?xml version=\"1.0\" encoding=\"gb2312\"?>");
                     string fullfilename = string.Format("{0}\\{1}.xml", Galaxy.Client.Environment.EnvironmentManagement.TempPath, dt.BILL_NO.TrimEnd() + "-" + i.ToString());
                     xmldoc.Save(fullfilename);
-                    if (!UploadFtp(fullfilename, "ftp://203.0.113.10:22/imp/", "ftpuser", "FTP_PASSWORD_PLACEHOLDER")) {
+                    if (!UploadFtp(fullfilename, Galaxy.Client.Environment.EnvironmentManagement.RuntimeValue.GetValue("connection.3m.ftp.url2", "ftp://127.0.0.1:2121/imp/"),
+                        Galaxy.Client.Environment.EnvironmentManagement.RuntimeValue.GetValue("connection.3m.ftp.user", ""), Galaxy.Client.Environment.EnvironmentManagement.RuntimeValue.GetValue("connection.3m.ftp.password", ""))) {
                         throw new Exception("上传到FTP时出错！");
                     }
                 }
