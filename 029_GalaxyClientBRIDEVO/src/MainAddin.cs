@@ -105,7 +105,8 @@ namespace Galaxy.Client.BRIDEVO
 			InitializeComponent();
             // The last address that worked is restored from shared settings. The designer default
             // applies when nothing is stored yet.
-            txt_IP.Text = EnvironmentManagement.SharedSetting.GetValue("YITONG_IP", "192.168.168.236\\SQL2000");
+            // The server of the wbook and eplog catalogs: the shared setting YITONG_IP, by default this machine's SQL Server.
+            txt_IP.Text = EnvironmentManagement.SharedSetting.GetValue("YITONG_IP", "127.0.0.1,14330");
 		    Need_Synchronization();
         }
         /// <summary>
