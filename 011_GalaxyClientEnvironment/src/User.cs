@@ -272,7 +272,7 @@ namespace Galaxy.Client.Environment
                 dtbPetmissions = EnvironmentManagement.RuntimeValue.GetValue<DataTable>(_UserPermissionListName);
                 if (dtbPetmissions == null || dtbPetmissions.Rows.Count <= 0) { return false; }
             }
-            strDllName = strDllName.Substring(strDllName.LastIndexOf("\\") + 1);
+            strDllName = strDllName.Substring(strDllName.LastIndexOfAny(new char[] { '\\', '/' }) + 1);
             if (!strDllName.ToLower().StartsWith("galaxy")) //如果不是galaxy模块则不用检查权限
             {
                 return false;
