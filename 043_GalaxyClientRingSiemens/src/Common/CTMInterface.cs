@@ -11,7 +11,11 @@ namespace Galaxy.Client.Ring_Siemens.Common
     public class CTMInterface
     {
 
-        const string _strUrl = "https://tms.example/webservice/InboundWebService.aspx";
+        /// <summary>The service's address: the client setting ringsiemens.ctm.url, by default the stand-in on this machine.</summary>
+        static string _strUrl
+        {
+            get { return Galaxy.Client.Environment.EnvironmentManagement.RuntimeValue.GetValue("ringsiemens.ctm.url", "http://127.0.0.1:14347/webservice/InboundWebService.aspx"); }
+        }
         const string _strUserName = "shipping_webservice";
         const string _strPassword = "<password>";
 
