@@ -1,8 +1,13 @@
 // Stand-in for Microsoft.Office.Interop.Excel (Excel automation): the Excel host program. There is no Excel
 // and no COM here; `new Application()` makes a plain in-memory host whose workbooks keep the cells the code
 // writes. Members that Excel types as object are typed dynamic, as callers compiled against the embedded
-// interop types see them.
+// interop types see them. Showing the host (Visible = true) would hand the user the open workbooks: the stand-in
+// writes each to a file in the folder of the client setting excel.output.folder (Data/Config.gxd beside this
+// assembly; by default Documents/Galaxy/Excel) and puts where in the main window's status text.
+using System;
+using System.IO;
 using System.Runtime.InteropServices;
+using System.Xml;
 
 namespace Microsoft.Office.Interop.Excel
 {
@@ -15,7 +20,64 @@ namespace Microsoft.Office.Interop.Excel
 
         public Workbooks Workbooks { get; }
 
-        public bool Visible { get; set; }
+        private bool _visible;
+
+        public bool Visible
+        {
+            get { return _visible; }
+            set
+            {
+                _visible = value;
+                if (value)
+                    Show();
+            }
+        }
+
+        private void Show()
+        {
+            string folder = OutputFolder();
+            Directory.CreateDirectory(folder);
+            foreach (Workbook book in Workbooks)
+            {
+                string name = Path.GetFileNameWithoutExtension(book.Name);
+                string ext = book.FullName != null ? Path.GetExtension(book.FullName) : ".xls";
+                if (ext.Equals(".xlt", StringComparison.OrdinalIgnoreCase) || ext.Equals(".xltx", StringComparison.OrdinalIgnoreCase))
+                    ext = ext.Length == 4 ? ".xls" : ".xlsx";
+                string file = Path.Combine(folder, name + "_" + DateTime.Now.ToString("yyyyMMddHHmmssfff") + ext);
+                NpoiFile.Write(book, file, null);
+                Tell("Excel: " + file);
+            }
+        }
+
+        /// <summary>The client setting excel.output.folder of Data/Config.gxd beside the add-ins, else Documents/Galaxy/Excel.</summary>
+        private static string OutputFolder()
+        {
+            string config = Path.Combine(Path.GetDirectoryName(typeof(_Application).Assembly.Location), "Data", "Config.gxd");
+            if (File.Exists(config))
+            {
+                XmlDocument doc = new XmlDocument();
+                doc.Load(config);
+                XmlNode item = doc.SelectSingleNode("/Values/item[@key='excel.output.folder']");
+                if (item != null && item.InnerText.Trim() != "")
+                    return item.InnerText.Trim();
+            }
+            return Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal), "Galaxy", "Excel");
+        }
+
+        /// <summary>Puts text in the main window's status item lblStatus, where the client shows its status.</summary>
+        private static void Tell(string text)
+        {
+            foreach (System.Windows.Forms.Form form in System.Windows.Forms.Application.OpenForms)
+                foreach (System.Windows.Forms.Control control in form.Controls)
+                    if (control is System.Windows.Forms.StatusStrip strip && strip.Items["lblStatus"] != null)
+                    {
+                        if (strip.InvokeRequired)
+                            strip.BeginInvoke((Action)(() => strip.Items["lblStatus"].Text = text));
+                        else
+                            strip.Items["lblStatus"].Text = text;
+                        return;
+                    }
+        }
         public bool DisplayAlerts { get; set; } = true;
         public bool ScreenUpdating { get; set; } = true;
         public bool AlertBeforeOverwriting { get; set; } = true;

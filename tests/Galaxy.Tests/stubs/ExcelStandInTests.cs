@@ -35,5 +35,33 @@ namespace Galaxy.Tests.Stubs
             Assert.Equal("A-2", orders.GetRow(2).GetCell(0).StringCellValue);
             Assert.Equal("Total", orders.GetRow(3).GetCell(0).StringCellValue);
         }
+
+        /// <summary>
+        /// A filled workbook shown with Visible = true (as 029's exports end) is written to a file of the output folder,
+        /// and the main window's status item lblStatus says where.
+        /// </summary>
+        [Fact]
+        public void ShowingTheHostWritesTheWorkbookAndTellsWhere()
+        {
+            using (System.Windows.Forms.Form main = new System.Windows.Forms.Form())
+            {
+                System.Windows.Forms.StatusStrip status = new System.Windows.Forms.StatusStrip();
+                status.Items.Add(new System.Windows.Forms.ToolStripStatusLabel { Name = "lblStatus" });
+                main.Controls.Add(status);
+                main.Show();
+                Application excelApp = new Application();
+                _Workbook book = excelApp.Workbooks.Add(true);
+                ((_Worksheet)book.Sheets[1]).Cells[2, 3].Value = "Shown";
+                excelApp.Visible = true;
+                string file = status.Items["lblStatus"].Text.Substring("Excel: ".Length);
+                main.Close();
+
+                IWorkbook shown;
+                using (FileStream stream = File.OpenRead(file))
+                    shown = WorkbookFactory.Create(stream);
+                File.Delete(file);
+                Assert.Equal("Shown", shown.GetSheetAt(0).GetRow(1).GetCell(2).StringCellValue);
+            }
+        }
     }
 }
