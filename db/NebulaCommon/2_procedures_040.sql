@@ -14,7 +14,8 @@ GO
 
 -- The four directions' views of a shipment order (the editors, 041's frmCTMHelper, 035's and 044's lists, 039's export
 -- files): one column set over neb.Shipment, with the in-bound names (启运国, 装货港, 境内目的地) or the out-bound ones
--- (运抵国, 指运港, 境内货源地) for the same codes; 数量, 货币 and 金额 are the lines' totals. They load here, after the
+-- (运抵国, 指运港, 境内货源地) for the same codes; 数量, 货币 and 金额 are the lines' totals. An order out of the area has
+-- the flag OutArea or one of the IEHJ flags that the AreaOut editor tells apart. They load here, after the
 -- columns of 1_schema_040.sql and every other part's, and replace the narrower ones of 1_schema.sql and 1_schema_044.sql.
 DROP VIEW neb.v_Shipment_AreaIn
 GO
@@ -94,7 +95,7 @@ FROM neb.Shipment s INNER JOIN hst.IEFlag f ON s.sp_IEFlagID = f.fg_ID
      LEFT OUTER JOIN bas.Customer a ON s.sp_AgentID = a.cm_CustomerID
      LEFT OUTER JOIN bas.Customer b ON s.sp_CustomsBrokerID = b.cm_CustomerID
      LEFT OUTER JOIN hst.CUSTOMS cu ON s.sp_PORT_CO = cu.CUSTOMS_CO
-WHERE f.fg_Category = 'OutArea'
+WHERE f.fg_Category IN ('OutArea', 'IEHJ')
 GO
 
 CREATE VIEW neb.v_Shipment_PortImport AS

@@ -4,6 +4,7 @@ using System.Linq;
 using System.Windows.Forms;
 using Galaxy.Client.Environment.Common;
 using Galaxy.Tests.ClientUserManagement;
+using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Xunit;
 using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
@@ -52,6 +53,36 @@ namespace Galaxy.Tests.ClientRosette
             Assert.True(Order(list, "4401")["关务建议书创建时间"] is DBNull);
             Click(list, "4401", "受理委托单", "撤销受理");
             Assert.True(Order(list, "4401")["代理受理人"] is DBNull);
+        }
+
+        [Fact]
+        public void TheOrderOfTheListsEditIsSavedWithItsCodesButNotWithoutItsPacking()
+        {
+            // what the list's 编辑 does before the window shows: ShowForm's id, buttons, combos and load
+            var edit = new Galaxy.Client.Rosette.AreaOut.frmShipmentEdit();
+            typeof(Galaxy.Client.Ring.AreaOut.frmShipmentEdit_AR).GetField("_id", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(edit, "4401");
+            Call(edit, "InitEvent");
+            Call(edit, "InitForm");
+            Assert.True((bool)Call(edit, "LoadData"));
+            // 4401 is out of the area for export (401): the port, the destination country and the source district count
+            Field<UltraComboEditor>(edit, "infoKouAn").Value = "2218";
+            Field<UltraComboEditor>(edit, "infoQiYunGuo").Value = "142";
+            Field<UltraComboEditor>(edit, "infoJinNeiMuDiDi").Value = "31222";
+            Field<UltraComboEditor>(edit, "infoMaoYiGuo").Value = "142";
+            Field<UltraComboEditor>(edit, "infoYunShuFangShi").Value = "2";
+            Field<UltraComboEditor>(edit, "infoChengJiaoFangShi").Value = "3";
+            Field<UltraTextEditor>(edit, "infoRemark").Value = "代理改过";
+            Answering(DialogResult.OK, () => Call(edit, "SaveData"));
+            Assert.NotEqual(DialogResult.OK, edit.DialogResult);
+            Field<UltraComboEditor>(edit, "infoBaoZhuangZhongLei").Value = "2";
+            Answering(DialogResult.OK, () => Call(edit, "SaveData"));
+            Assert.Equal(DialogResult.OK, edit.DialogResult);
+            edit.Dispose();
+            DataRow row = Galaxy.Client.NebulaCommon.DBNebula.GetDataTable("SELECT * FROM neb.v_Shipment_AreaOut WHERE 委托单ID = 4401").Rows[0];
+            Assert.Equal("代理改过", row["备注"]);
+            Assert.Equal("纸箱", row["包装种类"]);
+            Assert.Equal("FOB", row["成交方式"]);
+            Assert.Equal("31222", row["境内货源地代码"]);
         }
 
         [Fact]
