@@ -39,3 +39,13 @@ VALUES (4302, 4302, 1, N'84733090', N'00', N'自动数据处理设备的零件',
 INSERT INTO cus.HSDecFormDetail (hd_ID, hd_HSDecFormID, hd_SerialNo, hd_CodeT, hd_CodeS, hd_GName, hd_GModel, hd_GQty, hd_GUnit, hd_Qty1,
     hd_Unit1, hd_DeclPrice, hd_DeclTotal, hd_TradeCurr, hd_Country, hd_DutyMode)
 VALUES (4303, 4303, 1, N'84713000', N'00', N'便携式自动数据处理设备', N'15英寸', 3, N'001', 3, N'001', 1200, 3600, N'502', N'DEU', N'1')
+-- another Ring customer's note into the area (fenletec, 2016000043, which user 1 may also see under the Ring customer role
+-- 10): the Siemens screens leave it out
+INSERT INTO bas.Customer (cm_CustomerID, cm_FullName, cm_Pinyin, cm_CreditCode, cm_HSCode, cm_IsValid)
+VALUES (2016000043, N'fenletec', N'FENLETEC', N'91310000000000043X', N'3122460043', 1)
+INSERT INTO bas.Customer2User (uc_CustomerID, uc_UserID, uc_cRoleID, uc_DisplayOrder) VALUES (2016000043, 1, 10, 2)
+INSERT INTO neb.Shipment (sp_ShipmentID, sp_ShipmentNo, sp_CustomerID, sp_CustomerBizNo, sp_IEFlagID, sp_PORT_CO, sp_BLNo,
+    sp_Packages, sp_NetWT, sp_GrossWT, sp_CreatedBy, sp_CreateDT)
+VALUES (4311, N'SH2026120011-01', 2016000043, N'FEN-IN-001', 1, N'2218', N'BL4311', 1, 10, 12, 1, '2026-12-04 09:00:00')
+INSERT INTO neb.HSIQForm (hi_HSIQFormID, hi_ShipmentID, hi_SerialNo, hi_CreatedBy, hi_CreateDT)
+VALUES (4311, 4311, 1, 1, '2026-12-04 09:00:00')

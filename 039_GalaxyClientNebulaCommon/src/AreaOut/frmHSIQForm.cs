@@ -27,6 +27,9 @@ namespace Galaxy.Client.NebulaCommon.AreaOut
             this._ConditionList.Clear();
             // The permission join limits the rows to the customers the current user may see in this module.
             this._strInnerJoin = User.getModulePermissionInnerJoin(this._module, this._strEntityName);
+            // A customer's own screen (its _customer, e.g. "siemens") lists that customer's notes only.
+            if (!string.IsNullOrEmpty(this._customer))
+                this._ConditionList.Add("客户ID in (" + Customer.GetCustomerID((Enums.Customer)System.Enum.Parse(typeof(Enums.Customer), this._customer, true)) + ")");
             this.DoQuery(this._dataSet, this._strDataTableName, this._strEntityName, "", id);
         }
     }

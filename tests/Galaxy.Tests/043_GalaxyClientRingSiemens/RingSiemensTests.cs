@@ -25,13 +25,15 @@ namespace Galaxy.Tests.ClientRingSiemens
         }
 
         [Fact]
-        public void EachScreenListsTheNotesOfItsDirection()
+        public void EachScreenListsSiemensNotesOfItsDirection()
         {
             string[] areaIn = Query(new Galaxy.Client.Ring_Siemens.AreaIn.frmHSIQForm());
             string[] areaOut = Query(new Galaxy.Client.Ring_Siemens.AreaOut.frmHSIQForm());
             string[] portImport = Query(new Galaxy.Client.Ring_Siemens.PortImport.frmHSIQForm());
             Assert.Contains("4301", areaIn);
             Assert.DoesNotContain("4302", areaIn);
+            // the note into the area of fenletec, another customer whom the user may see, is not Siemens'
+            Assert.DoesNotContain("4311", areaIn);
             Assert.Contains("4302", areaOut);
             Assert.DoesNotContain("4301", areaOut);
             Assert.Equal(new[] { "4303" }, portImport);
