@@ -8,6 +8,7 @@ using Galaxy.Client.Connection;
 using Galaxy.Client.Connection.DS;
 using Galaxy.Client.Environment;
 using Galaxy.Client.Pisces.CustomerUser;
+using Galaxy.Tests.ClientEnvironment;
 using Galaxy.Tests.ClientUserManagement;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
@@ -72,8 +73,9 @@ namespace Galaxy.Tests.ClientConnection
                 {
                     foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
                     {
-                        if (form is Form_Analysis && !saved) { saved = true; Call(form, "SaveData"); }
-                        else if (form.Modal && !(form is Form_Analysis) && !(form is RequestForm)) form.DialogResult = DialogResult.OK;
+                        // Saved after the timer's tick, which does not tick again (to answer 保存完毕!) until it returns.
+                        if (form is Form_Analysis && !saved) { saved = true; form.BeginInvoke(new MethodInvoker(() => Call(form, "SaveData"))); }
+                        else if (form.Modal && !(form is Form_Analysis) && !LocalEnvironment.IsRequestWindow(form)) form.DialogResult = DialogResult.OK;
                     }
                 };
                 timer.Start();
@@ -105,6 +107,8 @@ namespace Galaxy.Tests.ClientConnection
 
             row.Cells["接单日"].Value = new DateTime(2026, 3, 1);
             row.Cells["海关放行日"].Value = new DateTime(2026, 3, 8);
+            // The list shows the jobs taken in its date range (the last two days): it is widened to the edited job's.
+            Field<UltraDateTimeEditor>(list, "dtFrom").Value = new DateTime(2026, 3, 1);
             Call(list, "QueryData", "");
             job = ds._WELMERA.Rows.Cast<WELMERA.WELMERARow>().Single(r => r.合同号 == "SBX2026-001");
             Assert.Equal(7, job.通关时间统计);

@@ -49,7 +49,7 @@ namespace Galaxy.Tests.ClientEnvironment
             {
                 foreach (Form form in open)
                 {
-                    if (!form.Modal || form is RequestForm) continue;
+                    if (!form.Modal || IsRequestWindow(form)) continue;
                     if (!_modalSeen.ContainsKey(form)) { _modalSeen[form] = DateTime.Now; continue; }
                     if (DateTime.Now - _modalSeen[form] < TimeSpan.FromSeconds(20)) continue;
                     _modalSeen.Remove(form);
@@ -103,8 +103,7 @@ namespace Galaxy.Tests.ClientEnvironment
                     {
                         if (!form.Modal) continue;
                         if (DateTime.Now - start > TimeSpan.FromSeconds(15)) { stalled.Add(form.GetType().Name + " " + form.Text); OnItsThread(form, f => f.DialogResult = DialogResult.Cancel); }
-                        // The request window closes itself when its request ends; closing it early fails the request.
-                        else if (!(form is RequestForm)) OnItsThread(form, f => f.Close());
+                        else if (!IsRequestWindow(form)) OnItsThread(form, f => f.Close());
                     }
                 };
                 LogManagement.LogWrited += onLog;
@@ -118,6 +117,12 @@ namespace Galaxy.Tests.ClientEnvironment
             }
             Assert.False(stalled.Count > 0, "a window was left open: " + string.Join(", ", stalled) + " " + string.Join(" ", errors));
             return errors;
+        }
+
+        /// <summary>The wait windows of a request close themselves when it ends; closing one early fails the request.</summary>
+        public static bool IsRequestWindow(Form form)
+        {
+            return form is RequestForm || form is Request2Form || form is FileRequestForm;
         }
 
         /// <summary>
@@ -148,7 +153,7 @@ namespace Galaxy.Tests.ClientEnvironment
                     {
                         if (!form.Modal) continue;
                         if (DateTime.Now - start > TimeSpan.FromSeconds(15)) { stalled.Add(form.GetType().Name + " " + form.Text); OnItsThread(form, f => f.DialogResult = DialogResult.Cancel); }
-                        else if (!(form is RequestForm)) OnItsThread(form, answer);
+                        else if (!IsRequestWindow(form)) OnItsThread(form, answer);
                     }
                 };
                 timer.Start();

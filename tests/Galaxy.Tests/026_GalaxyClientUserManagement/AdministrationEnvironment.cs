@@ -42,6 +42,12 @@ namespace Galaxy.Tests.ClientUserManagement
             LocalEnvironment.Answering(form => form.DialogResult = answer, action);
         }
 
+        /// <summary>Runs the action while a timer hands every message box or dialog it opens to the answer.</summary>
+        public static void Answering(Action<Form> answer, Action action)
+        {
+            LocalEnvironment.Answering(answer, action);
+        }
+
         /// <summary>A designer field of a form (private, declared on the form or a base form).</summary>
         public static T Field<T>(object form, string strName)
         {
