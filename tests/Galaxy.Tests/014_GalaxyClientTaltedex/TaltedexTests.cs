@@ -123,6 +123,10 @@ namespace Galaxy.Tests.ClientTaltedex
             {
                 var book = new NPOI.HSSF.UserModel.HSSFWorkbook(stream);
                 Assert.Equal(contractNo, book.GetSheetAt(0).GetRow(1).GetCell(2).StringCellValue);
+                // the template's labels stand over what the code writes: the contract, the lines (row 23) and the listing (row 11)
+                Assert.Equal("合同号", book.GetSheetAt(0).GetRow(0).GetCell(2).StringCellValue);
+                Assert.Equal("SKU", book.GetSheetAt(0).GetRow(21).GetCell(1).StringCellValue);
+                Assert.Equal("商品编码", book.GetSheetAt(1).GetRow(9).GetCell(1).StringCellValue);
                 Assert.Equal(new[] { 1.0, 2.0 }, new[] { 10, 11 }.Select(r => book.GetSheetAt(1).GetRow(r).GetCell(0).NumericCellValue));
             }
         }
