@@ -87,8 +87,9 @@ namespace Galaxy.Server.Expense
         }
 
         /// <summary>
-        /// Saves a new claim with its lines (t_Expense_ApplyDetail of dsApply) and its imprest offsets (the RefundMoney of
-        /// v_Expense_Refund), and hands it to the chosen approver; answers the claim's number.
+        /// Saves a new claim of its ApplyType (普通费用, or 备用金/预付款 from frmImprestCashApply) with its lines
+        /// (t_Expense_ApplyDetail of dsApply) and its imprest offsets (the RefundMoney of v_Expense_Refund), and hands it to
+        /// the chosen approver; answers the claim's number.
         /// </summary>
         public string SaveApplyInfo(string strRequestKey, string strRequestData)
         {
@@ -111,13 +112,14 @@ namespace Galaxy.Server.Expense
                     throw new Exception("请选择审批人！");
                 }
                 dh.Execute("insert into t_Expense_Apply (ApplyID,ExpenseCode,ApplyCaption,ApplyDate,BillCount,TotalMoney,ImprestRefund,Beneficiary,BeneficiaryID,Proposer,ProposerID," +
-                    "BeneficialCompany,BankAccount,BankName,AdvisePayDate,PaymentType,AssessorID,CompanyID,CompanyName,Remark,iState) values " +
-                    "(@p0,@p1,@p2,@p3,@p4,@p5,@p6,@p7,@p8,@p9,@p10,@p11,@p12,@p13,@p14,@p15,@p16,@p17,@p18,@p19,0)",
+                    "BeneficialCompany,BankAccount,BankName,AdvisePayDate,PaymentType,AssessorID,CompanyID,CompanyName,Remark,ApplyType,iState) values " +
+                    "(@p0,@p1,@p2,@p3,@p4,@p5,@p6,@p7,@p8,@p9,@p10,@p11,@p12,@p13,@p14,@p15,@p16,@p17,@p18,@p19,@p20,0)",
                     gApplyID, strExpenseCode, vhPara.GetValue("ApplyCaption", ""), dtApply, (int)ExpenseHelper.Number(vhPara.GetValue("BillCount", "0")),
                     vhPara.GetValue("TotalMoney", 0m), vhPara.GetValue("ImprestRefund", 0m), ExpenseHelper.UserName(objBeneficiaryID), objBeneficiaryID,
                     vhPara.GetValue("Proposer", ""), vhPara.GetValue("ProposerID", Guid.Empty), vhPara.GetValue("BeneficialCompany", ""), vhPara.GetValue("BankAccount", ""),
                     vhPara.GetValue("BankName", ""), ExpenseHelper.Date(vhPara.GetValue("AdvisePayDate", "")), vhPara.GetValue("PaymentType", ""), objAssessorID,
-                    vhPara.GetValue("CompanyID", Guid.Empty), dh.theRequestUser.CompanyName, vhPara.GetValue("Remark", ""));
+                    vhPara.GetValue("CompanyID", Guid.Empty), dh.theRequestUser.CompanyName, vhPara.GetValue("Remark", ""),
+                    vhPara.GetValue("ApplyType", "普通费用"));
 
                 string strApply = vhPara.GetValue("dsApply", "");
                 foreach (DataRow row in ExpenseHelper.ClientTable(strApply, "t_Expense_ApplyDetail").Rows)

@@ -111,6 +111,85 @@ namespace Galaxy.Tests.ClientExpense
         }
 
         [Fact]
+        public void AnImprestClaimMadeApprovedAndPaidIsInTheImprestList()
+        {
+            string caption = "T" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            // 新建 of the imprest list: its dialog, filled and submitted; the claim's number answered
+            frmImprestCashList imprests = new frmImprestCashList();
+            bool submitted = false;
+            Answering((Form form) =>
+            {
+                frmImprestCashApply apply = form as frmImprestCashApply;
+                if (apply == null) { form.DialogResult = DialogResult.OK; return; }
+                if (submitted) return;
+                submitted = true;
+                Field<TextBox>(apply, "txtApplyCaption").Text = caption;
+                Field<NumericUpDown>(apply, "numMoney").Value = 600m;
+                Field<ComboBox>(apply, "cboPaymentType").Text = "现金不入卡";
+                Field<ComboBox>(apply, "cboAssessor").SelectedValue = new Guid(UserManagement.CurrentUser.UserId.ToString());
+                apply.BeginInvoke(new MethodInvoker(Field<Button>(apply, "btnOK").PerformClick));
+            }, () => Call(imprests, "NewButton_Click", null, EventArgs.Empty));
+            frmExpenseApplyList claims = new frmExpenseApplyList();
+            Call(claims, "QueryData", "");
+            string applyID = Rows(Field<dsExpense>(claims, "dsApply").v_Expense_Apply, "ApplyCaption", caption).Single()["ApplyID"].ToString();
+
+            using (frmExpenseAudit audit = new frmExpenseAudit(applyID))
+            {
+                Assert.True((bool)Call(audit, "GetApplyInfo"));
+                Field<ComboBox>(audit, "cboAudit").Text = "同意";
+                Field<CheckBox>(audit, "chkIsFinish").Checked = true;
+                Assert.True((bool)Call(audit, "SubmitData"));
+            }
+
+            // the cashier's pay list of imprests (the query's type 备用金): the claim paid from the company's account, unprinted
+            frmCashierPaymentList pay = new frmCashierPaymentList();
+            ComboBox type = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList };
+            type.Items.AddRange(new object[] { "普通费用", "备用金", "预付款" });
+            type.SelectedIndex = 1;
+            typeof(frmCashierPaymentList).GetField("_ctlApplyType", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(pay, type);
+            Call(pay, "QueryData", "");
+            dsExpense payments = Field<dsExpense>(pay, "dsPayment");
+            ((dsExpense.v_Cashier_PaymentRow)Rows(payments.v_Cashier_Payment, "ApplyID", applyID).Single()).Select = true;
+            System.Collections.Generic.List<Form> questions = new System.Collections.Generic.List<Form>();
+            Answering((Form form) =>
+            {
+                if (form is frmBankSelect bank)
+                {
+                    UltraGrid accounts = Field<UltraGrid>(bank, "ultGrid");
+                    accounts.ActiveRow = accounts.Rows[0];
+                    Call(bank, "btnOK_Click", null, EventArgs.Empty);
+                    return;
+                }
+                // 你确定要提交这些信息吗？ yes; 你需要打印这些单据吗？ no
+                if (!questions.Contains(form)) questions.Add(form);
+                form.DialogResult = questions.IndexOf(form) == 0 ? DialogResult.Yes : DialogResult.No;
+            }, () => Call(pay, "EditButton_Click", null, EventArgs.Empty));
+            Assert.Equal(2, questions.Count);
+
+            Call(imprests, "QueryData", "");
+            DataRow imprest = Rows(Field<dsExpense>(imprests, "dsImprest").v_Expense_Imprest, "ApplyCaption", caption).Single();
+            Assert.Equal(600m, imprest["Remanent"]);
+            Assert.Equal("备用金", Rows(Field<dsExpense>(claims, "dsApply").v_Expense_Apply, "ApplyCaption", caption).Single()["ApplyType"]);
+        }
+
+        [Fact]
+        public void AnImprestClaimWithoutItsApproverIsNotSubmitted()
+        {
+            string caption = "T" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            using (frmImprestCashApply apply = new frmImprestCashApply())
+            {
+                Field<TextBox>(apply, "txtApplyCaption").Text = caption;
+                Field<NumericUpDown>(apply, "numMoney").Value = 100m;
+                Field<ComboBox>(apply, "cboPaymentType").Text = "电汇";
+                Answering(DialogResult.OK, () => Call(apply, "btnOK_Click", null, EventArgs.Empty));
+                Assert.Equal(DialogResult.None, apply.DialogResult);
+            }
+            frmExpenseApplyList claims = new frmExpenseApplyList();
+            Call(claims, "QueryData", "");
+            Assert.Empty(Rows(Field<dsExpense>(claims, "dsApply").v_Expense_Apply, "ApplyCaption", caption));
+        }
+
+        [Fact]
         public void APaidCreditVoucherClaimIsInTheCreditPrintList()
         {
             frmCreditPrintList list = new frmCreditPrintList();
