@@ -166,7 +166,7 @@ namespace Galaxy.Client.Expense
         /// 打印贷记凭证
         /// </summary>
         /// <returns></returns>
-        private bool PrintCredit()
+        protected virtual bool PrintCredit()
         {
             try
             {

@@ -58,3 +58,10 @@ VALUES ('5b0d6e3a-7c21-4d8e-9f10-2a6b00007001', '5b0d6e3a-7c21-4d8e-9f10-2a6b000
 
 INSERT INTO t_Expense_Audit (AuditID, ApplyID, AssessorID, UserName, AuditDate, AuditOpinion, Result, Inputtime)
 VALUES ('5b0d6e3a-7c21-4d8e-9f10-2a6b00006201', '5b0d6e3a-7c21-4d8e-9f10-2a6b00006001', '7d1c3e2a-0c55-4f0b-9a51-3b1f6f0c3001', N'Administrator', '2026-03-11', N'同意', 100, '2026-03-10')
+
+-- a paid wire-transfer claim (电汇) to a company, its voucher not yet printed
+INSERT INTO t_Payment (PaymentID, PayDate, TotalPay, AccountID, PayerID)
+VALUES ('5e1a0000-0000-4000-8000-000000000602', '2026-12-06', 450, '5e1a0000-0000-4000-8000-000000000401', '7d1c3e2a-0c55-4f0b-9a51-3b1f6f0c3001')
+
+INSERT INTO t_Expense_Apply (ApplyID, ExpenseCode, ApplyCaption, ApplyDate, BillCount, TotalMoney, Proposer, ProposerID, BeneficialCompany, BankAccount, BankName, PaymentType, CompanyID, CompanyName, Remark, iState, IsBill, PaymentID, PayDate)
+VALUES ('5e1a0000-0000-4000-8000-000000006001', 'FY20260006', N'展位费', '2026-12-04', 1, 450, N'Administrator', '7d1c3e2a-0c55-4f0b-9a51-3b1f6f0c3001', N'示例展览公司', '6222000000000088', N'招商银行', N'电汇', '7d1c3e2a-0c55-4f0b-9a51-3b1f6f0c1001', N'Galaxy', N'展位费', 210, 1, '5e1a0000-0000-4000-8000-000000000602', '2026-12-06')

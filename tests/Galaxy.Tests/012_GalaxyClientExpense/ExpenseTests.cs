@@ -199,6 +199,56 @@ namespace Galaxy.Tests.ClientExpense
         }
 
         [Fact]
+        public void AWireTransferVoucherIsPrintedAtItsPositionsAndItsNumberListed()
+        {
+            string code = "DH" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            frmCreditPrintList list = new frmCreditPrintList();
+            Call(list, "QueryData", "");
+            UltraGrid grid = Field<UltraGrid>(list, "ultGrid");
+
+            // 打印电汇 of a credit voucher claim is refused
+            grid.ActiveRow = grid.Rows.Cast<UltraGridRow>().Single(r => r.Cells["ExpenseCode"].Text == "FY20260003");
+            bool opened = false;
+            Answering((Form form) => { opened |= form is frmTelegraphPrint; form.DialogResult = DialogResult.OK; },
+                () => Call(list, "btnTelegraphPrint_Click", null, EventArgs.Empty));
+            Assert.False(opened);
+
+            // 打印电汇 of the wire-transfer claim: its number typed, 打印 (the printer dialog lets the voucher's strings be
+            // read and is cancelled, there is no printer here), the number saved
+            grid.ActiveRow = grid.Rows.Cast<UltraGridRow>().Single(r => r.Cells["ExpenseCode"].Text == "FY20260006");
+            System.Collections.Generic.List<object> strings = null;
+            Answering((Form form) =>
+            {
+                if (form is frmTelegraphPrint print)
+                {
+                    if (opened) return;
+                    opened = true;
+                    Field<TextBox>(print, "txtCreditCode").Text = code;
+                    print.BeginInvoke(new MethodInvoker(() => Call(print, "btnPrint_Click", null, EventArgs.Empty)));
+                    return;
+                }
+                object dialog = form.GetType().GetField("owner", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)?.GetValue(form);
+                if (dialog is PrintDialog printDialog)
+                {
+                    Delegate onPage = (Delegate)typeof(System.Drawing.Printing.PrintDocument).GetField("PrintPage", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(printDialog.Document);
+                    strings = ((System.Collections.IEnumerable)onPage.Target.GetType().GetField("_StrinigList", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(onPage.Target)).Cast<object>().ToList();
+                }
+                form.DialogResult = DialogResult.Cancel;
+            }, () => Call(list, "btnTelegraphPrint_Click", null, EventArgs.Empty));
+
+            Assert.True(opened);
+            Assert.NotNull(strings);
+            // the payee (全称) on the line of the remitter, at its right; the amount in words below them (4 dots a mm)
+            Func<string, Galaxy.Client.Environment.PrintString> at = text => strings.Cast<Galaxy.Client.Environment.PrintString>().First(p => p.pString == text);
+            Assert.Equal(at("Galaxy").StringTop, at("示例展览公司").StringTop);
+            Assert.Equal((118 - 30) * 4, at("示例展览公司").StringLeft - at("Galaxy").StringLeft);
+            Assert.Equal((55 - 21) * 4, at(ToolsManagement.ConvertNum2CHN(450m)).StringTop - at("示例展览公司").StringTop);
+
+            Call(list, "QueryData", "");
+            Assert.Equal(code, Rows(Field<dsExpense>(list, "dsCredit").v_Expense_CreditPrint_List, "ExpenseCode", "FY20260006").Single()["CreditCode"]);
+        }
+
+        [Fact]
         public void APaidClaimIsExportedAsABokeVoucherOnce()
         {
             frmExportBokeXML form = new frmExportBokeXML();
