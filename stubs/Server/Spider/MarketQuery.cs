@@ -12,7 +12,8 @@ namespace Galaxy.Server.Spider
     {
         /// <summary>
         /// The ageing of each customer's open receivables of the item RecTypeID as of now, into the client's
-        /// CustomerReceivableDays table (its schema is dsXML).
+        /// CustomerReceivableDays table (its schema is dsXML); the ageing generated is kept in t_CustomerReceivableDaysHistory,
+        /// which the history report (QueryCustomerReceivableDays2History) reads.
         /// </summary>
         public string QueryCustomerReceivableDays2(string strRequestKey, string strRequestData)
         {
@@ -26,17 +27,28 @@ namespace Galaxy.Server.Spider
 
                 dh.InitDataSet(vhPara.GetValue("dsXML", ""));
 
-                SqlCommand cmd = dh.CreateCommand();
-                cmd.CommandText = "select r.CustomerID,r.CustomerName,sum(r.Amount-r.ReceivedAmount) as RecTotal," +
+                string strAgeing = "select r.CustomerID,r.CustomerName,sum(r.Amount-r.ReceivedAmount) as RecTotal," +
                     Bracket("RecDay1", "< 30") + Bracket("RecDay2", "between 30 and 59") + Bracket("RecDay3", "between 60 and 89") +
                     Bracket("RecDay4", "between 90 and 179") + Bracket("RecDay5", "between 180 and 359") + Bracket("RecDay6", "between 360 and 719") +
                     Bracket("RecDay7", "between 720 and 1079") + Bracket("RecDay8", ">= 1080") +
-                    "getdate() as CreateDT,t.RecTypeName as RecType" +
+                    "@CreateDT as CreateDT,t.RecTypeName as RecType" +
                     " from t_CustomerReceivable r inner join t_ReceivableType t on r.RecTypeID=t.RecTypeID" +
                     " where r.RecTypeID=@RecTypeID and r.Amount>r.ReceivedAmount" +
-                    " group by r.CustomerID,r.CustomerName,t.RecTypeName order by r.CustomerID";
-                cmd.Parameters.Add("@RecTypeID", SqlDbType.Int).Value = int.Parse(vhPara.GetValue("RecTypeID", ""));
+                    " group by r.CustomerID,r.CustomerName,t.RecTypeName";
+                int iRecTypeID = int.Parse(vhPara.GetValue("RecTypeID", ""));
+                DateTime dtCreate = DateTime.Now;
+                SqlCommand cmd = dh.CreateCommand();
+                cmd.CommandText = strAgeing + " order by r.CustomerID";
+                cmd.Parameters.Add("@RecTypeID", SqlDbType.Int).Value = iRecTypeID;
+                cmd.Parameters.Add("@CreateDT", SqlDbType.DateTime).Value = dtCreate;
                 dh.QueryData("CustomerReceivableDays", cmd);
+
+                SqlCommand cmdHistory = dh.CreateCommand();
+                cmdHistory.CommandText = "insert into t_CustomerReceivableDaysHistory (CreateDT,RecTypeID,CustomerID,CustomerName,RecTotal,RecDay1,RecDay2,RecDay3,RecDay4,RecDay5,RecDay6,RecDay7,RecDay8)" +
+                    " select CreateDT,@RecTypeID,CustomerID,CustomerName,RecTotal,RecDay1,RecDay2,RecDay3,RecDay4,RecDay5,RecDay6,RecDay7,RecDay8 from (" + strAgeing + ") a";
+                cmdHistory.Parameters.Add("@RecTypeID", SqlDbType.Int).Value = iRecTypeID;
+                cmdHistory.Parameters.Add("@CreateDT", SqlDbType.DateTime).Value = dtCreate;
+                cmdHistory.ExecuteNonQuery();
 
                 RequestHelper.OkEnd(dh);
 

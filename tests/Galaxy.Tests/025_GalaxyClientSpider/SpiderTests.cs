@@ -88,13 +88,21 @@ namespace Galaxy.Tests.ClientSpider
         }
 
         [Fact]
-        public void TheHistoryAgeingShowsTheAgeingsGeneratedBefore()
+        public void TheHistoryAgeingShowsTheAgeingsGeneratedBeforeTheNewestFirst()
         {
+            // An ageing generated now is kept: the history shows it above the one of the seed.
             frmCustomerReceivableDays2 form = new frmCustomerReceivableDays2();
+            ChoosingFirstItem(() => Call(form, "QueryData"));
             ChoosingFirstItem(() => Call(form, "QueryCustomerReceivableDays2History_Click", null, EventArgs.Empty));
-            DataRow customer = Rows(form, "CustomerReceivableDays").Single();
-            Assert.Equal(new DateTime(2025, 12, 31), customer["CreateDT"]);
-            Assert.Equal(2000m, customer["RecDay8"]);
+            DataRow[] history = Rows(form, "CustomerReceivableDays").Where(r => r["CustomerID"].ToString() == "501").ToArray();
+            Assert.True((DateTime)history.First()["CreateDT"] > DateTime.Now.AddMinutes(-5));
+            Assert.Equal(1000m, history.First()["RecDay1"]);
+            Assert.Equal(new DateTime(2025, 12, 31), history.Last()["CreateDT"]);
+            Assert.Equal(2000m, history.Last()["RecDay8"]);
+
+            // The customer's detail of history: its ageings generated, the newest first.
+            frmCustomerReceivableDetail detail = new frmCustomerReceivableDetail("501", 1, 1);
+            Assert.Equal(history.Length, Field<DataSet>(detail, "ds").Tables[0].Rows.Count);
         }
     }
 }
