@@ -3,7 +3,7 @@
 # (under the user's display, or under Xvfb when there is none); the stand-in stops when the client exits.
 set -u
 cd "$(dirname "$0")"
-[ -f bin/Client/Galaxy.Client.exe ] && [ -f bin/SqlServer/SqlServer.dll ] && [ -f bin/EdiPartner/EdiPartner.dll ] && [ -f bin/NCXChange/NCXChange.dll ] && [ -f bin/InspectionService/InspectionService.dll ] && [ -f bin/VinService/VinService.exe ] && [ -f bin/FxRatePage/FxRatePage.dll ] && [ -f bin/SmtpServer/SmtpServer.dll ] && [ -f bin/CtmService/CtmService.dll ] && [ -f bin/EmsService/EmsService.dll ] || bash test.sh --build-only || exit 1
+[ -f bin/Client/Galaxy.Client.exe ] && [ -f bin/SqlServer/SqlServer.dll ] && [ -f bin/EdiPartner/EdiPartner.dll ] && [ -f bin/NCXChange/NCXChange.dll ] && [ -f bin/InspectionService/InspectionService.dll ] && [ -f bin/VinService/VinService.exe ] && [ -f bin/FxRatePage/FxRatePage.dll ] && [ -f bin/SmtpServer/SmtpServer.dll ] && [ -f bin/CtmService/CtmService.dll ] && [ -f bin/EmsService/EmsService.dll ] && [ -f bin/FtzWmsService/FtzWmsService.dll ] || bash test.sh --build-only || exit 1
 port=$(sed -n 's/.*127\.0\.0\.1,\([0-9]*\).*/\1/p' bin/Server/Config.gxd | head -1)
 dotnet bin/SqlServer/SqlServer.dll "${port:-14330}" db bin/SqlServerData &
 server=$!
@@ -34,6 +34,9 @@ ctm=$!
 # The EMS big-account service of 009's 发送到邮局, with the account of company 1 in Data/Config.gxd.
 dotnet bin/EmsService/EmsService.dll 14348 bin/EmsServiceData galaxy-ems ems-password galaxy-appkey &
 ems=$!
-trap 'kill $server $partner $nc $inspection $vin $fx $smtp $ftp $ctm $ems 2>/dev/null' EXIT
+# The FTZ warehouse service of 032, with the account its login screen takes and the warehouse of the local bas_config rows.
+dotnet bin/FtzWmsService/FtzWmsService.dll 14349 bin/FtzWmsServiceData galaxy galaxy 3122440001 WGQ001 &
+ftz=$!
+trap 'kill $server $partner $nc $inspection $vin $fx $smtp $ftp $ctm $ems $ftz 2>/dev/null' EXIT
 export MONO_IOMAP=all
 if [ -n "${DISPLAY:-}" ]; then mono bin/Client/Galaxy.Client.exe; else xvfb-run -a -s "-screen 0 1280x800x24" mono bin/Client/Galaxy.Client.exe; fi
