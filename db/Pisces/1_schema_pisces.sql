@@ -10,11 +10,6 @@ CREATE TABLE BusinessCategory (
     bc_ParentCategory nvarchar(50) NULL
 )
 
-CREATE TABLE Department (
-    dp_DepartmentID int NOT NULL PRIMARY KEY,
-    dp_Department nvarchar(50) NOT NULL
-)
-
 -- the customers' codes in the older systems (二市场老系统会员: cs_Market2No)
 CREATE TABLE CustomerSystemCode (
     cs_ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
@@ -78,8 +73,8 @@ CREATE TABLE Agreement (
     ag_UpdateDT datetime NULL,
     -- market agreements
     服务费 decimal(14,2) NULL,
-    结算周期 nvarchar(20) NULL,
-    开票周期 nvarchar(20) NULL,
+    结算周期 int NULL,
+    开票周期 int NULL,
     责任人 nvarchar(50) NULL,
     开票人 nvarchar(50) NULL,
     信用等级 nvarchar(20) NULL,
@@ -277,7 +272,7 @@ WHERE h.ag_BusinessCategoryID = 10
 -- 房屋租赁协议 (frmAgreementRoomRent, frmAgreementRoomRentEdit) and its planned rent
 CREATE VIEW v_AgreementRoomRent AS
 SELECT h.ag_AgreementID AS 协议ID, h.ag_CustomerID AS 客户ID, h.cm_Code AS 客户编码, h.cm_FullName AS 客户名称, h.cm_Pinyin AS 客户助记码,
-       h.ag_CompanyID AS 所属公司ID, h.cp_Company AS 所属公司, h.ag_CustomerAgreementNo AS 客户协议编号, h.ag_CompanyAgreementNo AS 公司协议编号,
+       h.ag_CompanyID AS 所属公司ID, h.cp_Company AS 所属公司, h.cp_ShortName AS 所属公司简称, h.ag_CustomerAgreementNo AS 客户协议编号, h.ag_CompanyAgreementNo AS 公司协议编号,
        h.ag_StartDT AS 协议起始日期, h.ag_EndDT AS 协议结束日期, h.RemarkCount AS 附言,
        h.ag_OperatorUserID AS 经办人ID, h.OperatorUser AS 经办人, h.ag_OperatorDepartmentID AS 部门ID, h.OperatorDepartment AS 部门,
        h.ag_Remark AS 备注, h.ag_CancelDT AS 协议终止日期, h.ag_CancelReason AS 协议终止原因,
@@ -285,17 +280,21 @@ SELECT h.ag_AgreementID AS 协议ID, h.ag_CustomerID AS 客户ID, h.cm_Code AS �
        h.ag_ConfirmUserID AS 审核人ID, h.ConfirmUser AS 审核人, h.ag_ConfirmDT AS 审核日期,
        h.实际使用, h.实际使用房源ID, h.注册用, h.注册用房源ID, h.集中注册用, h.集中注册用房源ID, h.集中注册序号,
        h.中介客户ID, zc.cm_FullName AS 中介客户, h.中介部门ID, zd.dp_Department AS 中介部门, h.佣金, h.押金, h.押金备注,
+       rr.rr_RoomNo AS 房号, rb.rb_Building AS 物业名称, rr.rr_Floorage AS 建筑面积,
        (SELECT SUM(ad_Amount) FROM AgreementRecPayDetail WHERE ad_AgreementID = h.ag_AgreementID AND ad_RecPayItemID = 4) AS 房租费
 FROM v_AgreementHead h
 LEFT JOIN Customer zc ON zc.cm_CustomerID = h.中介客户ID
 LEFT JOIN Department zd ON zd.dp_DepartmentID = h.中介部门ID
+LEFT JOIN RoomResource rr ON rr.rr_ID = COALESCE(h.实际使用房源ID, h.注册用房源ID, h.集中注册用房源ID)
+LEFT JOIN RoomBaseInfo rb ON rb.rb_ID = rr.rr_RoomBaseInfoID
 WHERE h.ag_BusinessCategoryID = 14
 
 CREATE VIEW v_AgreementRoomRentDetail AS
 SELECT ad_ID AS 明细ID, ad_AgreementID AS 协议ID, ad_DateTime AS 计划日期, ad_Content AS 开票内容, ad_Amount AS 金额
 FROM AgreementRecPayDetail WHERE ad_RecPayItemID = 4
 
--- 房源基础信息 (a building) and 房源 (a room of it); a room shows who rents it now
+-- 房源基础信息 (a building) and 房源 (a room of it, with who answers for its real, registered and central-registration
+-- rent); a room shows the agreements that rent it now
 CREATE TABLE RoomBaseInfo (
     rb_ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     rb_Building nvarchar(100) NOT NULL,
@@ -321,6 +320,9 @@ CREATE TABLE RoomResource (
     rr_AllowVirtualRent bit NOT NULL DEFAULT 0,
     rr_AllowCentreRegistRent bit NOT NULL DEFAULT 0,
     rr_ResponsibleParty nvarchar(50) NULL,
+    rr_RealRentPerson nvarchar(50) NULL,
+    rr_VirtualRentPerson nvarchar(50) NULL,
+    rr_CentreRegistRentPerson nvarchar(50) NULL,
     rr_UpdateUserID int NULL,
     rr_UpdateDT datetime NULL,
     rr_Remark nvarchar(500) NULL
@@ -331,9 +333,7 @@ SELECT r.rr_ID, r.rr_RoomBaseInfoID, b.rb_Building, r.rr_RoomNo, r.rr_Orientatio
        r.rr_AllowRealRent, r.rr_AllowVirtualRent, r.rr_AllowCentreRegistRent,
        (SELECT MAX(a.ag_AgreementID) FROM Agreement a WHERE a.实际使用房源ID = r.rr_ID AND a.ag_CancelDT IS NULL) AS rr_RealRentID,
        (SELECT MAX(a.ag_AgreementID) FROM Agreement a WHERE a.注册用房源ID = r.rr_ID AND a.ag_CancelDT IS NULL) AS rr_VirtualRentID,
-       (SELECT MAX(c.cm_FullName) FROM Agreement a INNER JOIN Customer c ON c.cm_CustomerID = a.ag_CustomerID WHERE a.实际使用房源ID = r.rr_ID AND a.ag_CancelDT IS NULL) AS rr_RealRentPerson,
-       (SELECT MAX(c.cm_FullName) FROM Agreement a INNER JOIN Customer c ON c.cm_CustomerID = a.ag_CustomerID WHERE a.注册用房源ID = r.rr_ID AND a.ag_CancelDT IS NULL) AS rr_VirtualRentPerson,
-       (SELECT MAX(c.cm_FullName) FROM Agreement a INNER JOIN Customer c ON c.cm_CustomerID = a.ag_CustomerID WHERE a.集中注册用房源ID = r.rr_ID AND a.ag_CancelDT IS NULL) AS rr_CentreRegistRentPerson,
+       r.rr_RealRentPerson, r.rr_VirtualRentPerson, r.rr_CentreRegistRentPerson,
        r.rr_ResponsibleParty, r.rr_UpdateUserID, r.rr_UpdateDT, r.rr_Remark
 FROM RoomResource r INNER JOIN RoomBaseInfo b ON b.rb_ID = r.rr_RoomBaseInfoID
 
@@ -379,7 +379,7 @@ SELECT s.cs_CustomerSurveyID, s.cs_SurveyDescription, s.cs_StartDT, s.cs_EndDT, 
        (SELECT COUNT(*) FROM Remark r INNER JOIN RemarkCategory rc ON rc.rc_RemarkCategoryID = r.rm_RemarkCategoryID
         WHERE rc.rc_RemarkCategory = N'问卷调查' AND r.rm_KeyValue = CAST(s.cs_CustomerSurveyID AS nvarchar(50))) AS RemarkCount,
        (SELECT COUNT(*) FROM SurveyQuestion q WHERE q.sq_CustomerSurveyID = s.cs_CustomerSurveyID) AS cs_QuestionS,
-       u.us_FullName, p.cp_Company, cc.cp_Company AS CreateCompay, s.cs_CompanyID, s.cs_UpdateUserID
+       u.us_FullName, p.cp_Company, cc.cp_Company AS CreateCompay, s.cs_CompanyID AS ce_CompanyID, s.cs_UpdateUserID
 FROM Survey s
 LEFT JOIN Users u ON u.us_UserID = s.cs_UpdateUserID
 LEFT JOIN Company p ON p.cp_CompanyID = s.cs_CompanyID
@@ -470,12 +470,11 @@ SELECT l.li_ID AS 自动编号, l.li_CustomerID AS 客户ID, c.cm_Code AS 客户
        l.li_CompanyID AS 所属公司ID, p.cp_Company AS 所属公司, p.cp_ShortName AS 所属公司简称, uc.us_FullName AS 责任人,
        l.li_Category AS 证照类别, l.li_LicenseNo AS 许可证号, l.li_LicenseDT AS 发证日期, l.li_ValidDT AS 有效日期,
        l.li_RegisterNo AS 备案证号, l.li_RegisterDT AS 备案日期, l.li_Remark AS 备注,
-       uc.us_FullName AS 创建人, l.li_CreateDT AS 创建日期, uu.us_FullName AS 更新人, l.li_UpdateDT AS 更新日期
+       l.li_CreateUserID AS 创建人, l.li_CreateDT AS 创建日期, l.li_UpdateUserID AS 更新人, l.li_UpdateDT AS 更新日期
 FROM esc.License l
 LEFT JOIN Customer c ON c.cm_CustomerID = l.li_CustomerID
 LEFT JOIN Company p ON p.cp_CompanyID = l.li_CompanyID
 LEFT JOIN Users uc ON uc.us_UserID = l.li_CreateUserID
-LEFT JOIN Users uu ON uu.us_UserID = l.li_UpdateUserID
 
 -- 客户需求跟踪 (frmTask, frmEditTask): a customer's need, accepted, completed and audited by the user it is assigned to;
 -- 跟踪状态 -1 撤销, 1 新建, 2 已受理, 3 已完成, 6 审核通过, 7 审核未通过

@@ -1,4 +1,4 @@
--- Galaxy catalog "Pisces": the seed of 022's objects: the business categories, departments, consult projects, task
+-- Galaxy catalog "Pisces": the seed of 022's objects: the business categories, consult projects, task
 -- categories and states, the choice lists its editors fill from v_Param, and the administrator's companies of the
 -- 综合市场 / 综合咨询 / CRM categories.
 
@@ -33,10 +33,6 @@ INSERT INTO BusinessCategory (bc_BusinessCategoryID, bc_BusinessCategory, bc_Par
 INSERT INTO BusinessCategory (bc_BusinessCategoryID, bc_BusinessCategory, bc_ParentCategory) VALUES (201, N'税控设备', N'市场服务.设备租赁')
 INSERT INTO BusinessCategory (bc_BusinessCategoryID, bc_BusinessCategory, bc_ParentCategory) VALUES (2401, N'资格认定', N'市场服务.委托咨询')
 INSERT INTO BusinessCategory (bc_BusinessCategoryID, bc_BusinessCategory, bc_ParentCategory) VALUES (2402, N'税收补贴', N'市场服务.委托咨询')
-
-INSERT INTO Department (dp_DepartmentID, dp_Department) VALUES (1, N'市场部')
-INSERT INTO Department (dp_DepartmentID, dp_Department) VALUES (2, N'咨询部')
-UPDATE Users SET us_DepartmentID = 1 WHERE us_UserID = 1
 
 INSERT INTO ConsultProjetCategory (pc_ID, pc_Project) VALUES (1, N'公司注册')
 INSERT INTO ConsultProjetCategory (pc_ID, pc_Project) VALUES (2, N'财务咨询')

@@ -61,6 +61,8 @@ namespace Galaxy.Client.Pisces.Kpi
         {
             _ConditionList.Clear();
             if (businessCategory != "") _ConditionList.Add(string.Format("业务类别='{0}'", businessCategory.Replace("'", "''")));
+            // the list's columns are the view's; SQL.QueryData merges rows only into columns the table has
+            if (ds.Tables["v_Agreement"].Columns.Count == 0) ds.Tables["v_Agreement"].Merge(SQL.GetDataTable("select * from kpi.v_Agreement where 1=0"));
             DoQuery(this.ds, "v_Agreement", "kpi.v_Agreement", "自动编号", id);
         }
     }

@@ -34,7 +34,7 @@ namespace Galaxy.Server.Pisces
         }
 
         /// <summary>
-        /// Saves the survey's fields (xmldata: &lt;survey&gt;&lt;cs_...&gt;): a new survey of the user's company when SurveyID
+        /// Saves the survey's fields (xmldata: &lt;root&gt;&lt;survey&gt;&lt;cs_...&gt;): a new survey of the user's company when SurveyID
         /// is 0, else the survey SurveyID.
         /// </summary>
         public string Save(string strRequestKey, string strRequestData)
@@ -43,7 +43,7 @@ namespace Galaxy.Server.Pisces
             {
                 XmlDocument doc = new XmlDocument();
                 doc.LoadXml(vhPara.GetValue("xmldata", ""));
-                Func<string, string> field = name => doc.DocumentElement.SelectSingleNode(name)?.InnerText ?? "";
+                Func<string, string> field = name => doc.DocumentElement.SelectSingleNode("survey/" + name)?.InnerText ?? "";
 
                 int id = vhPara.GetValue("SurveyID", 0);
                 object[] values = {

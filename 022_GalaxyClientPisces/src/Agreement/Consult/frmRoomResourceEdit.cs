@@ -26,6 +26,9 @@ namespace Galaxy.Client.Pisces.Agreement.Consult
             AddField("rr_AllowVirtualRent", "可注册租用");
             AddField("rr_AllowCentreRegistRent", "可集中注册");
             AddField("rr_ResponsibleParty", "责任方");
+            AddField("rr_RealRentPerson", "实租责任人");
+            AddField("rr_VirtualRentPerson", "虚租责任人");
+            AddField("rr_CentreRegistRentPerson", "集中注册责任人");
             AddField("rr_Remark", "备注");
             AddButton("保存", () => { this.btnSave(); });
         }

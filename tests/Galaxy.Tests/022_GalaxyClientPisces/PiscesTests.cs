@@ -1,0 +1,445 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using Galaxy.Client.Environment;
+using Galaxy.Client.Pisces.Agreement.Consult;
+using Galaxy.Client.Pisces.Agreement.Market;
+using Galaxy.Client.Pisces.Customer;
+using Galaxy.Client.Pisces.Esc;
+using Galaxy.Client.Pisces.EventTask;
+using Galaxy.Client.Pisces.Survey;
+using Galaxy.Client.Smart;
+using Galaxy.Tests.ClientUserManagement;
+using Galaxy.Tests.Start;
+using Infragistics.Win.UltraWinEditors;
+using Infragistics.Win.UltraWinGrid;
+using Xunit;
+using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
+
+namespace Galaxy.Tests.ClientPisces
+{
+    /// <summary>
+    /// 022's jobs through its own screens and editors, on the Pisces catalog and the Galaxy.Server.Pisces stand-in, as the
+    /// administrator; customer 8001 and company 1 are seeded.
+    /// </summary>
+    [Collection("011 environment")]
+    public class PiscesTests : IClassFixture<AdministrationEnvironment>
+    {
+        private static string NewCode() => "P" + Guid.NewGuid().ToString("N").Substring(0, 8);
+
+        /// <summary>
+        /// Runs show (an editor's ShowForm) and, once its dialog of type T is up, fill on it; the message boxes it opens
+        /// are answered OK, and a dialog that fill leaves open is cancelled.
+        /// </summary>
+        private static DialogResult Showing<T>(Func<DialogResult> show, Action<T> fill) where T : Form
+        {
+            bool filled = false;
+            using (Timer timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += delegate
+                {
+                    foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+                    {
+                        if (form is T && form.Visible && !filled)
+                        {
+                            filled = true;
+                            // a timer does not tick again inside its own tick: the message boxes of fill get a timer of their own
+                            Answering(DialogResult.OK, () => fill((T)form));
+                            if (form.DialogResult == DialogResult.None) form.DialogResult = DialogResult.Cancel;
+                        }
+                        else if (form.Modal && !(form is T) && !(form is RequestForm))
+                        {
+                            form.DialogResult = DialogResult.OK;
+                        }
+                    }
+                };
+                timer.Start();
+                try { return show(); }
+                finally { timer.Stop(); }
+            }
+        }
+
+        /// <summary>The errors shown while the action runs, its questions answered with answer.</summary>
+        private static List<string> Errors(DialogResult answer, Action action)
+        {
+            List<string> errors = new List<string>();
+            LogHandler onLog = (sender, e) => errors.Add(e.Message);
+            LogManagement.LogWrited += onLog;
+            try { Answering(answer, action); }
+            finally { LogManagement.LogWrited -= onLog; }
+            return errors;
+        }
+
+        private static Dictionary<string, UltraTextEditor> Fields(Form form) => Field<Dictionary<string, UltraTextEditor>>(form, "Fields");
+
+        /// <summary>Prepares an editor as its ShowForm(id[, category]) does, without showing it (a shown grid holds an add row).</summary>
+        private static T Open<T>(T form, params object[] values) where T : Form
+        {
+            for (int i = 0; i + 1 < values.Length; i += 2) typeof(T).GetField((string)values[i], System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(form, values[i + 1]);
+            Call(form, "InitForm");
+            Call(form, "InitEvent");
+            Assert.True((bool)Call(form, "LoadData"));
+            return form;
+        }
+
+        /// <summary>The rows of a 024 query screen after its query (QueryData(id)).</summary>
+        private static DataRow[] Query(Form list, string strTable)
+        {
+            for (Type type = list.GetType(); type != null; type = type.BaseType)
+            {
+                System.Reflection.MethodInfo query = type.GetMethod("QueryData", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.DeclaredOnly, null, new[] { typeof(string) }, null);
+                if (query == null) continue;
+                query.Invoke(list, new object[] { "" });
+                break;
+            }
+            return Field<DataSet>(list, "ds").Tables[strTable].Rows.Cast<DataRow>().ToArray();
+        }
+
+        /// <summary>Runs a list's row procedure (its confirm, cancel and delete buttons) on the row whose key is id.</summary>
+        private static void RowProc(Form list, string strKey, string id, string strProc)
+        {
+            UltraGrid grid = Field<UltraGrid>(list, "ultGrid");
+            grid.ActiveRow = grid.Rows.Cast<UltraGridRow>().Single(r => r.Cells[strKey].Text == id);
+            System.Reflection.MethodInfo docs = typeof(Galaxy.Client.Smart.FormBase.frmQuery).GetMethod("DocsExecProc", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
+                null, new[] { typeof(string), typeof(string), typeof(string), typeof(bool) }, null);
+            Answering(DialogResult.Yes, () => Assert.Equal(1, (int)docs.Invoke(list, new object[] { "", strProc, "", false })));
+        }
+
+        [Fact]
+        public void EveryItemOfTheAddinsMenuOpensItsScreen()
+        {
+            using (MenuHost host = new MenuHost())
+            {
+                Assert.Equal(27, host.OpenEveryItem(new Galaxy.Client.Pisces.MainAddin()).Count);
+            }
+        }
+
+        [Fact]
+        public void AMarketAgreementIsSavedWithItsTermsConfirmedAndListed()
+        {
+            string no = NewCode();
+            frmAgreementEdit edit = new frmAgreementEdit { BusinessCategoryID = 4 };
+            Assert.Equal(DialogResult.OK, Showing<frmAgreementEdit>(() => edit.ShowForm(""), f =>
+            {
+                Fields(f)["客户名称"].GXSetValue("布拉雷维测试客户", "8001");
+                Fields(f)["客户协议编号"].Text = no;
+                Fields(f)["服务费"].Text = "1200";
+                Fields(f)["开票周期"].Text = "3";
+                Field<Dictionary<string, CheckBox>>(f, "Checks")["代理记账"].Checked = true;
+                Field<Dictionary<string, UltraComboEditor>>(f, "Combos")["子业务类别ID"].Value = 402;
+                Call(f, "btnSave");
+            }));
+
+            using (frmAgreementExtendService list = new frmAgreementExtendService())
+            {
+                DataRow row = Query(list, "协议").Single(r => (string)r["客户协议编号"] == no);
+                Assert.Equal(edit.outID, row["协议ID"].ToString());
+                Assert.Equal("代理记账", row["子业务类别"]);
+                Assert.Equal(1200m, Convert.ToDecimal(row["服务费"]));
+                Assert.Equal(3, row["开票周期"]);
+                Assert.True((bool)row["代理记账"]);
+                Assert.True(row["确认日期"] is DBNull);
+
+                RowProc(list, "协议ID", edit.outID, "p_Agreement_Confirm");
+                Assert.False(Query(list, "协议").Single(r => (string)r["客户协议编号"] == no)["确认日期"] is DBNull);
+                // a confirmed agreement is not deleted, an ended one leaves the list of running ones
+                RowProc(list, "协议ID", edit.outID, "p_Agreement_Delete");
+                RowProc(list, "协议ID", edit.outID, "p_Agreement_Cancel");
+                Assert.DoesNotContain(Query(list, "协议"), r => (string)r["客户协议编号"] == no);
+            }
+
+            // the editor reopens the agreement with what was saved
+            Showing<frmAgreementEdit>(() => new frmAgreementEdit().ShowForm(edit.outID), f =>
+            {
+                Assert.Equal("布拉雷维测试客户", Fields(f)["客户名称"].Text);
+                Assert.True(Field<Dictionary<string, CheckBox>>(f, "Checks")["代理记账"].Checked);
+                Assert.Equal(no, Fields(f)["客户协议编号"].Text);
+            });
+        }
+
+        [Fact]
+        public void ATradeAgreementKeepsItsFeeTerms()
+        {
+            string no = NewCode();
+            frmAgreementTradeEdit edit = new frmAgreementTradeEdit();
+            Assert.Equal(DialogResult.OK, Showing<frmAgreementTradeEdit>(() => edit.ShowForm(""), f =>
+            {
+                Fields(f)["客户名称"].GXSetValue("布拉雷维测试客户", "8001");
+                Fields(f)["客户协议编号"].Text = no;
+                Fields(f)["结算周期"].Text = "1";
+                frmAgreementTradeDetailEdit detail = new frmAgreementTradeDetailEdit(null);
+                Field<UltraNumericEditor>(detail, "dtValue1").Value = 800m;
+                Call(detail, "btnOK_Click", null, EventArgs.Empty);
+                Call(f, "SetDetail", null, detail.returnPara);
+                Call(f, "btnSave");
+            }));
+
+            using (frmAgreementTrade list = new frmAgreementTrade())
+            {
+                DataRow row = Query(list, "协议").Single(r => (string)r["客户协议编号"] == no);
+                Assert.Equal("定额", row["结算方式"]);
+                Assert.Equal(800m, Convert.ToDecimal(row["费率or定额"]));
+                Assert.Equal(1, row["结算周期"]);
+            }
+        }
+
+        [Fact]
+        public void AConsultAgreementIsSavedListedByTheServerAndConfirmed()
+        {
+            string no = NewCode();
+            frmAgreementOthersEdit edit = new frmAgreementOthersEdit(AgreementType.投资咨询);
+            Fields(edit)["ag_CustomerID"].GXSetValue("布拉雷维测试客户", "8001");
+            Fields(edit)["ag_CompanyID"].GXSetValue("示例甲公司", "1");
+            Fields(edit)["ag_CustomerAgreementNo"].Text = no;
+
+            // the end may not come before the start
+            Fields(edit)["ag_EndDT"].Text = "2000-01-01";
+            Assert.Contains(Errors(DialogResult.OK, () => Call(edit, "btnSave")), e => e.Contains("结束日期不能小于起始日期"));
+            Fields(edit)["ag_EndDT"].Text = "2099-12-31";
+            Answering(DialogResult.OK, () => Call(edit, "btnSave"));
+            Assert.Equal(DialogResult.OK, edit.DialogResult);
+
+            using (frmAgreementInvestment list = new frmAgreementInvestment())
+            {
+                Call(list, "QueryData");
+                DataRow row = Field<DataSet>(list, "ds").Tables["v_AgreementInvestment"].Rows.Cast<DataRow>().Single(r => (string)r["ag_CustomerAgreementNo"] == no);
+                Assert.Equal(1, Convert.ToInt32(row["ag_CompanyID"]));
+
+                // 综合咨询 lists the same category and confirms it
+                using (frmAgreementConsult consult = new frmAgreementConsult())
+                {
+                    Assert.Contains(Query(consult, "协议"), r => r["协议ID"].ToString() == edit.outID);
+                    RowProc(consult, "协议ID", edit.outID, "p_Agreement_Confirm");
+                }
+
+                // the server keeps a confirmed agreement
+                UltraGrid grid = Field<UltraGrid>(list, "ultGrid");
+                Call(list, "QueryData");
+                grid.ActiveRow = grid.Rows.Cast<UltraGridRow>().Single(r => r.Cells["ag_CustomerAgreementNo"].Text == no);
+                Assert.Contains(Errors(DialogResult.Yes, () => Call(list, "DeleteButton_Click", null, EventArgs.Empty)), e => e.Contains("协议已确认，不能删除"));
+                Call(list, "QueryData");
+                Assert.False(Field<DataSet>(list, "ds").Tables["v_AgreementInvestment"].Rows.Cast<DataRow>().Single(r => (string)r["ag_CustomerAgreementNo"] == no)["ag_ConfirmDT"] is DBNull);
+            }
+
+            // 024's RelatedForm opens a 海关预归类 agreement by name
+            Assert.IsAssignableFrom<frmAgreementOthersEdit>(Galaxy.Client.Environment.Base.AutoObjectDictionary.CreateObject("Galaxy.Client.Pisces.Agreement.Consult.frmAgreementYuguileiEdit"));
+        }
+
+        [Fact]
+        public void ARoomIsRentedByAnAgreementWithItsPlannedRent()
+        {
+            string building = NewCode();
+            frmRoomBaseInfoEdit baseInfo = new frmRoomBaseInfoEdit();
+            Assert.Equal(DialogResult.OK, Showing<frmRoomBaseInfoEdit>(() => baseInfo.ShowForm(""), f =>
+            {
+                Field<TextBox>(f, "tb_rb_Building").Text = building;
+                Call(f, "btnSave");
+            }));
+            frmRoomResourceEdit room = new frmRoomResourceEdit();
+            Assert.Equal(DialogResult.OK, Showing<frmRoomResourceEdit>(() => room.ShowForm(""), f =>
+            {
+                Fields(f)["rr_RoomBaseInfoID"].Text = baseInfo.outID;
+                Fields(f)["rr_RoomNo"].Text = "101";
+                Fields(f)["rr_AllowRealRent"].Text = "1";
+                Fields(f)["rr_RealRentPerson"].Text = "王经理";
+                Call(f, "btnSave");
+            }));
+
+            frmAgreementRoomRentEdit rent = Open(new frmAgreementRoomRentEdit(), "AgreementID", "");
+            // the grid stand-in would keep a pending add row of its own among the lines
+            Field<UltraGrid>(rent, "ultGrid").DisplayLayout.Override.AllowAddNew = AllowAddNew.No;
+            Field<UltraTextEditor>(rent, "infoCustomer").GXSetValue("布拉雷维测试客户", "8001");
+            Field<UltraTextEditor>(rent, "infoCompany").GXSetValue("示例甲公司", "1");
+            Field<UltraTextEditor>(rent, "infoOperatorUser").GXSetValue("Administrator", "1");
+            Field<UltraTextEditor>(rent, "infoOperatorDepartment").GXSetValue("市场部", "1");
+            Field<UltraDateTimeEditor>(rent, "infoBeginDate").Value = DateTime.Today;
+            Field<UltraDateTimeEditor>(rent, "infoEndDate").Value = DateTime.Today.AddYears(1);
+            Field<CheckBox>(rent, "infoIsRealRent").Checked = true;
+            Field<UltraTextEditor>(rent, "infoRoomResource_Real").GXSetValue(building + "  101", room.outID);
+            Field<UltraNumericEditor>(rent, "infoAmount").Value = 0.0;
+            // without planned rent it is refused
+            Assert.Contains(Errors(DialogResult.OK, () => Call(rent, "btnSave")), e => e.Contains("无明细数据"));
+            DataTable plan = Field<DataSet>(rent, "ds").Tables["收支明细"];
+            foreach (int month in new[] { 1, 2 })
+            {
+                DataRow line = plan.NewRow();
+                line["计划日期"] = DateTime.Today.AddMonths(month);
+                line["开票内容"] = "房租";
+                line["金额"] = 3000.0;
+                plan.Rows.Add(line);
+            }
+            Answering(DialogResult.OK, () => Call(rent, "btnSave"));
+            Assert.Equal(DialogResult.OK, rent.DialogResult);
+
+            using (frmAgreementRoomRent list = new frmAgreementRoomRent())
+            {
+                DataRow row = Query(list, "协议").Single(r => r["协议ID"].ToString() == rent.outID);
+                Assert.Equal("101", row["房号"]);
+                Assert.Equal(building, row["物业名称"]);
+                RowProc(list, "协议ID", rent.outID, "p_Agreement_Confirm");
+                Assert.Equal("Administrator", Query(list, "协议").Single(r => r["协议ID"].ToString() == rent.outID)["审核人"]);
+            }
+            // the editor reopens the agreement with its planned rent
+            Assert.Equal(6000.0, Field<DataSet>(Open(new frmAgreementRoomRentEdit(), "AgreementID", rent.outID), "ds").Tables["收支明细"].Rows.Cast<DataRow>().Sum(r => (double)r["金额"]));
+            using (frmRoomResource rooms = new frmRoomResource())
+            {
+                DataRow row = Query(rooms, "RoomResource").Single(r => r["rr_ID"].ToString() == room.outID);
+                Assert.Equal(rent.outID, row["rr_RealRentID"].ToString());
+                Assert.Equal("王经理", row["rr_RealRentPerson"]);
+                // a rented room stays
+                RowProc(rooms, "rr_ID", room.outID, "p_RoomResource_Delete");
+                Assert.Contains(Query(rooms, "RoomResource"), r => r["rr_ID"].ToString() == room.outID);
+            }
+        }
+
+        [Fact]
+        public void AnInternalAgreementIsSavedWithItsItemsAndConfirmed()
+        {
+            string remark = NewCode();
+            Galaxy.Client.Pisces.Kpi.frmAgreementEdit edit = Open(new Galaxy.Client.Pisces.Kpi.frmAgreementEdit(), "AgreementID", "", "category", "内部协议");
+            Field<UltraTextEditor>(edit, "infoCustomer").GXSetValue("布拉雷维测试客户", "8001");
+            Field<UltraDateTimeEditor>(edit, "infoStartDT").Value = DateTime.Today;
+            Field<UltraTextEditor>(edit, "infoOperatorUser").GXSetValue("Administrator", "1");
+            Field<UltraComboEditor>(edit, "infoBusinessCategory").Value = "票务服务";
+            Field<UltraTextEditor>(edit, "infoRemark").Text = remark;
+            // without items it is refused
+            Assert.Contains(Errors(DialogResult.OK, () => Call(edit, "btnSave")), e => e.Contains("协议明细不能为空"));
+            DataTable items = Field<DataSet>(edit, "dsAgreementDetail").Tables["v_AgreementDetail"];
+            DataRow item = items.NewRow();
+            item["项目名称"] = "代开票服务";
+            item["金额"] = 50.0;
+            item["单位"] = "元/张";
+            items.Rows.Add(item);
+            Answering(DialogResult.OK, () => Call(edit, "btnSave"));
+            Assert.Equal(DialogResult.OK, edit.DialogResult);
+
+            using (Galaxy.Client.Pisces.Kpi.frmAgreementPiaowu list = new Galaxy.Client.Pisces.Kpi.frmAgreementPiaowu())
+            {
+                DataRow row = Query(list, "v_Agreement").Single(r => (string)r["备注"] == remark);
+                RowProc(list, "自动编号", row["自动编号"].ToString(), "kpi.p_Agreement_Confirm");
+                Assert.Equal(1, Convert.ToInt32(Query(list, "v_Agreement").Single(r => (string)r["备注"] == remark)["交易部确认人"]));
+            }
+        }
+
+        [Fact]
+        public void ACustomerIsSavedAndReopened()
+        {
+            string name = "客户" + NewCode();
+            frmEditCustomer edit = new frmEditCustomer();
+            Assert.Equal(DialogResult.OK, Showing<frmEditCustomer>(() => edit.ShowForm(""), f =>
+            {
+                // a customer needs its name
+                Assert.Contains(Errors(DialogResult.OK, () => Call(f, "btnSave")), e => e.Contains("客户名称不能为空"));
+                Fields(f)["cm_fullname"].Text = name;
+                Fields(f)["cm_code"].Text = "C-" + name;
+                Fields(f)["cm_shortname"].Text = "简称";
+                Call(f, "btnSave");
+            }));
+            Showing<frmEditCustomer>(() => new frmEditCustomer { ReadOnly = true }.ShowForm(edit.outID), f =>
+            {
+                Assert.Equal(name, Fields(f)["cm_fullname"].Text);
+                Assert.Equal("简称", Fields(f)["cm_shortname"].Text);
+            });
+        }
+
+        [Fact]
+        public void ALicenceIsSavedAndListed()
+        {
+            string no = NewCode();
+            frmLicenseEdit edit = new frmLicenseEdit();
+            Assert.Equal(DialogResult.OK, Showing<frmLicenseEdit>(() => edit.ShowForm(""), f =>
+            {
+                Field<UltraTextEditor>(f, "tb_li_CustomerID").GXSetValue("布拉雷维测试客户", "8001");
+                Field<UltraComboEditor>(f, "tb_li_Category").Value = "海关注册登记";
+                Field<UltraTextEditor>(f, "tb_li_LicenseNo").Text = no;
+                Call(f, "btnSave");
+            }));
+            using (frmLicense list = new frmLicense())
+            {
+                DataRow row = Query(list, "v_License").Single(r => (string)r["许可证号"] == no);
+                Assert.Equal("海关注册登记", row["证照类别"]);
+                Assert.Equal(Convert.ToInt32(UserManagement.CurrentUser.UserCompanyIntID), Convert.ToInt32(row["所属公司ID"]));
+            }
+        }
+
+        [Fact]
+        public void ACustomerTaskIsAcceptedCompletedAndAudited()
+        {
+            string need = NewCode();
+            frmEditTask add = new frmEditTask();
+            Field<UltraTextEditor>(add, "infoCustomer").GXSetValue("布拉雷维测试客户", "8001");
+            Field<UltraTextEditor>(add, "infoAssignUser").GXSetValue("Administrator", "1");
+            Field<TextBox>(add, "infoTaskDescription").Text = need;
+            Answering(DialogResult.OK, () => Call(add, "btnOK_Click", null, EventArgs.Empty));
+            Assert.Equal(DialogResult.OK, add.DialogResult);
+
+            // the list's date range is written in the culture's date format, which the SQL stand-in compares as text
+            System.Globalization.CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("sv-SE");
+            try
+            {
+            using (frmTask list = new frmTask())
+            {
+                Func<DataRow> task = () => Query(list, "CustomerTask").Single(r => (string)r["需求描述"] == need);
+                int id = Convert.ToInt32(task()["需求跟踪ID"]);
+                Assert.Equal("待受理", task()["跟踪状态"]);
+                foreach (string step in new[] { "btnAccept_Click", "btnComplete_Click", "btnAuditPass_Click" })
+                {
+                    frmEditTask edit = new frmEditTask(id);
+                    if (step == "btnComplete_Click") Field<TextBox>(edit, "infoCompleteDescription").Text = "已办";
+                    Answering(DialogResult.OK, () => Call(edit, step, null, EventArgs.Empty));
+                }
+                Assert.Equal("审核通过", task()["跟踪状态"]);
+                Assert.Equal("已办", task()["责任人完成描述"]);
+            }
+            }
+            finally { System.Threading.Thread.CurrentThread.CurrentCulture = culture; }
+        }
+
+        [Fact]
+        public void ASurveyGetsAQuestionThroughTheServer()
+        {
+            string text = NewCode();
+            frmEditSurvey edit = new frmEditSurvey();
+            Fields(edit)["cs_SurveyDescription"].Text = text;
+            Fields(edit)["cs_StartDT"].Text = "2026-01-01";
+            Fields(edit)["cs_EndDT"].Text = "2026-12-31";
+            Fields(edit)["cs_PublishToWeb"].Text = "1";
+            Answering(DialogResult.OK, () => Call(edit, "btnSave"));
+            Assert.Equal(DialogResult.OK, edit.DialogResult);
+
+            using (frmSurvey list = new frmSurvey())
+            {
+                Func<DataRow> survey = () => { Call(list, "QueryData"); return Field<DataSet>(list, "ds").Tables["Survey"].Rows.Cast<DataRow>().Single(r => (string)r["cs_SurveyDescription"] == text); };
+                int id = (int)survey()["cs_CustomerSurveyID"];
+                Assert.True((bool)survey()["cs_PublishToWeb"]);
+
+                Func<frmEditSurveyQuestion, DataRow> addQuestion = questions =>
+                {
+                    DataTable table = Field<DataSet>(questions, "ds").Tables[0];
+                    DataRow question = table.NewRow();
+                    question["sq_Question"] = "您的意见";
+                    question["sq_QuestionCategoryID"] = 3;
+                    table.Rows.Add(question);
+                    return question;
+                };
+                frmEditSurveyQuestion ask = new frmEditSurveyQuestion(id);
+                addQuestion(ask);
+                Answering(DialogResult.OK, () => Call(ask, "btnOK_Click", null, EventArgs.Empty));
+                Assert.Equal(1, ask.R);
+                Assert.Equal(1, (int)survey()["cs_QuestionS"]);
+                Assert.Equal("您的意见", Field<DataSet>(new frmEditSurveyQuestion(id), "ds").Tables[0].Rows[0]["sq_Question"]);
+
+                // deleted, the survey takes no more questions
+                UltraGrid grid = Field<UltraGrid>(list, "ultGrid");
+                grid.ActiveRow = grid.Rows.Cast<UltraGridRow>().Single(r => r.Cells["cs_CustomerSurveyID"].Text == id.ToString());
+                Answering(DialogResult.Yes, () => Call(list, "DeleteButton_Click", null, EventArgs.Empty));
+                frmEditSurveyQuestion late = new frmEditSurveyQuestion(id);
+                addQuestion(late);
+                Assert.Contains(Errors(DialogResult.OK, () => Call(late, "btnOK_Click", null, EventArgs.Empty)), e => e.Contains("问卷不存在"));
+            }
+        }
+    }
+}
