@@ -223,6 +223,29 @@ namespace Galaxy.Tests.ClientPisces
                 Assert.False(Field<DataSet>(list, "ds").Tables["v_AgreementInvestment"].Rows.Cast<DataRow>().Single(r => (string)r["ag_CustomerAgreementNo"] == no)["ag_ConfirmDT"] is DBNull);
             }
 
+            // 其他服务协议 confirms and ends its agreements through Galaxy.Server.Aries.Common.CommonExceProcedureNoData
+            frmAgreementOthersEdit other = new frmAgreementOthersEdit(AgreementType.其他咨询);
+            Fields(other)["ag_CustomerID"].GXSetValue("布拉雷维测试客户", "8001");
+            Fields(other)["ag_CompanyID"].GXSetValue("示例甲公司", "1");
+            Answering(DialogResult.OK, () => Call(other, "btnSave"));
+            using (frmAgreementOthersService list = new frmAgreementOthersService())
+            {
+                Func<DataRow> row = () =>
+                {
+                    Call(list, "QueryData");
+                    return Field<DataSet>(list, "ds").Tables["v_AgreementOthersService"].Rows.Cast<DataRow>().Single(r => r["ag_AgreementID"].ToString() == other.outID);
+                };
+                UltraGrid grid = Field<UltraGrid>(list, "ultGrid");
+                foreach (string button in new[] { "btnConfirm_Click", "btnCancel_Click" })
+                {
+                    row();
+                    grid.ActiveRow = grid.Rows.Cast<UltraGridRow>().Single(r => r.Cells["ag_AgreementID"].Text == other.outID);
+                    Answering(DialogResult.Yes, () => Call(list, button, null, EventArgs.Empty));
+                }
+                Assert.False(row()["ag_ConfirmDT"] is DBNull);
+                Assert.False(row()["ag_CancelDT"] is DBNull);
+            }
+
             // 024's RelatedForm opens a 海关预归类 agreement by name
             Assert.IsAssignableFrom<frmAgreementOthersEdit>(Galaxy.Client.Environment.Base.AutoObjectDictionary.CreateObject("Galaxy.Client.Pisces.Agreement.Consult.frmAgreementYuguileiEdit"));
         }
