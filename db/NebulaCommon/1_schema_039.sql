@@ -246,3 +246,36 @@ CREATE TABLE cnt.FormsCategory (
     fc_FormName nvarchar(50) NOT NULL,
     fc_DisplayOrder int NULL
 )
+
+-- which control a certificate category covers (dbo.f_GetForm): 1 a customs licence (海关监管证件), 2 a CIQ certificate
+ALTER TABLE cnt.FormsCategory ADD fc_ControlType int NULL
+
+-- the certificates on file (证书): a customer's certificate of a category, for a product, a customs one per origin
+-- (cnt.v_Forms: 039's Fenlevio export files, dbo.f_GetForm)
+CREATE TABLE cnt.Forms (
+    fm_FormID bigint NOT NULL PRIMARY KEY,
+    fm_CustomerID int NOT NULL,
+    fm_FormCategoryID int NOT NULL,
+    fm_FormNo nvarchar(50) NOT NULL,
+    fm_ProductID bigint NULL,
+    fm_OriginCode nvarchar(3) NULL,
+    fm_ExpireDT datetime NULL,
+    fm_Remark nvarchar(500) NULL
+)
+
+CREATE VIEW cnt.v_Forms AS
+SELECT f.fm_FormID AS 证书ID, f.fm_CustomerID AS 客户ID, f.fm_FormCategoryID AS 证书类型ID, c.fc_FormName AS 证书类型,
+       c.fc_ControlType AS 监管类别, f.fm_FormNo AS 证书编号, f.fm_ProductID AS 产品ID, f.fm_OriginCode AS 原产地代码,
+       f.fm_ExpireDT AS 有效期, f.fm_Remark AS 备注
+FROM cnt.Forms f LEFT OUTER JOIN cnt.FormsCategory c ON f.fm_FormCategoryID = c.fc_ID
+
+-- a product's HS and CIQ record (wms.ProductHSCIQ: 039's inventory picker, its Fenlevio export files): the product's
+-- HS code, CIQ code and names and its distribution and pre-inspection kinds, kept on wms.Product
+CREATE VIEW wms.ProductHSCIQ AS
+SELECT pd_ProductID AS hc_ProductID, pd_CustomerID AS hc_CustomerID, pd_HSCode AS hc_HSCode, pd_CIQCode AS hc_CIQNo,
+       pd_CIQDescription AS hc_CIQDescription, pd_CIQSpec AS hc_CIQSpecification, pd_IsDistribution AS hc_IsDistribution,
+       pd_IsPreCIQInspect AS hc_IsPreCIQInspect
+FROM wms.Product
+
+-- the inventory picker's 有证书需解冻库存 joins the tariff on hsno, the tariff number
+ALTER TABLE hst.COMPLEX ADD hsno nvarchar(10) NULL

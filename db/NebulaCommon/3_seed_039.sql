@@ -97,3 +97,18 @@ INSERT INTO bas.HSPaperType (dt_HSPaperTypeCode, dt_HSPaperType) VALUES (N'0', N
 INSERT INTO bas.HSPaperType (dt_HSPaperTypeCode, dt_HSPaperType) VALUES (N'1', N'无纸报关')
 INSERT INTO cnt.FormsCategory (fc_ID, fc_FormName, fc_DisplayOrder) VALUES (1, N'进口许可证', 1)
 INSERT INTO cnt.FormsCategory (fc_ID, fc_FormName, fc_DisplayOrder) VALUES (2, N'原产地证', 2)
+UPDATE cnt.FormsCategory SET fc_ControlType = 1 WHERE fc_ID IN (1, 2)
+INSERT INTO cnt.FormsCategory (fc_ID, fc_FormName, fc_DisplayOrder, fc_ControlType) VALUES (3, N'入境货物检验检疫证明', 3, 2)
+-- a tariff line under customs licence (7 automatic import licence) and CIQ inspection (A), a product of it and its
+-- certificates on file: the licence for goods of Japan (116) and the CIQ certificate
+INSERT INTO hst.COMPLEX (CODE_TS, G_NAME, UNIT_1, UNIT_2, CONTROL_MA, PRICE_MA, TAX_MA)
+VALUES (N'9018129100', N'彩色超声波诊断仪', N'台', NULL, N'7A', NULL, NULL)
+UPDATE hst.COMPLEX SET hsno = CODE_TS
+INSERT INTO wms.Product (pd_ProductID, pd_CustomerID, pd_Category1, pd_Category2, pd_Brand, pd_SKU, pd_NameCN, pd_NameEN,
+    pd_Spec, pd_Unit, pd_IsDistribution, pd_IsPreCIQInspect, pd_HSCode, pd_HSDescription, pd_CIQCode, pd_CIQDescription)
+VALUES (1003, 2017000003, N'医疗', N'设备', N'RX', N'RX-US-03', N'彩色超声波诊断仪', N'Ultrasound scanner', N'便携式', N'台', 0, 1,
+    N'9018129100', N'彩色超声波诊断仪', N'9018129100999', N'彩色超声波诊断仪')
+INSERT INTO cnt.Forms (fm_FormID, fm_CustomerID, fm_FormCategoryID, fm_FormNo, fm_ProductID, fm_OriginCode, fm_ExpireDT)
+VALUES (1, 2017000003, 1, N'AIL2026-0001', 1003, N'116', '2099-12-31')
+INSERT INTO cnt.Forms (fm_FormID, fm_CustomerID, fm_FormCategoryID, fm_FormNo, fm_ProductID, fm_OriginCode, fm_ExpireDT)
+VALUES (2, 2017000003, 3, N'CIQ2026-0001', 1003, NULL, NULL)

@@ -1,6 +1,7 @@
 using System.Data;
 using System.Windows.Forms;
 using Galaxy.Client.Environment;
+using Galaxy.Client.Environment.CommonForm;
 using Galaxy.Client.Environment.Common;
 using Galaxy.Client.Environment.ControlExtend;
 using Galaxy.Client.NebulaCommon.ControlExtend;
@@ -11,7 +12,8 @@ namespace Galaxy.Client.NebulaCommon.wms
     /// <summary>
     /// 出库单 (ASN out) list: the base of the Ring customers' outbound order screens
     /// (Galaxy.Client.Ring_Fenlevio.WMS.frmASNOut). Written for the build: the repo lacks it; made
-    /// after its sibling wms.frmAdjustDoc. Queries wms.v_ASNOut, band "v_ASNOut".
+    /// after its sibling wms.frmAdjustDoc. Queries wms.v_ASNOut, band "v_ASNOut". Its buttons are the sibling's: 从库存新增
+    /// (外出库 through frmCreateDocHelper(1)), 编辑 (a pick line of the order in frmASNOutDetailPickEdit) and 删除.
     /// </summary>
     public class frmASNOut : Galaxy.Client.NebulaCommon.FormBase.frmBaseQuery
     {
@@ -45,6 +47,66 @@ namespace Galaxy.Client.NebulaCommon.wms
             ultGridHelper.EXSetColumnHidden(ultGrid, "仓储公司ID,客户id,仓库id");
             ultraGridHelper.EXSetUserList(ultGrid, "拣货完成人,装箱完成人,发运人,委托单创建人,撤销人,出库确认人,创建人,最后更新人");
             GridFX.LoadGridColumnStyle(_strGridStyleName, ultGrid);
+            this.InitEvent();
+        }
+
+        private void InitEvent()
+        {
+            this.AddSubNewButton("从库存新增", delegate()
+            {
+                CreateDocFromInv();
+            });
+
+            AddEditButton(delegate()
+            {
+                EditDetailPick();
+            });
+
+            this.AddDeleteButton("wms.p_ASNOut_Delete", "删除选中的记录 ?");
+        }
+
+        private void CreateDocFromInv()
+        {
+            using (frmCreateDocHelper f = new frmCreateDocHelper(1))
+            {
+                if (f.ShowForm() == DialogResult.Cancel)
+                {
+                    return;
+                }
+                this.QueryData();
+            }
+        }
+
+        /// <summary>
+        /// 编辑: the order's pick lines to choose from, the chosen one in its editor
+        /// </summary>
+        private void EditDetailPick()
+        {
+            if (ultGrid.ActiveRow == null)
+            {
+                return;
+            }
+            string id = ultGrid.ActiveRow.Cells[_strPrimaryKey].Text;
+            long asnOutId;
+            if (!long.TryParse(id, out asnOutId))
+            {
+                return;
+            }
+            DataTable dt = DBNebula.GetDataTable(string.Format("SELECT 拣货明细ID, 序号, 客户货号, 中文品名, 拣货数量, 最终净重, 最终毛重, 拣货备注 FROM wms.v_ASNOutDetailPick WHERE 出库单ID={0} ORDER BY 序号", asnOutId));
+            using (frmSelect form = new frmSelect("选择拣货明细", dt, false, "拣货明细ID"))
+            {
+                if (form.ShowDialog() != DialogResult.OK || form.ReturnValue.Rows.Count == 0)
+                {
+                    return;
+                }
+                using (frmASNOutDetailPickEdit edit = new frmASNOutDetailPickEdit())
+                {
+                    if (edit.ShowForm(form.ReturnValue.Rows[0]["拣货明细ID"].ToString()) == DialogResult.OK)
+                    {
+                        this.QueryData(id);
+                    }
+                }
+            }
         }
 
         protected override void QueryData(string id)
