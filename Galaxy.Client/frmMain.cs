@@ -23,6 +23,8 @@ namespace Galaxy.Client
             StatusStrip status = new StatusStrip();
             status.Items.Add(new ToolStripStatusLabel { Name = "lblStatus", Spring = true, TextAlign = System.Drawing.ContentAlignment.MiddleLeft });
             // Not set as MainMenuStrip: Mono fails merging an MDI child's tool strip into it, so child menus stay on the child.
+            // The add-ins' menus are more than one row holds: they wrap onto further rows.
+            menuBar.LayoutStyle = ToolStripLayoutStyle.Flow;
             Controls.Add(menuBar);
             Controls.Add(status);
 
