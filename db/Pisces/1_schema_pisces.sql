@@ -550,3 +550,55 @@ CREATE TABLE jvt_item_市场会员 (
     注册资金币种 nvarchar(10) NULL,
     主营类型 nvarchar(50) NULL
 )
+
+-- 会员招商服务情况 (frmCustomerDevelopInfo, frmCustomerDevelopImport): a member brought in (CustomerDevelop, by its name
+-- until it is a customer) and the service steps done for it (CustomerDevelopInfo, co_* edited in the list)
+CREATE TABLE CustomerDevelop (
+    cd_ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    cd_FullName nvarchar(100) NOT NULL,
+    cd_CustomerID int NULL,
+    cd_CompanyID int NULL,
+    cd_Category nvarchar(50) NULL,
+    cd_Progress nvarchar(200) NULL,
+    cd_Remark nvarchar(500) NULL,
+    cd_CreateUserID int NULL,
+    cd_CreateDT datetime NULL
+)
+
+CREATE TABLE CustomerDevelopInfo (
+    co_ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    co_CustomerDevelopID int NOT NULL,
+    co_Category nvarchar(50) NULL,
+    co_Selected bit NOT NULL DEFAULT 0,
+    co_Status nvarchar(20) NULL,
+    co_JiaojieDT datetime NULL,
+    co_DijiaoDT datetime NULL,
+    co_HuopiDT datetime NULL,
+    co_UpdateUserID int NULL,
+    co_UpdateDT datetime NULL,
+    co_Remark nvarchar(500) NULL
+)
+
+CREATE VIEW v_CustomerDevelopInfo AS
+SELECT o.co_ID, o.co_CustomerDevelopID, o.co_Category, o.co_Selected, o.co_Status, o.co_JiaojieDT, o.co_DijiaoDT, o.co_HuopiDT,
+       o.co_UpdateUserID, o.co_UpdateDT, o.co_Remark,
+       (SELECT COUNT(*) FROM Remark r INNER JOIN RemarkCategory rc ON rc.rc_RemarkCategoryID = r.rm_RemarkCategoryID
+        WHERE rc.rc_RemarkCategory = N'会员招商' AND r.rm_KeyValue = CAST(o.co_ID AS nvarchar(50))) AS RemarkCount,
+       d.cd_FullName, d.cd_CustomerID, d.cd_CompanyID, d.cd_Category, d.cd_Progress, d.cd_Remark,
+       c.cm_FullName, c.cm_Pinyin, c.cm_Code, p.cp_Company
+FROM CustomerDevelopInfo o
+INNER JOIN CustomerDevelop d ON d.cd_ID = o.co_CustomerDevelopID
+LEFT JOIN Customer c ON c.cm_CustomerID = d.cd_CustomerID
+LEFT JOIN Company p ON p.cp_CompanyID = d.cd_CompanyID
+
+-- the rows of one import run and what became of each (p_CustomerDevelop_Import answers with them)
+CREATE TABLE CustomerDevelopImport (
+    ci_Run nvarchar(50) NOT NULL,
+    自动编号 int NOT NULL,
+    客户名称 nvarchar(100) NULL,
+    所属公司 nvarchar(100) NULL,
+    会员渠道 nvarchar(50) NULL,
+    跟进情况 nvarchar(200) NULL,
+    备注 nvarchar(500) NULL,
+    导入结果 nvarchar(200) NULL
+)

@@ -714,3 +714,83 @@ BEGIN
     DELETE FROM CustomerTask WHERE ct_ID = @id AND ct_StatusID IN (-1, 1)
 END
 GO
+
+-- 会员招商服务情况: the list's cells saved one at a time (@key the column, @txt its new text, "" clears it)
+CREATE PROCEDURE p_CustomerDevelopInfo_UpdateDT
+    @txt nvarchar(500),
+    @key nvarchar(50),
+    @id int,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    IF @txt = '' SET @txt = NULL
+    IF @key = 'co_JiaojieDT' UPDATE CustomerDevelopInfo SET co_JiaojieDT = @txt WHERE co_ID = @id
+    IF @key = 'co_DijiaoDT' UPDATE CustomerDevelopInfo SET co_DijiaoDT = @txt WHERE co_ID = @id
+    IF @key = 'co_HuopiDT' UPDATE CustomerDevelopInfo SET co_HuopiDT = @txt WHERE co_ID = @id
+    IF @key = 'co_Status' UPDATE CustomerDevelopInfo SET co_Status = @txt WHERE co_ID = @id
+    IF @key = 'co_Category' UPDATE CustomerDevelopInfo SET co_Category = @txt WHERE co_ID = @id
+    IF @key = 'co_Remark' UPDATE CustomerDevelopInfo SET co_Remark = @txt WHERE co_ID = @id
+    IF @key = 'co_Selected' UPDATE CustomerDevelopInfo SET co_Selected = CASE WHEN @txt IN ('1', 'True', 'true') THEN 1 ELSE 0 END WHERE co_ID = @id
+    UPDATE CustomerDevelopInfo SET co_UpdateUserID = @userid, co_UpdateDT = GETDATE() WHERE co_ID = @id
+END
+GO
+
+CREATE PROCEDURE p_CustomerDevelop_Delete
+    @id int,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    DECLARE @develop int
+    SELECT @develop = co_CustomerDevelopID FROM CustomerDevelopInfo WHERE co_ID = @id
+    DELETE FROM CustomerDevelopInfo WHERE co_ID = @id
+    DELETE FROM CustomerDevelop WHERE cd_ID = @develop AND cd_ID NOT IN (SELECT co_CustomerDevelopID FROM CustomerDevelopInfo)
+END
+GO
+
+-- frmCustomerDevelopImport: <root><isverify> and an <item> a sheet row (自动编号, 客户名称, 所属公司, 会员渠道, 跟进情况, 备注);
+-- a row needs its member's name and a known company; with isverify 1 the rows are only checked. Answers with the rows
+-- and their 导入结果.
+CREATE PROCEDURE p_CustomerDevelop_Import
+    @xmldata xml,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    DECLARE @run nvarchar(50)
+    DECLARE @i int
+    DECLARE @path nvarchar(100)
+    DECLARE @verify nvarchar(1)
+    SET @run = NEWID()
+    SET @verify = ISNULL(@xmldata.value('(/root/isverify)[1]', 'nvarchar(1)'), '1')
+    SET @i = 1
+    SET @path = '/root/item[1]'
+    WHILE @xmldata.value(@path + '/自动编号', 'int') IS NOT NULL
+    BEGIN
+        INSERT INTO CustomerDevelopImport (ci_Run, 自动编号, 客户名称, 所属公司, 会员渠道, 跟进情况, 备注)
+        VALUES (@run, @xmldata.value(@path + '/自动编号', 'int'), @xmldata.value(@path + '/客户名称', 'nvarchar(100)'),
+            @xmldata.value(@path + '/所属公司', 'nvarchar(100)'), @xmldata.value(@path + '/会员渠道', 'nvarchar(50)'),
+            @xmldata.value(@path + '/跟进情况', 'nvarchar(200)'), @xmldata.value(@path + '/备注', 'nvarchar(500)'))
+        SET @i = @i + 1
+        SET @path = '/root/item[' + CAST(@i AS nvarchar(10)) + ']'
+    END
+    UPDATE CustomerDevelopImport SET 导入结果 = N'客户名称不能为空' WHERE ci_Run = @run AND ISNULL(客户名称, '') = ''
+    UPDATE CustomerDevelopImport SET 导入结果 = N'所属公司不存在' WHERE ci_Run = @run AND 导入结果 IS NULL
+        AND 所属公司 NOT IN (SELECT cp_Company FROM Company UNION SELECT cp_ShortName FROM Company WHERE cp_ShortName IS NOT NULL)
+    IF @verify = '0'
+    BEGIN
+        INSERT INTO CustomerDevelop (cd_FullName, cd_CustomerID, cd_CompanyID, cd_Category, cd_Progress, cd_Remark, cd_CreateUserID, cd_CreateDT)
+        SELECT i.客户名称, (SELECT MAX(cm_CustomerID) FROM Customer WHERE cm_FullName = i.客户名称),
+            (SELECT MAX(cp_CompanyID) FROM Company WHERE cp_Company = i.所属公司 OR cp_ShortName = i.所属公司),
+            i.会员渠道, i.跟进情况, i.备注, @userid, GETDATE()
+        FROM CustomerDevelopImport i WHERE i.ci_Run = @run AND i.导入结果 IS NULL
+        INSERT INTO CustomerDevelopInfo (co_CustomerDevelopID, co_Status, co_UpdateUserID, co_UpdateDT)
+        SELECT d.cd_ID, N'未完成', @userid, GETDATE() FROM CustomerDevelop d WHERE d.cd_ID NOT IN (SELECT co_CustomerDevelopID FROM CustomerDevelopInfo)
+        UPDATE CustomerDevelopImport SET 导入结果 = N'已导入' WHERE ci_Run = @run AND 导入结果 IS NULL
+    END
+    UPDATE CustomerDevelopImport SET 导入结果 = N'校验通过' WHERE ci_Run = @run AND 导入结果 IS NULL
+    SELECT 自动编号, 客户名称, 所属公司, 会员渠道, 跟进情况, 备注, 导入结果 FROM CustomerDevelopImport WHERE ci_Run = @run ORDER BY 自动编号
+    DELETE FROM CustomerDevelopImport WHERE ci_Run = @run
+END
+GO

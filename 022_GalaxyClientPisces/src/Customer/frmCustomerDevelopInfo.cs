@@ -159,7 +159,7 @@ namespace Galaxy.Client.Pisces.Customer
             // The company restriction is always added, even when a single ID is requested.
             _ConditionList.Add(App.BuildCompanyCondition("cd_CompanyID", "综合市场"));
 
-            DoQuery(ds, "CustomerDevelopInfo", "v_CustomerDevelopInfo", "co_ID");
+            DoQuery(ds, "CustomerDevelopInfo", "v_CustomerDevelopInfo", "co_ID", "");
         }
 
         private void infoCustomer_KeyDown(object sender, KeyEventArgs e)

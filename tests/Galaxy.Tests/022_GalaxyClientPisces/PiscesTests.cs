@@ -347,6 +347,34 @@ namespace Galaxy.Tests.ClientPisces
         }
 
         [Fact]
+        public void MembersImportedFromTheSheetAreListedWithTheirServiceSteps()
+        {
+            string member = "会员" + NewCode();
+            frmCustomerDevelopImport import = new frmCustomerDevelopImport();
+            // the sheet as frmBaseImport reads it: a header line, then 客户名称, 所属公司, 会员渠道, 跟进情况, 备注
+            string company = SQL.GetValue("select cp_Company from Company where cp_CompanyID=1");
+            Field<List<string[]>>(import, "lines").AddRange(new[] { new[] { "客户名称", "所属公司", "会员渠道", "跟进情况", "备注" },
+                new[] { member, company, "展会", "已洽谈", "" }, new[] { member + "乙", "无此公司", "", "", "" } });
+            Call(import, "FillGrid");
+            System.Reflection.MethodInfo run = typeof(Galaxy.Client.Pisces.Common.frmSheetImport).GetMethod("Import", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new[] { typeof(bool) }, null);
+            Answering(DialogResult.OK, () => run.Invoke(import, new object[] { false }));
+            DataRow[] results = Field<DataSet>(import, "ds").Tables["Import"].Rows.Cast<DataRow>().ToArray();
+            Assert.Equal(new[] { "已导入", "所属公司不存在" }, results.Select(r => (string)r["导入结果"]));
+
+            using (frmCustomerDevelopInfo list = new frmCustomerDevelopInfo())
+            {
+                // the list shows the service steps (co_*); the newest is the member just imported
+                DataRow row = Query(list, "CustomerDevelopInfo").OrderByDescending(r => (int)r["co_ID"]).First();
+                Assert.Equal("未完成", row["co_Status"]);
+                int id = (int)row["co_ID"];
+                UltraGrid grid = Field<UltraGrid>(list, "ultGrid");
+                grid.ActiveRow = grid.Rows.Cast<UltraGridRow>().Single(r => r.Cells["co_ID"].Text == id.ToString());
+                Answering(DialogResult.OK, () => Call(list, "UpdateToServer", id.ToString(), "co_Status", "完成"));
+                Assert.Equal("完成", Query(list, "CustomerDevelopInfo").Single(r => (int)r["co_ID"] == id)["co_Status"]);
+            }
+        }
+
+        [Fact]
         public void ACustomerIsSavedAndReopened()
         {
             string name = "客户" + NewCode();
