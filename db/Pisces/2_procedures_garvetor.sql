@@ -59,3 +59,290 @@ BEGIN
     WHERE NOT EXISTS (SELECT 1 FROM ExchangeRateDay WHERE rd_Date = CONVERT(char(10), GETDATE(), 120) AND rd_Currency = T.c.value('(Symbol)[1]', 'nvarchar(10)'))
 END
 GO
+
+-- The CNY value of 100 units of the currency on a day: the day's rate, else the last one before it, else the first after it
+CREATE FUNCTION jck.f_ExchangeRateToCNY (@currency nvarchar(10), @date datetime)
+RETURNS decimal(18,4)
+AS
+BEGIN
+    DECLARE @rate decimal(18,4)
+    IF @currency = N'CNY' RETURN 100
+    SET @rate = (SELECT TOP 1 rd_Rate100 FROM ExchangeRateDay WHERE rd_Currency = @currency AND rd_Date <= CONVERT(char(10), @date, 120) ORDER BY rd_Date DESC)
+    IF @rate IS NULL
+        SET @rate = (SELECT TOP 1 rd_Rate100 FROM ExchangeRateDay WHERE rd_Currency = @currency ORDER BY rd_Date)
+    RETURN @rate
+END
+GO
+
+-- The USD value of 100 units of the currency on a day
+CREATE FUNCTION jck.f_ExchangeRateToUSD (@currency nvarchar(10), @date datetime)
+RETURNS decimal(18,4)
+AS
+BEGIN
+    IF @currency = N'USD' RETURN 100
+    RETURN ROUND(jck.f_ExchangeRateToCNY(@currency, @date) * 100 / jck.f_ExchangeRateToCNY(N'USD', @date), 4)
+END
+GO
+
+-- 公司合同号 of a new contract: the agreement's business (JK import, CK export, WL logistics, NM domestic trade), the year
+-- and the next number of the company's contracts of that business and year, e.g. JK2026-0001
+CREATE FUNCTION jck.f_GetCompanyContractNo (@agreementid int, @year int, @userid int)
+RETURNS nvarchar(50)
+AS
+BEGIN
+    DECLARE @category int
+    DECLARE @company int
+    DECLARE @prefix nvarchar(10)
+    SET @category = (SELECT ag_BusinessCategoryID FROM Agreement WHERE ag_AgreementID = @agreementid)
+    SET @company = (SELECT ag_CompanyID FROM Agreement WHERE ag_AgreementID = @agreementid)
+    SET @prefix = CASE WHEN @category IN (5, 6) THEN N'JK' WHEN @category IN (7, 8) THEN N'CK' WHEN @category = 9 THEN N'WL' ELSE N'NM' END
+        + CAST(@year AS nvarchar(4)) + N'-'
+    RETURN @prefix + RIGHT(N'0000' + CAST((SELECT COUNT(*) + 1 FROM jck.Contract WHERE ct_CompanyID = @company
+        AND ct_CompanyContractNo LIKE @prefix + N'%') AS nvarchar(10)), 4)
+END
+GO
+
+-- 进口合同 saved by frmContractEdit (<root><Contract>ct_ and ci_ fields<Goods><Good>cg_ fields</Good></Goods></Contract>)
+CREATE PROCEDURE jck.p_ContractImport_Insert
+    @id int,
+    @xmldata xml,
+    @outid int OUTPUT,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    INSERT INTO jck.Contract (ct_Type, ct_CustomerID, ct_CompanyID, ct_BusinessCategoryID, ct_ContractDT, ct_CreateUserID, ct_CreateDT)
+    VALUES (1, @xmldata.value('(/root/Contract/ct_CustomerID)[1]', 'int'), @xmldata.value('(/root/Contract/ct_CompanyID)[1]', 'int'),
+        @xmldata.value('(/root/Contract/ct_BusinessCategoryID)[1]', 'int'), @xmldata.value('(/root/Contract/ct_ContractDT)[1]', 'datetime'),
+        @userid, GETDATE())
+    SET @outid = SCOPE_IDENTITY()
+    INSERT INTO jck.ContractImport (ci_ContractID) VALUES (@outid)
+    EXEC jck.p_ContractImport_Update @outid, @xmldata, @userid, @companyid
+END
+GO
+
+-- A confirmed contract keeps its terms; its goods are written again from the list
+CREATE PROCEDURE jck.p_ContractImport_Update
+    @id int,
+    @xmldata xml,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    IF EXISTS (SELECT 1 FROM jck.Contract WHERE ct_ID = @id AND ct_ConfirmUserID IS NOT NULL)
+    BEGIN
+        RAISERROR(N'合同已确认, 不能修改!', 16, 1)
+        RETURN
+    END
+    UPDATE jck.Contract SET
+        ct_AgreementID = @xmldata.value('(/root/Contract/ct_AgreementID)[1]', 'int'),
+        ct_CompanyContractNo = @xmldata.value('(/root/Contract/ct_CompanyContractNo)[1]', 'nvarchar(50)'),
+        ct_CustomerContractNo = @xmldata.value('(/root/Contract/ct_CustomerContractNo)[1]', 'nvarchar(50)'),
+        ct_Currency = @xmldata.value('(/root/Contract/ct_Currency)[1]', 'nvarchar(10)'),
+        ct_Amount = @xmldata.value('(/root/Contract/ct_Amount)[1]', 'decimal(18,2)'),
+        ct_UserID = @xmldata.value('(/root/Contract/ct_UserID)[1]', 'int'),
+        ct_Remark = @xmldata.value('(/root/Contract/ct_Remark)[1]', 'nvarchar(500)')
+    WHERE ct_ID = @id
+    UPDATE jck.ContractImport SET
+        ci_Departure = @xmldata.value('(/root/Contract/ci_Departure)[1]', 'nvarchar(100)'),
+        ci_Destination = @xmldata.value('(/root/Contract/ci_Destination)[1]', 'nvarchar(100)'),
+        ci_Packing = @xmldata.value('(/root/Contract/ci_Packing)[1]', 'nvarchar(100)'),
+        ci_ShipmentTime = @xmldata.value('(/root/Contract/ci_ShipmentTime)[1]', 'nvarchar(100)'),
+        ci_ShippingMarks = @xmldata.value('(/root/Contract/ci_ShippingMarks)[1]', 'nvarchar(200)'),
+        ci_InsuranceTerm = @xmldata.value('(/root/Contract/ci_InsuranceTerm)[1]', 'nvarchar(200)'),
+        ci_PaymentTerms = @xmldata.value('(/root/Contract/ci_PaymentTerms)[1]', 'nvarchar(500)'),
+        ci_TransacID = @xmldata.value('(/root/Contract/ci_TransacID)[1]', 'int'),
+        ci_Seller = @xmldata.value('(/root/Contract/ci_Seller)[1]', 'nvarchar(200)'),
+        ci_SellerInfo = @xmldata.value('(/root/Contract/ci_SellerInfo)[1]', 'nvarchar(500)'),
+        ci_BuyerID = @xmldata.value('(/root/Contract/ci_BuyerID)[1]', 'int'),
+        ci_BuyerInfo = @xmldata.value('(/root/Contract/ci_BuyerInfo)[1]', 'nvarchar(500)'),
+        ci_SignPlace = @xmldata.value('(/root/Contract/ci_SignPlace)[1]', 'nvarchar(100)'),
+        ci_BillNo = @xmldata.value('(/root/Contract/ci_BillNo)[1]', 'nvarchar(100)'),
+        ci_ContainerNo = @xmldata.value('(/root/Contract/ci_ContainerNo)[1]', 'nvarchar(200)'),
+        ci_PackCount = CAST(NULLIF(@xmldata.value('(/root/Contract/ci_PackCount)[1]', 'nvarchar(20)'), N'') AS int),
+        ci_MEAS = CAST(NULLIF(@xmldata.value('(/root/Contract/ci_MEAS)[1]', 'nvarchar(30)'), N'') AS decimal(18,4)),
+        ci_GrossWT = CAST(NULLIF(@xmldata.value('(/root/Contract/ci_GrossWT)[1]', 'nvarchar(30)'), N'') AS decimal(18,4)),
+        ci_NetWT = CAST(NULLIF(@xmldata.value('(/root/Contract/ci_NetWT)[1]', 'nvarchar(30)'), N'') AS decimal(18,4))
+    WHERE ci_ContractID = @id
+    DELETE FROM jck.ContractImportGoods WHERE cg_ContractID = @id
+    INSERT INTO jck.ContractImportGoods (cg_ContractID, cg_Description, cg_Specification, cg_MeasureID, cg_Qty, cg_Price, cg_COOID)
+    SELECT @id, T.c.value('(cg_Description)[1]', 'nvarchar(200)'), T.c.value('(cg_Specification)[1]', 'nvarchar(200)'),
+        CAST(NULLIF(T.c.value('(cg_MeasureID)[1]', 'nvarchar(20)'), N'') AS int),
+        CAST(NULLIF(T.c.value('(cg_Qty)[1]', 'nvarchar(30)'), N'') AS decimal(18,4)),
+        CAST(NULLIF(T.c.value('(cg_Price)[1]', 'nvarchar(30)'), N'') AS decimal(18,2)),
+        CAST(NULLIF(T.c.value('(cg_COOID)[1]', 'nvarchar(20)'), N'') AS int)
+    FROM @xmldata.nodes('/root/Contract/Goods/Good') AS T(c)
+END
+GO
+
+-- A contract is deleted while it is not confirmed and has no customs declaration
+CREATE PROCEDURE jck.p_Contract_Delete
+    @id int,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    IF EXISTS (SELECT 1 FROM jck.Contract WHERE ct_ID = @id AND ct_ConfirmUserID IS NOT NULL)
+    BEGIN
+        RAISERROR(N'合同已确认, 不能删除!', 16, 1)
+        RETURN
+    END
+    IF EXISTS (SELECT 1 FROM jck.CustomForm WHERE cf_ContractID = @id)
+    BEGIN
+        RAISERROR(N'合同已有报关单, 不能删除!', 16, 1)
+        RETURN
+    END
+    DELETE FROM jck.ContractImportGoods WHERE cg_ContractID = @id
+    DELETE FROM jck.ContractImport WHERE ci_ContractID = @id
+    DELETE FROM jck.Contract WHERE ct_ID = @id
+END
+GO
+
+-- 确认 (@Action 1) or 撤销确认 (@Action 2) of a contract
+CREATE PROCEDURE jck.p_Contract_Action
+    @Action int,
+    @id int,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    IF @Action = 1
+        UPDATE jck.Contract SET ct_ConfirmUserID = @userid, ct_ConfirmDT = GETDATE() WHERE ct_ID = @id AND ct_ConfirmUserID IS NULL
+    IF @Action = 2
+        UPDATE jck.Contract SET ct_ConfirmUserID = NULL, ct_ConfirmDT = NULL WHERE ct_ID = @id
+END
+GO
+
+-- 进口报关单 (frmCustomFormEdit new, frmCustomFormInputAmount its amount; <root><报关单>...): a contract's declaration in
+-- the contract's currency unless another is given
+CREATE PROCEDURE jck.p_CustomFormImport_Save
+    @id int,
+    @xmldata xml,
+    @outid int OUTPUT,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    DECLARE @contract int
+    IF @id = 0
+    BEGIN
+        SET @contract = @xmldata.value('(/root/报关单/合同ID)[1]', 'int')
+        IF NOT EXISTS (SELECT 1 FROM jck.Contract WHERE ct_ID = @contract AND ct_Type = 1)
+        BEGIN
+            RAISERROR(N'进口合同不存在!', 16, 1)
+            RETURN
+        END
+        INSERT INTO jck.CustomForm (cf_ContractID, cf_Currency, cf_CreateUserID, cf_CreateDT)
+        VALUES (@contract, (SELECT ct_Currency FROM jck.Contract WHERE ct_ID = @contract), @userid, GETDATE())
+        SET @id = SCOPE_IDENTITY()
+        INSERT INTO jck.CustomFormImport (ci_CFID) VALUES (@id)
+    END
+    SET @outid = @id
+    UPDATE jck.CustomForm SET
+        cf_HSNo = ISNULL(@xmldata.value('(/root/报关单/海关编号)[1]', 'nvarchar(50)'), cf_HSNo),
+        cf_Currency = ISNULL(NULLIF(@xmldata.value('(/root/报关单/货币)[1]', 'nvarchar(10)'), N''), cf_Currency),
+        cf_Amount = CAST(NULLIF(@xmldata.value('(/root/报关单/金额)[1]', 'nvarchar(30)'), N'') AS decimal(18,2)),
+        cf_DeclareDT = ISNULL(CAST(NULLIF(@xmldata.value('(/root/报关单/申报日期)[1]', 'nvarchar(30)'), N'') AS datetime), cf_DeclareDT),
+        cf_IEDT = CASE WHEN @xmldata.value('(/root/报关单/进口日期)[1]', 'nvarchar(30)') IS NULL THEN cf_IEDT
+            ELSE CAST(NULLIF(@xmldata.value('(/root/报关单/进口日期)[1]', 'nvarchar(30)'), N'') AS datetime) END,
+        cf_ReturnDT = CASE WHEN @xmldata.value('(/root/报关单/返回日期)[1]', 'nvarchar(30)') IS NULL THEN cf_ReturnDT
+            ELSE CAST(NULLIF(@xmldata.value('(/root/报关单/返回日期)[1]', 'nvarchar(30)'), N'') AS datetime) END,
+        cf_Remark = @xmldata.value('(/root/报关单/备注)[1]', 'nvarchar(500)')
+    WHERE cf_ID = @id
+    UPDATE jck.CustomFormImport SET ci_TaxBillRate100 = CAST(NULLIF(@xmldata.value('(/root/报关单/税单汇率)[1]', 'nvarchar(30)'), N'') AS decimal(18,4))
+    WHERE ci_CFID = @id
+END
+GO
+
+-- 填写税单汇率 (per 100) of the selected declarations
+CREATE PROCEDURE jck.p_CustomFormImport_UpdateTaxBillRate
+    @rate100 decimal(18,4),
+    @id int,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    UPDATE jck.CustomFormImport SET ci_TaxBillRate100 = @rate100 WHERE ci_CFID = @id
+END
+GO
+
+-- 返回日期 of a declaration (the day its papers came back); without @dt it is cleared
+CREATE PROCEDURE jck.p_CustomForm_CFReturn
+    @id int,
+    @dt datetime = NULL,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    UPDATE jck.CustomForm SET cf_ReturnDT = @dt WHERE cf_ID = @id
+END
+GO
+
+-- 进口业务按合同: each import contract with its declarations' count and amount (the list's condition on jck.v_ContractImport)
+CREATE PROCEDURE jck.p_RPT_Import_QueryByContract
+    @condition nvarchar(4000),
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    DECLARE @sql nvarchar(4000)
+    SET @sql = N'SELECT 合同ID AS ContractID, 公司合同号, 客户合同号, 客户名称, 所属公司, 业务类型, 合同日期, 货币, 金额, 金额USD, 业务员, 确认人, '
+        + N'提运单号, 集装箱号, (SELECT COUNT(*) FROM jck.CustomForm WHERE cf_ContractID = 合同ID) AS 报关单数, '
+        + N'(SELECT SUM(cf_Amount) FROM jck.CustomForm WHERE cf_ContractID = 合同ID) AS 报关金额, 备注 FROM jck.v_ContractImport'
+        + CASE WHEN ISNULL(@condition, N'') = N'' THEN N'' ELSE N' WHERE ' + @condition END + N' ORDER BY 合同ID DESC'
+    EXEC (@sql)
+END
+GO
+
+-- 进口业务按报关单: each import declaration with its contract (the list's condition on both)
+CREATE PROCEDURE jck.p_RPT_Import_QueryByCustomForm
+    @condition nvarchar(4000),
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    DECLARE @sql nvarchar(4000)
+    SET @sql = N'SELECT * FROM (SELECT f.报关单ID AS CustomFormID, f.海关编号, f.申报日期, f.进口日期, f.货币 AS 报关货币, f.金额 AS 报关金额, '
+        + N'f.税单汇率, f.返回日期, c.合同ID, c.公司合同号, c.客户ID, c.客户名称, c.客户助记码, c.所属公司ID, c.所属公司, c.业务类型ID, c.业务类型, '
+        + N'c.合同日期, c.货币, c.金额, c.业务员ID, c.业务员, c.录入时间, c.提运单号, c.集装箱号 '
+        + N'FROM jck.v_CustomFormImportAmount f INNER JOIN jck.v_ContractImport c ON c.合同ID = f.合同ID) q'
+        + CASE WHEN ISNULL(@condition, N'') = N'' THEN N'' ELSE N' WHERE ' + @condition END + N' ORDER BY CustomFormID DESC'
+    EXEC (@sql)
+END
+GO
+
+-- 进口协议 (Import.frmAgreementEdit, <root><协议>...): a new agreement of business 5 or 6, or its fields changed while unconfirmed
+CREATE PROCEDURE jck.p_AgreementImport_Save
+    @id int,
+    @xmldata xml,
+    @outid int OUTPUT,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    IF @id = 0
+    BEGIN
+        INSERT INTO Agreement (ag_CustomerID, ag_CompanyID, ag_BusinessCategoryID, ag_StartDT, ag_EndDT, ag_CreateUserID, ag_CreateDT)
+        VALUES (@xmldata.value('(/root/协议/客户ID)[1]', 'int'), @xmldata.value('(/root/协议/所属公司ID)[1]', 'int'),
+            @xmldata.value('(/root/协议/业务类型ID)[1]', 'int'), @xmldata.value('(/root/协议/起始日期)[1]', 'datetime'),
+            @xmldata.value('(/root/协议/结束日期)[1]', 'datetime'), @userid, GETDATE())
+        SET @id = SCOPE_IDENTITY()
+    END
+    ELSE IF EXISTS (SELECT 1 FROM Agreement WHERE ag_AgreementID = @id AND ag_ConfirmUserID IS NOT NULL)
+    BEGIN
+        RAISERROR(N'协议已确认, 不能修改!', 16, 1)
+        RETURN
+    END
+    SET @outid = @id
+    UPDATE Agreement SET
+        ag_CompanyAgreementNo = @xmldata.value('(/root/协议/协议编号)[1]', 'nvarchar(50)'),
+        ag_CustomerID = @xmldata.value('(/root/协议/客户ID)[1]', 'int'),
+        ag_CompanyID = @xmldata.value('(/root/协议/所属公司ID)[1]', 'int'),
+        ag_BusinessCategoryID = @xmldata.value('(/root/协议/业务类型ID)[1]', 'int'),
+        ag_StartDT = ISNULL(CAST(NULLIF(@xmldata.value('(/root/协议/起始日期)[1]', 'nvarchar(30)'), N'') AS datetime), ag_StartDT),
+        ag_EndDT = ISNULL(CAST(NULLIF(@xmldata.value('(/root/协议/结束日期)[1]', 'nvarchar(30)'), N'') AS datetime), ag_EndDT),
+        ag_Remark = @xmldata.value('(/root/协议/备注)[1]', 'nvarchar(500)'),
+        ag_UpdateUserID = @userid, ag_UpdateDT = GETDATE()
+    WHERE ag_AgreementID = @id
+END
+GO
