@@ -12,3 +12,7 @@ INSERT INTO t_Condition_Column (ColumnID, ConditionID, ColumnCaption, ColumnName
 VALUES ('4a0e5c10-0004-4a11-8e02-000000000003', '4a0e5c10-0004-4a11-8e01-000000000002', N'客户名称', '客户名称', 'Text', 'NVarChar', 150, 0, 1, 0)
 INSERT INTO t_Condition_Column (ColumnID, ConditionID, ColumnCaption, ColumnName, ControlType, SqlDbType, ControlWidth, IsRange, IsBlur, ColumnIndex)
 VALUES ('4a0e5c10-0004-4a11-8e02-000000000004', '4a0e5c10-0004-4a11-8e01-000000000002', N'收件公司名称', '收件公司名称', 'Text', 'NVarChar', 150, 0, 1, 1)
+
+-- The companies' short names, which 004's company pickers show and its screens require (所属公司简称); the seeded company
+-- has none, so it goes by its name.
+UPDATE t_Company_BaseInfo SET CompanyShortName = CompanyName WHERE CompanyShortName IS NULL OR CompanyShortName = N''

@@ -342,6 +342,7 @@ CREATE TABLE BankAccount (
     ba_CountryID int NULL,
     ba_Remark nvarchar(500) NULL,
     ba_ConfirmUserID int NULL,
+    ba_ConfirmDT datetime NULL,
     ba_UpdateUserID int NULL,
     ba_UpdateDT datetime NULL
 )
@@ -350,8 +351,10 @@ CREATE VIEW v_BankAccount AS
 SELECT a.ba_BankAccountID AS 帐号ID, a.ba_CustomerID AS 客户ID, c.cm_FullName AS 客户名称, c.cm_Pinyin AS 客户助记码,
        a.ba_CompanyID AS 所属公司ID, cp.cp_ShortName AS 所属公司简称, a.ba_Currency AS 货币, a.ba_BankName AS 银行名称,
        a.ba_BankAddress AS 银行地址, a.ba_SWIFTCode AS SWIFT地址, a.ba_AccountNumber AS 银行帐号, a.ba_FinAccountCode AS 财务科目,
-       a.ba_CountryID AS 国别ID, co.co_Name AS 国别, a.ba_Remark AS 备注, u.us_FullName AS 更新人, a.ba_UpdateDT AS 更新时间
+       a.ba_CountryID AS 国别ID, co.co_Name AS 国别, a.ba_Remark AS 备注, u.us_FullName AS 更新人, a.ba_UpdateDT AS 更新时间, a.ba_UpdateDT AS 更新日期,
+       cu.us_FullName AS 确认人, a.ba_ConfirmDT AS 确认日期
 FROM BankAccount a
+LEFT JOIN Users cu ON cu.us_UserID = a.ba_ConfirmUserID
 LEFT JOIN Customer c ON c.cm_CustomerID = a.ba_CustomerID
 LEFT JOIN Company cp ON cp.cp_CompanyID = a.ba_CompanyID
 LEFT JOIN Country co ON co.co_ID = a.ba_CountryID

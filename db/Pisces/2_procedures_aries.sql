@@ -89,7 +89,6 @@ BEGIN
         ISNULL(T.c.value('(增票税额6)[1]', 'decimal(14,2)'), 0), ISNULL(T.c.value('(普票税额6)[1]', 'decimal(14,2)'), 0),
         T.c.value('(摘要)[1]', 'nvarchar(200)'), @userid, GETDATE()
     FROM @xmldata.nodes('/root/交易额') AS T(c)
-    SET @outid = @@ROWCOUNT
 END
 GO
 
@@ -138,7 +137,6 @@ BEGIN
             AND NOT EXISTS (SELECT 1 FROM BusinessRec b WHERE b.br_AgreementID = a.ag_AgreementID AND b.br_YYYYMM = @YYYYMM
                             AND b.br_IssueDescription = t.at_InvoiceType)) x
     WHERE x.Fee IS NOT NULL AND x.Fee <> 0
-    SET @outid = @@ROWCOUNT
 END
 GO
 

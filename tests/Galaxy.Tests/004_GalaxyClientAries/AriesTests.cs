@@ -1,0 +1,285 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using Galaxy.Client.Aries.Base;
+using Galaxy.Client.Aries.BusinessRec.Market;
+using Galaxy.Client.Aries.Invoice;
+using Galaxy.Client.Aries.PayRec;
+using Galaxy.Client.Environment;
+using Galaxy.Client.Smart;
+using Galaxy.Tests.ClientUserManagement;
+using Galaxy.Tests.Start;
+using Infragistics.Win.UltraWinEditors;
+using Infragistics.Win.UltraWinGrid;
+using Xunit;
+using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
+
+namespace Galaxy.Tests.ClientAries
+{
+    /// <summary>
+    /// 004's jobs through its own screens, on the Pisces catalog and the Galaxy.Server.Aries stand-in, as the administrator
+    /// of company 1. Each test bills a customer of its own, made in the catalog as 022's customer screen would.
+    /// </summary>
+    [Collection("011 environment")]
+    public class AriesTests : IClassFixture<AdministrationEnvironment>
+    {
+        private static readonly Random Rnd = new Random();
+        private static readonly int ThisMonth = DateTime.Now.Year * 100 + DateTime.Now.Month;
+
+        private static int NewCustomer()
+        {
+            int id = 400000 + Rnd.Next(500000);
+            DBPisces.DB.SqlForNonQuery(string.Format("INSERT INTO Customer (cm_CustomerID, cm_FullName, cm_Pinyin, cm_ShortName) VALUES ({0}, N'阿瑞斯客户{0}', N'ARS{0}', N'阿瑞斯{0}')", id));
+            return id;
+        }
+
+        /// <summary>A confirmed trade agreement of the customer in force this year, billing rate × the plain-invoice amount.</summary>
+        private static void TradeAgreement(int customerID, decimal rate)
+        {
+            DBPisces.DB.SqlForNonQuery(string.Format("INSERT INTO Agreement (ag_CustomerID, ag_CompanyID, ag_BusinessCategoryID, ag_StartDT, ag_EndDT, ag_ConfirmDT) " +
+                "VALUES ({0}, 1, 1, '{1}-01-01', '{1}-12-31', GETDATE())", customerID, DateTime.Now.Year));
+            DBPisces.DB.SqlForNonQuery(string.Format("INSERT INTO AgreementTrade (at_AgreementID, at_InvoiceType, at_Settlement, at_Value1) " +
+                "SELECT MAX(ag_AgreementID), N'增值税普通发票', N'固定费率', {1} FROM Agreement WHERE ag_CustomerID = {0}", customerID, rate));
+        }
+
+        private static DataTable Table(string sql) => SQL.GetDataTable(sql);
+
+        private static void Set(object form, string strName, object value)
+        {
+            form.GetType().GetField(strName, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public).SetValue(form, value);
+        }
+
+        /// <summary>The errors shown while the action runs, its questions answered with answer.</summary>
+        private static List<string> Errors(DialogResult answer, Action action)
+        {
+            List<string> errors = new List<string>();
+            LogHandler onLog = (sender, e) => errors.Add(e.Message);
+            LogManagement.LogWrited += onLog;
+            try { Answering(answer, action); }
+            finally { LogManagement.LogWrited -= onLog; }
+            return errors;
+        }
+
+        /// <summary>The messages logged (errors shown) while the action runs.</summary>
+        private static string Logged(Action action)
+        {
+            List<string> log = new List<string>();
+            LogHandler onLog = (sender, e) => log.Add(e.Message);
+            LogManagement.LogWrited += onLog;
+            try { action(); }
+            finally { LogManagement.LogWrited -= onLog; }
+            return string.Join(" | ", log);
+        }
+
+        /// <summary>Runs show and, once its dialog of type T is up, fill on it; message boxes are answered OK.</summary>
+        private static DialogResult Showing<T>(Func<DialogResult> show, Action<T> fill) where T : Form
+        {
+            bool filled = false;
+            using (Timer timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += delegate
+                {
+                    foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+                    {
+                        if (form is T && form.Visible && !filled)
+                        {
+                            filled = true;
+                            fill((T)form);
+                            if (form.DialogResult == DialogResult.None) form.DialogResult = DialogResult.Cancel;
+                        }
+                        else if (form.Modal && !(form is T) && !(form is RequestForm))
+                        {
+                            form.DialogResult = DialogResult.OK;
+                        }
+                    }
+                };
+                timer.Start();
+                try { return show(); }
+                finally { timer.Stop(); }
+            }
+        }
+
+        /// <summary>Settles the month's trade fees of the customer through the settlement wizard.</summary>
+        private static List<string> SettleTrade(int customerID)
+        {
+            using (frmBusinessRecCreateHelper wizard = new frmBusinessRecCreateHelper(1, customerID.ToString(), "阿瑞斯客户" + customerID))
+            {
+                Field<UltraTextEditor>(wizard, "InfoCompany").Tag = 1;
+                return Errors(DialogResult.OK, () => Call(wizard, "Settle"));
+            }
+        }
+
+        /// <summary>Invoices the customer's open settlements through the invoicing wizard (plain VAT invoice, 6%).</summary>
+        private static List<string> InvoiceAll(int customerID)
+        {
+            using (frmInvoiceCreateHelper wizard = new frmInvoiceCreateHelper(customerID.ToString(), "阿瑞斯客户" + customerID))
+            {
+                // Shown, as the billing screens open it, so that its pickers show what they hold.
+                wizard.Show();
+                Field<UltraComboEditor>(wizard, "infoBusinessCategory").Value = 1;
+                UltraComboEditor company = Field<UltraComboEditor>(wizard, "infoCompany");
+                company.Value = company.Items.Cast<Infragistics.Win.ValueListItem>().Single(i => i.DataValue.ToString() == "1").DataValue;
+                List<string> errors = Errors(DialogResult.OK, () => Call(wizard, "QueryData"));
+                if (errors.Count > 0) return errors;
+                UltraGrid grid = Field<UltraGrid>(wizard, "ultGrid");
+                foreach (UltraGridRow row in grid.Rows) row.Cells["选择"].Value = true;
+                Field<RadioButton>(wizard, "rdbInvVAT2_06").Checked = true;
+                return Errors(DialogResult.OK, () => Call(wizard, "CreateInvoice"));
+            }
+        }
+
+        [Fact]
+        public void EveryItemOfTheAddinsMenuOpensItsScreen()
+        {
+            using (MenuHost host = new MenuHost())
+            {
+                Assert.Equal(42, host.OpenEveryItem(new Galaxy.Client.Aries.MainAddin()).Count);
+            }
+        }
+
+        [Fact]
+        public void ATradeFeeIsSettledFromTheMonthsTradingAmountAndListed()
+        {
+            int customer = NewCustomer();
+            TradeAgreement(customer, 0.0005m);
+            DBPisces.DB.SqlForNonQuery(string.Format("INSERT INTO MarketTradeData (td_CustomerID, td_CompanyID, td_YYYYMM, td_PPAmount) VALUES ({0}, 1, {1}, 1000000)", customer, ThisMonth));
+
+            Assert.Empty(SettleTrade(customer));
+            // A month settled once is not settled again.
+            Assert.Empty(SettleTrade(customer));
+
+            using (frmBusinessRecTrade list = new frmBusinessRecTrade())
+            {
+                Call(list, "QueryData", "");
+                DataRow[] rows = Field<DataSet>(list, "ds").Tables["结算清单"].Rows.Cast<DataRow>().Where(r => r["客户ID"].ToString() == customer.ToString()).ToArray();
+                Assert.Single(rows);
+                Assert.Equal(500m, Convert.ToDecimal(rows[0]["结算金额"]));
+                Assert.Equal(ThisMonth, Convert.ToInt32(rows[0]["所属月份"]));
+            }
+        }
+
+        [Fact]
+        public void TheSettlementWizardAsksForTheCustomerItIsToSettle()
+        {
+            using (frmBusinessRecCreateHelper wizard = new frmBusinessRecCreateHelper())
+            {
+                Field<UltraComboEditor>(wizard, "infoCustomerOption").Text = "指定客户";
+                Assert.Contains(Errors(DialogResult.OK, () => Call(wizard, "Settle")), m => m.Contains("请选择一个客户"));
+            }
+        }
+
+        [Fact]
+        public void AnInvoiceIsIssuedForTheSettlementListedAndConfirmedIntoAReceivable()
+        {
+            int customer = NewCustomer();
+            TradeAgreement(customer, 0.001m);
+            DBPisces.DB.SqlForNonQuery(string.Format("INSERT INTO MarketTradeData (td_CustomerID, td_CompanyID, td_YYYYMM, td_PPAmount) VALUES ({0}, 1, {1}, 1060000)", customer, ThisMonth));
+            Assert.Empty(SettleTrade(customer));
+
+            Assert.Empty(InvoiceAll(customer));
+            // The settlement is invoiced in full, so the wizard has nothing left to invoice for the customer.
+            Assert.Contains(InvoiceAll(customer), m => m.Contains("请选择需要开票的结算记录"));
+
+            using (frmInvoiceFWY register = new frmInvoiceFWY())
+            {
+                Call(register, "QueryData", "");
+                UltraGrid grid = Field<UltraGrid>(register, "ultGrid");
+                UltraGridRow row = grid.Rows.Cast<UltraGridRow>().Single(r => r.Cells["客户ID"].Text == customer.ToString());
+                Assert.Equal(1060m, Convert.ToDecimal(row.Cells["发票金额"].Value));
+                // A plain VAT invoice at 6%: the fee of 1060 is 1000 and 60 tax.
+                Assert.Equal(60m, Convert.ToDecimal(Table("select 税额 from v_IssueInvoice where 客户ID=" + customer).Rows[0][0]));
+
+                grid.Selected.Rows.Clear();
+                grid.ActiveRow = row;
+                Answering(DialogResult.Yes, () => Assert.Equal(1, App.DocsExecProc(grid, "发票ID", "审核发票, 是否继续?", "p_IssueInvoice_Confirm", "", false)));
+            }
+            DataRow receivable = Table("select * from v_Receivables where 客户ID=" + customer).Rows.Cast<DataRow>().Single();
+            Assert.Equal(1060m, Convert.ToDecimal(receivable["未核销金额"]));
+        }
+
+        [Fact]
+        public void AReceiptIsWrittenOffAgainstTheCustomersReceivableAndNoFurtherThanItIsOpen()
+        {
+            int customer = NewCustomer();
+            DBPisces.DB.SqlForNonQuery(string.Format("INSERT INTO Receivables (re_CompanyID, re_CustomerID, re_RecPayItemID, re_Amount, re_Date) VALUES (1, {0}, 1, 800, GETDATE())", customer));
+            DBPisces.DB.SqlForNonQuery(string.Format("INSERT INTO Income (in_CompanyID, in_PayerName, in_CustomerID, in_Amount, in_Date) VALUES (1, N'阿瑞斯客户{0}', {0}, 1000, GETDATE())", customer));
+            string incomeID = Table("select 来款单ID from v_Income where 客户ID=" + customer).Rows[0][0].ToString();
+
+            using (frmIncomeHX hx = new frmIncomeHX())
+            {
+                // As ShowForm(来款单ID, 核销日期) prepares the dialog before showing it.
+                Set(hx, "IncomeID", incomeID);
+                Set(hx, "hxDate", DateTime.Today.ToString("yyyy-MM-dd"));
+                Call(hx, "InitForm");
+                Call(hx, "InitEvent");
+                Assert.True((bool)Call(hx, "LoadData"));
+                UltraGrid grid = Field<UltraGrid>(hx, "ultGrid");
+                UltraGridRow row = grid.Rows.Single();
+
+                // More than the receivable has open is refused and nothing is written off.
+                row.Cells["本次核销金额"].Value = 900m;
+                grid.UpdateData();
+                Assert.Contains(Errors(DialogResult.OK, () => Call(hx, "IncomeHX")), m => m.Contains("不能大于未核销金额"));
+                Assert.Equal(0m, Convert.ToDecimal(Table("select 已核销金额 from v_Receivables where 客户ID=" + customer).Rows[0][0]));
+
+                row.Cells["本次核销金额"].Value = 800m;
+                grid.UpdateData();
+                // 800 is not all the receipt has free, which the write-off asks to confirm.
+                Assert.Empty(Errors(DialogResult.Yes, () => Call(hx, "IncomeHX")));
+            }
+            Assert.Equal(0m, Convert.ToDecimal(Table("select 未核销金额 from v_Receivables where 客户ID=" + customer).Rows[0][0]));
+            Assert.Equal(200m, Convert.ToDecimal(Table("select 未核销金额 from v_Income where 来款单ID=" + incomeID).Rows[0][0]));
+            Assert.Single(Table("select * from v_ReceivableToIncome where 来款单ID=" + incomeID).Rows.Cast<DataRow>());
+        }
+
+        [Fact]
+        public void ABankAccountIsSavedForTheCustomerAndListedButNotWithoutItsNumber()
+        {
+            int customer = NewCustomer();
+            using (frmBankAccountEdit edit = new frmBankAccountEdit())
+            {
+                // As ShowForm("", 客户ID, 客户名称) prepares a new account before showing it.
+                Set(edit, "CustomerID", customer.ToString());
+                Set(edit, "CustomerName", "阿瑞斯客户" + customer);
+                Call(edit, "InitForm");
+                Assert.True((bool)Call(edit, "LoadData"));
+                Field<TextBox>(edit, "infoBankName").Text = "浦发银行外滩支行";
+                Field<UltraComboEditor>(edit, "infoCurrency").Value = "CNY";
+
+                Assert.Contains(Errors(DialogResult.OK, () => Call(edit, "SaveData")), m => m.Contains("银行帐号不能为空"));
+                Field<TextBox>(edit, "infoAccountNumber").Text = "6225-0001-" + customer;
+                Assert.Empty(Errors(DialogResult.OK, () => Call(edit, "SaveData")));
+            }
+
+            using (frmBankAccount list = new frmBankAccount())
+            {
+                Call(list, "QueryData", "");
+                DataRow row = Field<DataSet>(list, "ds").Tables["BankAccount"].Rows.Cast<DataRow>().Single(r => (string)r["客户名称"] == "阿瑞斯客户" + customer);
+                Assert.Equal("6225-0001-" + customer, row["银行帐号"]);
+                Assert.Equal("浦发银行外滩支行", row["银行名称"]);
+            }
+        }
+
+        [Fact]
+        public void ABankIsSavedThroughTheServerModuleAndPicked()
+        {
+            string name = "阿瑞斯银行" + Rnd.Next(100000);
+            DialogResult result = DialogResult.None;
+            string log = Logged(() => result = Showing<frmBankEdit>(() => new frmBankEdit().ShowDialog(), f =>
+            {
+                Field<TextBox>(f, "bk_BankName").Text = name;
+                Field<TextBox>(f, "bk_SWIFTCode").Text = "ARESCNSH";
+                Field<UltraTextEditor>(f, "bk_CompanyID").Tag = 1;
+                Call(f, "btnOK_Click", null, EventArgs.Empty);
+            }));
+            Assert.True(result == DialogResult.OK, log);
+            using (Galaxy.Client.Aries.Common.frmSelectBank picker = new Galaxy.Client.Aries.Common.frmSelectBank())
+            {
+                DataTable banks = (DataTable)Field<UltraGrid>(picker, "ultGrid").DataSource;
+                Assert.Equal("ARESCNSH", banks.Rows.Cast<DataRow>().Single(r => (string)r["银行名称"] == name)["SWIFT地址"]);
+            }
+        }
+    }
+}
