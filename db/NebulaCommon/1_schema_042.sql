@@ -315,3 +315,14 @@ SELECT k.jp_AdjustDocDetailPickID AS 调整单分配明细ID, k.jp_AdjustDocDeta
 FROM wms.AdjustDocDetailPick k INNER JOIN wms.Inventory i ON k.jp_InventoryID = i.iv_InventoryID
      INNER JOIN wms.Product p ON i.iv_ProductID = p.pd_ProductID
      LEFT OUTER JOIN hst.COUNTRY co ON i.iv_OriginCode = co.COUNTRY_CO
+
+-- the customs files of the advice notes (042's AreaIn/AreaOut.frmHSIQForm through 039's Fenlevio export files): a note
+-- line's certificate marks (建议书自定义1-6: customs control '1' and its certificate, CIQ control '1' and its certificate,
+-- ...) and whether a shipment line needs CIQ inspection
+ALTER TABLE neb.HSIQFormDetail ADD fd_CustomDefine1 nvarchar(200) NULL
+ALTER TABLE neb.HSIQFormDetail ADD fd_CustomDefine2 nvarchar(200) NULL
+ALTER TABLE neb.HSIQFormDetail ADD fd_CustomDefine3 nvarchar(200) NULL
+ALTER TABLE neb.HSIQFormDetail ADD fd_CustomDefine4 nvarchar(200) NULL
+ALTER TABLE neb.HSIQFormDetail ADD fd_CustomDefine5 nvarchar(200) NULL
+ALTER TABLE neb.HSIQFormDetail ADD fd_CustomDefine6 nvarchar(200) NULL
+ALTER TABLE neb.ShipmentDetail ADD sd_RequireCIQ nvarchar(1) NULL

@@ -317,3 +317,55 @@ BEGIN
     UPDATE wms.AdjustDoc SET ad_RelatedID = NULL, ad_UpdatedBy = @userid, ad_UpdatedDT = GETDATE() WHERE ad_AdjustDocID = @id
 END
 GO
+
+-- The advice notes' lines as the customs files read them (neb.v_HSIQFormDetail: a shipment line of the note with the
+-- declaration line it is declared under) and the declaration lines of a note (neb.v_HSIQFormHSDecFormDetail); the
+-- declarations out of the area (cus.v_HSDecForm_RegistOut). They load here, after every part's columns; a declaration
+-- line's ID goes by the name the customs files' CIQ lookup reads too.
+ALTER TABLE cus.HSDecFormDetail ADD hd_HSDecFormDetailID AS (hd_ID)
+GO
+
+CREATE VIEW neb.v_HSIQFormDetail AS
+SELECT fd.fd_ID AS 关务建议书明细ID, fd.fd_HSIQFormID AS 关务建议书ID, sd.sd_ShipmentID AS 委托单ID, sd.sd_ID AS 委托单明细ID,
+       sd.sd_SerialNo AS 委托单明细序号, sd.sd_ProductID AS 产品ID, p.pd_SKU AS 客户货号, sd.sd_NameCN AS 中文品名,
+       p.pd_NameEN AS 外文品名, sd.sd_Spec AS 规格型号, sd.sd_HSCode AS 税则号列, sd.sd_OriginCode AS 原产地代码,
+       ISNULL(co.COUNTRY_NA, sd.sd_Origin) AS 原产地, sd.sd_Qty AS 数量, sd.sd_Unit AS 单位, sd.sd_UnitPrice AS 单价,
+       sd.sd_NetWT AS 净重, sd.sd_GrossWT AS 毛重, sd.sd_Amount AS 申报金额, sd.sd_Currency AS 货币,
+       fd.fd_HSDeclFormDetailID AS 海关报关单明细ID, hd.hd_SerialNo AS 海关报关单明细序号,
+       fd.fd_CustomDefine1 AS 建议书自定义1, fd.fd_CustomDefine2 AS 建议书自定义2, fd.fd_CustomDefine3 AS 建议书自定义3,
+       fd.fd_CustomDefine4 AS 建议书自定义4, fd.fd_CustomDefine5 AS 建议书自定义5, fd.fd_CustomDefine6 AS 建议书自定义6,
+       sd.sd_CustomDefine1 AS 自定义1, sd.sd_CustomDefine2 AS 自定义2, sd.sd_CustomDefine3 AS 自定义3
+FROM neb.HSIQFormDetail fd INNER JOIN neb.ShipmentDetail sd ON fd.fd_ShipmentDetailID = sd.sd_ID
+     LEFT OUTER JOIN wms.Product p ON sd.sd_ProductID = p.pd_ProductID
+     LEFT OUTER JOIN hst.COUNTRY co ON sd.sd_OriginCode = co.COUNTRY_CO
+     LEFT OUTER JOIN cus.HSDecFormDetail hd ON fd.fd_HSDeclFormDetailID = hd.hd_ID
+GO
+
+CREATE VIEW neb.v_HSIQFormHSDecFormDetail AS
+SELECT hf.hf_HSIQFormID AS 关务建议书ID, hf.hf_HSDecFormID AS 海关报关单ID, hd.hd_ID AS 海关报关单明细ID, hd.hd_SerialNo AS 序号,
+       hd.hd_SerialNo AS 项号, hd.hd_CodeT AS 税则号列T, hd.hd_CodeS AS 税则号列S, hd.hd_GName AS 商品名称, hd.hd_GModel AS 规格型号,
+       hd.hd_Qty1 AS 第一数量, u1.UNIT_NAME AS 第一单位, CAST(NULL AS decimal(18,4)) AS 第二数量, CAST(NULL AS nvarchar(20)) AS 第二单位,
+       hd.hd_GQty AS 申报数量, gu.UNIT_NAME AS 申报单位, hd.hd_DeclPrice AS 单价, hd.hd_DeclTotal AS 总价,
+       hd.hd_TradeCurr AS 币制代码, cu.CURR_NAME AS 币制中文, hd.hd_Country AS 原产国代码, ISNULL(co.COUNTRY_NA, hd.hd_Country) AS 原产国,
+       hd.hd_DutyMode AS 征免方式代码, ISNULL(lm.DUTY_SPEC, hd.hd_DutyMode) AS 征免方式
+FROM cus.HSDecFormDetail hd INNER JOIN cus.HSDecForm hf ON hd.hd_HSDecFormID = hf.hf_HSDecFormID
+     LEFT OUTER JOIN hst.UNIT u1 ON hd.hd_Unit1 = u1.UNIT_CODE
+     LEFT OUTER JOIN hst.UNIT gu ON hd.hd_GUnit = gu.UNIT_CODE
+     LEFT OUTER JOIN hst.CURR cu ON hd.hd_TradeCurr = cu.CURR_CODE
+     LEFT OUTER JOIN hst.COUNTRY co ON hd.hd_Country = co.COUNTRY_CO
+     LEFT OUTER JOIN hst.LEVYMODE lm ON hd.hd_DutyMode = lm.DUTY_MODE
+GO
+
+CREATE VIEW cus.v_HSDecForm_RegistOut AS
+SELECT d.hf_HSDecFormID AS 海关报关单ID, d.hf_HSIQFormID AS 关务建议书ID, i.hi_ShipmentID AS 委托单ID, d.hf_CustomerID AS 客户ID,
+       d.hf_HSNo AS 海关编号, d.hf_IEDate AS 出境日期, d.hf_DeclareDate AS 申报日期, d.hf_BLNo AS 提运单号,
+       d.hf_TrafModeCode AS 运输方式代码, d.hf_OwnerCode AS 生产销售单位海关编码, d.hf_OwnerName AS 生产销售单位,
+       d.hf_TradeCode AS 收发货人海关编码, d.hf_TradeName AS 收发货人, d.hf_AgentCode AS 申报单位海关编码,
+       d.hf_AgentName AS 申报单位, d.hf_DistrictCode AS 境内货源地代码, d.hf_TradeCountry AS 运抵国地区代码,
+       ISNULL(co.COUNTRY_NA, d.hf_TradeCountry) AS 运抵国地区, d.hf_TradeModeCode AS 监管方式代码, d.hf_TransModeCode AS 成交方式代码,
+       d.hf_WrapTypeCode AS 包装种类代码, d.hf_PackNo AS 件数, d.hf_NetWt AS 净重, d.hf_GrossWt AS 毛重
+FROM cus.HSDecForm d INNER JOIN neb.HSIQForm i ON d.hf_HSIQFormID = i.hi_HSIQFormID
+     INNER JOIN hst.IEFlag f ON d.hf_IEFlagID = f.fg_ID
+     LEFT OUTER JOIN hst.COUNTRY co ON d.hf_TradeCountry = co.COUNTRY_CO
+WHERE f.fg_Category IN ('OutArea', 'IEHJ')
+GO

@@ -51,3 +51,14 @@ UPDATE wms.ASNOutDetailPick SET ip_ASNOutDetailID = 2, ip_ASNOutID = 8001, ip_In
 INSERT INTO wms.AdjustDocDetail (jd_AdjustDocDetailID, jd_AdjustDocID, jd_SerialNo, jd_ProductID, jd_Qty) VALUES (1, 9001, 1, 1002, 5)
 INSERT INTO wms.AdjustDocDetailPick (jp_AdjustDocDetailPickID, jp_AdjustDocDetailID, jp_AdjustDocID, jp_InventoryID, jp_Qty,
     jp_Amount, jp_NetWT, jp_GrossWT) VALUES (1, 1, 9001, 7002, 5, 100, 5, 6)
+-- the note 4402 into the area (044's order 4402) declared: its line of notebooks under the declaration 4221's item 1, for
+-- the customs files of 导出关务文件
+INSERT INTO neb.ShipmentDetail (sd_ID, sd_ShipmentID, sd_SerialNo, sd_ProductID, sd_HSCode, sd_NameCN, sd_Spec, sd_Qty, sd_Unit,
+    sd_UnitPrice, sd_Amount, sd_Currency, sd_OriginCode, sd_NetWT, sd_GrossWT)
+VALUES (4221, 4402, 1, 1001, N'8471300000', N'笔记本电脑', N'14英寸', 2, N'台', 500, 1000, N'USD', N'142', 10, 12)
+INSERT INTO cus.HSDecForm (hf_HSDecFormID, hf_HSIQFormID, hf_CustomerID, hf_IEFlagID, hf_HSNo, hf_IEDate, hf_Currency, hf_Amount)
+VALUES (4221, 4402, 2017000003, 1, N'220420261000004221', GETDATE(), N'USD', 1000)
+INSERT INTO cus.HSDecFormDetail (hd_ID, hd_HSDecFormID, hd_SerialNo, hd_CodeT, hd_CodeS, hd_GName, hd_GModel, hd_GQty, hd_GUnit, hd_Qty1,
+    hd_Unit1, hd_DeclPrice, hd_DeclTotal, hd_TradeCurr, hd_Country, hd_DutyMode)
+VALUES (4221, 4221, 1, N'84713000', N'00', N'便携式自动数据处理设备', N'14英寸', 2, N'007', 2, N'007', 500, 1000, N'502', N'142', N'1')
+INSERT INTO neb.HSIQFormDetail (fd_ID, fd_HSIQFormID, fd_ShipmentDetailID, fd_HSDeclFormDetailID) VALUES (4221, 4402, 4221, 4221)

@@ -243,6 +243,40 @@ namespace Galaxy.Tests.ClientRingFenlevio
         }
 
         [Fact]
+        public void AnInboundNotesInvoiceAndItemListAreWrittenOnFenleviosTemplate()
+        {
+            // 044's 导出关务文件 of an inbound note: 042's AreaIn.frmHSIQForm.ExportHSIQ with the chosen notes, saved where the
+            // save dialog says
+            string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "t042_" + Guid.NewGuid().ToString("N"));
+            System.IO.Directory.CreateDirectory(folder);
+            List<string> messages = new List<string>();
+            Answering(form =>
+            {
+                System.Reflection.FieldInfo text = form.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+                if (text != null) { messages.Add((string)text.GetValue(form)); form.DialogResult = DialogResult.OK; return; }
+                ComboBox fileName = form.Controls.OfType<ComboBox>().Single(c => c.Text.EndsWith(".xlsx"));
+                fileName.Text = System.IO.Path.Combine(folder, fileName.Text);
+                form.Controls.OfType<Button>().Single(b => b.Text == "Save").PerformClick();
+            }, () =>
+            {
+                using (var notes = new Galaxy.Client.Ring_Fenlevio.AreaIn.frmHSIQForm()) notes.ExportHSIQ("4402");
+            });
+            Assert.Empty(messages);
+
+            NPOI.SS.UserModel.IWorkbook book;
+            using (var fs = System.IO.File.OpenRead(System.IO.Directory.GetFiles(folder, "DeclareFile_AreaIn_*4402.xlsx").Single())) book = new NPOI.XSSF.UserModel.XSSFWorkbook(fs);
+            var cells = new NPOI.SS.UserModel.DataFormatter();
+            NPOI.SS.UserModel.ISheet invoice = book.GetSheet("发票"), list = book.GetSheet("清单");
+            // the note's line on the invoice: part number, name, quantity, origin, tariff, amount
+            Assert.Equal(new[] { "RX-NB-01", "笔记本电脑", "2", "中国", "8471300000", "1000" },
+                new[] { 1, 2, 3, 6, 7, 8 }.Select(c => cells.FormatCellValue(invoice.GetRow(10).GetCell(c))).ToArray());
+            // the declaration's item on the list, with the product's CIQ code's last three digits
+            Assert.Equal(new[] { "8471300000", "便携式自动数据处理设备", "美元", "照章征税", "'999" },
+                new[] { 3, 4, 15, 16, 24 }.Select(c => cells.FormatCellValue(list.GetRow(1).GetCell(c))).ToArray());
+            System.IO.Directory.Delete(folder, true);
+        }
+
+        [Fact]
         public void TheAddinsMenuNamesItsOwnScreensAndTheNebulaScreens()
         {
             new MainAddin().PrepareDataEnvironment();
