@@ -263,6 +263,77 @@ namespace Galaxy.Tests.ClientAries
         }
 
         [Fact]
+        public void AnOtherServiceFeeIsEnteredForTheMonthAndListedButNotWithoutItsAmount()
+        {
+            int customer = NewCustomer();
+            using (frmBusinessRecEdit edit = new frmBusinessRecEdit(19, ""))
+            {
+                Field<UltraTextEditor>(edit, "infoCustomer").GXSetValue("阿瑞斯客户" + customer, customer.ToString());
+                Field<UltraTextEditor>(edit, "infoCompany").GXSetValue("Galaxy", "1");
+                Field<UltraTextEditor>(edit, "infoDept").GXSetValue("Administration", "1");
+                Field<UltraTextEditor>(edit, "infoIssueInvoiceItem").Text = "会议室使用费";
+                Field<UltraNumericEditor>(edit, "infoAmount").Value = 0m;
+                Assert.Contains(Errors(DialogResult.OK, () => Call(edit, "SaveData")), m => m.Contains("金额无效"));
+                Field<UltraNumericEditor>(edit, "infoAmount").Value = 350m;
+                Assert.Empty(Errors(DialogResult.OK, () => Call(edit, "SaveData")));
+            }
+            using (frmBusinessRecOther list = new frmBusinessRecOther())
+            {
+                Call(list, "QueryData", "");
+                DataRow row = Field<DataSet>(list, "ds").Tables["结算清单"].Rows.Cast<DataRow>().Single(r => r["客户ID"].ToString() == customer.ToString());
+                Assert.Equal(350m, Convert.ToDecimal(row["调整后金额"]));
+                Assert.Equal(ThisMonth, Convert.ToInt32(row["所属月份"]));
+            }
+        }
+
+        [Fact]
+        public void AnEmsRecipientIsSavedForTheCustomerAndListedButNotWithoutAnAddress()
+        {
+            int customer = NewCustomer();
+            string outID;
+            using (Galaxy.Client.Aries.Market.TELLERA.frmReceiverEdit edit = new Galaxy.Client.Aries.Market.TELLERA.frmReceiverEdit(""))
+            {
+                Dictionary<string, UltraTextEditor> fields = Field<Dictionary<string, UltraTextEditor>>(edit, "Fields");
+                fields["客户名称"].GXSetValue("阿瑞斯客户" + customer, customer.ToString());
+                fields["收件公司名称"].Text = "阿瑞斯贸易";
+                fields["联系人"].Text = "王小姐";
+                Assert.Contains(Errors(DialogResult.OK, () => Call(edit, "SaveData")), m => m.Contains("地址不能为空"));
+                fields["地址"].Text = "上海市浦东新区世纪大道1号";
+                Assert.Empty(Errors(DialogResult.OK, () => Call(edit, "SaveData")));
+                outID = edit.outID;
+            }
+            using (Galaxy.Client.Aries.Market.TELLERA.frmReceiver list = new Galaxy.Client.Aries.Market.TELLERA.frmReceiver())
+            {
+                Call(list, "QueryData");
+                DataRow row = Field<DataSet>(list, "ds").Tables["收件人"].Rows.Cast<DataRow>().Single(r => r["收件人ID"].ToString() == outID);
+                Assert.Equal("阿瑞斯贸易", row["收件公司名称"]);
+                Assert.Equal("阿瑞斯客户" + customer, row["客户名称"]);
+            }
+        }
+
+        [Fact]
+        public void ARedInvoiceRequestListedGetsItsInformationSheetNumber()
+        {
+            string no = "HZ" + Rnd.Next(1000000);
+            DBPisces.DB.SqlForNonQuery(string.Format("INSERT INTO RedInvoice (rv_No, rv_Category, rv_CompanyID, rv_SalerName, rv_BuyerName, rv_Amount, rv_Tax, rv_CreateUserID, rv_CreateDT) " +
+                "VALUES (N'{0}', N'销售方', 1, N'Galaxy', N'阿瑞斯客户', -100, -6, 1, GETDATE())", no));
+            using (Galaxy.Client.Aries.Market.RedInvoiceSell.frmRedInvoice list = new Galaxy.Client.Aries.Market.RedInvoiceSell.frmRedInvoice())
+            {
+                Call(list, "QueryData", "");
+                UltraGrid grid = Field<UltraGrid>(list, "ultGrid");
+                string id = Table("select 申请单ID from v_RedInvoice where 申请单编号='" + no + "'").Rows[0][0].ToString();
+                grid.ActiveRow = grid.Rows.Cast<UltraGridRow>().Single(r => r.Cells["申请单ID"].Text == id);
+                using (Galaxy.Client.Aries.Market.RedInvoiceSell.frmRedInvoiceEdit edit = new Galaxy.Client.Aries.Market.RedInvoiceSell.frmRedInvoiceEdit(id))
+                {
+                    edit.ParentGrid = grid;
+                    Field<Dictionary<string, UltraTextEditor>>(edit, "Fields")["信息表编号"].Text = "3100123456789012";
+                    Assert.Empty(Errors(DialogResult.OK, () => Call(edit, "SaveData")));
+                }
+            }
+            Assert.Equal("3100123456789012", Table("select 信息表编号 from v_RedInvoice where 申请单编号='" + no + "'").Rows[0][0]);
+        }
+
+        [Fact]
         public void ABankIsSavedThroughTheServerModuleAndPicked()
         {
             string name = "阿瑞斯银行" + Rnd.Next(100000);
