@@ -602,3 +602,27 @@ CREATE TABLE CustomerDevelopImport (
     备注 nvarchar(500) NULL,
     导入结果 nvarchar(200) NULL
 )
+
+-- 客户访问 (frmEditEvent, frmEventMarketReport): a visit to a customer by a company's people
+CREATE TABLE CustomerEvent (
+    ce_ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ce_CustomerID int NOT NULL,
+    ce_CompanyID int NOT NULL,
+    ce_EventDT datetime NOT NULL,
+    ce_Category nvarchar(50) NULL,
+    ce_Subject nvarchar(200) NULL,
+    ce_Summary nvarchar(2000) NULL,
+    ce_CustomerAttendee nvarchar(200) NULL,
+    ce_OurAttendee nvarchar(200) NULL,
+    ce_OrganizerID int NULL,
+    ce_CreateUserID int NULL,
+    ce_CreateDT datetime NULL
+)
+
+CREATE VIEW v_customerevent AS
+SELECT e.ce_ID AS 访问ID, e.ce_CustomerID AS 客户ID, c.cm_FullName AS 客户名称, e.ce_CompanyID AS 所属公司ID, e.ce_EventDT AS 访问日期,
+       e.ce_Category AS 访问形式, e.ce_Subject AS 访问主题, e.ce_Summary AS 访问纪要, e.ce_CustomerAttendee AS 客户出席人员,
+       e.ce_OurAttendee AS 我方出席人员, u.us_FullName AS 组织人
+FROM CustomerEvent e
+LEFT JOIN Customer c ON c.cm_CustomerID = e.ce_CustomerID
+LEFT JOIN Users u ON u.us_UserID = e.ce_OrganizerID

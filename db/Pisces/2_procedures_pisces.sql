@@ -794,3 +794,37 @@ BEGIN
     DELETE FROM CustomerDevelopImport WHERE ci_Run = @run
 END
 GO
+
+-- 市场客户访问统计 (frmEventMarketReport): <root><eventmarketreport> with companyid, begindt, enddt and optionally category
+-- and organizerid; a row a customer visited in the period, with its latest visit and the number of visits
+CREATE PROCEDURE p_CustomerEvent_EventMarketReport
+    @xmldata xml,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    DECLARE @company int
+    DECLARE @begin datetime
+    DECLARE @end datetime
+    DECLARE @category nvarchar(50)
+    DECLARE @organizer int
+    SET @company = @xmldata.value('(/root/eventmarketreport/companyid)[1]', 'int')
+    SET @begin = @xmldata.value('(/root/eventmarketreport/begindt)[1]', 'datetime')
+    SET @end = @xmldata.value('(/root/eventmarketreport/enddt)[1]', 'datetime')
+    SET @category = @xmldata.value('(/root/eventmarketreport/category)[1]', 'nvarchar(50)')
+    SET @organizer = @xmldata.value('(/root/eventmarketreport/organizerid)[1]', 'int')
+    SELECT l.ce_CustomerID AS 客户ID, c.cm_FullName AS 客户名称, NULL AS VIP类型, NULL AS 责任人, l.ce_EventDT AS 最近访问日期,
+           l.ce_Category AS 最近访问形式, l.ce_Subject AS 最近访问主题,
+           (SELECT COUNT(*) FROM CustomerEvent n WHERE n.ce_CustomerID = l.ce_CustomerID AND n.ce_CompanyID = @company
+               AND n.ce_EventDT >= @begin AND n.ce_EventDT <= @end) AS 访问次数,
+           u.us_FullName AS 组织人, l.ce_ID AS 访问ID, NULL AS 客户等级, CAST(0 AS bit) AS 集团关注
+    FROM CustomerEvent l
+    LEFT JOIN Customer c ON c.cm_CustomerID = l.ce_CustomerID
+    LEFT JOIN Users u ON u.us_UserID = l.ce_OrganizerID
+    WHERE l.ce_CompanyID = @company AND l.ce_EventDT >= @begin AND l.ce_EventDT <= @end
+      AND (@category IS NULL OR l.ce_Category = @category) AND (@organizer IS NULL OR l.ce_OrganizerID = @organizer)
+      AND l.ce_ID = (SELECT MAX(m.ce_ID) FROM CustomerEvent m WHERE m.ce_CustomerID = l.ce_CustomerID AND m.ce_CompanyID = @company
+          AND m.ce_EventDT >= @begin AND m.ce_EventDT <= @end)
+    ORDER BY c.cm_FullName
+END
+GO

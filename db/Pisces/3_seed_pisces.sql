@@ -77,3 +77,10 @@ INSERT INTO ParamDetail (pd_ParamID, pd_FieldValue, pd_FieldText, pd_DisplayOrde
 
 INSERT INTO jvt_item_市场会员 (MemberID, 会员编号, 公司名称, 公司简称, 纳税登记号, 归档号, 入会时间, 注册资金, 注册资金币种, 主营类型)
 VALUES (370001, N'M370001', N'二市场示例贸易有限公司', N'示例贸易', N'310000000000001', N'A-001', '2015-03-01', 500, N'人民币', N'批发')
+
+-- a visit of company 1 to the seeded customer, for the visit statistics
+INSERT INTO CustomerEvent (ce_CustomerID, ce_CompanyID, ce_EventDT, ce_Category, ce_Subject, ce_Summary, ce_OurAttendee, ce_OrganizerID, ce_CreateUserID, ce_CreateDT)
+VALUES (8001, 1, GETDATE(), N'上门拜访', N'年度服务回访', N'客户对开票服务满意', N'Administrator', 1, 1, GETDATE())
+INSERT INTO Param (pa_ParamCode, pa_CompanyID) VALUES (N'客户访问形式', NULL)
+INSERT INTO ParamDetail (pd_ParamID, pd_FieldValue, pd_FieldText, pd_DisplayOrder) SELECT pa_ParamID, N'上门拜访', N'上门拜访', 1 FROM Param WHERE pa_ParamCode = N'客户访问形式'
+INSERT INTO ParamDetail (pd_ParamID, pd_FieldValue, pd_FieldText, pd_DisplayOrder) SELECT pa_ParamID, N'电话回访', N'电话回访', 2 FROM Param WHERE pa_ParamCode = N'客户访问形式'

@@ -375,6 +375,22 @@ namespace Galaxy.Tests.ClientPisces
         }
 
         [Fact]
+        public void TheVisitStatisticsCountACustomersVisitsAndShowTheLatest()
+        {
+            using (frmEventMarketReport report = new frmEventMarketReport())
+            {
+                Field<UltraComboEditor>(report, "infoCompany").Value = 1;
+                DataRow row = Query(report, "EventMarketReport").Single(r => (int)r["客户ID"] == 8001);
+                Assert.Equal(1, (int)row["访问次数"]);
+                Assert.Equal("年度服务回访", row["最近访问主题"]);
+                using (frmEditEvent visit = new frmEditEvent(3, (int)row["访问ID"]))
+                {
+                    Assert.Equal("客户对开票服务满意", Fields(visit)["访问纪要"].Text);
+                }
+            }
+        }
+
+        [Fact]
         public void ACustomerIsSavedAndReopened()
         {
             string name = "客户" + NewCode();
