@@ -612,3 +612,46 @@ SELECT x.ll_ID AS 明细流水号, x.ll_LogNo AS 流水号, l.所属公司简称
 FROM MarketInvoiceIOLogList x
 JOIN v_MarketInvoiceIOLog l ON l.流水号 = x.ll_LogNo
 LEFT JOIN MarketInvoiceBook b ON b.ib_BookID = x.ll_BookID
+
+-- 综合咨询 (Consult.frmConsultEdit): an agreement's projects, its income lines (022's AgreementRecPayDetail; the lines
+-- entered here are 咨询服务费, the others come from the agreement's own terms) and its payout lines
+CREATE VIEW v_AgreementConsultDetail AS
+SELECT d.ad_ID AS 项目ID, d.ad_AgreementID AS 协议ID, p.pc_Project AS 项目, CAST(NULL AS int) AS 任务ID, CAST(NULL AS nvarchar(20)) AS 状态,
+       CAST(NULL AS nvarchar(200)) AS 完成描述, CAST(NULL AS int) AS 附言
+FROM AgreementConsultDetail d LEFT JOIN ConsultProjetCategory p ON p.pc_ID = d.ad_ConsultProjectID
+
+CREATE VIEW v_AgreementRec AS
+SELECT d.ad_ID AS 协议收入ID, d.ad_AgreementID AS 协议ID, i.rp_category AS 收入类别ID, c.rp_RecPayCategory AS 收入类别,
+       d.ad_RecPayItemID AS 收入项目ID, i.rp_Item AS 收入项目, N'CNY' AS 币种, d.ad_Amount AS 金额, d.ad_DateTime AS 发生日期,
+       d.ad_Content AS 开票项目, d.ad_RecOrPayID AS 业务应收ID, d.ad_DateTime AS 更新时间,
+       ISNULL((SELECT b.br_IssuedAmount FROM BusinessRec b WHERE b.br_BusinessRecID = d.ad_RecOrPayID), 0) AS 已开票金额,
+       CASE WHEN d.ad_RecPayItemID = 5 THEN 0 ELSE 1 END AS 来自协议
+FROM AgreementRecPayDetail d
+LEFT JOIN RecPayItem i ON i.rp_ItemID = d.ad_RecPayItemID
+LEFT JOIN RecPayCategory c ON c.rp_RecPayCategoryID = i.rp_category
+
+CREATE TABLE AgreementConsultPay (
+    ap_ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ap_AgreementID int NOT NULL,
+    ap_PayItem nvarchar(50) NOT NULL,
+    ap_DetailItem nvarchar(100) NULL,
+    ap_CustomerID int NULL,
+    ap_DepartmentID int NULL,
+    ap_OperatorUserID int NULL,
+    ap_Currency nvarchar(10) NOT NULL DEFAULT 'CNY',
+    ap_Amount decimal(14,2) NOT NULL,
+    ap_DT datetime NOT NULL,
+    ap_BusinessPayID int NULL,
+    ap_UpdateDT datetime NULL
+)
+
+CREATE VIEW v_AgreementPay AS
+SELECT p.ap_ID AS 协议支出ID, p.ap_AgreementID AS 协议ID, 2 AS 支出类别ID, N'我司承担费用' AS 支出类别, CAST(NULL AS int) AS 支出项目ID,
+       p.ap_PayItem AS 支出项目, p.ap_DetailItem AS 明细项目, p.ap_Currency AS 币种, p.ap_Amount AS 金额, p.ap_DT AS 发生日期,
+       p.ap_BusinessPayID AS 业务支出ID, p.ap_CustomerID AS 客户ID, c.cm_FullName AS 客户名称, p.ap_DepartmentID AS 部门ID,
+       d.dp_Department AS 部门, p.ap_OperatorUserID AS 经办人ID, u.us_FullName AS 经办人, p.ap_UpdateDT AS 更新时间,
+       (SELECT b.bp_PayoutID FROM BusinessPay b WHERE b.bp_BusinessPayID = p.ap_BusinessPayID) AS 付款单ID
+FROM AgreementConsultPay p
+LEFT JOIN Customer c ON c.cm_CustomerID = p.ap_CustomerID
+LEFT JOIN Department d ON d.dp_DepartmentID = p.ap_DepartmentID
+LEFT JOIN Users u ON u.us_UserID = p.ap_OperatorUserID

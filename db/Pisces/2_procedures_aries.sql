@@ -529,3 +529,105 @@ BEGIN
     EXEC (@sql + N' ORDER BY 到款日期, 来款单ID')
 END
 GO
+
+-- 综合咨询协议的收入明细 (Consult.frmRecDetailEdit, <root><协议>[<AgreementID/>]<IssueInvoiceItem/><Amount/></协议></root>)
+CREATE PROCEDURE p_AgreementConsult_Insert_RecDetail
+    @id bigint,
+    @xmldata xml,
+    @outid bigint OUTPUT,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    INSERT INTO AgreementRecPayDetail (ad_AgreementID, ad_RecPayItemID, ad_DateTime, ad_Content, ad_Amount)
+    VALUES (@xmldata.value('(/root/协议/AgreementID)[1]', 'int'), 5, GETDATE(), @xmldata.value('(/root/协议/IssueInvoiceItem)[1]', 'nvarchar(200)'),
+        @xmldata.value('(/root/协议/Amount)[1]', 'decimal(14,2)'))
+    SET @outid = SCOPE_IDENTITY()
+END
+GO
+
+CREATE PROCEDURE p_AgreementConsult_Update_RecDetail
+    @id bigint,
+    @xmldata xml,
+    @outid bigint OUTPUT,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    IF (SELECT ad_RecOrPayID FROM AgreementRecPayDetail WHERE ad_ID = @id) IS NOT NULL
+    BEGIN
+        RAISERROR (N'收入明细已结算, 不能修改!', 16, 1)
+        RETURN
+    END
+    UPDATE AgreementRecPayDetail SET ad_Content = @xmldata.value('(/root/协议/IssueInvoiceItem)[1]', 'nvarchar(200)'),
+        ad_Amount = @xmldata.value('(/root/协议/Amount)[1]', 'decimal(14,2)'), ad_DateTime = GETDATE()
+    WHERE ad_ID = @id
+END
+GO
+
+CREATE PROCEDURE p_AgreementConsult_Delete_RecDetail
+    @id bigint,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    IF (SELECT ad_RecOrPayID FROM AgreementRecPayDetail WHERE ad_ID = @id) IS NOT NULL
+    BEGIN
+        RAISERROR (N'收入明细已结算, 不能删除!', 16, 1)
+        RETURN
+    END
+    DELETE FROM AgreementRecPayDetail WHERE ad_ID = @id AND ad_RecPayItemID = 5
+END
+GO
+
+-- 综合咨询协议的支出明细 (Consult.frmPayDetailEdit, <root><协议>[<AgreementID/>]<PayItem/><DetailItem/><CustomerID/><Amount/></协议></root>)
+CREATE PROCEDURE p_AgreementConsult_Insert_PayDetail
+    @id bigint,
+    @xmldata xml,
+    @outid bigint OUTPUT,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    INSERT INTO AgreementConsultPay (ap_AgreementID, ap_PayItem, ap_DetailItem, ap_CustomerID, ap_OperatorUserID, ap_Amount, ap_DT, ap_UpdateDT)
+    VALUES (@xmldata.value('(/root/协议/AgreementID)[1]', 'int'), @xmldata.value('(/root/协议/PayItem)[1]', 'nvarchar(50)'),
+        @xmldata.value('(/root/协议/DetailItem)[1]', 'nvarchar(100)'), @xmldata.value('(/root/协议/CustomerID)[1]', 'int'), @userid,
+        @xmldata.value('(/root/协议/Amount)[1]', 'decimal(14,2)'), GETDATE(), GETDATE())
+    SET @outid = SCOPE_IDENTITY()
+END
+GO
+
+CREATE PROCEDURE p_AgreementConsult_Update_PayDetail
+    @id bigint,
+    @xmldata xml,
+    @outid bigint OUTPUT,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    IF (SELECT ap_BusinessPayID FROM AgreementConsultPay WHERE ap_ID = @id) IS NOT NULL
+    BEGIN
+        RAISERROR (N'支出明细已申请付款, 不能修改!', 16, 1)
+        RETURN
+    END
+    UPDATE AgreementConsultPay SET ap_PayItem = @xmldata.value('(/root/协议/PayItem)[1]', 'nvarchar(50)'),
+        ap_DetailItem = @xmldata.value('(/root/协议/DetailItem)[1]', 'nvarchar(100)'), ap_CustomerID = @xmldata.value('(/root/协议/CustomerID)[1]', 'int'),
+        ap_Amount = @xmldata.value('(/root/协议/Amount)[1]', 'decimal(14,2)'), ap_UpdateDT = GETDATE()
+    WHERE ap_ID = @id
+END
+GO
+
+CREATE PROCEDURE p_AgreementConsult_Delete_PayDetail
+    @id bigint,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    IF (SELECT ap_BusinessPayID FROM AgreementConsultPay WHERE ap_ID = @id) IS NOT NULL
+    BEGIN
+        RAISERROR (N'支出明细已申请付款, 不能删除!', 16, 1)
+        RETURN
+    END
+    DELETE FROM AgreementConsultPay WHERE ap_ID = @id
+END
+GO

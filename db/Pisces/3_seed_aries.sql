@@ -1,11 +1,13 @@
 -- Galaxy catalog "Pisces": what 004 Galaxy.Client.Aries needs on a first run: the receipt and payment categories and
--- items (CONST.RecPayCategory), the payment terms, and the administrator's companies for the finance screens (财务).
+-- items (CONST.RecPayCategory; 4 the rent of 022's room agreements, 5 the consulting fee lines), the payment terms, and the administrator's companies for the finance screens (财务).
 INSERT INTO RecPayCategory (rp_RecPayCategoryID, rp_RecPayCategory) VALUES (1, N'代收代付')
 INSERT INTO RecPayCategory (rp_RecPayCategoryID, rp_RecPayCategory) VALUES (2, N'我司承担费用')
 INSERT INTO RecPayCategory (rp_RecPayCategoryID, rp_RecPayCategory) VALUES (3, N'发票应收款')
 INSERT INTO RecPayItem (rp_ItemID, rp_Item, rp_category, rp_RecItem, rp_PayItem) VALUES (1, N'服务费', 3, 1, 0)
 INSERT INTO RecPayItem (rp_ItemID, rp_Item, rp_category, rp_RecItem, rp_PayItem) VALUES (2, N'代收代付', 1, 1, 1)
 INSERT INTO RecPayItem (rp_ItemID, rp_Item, rp_category, rp_RecItem, rp_PayItem) VALUES (3, N'我司承担费用', 2, 0, 1)
+INSERT INTO RecPayItem (rp_ItemID, rp_Item, rp_category, rp_RecItem, rp_PayItem) VALUES (4, N'房租费', 3, 1, 0)
+INSERT INTO RecPayItem (rp_ItemID, rp_Item, rp_category, rp_RecItem, rp_PayItem) VALUES (5, N'咨询服务费', 3, 1, 0)
 INSERT INTO PaymentTerm (pr_PaymentTermID, pr_PaymentTerm) VALUES (1, N'电汇')
 INSERT INTO PaymentTerm (pr_PaymentTermID, pr_PaymentTerm) VALUES (2, N'支票')
 INSERT INTO PaymentTerm (pr_PaymentTermID, pr_PaymentTerm) VALUES (3, N'现金')

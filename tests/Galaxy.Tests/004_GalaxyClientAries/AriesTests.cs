@@ -334,6 +334,42 @@ namespace Galaxy.Tests.ClientAries
         }
 
         [Fact]
+        public void AConsultingCaseGetsItsIncomeAndPayoutLinesAndItsSettlementSheetBalancesThem()
+        {
+            int customer = NewCustomer();
+            DBPisces.DB.SqlForNonQuery(string.Format("INSERT INTO Agreement (ag_CustomerID, ag_CompanyID, ag_BusinessCategoryID, ag_StartDT, ag_EndDT) " +
+                "VALUES ({0}, 1, 10, '{1}-01-01', '{1}-12-31')", customer, DateTime.Now.Year));
+            string agreement = Table("select max(ag_AgreementID) from Agreement where ag_CustomerID=" + customer).Rows[0][0].ToString();
+
+            using (Galaxy.Client.Aries.Consult.frmRecDetailEdit rec = new Galaxy.Client.Aries.Consult.frmRecDetailEdit())
+            {
+                // As ShowForm(协议ID, "") prepares a new income line before showing it.
+                Set(rec, "AgreementID", agreement);
+                Set(rec, "RecPayDetailID", "");
+                Assert.True((bool)Call(rec, "LoadData"));
+                Field<UltraTextEditor>(rec, "infoIssueInvoiceItem").Text = "税务咨询服务费";
+                Field<UltraNumericEditor>(rec, "infoAmount").Value = 5000m;
+                Assert.Empty(Errors(DialogResult.OK, () => Call(rec, "SaveData")));
+            }
+            Assert.Equal(DialogResult.OK, Showing<Galaxy.Client.Aries.Consult.frmPayDetailEdit>(
+                () => new Galaxy.Client.Aries.Consult.frmPayDetailEdit().ShowForm(agreement, ""), f =>
+                {
+                    Dictionary<string, UltraTextEditor> fields = Field<Dictionary<string, UltraTextEditor>>(f, "Fields");
+                    fields["支出项目"].Text = "专家费";
+                    fields["金额"].Text = "1200";
+                    Call(f, "SaveData");
+                }));
+
+            using (Galaxy.Client.Aries.Consult.frmConsultJSD sheet = new Galaxy.Client.Aries.Consult.frmConsultJSD(agreement))
+            {
+                DataTable lines = (DataTable)Field<UltraGrid>(sheet, "ultGrid").DataSource;
+                Assert.Equal(5000m, lines.Rows.Cast<DataRow>().Single(r => (string)r["类别"] == "收入")["金额"]);
+                Assert.Equal(1200m, lines.Rows.Cast<DataRow>().Single(r => (string)r["类别"] == "支出")["金额"]);
+                Assert.Equal(3800m, lines.Rows.Cast<DataRow>().Single(r => (string)r["类别"] == "结余")["金额"]);
+            }
+        }
+
+        [Fact]
         public void ABankIsSavedThroughTheServerModuleAndPicked()
         {
             string name = "阿瑞斯银行" + Rnd.Next(100000);
