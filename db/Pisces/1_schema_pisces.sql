@@ -626,3 +626,27 @@ SELECT e.ce_ID AS 访问ID, e.ce_CustomerID AS 客户ID, c.cm_FullName AS 客户
 FROM CustomerEvent e
 LEFT JOIN Customer c ON c.cm_CustomerID = e.ce_CustomerID
 LEFT JOIN Users u ON u.us_UserID = e.ce_OrganizerID
+
+-- 联系人 (024's frmSelectContact, 022's frmContactExport): a customer's contacts by category (参数 联系人分类)
+CREATE TABLE Contact (
+    ct_ContactID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ct_CustomerID int NOT NULL,
+    ct_Category nvarchar(50) NULL,
+    ct_FullName nvarchar(50) NOT NULL,
+    ct_Title nvarchar(50) NULL,
+    ct_Department nvarchar(50) NULL,
+    ct_MobilePhone nvarchar(50) NULL,
+    ct_OfficePhone nvarchar(50) NULL,
+    ct_OfficeAddress nvarchar(200) NULL,
+    ct_Email nvarchar(100) NULL,
+    ct_Postcode nvarchar(10) NULL,
+    ct_Remark nvarchar(500) NULL
+)
+
+-- the rows of one contact export run (p_Contact_Export answers with their contacts)
+CREATE TABLE ContactExportRun (
+    ce_Run nvarchar(50) NOT NULL,
+    自动编号 int NOT NULL,
+    客户名称 nvarchar(100) NULL,
+    联系人类别 nvarchar(50) NULL
+)

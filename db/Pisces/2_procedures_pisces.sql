@@ -828,3 +828,38 @@ BEGIN
     ORDER BY c.cm_FullName
 END
 GO
+
+-- 导出联系人 (frmContactExport): <root><item> a sheet row (自动编号, 客户名称, 联系人类别); answers with the contacts of
+-- each named customer in that category, or the row with why none was found (导出结果)
+CREATE PROCEDURE p_Contact_Export
+    @xmldata xml,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    DECLARE @run nvarchar(50)
+    DECLARE @i int
+    DECLARE @path nvarchar(100)
+    SET @run = NEWID()
+    SET @i = 1
+    SET @path = '/root/item[1]'
+    WHILE @xmldata.value(@path + '/自动编号', 'int') IS NOT NULL
+    BEGIN
+        INSERT INTO ContactExportRun (ce_Run, 自动编号, 客户名称, 联系人类别)
+        VALUES (@run, @xmldata.value(@path + '/自动编号', 'int'), @xmldata.value(@path + '/客户名称', 'nvarchar(100)'),
+            @xmldata.value(@path + '/联系人类别', 'nvarchar(50)'))
+        SET @i = @i + 1
+        SET @path = '/root/item[' + CAST(@i AS nvarchar(10)) + ']'
+    END
+    SELECT r.自动编号, CASE WHEN t.ct_ContactID IS NULL THEN N'无此类联系人' ELSE N'已导出' END AS 导出结果, r.客户名称, c.cm_Code AS 统一码,
+           r.联系人类别, t.ct_FullName AS 姓名, t.ct_Title AS 职务, t.ct_MobilePhone AS 移动电话, t.ct_OfficePhone AS 办公电话,
+           t.ct_OfficeAddress AS 办公地址, t.ct_Email AS 邮箱地址, t.ct_Postcode AS 邮政编码, t.ct_Department AS 部门, t.ct_Remark AS 备注,
+           c.cm_CustomerID AS 客户ID, t.ct_ContactID AS 联系人ID, t.ct_Category AS 分类
+    FROM ContactExportRun r
+    LEFT JOIN Customer c ON c.cm_FullName = r.客户名称
+    LEFT JOIN Contact t ON t.ct_CustomerID = c.cm_CustomerID AND t.ct_Category = r.联系人类别
+    WHERE r.ce_Run = @run
+    ORDER BY r.自动编号
+    DELETE FROM ContactExportRun WHERE ce_Run = @run
+END
+GO

@@ -84,3 +84,5 @@ VALUES (8001, 1, GETDATE(), N'上门拜访', N'年度服务回访', N'客户对�
 INSERT INTO Param (pa_ParamCode, pa_CompanyID) VALUES (N'客户访问形式', NULL)
 INSERT INTO ParamDetail (pd_ParamID, pd_FieldValue, pd_FieldText, pd_DisplayOrder) SELECT pa_ParamID, N'上门拜访', N'上门拜访', 1 FROM Param WHERE pa_ParamCode = N'客户访问形式'
 INSERT INTO ParamDetail (pd_ParamID, pd_FieldValue, pd_FieldText, pd_DisplayOrder) SELECT pa_ParamID, N'电话回访', N'电话回访', 2 FROM Param WHERE pa_ParamCode = N'客户访问形式'
+
+INSERT INTO Contact (ct_CustomerID, ct_Category, ct_FullName, ct_Title, ct_MobilePhone, ct_Email) VALUES (8001, N'财务', N'李会计', N'财务经理', N'13800000000', N'li@example.com')
