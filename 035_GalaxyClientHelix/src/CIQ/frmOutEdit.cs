@@ -1,45 +1,13 @@
-using System;
-using System.Data;
-using System.Windows.Forms;
-using Galaxy.Client.NebulaCommon;
-using Galaxy.Client.NebulaCommon.FormBase;
-using Infragistics.Win.UltraWinGrid;
-
 namespace Galaxy.Client.Helix.CIQ
 {
     /// <summary>
-    /// 出境货物通关单 (opened by frmOut's edit button with the row's 出境通关单ID; its source is not in the repo).
-    /// Shows the clearance form's row of ciq.v_IQDecForm_Out read-only; confirming is done on the list.
+    /// 出境货物通关单 (opened by frmOut's edit button with the row's 出境通关单ID; its source is not in the repo):
+    /// frmInEdit's window over the row of ciq.v_IQDecForm_Out, saved the same way.
     /// </summary>
-    public class frmOutEdit : frmBaseEdit
+    public class frmOutEdit : frmInEdit
     {
-        private UltraGrid ultGrid;
-
-        public frmOutEdit()
+        public frmOutEdit() : base("出境货物通关单", "ciq.p_IQDecForm_Out_Get")
         {
-            this.ultGrid = new UltraGrid();
-            this.ultGrid.Dock = DockStyle.Fill;
-            this.panel1.Controls.Add(this.ultGrid);
-            this.Text = "出境货物通关单";
-        }
-
-        public override DialogResult ShowForm(params string[] args)
-        {
-            try
-            {
-                DataTable dt = DBNebula.DB.ProcForDataTableWithUserID("ciq.p_IQDecForm_Out_Get", new string[] { "@id" }, new string[] { args[0] });
-                if (dt.Rows.Count == 0)
-                {
-                    throw new Exception("出境货物通关单不存在");
-                }
-                this.ultGrid.DataSource = dt;
-            }
-            catch (Exception ex)
-            {
-                App.ShowError(ex.Message);
-                return DialogResult.Cancel;
-            }
-            return this.ShowDialog();
         }
     }
 }

@@ -54,6 +54,50 @@ namespace Galaxy.Tests.ClientHelix
         }
 
         [Fact]
+        public void AnOutboundClearanceFormIsEditedAndSavedButNotOnceConfirmed()
+        {
+            frmOut list = null;
+            Answering(DialogResult.OK, () => list = new frmOut());
+            Query(list, "v_IQDecForm_Out");
+            foreach (string strDecNo in new[] { "310000224999002", "310000224999003" })
+            {
+                UltraGrid grid = Field<UltraGrid>(list, "ultGrid");
+                grid.ActiveRow = grid.Rows.Cast<UltraGridRow>().Single(r => r.Cells["出境通关单ID"].Text == "9002");
+                System.Collections.Generic.List<string> messages = new System.Collections.Generic.List<string>();
+                System.Collections.Generic.HashSet<Form> handled = new System.Collections.Generic.HashSet<Form>();
+                // 编辑 opens frmOutEdit with the row's ID: the 商检通关单号 and the release time entered, then 保存
+                Answering(form =>
+                {
+                    if (!handled.Add(form)) return;
+                    if (!(form is frmOutEdit)) { messages.Add(Field<string>(form, "msgbox_text")); form.DialogResult = DialogResult.OK; return; }
+                    form.BeginInvoke(new MethodInvoker(() =>
+                    {
+                        Assert.Equal("BJ-2", form.Controls.Find("info报检号", true).Single().Text);
+                        form.Controls.Find("info商检通关单号", true).Single().Text = strDecNo;
+                        ((Infragistics.Win.UltraWinEditors.UltraDateTimeEditor)form.Controls.Find("info商检电子放行时间", true).Single()).Value = new DateTime(2026, 12, 10, 9, 30, 0);
+                        Call(form, "SaveData");
+                        if (form.DialogResult != DialogResult.OK) form.DialogResult = DialogResult.Cancel;
+                    }));
+                }, () => Field<FormFX>(list, "_formFX").MenuEditButton.PerformClick());
+                DataRow row = Query(list, "v_IQDecForm_Out").Single(r => r["出境通关单ID"].ToString() == "9002");
+                if (strDecNo.EndsWith("2"))
+                {
+                    Assert.Empty(messages);
+                    Assert.Equal(strDecNo, row["商检通关单号"]);
+                    Assert.Equal(new DateTime(2026, 12, 10, 9, 30, 0), Convert.ToDateTime(row["商检电子放行时间"]));
+                    Click(list, "出境通关单ID", "9002", "商检通关单", "确认");
+                }
+                else
+                {
+                    // confirmed: refused, the number stays
+                    Assert.Contains(messages, m => m.Contains("已确认"));
+                    Assert.Equal("310000224999002", row["商检通关单号"]);
+                    Click(list, "出境通关单ID", "9002", "商检通关单", "撤销确认");
+                }
+            }
+        }
+
+        [Fact]
         public void TheCustomsBrokerAcceptsAShipmentOrderOutOfTheArea()
         {
             frmShipment list = null;
