@@ -197,3 +197,122 @@ CREATE VIEW jck.v_AgreementRec AS
 SELECT d.ad_ID AS 明细ID, d.ad_AgreementID AS 协议ID, d.ad_RecPayItemID AS 收支项目ID, i.rp_Item AS 收支项目, d.ad_DateTime AS 日期,
     d.ad_Content AS 内容, d.ad_Amount AS 金额
 FROM AgreementRecPayDetail d LEFT JOIN RecPayItem i ON i.rp_ItemID = d.ad_RecPayItemID
+
+-- 客户授信: the credit a company grants a customer for a period; a payment request beyond the customer's own money is an
+-- advance within (授信垫款) or beyond (超授信垫款) its confirmed credit
+CREATE TABLE jck.CustomerCredit (
+    cc_ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    cc_CompanyID int NOT NULL,
+    cc_CustomerID int NOT NULL,
+    cc_StartDT datetime NOT NULL,
+    cc_EndDT datetime NOT NULL,
+    cc_Amount decimal(18,2) NOT NULL,
+    cc_Days int NULL,
+    cc_Remark nvarchar(500) NULL,
+    cc_CreateUserID int NULL,
+    cc_CreateDT datetime NULL,
+    cc_ConfirmUserID int NULL,
+    cc_ConfirmDT datetime NULL
+)
+
+CREATE VIEW jck.v_CustomerCredit AS
+SELECT cc.cc_ID AS 客户授信ID, cc.cc_CompanyID AS 所属公司ID, p.cp_ShortName AS 所属公司, cc.cc_CustomerID AS 客户ID, c.cm_FullName AS 客户名称,
+    c.cm_Pinyin AS 客户助记码, cc.cc_StartDT AS 起始日期, cc.cc_EndDT AS 结束日期, cc.cc_Amount AS 金额, cc.cc_Days AS 天数,
+    cc.cc_CreateUserID AS 录入人ID, ui.us_FullName AS 录入人, cc.cc_CreateDT AS 录入时间, cc.cc_ConfirmUserID AS 确认人ID,
+    uc.us_FullName AS 确认人, cc.cc_ConfirmDT AS 确认时间, cc.cc_Remark AS 备注
+FROM jck.CustomerCredit cc
+    LEFT JOIN Customer c ON c.cm_CustomerID = cc.cc_CustomerID
+    LEFT JOIN Company p ON p.cp_CompanyID = cc.cc_CompanyID
+    LEFT JOIN Users ui ON ui.us_UserID = cc.cc_CreateUserID
+    LEFT JOIN Users uc ON uc.us_UserID = cc.cc_ConfirmUserID
+
+-- 付款类型 of a payment request (1 正常付款, 2 授信垫款, 3 超授信垫款)
+CREATE TABLE BusinessPayCategory (
+    pc_ID int NOT NULL PRIMARY KEY,
+    pc_BPCategory nvarchar(50) NOT NULL
+)
+
+-- 协议关联客户: the customers an agreement's contracts may pay to besides its own customer, once confirmed
+CREATE TABLE AgreementRelatedCustomer (
+    rc_ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    rc_AgreementID int NOT NULL,
+    rc_CustomerID int NOT NULL,
+    rc_ConfirmUserID int NULL,
+    rc_ConfirmDT datetime NULL
+)
+
+-- 付款申请 of the trade business: the request (004's BusinessPay) with what 023 records of it, and its lines, one a contract
+ALTER TABLE BusinessPay ADD bp_BusinessCategoryID int NULL
+ALTER TABLE BusinessPay ADD bp_RPCategoryID int NULL
+ALTER TABLE BusinessPay ADD bp_BPCategoryID int NULL
+ALTER TABLE BusinessPay ADD bp_PaymentTermID int NULL
+ALTER TABLE BusinessPay ADD bp_RecPayItemID int NULL
+ALTER TABLE BusinessPay ADD bp_PayeeBankAccountID int NULL
+ALTER TABLE BusinessPay ADD bp_PayBillRemark nvarchar(200) NULL
+ALTER TABLE BusinessPay ADD bp_ExpectPayDT datetime NULL
+ALTER TABLE BusinessPay ADD bp_Currency nvarchar(10) NULL
+ALTER TABLE BusinessPay ADD bp_100ToCNYRate decimal(18,4) NULL
+ALTER TABLE BusinessPay ADD bp_AmountCNY decimal(18,2) NULL
+ALTER TABLE BusinessPay ADD bp_AdvanceAmountCNY decimal(18,2) NULL
+ALTER TABLE BusinessPay ADD bp_ConfirmUserID int NULL
+ALTER TABLE BusinessPay ADD bp_ConfirmDT datetime NULL
+ALTER TABLE BusinessPay ADD bp_ContractTransfer bit NOT NULL DEFAULT 0
+ALTER TABLE BusinessPay ADD VoucherNo nvarchar(50) NULL
+
+CREATE TABLE BusinessPayDetail (
+    pd_BusinessPayDetailID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    pd_BusinessPayID int NOT NULL,
+    pd_BusinessID int NOT NULL,
+    pd_RecPayItemID int NULL,
+    pd_Amount decimal(18,2) NOT NULL,
+    pd_IsTransferContract bit NOT NULL DEFAULT 0,
+    VoucherNo nvarchar(50) NULL
+)
+
+-- the incomes a request spends (来款单 used, in CNY)
+CREATE TABLE jck.BusinessPayIncome (
+    bi_ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    bi_BusinessPayID int NOT NULL,
+    bi_IncomeID int NOT NULL,
+    bi_AmountCNY decimal(18,2) NOT NULL
+)
+
+-- 付款申请 list (frmBusinessPay*): 状态 is 未审核, 已审核 or 已生成付款单
+CREATE VIEW jck.v_BusinessPay AS
+SELECT b.bp_BusinessPayID AS 付款申请ID, b.bp_CompanyID AS 所属公司ID, p.cp_ShortName AS 所属公司, b.bp_CustomerID AS 客户ID, c.cm_FullName AS 客户名称,
+    c.cm_Pinyin AS 客户助记码, b.bp_BusinessCategoryID AS 业务类型ID, bc.bc_BusinessCategory AS 业务类型,
+    b.bp_RPCategoryID AS 支出类型ID, CASE b.bp_RPCategoryID WHEN 1 THEN N'代收代付' WHEN 2 THEN N'公司成本' END AS 支出类型,
+    b.bp_BPCategoryID AS 付款类型ID, pc.pc_BPCategory AS 付款类型, b.bp_PaymentTermID AS 支付方式ID, pt.pr_PaymentTerm AS 支付方式,
+    b.bp_RecPayItemID AS 支付项目ID, ri.rp_Item AS 支付项目, b.bp_PayeeID AS 收款人ID, pe.cm_FullName AS 收款人, pe.cm_Pinyin AS 收款人助记码,
+    b.bp_PayeeBankAccountID AS 收款帐号ID, NULL AS 收款帐号, NULL AS 收款银行, b.bp_PayBillRemark AS 支付摘要, b.bp_ExpectPayDT AS 期望支付日期,
+    ISNULL(b.bp_Currency, N'CNY') AS 币种, ISNULL(b.bp_100ToCNYRate, 100) AS 汇率, b.bp_Amount AS 金额, ISNULL(b.bp_AmountCNY, b.bp_Amount) AS 金额CNY,
+    b.bp_AdvanceAmountCNY AS 垫款金额CNY, CASE WHEN b.bp_PayoutID IS NULL THEN ISNULL(b.bp_AmountCNY, b.bp_Amount) ELSE 0 END AS 未支付金额CNY,
+    b.bp_CreateUserID AS 申请人ID, u.us_FullName AS 申请人, u.us_DepartmentID AS 申请部门ID, d.dp_Department AS 申请部门, b.bp_CreateDT AS 申请日期,
+    b.bp_PayoutID AS 付款单ID, po.po_ConfirmUserID AS 付款单审核人ID, NULL AS 审核流转编号,
+    b.bp_ConfirmUserID AS 一审ID, uc.us_FullName AS 一审, b.bp_ConfirmDT AS 一审日期,
+    CASE WHEN b.bp_PayoutID IS NOT NULL THEN 3 WHEN b.bp_ConfirmUserID IS NOT NULL THEN 2 ELSE 1 END AS 状态ID,
+    CASE WHEN b.bp_PayoutID IS NOT NULL THEN N'已生成付款单' WHEN b.bp_ConfirmUserID IS NOT NULL THEN N'已审核' ELSE N'未审核' END AS 状态,
+    b.bp_ContractTransfer AS 合同转移, b.VoucherNo AS 凭证编号, b.bp_Remark AS 备注,
+    (SELECT COUNT(*) FROM Remark r INNER JOIN RemarkCategory rcat ON rcat.rc_RemarkCategoryID = r.rm_RemarkCategoryID
+        WHERE rcat.rc_RemarkCategory = N'付款申请' AND r.rm_KeyValue = CAST(b.bp_BusinessPayID AS nvarchar(50))) AS 附言
+FROM BusinessPay b
+    LEFT JOIN Company p ON p.cp_CompanyID = b.bp_CompanyID
+    LEFT JOIN Customer c ON c.cm_CustomerID = b.bp_CustomerID
+    LEFT JOIN Customer pe ON pe.cm_CustomerID = b.bp_PayeeID
+    LEFT JOIN BusinessCategory bc ON bc.bc_BusinessCategoryID = b.bp_BusinessCategoryID
+    LEFT JOIN BusinessPayCategory pc ON pc.pc_ID = b.bp_BPCategoryID
+    LEFT JOIN PaymentTerm pt ON pt.pr_PaymentTermID = b.bp_PaymentTermID
+    LEFT JOIN RecPayItem ri ON ri.rp_ItemID = b.bp_RecPayItemID
+    LEFT JOIN Users u ON u.us_UserID = b.bp_CreateUserID
+    LEFT JOIN Department d ON d.dp_DepartmentID = u.us_DepartmentID
+    LEFT JOIN Users uc ON uc.us_UserID = b.bp_ConfirmUserID
+    LEFT JOIN Payout po ON po.po_PayoutID = b.bp_PayoutID
+WHERE b.bp_BusinessCategoryID IS NOT NULL
+
+-- 付款申请's contract lines
+CREATE VIEW jck.v_BusinessPayContractDetail AS
+SELECT pd.pd_BusinessPayDetailID AS 明细ID, pd.pd_BusinessPayID AS 付款申请ID, pd.pd_BusinessID AS 合同ID, ct.ct_CompanyContractNo AS 公司合同号,
+    pd.pd_RecPayItemID AS 支付项目ID, ri.rp_Item AS 支付项目, pd.pd_Amount AS 金额, pd.pd_IsTransferContract AS 合同转移
+FROM BusinessPayDetail pd
+    LEFT JOIN jck.Contract ct ON ct.ct_ID = pd.pd_BusinessID
+    LEFT JOIN RecPayItem ri ON ri.rp_ItemID = pd.pd_RecPayItemID

@@ -346,3 +346,184 @@ BEGIN
     WHERE ag_AgreementID = @id
 END
 GO
+
+-- 客户授信 (frmCustomerCreditEdit, <root><data>...): entered, deleted while unconfirmed, confirmed (@Action 1) or not (2)
+CREATE PROCEDURE jck.p_CustomerCredit_Insert
+    @id int,
+    @xmldata xml,
+    @outid int OUTPUT,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    INSERT INTO jck.CustomerCredit (cc_CustomerID, cc_CompanyID, cc_StartDT, cc_EndDT, cc_Amount, cc_Days, cc_Remark, cc_CreateUserID, cc_CreateDT)
+    VALUES (@xmldata.value('(/root/*/客户ID)[1]', 'int'), @xmldata.value('(/root/*/所属公司ID)[1]', 'int'),
+        @xmldata.value('(/root/*/起始日期)[1]', 'datetime'), @xmldata.value('(/root/*/结束日期)[1]', 'datetime'),
+        @xmldata.value('(/root/*/金额)[1]', 'decimal(18,2)'), CAST(NULLIF(@xmldata.value('(/root/*/天数)[1]', 'nvarchar(10)'), N'') AS int),
+        @xmldata.value('(/root/*/备注)[1]', 'nvarchar(500)'), @userid, GETDATE())
+    SET @outid = SCOPE_IDENTITY()
+END
+GO
+
+CREATE PROCEDURE jck.p_CustomerCredit_Delete
+    @id int,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    IF EXISTS (SELECT 1 FROM jck.CustomerCredit WHERE cc_ID = @id AND cc_ConfirmUserID IS NOT NULL)
+    BEGIN
+        RAISERROR(N'授信已确认, 不能删除!', 16, 1)
+        RETURN
+    END
+    DELETE FROM jck.CustomerCredit WHERE cc_ID = @id
+END
+GO
+
+CREATE PROCEDURE jck.p_CustomerCredit_Confirm
+    @Action int,
+    @id int,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    IF @Action = 1
+        UPDATE jck.CustomerCredit SET cc_ConfirmUserID = @userid, cc_ConfirmDT = GETDATE() WHERE cc_ID = @id AND cc_ConfirmUserID IS NULL
+    IF @Action = 2
+        UPDATE jck.CustomerCredit SET cc_ConfirmUserID = NULL, cc_ConfirmDT = NULL WHERE cc_ID = @id
+END
+GO
+
+-- 付款类型 of an advance of @creditamount (CNY) to the customer: within the confirmed credit of today, less the advances of
+-- the requests not yet paid out, it is 授信垫款 (2), else 超授信垫款 (3)
+CREATE PROCEDURE jck.p_CustomerCredit_GetBPCategory
+    @companyid int,
+    @customerid int,
+    @creditamount decimal(18,2),
+    @categoryid int OUTPUT,
+    @category nvarchar(50) OUTPUT
+AS
+BEGIN
+    DECLARE @credit decimal(18,2)
+    DECLARE @used decimal(18,2)
+    SET @credit = (SELECT SUM(cc_Amount) FROM jck.CustomerCredit WHERE cc_CompanyID = @companyid AND cc_CustomerID = @customerid
+        AND cc_ConfirmUserID IS NOT NULL AND cc_StartDT <= GETDATE() AND cc_EndDT >= CONVERT(char(10), GETDATE(), 120))
+    SET @used = (SELECT SUM(bp_AdvanceAmountCNY) FROM BusinessPay WHERE bp_CompanyID = @companyid AND bp_CustomerID = @customerid AND bp_PayoutID IS NULL)
+    SET @categoryid = CASE WHEN ISNULL(@credit, 0) - ISNULL(@used, 0) >= @creditamount THEN 2 ELSE 3 END
+    SET @category = (SELECT pc_BPCategory FROM BusinessPayCategory WHERE pc_ID = @categoryid)
+END
+GO
+
+-- Whether the customer may be paid on the contract: 0 the contract's own customer, a confirmed related customer of its
+-- agreement or no related customer at all; 2 a related customer not yet confirmed
+CREATE FUNCTION jck.f_IsRelatedCustomer (@contractid int, @customerid int)
+RETURNS int
+AS
+BEGIN
+    DECLARE @agreementid int
+    SET @agreementid = (SELECT ct_AgreementID FROM jck.Contract WHERE ct_ID = @contractid)
+    IF EXISTS (SELECT 1 FROM jck.Contract WHERE ct_ID = @contractid AND ct_CustomerID = @customerid) RETURN 0
+    IF EXISTS (SELECT 1 FROM AgreementRelatedCustomer WHERE rc_AgreementID = @agreementid AND rc_CustomerID = @customerid AND rc_ConfirmUserID IS NULL) RETURN 2
+    RETURN 0
+END
+GO
+
+-- 协议关联客户 added and confirmed (frmAgreementRelatedCustomerEdit)
+CREATE PROCEDURE jck.p_AgreementRelatedCustomer_Insert
+    @id int,
+    @customerid int,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    IF NOT EXISTS (SELECT 1 FROM AgreementRelatedCustomer WHERE rc_AgreementID = @id AND rc_CustomerID = @customerid)
+        INSERT INTO AgreementRelatedCustomer (rc_AgreementID, rc_CustomerID) VALUES (@id, @customerid)
+END
+GO
+
+CREATE PROCEDURE jck.p_AgreementRelatedCustomer_Confirm
+    @id int,
+    @customerid int,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    UPDATE AgreementRelatedCustomer SET rc_ConfirmUserID = @userid, rc_ConfirmDT = GETDATE() WHERE rc_AgreementID = @id AND rc_CustomerID = @customerid
+END
+GO
+
+-- 付款申请 in CNY on confirmed contracts (frmBusinessPayEditCNY, <root>: the request's fields, one <合同> a contract's amount,
+-- one <来款单> an income it spends)
+CREATE PROCEDURE jck.p_BusinessPay_Insert
+    @id int,
+    @xmldata xml,
+    @outid int OUTPUT,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    IF EXISTS (SELECT 1 FROM @xmldata.nodes('/root/合同') AS T(c)
+        WHERE NOT EXISTS (SELECT 1 FROM jck.Contract WHERE ct_ID = T.c.value('(合同ID)[1]', 'int') AND ct_ConfirmUserID IS NOT NULL))
+    BEGIN
+        RAISERROR(N'只能对已确认的合同请款!', 16, 1)
+        RETURN
+    END
+    INSERT INTO BusinessPay (bp_CompanyID, bp_CustomerID, bp_PayeeID, bp_Amount, bp_Remark, bp_CreateUserID, bp_CreateDT,
+        bp_BusinessCategoryID, bp_RPCategoryID, bp_BPCategoryID, bp_PaymentTermID, bp_RecPayItemID, bp_PayeeBankAccountID, bp_PayBillRemark,
+        bp_ExpectPayDT, bp_Currency, bp_100ToCNYRate, bp_AmountCNY, bp_AdvanceAmountCNY)
+    VALUES (@xmldata.value('(/root/所属公司ID)[1]', 'int'), @xmldata.value('(/root/客户ID)[1]', 'int'), @xmldata.value('(/root/收款人ID)[1]', 'int'),
+        @xmldata.value('(/root/金额)[1]', 'decimal(18,2)'), @xmldata.value('(/root/备注)[1]', 'nvarchar(500)'), @userid, GETDATE(),
+        @xmldata.value('(/root/业务类型ID)[1]', 'int'), @xmldata.value('(/root/支出类型)[1]', 'int'), @xmldata.value('(/root/付款类型ID)[1]', 'int'),
+        @xmldata.value('(/root/支付方式ID)[1]', 'int'), @xmldata.value('(/root/支付项目ID)[1]', 'int'),
+        CAST(NULLIF(@xmldata.value('(/root/收款帐号ID)[1]', 'nvarchar(20)'), N'') AS int), @xmldata.value('(/root/支付摘要)[1]', 'nvarchar(200)'),
+        CAST(NULLIF(@xmldata.value('(/root/期望支付日期)[1]', 'nvarchar(30)'), N'') AS datetime), N'CNY', 100,
+        @xmldata.value('(/root/金额)[1]', 'decimal(18,2)'), @xmldata.value('(/root/垫款金额)[1]', 'decimal(18,2)'))
+    SET @outid = SCOPE_IDENTITY()
+    INSERT INTO BusinessPayDetail (pd_BusinessPayID, pd_BusinessID, pd_RecPayItemID, pd_Amount)
+    SELECT @outid, T.c.value('(合同ID)[1]', 'int'), @xmldata.value('(/root/支付项目ID)[1]', 'int'), T.c.value('(金额)[1]', 'decimal(18,2)')
+    FROM @xmldata.nodes('/root/合同') AS T(c)
+    INSERT INTO jck.BusinessPayIncome (bi_BusinessPayID, bi_IncomeID, bi_AmountCNY)
+    SELECT @outid, T.c.value('(来款单ID)[1]', 'int'), T.c.value('(使用金额)[1]', 'decimal(18,2)')
+    FROM @xmldata.nodes('/root/来款单') AS T(c)
+END
+GO
+
+-- 审核 (@Action 1) or 撤销审核 (2) of a payment request; a request with its payout made stays audited
+CREATE PROCEDURE jck.p_BusinessPay_Confirm
+    @Action int,
+    @id int,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    IF @Action = 1
+        UPDATE BusinessPay SET bp_ConfirmUserID = @userid, bp_ConfirmDT = GETDATE() WHERE bp_BusinessPayID = @id AND bp_ConfirmUserID IS NULL
+    IF @Action = 2
+    BEGIN
+        IF EXISTS (SELECT 1 FROM BusinessPay WHERE bp_BusinessPayID = @id AND bp_PayoutID IS NOT NULL)
+        BEGIN
+            RAISERROR(N'付款申请已生成付款单, 不能撤销审核!', 16, 1)
+            RETURN
+        END
+        UPDATE BusinessPay SET bp_ConfirmUserID = NULL, bp_ConfirmDT = NULL WHERE bp_BusinessPayID = @id
+    END
+END
+GO
+
+-- 删除 of a payment request not yet audited
+CREATE PROCEDURE p_BusinessPay_Delete
+    @id int,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    IF EXISTS (SELECT 1 FROM BusinessPay WHERE bp_BusinessPayID = @id AND (bp_ConfirmUserID IS NOT NULL OR bp_PayoutID IS NOT NULL))
+    BEGIN
+        RAISERROR(N'付款申请已审核, 不能删除!', 16, 1)
+        RETURN
+    END
+    DELETE FROM jck.BusinessPayIncome WHERE bi_BusinessPayID = @id
+    DELETE FROM BusinessPayDetail WHERE pd_BusinessPayID = @id
+    DELETE FROM BusinessPay WHERE bp_BusinessPayID = @id
+END
+GO
