@@ -631,3 +631,112 @@ BEGIN
     DELETE FROM AgreementConsultPay WHERE ap_ID = @id
 END
 GO
+
+-- 生成红票 (Invoice.frmInvoiceFWY and the registers, one invoice a call): the confirmed invoice is reversed by an invoice
+-- of the same lines with negative amounts, whose settlements are open to invoice again
+CREATE PROCEDURE p_IssueInvoice_RedInvoice
+    @id bigint,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    DECLARE @RedID int
+    IF (SELECT ii_ConfirmUserID FROM IssueInvoice WHERE ii_IssueInvoiceID = @id) IS NULL
+    BEGIN
+        RAISERROR (N'发票未审核, 不能红冲!', 16, 1)
+        RETURN
+    END
+    IF EXISTS (SELECT 1 FROM IssueInvoice WHERE ii_RedOfID = @id) OR (SELECT ii_Amount FROM IssueInvoice WHERE ii_IssueInvoiceID = @id) < 0
+    BEGIN
+        RAISERROR (N'发票已红冲或为红票!', 16, 1)
+        RETURN
+    END
+    INSERT INTO IssueInvoice (ii_CompanyID, ii_CustomerID, ii_InvoiceName, ii_TaxRate, ii_Amount, ii_Tax, ii_Remark, ii_ApplyUserID, ii_ApplyDT, ii_RedOfID)
+    SELECT ii_CompanyID, ii_CustomerID, ii_InvoiceName, ii_TaxRate, -ii_Amount, -ii_Tax, ii_Remark, @userid, GETDATE(), ii_IssueInvoiceID
+    FROM IssueInvoice WHERE ii_IssueInvoiceID = @id
+    SET @RedID = SCOPE_IDENTITY()
+    INSERT INTO IssueInvoiceDetail (id_IssueInvoiceID, id_BusinessRecID, id_Description, id_Specification, id_Measure, id_Qty, id_UnitPrice, id_Amount, id_100TaxRate, id_Tax)
+    SELECT @RedID, id_BusinessRecID, id_Description, id_Specification, id_Measure, -id_Qty, id_UnitPrice, -id_Amount, id_100TaxRate, -id_Tax
+    FROM IssueInvoiceDetail WHERE id_IssueInvoiceID = @id
+    UPDATE BusinessRec SET br_IssuedAmount = br_IssuedAmount - (SELECT SUM(id_Amount + id_Tax) FROM IssueInvoiceDetail
+        WHERE id_IssueInvoiceID = @id AND id_BusinessRecID = br_BusinessRecID)
+    WHERE br_BusinessRecID IN (SELECT id_BusinessRecID FROM IssueInvoiceDetail WHERE id_IssueInvoiceID = @id)
+END
+GO
+
+-- 付款单 (PayRec.frmPayout, frmPayoutEdit): approval, payment confirmation and their undoing, one payout a call
+CREATE PROCEDURE p_Payout_Confirm
+    @id bigint,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    IF (SELECT po_ConfirmUserID FROM Payout WHERE po_PayoutID = @id) IS NOT NULL
+    BEGIN
+        RAISERROR (N'付款单已经审核!', 16, 1)
+        RETURN
+    END
+    UPDATE Payout SET po_ConfirmUserID = @userid, po_ConfirmDT = GETDATE() WHERE po_PayoutID = @id
+END
+GO
+
+CREATE PROCEDURE p_Payout_ConfirmUndo
+    @id bigint,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    IF (SELECT po_PayUserID FROM Payout WHERE po_PayoutID = @id) IS NOT NULL
+    BEGIN
+        RAISERROR (N'付款单已付款确认, 不能撤销审核!', 16, 1)
+        RETURN
+    END
+    UPDATE Payout SET po_ConfirmUserID = NULL, po_ConfirmDT = NULL WHERE po_PayoutID = @id
+END
+GO
+
+CREATE PROCEDURE p_Payout_PayConfirm
+    @id bigint,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    IF (SELECT po_ConfirmUserID FROM Payout WHERE po_PayoutID = @id) IS NULL
+    BEGIN
+        RAISERROR (N'付款单未审核!', 16, 1)
+        RETURN
+    END
+    UPDATE Payout SET po_PayUserID = @userid, po_PayDT = GETDATE() WHERE po_PayoutID = @id
+END
+GO
+
+CREATE PROCEDURE p_Payout_PayConfirmUndo
+    @id bigint,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    IF (SELECT po_VoucherUserID FROM Payout WHERE po_PayoutID = @id) IS NOT NULL
+    BEGIN
+        RAISERROR (N'付款单已导出凭证, 不能撤销付款确认!', 16, 1)
+        RETURN
+    END
+    UPDATE Payout SET po_PayUserID = NULL, po_PayDT = NULL WHERE po_PayoutID = @id
+END
+GO
+
+CREATE PROCEDURE p_Payout_Delete
+    @id bigint,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    IF (SELECT po_ConfirmUserID FROM Payout WHERE po_PayoutID = @id) IS NOT NULL
+    BEGIN
+        RAISERROR (N'付款单已经审核, 不能删除!', 16, 1)
+        RETURN
+    END
+    UPDATE BusinessPay SET bp_PayoutID = NULL WHERE bp_PayoutID = @id
+    DELETE FROM Payout WHERE po_PayoutID = @id
+END
+GO

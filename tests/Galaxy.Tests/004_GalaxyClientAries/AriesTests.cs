@@ -171,7 +171,7 @@ namespace Galaxy.Tests.ClientAries
         }
 
         [Fact]
-        public void AnInvoiceIsIssuedForTheSettlementListedAndConfirmedIntoAReceivable()
+        public void AnInvoiceIsIssuedForTheSettlementListedConfirmedIntoAReceivableAndReversedOnce()
         {
             int customer = NewCustomer();
             TradeAgreement(customer, 0.001m);
@@ -194,9 +194,15 @@ namespace Galaxy.Tests.ClientAries
                 grid.Selected.Rows.Clear();
                 grid.ActiveRow = row;
                 Answering(DialogResult.Yes, () => Assert.Equal(1, App.DocsExecProc(grid, "发票ID", "审核发票, 是否继续?", "p_IssueInvoice_Confirm", "", false)));
+                DataRow receivable = Table("select * from v_Receivables where 客户ID=" + customer).Rows.Cast<DataRow>().Single();
+                Assert.Equal(1060m, Convert.ToDecimal(receivable["未核销金额"]));
+
+                // The register's 生成红票 reverses the invoice once, which opens its settlement to invoicing again.
+                Answering(DialogResult.Yes, () => Assert.Equal(1, App.DocsExecProc(grid, "发票ID", "生成红冲发票, 是否继续?", "p_IssueInvoice_RedInvoice", "", false)));
+                Assert.Contains(Errors(DialogResult.Yes, () => App.DocsExecProc(grid, "发票ID", "生成红冲发票, 是否继续?", "p_IssueInvoice_RedInvoice", "", false)), m => m.Contains("已红冲"));
             }
-            DataRow receivable = Table("select * from v_Receivables where 客户ID=" + customer).Rows.Cast<DataRow>().Single();
-            Assert.Equal(1060m, Convert.ToDecimal(receivable["未核销金额"]));
+            Assert.Equal(-1060m, Convert.ToDecimal(Table("select 发票金额 from v_IssueInvoice where 发票金额<0 and 客户ID=" + customer).Rows[0][0]));
+            Assert.Equal(0m, Convert.ToDecimal(Table("select 已开票金额 from v_BusinessRec_Base where 客户ID=" + customer).Rows[0][0]));
         }
 
         [Fact]
