@@ -93,7 +93,7 @@ namespace Galaxy.Client.NebulaCommon.ForeignBill
         {
             this.AddEditButton<frmPayToForeignBillEdit>();
 
-            this.AddEditButton<frmPayToForeignBillEdit>();
+            this.AddNewButton<frmPayToForeignBillEdit>();
         }
 
         private void InitData()

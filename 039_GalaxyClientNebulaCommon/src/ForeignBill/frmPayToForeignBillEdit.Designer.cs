@@ -1,6 +1,6 @@
 namespace Galaxy.Client.NebulaCommon.ForeignBill
 {
-    public class frmPayToForeignBillEdit : Galaxy.Client.NebulaCommon.FormBase.frmBaseEdit
+    public partial class frmPayToForeignBillEdit : Galaxy.Client.NebulaCommon.FormBase.frmBaseEdit
     {
         /// <summary>
         /// 必需的设计器变量。

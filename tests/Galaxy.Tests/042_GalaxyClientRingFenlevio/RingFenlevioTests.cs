@@ -277,6 +277,52 @@ namespace Galaxy.Tests.ClientRingFenlevio
         }
 
         [Fact]
+        public void AnApplicationToPayAForeignSupplierIsEnteredAndEdited()
+        {
+            using (var list = new Galaxy.Client.NebulaCommon.ForeignBill.frmPayToForeignBill())
+            {
+                // 新增 (an amount is required), then 编辑 of the new application
+                foreach (string step in new[] { "新增 without amount", "新增", "编辑" })
+                {
+                    List<string> messages = new List<string>();
+                    HashSet<Form> handled = new HashSet<Form>();
+                    Answering(form =>
+                    {
+                        if (!handled.Add(form)) return;
+                        if (!(form is Galaxy.Client.NebulaCommon.ForeignBill.frmPayToForeignBillEdit)) { messages.Add(Field<string>(form, "msgbox_text")); form.DialogResult = DialogResult.OK; return; }
+                        Later(form, () =>
+                        {
+                            if (step != "编辑")
+                            {
+                                Field<UltraComboEditor>(form, "info客户").Value = 2017000003;
+                                Field<UltraComboEditor>(form, "info付汇申请类型").Value = 1;
+                                Field<UltraComboEditor>(form, "info货币").Value = "USD";
+                            }
+                            if (step != "新增 without amount")
+                                Field<UltraNumericEditor>(form, "info金额").Value = step == "新增" ? 1200m : 1500m;
+                            Call(form, "SaveData");
+                            if (form.DialogResult != DialogResult.OK) form.DialogResult = DialogResult.Cancel;
+                        });
+                    }, () =>
+                    {
+                        FormFX fx = Field<FormFX>(list, "_formFX");
+                        (step == "编辑" ? fx.MenuEditButton : fx.MenuNewButton).PerformClick();
+                    });
+                    if (step == "新增 without amount")
+                    {
+                        Assert.Contains(messages, m => m.StartsWith("请输入金额"));
+                        continue;
+                    }
+                    Assert.Empty(messages);
+                    DataRow bill = Query(list, "v_PayToForeignBill").OrderByDescending(r => Convert.ToInt64(r["付汇申请单ID"])).First();
+                    Assert.Equal(new object[] { "renratix", "货到付汇", "USD", step == "新增" ? 1200m : 1500m },
+                        new object[] { bill["客户名称"], bill["付汇申请类型"], bill["货币"], Convert.ToDecimal(bill["金额"]) });
+                    ActivateRow(list, "付汇申请单ID", bill["付汇申请单ID"].ToString());
+                }
+            }
+        }
+
+        [Fact]
         public void TheAddinsMenuNamesItsOwnScreensAndTheNebulaScreens()
         {
             new MainAddin().PrepareDataEnvironment();
