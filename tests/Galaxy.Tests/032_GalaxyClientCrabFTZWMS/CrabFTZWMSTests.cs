@@ -36,6 +36,62 @@ namespace Galaxy.Tests.ClientCrabFTZWMS
         }
 
         [Fact]
+        public void TheHubsImportDeclarationIsCreatedWithALineAndSaved()
+        {
+            // 进口报关 opens a new import declaration: its customer and number in the head row, a line through 新增明细
+            // (frmHSDecFormDetailEdit), then 保存; saving without the customer is refused first
+            using (var hub = new Galaxy.Client.Crab.IndexForm())
+            foreach (bool withCustomer in new[] { false, true })
+            {
+                // a button clicks only on a shown window
+                hub.Show();
+                var messages = new System.Collections.Generic.List<string>();
+                var handled = new System.Collections.Generic.HashSet<Form>();
+                Answering(form =>
+                {
+                    if (!handled.Add(form)) return;
+                    if (form is frmHSDecFormDetailEdit)
+                    {
+                        Field<Infragistics.Win.UltraWinEditors.UltraTextEditor>(form, "infoCodeT").Value = "84713000";
+                        Field<Infragistics.Win.UltraWinEditors.UltraTextEditor>(form, "infoCodeS").Value = "00";
+                        Field<Infragistics.Win.UltraWinEditors.UltraTextEditor>(form, "infoGName").Value = "便携式自动数据处理设备";
+                        Field<Infragistics.Win.UltraWinEditors.UltraTextEditor>(form, "infoComment").Value = "14英寸";
+                        Field<Infragistics.Win.UltraWinEditors.UltraNumericEditor>(form, "infoQty").Value = 3m;
+                        Field<Infragistics.Win.UltraWinEditors.UltraComboEditor>(form, "infoUnitName").Value = "007";
+                        Field<Infragistics.Win.UltraWinEditors.UltraNumericEditor>(form, "infoDeclPrice").Value = 500m;
+                        Field<Infragistics.Win.UltraWinEditors.UltraNumericEditor>(form, "infoTradeTotal").Value = 1500m;
+                        Field<Infragistics.Win.UltraWinEditors.UltraComboEditor>(form, "infoTradeCurr").Value = "502";
+                        Call(form, "SaveData");
+                        return;
+                    }
+                    if (!(form is frmHSDecFormImportEdit)) { messages.Add(Field<string>(form, "msgbox_text")); form.DialogResult = DialogResult.OK; return; }
+                    form.BeginInvoke(new MethodInvoker(() =>
+                    {
+                        DataRow head = ((DataTable)Field<UltraGrid>(form, "ultGridHead").DataSource).Rows[0];
+                        if (withCustomer) head["hf_CustomerID"] = 2017000003;
+                        head["hf_HSNo"] = "220420261000032001";
+                        Field<ToolStrip>(form, "tspMain").Items["新增明细"].PerformClick();
+                        Call(form, "SaveData");
+                        if (form.DialogResult != DialogResult.OK) form.DialogResult = DialogResult.Cancel;
+                    }));
+                }, () => Field<Infragistics.Win.Misc.UltraButton>(hub, "btnHSDecImport").PerformClick());
+                DataTable saved = DBNebula.GetDataTable("SELECT hf_HSDecFormID, hf_IEFlagID, hf_CustomerID FROM cus.HSDecForm WHERE hf_HSNo = '220420261000032001'");
+                if (!withCustomer)
+                {
+                    Assert.Contains(messages, m => m.Contains("hf_CustomerID"));
+                    Assert.Empty(saved.Rows);
+                    continue;
+                }
+                Assert.Empty(messages);
+                DataRow row = saved.Rows.Cast<DataRow>().Single();
+                Assert.Equal("3", row["hf_IEFlagID"].ToString());
+                DataRow line = DBNebula.GetDataTable("SELECT * FROM cus.v_HSDecFormDetail WHERE 海关报关单ID = " + row["hf_HSDecFormID"]).Rows.Cast<DataRow>().Single();
+                Assert.Equal(new[] { "1", "84713000", "14英寸", "3", "007", "1500", "502" },
+                    new[] { "序号", "海关编号T", "规格型号", "申报数量", "申报单位代码", "总价", "币制代码" }.Select(c => Convert.ToString(line[c], System.Globalization.CultureInfo.InvariantCulture)).ToArray());
+            }
+        }
+
+        [Fact]
         public void TheDistributionDeclarationListShowsTheLocalDeclarationsByStatus()
         {
             DBLite.DB.SqlForNonQuery("delete from tallator_FBDeclForm where df_HSIQFormID = @id", new[] { "@id" }, new[] { "32001" });
