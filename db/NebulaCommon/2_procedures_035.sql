@@ -1,4 +1,4 @@
--- Galaxy catalog "NebulaCommon", part 035 (Galaxy.Client.Helix): 保存 of the CIQ clearance-form editors (CIQ.frmInEdit,
+-- Galaxy catalog "NebulaCommon", part 035 (Galaxy.Client.Helix): 保存 of its editors. The CIQ clearance-form editors (CIQ.frmInEdit,
 -- frmOutEdit): the form's numbers, dates and remark from @xmldata (an empty field is absent and stored as NULL); a
 -- confirmed form is not changed.
 CREATE PROCEDURE ciq.p_IQDecForm_Update
@@ -31,5 +31,48 @@ BEGIN
         iq_Remark = @xmldata.value('(/root/备注)[1]', 'nvarchar(500)'),
         iq_UpdatedBy = @userid, iq_UpdatedDT = GETDATE()
     WHERE iq_ID = @id
+END
+GO
+
+-- 保存 of the order editor out of the area (AreaOut.frmShipmentEdit): the head fields it shows (委托单编号, 客户ID,
+-- 进出口标识ID, 客户业务编号, 进出口口岸代码, 总运单号, 件数, 净重, 毛重, 备注); 032's hub enters a new order through it
+CREATE PROCEDURE neb.p_Shipment_AreaOut_Insert
+    @xmldata xml,
+    @userid int,
+    @id bigint OUTPUT
+AS
+BEGIN
+    SET @id = (SELECT ISNULL(MAX(sp_ShipmentID), 0) + 1 FROM neb.Shipment)
+    INSERT INTO neb.Shipment (sp_ShipmentID, sp_ShipmentNo, sp_CustomerID, sp_IEFlagID, sp_CreatedBy, sp_CreateDT)
+    VALUES (@id, @xmldata.value('(/root/委托单编号)[1]', 'nvarchar(50)'), @xmldata.value('(/root/客户ID)[1]', 'int'),
+        @xmldata.value('(/root/进出口标识ID)[1]', 'int'), @userid, GETDATE())
+    EXEC neb.p_Shipment_AreaOut_Update @id = @id, @xmldata = @xmldata, @userid = @userid
+END
+GO
+
+CREATE PROCEDURE neb.p_Shipment_AreaOut_Update
+    @id bigint,
+    @xmldata xml,
+    @userid int
+AS
+BEGIN
+    IF NOT EXISTS (SELECT 1 FROM neb.Shipment WHERE sp_ShipmentID = @id)
+    BEGIN
+        RAISERROR(N'委托单记录不存在!', 16, 1)
+        RETURN
+    END
+    UPDATE neb.Shipment SET
+        sp_ShipmentNo = @xmldata.value('(/root/委托单编号)[1]', 'nvarchar(50)'),
+        sp_CustomerID = @xmldata.value('(/root/客户ID)[1]', 'int'),
+        sp_IEFlagID = @xmldata.value('(/root/进出口标识ID)[1]', 'int'),
+        sp_CustomerBizNo = @xmldata.value('(/root/客户业务编号)[1]', 'nvarchar(50)'),
+        sp_PORT_CO = @xmldata.value('(/root/进出口口岸代码)[1]', 'nvarchar(4)'),
+        sp_BLNo = @xmldata.value('(/root/总运单号)[1]', 'nvarchar(50)'),
+        sp_Packages = @xmldata.value('(/root/件数)[1]', 'int'),
+        sp_NetWT = @xmldata.value('(/root/净重)[1]', 'decimal(18,4)'),
+        sp_GrossWT = @xmldata.value('(/root/毛重)[1]', 'decimal(18,4)'),
+        sp_Remark = @xmldata.value('(/root/备注)[1]', 'nvarchar(500)'),
+        sp_UpdatedBy = @userid, sp_UpdatedDT = GETDATE()
+    WHERE sp_ShipmentID = @id
 END
 GO

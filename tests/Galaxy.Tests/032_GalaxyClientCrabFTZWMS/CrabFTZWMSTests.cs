@@ -92,6 +92,35 @@ namespace Galaxy.Tests.ClientCrabFTZWMS
         }
 
         [Fact]
+        public void TheHubsEditScreenEntersANewShipmentOrderOutOfTheArea()
+        {
+            // 编辑界面 opens 035's order editor with no ID: a new order, saved with its customer, flag and number
+            using (var hub = new Galaxy.Client.Crab.IndexForm())
+            {
+                hub.Show();
+                var messages = new System.Collections.Generic.List<string>();
+                var handled = new System.Collections.Generic.HashSet<Form>();
+                Answering(form =>
+                {
+                    if (!handled.Add(form)) return;
+                    if (!(form is Galaxy.Client.Helix.AreaOut.frmShipmentEdit)) { messages.Add(Field<string>(form, "msgbox_text")); form.DialogResult = DialogResult.OK; return; }
+                    form.BeginInvoke(new MethodInvoker(() =>
+                    {
+                        form.Controls.Find("info委托单编号", true).Single().Text = "SH2026032001";
+                        ((Infragistics.Win.UltraWinEditors.UltraComboEditor)form.Controls.Find("info客户", true).Single()).Value = 2017000003;
+                        ((Infragistics.Win.UltraWinEditors.UltraComboEditor)form.Controls.Find("info进出口标识", true).Single()).Value = 2;
+                        ((Infragistics.Win.UltraWinEditors.UltraNumericEditor)form.Controls.Find("info件数", true).Single()).Value = 4m;
+                        Call(form, "SaveData");
+                        if (form.DialogResult != DialogResult.OK) form.DialogResult = DialogResult.Cancel;
+                    }));
+                }, () => Field<Infragistics.Win.Misc.UltraButton>(hub, "btnSampleEdit").PerformClick());
+                Assert.Empty(messages);
+                DataRow order = DBNebula.GetDataTable("SELECT 客户名称, 进出口标识, 件数 FROM neb.v_Shipment_AreaOut WHERE 委托单编号 = 'SH2026032001'").Rows.Cast<DataRow>().Single();
+                Assert.Equal(new[] { "renratix", "出区", "4" }, new[] { order["客户名称"], order["进出口标识"], order["件数"] }.Select(v => v.ToString()).ToArray());
+            }
+        }
+
+        [Fact]
         public void TheDistributionDeclarationListShowsTheLocalDeclarationsByStatus()
         {
             DBLite.DB.SqlForNonQuery("delete from tallator_FBDeclForm where df_HSIQFormID = @id", new[] { "@id" }, new[] { "32001" });

@@ -106,5 +106,32 @@ namespace Galaxy.Tests.ClientHelix
             Click(list, "委托单ID", "3002", "受理委托单", "受理");
             Assert.Equal(1, Query(list, "v_Shipment_AreaOut_CustomsBroker").Single(r => r["委托单ID"].ToString() == "3002")["报关受理人"]);
         }
+
+        [Fact]
+        public void TheListsEditShowsAShipmentOrderAndSavesItsHead()
+        {
+            frmShipment list = null;
+            Answering(DialogResult.OK, () => list = new frmShipment());
+            Query(list, "v_Shipment_AreaOut_CustomsBroker");
+            UltraGrid grid = Field<UltraGrid>(list, "ultGrid");
+            grid.ActiveRow = grid.Rows.Cast<UltraGridRow>().Single(r => r.Cells["委托单ID"].Text == "3002");
+            System.Collections.Generic.List<string> messages = new System.Collections.Generic.List<string>();
+            System.Collections.Generic.HashSet<Form> handled = new System.Collections.Generic.HashSet<Form>();
+            Answering(form =>
+            {
+                if (!handled.Add(form)) return;
+                if (!(form is frmShipmentEdit)) { messages.Add(Field<string>(form, "msgbox_text")); form.DialogResult = DialogResult.OK; return; }
+                form.BeginInvoke(new MethodInvoker(() =>
+                {
+                    Assert.Equal("renratix", form.Controls.Find("info客户", true).Single().Text);
+                    form.Controls.Find("info备注", true).Single().Text = "报关公司已核对";
+                    Call(form, "SaveData");
+                    if (form.DialogResult != DialogResult.OK) form.DialogResult = DialogResult.Cancel;
+                }));
+            }, () => Field<FormFX>(list, "_formFX").MenuEditButton.PerformClick());
+            Assert.Empty(messages);
+            DataRow row = Query(list, "v_Shipment_AreaOut_CustomsBroker").Single(r => r["委托单ID"].ToString() == "3002");
+            Assert.Equal("报关公司已核对", row["备注"]);
+        }
     }
 }
