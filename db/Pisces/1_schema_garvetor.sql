@@ -316,3 +316,74 @@ SELECT pd.pd_BusinessPayDetailID AS 明细ID, pd.pd_BusinessPayID AS 付款申�
 FROM BusinessPayDetail pd
     LEFT JOIN jck.Contract ct ON ct.ct_ID = pd.pd_BusinessID
     LEFT JOIN RecPayItem ri ON ri.rp_ItemID = pd.pd_RecPayItemID
+
+-- 费用清单: a payee's bill of contract expenses (frmPayListEdit), one ContractPay line a contract and pay item; a line is
+-- confirmed on its contract (frmContractPayConfirm) with what the customer is to be charged for it (cp_RecAmount)
+CREATE TABLE jck.PayList (
+    pl_ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    pl_CompanyID int NOT NULL,
+    pl_PayeeID int NOT NULL,
+    pl_Description nvarchar(200) NULL,
+    pl_Amount decimal(18,2) NULL,
+    pl_Remark nvarchar(500) NULL,
+    pl_PayInvoiceID int NULL,
+    pl_CreateUserID int NULL,
+    pl_CreateDT datetime NULL
+)
+
+CREATE TABLE jck.ContractPay (
+    cp_ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    cp_PayListID int NOT NULL,
+    cp_ContractID int NOT NULL,
+    cp_CustomerID int NULL,
+    cp_RecPayItemID int NOT NULL,
+    cp_RecPayCategoryID int NULL,
+    cp_PayAmount decimal(18,2) NOT NULL,
+    cp_Tax decimal(18,2) NULL,
+    cp_ImportProductHSNo nvarchar(20) NULL,
+    cp_RecAmount decimal(18,2) NULL,
+    cp_ConfirmUserID int NULL,
+    cp_ConfirmDT datetime NULL
+)
+
+CREATE VIEW jck.v_PayList AS
+SELECT pl.pl_ID AS 费用清单ID, pl.pl_CompanyID AS 所属公司ID, p.cp_ShortName AS 所属公司, pl.pl_PayeeID AS 收款人ID, c.cm_FullName AS 收款人,
+    c.cm_Pinyin AS 收款人助记码, pl.pl_Description AS 清单描述, pl.pl_Amount AS 金额, pl.pl_CreateUserID AS 录入人ID, u.us_FullName AS 录入人,
+    pl.pl_CreateDT AS 录入时间, pl.pl_PayInvoiceID AS 应付票据ID,
+    (SELECT MAX(cp_ConfirmDT) FROM jck.ContractPay WHERE cp_PayListID = pl.pl_ID) AS 确认时间, pl.pl_Remark AS 备注
+FROM jck.PayList pl
+    LEFT JOIN Company p ON p.cp_CompanyID = pl.pl_CompanyID
+    LEFT JOIN Customer c ON c.cm_CustomerID = pl.pl_PayeeID
+    LEFT JOIN Users u ON u.us_UserID = pl.pl_CreateUserID
+
+-- a bill's lines as its editor edits them
+CREATE VIEW jck.v_ContractPay_s AS
+SELECT cp.cp_ContractID, cp.cp_PayAmount, cp.cp_RecPayCategoryID, cp.cp_RecPayItemID, cp.cp_ID, cp.cp_PayListID, cp.cp_ConfirmUserID,
+    cp.cp_ConfirmDT, u.us_FullName, ct.ct_CompanyContractNo, ct.ct_CustomerContractNo, cp.cp_Tax
+FROM jck.ContractPay cp
+    LEFT JOIN jck.Contract ct ON ct.ct_ID = cp.cp_ContractID
+    LEFT JOIN Users u ON u.us_UserID = cp.cp_ConfirmUserID
+
+-- 合同支出 (frmContractPay*, confirmed ones; frmContractPayConfirm, the unconfirmed of a contract)
+CREATE VIEW jck.v_ContractPay AS
+SELECT cp.cp_ID AS 合同支出ID, cp.cp_PayListID AS 费用清单ID, cp.cp_ContractID AS 合同ID, v.公司合同号, cp.cp_RecPayItemID AS 支出项目ID,
+    ri.rp_Item AS 支出项目, cp.cp_RecPayCategoryID AS 收支类型ID, rc.rp_RecPayCategory AS 收支类型, cp.cp_PayAmount AS 支付金额,
+    cp.cp_RecAmount AS 应收金额, cp.cp_ConfirmUserID AS 确认人ID, u.us_FullName AS 确认人, cp.cp_ConfirmDT AS 确认时间,
+    v.所属公司ID, v.所属公司, v.客户ID, v.客户名称, v.客户助记码, v.业务类型ID, v.业务类型, v.业务员ID, v.业务员, pl.pl_PayeeID AS 收款人ID
+FROM jck.ContractPay cp
+    INNER JOIN jck.v_Contract v ON v.合同ID = cp.cp_ContractID
+    LEFT JOIN jck.PayList pl ON pl.pl_ID = cp.cp_PayListID
+    LEFT JOIN RecPayItem ri ON ri.rp_ItemID = cp.cp_RecPayItemID
+    LEFT JOIN RecPayCategory rc ON rc.rp_RecPayCategoryID = cp.cp_RecPayCategoryID
+    LEFT JOIN Users u ON u.us_UserID = cp.cp_ConfirmUserID
+
+-- 合同费收确认: the contracts with expenses not yet confirmed, and their sum
+CREATE VIEW jck.v_ContractPayUnConfirm AS
+SELECT v.合同ID, v.公司合同号, v.所属公司ID, v.所属公司, v.客户ID, v.客户名称, v.业务类型ID, v.业务类型, v.业务员ID, v.业务员, v.部门ID, v.部门,
+    v.合同日期, (SELECT SUM(cp_PayAmount) FROM jck.ContractPay WHERE cp_ContractID = v.合同ID AND cp_ConfirmUserID IS NULL) AS 支付金额
+FROM jck.v_Contract v
+WHERE EXISTS (SELECT 1 FROM jck.ContractPay WHERE cp_ContractID = v.合同ID AND cp_ConfirmUserID IS NULL)
+
+-- a confirmed expense charged on to the customer is a receivable of the contract (BusinessRec of the business, by contract)
+ALTER TABLE BusinessRec ADD br_BusinessID int NULL
+ALTER TABLE BusinessRec ADD br_ContractPayID int NULL

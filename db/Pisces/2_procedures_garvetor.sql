@@ -527,3 +527,130 @@ BEGIN
     DELETE FROM BusinessPay WHERE bp_BusinessPayID = @id
 END
 GO
+
+-- 收支类型 of a contract's pay item: 2 (我司承担费用, charged as the agreement's fixed amount for the item) where the contract's
+-- agreement lists the item, else 1 (代收代付, charged as paid)
+CREATE PROCEDURE jck.p_PayInvoice_GetRecPayCategoryID
+    @ContractID int,
+    @RecPayItemID int,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    SELECT CASE WHEN EXISTS (SELECT 1 FROM jck.Contract INNER JOIN AgreementRecPayDetail ON ad_AgreementID = ct_AgreementID
+        WHERE ct_ID = @ContractID AND ad_RecPayItemID = @RecPayItemID) THEN 2 ELSE 1 END AS RecPayCategoryID
+END
+GO
+
+-- 费用清单 (<root>pl_ID, 收款人ID, 所属公司ID, 清单描述, 支付金额, 备注, one <合同支出> a line: 合同ID, 支出项目ID, 收支类型ID, 支付金额, ...)
+CREATE PROCEDURE jck.p_PayList_Insert
+    @id int,
+    @xmldata xml,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    DECLARE @pl int
+    INSERT INTO jck.PayList (pl_CompanyID, pl_PayeeID, pl_CreateUserID, pl_CreateDT) VALUES (@xmldata.value('(/root/所属公司ID)[1]', 'int'),
+        @xmldata.value('(/root/收款人ID)[1]', 'int'), @userid, GETDATE())
+    SET @pl = SCOPE_IDENTITY()
+    EXEC jck.p_PayList_Save @pl, @xmldata
+END
+GO
+
+CREATE PROCEDURE jck.p_PayList_Update
+    @id int,
+    @xmldata xml,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    DECLARE @pl int
+    SET @pl = @xmldata.value('(/root/pl_ID)[1]', 'int')
+    IF EXISTS (SELECT 1 FROM jck.ContractPay WHERE cp_PayListID = @pl AND cp_ConfirmUserID IS NOT NULL)
+    BEGIN
+        RAISERROR(N'清单中有已确认的合同支出, 不能修改!', 16, 1)
+        RETURN
+    END
+    EXEC jck.p_PayList_Save @pl, @xmldata
+END
+GO
+
+CREATE PROCEDURE jck.p_PayList_Save
+    @pl int,
+    @xmldata xml
+AS
+BEGIN
+    UPDATE jck.PayList SET pl_CompanyID = @xmldata.value('(/root/所属公司ID)[1]', 'int'), pl_PayeeID = @xmldata.value('(/root/收款人ID)[1]', 'int'),
+        pl_Description = @xmldata.value('(/root/清单描述)[1]', 'nvarchar(200)'), pl_Amount = @xmldata.value('(/root/支付金额)[1]', 'decimal(18,2)'),
+        pl_Remark = @xmldata.value('(/root/备注)[1]', 'nvarchar(500)')
+    WHERE pl_ID = @pl
+    DELETE FROM jck.ContractPay WHERE cp_PayListID = @pl
+    INSERT INTO jck.ContractPay (cp_PayListID, cp_ContractID, cp_CustomerID, cp_RecPayItemID, cp_RecPayCategoryID, cp_PayAmount, cp_Tax)
+    SELECT @pl, T.c.value('(合同ID)[1]', 'int'), NULL, T.c.value('(支出项目ID)[1]', 'int'), CAST(NULLIF(T.c.value('(收支类型ID)[1]', 'nvarchar(10)'), N'') AS int),
+        T.c.value('(支付金额)[1]', 'decimal(18,2)'), CAST(NULLIF(T.c.value('(cp_Tax)[1]', 'nvarchar(30)'), N'') AS decimal(18,2))
+    FROM @xmldata.nodes('/root/合同支出') AS T(c)
+    UPDATE jck.ContractPay SET cp_CustomerID = (SELECT ct_CustomerID FROM jck.Contract WHERE ct_ID = cp_ContractID) WHERE cp_PayListID = @pl
+END
+GO
+
+CREATE PROCEDURE jck.p_PayList_Delete
+    @id int,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    IF EXISTS (SELECT 1 FROM jck.ContractPay WHERE cp_PayListID = @id AND cp_ConfirmUserID IS NOT NULL)
+    BEGIN
+        RAISERROR(N'清单中有已确认的合同支出, 不能删除!', 16, 1)
+        RETURN
+    END
+    DELETE FROM jck.ContractPay WHERE cp_PayListID = @id
+    DELETE FROM jck.PayList WHERE pl_ID = @id
+END
+GO
+
+-- 合同费收确认 (<root><合同支出确认>合同支出ID, 支付金额, 默认应收金额, 实际应收金额, 收支类型ID): each unconfirmed expense of the
+-- contract is confirmed with what the customer is charged, which becomes the contract's receivable of the month
+CREATE PROCEDURE jck.p_Contract_ConfirmPayRec
+    @contractid int,
+    @xmldata xml,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    IF EXISTS (SELECT 1 FROM @xmldata.nodes('/root/合同支出确认') AS T(c)
+        WHERE NOT EXISTS (SELECT 1 FROM jck.ContractPay WHERE cp_ID = T.c.value('(合同支出ID)[1]', 'int') AND cp_ContractID = @contractid AND cp_ConfirmUserID IS NULL))
+    BEGIN
+        RAISERROR(N'合同支出不存在或已确认!', 16, 1)
+        RETURN
+    END
+    UPDATE jck.ContractPay SET cp_ConfirmUserID = @userid, cp_ConfirmDT = GETDATE(),
+        cp_RecAmount = (SELECT T.c.value('(实际应收金额)[1]', 'decimal(18,2)') FROM @xmldata.nodes('/root/合同支出确认') AS T(c)
+            WHERE T.c.value('(合同支出ID)[1]', 'int') = cp_ID)
+    WHERE cp_ContractID = @contractid AND cp_ID IN (SELECT T.c.value('(合同支出ID)[1]', 'int') FROM @xmldata.nodes('/root/合同支出确认') AS T(c))
+    INSERT INTO BusinessRec (br_CompanyID, br_CustomerID, br_AgreementID, br_BusinessCategoryID, br_YYYYMM, br_RecPayItemID, br_Amount, br_FinalAmount,
+        br_Description, br_UpdateUserID, br_UpdateDT, br_BusinessID, br_ContractPayID)
+    SELECT ct_CompanyID, ct_CustomerID, ct_AgreementID, ct_BusinessCategoryID, YEAR(GETDATE()) * 100 + MONTH(GETDATE()), cp_RecPayItemID,
+        cp_RecAmount, cp_RecAmount, ct_CompanyContractNo, @userid, GETDATE(), ct_ID, cp_ID
+    FROM jck.ContractPay INNER JOIN jck.Contract ON ct_ID = cp_ContractID
+    WHERE cp_ContractID = @contractid AND cp_RecAmount > 0 AND NOT EXISTS (SELECT 1 FROM BusinessRec WHERE br_ContractPayID = cp_ID)
+END
+GO
+
+-- 撤销确认 of a confirmed expense: its receivable goes while nothing of it is invoiced
+CREATE PROCEDURE jck.p_ContractPay_UnConfirm
+    @id int,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    IF EXISTS (SELECT 1 FROM BusinessRec WHERE br_ContractPayID = @id AND br_IssuedAmount <> 0)
+    BEGIN
+        RAISERROR(N'应收已开票, 不能撤销确认!', 16, 1)
+        RETURN
+    END
+    DELETE FROM BusinessRec WHERE br_ContractPayID = @id
+    UPDATE jck.ContractPay SET cp_ConfirmUserID = NULL, cp_ConfirmDT = NULL, cp_RecAmount = NULL WHERE cp_ID = @id
+END
+GO
