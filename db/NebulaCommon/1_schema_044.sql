@@ -49,6 +49,9 @@ WHERE f.fg_Category = 'InArea'
 
 DROP VIEW neb.v_HSIQForm_AreaOut
 
+-- the notes out of the area, of orders flagged out of the area or under the IEHJ flags (as v_Shipment_AreaOut), with the
+-- note's custom field and its declaration application number that the customs files of 导出关务文件 read
+
 CREATE VIEW neb.v_HSIQForm_AreaOut AS
 SELECT i.hi_HSIQFormID AS 关务建议书ID, s.sp_ShipmentID AS 委托单ID, i.hi_SerialNo AS 序号, s.sp_IEFlagID AS 进出口标识ID,
        f.fg_Description AS 进出口标识, s.sp_ShipmentNo AS 委托单编号, s.sp_CustomerBizNo AS 客户业务编号,
@@ -56,8 +59,9 @@ SELECT i.hi_HSIQFormID AS 关务建议书ID, s.sp_ShipmentID AS 委托单ID, i.h
        s.sp_Packages AS 件数, s.sp_NetWT AS 净重, s.sp_GrossWT AS 毛重, s.sp_Volume AS 体积, s.sp_Remark AS 备注,
        i.hi_HSNo AS 海关编号, i.hi_ConfirmHSDeclFormUserID AS 报关单确认人, i.hi_EDI_Customer1DT AS EDI_Customer1DT,
        i.hi_EDI_Customer2DT AS EDI_Customer2DT, i.hi_CreatedBy AS 创建人, i.hi_CreateDT AS 创建时间,
-       i.hi_UpdatedBy AS 最后更新人, i.hi_UpdatedDT AS 最后更新时间, s.sp_AgentID AS 代理公司ID
+       i.hi_UpdatedBy AS 最后更新人, i.hi_UpdatedDT AS 最后更新时间, s.sp_AgentID AS 代理公司ID,
+       i.hi_CustomDefine1 AS 自定义1, i.hi_HSFTZWMSFBDecNo AS 报关申请单号
 FROM neb.HSIQForm i INNER JOIN neb.Shipment s ON i.hi_ShipmentID = s.sp_ShipmentID
      INNER JOIN hst.IEFlag f ON s.sp_IEFlagID = f.fg_ID
      INNER JOIN bas.Customer c ON s.sp_CustomerID = c.cm_CustomerID
-WHERE f.fg_Category = 'OutArea'
+WHERE f.fg_Category IN ('OutArea', 'IEHJ')

@@ -62,3 +62,13 @@ INSERT INTO cus.HSDecFormDetail (hd_ID, hd_HSDecFormID, hd_SerialNo, hd_CodeT, h
     hd_Unit1, hd_DeclPrice, hd_DeclTotal, hd_TradeCurr, hd_Country, hd_DutyMode)
 VALUES (4221, 4221, 1, N'84713000', N'00', N'便携式自动数据处理设备', N'14英寸', 2, N'007', 2, N'007', 500, 1000, N'502', N'142', N'1')
 INSERT INTO neb.HSIQFormDetail (fd_ID, fd_HSIQFormID, fd_ShipmentDetailID, fd_HSDeclFormDetailID) VALUES (4221, 4402, 4221, 4221)
+-- the note 4403 out of the area (044's order 4403) declared: its line of keyboards under the declaration 4231's item 1
+INSERT INTO neb.ShipmentDetail (sd_ID, sd_ShipmentID, sd_SerialNo, sd_ProductID, sd_HSCode, sd_NameCN, sd_Spec, sd_Qty, sd_Unit,
+    sd_UnitPrice, sd_Amount, sd_Currency, sd_OriginCode, sd_NetWT, sd_GrossWT)
+VALUES (4231, 4403, 1, 1002, N'8473309000', N'键盘', N'104键', 10, N'千克', 20, 200, N'USD', N'142', 10, 12)
+INSERT INTO cus.HSDecForm (hf_HSDecFormID, hf_HSIQFormID, hf_CustomerID, hf_IEFlagID, hf_HSNo, hf_IEDate, hf_TradeCountry, hf_Currency, hf_Amount)
+VALUES (4231, 4403, 2017000003, 2, N'220420261000004231', GETDATE(), N'142', N'USD', 200)
+INSERT INTO cus.HSDecFormDetail (hd_ID, hd_HSDecFormID, hd_SerialNo, hd_CodeT, hd_CodeS, hd_GName, hd_GModel, hd_GQty, hd_GUnit, hd_Qty1,
+    hd_Unit1, hd_DeclPrice, hd_DeclTotal, hd_TradeCurr, hd_Country, hd_DutyMode)
+VALUES (4231, 4231, 1, N'84733090', N'00', N'自动数据处理设备的零件', N'104键', 10, N'035', 10, N'035', 20, 200, N'502', N'142', N'1')
+INSERT INTO neb.HSIQFormDetail (fd_ID, fd_HSIQFormID, fd_ShipmentDetailID, fd_HSDeclFormDetailID) VALUES (4231, 4403, 4231, 4231)

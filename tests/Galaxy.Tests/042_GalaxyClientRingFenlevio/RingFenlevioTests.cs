@@ -242,38 +242,65 @@ namespace Galaxy.Tests.ClientRingFenlevio
             });
         }
 
+        /// <summary>Runs a customs-file export, its save dialog answered with a new folder; the workbook it wrote.</summary>
+        private static NPOI.SS.UserModel.IWorkbook Exported(string strFilePattern, Action export)
+        {
+            string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "t042_" + Guid.NewGuid().ToString("N"));
+            System.IO.Directory.CreateDirectory(folder);
+            try
+            {
+                List<string> messages = new List<string>();
+                Answering(form =>
+                {
+                    System.Reflection.FieldInfo text = form.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+                    if (text != null) { messages.Add((string)text.GetValue(form)); form.DialogResult = DialogResult.OK; return; }
+                    ComboBox fileName = form.Controls.OfType<ComboBox>().Single(c => c.Text.EndsWith(".xlsx"));
+                    fileName.Text = System.IO.Path.Combine(folder, fileName.Text);
+                    form.Controls.OfType<Button>().Single(b => b.Text == "Save").PerformClick();
+                }, export);
+                Assert.Empty(messages);
+                using (var fs = System.IO.File.OpenRead(System.IO.Directory.GetFiles(folder, strFilePattern).Single()))
+                    return new NPOI.XSSF.UserModel.XSSFWorkbook(fs);
+            }
+            finally
+            {
+                System.IO.Directory.Delete(folder, true);
+            }
+        }
+
+        private static string[] Cells(NPOI.SS.UserModel.ISheet sheet, int row, params int[] columns)
+        {
+            var cells = new NPOI.SS.UserModel.DataFormatter();
+            return columns.Select(c => cells.FormatCellValue(sheet.GetRow(row).GetCell(c))).ToArray();
+        }
+
         [Fact]
         public void AnInboundNotesInvoiceAndItemListAreWrittenOnFenleviosTemplate()
         {
-            // 044's 导出关务文件 of an inbound note: 042's AreaIn.frmHSIQForm.ExportHSIQ with the chosen notes, saved where the
-            // save dialog says
-            string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "t042_" + Guid.NewGuid().ToString("N"));
-            System.IO.Directory.CreateDirectory(folder);
-            List<string> messages = new List<string>();
-            Answering(form =>
-            {
-                System.Reflection.FieldInfo text = form.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
-                if (text != null) { messages.Add((string)text.GetValue(form)); form.DialogResult = DialogResult.OK; return; }
-                ComboBox fileName = form.Controls.OfType<ComboBox>().Single(c => c.Text.EndsWith(".xlsx"));
-                fileName.Text = System.IO.Path.Combine(folder, fileName.Text);
-                form.Controls.OfType<Button>().Single(b => b.Text == "Save").PerformClick();
-            }, () =>
+            // 044's 导出关务文件 of an inbound note: 042's AreaIn.frmHSIQForm.ExportHSIQ with the chosen notes
+            NPOI.SS.UserModel.IWorkbook book = Exported("DeclareFile_AreaIn_*4402.xlsx", () =>
             {
                 using (var notes = new Galaxy.Client.Ring_Fenlevio.AreaIn.frmHSIQForm()) notes.ExportHSIQ("4402");
             });
-            Assert.Empty(messages);
-
-            NPOI.SS.UserModel.IWorkbook book;
-            using (var fs = System.IO.File.OpenRead(System.IO.Directory.GetFiles(folder, "DeclareFile_AreaIn_*4402.xlsx").Single())) book = new NPOI.XSSF.UserModel.XSSFWorkbook(fs);
-            var cells = new NPOI.SS.UserModel.DataFormatter();
-            NPOI.SS.UserModel.ISheet invoice = book.GetSheet("发票"), list = book.GetSheet("清单");
             // the note's line on the invoice: part number, name, quantity, origin, tariff, amount
-            Assert.Equal(new[] { "RX-NB-01", "笔记本电脑", "2", "中国", "8471300000", "1000" },
-                new[] { 1, 2, 3, 6, 7, 8 }.Select(c => cells.FormatCellValue(invoice.GetRow(10).GetCell(c))).ToArray());
+            Assert.Equal(new[] { "RX-NB-01", "笔记本电脑", "2", "中国", "8471300000", "1000" }, Cells(book.GetSheet("发票"), 10, 1, 2, 3, 6, 7, 8));
             // the declaration's item on the list, with the product's CIQ code's last three digits
-            Assert.Equal(new[] { "8471300000", "便携式自动数据处理设备", "美元", "照章征税", "'999" },
-                new[] { 3, 4, 15, 16, 24 }.Select(c => cells.FormatCellValue(list.GetRow(1).GetCell(c))).ToArray());
-            System.IO.Directory.Delete(folder, true);
+            Assert.Equal(new[] { "8471300000", "便携式自动数据处理设备", "美元", "照章征税", "'999" }, Cells(book.GetSheet("清单"), 1, 3, 4, 15, 16, 24));
+        }
+
+        [Fact]
+        public void AnOutboundNotesCustomsFilesAreWrittenForLeavingTheAreaAndOtherwise()
+        {
+            // 044's 导出关务文件 of an outbound note: ExportLeave for an order leaving the area (401), else ExportHSIQ
+            foreach (string method in new[] { "ExportHSIQ", "ExportLeave" })
+            {
+                NPOI.SS.UserModel.IWorkbook book = Exported(method == "ExportHSIQ" ? "DeclareFile_AreaOut_*4403.xlsx" : "DeclareFile_AreaOutLeave_*4403.xlsx", () =>
+                {
+                    using (var notes = new Galaxy.Client.Ring_Fenlevio.AreaOut.frmHSIQForm())
+                        typeof(Galaxy.Client.Ring_Fenlevio.AreaOut.frmHSIQForm).GetMethod(method, new[] { typeof(string) }).Invoke(notes, new object[] { "4403" });
+                });
+                Assert.Equal(new[] { "RX-KB-02", "键盘", "10", "中国" }, Cells(book.GetSheet("发票"), 10, 1, 2, 3, 6));
+            }
         }
 
         [Fact]
