@@ -740,3 +740,143 @@ BEGIN
     DELETE FROM Payout WHERE po_PayoutID = @id
 END
 GO
+
+-- 固定服务费结算 (BusinessRec.Market.frmBusinessRecCreateHelper and frmBusinessRecCreateHelperB): each confirmed agreement
+-- of the category and company in force that month bills its 服务费 in the months its 结算周期 falls due (月 every month,
+-- 季 in March, June, September and December, 年 in December); a month settled for an agreement is not settled again.
+CREATE PROCEDURE p_BusinessRec_Insert_Fixed
+    @Category int,
+    @CompanyID int,
+    @YYYYMM int,
+    @CustomerID int,
+    @userid int
+AS
+BEGIN
+    INSERT INTO BusinessRec (br_CompanyID, br_CustomerID, br_AgreementID, br_BusinessCategoryID, br_SubBusinessCategoryID, br_YYYYMM, br_RecPayItemID,
+        br_Amount, br_FinalAmount, br_IssueInvoiceItem, br_IssueDescription, br_UpdateUserID, br_UpdateDT)
+    SELECT a.ag_CompanyID, a.ag_CustomerID, a.ag_AgreementID, @Category, a.ag_SubBusinessCategoryID, @YYYYMM, 1, a.服务费, a.服务费,
+        ISNULL(a.开票描述, bc.bc_BusinessCategory), a.结算周期, @userid, GETDATE()
+    FROM Agreement a LEFT JOIN BusinessCategory bc ON bc.bc_BusinessCategoryID = @Category
+    WHERE a.ag_BusinessCategoryID = @Category AND a.ag_CompanyID = @CompanyID AND a.ag_ConfirmDT IS NOT NULL AND a.ag_CancelDT IS NULL
+      AND a.服务费 IS NOT NULL AND a.服务费 <> 0
+      AND YEAR(a.ag_StartDT) * 100 + MONTH(a.ag_StartDT) <= @YYYYMM AND YEAR(a.ag_EndDT) * 100 + MONTH(a.ag_EndDT) >= @YYYYMM
+      AND (@CustomerID IS NULL OR @CustomerID <= 0 OR a.ag_CustomerID = @CustomerID)
+      AND (a.结算周期 IS NULL OR a.结算周期 IN (N'', N'月') OR (a.结算周期 = N'季' AND @YYYYMM % 100 IN (3, 6, 9, 12))
+           OR (a.结算周期 = N'年' AND @YYYYMM % 100 = 12))
+      AND NOT EXISTS (SELECT 1 FROM BusinessRec b WHERE b.br_AgreementID = a.ag_AgreementID AND b.br_YYYYMM = @YYYYMM)
+END
+GO
+
+CREATE PROCEDURE p_BusinessRec_Insert_ExtendService
+    @id bigint,
+    @xmldata xml,
+    @outid bigint OUTPUT,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    DECLARE @CompanyID int
+    DECLARE @YYYYMM int
+    DECLARE @CustomerID int
+    SET @CompanyID = @xmldata.value('(/root/结算/CompanyID)[1]', 'int')
+    SET @YYYYMM = @xmldata.value('(/root/结算/YYYYMM)[1]', 'int')
+    SET @CustomerID = @xmldata.value('(/root/结算/CustomerID)[1]', 'int')
+    EXEC p_BusinessRec_Insert_Fixed 4, @CompanyID, @YYYYMM, @CustomerID, @userid
+END
+GO
+
+CREATE PROCEDURE p_BusinessRec_Insert_Comprehensive
+    @id bigint,
+    @xmldata xml,
+    @outid bigint OUTPUT,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    DECLARE @CompanyID int
+    DECLARE @YYYYMM int
+    DECLARE @CustomerID int
+    SET @CompanyID = @xmldata.value('(/root/结算/CompanyID)[1]', 'int')
+    SET @YYYYMM = @xmldata.value('(/root/结算/YYYYMM)[1]', 'int')
+    SET @CustomerID = @xmldata.value('(/root/结算/CustomerID)[1]', 'int')
+    EXEC p_BusinessRec_Insert_Fixed 16, @CompanyID, @YYYYMM, @CustomerID, @userid
+END
+GO
+
+CREATE PROCEDURE p_BusinessRec_Insert_EquipmentRent
+    @id bigint,
+    @xmldata xml,
+    @outid bigint OUTPUT,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    DECLARE @CompanyID int
+    DECLARE @YYYYMM int
+    DECLARE @CustomerID int
+    SET @CompanyID = @xmldata.value('(/root/结算/CompanyID)[1]', 'int')
+    SET @YYYYMM = @xmldata.value('(/root/结算/YYYYMM)[1]', 'int')
+    SET @CustomerID = @xmldata.value('(/root/结算/CustomerID)[1]', 'int')
+    EXEC p_BusinessRec_Insert_Fixed 2, @CompanyID, @YYYYMM, @CustomerID, @userid
+END
+GO
+
+CREATE PROCEDURE p_BusinessRec_Insert_Member
+    @id bigint,
+    @xmldata xml,
+    @outid bigint OUTPUT,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    DECLARE @CompanyID int
+    DECLARE @YYYYMM int
+    DECLARE @CustomerID int
+    SET @CompanyID = @xmldata.value('(/root/结算/CompanyID)[1]', 'int')
+    SET @YYYYMM = @xmldata.value('(/root/结算/YYYYMM)[1]', 'int')
+    SET @CustomerID = @xmldata.value('(/root/结算/CustomerID)[1]', 'int')
+    EXEC p_BusinessRec_Insert_Fixed 23, @CompanyID, @YYYYMM, @CustomerID, @userid
+END
+GO
+
+CREATE PROCEDURE p_BusinessRec_Insert_Entrust
+    @id bigint,
+    @xmldata xml,
+    @outid bigint OUTPUT,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    DECLARE @CompanyID int
+    DECLARE @YYYYMM int
+    DECLARE @CustomerID int
+    SET @CompanyID = @xmldata.value('(/root/结算/CompanyID)[1]', 'int')
+    SET @YYYYMM = @xmldata.value('(/root/结算/YYYYMM)[1]', 'int')
+    SET @CustomerID = @xmldata.value('(/root/结算/CustomerID)[1]', 'int')
+    EXEC p_BusinessRec_Insert_Fixed 24, @CompanyID, @YYYYMM, @CustomerID, @userid
+END
+GO
+
+-- 生成业务应收 (Consult.frmConsultEdit): an income line of a consulting agreement becomes this month's settlement of it
+CREATE PROCEDURE p_BusinessRec_Insert_Consult
+    @id bigint,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    DECLARE @RecID int
+    IF (SELECT ad_RecOrPayID FROM AgreementRecPayDetail WHERE ad_ID = @id) IS NOT NULL
+    BEGIN
+        RAISERROR (N'收入明细已生成业务应收!', 16, 1)
+        RETURN
+    END
+    INSERT INTO BusinessRec (br_CompanyID, br_CustomerID, br_AgreementID, br_BusinessCategoryID, br_YYYYMM, br_RecPayItemID, br_Amount,
+        br_FinalAmount, br_IssueInvoiceItem, br_UpdateUserID, br_UpdateDT)
+    SELECT a.ag_CompanyID, a.ag_CustomerID, a.ag_AgreementID, a.ag_BusinessCategoryID, YEAR(GETDATE()) * 100 + MONTH(GETDATE()),
+        d.ad_RecPayItemID, d.ad_Amount, d.ad_Amount, d.ad_Content, @userid, GETDATE()
+    FROM AgreementRecPayDetail d JOIN Agreement a ON a.ag_AgreementID = d.ad_AgreementID
+    WHERE d.ad_ID = @id
+    SET @RecID = SCOPE_IDENTITY()
+    UPDATE AgreementRecPayDetail SET ad_RecOrPayID = @RecID WHERE ad_ID = @id
+END
+GO

@@ -366,6 +366,17 @@ namespace Galaxy.Tests.ClientAries
                     Call(f, "SaveData");
                 }));
 
+            // frmConsultEdit's 生成业务应收 settles the income line once; the consulting settlements list it.
+            string line = Table("select 协议收入ID from v_AgreementRec where 协议ID=" + agreement).Rows[0][0].ToString();
+            Answering(DialogResult.Yes, () => Assert.True(SQL.doc.ExecProc(line, "生成业务应收记录, 是否继续?", "p_BusinessRec_Insert_Consult", "Aries.Consult.BusinessRec")));
+            Assert.Contains(Errors(DialogResult.Yes, () => SQL.doc.ExecProc(line, "生成业务应收记录, 是否继续?", "p_BusinessRec_Insert_Consult", "Aries.Consult.BusinessRec")), m => m.Contains("已生成业务应收"));
+            using (Galaxy.Client.Aries.BusinessRec.Consult.frmBusinessRecConsult list = new Galaxy.Client.Aries.BusinessRec.Consult.frmBusinessRecConsult())
+            {
+                Call(list, "QueryData", "");
+                DataRow row = Field<DataSet>(list, "ds").Tables["结算清单"].Rows.Cast<DataRow>().Single(r => r["客户ID"].ToString() == customer.ToString());
+                Assert.Equal(5000m, Convert.ToDecimal(row["调整后金额"]));
+            }
+
             using (Galaxy.Client.Aries.Consult.frmConsultJSD sheet = new Galaxy.Client.Aries.Consult.frmConsultJSD(agreement))
             {
                 DataTable lines = (DataTable)Field<UltraGrid>(sheet, "ultGrid").DataSource;
@@ -373,6 +384,26 @@ namespace Galaxy.Tests.ClientAries
                 Assert.Equal(1200m, lines.Rows.Cast<DataRow>().Single(r => (string)r["类别"] == "支出")["金额"]);
                 Assert.Equal(3800m, lines.Rows.Cast<DataRow>().Single(r => (string)r["类别"] == "结余")["金额"]);
             }
+        }
+
+        [Fact]
+        public void AnExtensionServiceFeeIsSettledInTheMonthsItsAgreementBills()
+        {
+            int customer = NewCustomer();
+            DBPisces.DB.SqlForNonQuery(string.Format("INSERT INTO Agreement (ag_CustomerID, ag_CompanyID, ag_BusinessCategoryID, ag_StartDT, ag_EndDT, ag_ConfirmDT, 服务费, 结算周期) " +
+                "VALUES ({0}, 1, 4, '{1}-01-01', '{1}-12-31', GETDATE(), 900, N'季')", customer, DateTime.Now.Year));
+            using (frmBusinessRecCreateHelper wizard = new frmBusinessRecCreateHelper(4, customer.ToString(), "阿瑞斯客户" + customer))
+            {
+                Field<UltraTextEditor>(wizard, "InfoCompany").Tag = 1;
+                foreach (int month in new[] { 5, 6 })
+                {
+                    wizard.infoMonth.Value = month;
+                    Assert.Empty(Errors(DialogResult.OK, () => Call(wizard, "Settle")));
+                }
+            }
+            DataRow settled = Table("select * from v_BusinessRec_ExtendService where 客户ID=" + customer).Rows.Cast<DataRow>().Single();
+            Assert.Equal(DateTime.Now.Year * 100 + 6, Convert.ToInt32(settled["所属月份"]));
+            Assert.Equal(900m, Convert.ToDecimal(settled["结算金额"]));
         }
 
         [Fact]
