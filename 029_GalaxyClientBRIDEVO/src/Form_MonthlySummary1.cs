@@ -192,11 +192,13 @@ namespace Galaxy.Client.BRIDEVO
         private void ToExcel(object sender, EventArgs e)
         {
             // The export runs on a separate thread so the form stays responsive; ReportToExcel
-            // reads monthlySummary and updates the status text from that thread.
+            // reads monthlySummary and updates the status text from that thread. A failure there is
+            // shown, as ReportToExcel shows its own, instead of ending the client.
             System.Threading.Thread th = new System.Threading.Thread(
                 delegate ()
                 {
-                    ReportToExcel();
+                    try { ReportToExcel(); }
+                    catch (Exception ex) { System.Windows.Forms.MessageBox.Show(ex.GetBaseException().Message); }
                 }
                 );
             th.Start();

@@ -1,19 +1,84 @@
 -- Galaxy catalog "BRIDEVO" (key galaxy.server.bridevo.connectstring): the objects that part 029 (Galaxy.Client.BRIDEVO,
 -- the example customer's customs desk) queries through the server module Galaxy.Server.BRIDEVO (its stand-in
--- stubs/Server/BRIDEVO, generic SQL). Plain T-SQL; the SQL Server stand-in (stubs/SqlServer) creates the catalog from
--- this folder.
+-- stubs/Server/BRIDEVO, generic SQL). The tables carry the names and columns the code's SQL and its single-field
+-- updates (sp_Update: table, key column, field) use. Plain T-SQL; the SQL Server stand-in (stubs/SqlServer) creates the
+-- catalog from this folder.
 
--- the Form E (certificate of origin) applications for domestic sale, per warehouse
-CREATE TABLE t_FormE_Apply (
+-- settings of the desk by name (自动审单: 是/否)
+CREATE TABLE Setting (
+    SettingName nvarchar(50) NOT NULL PRIMARY KEY,
+    SettingValue nvarchar(200) NULL
+)
+
+-- the warehouses (wh_code) and the version of their account book
+CREATE TABLE warehouse (
+    wh_code nvarchar(10) NOT NULL PRIMARY KEY,
+    wh_name nvarchar(50) NULL,
+    BookVer int NOT NULL DEFAULT (0)
+)
+
+-- the customs tariff: HS code (CODE_T + CODE_S), its name and its legal units
+CREATE TABLE COMPLEX (
+    CODE_T nvarchar(10) NOT NULL,
+    CODE_S nvarchar(10) NOT NULL,
+    G_NAME nvarchar(200) NULL,
+    UNIT_1 nvarchar(10) NULL,
+    UNIT_2 nvarchar(10) NULL,
+    PRIMARY KEY (CODE_T, CODE_S)
+)
+
+-- the inspection level of each pair of inspection conditions, per business category (bc: 出口, 内销进口)
+CREATE TABLE CIQ_Level (
+    bc nvarchar(20) NOT NULL,
+    CIQ1 nvarchar(20) NOT NULL,
+    CIQ2 nvarchar(20) NOT NULL,
+    CIQLevel int NOT NULL
+)
+
+-- the certificates of origin (Form E): number, dates, importer, the quantity filed and used, days left (有效期), and the
+-- confirmations the certificates screen writes
+CREATE TABLE Coo (
     FORM_E_ID int NOT NULL PRIMARY KEY,
-    原产地证号 nvarchar(50) NOT NULL,
+    FORM_E_No nvarchar(50) NOT NULL,
+    FORM_E_Date datetime NULL,
+    Supplier nvarchar(100) NULL,
+    Origin nvarchar(50) NULL,
+    CSM nvarchar(50) NULL,
+    Container nvarchar(50) NULL,
     进口单位 nvarchar(100) NULL,
-    仓库 nvarchar(50) NOT NULL
+    仓库 nvarchar(50) NOT NULL,
+    备案单位 nvarchar(100) NULL,
+    备案数量 decimal(18, 4) NOT NULL DEFAULT (0),
+    已用数量 decimal(18, 4) NULL,
+    有效期 int NOT NULL DEFAULT (0),
+    confirmUser nvarchar(50) NULL,
+    confirmDate datetime NULL,
+    closeUser nvarchar(50) NULL,
+    closeTime datetime NULL,
+    NORVANIXRev datetime NULL,
+    ZZ_Rev datetime NULL,
+    DelUser nvarchar(50) NULL
+)
+
+-- a certificate's lines: the goods line (IODetail_ID) it was filed for, and the lines of later bills that use it
+CREATE TABLE Coo_DT (
+    FORM_E_DT_ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    FORM_E_ID int NOT NULL,
+    IODetail_ID int NULL,
+    Article nvarchar(50) NULL,
+    Qty decimal(18, 4) NULL
+)
+
+CREATE TABLE Coo_DT_Log (
+    LogID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    FORM_E_DT_ID int NOT NULL,
+    IODetail_ID int NOT NULL,
+    Qty decimal(18, 4) NULL
 )
 
 -- the Form E domestic-sale records screen (Form_FORM_E_Balance)
 CREATE VIEW vi_流动证明申请记录 AS
-SELECT FORM_E_ID, 原产地证号, 进口单位, 仓库 FROM t_FormE_Apply
+SELECT FORM_E_ID, FORM_E_No AS 原产地证号, 进口单位, 仓库 FROM Coo WHERE DelUser IS NULL
 
 -- the account book: its items (项号) per warehouse, and the part numbers (料号) merged into each item
 CREATE TABLE t_BookItem (
@@ -21,7 +86,21 @@ CREATE TABLE t_BookItem (
     项号归并号 int NOT NULL,
     料号 nvarchar(50) NULL,
     归并品名 nvarchar(200) NULL,
+    规格型号 nvarchar(200) NULL,
     商品编码 nvarchar(20) NULL,
+    附加编码 nvarchar(10) NULL,
+    申报计量单位 nvarchar(20) NULL,
+    申报计量单位代码 nvarchar(10) NULL,
+    法定计量单位 nvarchar(20) NULL,
+    第二计量单位 nvarchar(20) NULL,
+    帐册代码 nvarchar(20) NULL,
+    帐册名 nvarchar(50) NULL,
+    成品版本号 nvarchar(20) NULL,
+    商检监管条件 nvarchar(20) NULL,
+    备注 nvarchar(200) NULL,
+    录入 nvarchar(50) NULL,
+    录入时间 datetime NULL,
+    有效性 bit NOT NULL DEFAULT (1),
     仓库 nvarchar(50) NOT NULL
 )
 
@@ -30,17 +109,22 @@ CREATE TABLE t_BookItemArt (
     项号编号 int NOT NULL,
     料号 nvarchar(50) NOT NULL,
     英文品名 nvarchar(200) NULL,
+    料号级规格 nvarchar(200) NULL,
+    有效 nvarchar(2) NULL,
     PRIMARY KEY (项号编号, 序号)
 )
 
 -- the account book screen (Form_Book) and its part-number lines
 CREATE VIEW v_帐册 AS
-SELECT 项号编号, 项号归并号, 料号, 归并品名, 商品编码, 仓库 FROM t_BookItem
+SELECT 项号编号, 项号归并号, 料号, 归并品名, 规格型号, 规格型号 AS 规格, 商品编码, 附加编码, 申报计量单位, 申报计量单位代码, 法定计量单位,
+    第二计量单位, 帐册代码, 帐册名, 成品版本号, 商检监管条件, 商检监管条件 AS 商检, 备注, 录入, 录入时间, 有效性, 仓库
+FROM t_BookItem
 
 CREATE VIEW v_帐册料号明细 AS
-SELECT 序号, 项号编号, 料号, 英文品名 FROM t_BookItemArt
+SELECT a.序号, a.项号编号, a.料号, a.英文品名, a.料号级规格, a.有效, i.归并品名, i.规格型号
+FROM t_BookItemArt a LEFT JOIN t_BookItem i ON a.项号编号 = i.项号编号
 
--- the MC document exchanges: the quantity of a Form E certificate exchanged under an MC number
+-- the MC document exchanges: the quantity of a certificate exchanged under an MC number
 CREATE TABLE t_MC_Log (
     MCLogID int NOT NULL PRIMARY KEY,
     FORM_E_ID int NOT NULL,
@@ -52,75 +136,183 @@ CREATE TABLE t_MC_Log (
 
 -- the MC exchange log screen (Form_MC_LOG): each exchange with its certificate
 CREATE VIEW vi_MC_Log AS
-SELECT m.FORM_E_ID, f.原产地证号 AS FORM_E_No, f.仓库, m.Article, m.换单数量, m.海关条码, m.MC编号
-FROM t_MC_Log m INNER JOIN t_FormE_Apply f ON m.FORM_E_ID = f.FORM_E_ID
-
--- the certificates of origin: filed quantity and the quantity used by declarations; 有效期 = days left
-CREATE TABLE t_Coo (
-    FORM_E_ID int NOT NULL PRIMARY KEY,
-    备案单位 nvarchar(100) NULL,
-    备案数量 decimal(18, 4) NOT NULL,
-    已用数量 decimal(18, 4) NULL,
-    有效期 int NOT NULL
-)
+SELECT m.FORM_E_ID, c.FORM_E_No, c.FORM_E_Date, c.Supplier, c.Origin, c.备案数量 AS FORM_E_备案单位数量, c.仓库, m.Article,
+    m.换单数量, m.海关条码, m.MC编号
+FROM t_MC_Log m INNER JOIN Coo c ON m.FORM_E_ID = c.FORM_E_ID
 
 -- the certificates-of-origin screen (Form_Coo)
 CREATE VIEW vi_Coo_Report AS
-SELECT c.FORM_E_ID, f.原产地证号, f.进口单位, c.备案单位, c.备案数量, c.已用数量, c.有效期, f.仓库
-FROM t_Coo c INNER JOIN t_FormE_Apply f ON c.FORM_E_ID = f.FORM_E_ID
+SELECT FORM_E_ID, FORM_E_No AS 原产地证号, 进口单位, 备案单位, 备案数量, 已用数量, 有效期, 仓库, FORM_E_Date AS 原产地证签发日期,
+    confirmUser AS 可用确认人, closeUser AS 核销, closeTime AS 核销时间, NORVANIXRev AS IKEA正本FormE收到, ZZ_Rev AS 报关行正本FormE收到
+FROM Coo WHERE DelUser IS NULL
 
--- the DISCUS files (invoices) of a warehouse, their in/out bills and goods lines, and the lines declared for them
-CREATE TABLE t_DISCUS (
-    DISCUS编号 int NOT NULL PRIMARY KEY,
-    发票号码 nvarchar(50) NOT NULL,
+-- the DISCUS files (invoices) of a warehouse, their in/out bills and goods lines
+CREATE TABLE Invoice (
+    InvID int NOT NULL PRIMARY KEY,
+    InvNo nvarchar(50) NOT NULL,
+    InvDate datetime NULL,
+    BusinessCategory nvarchar(20) NULL,
+    ReceiverNo nvarchar(20) NULL,
+    InvFrom nvarchar(100) NULL,
+    InvTo nvarchar(100) NULL,
+    BLNo nvarchar(50) NULL,
+    VVNo nvarchar(50) NULL,
+    Currency nvarchar(10) NULL,
+    Packages nvarchar(20) NULL,
+    ContainerNo nvarchar(50) NULL,
+    ShipmentID nvarchar(50) NULL,
+    ContractNo nvarchar(50) NULL,
     JobNo nvarchar(50) NULL,
-    仓库 nvarchar(50) NOT NULL
+    SellCode nvarchar(20) NULL,
+    CSMID nvarchar(50) NULL,
+    GW decimal(18, 4) NULL,
+    仓库 nvarchar(50) NOT NULL,
+    Confirm1User nvarchar(50) NULL,
+    Confirm1Date datetime NULL,
+    Confirm2User nvarchar(50) NULL,
+    Confirm2Date datetime NULL,
+    DeluserID nvarchar(50) NULL,
+    DeluserTime datetime NULL
 )
 
-CREATE TABLE t_DISCUS_Bill (
-    出入库单流水号 int NOT NULL PRIMARY KEY,
-    DISCUS编号 int NOT NULL,
-    出入库单据号 nvarchar(50) NOT NULL
+CREATE TABLE In_Out_Bill (
+    Bill_ID int NOT NULL PRIMARY KEY,
+    InvID int NOT NULL,
+    OrderNO int NOT NULL DEFAULT (1),
+    Bill_No nvarchar(50) NOT NULL,
+    BLNO nvarchar(50) NULL,
+    NoticeNo nvarchar(50) NULL,
+    建议书编号 nvarchar(50) NULL
 )
 
-CREATE TABLE t_DISCUS_Detail (
-    明细流水号 int NOT NULL PRIMARY KEY,
-    DISCUS编号 int NOT NULL,
+CREATE TABLE In_Out_Detail (
+    IODetail_ID int NOT NULL PRIMARY KEY,
+    Bill_ID int NOT NULL,
+    Coo_Order int NOT NULL DEFAULT (1),
     Article nvarchar(50) NOT NULL,
+    SupplierID nvarchar(20) NULL,
+    HSCode nvarchar(20) NULL,
+    CountryofOrigin nvarchar(20) NULL,
+    CONTR_ITEM nvarchar(20) NULL,
+    EN_Name nvarchar(200) NULL,
+    G_NAME nvarchar(200) NULL,
+    Spec nvarchar(200) NULL,
     Qty decimal(18, 4) NOT NULL,
+    Price decimal(18, 4) NULL,
+    Amount decimal(18, 4) NULL,
+    OriginalGW decimal(18, 4) NULL,
+    GW decimal(18, 4) NULL,
+    NW decimal(18, 4) NULL,
+    VOL decimal(18, 4) NULL,
+    Ctens decimal(18, 4) NULL,
+    Scale int NULL,
     报关 bit NOT NULL DEFAULT (0)
+)
+
+-- the declaration (CSMID) each goods line went out or came in under
+CREATE TABLE In_Out_Detail_CSMID (
+    IODetail_ID int NOT NULL,
+    CSMID nvarchar(50) NOT NULL
 )
 
 -- the DISCUS & invoice screen (Form_Invoice): the files, their bills, their goods lines, the declared lines
 CREATE VIEW v_DISCUS AS
-SELECT DISCUS编号, 发票号码, JobNo, 仓库 FROM t_DISCUS
+SELECT i.InvID AS DISCUS编号, i.InvNo AS 发票号码, i.InvDate AS 发票日期, i.ReceiverNo, i.InvFrom, i.InvTo, i.BusinessCategory AS 业务类别,
+    i.BLNo, i.VVNo, i.Currency AS 币种, i.Packages, i.ContainerNo, i.ShipmentID, i.ContractNo, i.JobNo, i.SellCode, i.CSMID,
+    (SELECT SUM(d.Amount) FROM In_Out_Bill b INNER JOIN In_Out_Detail d ON b.Bill_ID = d.Bill_ID WHERE b.InvID = i.InvID) AS Amount,
+    i.GW, i.仓库
+FROM Invoice i WHERE i.DeluserID IS NULL
 
 CREATE VIEW v_DISCUS_In_Out_Bill AS
-SELECT 出入库单流水号, DISCUS编号, 出入库单据号 FROM t_DISCUS_Bill
+SELECT Bill_ID AS 出入库单流水号, InvID AS DISCUS编号, Bill_No AS 出入库单据号, 建议书编号, BLNO AS 提单号, OrderNO AS 单据序号
+FROM In_Out_Bill
 
 CREATE VIEW v_DISCUS_In_Out_Detail AS
-SELECT 明细流水号, DISCUS编号, Article, Qty FROM t_DISCUS_Detail
+SELECT d.IODetail_ID AS 明细流水号, b.InvID AS DISCUS编号, d.Article, d.SupplierID, d.HSCode, d.HSCode AS HSCode2, d.CountryofOrigin,
+    d.CountryofOrigin AS COUNTRY_CO, d.Qty, d.OriginalGW, d.GW, d.NW, d.Amount, d.Price, d.CONTR_ITEM, d.EN_Name, d.EN_Name AS Art_Name,
+    d.G_NAME, d.Spec, d.Scale, d.Ctens, d.VOL
+FROM In_Out_Detail d INNER JOIN In_Out_Bill b ON d.Bill_ID = b.Bill_ID
 
 CREATE VIEW v_报关单一线Detail AS
-SELECT DISCUS编号, Article AS G_NAME, Qty FROM t_DISCUS_Detail WHERE 报关 = 1
+SELECT b.InvID AS DISCUS编号, d.Article AS G_NAME, SUBSTRING(d.HSCode, 1, 8) AS CODE_T, SUBSTRING(d.HSCode, 9, 2) AS CODE_S,
+    d.CONTR_ITEM, d.Qty, d.NW, d.GW, d.Spec AS 报关用规格, d.Spec AS Specification, d.CountryofOrigin, d.Price AS price, d.Amount,
+    d.Ctens, d.VOL, d.Scale
+FROM In_Out_Detail d INNER JOIN In_Out_Bill b ON d.Bill_ID = b.Bill_ID WHERE d.报关 = 1
 
--- the customs declarations of a warehouse and their lines
-CREATE TABLE t_CustomBill (
+-- the customs declarations of a warehouse, their lines, and the in/out bills each declares
+CREATE TABLE CustomBill (
     CustomBill_ID int NOT NULL PRIMARY KEY,
     业务类别 nvarchar(20) NOT NULL,
     CSMID nvarchar(50) NULL,
+    关联号 nvarchar(50) NULL,
+    ContractNo nvarchar(50) NULL,
+    ContainerNo nvarchar(50) NULL,
+    ShipmentID nvarchar(50) NULL,
+    JobNo nvarchar(50) NULL,
+    InvID int NULL,
+    IOBill_No nvarchar(50) NULL,
+    NoticeNo nvarchar(50) NULL,
+    Bar18 nvarchar(50) NULL,
+    Bar18A nvarchar(50) NULL,
+    Bar18Time datetime NULL,
+    CIQBar nvarchar(50) NULL,
+    EDI nvarchar(50) NULL,
+    EDITime datetime NULL,
+    CustomCheck nvarchar(50) NULL,
+    CustomCheckTime datetime NULL,
+    BRIDEVOConfirm nvarchar(50) NULL,
+    BRIDEVOConfirmTime datetime NULL,
+    IKEAWHCheck nvarchar(50) NULL,
+    IKEAWHCheckTime datetime NULL,
+    FinpayTaxJobNo nvarchar(50) NULL,
+    FinpayTaxTime datetime NULL,
+    关税 decimal(18, 2) NULL,
+    增税 decimal(18, 2) NULL,
+    消费税 decimal(18, 2) NULL,
+    完税金额 nvarchar(50) NULL,
+    内销经营单位 nvarchar(100) NULL,
+    memo nvarchar(200) NULL,
+    AddTime datetime NULL,
     仓库 nvarchar(50) NOT NULL
 )
 
-CREATE TABLE t_CustomBill_Detail (
+CREATE TABLE CustomBill_Detail (
     CustomBillDTID int NOT NULL PRIMARY KEY,
     CustomBill_ID int NOT NULL,
-    G_NAME nvarchar(200) NULL
+    G_NAME nvarchar(200) NULL,
+    CODE_T nvarchar(10) NULL,
+    CODE_S nvarchar(10) NULL,
+    Qty decimal(18, 4) NULL,
+    Amount decimal(18, 4) NULL,
+    GW decimal(18, 4) NULL,
+    NW decimal(18, 4) NULL,
+    VOL decimal(18, 4) NULL,
+    Ctens decimal(18, 4) NULL
+)
+
+CREATE TABLE CustomBill2IOBill (
+    CustomBill_ID int NOT NULL,
+    IOBill_ID int NOT NULL
 )
 
 -- the declarations screen (Form_CustomBill): the heads and their lines
 CREATE VIEW v_报关单Head AS
-SELECT CustomBill_ID, 业务类别, CSMID, 仓库 FROM t_CustomBill
+SELECT c.CustomBill_ID, c.业务类别, c.CSMID, c.关联号, c.ContractNo, c.ContainerNo, c.ShipmentID, c.JobNo, c.InvID AS 发票ID,
+    c.Bar18A AS 海关条码, c.Bar18Time AS 海关条码录入时间, c.CustomCheck AS 海关确认, c.EDI AS 内销进口EDI放行,
+    c.Bar18 AS 内销进口海关条码, c.FinpayTaxJobNo AS 关务付税确认, c.FinpayTaxJobNo AS 财务付税JobNo, c.FinpayTaxTime AS 财务付税时间,
+    c.IKEAWHCheck AS 宜家确认, c.关税, c.增税, c.消费税, c.完税金额, c.内销经营单位, c.memo, c.仓库
+FROM CustomBill c
 
 CREATE VIEW v_报关单Detail AS
-SELECT CustomBillDTID AS 报关单明细号, CustomBill_ID, G_NAME FROM t_CustomBill_Detail
+SELECT CustomBillDTID AS 报关单明细号, CustomBill_ID, G_NAME, CODE_T, CODE_S, Qty, Amount, GW, NW, VOL, Ctens FROM CustomBill_Detail
+
+-- the monthly summary of the finance desk (Form_MonthlySummary1): each declaration with its amount beside its DISCUS
+-- file's whole amount and the number of declarations of that file
+CREATE VIEW vi_Fin_MonthlySummary AS
+SELECT c.CustomBill_ID, c.业务类别, c.ContractNo, c.关联号, c.CSMID, c.ContainerNo, c.Bar18A AS 海关条码, c.CustomBill_ID AS 海关条码序号,
+    (SELECT COUNT(*) FROM CustomBill o WHERE o.InvID = c.InvID) AS 报关单数,
+    (SELECT SUM(d.Amount) FROM CustomBill_Detail d WHERE d.CustomBill_ID = c.CustomBill_ID) AS Amount,
+    (SELECT SUM(d.Amount) FROM In_Out_Bill b INNER JOIN In_Out_Detail d ON b.Bill_ID = d.Bill_ID WHERE b.InvID = c.InvID) AS DISCUS_Amount,
+    c.CustomCheckTime AS 海关确认时间, c.仓库
+FROM CustomBill c
+WHERE c.CustomCheck IS NOT NULL

@@ -1,12 +1,24 @@
--- Form E applications: two of the login warehouse 奉贤保仓, one of another warehouse
-INSERT INTO t_FormE_Apply (FORM_E_ID, 原产地证号, 进口单位, 仓库) VALUES (1, 'E123456780001', '宜家贸易(中国)有限公司', '奉贤保仓')
-INSERT INTO t_FormE_Apply (FORM_E_ID, 原产地证号, 进口单位, 仓库) VALUES (2, 'E123456780002', '宜家贸易(中国)有限公司', '奉贤保仓')
-INSERT INTO t_FormE_Apply (FORM_E_ID, 原产地证号, 进口单位, 仓库) VALUES (3, 'E123456780003', '宜家贸易(中国)有限公司', '外高桥仓')
+-- the desk's settings, warehouses, a few tariff lines and the inspection levels
+INSERT INTO Setting (SettingName, SettingValue) VALUES (N'自动审单', N'否')
+INSERT INTO warehouse (wh_code, wh_name, BookVer) VALUES ('294', N'奉贤保仓', 1)
+INSERT INTO COMPLEX (CODE_T, CODE_S, G_NAME, UNIT_1, UNIT_2) VALUES ('94016900', '00', N'其他木框架的坐具', '007', '')
+INSERT INTO COMPLEX (CODE_T, CODE_S, G_NAME, UNIT_1, UNIT_2) VALUES ('70133700', '00', N'其他玻璃杯', '007', '035')
+INSERT INTO COMPLEX (CODE_T, CODE_S, G_NAME, UNIT_1, UNIT_2) VALUES ('63029100', '00', N'棉制盥洗及厨房织物制品', '035', '')
+INSERT INTO CIQ_Level (bc, CIQ1, CIQ2, CIQLevel) VALUES (N'出口', 'N', '', 1)
+INSERT INTO CIQ_Level (bc, CIQ1, CIQ2, CIQLevel) VALUES (N'出口', 'B', '', 2)
+INSERT INTO CIQ_Level (bc, CIQ1, CIQ2, CIQLevel) VALUES (N'内销进口', 'A', 'M', 2)
+INSERT INTO CIQ_Level (bc, CIQ1, CIQ2, CIQLevel) VALUES (N'内销进口', 'L', '', 3)
+
+-- certificates of origin: two of the login warehouse 奉贤保仓 (1 partly used; 2 unused and expired, 有效期 below 0), one of
+-- another warehouse; the registered unit carries trailing blanks, as entered
+INSERT INTO Coo (FORM_E_ID, FORM_E_No, FORM_E_Date, Supplier, Origin, 进口单位, 仓库, 备案单位, 备案数量, 已用数量, 有效期) VALUES (1, 'E123456780001', '2026-10-08', '20001', 'VN', N'宜家贸易(中国)有限公司', N'奉贤保仓', N'上海报关行  ', 500, 120, 30)
+INSERT INTO Coo (FORM_E_ID, FORM_E_No, FORM_E_Date, Supplier, Origin, 进口单位, 仓库, 备案单位, 备案数量, 已用数量, 有效期) VALUES (2, 'E123456780002', '2026-06-02', '20001', 'VN', N'宜家贸易(中国)有限公司', N'奉贤保仓', N'上海报关行', 300, NULL, -5)
+INSERT INTO Coo (FORM_E_ID, FORM_E_No, FORM_E_Date, Supplier, Origin, 进口单位, 仓库, 备案单位, 备案数量, 已用数量, 有效期) VALUES (3, 'E123456780003', '2026-11-01', '20002', 'TH', N'宜家贸易(中国)有限公司', N'外高桥仓', N'上海报关行', 100, 0, 10)
 
 -- account-book items: 1 and 2 of 奉贤保仓 (item 1 merges two part numbers), 3 of another warehouse
-INSERT INTO t_BookItem (项号编号, 项号归并号, 料号, 归并品名, 商品编码, 仓库) VALUES (1, 1, '10000001', '木制椅子', '9401690000', '奉贤保仓')
-INSERT INTO t_BookItem (项号编号, 项号归并号, 料号, 归并品名, 商品编码, 仓库) VALUES (2, 2, '10000003', '玻璃杯', '7013370000', '奉贤保仓')
-INSERT INTO t_BookItem (项号编号, 项号归并号, 料号, 归并品名, 商品编码, 仓库) VALUES (3, 3, '10000004', '棉质毛巾', '6302910000', '外高桥仓')
+INSERT INTO t_BookItem (项号编号, 项号归并号, 料号, 归并品名, 商品编码, 仓库) VALUES (1, 1, '10000001', N'木制椅子', '9401690000', N'奉贤保仓')
+INSERT INTO t_BookItem (项号编号, 项号归并号, 料号, 归并品名, 商品编码, 仓库) VALUES (2, 2, '10000003', N'玻璃杯', '7013370000', N'奉贤保仓')
+INSERT INTO t_BookItem (项号编号, 项号归并号, 料号, 归并品名, 商品编码, 仓库) VALUES (3, 3, '10000004', N'棉质毛巾', '6302910000', N'外高桥仓')
 INSERT INTO t_BookItemArt (序号, 项号编号, 料号, 英文品名) VALUES (1, 1, '10000001', 'CHAIR')
 INSERT INTO t_BookItemArt (序号, 项号编号, 料号, 英文品名) VALUES (2, 1, '10000002', 'CHAIR PAD')
 INSERT INTO t_BookItemArt (序号, 项号编号, 料号, 英文品名) VALUES (1, 2, '10000003', 'GLASS')
@@ -16,24 +28,20 @@ INSERT INTO t_BookItemArt (序号, 项号编号, 料号, 英文品名) VALUES (1
 INSERT INTO t_MC_Log (MCLogID, FORM_E_ID, MC编号, Article, 换单数量, 海关条码) VALUES (1, 1, 'MC0001', '10000001', 120, '220120110000000001')
 INSERT INTO t_MC_Log (MCLogID, FORM_E_ID, MC编号, Article, 换单数量, 海关条码) VALUES (2, 3, 'MC0002', '10000004', 50, '220120110000000002')
 
--- certificates: 1 partly used, 2 unused and expired (有效期 below 0), 3 of the other warehouse; the registered unit
--- carries trailing blanks, as entered
-INSERT INTO t_Coo (FORM_E_ID, 备案单位, 备案数量, 已用数量, 有效期) VALUES (1, '上海报关行  ', 500, 120, 30)
-INSERT INTO t_Coo (FORM_E_ID, 备案单位, 备案数量, 已用数量, 有效期) VALUES (2, '上海报关行', 300, NULL, -5)
-INSERT INTO t_Coo (FORM_E_ID, 备案单位, 备案数量, 已用数量, 有效期) VALUES (3, '上海报关行', 100, 0, 10)
-
 -- DISCUS files: 1 of 奉贤保仓 (one bill, two goods lines, one declared), 2 of the other warehouse
-INSERT INTO t_DISCUS (DISCUS编号, 发票号码, JobNo, 仓库) VALUES (1, 'INV0001', 'JOB0001', '奉贤保仓')
-INSERT INTO t_DISCUS (DISCUS编号, 发票号码, JobNo, 仓库) VALUES (2, 'INV0002', 'JOB0002', '外高桥仓')
-INSERT INTO t_DISCUS_Bill (出入库单流水号, DISCUS编号, 出入库单据号) VALUES (1, 1, 'BI0001')
-INSERT INTO t_DISCUS_Bill (出入库单流水号, DISCUS编号, 出入库单据号) VALUES (2, 2, 'BI0002')
-INSERT INTO t_DISCUS_Detail (明细流水号, DISCUS编号, Article, Qty, 报关) VALUES (1, 1, '10000001', 100, 1)
-INSERT INTO t_DISCUS_Detail (明细流水号, DISCUS编号, Article, Qty, 报关) VALUES (2, 1, '10000003', 40, 0)
-INSERT INTO t_DISCUS_Detail (明细流水号, DISCUS编号, Article, Qty, 报关) VALUES (3, 2, '10000004', 10, 1)
+INSERT INTO Invoice (InvID, InvNo, JobNo, BusinessCategory, ContractNo, ContainerNo, 仓库) VALUES (1, 'INV0001', 'JOB0001', N'进口', 'CT0001', 'CONT0001', N'奉贤保仓')
+INSERT INTO Invoice (InvID, InvNo, JobNo, BusinessCategory, ContractNo, ContainerNo, 仓库) VALUES (2, 'INV0002', 'JOB0002', N'进口', 'CT0002', 'CONT0002', N'外高桥仓')
+INSERT INTO In_Out_Bill (Bill_ID, InvID, Bill_No) VALUES (1, 1, 'BI0001')
+INSERT INTO In_Out_Bill (Bill_ID, InvID, Bill_No) VALUES (2, 2, 'BI0002')
+INSERT INTO In_Out_Detail (IODetail_ID, Bill_ID, Article, HSCode, Qty, Amount, 报关) VALUES (1, 1, '10000001', '9401690000', 100, 1000, 1)
+INSERT INTO In_Out_Detail (IODetail_ID, Bill_ID, Article, HSCode, Qty, Amount, 报关) VALUES (2, 1, '10000003', '7013370000', 40, 200, 0)
+INSERT INTO In_Out_Detail (IODetail_ID, Bill_ID, Article, HSCode, Qty, Amount, 报关) VALUES (3, 2, '10000004', '6302910000', 10, 50, 1)
 
--- declarations: 1 of 奉贤保仓 with two lines, 2 of the other warehouse
-INSERT INTO t_CustomBill (CustomBill_ID, 业务类别, CSMID, 仓库) VALUES (1, '进口', 'CSM0001', '奉贤保仓')
-INSERT INTO t_CustomBill (CustomBill_ID, 业务类别, CSMID, 仓库) VALUES (2, '进口', 'CSM0002', '外高桥仓')
-INSERT INTO t_CustomBill_Detail (CustomBillDTID, CustomBill_ID, G_NAME) VALUES (1, 1, '木制椅子')
-INSERT INTO t_CustomBill_Detail (CustomBillDTID, CustomBill_ID, G_NAME) VALUES (2, 1, '玻璃杯')
-INSERT INTO t_CustomBill_Detail (CustomBillDTID, CustomBill_ID, G_NAME) VALUES (3, 2, '棉质毛巾')
+-- declarations: 1 of 奉贤保仓 with two lines, confirmed by customs, 2 of the other warehouse
+INSERT INTO CustomBill (CustomBill_ID, 业务类别, CSMID, ContractNo, ContainerNo, InvID, Bar18A, CustomCheck, CustomCheckTime, 仓库) VALUES (1, N'进口', 'CSM0001', 'CT0001', 'CONT0001', 1, '220120110000000001', 'admin', '2026-11-20', N'奉贤保仓')
+INSERT INTO CustomBill (CustomBill_ID, 业务类别, CSMID, ContractNo, ContainerNo, InvID, 仓库) VALUES (2, N'进口', 'CSM0002', 'CT0002', 'CONT0002', 2, N'外高桥仓')
+INSERT INTO CustomBill_Detail (CustomBillDTID, CustomBill_ID, G_NAME, Amount) VALUES (1, 1, N'木制椅子', 1000)
+INSERT INTO CustomBill_Detail (CustomBillDTID, CustomBill_ID, G_NAME, Amount) VALUES (2, 1, N'玻璃杯', 200)
+INSERT INTO CustomBill_Detail (CustomBillDTID, CustomBill_ID, G_NAME) VALUES (3, 2, N'棉质毛巾')
+INSERT INTO CustomBill2IOBill (CustomBill_ID, IOBill_ID) VALUES (1, 1)
+INSERT INTO CustomBill2IOBill (CustomBill_ID, IOBill_ID) VALUES (2, 2)

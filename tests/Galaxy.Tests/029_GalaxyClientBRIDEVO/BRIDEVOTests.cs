@@ -109,5 +109,26 @@ namespace Galaxy.Tests.ClientBRIDEVO
             Assert.Equal("CSM0001", bills.v_报关单Head.Single().CSMID);
             Assert.Equal(new[] { 1, 2 }, bills.v_报关单Detail.Select(r => (int)r["报关单明细号"]).OrderBy(i => i));
         }
+
+        [Fact]
+        public void TheMonthlySummaryListsConfirmedDeclarationsAndItsExcelReportFailingOnItsThreadIsShown()
+        {
+            Form_MonthlySummary1 form = new Form_MonthlySummary1();
+            QueryAll(form);
+            Galaxy.Client.BRIDEVO.Ds.MonthlySummary.vi_Fin_MonthlySummaryRow row = Field<Galaxy.Client.BRIDEVO.Ds.MonthlySummary>(form, "monthlySummary").vi_Fin_MonthlySummary.Single();
+            Assert.Equal("CSM0001", row.CSMID);
+            Assert.Equal(1200m, row.Amount);
+            // Excel报表 runs on a thread of its own; here the template writer is not beside the test host (the client's
+            // folder holds it), so the export fails there: the message is shown and the program goes on.
+            bool shown = false;
+            Answering(f => { shown = true; f.DialogResult = DialogResult.OK; }, () =>
+            {
+                Call(form, "ToExcel", null, System.EventArgs.Empty);
+                for (System.DateTime end = System.DateTime.Now.AddSeconds(10); !shown && System.DateTime.Now < end; System.Threading.Thread.Sleep(50))
+                    Application.DoEvents();
+            });
+            Assert.True(shown);
+            form.Dispose();
+        }
     }
 }
