@@ -43,7 +43,8 @@ CREATE TABLE jck.Measure (
     mt_CHUnit nvarchar(20) NOT NULL
 )
 
--- 合同: the head of every contract (ct_Type 1 import, 2 export sale, 3 export purchase, 4 logistics, 5 domestic trade),
+-- 合同: the head of every contract (ct_Type 1 import, 2 export sale, 3 export purchase, 4 logistics, 5 domestic trade,
+-- 6 export project, the contract its sale and purchase contracts belong to),
 -- under its agreement (dbo.Agreement, business categories 5-9) and the agreement's customer and company
 CREATE TABLE jck.Contract (
     ct_ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
@@ -140,7 +141,7 @@ WHERE a.ag_BusinessCategoryID IN (5, 6)
 -- 合同 of every kind, as the pickers and vouchers read them
 CREATE VIEW jck.v_Contract AS
 SELECT ct.ct_ID AS 合同ID, ct.ct_Type AS 合同类型, CASE ct.ct_Type WHEN 1 THEN N'进口' WHEN 2 THEN N'出口' WHEN 3 THEN N'采购'
-        WHEN 4 THEN N'物流' ELSE N'内贸' END AS 类别,
+        WHEN 4 THEN N'物流' WHEN 5 THEN N'内贸' ELSE N'出口项目' END AS 类别,
     ct.ct_AgreementID AS 协议ID, ct.ct_CustomerID AS 客户ID, c.cm_FullName AS 客户名称, c.cm_Pinyin AS 客户助记码,
     ct.ct_CompanyID AS 所属公司ID, p.cp_ShortName AS 所属公司, ct.ct_BusinessCategoryID AS 业务类型ID, bc.bc_BusinessCategory AS 业务类型,
     ct.ct_ContractDT AS 合同日期, ct.ct_CompanyContractNo AS 公司合同号, ct.ct_CustomerContractNo AS 客户合同号,
@@ -387,3 +388,113 @@ WHERE EXISTS (SELECT 1 FROM jck.ContractPay WHERE cp_ContractID = v.合同ID AND
 -- a confirmed expense charged on to the customer is a receivable of the contract (BusinessRec of the business, by contract)
 ALTER TABLE BusinessRec ADD br_BusinessID int NULL
 ALTER TABLE BusinessRec ADD br_ContractPayID int NULL
+
+-- 出口协议: the agreements of business categories 7 (出口代理) and 8 (出口自营), settled by rate (结算方式 1)
+CREATE VIEW jck.v_AgreementExport AS
+SELECT a.ag_AgreementID AS 协议ID, a.ag_CompanyAgreementNo AS 协议编号, a.ag_CompanyAgreementNo AS 公司协议号,
+    a.ag_CompanyID AS 所属公司ID, p.cp_ShortName AS 所属公司, a.ag_CustomerID AS 客户ID, c.cm_FullName AS 客户名称, c.cm_Pinyin AS 客户助记码,
+    a.ag_BusinessCategoryID AS 业务类型ID, bc.bc_BusinessCategory AS 业务类型, a.ag_CreateDT AS 协议日期,
+    a.ag_StartDT AS 起始日期, a.ag_EndDT AS 结束日期, 0 AS 效期延长, 1 AS 结算方式ID, NULL AS 货币,
+    NULL AS UnitCurrency, NULL AS UnitCurrency2, NULL AS UnitCurrency3, NULL AS UnitCurrency4,
+    a.ag_Remark AS 备注, a.ag_ConfirmUserID AS 确认人ID, u.us_FullName AS 确认人, a.ag_ConfirmDT AS 确认时间
+FROM Agreement a
+    LEFT JOIN Customer c ON c.cm_CustomerID = a.ag_CustomerID
+    LEFT JOIN Company p ON p.cp_CompanyID = a.ag_CompanyID
+    LEFT JOIN BusinessCategory bc ON bc.bc_BusinessCategoryID = a.ag_BusinessCategoryID
+    LEFT JOIN Users u ON u.us_UserID = a.ag_ConfirmUserID
+WHERE a.ag_BusinessCategoryID IN (7, 8)
+
+-- 出口销售合同 and 采购合同 of an export project (their heads are jck.Contract rows of types 2 and 3), their goods, and the
+-- sale contracts' invoices
+CREATE TABLE jck.ExpSaleContract (
+    sl_ID int NOT NULL PRIMARY KEY,
+    sl_ExpProjectContactID int NULL,
+    sl_Buyer nvarchar(200) NULL,
+    sl_SettleConfirmUserID int NULL,
+    sl_SettleConfirmDT datetime NULL,
+    VoucherNo nvarchar(50) NULL
+)
+
+CREATE TABLE jck.ExpPurchaseContract (
+    pc_ID int NOT NULL PRIMARY KEY,
+    pc_ExpProjectContractID int NULL,
+    pc_Seller nvarchar(200) NULL,
+    pc_OrderNo nvarchar(50) NULL
+)
+
+CREATE TABLE jck.ExpContractGoods (
+    eg_ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    eg_ContractID int NOT NULL,
+    eg_Name nvarchar(200) NULL,
+    eg_Specification nvarchar(200) NULL,
+    eg_Unit nvarchar(20) NULL,
+    eg_Qty decimal(18,4) NULL,
+    eg_Amount decimal(18,2) NULL
+)
+
+CREATE TABLE jck.ExpSaleInvoice (
+    si_ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    si_ContractID int NOT NULL,
+    si_CustomerName nvarchar(200) NULL,
+    si_InvoiceDT datetime NULL,
+    si_InvoiceNo nvarchar(50) NULL,
+    si_RefNo nvarchar(50) NULL,
+    si_Currency nvarchar(10) NULL,
+    si_Amount decimal(18,2) NULL,
+    si_AddAmount decimal(18,2) NULL,
+    si_Remark nvarchar(500) NULL,
+    si_CreateUserID int NULL,
+    si_CreateDT datetime NULL,
+    si_ConfirmUserID int NULL,
+    si_ConfirmDT datetime NULL
+)
+
+-- 出口项目 (frmProject, frmProjectEdit)
+CREATE VIEW jck.v_ExpProjectContract AS
+SELECT v.合同ID AS 项目合同ID, v.协议ID, v.客户ID, v.客户名称, v.客户助记码, v.所属公司ID, v.所属公司, v.业务类型ID, v.业务类型, v.合同日期, v.公司合同号,
+    v.货币, v.金额, v.业务员ID, v.业务员, v.部门ID, v.部门, v.录入时间, v.备注, v.确认人ID, v.确认人, v.确认时间,
+    (SELECT COUNT(*) FROM Remark r INNER JOIN RemarkCategory rc ON rc.rc_RemarkCategoryID = r.rm_RemarkCategoryID
+        WHERE rc.rc_RemarkCategory = N'进出口合同' AND r.rm_KeyValue = CAST(v.合同ID AS nvarchar(50))) AS 附言
+FROM jck.v_Contract v
+WHERE v.合同类型 = 6
+
+-- 出口销售合同 (frmContractSaleEdit) with its project
+CREATE VIEW jck.v_ExpSaleContract_View AS
+SELECT v.合同ID, v.协议ID, v.公司合同号, v.客户合同号, v.客户ID, v.客户名称, v.客户助记码, v.所属公司ID, v.所属公司, v.业务类型ID, v.业务类型,
+    v.合同日期, v.货币, v.金额, v.金额USD, v.金额CNY, v.业务员ID, v.业务员, v.录入时间, v.确认人ID, v.确认人, v.确认时间, v.备注,
+    sl.sl_Buyer AS 买方, sl.sl_ExpProjectContactID AS 项目合同ID, sl.sl_SettleConfirmUserID AS 结算确认人ID, sl.sl_SettleConfirmDT AS 结算确认时间
+FROM jck.v_Contract v INNER JOIN jck.ExpSaleContract sl ON sl.sl_ID = v.合同ID
+WHERE v.合同类型 = 2
+
+CREATE VIEW jck.v_ExpSaleContractGoods AS
+SELECT eg_ID AS 货物ID, eg_ContractID AS 合同ID, eg_Name AS 品名, eg_Specification AS 规则型号, eg_Unit AS 单位, eg_Qty AS 数量, eg_Amount AS 金额
+FROM jck.ExpContractGoods
+
+-- 采购合同 (frmContractPurchase, frmContractPurchaseEdit)
+CREATE VIEW jck.v_ExpPurchaseContract AS
+SELECT v.合同ID AS 采购合同ID, pc.pc_ExpProjectContractID AS 项目合同ID, v.协议ID, v.公司合同号, v.客户ID, v.客户名称, v.客户助记码, v.所属公司ID,
+    v.所属公司, v.业务类型ID, v.业务类型, v.合同日期, v.货币, v.金额, pc.pc_Seller AS 卖方, pc.pc_OrderNo AS 订单号, v.业务员ID, v.业务员,
+    v.录入时间, v.确认人ID, v.确认人, v.确认时间, v.备注
+FROM jck.v_Contract v INNER JOIN jck.ExpPurchaseContract pc ON pc.pc_ID = v.合同ID
+WHERE v.合同类型 = 3
+
+CREATE VIEW jck.v_ExpPurchaseContractGoods AS
+SELECT eg_ID AS 货物ID, eg_ContractID AS 合同ID, eg_ContractID AS 采购合同ID, eg_Name AS 品名, eg_Specification AS 规则型号, eg_Unit AS 单位,
+    eg_Qty AS 数量, eg_Amount AS 金额
+FROM jck.ExpContractGoods
+
+-- 出口销售发票 (frmSaleInvoice): 差额CNY is what the invoice lacks of its contract's amount, in CNY
+CREATE VIEW jck.v_ExpSaleInvoice AS
+SELECT si.si_ID AS 销售发票ID, si.si_ContractID AS 销售合同ID, v.公司合同号, v.客户ID, v.客户名称, v.客户助记码, v.所属公司ID, v.所属公司,
+    v.业务类型ID, v.业务类型, v.业务员ID, v.业务员, si.si_CustomerName AS 发票客户名称, si.si_InvoiceDT AS 发票日期, si.si_InvoiceNo AS 发票号码,
+    si.si_RefNo AS RefNo, si.si_Currency AS 货币, si.si_Amount AS 金额, si.si_AddAmount AS 附加金额,
+    ROUND((v.金额 - si.si_Amount) * jck.f_ExchangeRateToCNY(si.si_Currency, si.si_InvoiceDT) / 100, 2) AS 差额CNY,
+    0 AS 报关收汇差额CNY, si.si_CreateUserID AS 录入人ID, ui.us_FullName AS 录入人, si.si_CreateDT AS 录入时间,
+    si.si_ConfirmUserID AS 确认人ID, uc.us_FullName AS 确认人, si.si_ConfirmDT AS 确认时间, si.si_Remark AS 备注
+FROM jck.ExpSaleInvoice si
+    INNER JOIN jck.v_Contract v ON v.合同ID = si.si_ContractID
+    LEFT JOIN Users ui ON ui.us_UserID = si.si_CreateUserID
+    LEFT JOIN Users uc ON uc.us_UserID = si.si_ConfirmUserID
+
+CREATE VIEW jck.v_ExpSaleInvoiceDetail AS
+SELECT si_ID AS 销售发票ID, si_InvoiceNo AS 发票号码, si_Currency AS 货币, si_Amount AS 金额, si_AddAmount AS 附加金额 FROM jck.ExpSaleInvoice

@@ -175,7 +175,7 @@ BEGIN
 END
 GO
 
--- A contract is deleted while it is not confirmed and has no customs declaration
+-- A contract is deleted while it is not confirmed and has no customs declaration (a project, no contracts)
 CREATE PROCEDURE jck.p_Contract_Delete
     @id int,
     @userid int,
@@ -192,8 +192,17 @@ BEGIN
         RAISERROR(N'合同已有报关单, 不能删除!', 16, 1)
         RETURN
     END
+    IF EXISTS (SELECT 1 FROM jck.ExpSaleContract WHERE sl_ExpProjectContactID = @id)
+        OR EXISTS (SELECT 1 FROM jck.ExpPurchaseContract WHERE pc_ExpProjectContractID = @id)
+    BEGIN
+        RAISERROR(N'项目下已有合同, 不能删除!', 16, 1)
+        RETURN
+    END
     DELETE FROM jck.ContractImportGoods WHERE cg_ContractID = @id
     DELETE FROM jck.ContractImport WHERE ci_ContractID = @id
+    DELETE FROM jck.ExpContractGoods WHERE eg_ContractID = @id
+    DELETE FROM jck.ExpSaleContract WHERE sl_ID = @id
+    DELETE FROM jck.ExpPurchaseContract WHERE pc_ID = @id
     DELETE FROM jck.Contract WHERE ct_ID = @id
 END
 GO
@@ -652,5 +661,165 @@ BEGIN
     END
     DELETE FROM BusinessRec WHERE br_ContractPayID = @id
     UPDATE jck.ContractPay SET cp_ConfirmUserID = NULL, cp_ConfirmDT = NULL, cp_RecAmount = NULL WHERE cp_ID = @id
+END
+GO
+
+-- 出口项目 (frmProjectEdit, <root>协议ID, 合同日期, 货币, 金额, 备注): the project contract of a confirmed export agreement, its
+-- customer, company and business those of the agreement, numbered as the company's export contracts
+CREATE PROCEDURE jck.p_ExpProjectContract_Insert
+    @id int,
+    @xmldata xml,
+    @outid int OUTPUT,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    DECLARE @agreement int
+    DECLARE @dt datetime
+    SET @agreement = @xmldata.value('(/root/协议ID)[1]', 'int')
+    SET @dt = @xmldata.value('(/root/合同日期)[1]', 'datetime')
+    INSERT INTO jck.Contract (ct_Type, ct_AgreementID, ct_CustomerID, ct_CompanyID, ct_BusinessCategoryID, ct_ContractDT, ct_CompanyContractNo,
+        ct_UserID, ct_CreateUserID, ct_CreateDT)
+    SELECT 6, ag_AgreementID, ag_CustomerID, ag_CompanyID, ag_BusinessCategoryID, @dt, jck.f_GetCompanyContractNo(@agreement, YEAR(@dt), @userid),
+        @userid, @userid, GETDATE()
+    FROM Agreement WHERE ag_AgreementID = @agreement
+    SET @outid = SCOPE_IDENTITY()
+    EXEC jck.p_ExpProjectContract_Update @outid, @xmldata, @userid, @companyid
+END
+GO
+
+CREATE PROCEDURE jck.p_ExpProjectContract_Update
+    @id int,
+    @xmldata xml,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    IF EXISTS (SELECT 1 FROM jck.Contract WHERE ct_ID = @id AND ct_ConfirmUserID IS NOT NULL)
+    BEGIN
+        RAISERROR(N'项目已确认, 不能修改!', 16, 1)
+        RETURN
+    END
+    UPDATE jck.Contract SET ct_ContractDT = @xmldata.value('(/root/合同日期)[1]', 'datetime'), ct_Currency = @xmldata.value('(/root/货币)[1]', 'nvarchar(10)'),
+        ct_Amount = @xmldata.value('(/root/金额)[1]', 'decimal(18,2)'), ct_Remark = @xmldata.value('(/root/备注)[1]', 'nvarchar(500)')
+    WHERE ct_ID = @id
+END
+GO
+
+-- 出口销售合同 (frmContractSaleEdit) or 采购合同 (frmContractPurchaseEdit, with its 卖方 and 订单号) of an export project
+-- (<root><合同>...): a new one takes its agreement's customer, company and business and the next export contract number
+CREATE PROCEDURE jck.p_ContractExport_Save
+    @id int,
+    @xmldata xml,
+    @outid int OUTPUT,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    DECLARE @agreement int
+    DECLARE @project int
+    DECLARE @dt datetime
+    DECLARE @purchase int
+    SET @agreement = @xmldata.value('(/root/合同/协议ID)[1]', 'int')
+    SET @project = CAST(NULLIF(@xmldata.value('(/root/合同/项目合同ID)[1]', 'nvarchar(20)'), N'') AS int)
+    SET @dt = @xmldata.value('(/root/合同/合同日期)[1]', 'datetime')
+    SET @purchase = CASE WHEN @xmldata.value('(/root/合同/订单号)[1]', 'nvarchar(50)') IS NULL AND @xmldata.value('(/root/合同/卖方)[1]', 'nvarchar(200)') IS NULL THEN 0 ELSE 1 END
+    IF NOT EXISTS (SELECT 1 FROM Agreement WHERE ag_AgreementID = @agreement AND ag_BusinessCategoryID IN (7, 8) AND ag_ConfirmUserID IS NOT NULL)
+    BEGIN
+        RAISERROR(N'出口协议不存在或未确认!', 16, 1)
+        RETURN
+    END
+    IF @project IS NOT NULL AND NOT EXISTS (SELECT 1 FROM jck.Contract WHERE ct_ID = @project AND ct_Type = 6)
+    BEGIN
+        RAISERROR(N'出口项目不存在!', 16, 1)
+        RETURN
+    END
+    IF @id = 0
+    BEGIN
+        INSERT INTO jck.Contract (ct_Type, ct_AgreementID, ct_CustomerID, ct_CompanyID, ct_BusinessCategoryID, ct_ContractDT, ct_CompanyContractNo,
+            ct_UserID, ct_CreateUserID, ct_CreateDT)
+        SELECT CASE WHEN @purchase = 1 THEN 3 ELSE 2 END, ag_AgreementID, ag_CustomerID, ag_CompanyID, ag_BusinessCategoryID, @dt,
+            jck.f_GetCompanyContractNo(@agreement, YEAR(@dt), @userid), @userid, @userid, GETDATE()
+        FROM Agreement WHERE ag_AgreementID = @agreement
+        SET @id = SCOPE_IDENTITY()
+        IF @purchase = 1 INSERT INTO jck.ExpPurchaseContract (pc_ID) VALUES (@id)
+        ELSE INSERT INTO jck.ExpSaleContract (sl_ID) VALUES (@id)
+    END
+    ELSE IF EXISTS (SELECT 1 FROM jck.Contract WHERE ct_ID = @id AND ct_ConfirmUserID IS NOT NULL)
+    BEGIN
+        RAISERROR(N'合同已确认, 不能修改!', 16, 1)
+        RETURN
+    END
+    SET @outid = @id
+    UPDATE jck.Contract SET ct_ContractDT = @dt, ct_Currency = @xmldata.value('(/root/合同/货币)[1]', 'nvarchar(10)'),
+        ct_Amount = @xmldata.value('(/root/合同/金额)[1]', 'decimal(18,2)'),
+        ct_CustomerContractNo = ISNULL(@xmldata.value('(/root/合同/客户合同号)[1]', 'nvarchar(50)'), ct_CustomerContractNo),
+        ct_Remark = @xmldata.value('(/root/合同/备注)[1]', 'nvarchar(500)')
+    WHERE ct_ID = @id
+    UPDATE jck.ExpSaleContract SET sl_Buyer = @xmldata.value('(/root/合同/买方)[1]', 'nvarchar(200)'), sl_ExpProjectContactID = ISNULL(@project, sl_ExpProjectContactID)
+    WHERE sl_ID = @id
+    UPDATE jck.ExpPurchaseContract SET pc_Seller = @xmldata.value('(/root/合同/卖方)[1]', 'nvarchar(200)'),
+        pc_OrderNo = @xmldata.value('(/root/合同/订单号)[1]', 'nvarchar(50)'), pc_ExpProjectContractID = ISNULL(@project, pc_ExpProjectContractID)
+    WHERE pc_ID = @id
+END
+GO
+
+-- 出口销售发票 (frmSaleInvoiceEdit, <root><销售发票>...) of a sale contract; deleted while unconfirmed
+CREATE PROCEDURE jck.p_ExpSaleInvoice_Save
+    @id int,
+    @xmldata xml,
+    @outid int OUTPUT,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    IF @id = 0
+    BEGIN
+        IF NOT EXISTS (SELECT 1 FROM jck.Contract WHERE ct_ID = @xmldata.value('(/root/销售发票/销售合同ID)[1]', 'int') AND ct_Type = 2)
+        BEGIN
+            RAISERROR(N'出口销售合同不存在!', 16, 1)
+            RETURN
+        END
+        INSERT INTO jck.ExpSaleInvoice (si_ContractID, si_CreateUserID, si_CreateDT) VALUES (@xmldata.value('(/root/销售发票/销售合同ID)[1]', 'int'), @userid, GETDATE())
+        SET @id = SCOPE_IDENTITY()
+    END
+    SET @outid = @id
+    UPDATE jck.ExpSaleInvoice SET si_CustomerName = @xmldata.value('(/root/销售发票/发票客户名称)[1]', 'nvarchar(200)'),
+        si_InvoiceDT = @xmldata.value('(/root/销售发票/发票日期)[1]', 'datetime'), si_InvoiceNo = @xmldata.value('(/root/销售发票/发票号码)[1]', 'nvarchar(50)'),
+        si_RefNo = @xmldata.value('(/root/销售发票/RefNo)[1]', 'nvarchar(50)'), si_Currency = @xmldata.value('(/root/销售发票/货币)[1]', 'nvarchar(10)'),
+        si_Amount = @xmldata.value('(/root/销售发票/金额)[1]', 'decimal(18,2)'),
+        si_AddAmount = CAST(NULLIF(@xmldata.value('(/root/销售发票/附加金额)[1]', 'nvarchar(30)'), N'') AS decimal(18,2)),
+        si_Remark = @xmldata.value('(/root/销售发票/备注)[1]', 'nvarchar(500)')
+    WHERE si_ID = @id
+END
+GO
+
+CREATE PROCEDURE jck.p_ExpSaleInvoice_Delete
+    @id int,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    IF EXISTS (SELECT 1 FROM jck.ExpSaleInvoice WHERE si_ID = @id AND si_ConfirmUserID IS NOT NULL)
+    BEGIN
+        RAISERROR(N'销售发票已确认, 不能删除!', 16, 1)
+        RETURN
+    END
+    DELETE FROM jck.ExpSaleInvoice WHERE si_ID = @id
+END
+GO
+
+-- 出口按销售合同: each sale contract with its invoiced amount (the list's condition on the sale contracts)
+CREATE PROCEDURE jck.p_RPT_Export_QueryBySaleContract
+    @condition nvarchar(4000),
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    DECLARE @sql nvarchar(4000)
+    SET @sql = N'SELECT 合同ID AS ContractID, 公司合同号, 客户合同号, 客户名称, 所属公司, 业务类型, 合同日期, 货币, 金额, 金额USD, 业务员, 买方, 项目合同ID, '
+        + N'(SELECT SUM(si_Amount) FROM jck.ExpSaleInvoice WHERE si_ContractID = 合同ID) AS 发票金额, 结算确认时间, 备注 FROM jck.v_ExpSaleContract_View'
+        + CASE WHEN ISNULL(@condition, N'') = N'' THEN N'' ELSE N' WHERE ' + @condition END + N' ORDER BY 合同ID DESC'
+    EXEC (@sql)
 END
 GO

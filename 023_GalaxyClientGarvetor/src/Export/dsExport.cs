@@ -11,6 +11,16 @@ namespace Galaxy.Client.Garvetor.Export
         private v_ExpContractTaxRefundDataTable _v_ExpContractTaxRefund;
         private v_EditTaxRefundDataTable _v_EditTaxRefund;
         private v_ExpProjectContractDataTable _v_ExpProjectContract;
+        private SchemaSerializationMode _schemaSerializationMode = SchemaSerializationMode.IncludeSchema;
+
+        /// <summary>
+        /// frmProjectEdit's designer sets it, as on a generated typed DataSet.
+        /// </summary>
+        public override SchemaSerializationMode SchemaSerializationMode
+        {
+            get { return _schemaSerializationMode; }
+            set { _schemaSerializationMode = value; }
+        }
 
         public dsExport()
         {

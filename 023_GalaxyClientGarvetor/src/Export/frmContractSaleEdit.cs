@@ -15,8 +15,16 @@ namespace Galaxy.Client.Garvetor.Export
             _proc = "jck.p_ContractExport_Save";
             _element = "合同";
             _permission = "Garvetor.Export.合同.录入";
-            _fields = new string[] { "合同ID!", "协议ID*", "公司合同号!", "客户合同号", "合同日期*", "货币*", "金额*", "买方", "备注" };
+            _fields = new string[] { "合同ID!", "项目合同ID", "协议ID*", "公司合同号!", "客户合同号", "合同日期*", "货币*", "金额*", "买方", "备注" };
             _detailSql = "select * from jck.v_ExpSaleContractGoods where 合同ID={0}";
+        }
+
+        /// <summary>
+        /// A new contract opened from a project (frmProject's 创建销售合同) belongs to it.
+        /// </summary>
+        protected override void AfterLoad()
+        {
+            if (_id == "" && _args.Length > 1) this["项目合同ID"] = _args[1];
         }
     }
 }
