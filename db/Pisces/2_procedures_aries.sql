@@ -880,3 +880,44 @@ BEGIN
     UPDATE AgreementRecPayDetail SET ad_RecOrPayID = @RecID WHERE ad_ID = @id
 END
 GO
+
+-- 发票出入库 一审 (Market.InvoiceIO.frmInvoiceIO_Approve1, <root><发票出入库><客户ID/><专票开票份数/><普票开票份数/>
+-- (<抵扣数量/> | <应抵税额/><毛利率/>)</发票出入库></root>): a customer's request for blank invoices, approved by the user;
+-- @outid is the new 流水号. A request is deleted only before its second approval.
+CREATE PROCEDURE p_MarketInvoiceIOLog_Insert
+    @id bigint,
+    @xmldata xml,
+    @outid bigint OUTPUT,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    IF ISNULL(@xmldata.value('(/root/发票出入库/专票开票份数)[1]', 'int'), 0) + ISNULL(@xmldata.value('(/root/发票出入库/普票开票份数)[1]', 'int'), 0) <= 0
+    BEGIN
+        RAISERROR (N'开票份数无效!', 16, 1)
+        RETURN
+    END
+    INSERT INTO MarketInvoiceIOLog (il_CustomerID, il_CompanyID, il_A1UserID, il_A1DT, il_A1ZPQty, il_A1PPQty, il_A1DeductQty, il_A1TaxAmount, il_A1Rate)
+    VALUES (@xmldata.value('(/root/发票出入库/客户ID)[1]', 'int'), @companyid, @userid, GETDATE(),
+        @xmldata.value('(/root/发票出入库/专票开票份数)[1]', 'int'), @xmldata.value('(/root/发票出入库/普票开票份数)[1]', 'int'),
+        @xmldata.value('(/root/发票出入库/抵扣数量)[1]', 'int'), @xmldata.value('(/root/发票出入库/应抵税额)[1]', 'decimal(14,2)'),
+        @xmldata.value('(/root/发票出入库/毛利率)[1]', 'decimal(8,4)'))
+    SET @outid = SCOPE_IDENTITY()
+END
+GO
+
+CREATE PROCEDURE p_MarketInvoiceIOLog_Delete
+    @id bigint,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    IF (SELECT il_A2UserID FROM MarketInvoiceIOLog WHERE il_LogNo = @id) IS NOT NULL
+    BEGIN
+        RAISERROR (N'二审已经完成, 不能删除!', 16, 1)
+        RETURN
+    END
+    DELETE FROM MarketInvoiceIOLogList WHERE ll_LogNo = @id
+    DELETE FROM MarketInvoiceIOLog WHERE il_LogNo = @id
+END
+GO

@@ -407,6 +407,29 @@ namespace Galaxy.Tests.ClientAries
         }
 
         [Fact]
+        public void ABlankInvoiceRequestIsApprovedFirstAndListedButNotBeyondTheBooksLeft()
+        {
+            int customer = NewCustomer();
+            using (Galaxy.Client.Aries.Market.InvoiceIO.frmInvoiceIO_Approve1 approve = new Galaxy.Client.Aries.Market.InvoiceIO.frmInvoiceIO_Approve1())
+            {
+                TextBox who = Field<TextBox>(approve, "infoCustomer");
+                who.Text = "阿瑞斯客户" + customer;
+                who.Tag = customer;
+                Field<UltraNumericEditor>(approve, "infoUseableQtyZY").Value = 5;
+                Field<UltraNumericEditor>(approve, "infoUseableQtyPT").Value = 0;
+                Field<RadioButton>(approve, "rbNum").Checked = true;
+                Field<UltraNumericEditor>(approve, "infoA1Qty").Value = 2;
+                Field<UltraNumericEditor>(approve, "infoKaiPiaoQtyZY").Value = 6;
+                Assert.Contains(Errors(DialogResult.OK, () => Call(approve, "SaveData")), m => m.Contains("专票开票数量不能大于专票剩余数量"));
+                Field<UltraNumericEditor>(approve, "infoKaiPiaoQtyZY").Value = 3;
+                Assert.Empty(Errors(DialogResult.OK, () => Call(approve, "SaveData")));
+            }
+            DataRow request = Table("select * from v_MarketInvoiceIOLog where 客户ID=" + customer).Rows.Cast<DataRow>().Single();
+            Assert.Equal(3, Convert.ToInt32(request["一审专票开票份数"]));
+            Assert.False(string.IsNullOrEmpty(request["一审"].ToString()));
+        }
+
+        [Fact]
         public void ABankIsSavedThroughTheServerModuleAndPicked()
         {
             string name = "阿瑞斯银行" + Rnd.Next(100000);
