@@ -60,6 +60,13 @@ CREATE TABLE CustomerInfoMarket (
     im_assignuser nvarchar(50) NULL
 )
 
+-- 客户的摊位 (stall numbers) of the market a customer holds
+CREATE TABLE CustomerInfoMarketComp (
+    ik_ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ik_customerid int NOT NULL,
+    ik_No nvarchar(50) NOT NULL
+)
+
 CREATE VIEW v_CustomerInfomarket AS
 SELECT c.cm_CustomerID AS im_customerid, c.cm_FullName AS cm_fullname, c.cm_Code, c.cm_Pinyin, m.im_computeNo, m.ci_TaxNo,
        m.im_Grade, m.im_JoinDT, m.im_Address, m.im_Tel, m.im_assignuser
