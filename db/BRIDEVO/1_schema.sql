@@ -97,6 +97,11 @@ CREATE TABLE t_BookItem (
     帐册名 nvarchar(50) NULL,
     成品版本号 nvarchar(20) NULL,
     商检监管条件 nvarchar(20) NULL,
+    商检 nvarchar(20) NULL,
+    法检 nvarchar(20) NULL,
+    海关归并货号 nvarchar(20) NULL,
+    单位转换系数 int NULL,
+    是否保留 bit NOT NULL DEFAULT (1),
     备注 nvarchar(200) NULL,
     录入 nvarchar(50) NULL,
     录入时间 datetime NULL,
@@ -117,7 +122,7 @@ CREATE TABLE t_BookItemArt (
 -- the account book screen (Form_Book) and its part-number lines
 CREATE VIEW v_帐册 AS
 SELECT 项号编号, 项号归并号, 料号, 归并品名, 规格型号, 规格型号 AS 规格, 商品编码, 附加编码, 申报计量单位, 申报计量单位代码, 法定计量单位,
-    第二计量单位, 帐册代码, 帐册名, 成品版本号, 商检监管条件, 商检监管条件 AS 商检, 备注, 录入, 录入时间, 有效性, 仓库
+    第二计量单位, 单位转换系数, 帐册代码, 帐册名, 成品版本号, 商检监管条件, 商检, 法检, 海关归并货号, 是否保留, 备注, 录入, 录入时间, 有效性, 仓库
 FROM t_BookItem
 
 CREATE VIEW v_帐册料号明细 AS
@@ -149,7 +154,7 @@ FROM Coo WHERE DelUser IS NULL
 -- the DISCUS files (invoices) of a warehouse, their in/out bills and goods lines
 CREATE TABLE Invoice (
     InvID int NOT NULL PRIMARY KEY,
-    InvNo nvarchar(50) NOT NULL,
+    InvoiceNo nvarchar(50) NOT NULL,
     InvDate datetime NULL,
     BusinessCategory nvarchar(20) NULL,
     ReceiverNo nvarchar(20) NULL,
@@ -166,7 +171,10 @@ CREATE TABLE Invoice (
     SellCode nvarchar(20) NULL,
     CSMID nvarchar(50) NULL,
     GW decimal(18, 4) NULL,
-    仓库 nvarchar(50) NOT NULL,
+    DISCUSFile nvarchar(200) NULL,
+    warehouse nvarchar(50) NOT NULL,
+    AddUserID uniqueidentifier NULL,
+    AddTime datetime NULL,
     Confirm1User nvarchar(50) NULL,
     Confirm1Date datetime NULL,
     Confirm2User nvarchar(50) NULL,
@@ -180,6 +188,8 @@ CREATE TABLE In_Out_Bill (
     InvID int NOT NULL,
     OrderNO int NOT NULL DEFAULT (1),
     Bill_No nvarchar(50) NOT NULL,
+    Bill_Type nvarchar(20) NULL,
+    Status nvarchar(20) NULL,
     BLNO nvarchar(50) NULL,
     NoticeNo nvarchar(50) NULL,
     建议书编号 nvarchar(50) NULL
@@ -190,8 +200,20 @@ CREATE TABLE In_Out_Detail (
     Bill_ID int NOT NULL,
     Coo_Order int NOT NULL DEFAULT (1),
     Article nvarchar(50) NOT NULL,
+    ItemID nvarchar(20) NULL,
     SupplierID nvarchar(20) NULL,
     HSCode nvarchar(20) NULL,
+    CODE_T nvarchar(10) NULL,
+    CODE_S nvarchar(10) NULL,
+    Art_Name_Main nvarchar(200) NULL,
+    Art_Name nvarchar(200) NULL,
+    Inv_Name nvarchar(200) NULL,
+    NAMEOWN nvarchar(200) NULL,
+    C_NAMEOWN nvarchar(200) NULL,
+    OriginalQty decimal(18, 4) NULL,
+    OriginalPrice decimal(18, 4) NULL,
+    OriginalAmount decimal(18, 4) NULL,
+    Grade nvarchar(20) NULL,
     CountryofOrigin nvarchar(20) NULL,
     CONTR_ITEM nvarchar(20) NULL,
     EN_Name nvarchar(200) NULL,
@@ -212,15 +234,16 @@ CREATE TABLE In_Out_Detail (
 -- the declaration (CSMID) each goods line went out or came in under
 CREATE TABLE In_Out_Detail_CSMID (
     IODetail_ID int NOT NULL,
-    CSMID nvarchar(50) NOT NULL
+    CSMID nvarchar(50) NOT NULL,
+    Qty decimal(18, 4) NULL
 )
 
 -- the DISCUS & invoice screen (Form_Invoice): the files, their bills, their goods lines, the declared lines
 CREATE VIEW v_DISCUS AS
-SELECT i.InvID AS DISCUS编号, i.InvNo AS 发票号码, i.InvDate AS 发票日期, i.ReceiverNo, i.InvFrom, i.InvTo, i.BusinessCategory AS 业务类别,
+SELECT i.InvID AS DISCUS编号, i.InvoiceNo AS 发票号码, i.InvDate AS 发票日期, i.ReceiverNo, i.InvFrom, i.InvTo, i.BusinessCategory AS 业务类别,
     i.BLNo, i.VVNo, i.Currency AS 币种, i.Packages, i.ContainerNo, i.ShipmentID, i.ContractNo, i.JobNo, i.SellCode, i.CSMID,
     (SELECT SUM(d.Amount) FROM In_Out_Bill b INNER JOIN In_Out_Detail d ON b.Bill_ID = d.Bill_ID WHERE b.InvID = i.InvID) AS Amount,
-    i.GW, i.仓库
+    i.GW, i.warehouse AS 仓库
 FROM Invoice i WHERE i.DeluserID IS NULL
 
 CREATE VIEW v_DISCUS_In_Out_Bill AS
@@ -229,7 +252,7 @@ FROM In_Out_Bill
 
 CREATE VIEW v_DISCUS_In_Out_Detail AS
 SELECT d.IODetail_ID AS 明细流水号, b.InvID AS DISCUS编号, d.Article, d.SupplierID, d.HSCode, d.HSCode AS HSCode2, d.CountryofOrigin,
-    d.CountryofOrigin AS COUNTRY_CO, d.Qty, d.OriginalGW, d.GW, d.NW, d.Amount, d.Price, d.CONTR_ITEM, d.EN_Name, d.EN_Name AS Art_Name,
+    d.CountryofOrigin AS COUNTRY_CO, d.Qty, d.OriginalGW, d.GW, d.NW, d.Amount, d.Price, d.CONTR_ITEM, d.EN_Name, d.Art_Name, d.NAMEOWN,
     d.G_NAME, d.Spec, d.Scale, d.Ctens, d.VOL
 FROM In_Out_Detail d INNER JOIN In_Out_Bill b ON d.Bill_ID = b.Bill_ID
 
@@ -298,9 +321,11 @@ CREATE TABLE CustomBill2IOBill (
 -- the declarations screen (Form_CustomBill): the heads and their lines
 CREATE VIEW v_报关单Head AS
 SELECT c.CustomBill_ID, c.业务类别, c.CSMID, c.关联号, c.ContractNo, c.ContainerNo, c.ShipmentID, c.JobNo, c.InvID AS 发票ID,
-    c.Bar18A AS 海关条码, c.Bar18Time AS 海关条码录入时间, c.CustomCheck AS 海关确认, c.EDI AS 内销进口EDI放行,
-    c.Bar18 AS 内销进口海关条码, c.FinpayTaxJobNo AS 关务付税确认, c.FinpayTaxJobNo AS 财务付税JobNo, c.FinpayTaxTime AS 财务付税时间,
-    c.IKEAWHCheck AS 宜家确认, c.关税, c.增税, c.消费税, c.完税金额, c.内销经营单位, c.memo, c.仓库
+    c.Bar18 AS 海关条码, c.Bar18Time AS 海关条码录入时间, c.Bar18A AS 内销进口海关条码, c.CIQBar AS 商检通关单号,
+    c.CustomCheck AS 海关确认, c.CustomCheckTime AS 海关确认时间, c.EDI AS 内销进口EDI放行, c.EDITime AS 内销进口EDI放行时间,
+    c.BRIDEVOConfirm AS 关务付税确认, c.BRIDEVOConfirmTime AS 关务付税确认时间, c.FinpayTaxJobNo AS 财务付税JobNo,
+    c.FinpayTaxTime AS 财务付税时间, c.IKEAWHCheck AS 宜家确认, c.IKEAWHCheckTime AS 宜家确认时间, c.关税, c.增税, c.消费税, c.完税金额,
+    c.内销经营单位, c.memo, c.仓库
 FROM CustomBill c
 
 CREATE VIEW v_报关单Detail AS
@@ -309,7 +334,7 @@ SELECT CustomBillDTID AS 报关单明细号, CustomBill_ID, G_NAME, CODE_T, CODE
 -- the monthly summary of the finance desk (Form_MonthlySummary1): each declaration with its amount beside its DISCUS
 -- file's whole amount and the number of declarations of that file
 CREATE VIEW vi_Fin_MonthlySummary AS
-SELECT c.CustomBill_ID, c.业务类别, c.ContractNo, c.关联号, c.CSMID, c.ContainerNo, c.Bar18A AS 海关条码, c.CustomBill_ID AS 海关条码序号,
+SELECT c.CustomBill_ID, c.业务类别, c.ContractNo, c.关联号, c.CSMID, c.ContainerNo, c.Bar18 AS 海关条码, c.CustomBill_ID AS 海关条码序号,
     (SELECT COUNT(*) FROM CustomBill o WHERE o.InvID = c.InvID) AS 报关单数,
     (SELECT SUM(d.Amount) FROM CustomBill_Detail d WHERE d.CustomBill_ID = c.CustomBill_ID) AS Amount,
     (SELECT SUM(d.Amount) FROM In_Out_Bill b INNER JOIN In_Out_Detail d ON b.Bill_ID = d.Bill_ID WHERE b.InvID = c.InvID) AS DISCUS_Amount,

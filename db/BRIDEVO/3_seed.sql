@@ -29,17 +29,19 @@ INSERT INTO t_MC_Log (MCLogID, FORM_E_ID, MC编号, Article, 换单数量, 海�
 INSERT INTO t_MC_Log (MCLogID, FORM_E_ID, MC编号, Article, 换单数量, 海关条码) VALUES (2, 3, 'MC0002', '10000004', 50, '220120110000000002')
 
 -- DISCUS files: 1 of 奉贤保仓 (one bill, two goods lines, one declared), 2 of the other warehouse
-INSERT INTO Invoice (InvID, InvNo, JobNo, BusinessCategory, ContractNo, ContainerNo, 仓库) VALUES (1, 'INV0001', 'JOB0001', N'进口', 'CT0001', 'CONT0001', N'奉贤保仓')
-INSERT INTO Invoice (InvID, InvNo, JobNo, BusinessCategory, ContractNo, ContainerNo, 仓库) VALUES (2, 'INV0002', 'JOB0002', N'进口', 'CT0002', 'CONT0002', N'外高桥仓')
+INSERT INTO Invoice (InvID, InvoiceNo, JobNo, BusinessCategory, ContractNo, ContainerNo, warehouse) VALUES (1, 'INV0001', 'JOB0001', N'进口', 'CT0001', 'CONT0001', N'奉贤保仓')
+INSERT INTO Invoice (InvID, InvoiceNo, JobNo, BusinessCategory, ContractNo, ContainerNo, warehouse) VALUES (2, 'INV0002', 'JOB0002', N'进口', 'CT0002', 'CONT0002', N'外高桥仓')
 INSERT INTO In_Out_Bill (Bill_ID, InvID, Bill_No) VALUES (1, 1, 'BI0001')
 INSERT INTO In_Out_Bill (Bill_ID, InvID, Bill_No) VALUES (2, 2, 'BI0002')
 INSERT INTO In_Out_Detail (IODetail_ID, Bill_ID, Article, HSCode, Qty, Amount, 报关) VALUES (1, 1, '10000001', '9401690000', 100, 1000, 1)
 INSERT INTO In_Out_Detail (IODetail_ID, Bill_ID, Article, HSCode, Qty, Amount, 报关) VALUES (2, 1, '10000003', '7013370000', 40, 200, 0)
 INSERT INTO In_Out_Detail (IODetail_ID, Bill_ID, Article, HSCode, Qty, Amount, 报关) VALUES (3, 2, '10000004', '6302910000', 10, 50, 1)
 
--- declarations: 1 of 奉贤保仓 with two lines, confirmed by customs, 2 of the other warehouse
-INSERT INTO CustomBill (CustomBill_ID, 业务类别, CSMID, ContractNo, ContainerNo, InvID, Bar18A, CustomCheck, CustomCheckTime, 仓库) VALUES (1, N'进口', 'CSM0001', 'CT0001', 'CONT0001', 1, '220120110000000001', 'admin', '2026-11-20', N'奉贤保仓')
+-- declarations: 1 of 奉贤保仓 with two lines, confirmed by customs weeks ago, 2 of the other warehouse, 3 of 奉贤保仓 not
+-- confirmed yet
+INSERT INTO CustomBill (CustomBill_ID, 业务类别, CSMID, ContractNo, ContainerNo, InvID, Bar18, CustomCheck, CustomCheckTime, 仓库) VALUES (1, N'进口', 'CSM0001', 'CT0001', 'CONT0001', 1, '220120110000000001', 'admin', '2026-11-20', N'奉贤保仓')
 INSERT INTO CustomBill (CustomBill_ID, 业务类别, CSMID, ContractNo, ContainerNo, InvID, 仓库) VALUES (2, N'进口', 'CSM0002', 'CT0002', 'CONT0002', 2, N'外高桥仓')
+INSERT INTO CustomBill (CustomBill_ID, 业务类别, CSMID, Bar18, 仓库) VALUES (3, N'出口', 'CSM0003', '220120110000000003', N'奉贤保仓')
 INSERT INTO CustomBill_Detail (CustomBillDTID, CustomBill_ID, G_NAME, Amount) VALUES (1, 1, N'木制椅子', 1000)
 INSERT INTO CustomBill_Detail (CustomBillDTID, CustomBill_ID, G_NAME, Amount) VALUES (2, 1, N'玻璃杯', 200)
 INSERT INTO CustomBill_Detail (CustomBillDTID, CustomBill_ID, G_NAME) VALUES (3, 2, N'棉质毛巾')

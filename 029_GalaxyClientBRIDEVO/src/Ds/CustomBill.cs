@@ -42,6 +42,24 @@ namespace Galaxy.Client.BRIDEVO.Ds
                 Columns.Add("内销经营单位", typeof(string));
                 Columns.Add("完税金额", typeof(string));
                 Columns.Add("宜家确认", typeof(string));
+                Columns.Add("宜家确认时间", typeof(DateTime));
+                Columns.Add("关联号", typeof(string));
+                Columns.Add("ContractNo", typeof(string));
+                Columns.Add("ContainerNo", typeof(string));
+                Columns.Add("ShipmentID", typeof(string));
+                Columns.Add("JobNo", typeof(string));
+                Columns.Add("发票ID", typeof(string));
+                Columns.Add("海关条码", typeof(string));
+                Columns.Add("海关条码录入时间", typeof(DateTime));
+                Columns.Add("商检通关单号", typeof(string));
+                Columns.Add("海关确认", typeof(string));
+                Columns.Add("海关确认时间", typeof(DateTime));
+                Columns.Add("内销进口EDI放行", typeof(string));
+                Columns.Add("内销进口EDI放行时间", typeof(DateTime));
+                Columns.Add("关务付税确认", typeof(string));
+                Columns.Add("关务付税确认时间", typeof(DateTime));
+                Columns.Add("memo", typeof(string));
+                Columns.Add("仓库", typeof(string));
             }
 
             public int Count { get { return Rows.Count; } }

@@ -49,8 +49,8 @@ namespace Galaxy.Tests.ClientBRIDEVO
             Form_Book form = new Form_Book();
             QueryAll(form);
             Galaxy.Client.BRIDEVO.Ds.Item item = Field<Galaxy.Client.BRIDEVO.Ds.Item>(form, "item");
-            Assert.Equal(new[] { 1, 2 }, item.v_帐册.Rows.Cast<DataRow>().Select(r => (int)r["项号编号"]).OrderBy(i => i));
-            Assert.Equal(new[] { "10000001", "10000002", "10000003" }, item.v_帐册料号明细.Rows.Cast<DataRow>().Select(r => (string)r["料号"]).OrderBy(s => s));
+            Assert.Equal(new[] { 1, 2 }, item.v_帐册.Rows.Cast<DataRow>().Select(r => (int)r["项号编号"]).Where(i => i < 4).OrderBy(i => i));
+            Assert.Equal(new[] { "10000001", "10000002", "10000003" }, item.v_帐册料号明细.Rows.Cast<DataRow>().Select(r => (string)r["料号"]).Where(s => s != "10000009").OrderBy(s => s));
         }
 
         [Fact]
@@ -106,8 +106,62 @@ namespace Galaxy.Tests.ClientBRIDEVO
             Form_CustomBill form = new Form_CustomBill();
             QueryAll(form);
             Galaxy.Client.BRIDEVO.Ds.CustomBill bills = Field<Galaxy.Client.BRIDEVO.Ds.CustomBill>(form, "customBill");
-            Assert.Equal("CSM0001", bills.v_报关单Head.Single().CSMID);
+            Assert.Equal(new[] { "CSM0001", "CSM0003" }, bills.v_报关单Head.Select(r => r.CSMID).OrderBy(c => c));
             Assert.Equal(new[] { 1, 2 }, bills.v_报关单Detail.Select(r => (int)r["报关单明细号"]).OrderBy(i => i));
+        }
+
+        [Fact]
+        public void AnItemBookedInItsDialogIsListedInTheAccountBookWithItsPartNumber()
+        {
+            Form_Book book = new Form_Book();
+            // 新增 opens the item dialog on a new item of the login warehouse; its part number and name are entered, then 保存.
+            Answering(f =>
+            {
+                Galaxy.Client.BRIDEVO.Ds.Item item = Field<Galaxy.Client.BRIDEVO.Ds.Item>(f, "_item");
+                item.v_帐册[0].归并品名 = "木制桌子";
+                item.v_帐册[0].商品编码 = "9403609990";
+                item.v_帐册料号明细.Addv_帐册料号明细Row(1, item.v_帐册[0], "10000009", "", "木制桌子", "", "1", "TABLE");
+                Call(f, "btnSave_Click", null, System.EventArgs.Empty);
+            }, () => Call(book, "EditButton_Click", null, System.EventArgs.Empty));
+
+            QueryAll(book);
+            Galaxy.Client.BRIDEVO.Ds.Item listed = Field<Galaxy.Client.BRIDEVO.Ds.Item>(book, "item");
+            int id = listed.v_帐册.Cast<DataRow>().Where(r => (string)r["归并品名"] == "木制桌子").Select(r => (int)r["项号编号"]).Single();
+            Assert.Equal(id, listed.v_帐册.Cast<DataRow>().Where(r => (int)r["项号编号"] == id).Select(r => (int)r["项号归并号"]).Single());
+            Assert.Equal("TABLE", listed.v_帐册料号明细.Cast<DataRow>().Single(r => (string)r["料号"] == "10000009")["英文品名"]);
+            book.Dispose();
+        }
+
+        /// <summary>The customs confirmer of a declaration as the screen lists it again from the catalog.</summary>
+        private static string CustomCheck(Form_CustomBill form, string csmid)
+        {
+            QueryAll(form);
+            return Field<Galaxy.Client.BRIDEVO.Ds.CustomBill>(form, "customBill").v_报关单Head.Single(r => r.CSMID == csmid)["海关确认"].ToString();
+        }
+
+        [Fact]
+        public void ADeclarationIsConfirmedByCustomsAndUndoneOnlyWithinFourDays()
+        {
+            using (Form_CustomBill form = new Form_CustomBill())
+            {
+                form.Show();
+                QueryAll(form);
+                Infragistics.Win.UltraWinGrid.UltraGrid grid = Field<Infragistics.Win.UltraWinGrid.UltraGrid>(form, "ultGrid");
+                System.Func<string, Infragistics.Win.UltraWinGrid.CellEventArgs> click = csmid => (Infragistics.Win.UltraWinGrid.CellEventArgs)System.Activator.CreateInstance(
+                    typeof(Infragistics.Win.UltraWinGrid.CellEventArgs), BindingFlags.NonPublic | BindingFlags.Instance, null,
+                    new object[] { grid.Rows.Cast<Infragistics.Win.UltraWinGrid.UltraGridRow>().Single(r => r.Cells["CSMID"].Text == csmid).Cells["海关确认"] }, null);
+
+                // 海关确认 on a declaration with its 18-digit barcode: stamped with the user and the time
+                Call(form, "ultGrid_ClickCellButton", grid, click("CSM0003"));
+                Assert.Equal(UserManagement.CurrentUser.UserId, CustomCheck(form, "CSM0003"));
+                // pressed again the same day: undone
+                Call(form, "ultGrid_ClickCellButton", grid, click("CSM0003"));
+                Assert.Equal("", CustomCheck(form, "CSM0003"));
+                // one confirmed weeks ago stays confirmed, and the user is told why
+                Answering(DialogResult.OK, () => Call(form, "ultGrid_ClickCellButton", grid, click("CSM0001")));
+                Assert.Equal("admin", CustomCheck(form, "CSM0001"));
+                form.Close();
+            }
         }
 
         [Fact]
