@@ -498,3 +498,82 @@ FROM jck.ExpSaleInvoice si
 
 CREATE VIEW jck.v_ExpSaleInvoiceDetail AS
 SELECT si_ID AS 销售发票ID, si_InvoiceNo AS 发票号码, si_Currency AS 货币, si_Amount AS 金额, si_AddAmount AS 附加金额 FROM jck.ExpSaleInvoice
+
+-- 出口报关单 (export contracts' jck.CustomForm rows) as the VAT-invoice and e-port screens show them
+CREATE VIEW jck.v_CustomFormExport AS
+SELECT cf.cf_ID AS 报关单ID, cf.cf_ContractID AS 合同ID, v.公司合同号, cf.cf_HSNo AS 海关编号, cf.cf_Currency AS 货币, cf.cf_Amount AS 金额,
+    cf.cf_IEDT AS 出口日期, cf.cf_ImportEPort AS EPort, v.客户ID, v.客户名称, v.所属公司ID, v.所属公司, v.业务类型ID, v.业务员ID, cf.cf_Remark AS 备注
+FROM jck.CustomForm cf INNER JOIN jck.v_Contract v ON v.合同ID = cf.cf_ContractID
+WHERE v.合同类型 = 2
+
+-- 退税申报: a batch of export declarations filed for VAT refund (导入退税申报), split by customer (ExpTaxRefundCustomer, the
+-- refund the customer is due, paid from an income), one detail a declaration with its expected and received refund
+CREATE TABLE jck.ExpTaxRefund (
+    tr_ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    tr_CompanyID int NOT NULL,
+    tr_BatchNo nvarchar(50) NOT NULL,
+    tr_CreateUserID int NULL,
+    tr_CreateDT datetime NULL,
+    tr_IncomeConfirmUserID int NULL,
+    tr_IncomeConfirmDT datetime NULL,
+    tr_IncomeVoucherNo nvarchar(50) NULL,
+    tr_DifferenceVoucherNo nvarchar(50) NULL
+)
+
+CREATE TABLE jck.ExpTaxRefundCustomer (
+    tc_ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    tc_TRID int NOT NULL,
+    tc_CustomerID int NOT NULL,
+    tc_IncomeID int NULL,
+    tc_AllotDT datetime NULL
+)
+
+CREATE TABLE jck.ExpTaxRefundDetail (
+    td_ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    td_TRID int NOT NULL,
+    td_TCID int NULL,
+    td_CFID int NOT NULL,
+    td_Amount decimal(18,2) NOT NULL,
+    td_IncomeAmount decimal(18,2) NULL
+)
+
+CREATE VIEW jck.v_ExpTaxRefund AS
+SELECT tr.tr_ID AS 退税申报ID, tr.tr_CompanyID AS 所属公司ID, p.cp_ShortName AS 所属公司, tr.tr_BatchNo AS 退税批次,
+    (SELECT SUM(td_Amount) FROM jck.ExpTaxRefundDetail WHERE td_TRID = tr.tr_ID) AS 预计退税金额,
+    (SELECT SUM(td_IncomeAmount) FROM jck.ExpTaxRefundDetail WHERE td_TRID = tr.tr_ID) AS 到帐金额,
+    tr.tr_CreateUserID AS 录入人ID, ui.us_FullName AS 录入人, tr.tr_CreateDT AS 录入时间,
+    tr.tr_IncomeConfirmUserID AS 到帐确认人ID, uc.us_FullName AS 到帐确认人, tr.tr_IncomeConfirmDT AS 到帐确认时间,
+    tr.tr_IncomeVoucherNo AS 到帐凭证编号, tr.tr_DifferenceVoucherNo AS 差异凭证编号,
+    (SELECT COUNT(*) FROM Remark r INNER JOIN RemarkCategory rc ON rc.rc_RemarkCategoryID = r.rm_RemarkCategoryID
+        WHERE rc.rc_RemarkCategory = N'退税申报' AND r.rm_KeyValue = CAST(tr.tr_ID AS nvarchar(50))) AS 附言
+FROM jck.ExpTaxRefund tr
+    LEFT JOIN Company p ON p.cp_CompanyID = tr.tr_CompanyID
+    LEFT JOIN Users ui ON ui.us_UserID = tr.tr_CreateUserID
+    LEFT JOIN Users uc ON uc.us_UserID = tr.tr_IncomeConfirmUserID
+
+CREATE VIEW jck.v_ExpTaxRefundCustomer AS
+SELECT tc.tc_ID AS TCID, tc.tc_TRID AS 退税申报ID, tc.tc_CustomerID AS 客户ID, c.cm_FullName AS 客户名称,
+    (SELECT COUNT(DISTINCT cf_ContractID) FROM jck.ExpTaxRefundDetail INNER JOIN jck.CustomForm ON cf_ID = td_CFID WHERE td_TCID = tc.tc_ID) AS 合同数,
+    (SELECT SUM(td_Amount) FROM jck.ExpTaxRefundDetail WHERE td_TCID = tc.tc_ID) AS 预计退税金额,
+    (SELECT SUM(td_IncomeAmount) FROM jck.ExpTaxRefundDetail WHERE td_TCID = tc.tc_ID) AS 到帐金额, tc.tc_IncomeID AS 来款单ID
+FROM jck.ExpTaxRefundCustomer tc LEFT JOIN Customer c ON c.cm_CustomerID = tc.tc_CustomerID
+
+CREATE VIEW jck.v_ExpTaxRefundContract AS
+SELECT td.td_TRID AS 退税申报ID, td.td_TCID AS TCID, cf.cf_ContractID AS 合同ID, v.公司合同号, v.客户ID, v.客户名称, cf.cf_ID AS 报关单ID,
+    cf.cf_HSNo AS 海关编号, td.td_Amount AS 预计退税金额, td.td_IncomeAmount AS 到帐金额
+FROM jck.ExpTaxRefundDetail td
+    INNER JOIN jck.CustomForm cf ON cf.cf_ID = td.td_CFID
+    INNER JOIN jck.v_Contract v ON v.合同ID = cf.cf_ContractID
+
+-- 合同退税金额 (frmContractTaxRefund): the refund received on each contract, from the customer's income it was allotted to
+CREATE VIEW jck.v_ExpContractTaxRefund AS
+SELECT tc.tc_IncomeID AS 来款单ID, v.合同ID, v.公司合同号, v.所属公司ID, v.所属公司, v.客户ID, v.客户名称, v.客户助记码,
+    SUM(td.td_IncomeAmount) AS 退税金额, tr.tr_IncomeConfirmUserID AS 分配人ID, u.us_FullName AS 分配人, tr.tr_IncomeConfirmDT AS 分配时间
+FROM jck.ExpTaxRefundDetail td
+    INNER JOIN jck.ExpTaxRefund tr ON tr.tr_ID = td.td_TRID
+    INNER JOIN jck.ExpTaxRefundCustomer tc ON tc.tc_ID = td.td_TCID
+    INNER JOIN jck.CustomForm cf ON cf.cf_ID = td.td_CFID
+    INNER JOIN jck.v_Contract v ON v.合同ID = cf.cf_ContractID
+    LEFT JOIN Users u ON u.us_UserID = tr.tr_IncomeConfirmUserID
+WHERE tr.tr_IncomeConfirmUserID IS NOT NULL
+GROUP BY tc.tc_IncomeID, v.合同ID, v.公司合同号, v.所属公司ID, v.所属公司, v.客户ID, v.客户名称, v.客户助记码, tr.tr_IncomeConfirmUserID, u.us_FullName, tr.tr_IncomeConfirmDT

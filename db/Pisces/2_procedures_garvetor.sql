@@ -823,3 +823,125 @@ BEGIN
     EXEC (@sql)
 END
 GO
+
+-- 出口报关单 (Export.frmCustomFormEdit, <root><报关单>海关编号, 出口日期, 备注) of an export contract
+CREATE PROCEDURE jck.p_CustomFormExport_Save
+    @id int,
+    @xmldata xml,
+    @outid int OUTPUT,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    SET @outid = @id
+    UPDATE jck.CustomForm SET cf_HSNo = @xmldata.value('(/root/报关单/海关编号)[1]', 'nvarchar(50)'),
+        cf_IEDT = CAST(NULLIF(@xmldata.value('(/root/报关单/出口日期)[1]', 'nvarchar(30)'), N'') AS datetime),
+        cf_Remark = @xmldata.value('(/root/报关单/备注)[1]', 'nvarchar(500)')
+    WHERE cf_ID = @id
+END
+GO
+
+-- 导入退税申报 (frmTaxRefundBatchImport, <root>所属公司ID, 退税批次, one <list> hsno, amt a declaration): the batch with each
+-- declaration's expected refund, under the customer of its contract; every declaration must be one of the company's exports
+CREATE PROCEDURE jck.p_ExpTaxRefund_Import
+    @id int,
+    @xmldata xml,
+    @outid int OUTPUT,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    DECLARE @company int
+    SET @company = @xmldata.value('(/root/所属公司ID)[1]', 'int')
+    IF EXISTS (SELECT 1 FROM @xmldata.nodes('/root/list') AS T(c)
+        WHERE NOT EXISTS (SELECT 1 FROM jck.v_CustomFormExport WHERE 海关编号 = T.c.value('(hsno)[1]', 'nvarchar(50)') AND 所属公司ID = @company))
+    BEGIN
+        RAISERROR(N'退税申报中有报关单不是本公司的出口报关单!', 16, 1)
+        RETURN
+    END
+    IF EXISTS (SELECT 1 FROM jck.ExpTaxRefund WHERE tr_CompanyID = @company AND tr_BatchNo = @xmldata.value('(/root/退税批次)[1]', 'nvarchar(50)'))
+    BEGIN
+        RAISERROR(N'退税批次已导入!', 16, 1)
+        RETURN
+    END
+    INSERT INTO jck.ExpTaxRefund (tr_CompanyID, tr_BatchNo, tr_CreateUserID, tr_CreateDT)
+    VALUES (@company, @xmldata.value('(/root/退税批次)[1]', 'nvarchar(50)'), @userid, GETDATE())
+    SET @outid = SCOPE_IDENTITY()
+    INSERT INTO jck.ExpTaxRefundDetail (td_TRID, td_CFID, td_Amount)
+    SELECT @outid, (SELECT MAX(报关单ID) FROM jck.v_CustomFormExport WHERE 海关编号 = T.c.value('(hsno)[1]', 'nvarchar(50)') AND 所属公司ID = @company),
+        T.c.value('(amt)[1]', 'decimal(18,2)')
+    FROM @xmldata.nodes('/root/list') AS T(c)
+    INSERT INTO jck.ExpTaxRefundCustomer (tc_TRID, tc_CustomerID)
+    SELECT DISTINCT @outid, ct_CustomerID FROM jck.ExpTaxRefundDetail INNER JOIN jck.CustomForm ON cf_ID = td_CFID INNER JOIN jck.Contract ON ct_ID = cf_ContractID
+    WHERE td_TRID = @outid
+    UPDATE jck.ExpTaxRefundDetail SET td_TCID = (SELECT tc_ID FROM jck.ExpTaxRefundCustomer INNER JOIN jck.Contract ON ct_CustomerID = tc_CustomerID
+        INNER JOIN jck.CustomForm ON cf_ContractID = ct_ID WHERE tc_TRID = @outid AND cf_ID = td_CFID)
+    WHERE td_TRID = @outid
+END
+GO
+
+-- 导入退税到帐金额 (<root><list> hsno, amt): the refund received on each declaration of the batch
+CREATE PROCEDURE jck.p_ExpTaxRefund_UpdateAmount
+    @id int,
+    @xmldata xml,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    IF EXISTS (SELECT 1 FROM jck.ExpTaxRefund WHERE tr_ID = @id AND tr_IncomeConfirmUserID IS NOT NULL)
+    BEGIN
+        RAISERROR(N'退税已到帐确认, 不能修改!', 16, 1)
+        RETURN
+    END
+    UPDATE jck.ExpTaxRefundDetail SET td_IncomeAmount = (SELECT SUM(T.c.value('(amt)[1]', 'decimal(18,2)')) FROM @xmldata.nodes('/root/list') AS T(c)
+        WHERE T.c.value('(hsno)[1]', 'nvarchar(50)') = (SELECT cf_HSNo FROM jck.CustomForm WHERE cf_ID = td_CFID))
+    WHERE td_TRID = @id
+END
+GO
+
+-- 到帐确认 (@action 1) of a batch whose refund has come in, or its undoing (2) while no voucher is made of it
+CREATE PROCEDURE jck.p_ExpTaxRefund_IncomeConfirm
+    @id int,
+    @action int,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    IF @action = 1
+    BEGIN
+        IF NOT EXISTS (SELECT 1 FROM jck.ExpTaxRefundDetail WHERE td_TRID = @id AND td_IncomeAmount IS NOT NULL)
+        BEGIN
+            RAISERROR(N'退税到帐金额还未导入!', 16, 1)
+            RETURN
+        END
+        UPDATE jck.ExpTaxRefund SET tr_IncomeConfirmUserID = @userid, tr_IncomeConfirmDT = GETDATE() WHERE tr_ID = @id AND tr_IncomeConfirmUserID IS NULL
+    END
+    IF @action = 2
+    BEGIN
+        IF EXISTS (SELECT 1 FROM jck.ExpTaxRefund WHERE tr_ID = @id AND (tr_IncomeVoucherNo IS NOT NULL OR tr_DifferenceVoucherNo IS NOT NULL))
+        BEGIN
+            RAISERROR(N'退税已做凭证, 不能撤销到帐确认!', 16, 1)
+            RETURN
+        END
+        UPDATE jck.ExpTaxRefund SET tr_IncomeConfirmUserID = NULL, tr_IncomeConfirmDT = NULL WHERE tr_ID = @id
+    END
+END
+GO
+
+-- 删除 of a batch not yet confirmed
+CREATE PROCEDURE jck.p_ExpTaxRefund_Delete
+    @id int,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    IF EXISTS (SELECT 1 FROM jck.ExpTaxRefund WHERE tr_ID = @id AND tr_IncomeConfirmUserID IS NOT NULL)
+    BEGIN
+        RAISERROR(N'退税已到帐确认, 不能删除!', 16, 1)
+        RETURN
+    END
+    DELETE FROM jck.ExpTaxRefundDetail WHERE td_TRID = @id
+    DELETE FROM jck.ExpTaxRefundCustomer WHERE tc_TRID = @id
+    DELETE FROM jck.ExpTaxRefund WHERE tr_ID = @id
+END
+GO

@@ -60,9 +60,10 @@ namespace Galaxy.Client.Garvetor.Export
                 {
                     decimal amount;
                     // The heading line and blank lines carry no amount.
-                    if (l.Count < 2 || l[0].Trim() == "" || !decimal.TryParse(l[1], out amount)) continue;
+                    // A line is the sheet's row number, then its cells: the declaration number and the refund.
+                    if (l.Count < 3 || l[1].Trim() == "" || !decimal.TryParse(l[2], out amount)) continue;
                     xml.ElementStart("list");
-                    xml.WriteElementString("hsno", l[0].Trim());
+                    xml.WriteElementString("hsno", l[1].Trim());
                     xml.WriteElementString("amt", amount, true);
                     xml.ElementFinish();
                     n++;
