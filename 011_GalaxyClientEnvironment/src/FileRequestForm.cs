@@ -67,6 +67,11 @@ namespace Galaxy.Client.Environment
         {
             // Showing the form is what starts the transfer.
             _requestTask.DoRequest();
+            // The window's own timer also ends it once the request has ended: under Mono the completion can come while the
+            // window's handle is being remade (no Invoke then), or before its loop runs, and be lost.
+            Timer closer = new Timer { Interval = 100 };
+            closer.Tick += delegate { if (_requestTask.IsCompleted) { closer.Stop(); CloseForm(_requestTask); } };
+            closer.Start();
         }
 
         private void InitializeComponent()

@@ -55,7 +55,11 @@ namespace Galaxy.Client.Environment
         {
             // The request starts when the form loads, so showing the form is what begins it.
             _requestTask.DoRequest();
-
+            // The window's own timer also ends it once the request has ended: under Mono the completion can come while the
+            // window's handle is being remade (no Invoke then), or before its loop runs, and be lost.
+            Timer closer = new Timer { Interval = 100 };
+            closer.Tick += delegate { if (_requestTask.IsCompleted) { closer.Stop(); CloseForm(_requestTask); } };
+            closer.Start();
         }
     }
 }
