@@ -577,3 +577,37 @@ FROM jck.ExpTaxRefundDetail td
     LEFT JOIN Users u ON u.us_UserID = tr.tr_IncomeConfirmUserID
 WHERE tr.tr_IncomeConfirmUserID IS NOT NULL
 GROUP BY tc.tc_IncomeID, v.合同ID, v.公司合同号, v.所属公司ID, v.所属公司, v.客户ID, v.客户名称, v.客户助记码, tr.tr_IncomeConfirmUserID, u.us_FullName, tr.tr_IncomeConfirmDT
+
+-- 资金调拨: money moved between two bank accounts of a company (调出帐号, 调入帐号: BankAccount), by a payment term, approved
+-- (确认) before the bank is told; the bank's fee is written on it afterwards
+CREATE TABLE CapitalTransfer (
+    ct_ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ct_CompanyID int NOT NULL,
+    ct_TransferCategoryID int NULL,
+    ct_Currency nvarchar(10) NOT NULL,
+    ct_Amount decimal(18,2) NOT NULL,
+    ct_OutAccountID int NOT NULL,
+    ct_InAccountID int NOT NULL,
+    ct_Remark nvarchar(500) NULL,
+    ct_BankFee decimal(18,2) NULL,
+    ct_CreateUserID int NULL,
+    ct_CreateDT datetime NULL,
+    ct_ConfirmUserID int NULL,
+    ct_ConfirmDT datetime NULL,
+    VoucherNo nvarchar(50) NULL
+)
+
+CREATE VIEW v_CapitalTransfer AS
+SELECT t.ct_ID AS 资金调拨ID, t.ct_CompanyID AS 所属公司ID, p.cp_ShortName AS 所属公司, t.ct_CreateUserID AS 申请人ID, ui.us_FullName AS 申请人,
+    t.ct_CreateDT AS 申请日期, t.ct_Currency AS 货币, t.ct_Amount AS 金额, t.ct_TransferCategoryID AS 调拨方式ID, pt.pr_PaymentTerm AS 调拨方式,
+    t.ct_OutAccountID AS 调出帐号ID, ao.ba_BankName AS 调出银行, ao.ba_AccountNumber AS 调出帐号,
+    t.ct_InAccountID AS 调入帐号ID, ai.ba_BankName AS 调入银行, ai.ba_AccountNumber AS 调入帐号,
+    t.ct_ConfirmUserID AS 确认人ID, uc.us_FullName AS 确认人, t.ct_ConfirmDT AS 确认时间, t.ct_Remark AS 备注, t.VoucherNo AS 凭证编号,
+    t.ct_BankFee AS 手续费
+FROM CapitalTransfer t
+    LEFT JOIN Company p ON p.cp_CompanyID = t.ct_CompanyID
+    LEFT JOIN PaymentTerm pt ON pt.pr_PaymentTermID = t.ct_TransferCategoryID
+    LEFT JOIN BankAccount ao ON ao.ba_BankAccountID = t.ct_OutAccountID
+    LEFT JOIN BankAccount ai ON ai.ba_BankAccountID = t.ct_InAccountID
+    LEFT JOIN Users ui ON ui.us_UserID = t.ct_CreateUserID
+    LEFT JOIN Users uc ON uc.us_UserID = t.ct_ConfirmUserID

@@ -945,3 +945,61 @@ BEGIN
     DELETE FROM jck.ExpTaxRefund WHERE tr_ID = @id
 END
 GO
+
+-- 资金调拨 (frmCapitalTransferEdit, <root>所属公司ID, 调拨方式, 货币, 金额, 调出帐号, 调入帐号, 备注): two different accounts
+CREATE PROCEDURE p_CapitalTransfer_Insert
+    @id int,
+    @xmldata xml,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    IF @xmldata.value('(/root/调出帐号)[1]', 'int') = @xmldata.value('(/root/调入帐号)[1]', 'int')
+    BEGIN
+        RAISERROR(N'调出帐号与调入帐号不能相同!', 16, 1)
+        RETURN
+    END
+    INSERT INTO CapitalTransfer (ct_CompanyID, ct_TransferCategoryID, ct_Currency, ct_Amount, ct_OutAccountID, ct_InAccountID, ct_Remark, ct_CreateUserID, ct_CreateDT)
+    VALUES (@xmldata.value('(/root/所属公司ID)[1]', 'int'), @xmldata.value('(/root/调拨方式)[1]', 'int'), @xmldata.value('(/root/货币)[1]', 'nvarchar(10)'),
+        @xmldata.value('(/root/金额)[1]', 'decimal(18,2)'), @xmldata.value('(/root/调出帐号)[1]', 'int'), @xmldata.value('(/root/调入帐号)[1]', 'int'),
+        @xmldata.value('(/root/备注)[1]', 'nvarchar(500)'), @userid, GETDATE())
+END
+GO
+
+-- 审核 (@Action 1) or 撤销审核 (2) of a transfer; a transfer with its voucher made stays approved
+CREATE PROCEDURE p_CapitalTransfer_Action
+    @Action int,
+    @id int,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    IF @Action = 1
+        UPDATE CapitalTransfer SET ct_ConfirmUserID = @userid, ct_ConfirmDT = GETDATE() WHERE ct_ID = @id AND ct_ConfirmUserID IS NULL
+    IF @Action = 2
+    BEGIN
+        IF EXISTS (SELECT 1 FROM CapitalTransfer WHERE ct_ID = @id AND VoucherNo IS NOT NULL)
+        BEGIN
+            RAISERROR(N'资金调拨已做凭证, 不能撤销审核!', 16, 1)
+            RETURN
+        END
+        UPDATE CapitalTransfer SET ct_ConfirmUserID = NULL, ct_ConfirmDT = NULL WHERE ct_ID = @id
+    END
+END
+GO
+
+-- 删除 of a transfer not yet approved
+CREATE PROCEDURE p_CapitalTransfer_Delete
+    @id int,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    IF EXISTS (SELECT 1 FROM CapitalTransfer WHERE ct_ID = @id AND ct_ConfirmUserID IS NOT NULL)
+    BEGIN
+        RAISERROR(N'资金调拨已审核, 不能删除!', 16, 1)
+        RETURN
+    END
+    DELETE FROM CapitalTransfer WHERE ct_ID = @id
+END
+GO

@@ -19,3 +19,6 @@ INSERT INTO BusinessPayCategory (pc_ID, pc_BPCategory) VALUES (2, N'授信垫款
 INSERT INTO BusinessPayCategory (pc_ID, pc_BPCategory) VALUES (3, N'超授信垫款')
 INSERT INTO RecPayItem (rp_ItemID, rp_Item, rp_category, rp_RecItem, rp_PayItem) VALUES (20, N'货款', N'进出口物流', 0, 1)
 INSERT INTO RecPayItem (rp_ItemID, rp_Item, rp_category, rp_RecItem, rp_PayItem) VALUES (21, N'运杂费', N'进出口物流', 1, 1)
+
+-- the seeded company as a customer (its own bank accounts belong to the customer of its name, App.GetCustomerIDFromCompanyID)
+INSERT INTO Customer (cm_CustomerID, cm_FullName, cm_Pinyin) VALUES (9001, N'Galaxy', N'GALAXY')
