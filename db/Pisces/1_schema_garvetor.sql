@@ -611,3 +611,34 @@ FROM CapitalTransfer t
     LEFT JOIN BankAccount ai ON ai.ba_BankAccountID = t.ct_InAccountID
     LEFT JOIN Users ui ON ui.us_UserID = t.ct_CreateUserID
     LEFT JOIN Users uc ON uc.us_UserID = t.ct_ConfirmUserID
+
+-- 报关委托书: the numbered customs-declaration authorizations issued to a user (领用人), later used on a declaration of a contract,
+-- or cancelled (作废)
+CREATE TABLE jck.CDProxy (
+    cd_ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    cd_CompanyID int NOT NULL,
+    cd_Code nvarchar(50) NOT NULL,
+    cd_AgentID int NULL,
+    cd_HSNo nvarchar(50) NULL,
+    cd_ContractID int NULL,
+    cd_UserID int NOT NULL,
+    cd_Remark nvarchar(500) NULL,
+    cd_CreateUserID int NULL,
+    cd_CreateDT datetime NULL,
+    cd_CancelDT datetime NULL
+)
+
+CREATE VIEW jck.v_CDProxy AS
+SELECT cd.cd_ID AS 报关委托书ID, cd.cd_CompanyID AS 所属公司ID, p.cp_ShortName AS 所属公司, cd.cd_Code AS 报关委托书编号, cd.cd_AgentID AS 被委托方ID,
+    a.cm_FullName AS 被委托方, cd.cd_HSNo AS 报关单编码, cd.cd_UserID AS 领用人ID, u.us_FullName AS 领用人, u.us_DepartmentID AS 领用部门ID,
+    d.dp_Department AS 领用部门, cd.cd_CreateUserID AS 录入人ID, cd.cd_CreateDT AS 录入时间, ui.us_FullName AS 录入人, cd.cd_Remark AS 备注,
+    v.客户名称, v.客户助记码, cd.cd_ContractID AS 合同ID, v.公司合同号, cd.cd_CancelDT AS 作废日期,
+    (SELECT COUNT(*) FROM Remark r INNER JOIN RemarkCategory rc ON rc.rc_RemarkCategoryID = r.rm_RemarkCategoryID
+        WHERE rc.rc_RemarkCategory = N'报关委托书' AND r.rm_KeyValue = CAST(cd.cd_ID AS nvarchar(50))) AS 附言
+FROM jck.CDProxy cd
+    LEFT JOIN Company p ON p.cp_CompanyID = cd.cd_CompanyID
+    LEFT JOIN Customer a ON a.cm_CustomerID = cd.cd_AgentID
+    LEFT JOIN Users u ON u.us_UserID = cd.cd_UserID
+    LEFT JOIN Department d ON d.dp_DepartmentID = u.us_DepartmentID
+    LEFT JOIN Users ui ON ui.us_UserID = cd.cd_CreateUserID
+    LEFT JOIN jck.v_Contract v ON v.合同ID = cd.cd_ContractID

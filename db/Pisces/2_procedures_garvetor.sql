@@ -1003,3 +1003,69 @@ BEGIN
     DELETE FROM CapitalTransfer WHERE ct_ID = @id
 END
 GO
+
+-- 发放 (frmCDProxyEdit, <root><报关委托书>起始编号, 张数, 所属公司ID, 领用人ID, 备注): 张数 authorizations numbered on from the
+-- start number, its width kept; a number already issued in the company is refused
+CREATE PROCEDURE jck.p_CDProxy_Insert
+    @id int,
+    @xmldata xml,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    DECLARE @start nvarchar(50)
+    DECLARE @count int
+    DECLARE @company int
+    DECLARE @i int
+    DECLARE @code nvarchar(50)
+    SET @start = @xmldata.value('(/root/报关委托书/起始编号)[1]', 'nvarchar(50)')
+    SET @count = @xmldata.value('(/root/报关委托书/张数)[1]', 'int')
+    SET @company = @xmldata.value('(/root/报关委托书/所属公司ID)[1]', 'int')
+    SET @i = 0
+    WHILE @i < @count
+    BEGIN
+        SET @code = RIGHT(N'00000000000000000000' + CAST(CAST(@start AS bigint) + @i AS nvarchar(20)), LEN(@start))
+        IF EXISTS (SELECT 1 FROM jck.CDProxy WHERE cd_CompanyID = @company AND cd_Code = @code)
+        BEGIN
+            RAISERROR(N'报关委托书编号已发放!', 16, 1)
+            RETURN
+        END
+        SET @i = @i + 1
+    END
+    SET @i = 0
+    WHILE @i < @count
+    BEGIN
+        INSERT INTO jck.CDProxy (cd_CompanyID, cd_Code, cd_UserID, cd_Remark, cd_CreateUserID, cd_CreateDT)
+        VALUES (@company, RIGHT(N'00000000000000000000' + CAST(CAST(@start AS bigint) + @i AS nvarchar(20)), LEN(@start)),
+            @xmldata.value('(/root/报关委托书/领用人ID)[1]', 'int'), @xmldata.value('(/root/报关委托书/备注)[1]', 'nvarchar(500)'), @userid, GETDATE())
+        SET @i = @i + 1
+    END
+END
+GO
+
+-- 删除 of an authorization not yet used on a declaration
+CREATE PROCEDURE jck.p_CDProxy_Delete
+    @id int,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    IF EXISTS (SELECT 1 FROM jck.CDProxy WHERE cd_ID = @id AND (cd_HSNo IS NOT NULL OR cd_ContractID IS NOT NULL))
+    BEGIN
+        RAISERROR(N'报关委托书已使用, 不能删除!', 16, 1)
+        RETURN
+    END
+    DELETE FROM jck.CDProxy WHERE cd_ID = @id
+END
+GO
+
+-- 作废 of an authorization
+CREATE PROCEDURE jck.p_CDProxy_Cancel
+    @id int,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    UPDATE jck.CDProxy SET cd_CancelDT = GETDATE() WHERE cd_ID = @id AND cd_CancelDT IS NULL
+END
+GO
