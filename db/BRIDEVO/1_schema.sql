@@ -305,6 +305,8 @@ CREATE TABLE CustomBill_Detail (
     G_NAME nvarchar(200) NULL,
     CODE_T nvarchar(10) NULL,
     CODE_S nvarchar(10) NULL,
+    CONTR_ITEM nvarchar(20) NULL,
+    CountryofOrigin nvarchar(20) NULL,
     Qty decimal(18, 4) NULL,
     Amount decimal(18, 4) NULL,
     GW decimal(18, 4) NULL,
@@ -341,3 +343,91 @@ SELECT c.CustomBill_ID, c.业务类别, c.ContractNo, c.关联号, c.CSMID, c.Co
     c.CustomCheckTime AS 海关确认时间, c.仓库
 FROM CustomBill c
 WHERE c.CustomCheck IS NOT NULL
+
+-- the IKEA audit screen (Form_Audit): each DISCUS file with its first (初审) and second (复审) approval
+CREATE VIEW vi_宜家审核 AS
+SELECT InvID AS 流水号, InvDate AS 发票日期, BusinessCategory AS 业务, JobNo, Confirm1User AS 初审, Confirm1Date AS 初审日期,
+    Confirm2User AS 复审, Confirm2Date AS 复审日期, ContainerNo AS 箱号, BLNo AS 运单号, warehouse AS 仓库
+FROM Invoice WHERE DeluserID IS NULL
+
+-- the articles that need fumigation (PHYTO0718) and the countries of the receiving stores that ask for it
+CREATE TABLE PHYTO0718 (
+    Article nvarchar(50) NOT NULL,
+    Country nvarchar(10) NOT NULL
+)
+
+CREATE TABLE PHYTo2Conutry (
+    STO_CODE nvarchar(20) NOT NULL,
+    Country nvarchar(10) NOT NULL
+)
+
+-- the articles that need a health certificate
+CREATE TABLE Health_Cert (
+    itme int NULL,
+    Article nvarchar(50) NOT NULL,
+    Article_Name nvarchar(200) NULL,
+    Supplier nvarchar(20) NULL,
+    COO nvarchar(10) NULL
+)
+
+-- the ASEAN (Form E) preferential duty rates by HS code, one column per origin country, and the least-developed
+-- countries' rates
+CREATE TABLE ASEAN (
+    HS nvarchar(10) NOT NULL PRIMARY KEY,
+    Rate decimal(9, 4) NULL,
+    BN decimal(9, 4) NULL, KH decimal(9, 4) NULL, ID decimal(9, 4) NULL, LA decimal(9, 4) NULL, MY decimal(9, 4) NULL,
+    MM decimal(9, 4) NULL, PH decimal(9, 4) NULL, SG decimal(9, 4) NULL, TH decimal(9, 4) NULL, VN decimal(9, 4) NULL
+)
+
+CREATE TABLE LD (
+    HS nvarchar(10) NOT NULL PRIMARY KEY,
+    最不发达国家特惠税率 decimal(9, 4) NULL
+)
+
+-- a container's goods (Form_ContainerReport)
+CREATE VIEW vi_ContainerReport AS
+SELECT i.ContainerNo AS 集装箱号, i.JobNo, d.CONTR_ITEM AS K项号, d.SupplierID AS SupplierNo, d.Article AS ArticleNo, d.HSCode,
+    d.HSCode AS HSCode2, d.EN_Name AS 英文品名, d.G_NAME AS 中文品名, d.Spec AS 规格型号, d.CountryofOrigin AS 原产国, d.Qty AS 数量,
+    d.NW AS 净重, d.Price AS 单价, d.Amount AS 金额, CAST(NULL AS nvarchar(20)) AS 检验检疫
+FROM Invoice i INNER JOIN In_Out_Bill b ON i.InvID = b.InvID INNER JOIN In_Out_Detail d ON b.Bill_ID = d.Bill_ID
+WHERE i.DeluserID IS NULL
+
+-- the goods lines and the declaration lines of a container, as the loading list updates their weights
+CREATE VIEW v_IO_Detail_LoadingUpdate AS
+SELECT d.SupplierID, d.Article, d.Qty, d.NW, d.GW, d.VOL, d.Ctens, d.IODetail_ID, b.InvID, d.CONTR_ITEM, d.CountryofOrigin,
+    cb.CustomBill_ID, i.ContainerNo
+FROM In_Out_Detail d INNER JOIN In_Out_Bill b ON d.Bill_ID = b.Bill_ID INNER JOIN Invoice i ON b.InvID = i.InvID
+    LEFT JOIN CustomBill2IOBill cb ON b.Bill_ID = cb.IOBill_ID
+
+CREATE VIEW v_报关单_LoadingUpdate AS
+SELECT d.CustomBillDTID AS 报关单明细号, d.CONTR_ITEM, d.GW, d.NW, d.Qty, d.VOL, d.Ctens, d.CountryofOrigin, d.CustomBill_ID,
+    c.InvID AS DISCUS编号
+FROM CustomBill_Detail d INNER JOIN CustomBill c ON d.CustomBill_ID = c.CustomBill_ID
+
+-- the certificate lines that bills have used
+CREATE VIEW vi_Coo_DT_Log AS
+SELECT t.FORM_E_ID, l.FORM_E_DT_ID, l.IODetail_ID, l.Qty
+FROM Coo_DT_Log l INNER JOIN Coo_DT t ON l.FORM_E_DT_ID = t.FORM_E_DT_ID
+
+-- a DISCUS file's declarations with the certificates their lines use (the port forms)
+CREATE VIEW v_DISCUS_In_Out_Coo AS
+SELECT i.InvID, s.CSMID, i.ContainerNo, i.ShipmentID, i.VVNo, i.InvTo, c.FORM_E_No AS MC
+FROM Invoice i INNER JOIN In_Out_Bill b ON i.InvID = b.InvID INNER JOIN In_Out_Detail d ON b.Bill_ID = d.Bill_ID
+    INNER JOIN In_Out_Detail_CSMID s ON d.IODetail_ID = s.IODetail_ID
+    LEFT JOIN Coo_DT_Log l ON d.IODetail_ID = l.IODetail_ID LEFT JOIN Coo_DT t ON l.FORM_E_DT_ID = t.FORM_E_DT_ID
+    LEFT JOIN Coo c ON t.FORM_E_ID = c.FORM_E_ID
+
+-- the domestic-sale outbound bills not yet declared (Form_Part2One 分送集报)
+CREATE VIEW v_待分送集报 AS
+SELECT b.Bill_ID AS 内销出库单流水号, b.Bill_No AS 出库单编号, b.Bill_Type AS 范围, i.warehouse AS 仓库, CAST(0 AS bit) AS 选择
+FROM In_Out_Bill b INNER JOIN Invoice i ON b.InvID = i.InvID
+WHERE i.BusinessCategory = N'内销' AND i.DeluserID IS NULL AND NOT EXISTS (SELECT 1 FROM CustomBill2IOBill c WHERE c.IOBill_ID = b.Bill_ID)
+
+-- the account book by part number, as the DISCUS import looks each article up (COP_G_NO the part number)
+CREATE VIEW v_Book2Item2Art AS
+SELECT a.料号 AS COP_G_NO, CAST(i.项号归并号 AS nvarchar(20)) AS CONTR_ITEM, i.帐册代码 AS book_code, i.项号编号 AS itemid,
+    SUBSTRING(i.商品编码, 1, 8) AS CODE_T, SUBSTRING(i.商品编码, 9, 2) AS CODE_S, i.归并品名 AS G_NAME, i.归并品名 AS NAMEOWN,
+    i.归并品名 AS C_NAMEOWN, a.英文品名 AS Art_Name, a.英文品名 AS Inv_Name, ISNULL(a.料号级规格, i.规格型号) AS Spec,
+    i.单位转换系数 AS scale, i.商检监管条件 AS CIQ1, i.商检 AS CIQ2, CAST(NULL AS nvarchar(20)) AS 原产国, i.仓库 AS warehouse
+FROM t_BookItemArt a INNER JOIN t_BookItem i ON a.项号编号 = i.项号编号
+WHERE i.有效性 = 1

@@ -34,6 +34,15 @@ namespace Galaxy.Tests.ClientBRIDEVO
             }
         }
 
+        [Fact]
+        public void EveryItemOfTheAddinsMenuOpensItsScreen()
+        {
+            using (Galaxy.Tests.Start.MenuHost host = new Galaxy.Tests.Start.MenuHost())
+            {
+                Assert.Equal(14, host.OpenEveryItem(new MainAddin()).Count);
+            }
+        }
+
         private static void QueryAll(Galaxy.Client.Environment.Common.frmQueryFormBase form)
         {
             // An empty condition set, as the query dialog gives with no field filled: the screen adds its warehouse.
