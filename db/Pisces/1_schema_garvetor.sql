@@ -642,3 +642,20 @@ FROM jck.CDProxy cd
     LEFT JOIN Department d ON d.dp_DepartmentID = u.us_DepartmentID
     LEFT JOIN Users ui ON ui.us_UserID = cd.cd_CreateUserID
     LEFT JOIN jck.v_Contract v ON v.合同ID = cd.cd_ContractID
+
+-- 合同收入 (frmContractRec*): the contracts' receivables (BusinessRec by contract), e.g. the confirmed expenses charged on
+CREATE VIEW jck.v_BusinessRec AS
+SELECT b.br_BusinessRecID AS 业务应收ID, b.br_CustomerID AS 客户ID, c.cm_FullName AS 客户名称, c.cm_Pinyin AS 客户助记码, b.br_CompanyID AS 所属公司ID,
+    p.cp_ShortName AS 所属公司, b.br_BusinessCategoryID AS 业务类型ID, bc.bc_BusinessCategory AS 业务类型, b.br_BusinessID AS 合同ID,
+    ct.ct_CompanyContractNo AS 公司合同号, b.br_RecPayItemID AS 收入项目ID, ri.rp_Item AS 收入项目, b.br_Currency AS 货币, b.br_Amount AS 金额,
+    b.br_FinalAmount AS 最终金额, b.br_AdjustReason AS 调整原因, b.br_IssuedAmount AS 已开票金额, b.br_UpdateUserID AS 更新人ID,
+    u.us_FullName AS 更新人, b.br_UpdateDT AS 更新时间, b.br_DepartmentID AS 部门ID, d.dp_Department AS 部门, b.br_ContractPayID AS 合同支出ID,
+    ct.ct_UserID AS 业务员ID
+FROM BusinessRec b
+    INNER JOIN jck.Contract ct ON ct.ct_ID = b.br_BusinessID
+    LEFT JOIN Customer c ON c.cm_CustomerID = b.br_CustomerID
+    LEFT JOIN Company p ON p.cp_CompanyID = b.br_CompanyID
+    LEFT JOIN BusinessCategory bc ON bc.bc_BusinessCategoryID = b.br_BusinessCategoryID
+    LEFT JOIN RecPayItem ri ON ri.rp_ItemID = b.br_RecPayItemID
+    LEFT JOIN Users u ON u.us_UserID = b.br_UpdateUserID
+    LEFT JOIN Department d ON d.dp_DepartmentID = b.br_DepartmentID

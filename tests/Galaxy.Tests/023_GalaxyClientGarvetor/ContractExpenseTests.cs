@@ -14,7 +14,8 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 namespace Galaxy.Tests.ClientGarvetor
 {
     /// <summary>023's contract expenses: a payee's bill of expenses on an import contract, the contract waiting for their
-    /// confirmation, confirmed with what the customer is charged, and then among the confirmed expenses, as the administrator.</summary>
+    /// confirmation, confirmed with what the customer is charged, and then among the confirmed expenses and the contract's income,
+    /// as the administrator.</summary>
     [Collection("011 environment")]
     public class ContractExpenseTests : IClassFixture<AdministrationEnvironment>
     {
@@ -59,7 +60,12 @@ namespace Galaxy.Tests.ClientGarvetor
                 UltraGridRow row = Field<UltraGrid>(list, "ultGrid").Rows.Cast<UltraGridRow>().Single(r => r.Cells["合同ID"].Text == contract);
                 Assert.Equal("代收代付", row.Cells["收支类型"].Text);
             }
-            Assert.Equal("320", SQL.GetValue("SELECT CAST(br_FinalAmount AS int) FROM BusinessRec WHERE br_BusinessID = " + contract));
+            // ... and the contract's income (合同收入) lists the charge
+            using (frmContractRecImp list = new frmContractRecImp())
+            {
+                UltraGridRow row = Field<UltraGrid>(list, "ultGrid").Rows.Cast<UltraGridRow>().Single(r => r.Cells["合同ID"].Text == contract);
+                Assert.Equal(320m, Convert.ToDecimal(row.Cells["最终金额"].Value));
+            }
 
             // A confirmed expense is not confirmed twice.
             string cp = SQL.GetValue("SELECT cp_ID FROM jck.ContractPay WHERE cp_ContractID = " + contract);
