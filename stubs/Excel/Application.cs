@@ -3,7 +3,8 @@
 // writes. Members that Excel types as object are typed dynamic, as callers compiled against the embedded
 // interop types see them. Showing the host (Visible = true) would hand the user the open workbooks: the stand-in
 // writes each to a file in the folder of the client setting excel.output.folder (Data/Config.gxd beside this
-// assembly; by default Documents/Galaxy/Excel) and puts where in the main window's status text.
+// assembly; by default Documents/Galaxy/Excel) and puts where in the main window's status text; cells written after
+// that are written to the same file once the program is idle again (or quits the host).
 using System;
 using System.IO;
 using System.Runtime.InteropServices;
@@ -33,20 +34,47 @@ namespace Microsoft.Office.Interop.Excel
             }
         }
 
+        /// <summary>Rewrites a shown workbook whose cells changed after it was shown, once the program is idle again.</summary>
+        private System.Windows.Forms.Timer _shownTimer;
+
         private void Show()
         {
             string folder = OutputFolder();
             Directory.CreateDirectory(folder);
             foreach (Workbook book in Workbooks)
             {
-                string name = Path.GetFileNameWithoutExtension(book.Name);
-                string ext = book.FullName != null ? Path.GetExtension(book.FullName) : ".xls";
-                if (ext.Equals(".xlt", StringComparison.OrdinalIgnoreCase) || ext.Equals(".xltx", StringComparison.OrdinalIgnoreCase))
-                    ext = ext.Length == 4 ? ".xls" : ".xlsx";
-                string file = Path.Combine(folder, name + "_" + DateTime.Now.ToString("yyyyMMddHHmmssfff") + ext);
-                NpoiFile.Write(book, file, null);
-                Tell("Excel: " + file);
+                if (book.ShownFile == null)
+                {
+                    string name = Path.GetFileNameWithoutExtension(book.Name);
+                    string ext = book.FullName != null ? Path.GetExtension(book.FullName) : ".xls";
+                    if (ext.Equals(".xlt", StringComparison.OrdinalIgnoreCase) || ext.Equals(".xltx", StringComparison.OrdinalIgnoreCase))
+                        ext = ext.Length == 4 ? ".xls" : ".xlsx";
+                    book.ShownFile = Path.Combine(folder, name + "_" + DateTime.Now.ToString("yyyyMMddHHmmssfff") + ext);
+                }
+                WriteShown(book);
+                Tell("Excel: " + book.ShownFile);
             }
+            if (_shownTimer == null)
+            {
+                // A form's timer ticks on the thread that showed the host, between the program's own work.
+                _shownTimer = new System.Windows.Forms.Timer { Interval = 500 };
+                _shownTimer.Tick += delegate { WriteChanged(); };
+                _shownTimer.Start();
+            }
+        }
+
+        private static void WriteShown(Workbook book)
+        {
+            NpoiFile.Write(book, book.ShownFile, null);
+            book.Changed = false;
+        }
+
+        /// <summary>Writes again the shown workbooks whose cells changed since.</summary>
+        private void WriteChanged()
+        {
+            foreach (Workbook book in Workbooks)
+                if (book.ShownFile != null && book.Changed)
+                    WriteShown(book);
         }
 
         /// <summary>The client setting excel.output.folder of Data/Config.gxd beside the add-ins, else Documents/Galaxy/Excel.</summary>
@@ -98,6 +126,12 @@ namespace Microsoft.Office.Interop.Excel
 
         public void Quit()
         {
+            if (_shownTimer != null)
+            {
+                _shownTimer.Dispose();
+                _shownTimer = null;
+                WriteChanged();
+            }
             Workbooks.Close();
         }
     }

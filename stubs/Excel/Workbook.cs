@@ -22,8 +22,23 @@ namespace Microsoft.Office.Interop.Excel
         internal string FullName { get; set; }
         public bool Saved { get; set; }
 
+        private bool _needsCalculation;
+
         /// <summary>Cells changed since the formulas were last worked out.</summary>
-        internal bool NeedsCalculation { get; set; }
+        internal bool NeedsCalculation
+        {
+            get { return _needsCalculation; }
+            set
+            {
+                _needsCalculation = value;
+                if (value)
+                    Changed = true;
+            }
+        }
+
+        /// <summary>The file the workbook was shown in (Visible = true), and whether its cells changed since it was written.</summary>
+        internal string ShownFile { get; set; }
+        internal bool Changed { get; set; }
 
         public Sheets Worksheets { get; }
         public Sheets Sheets => Worksheets;

@@ -63,5 +63,35 @@ namespace Galaxy.Tests.Stubs
                 Assert.Equal("Shown", shown.GetSheetAt(0).GetRow(1).GetCell(2).StringCellValue);
             }
         }
+
+        /// <summary>
+        /// 011's ExportDataTableToExcel shows the host first and writes the rows after: the shown file gets them once the
+        /// program is idle again.
+        /// </summary>
+        [Fact]
+        public void RowsWrittenAfterShowingReachTheShownFile()
+        {
+            using (System.Windows.Forms.Form main = new System.Windows.Forms.Form())
+            {
+                System.Windows.Forms.StatusStrip status = new System.Windows.Forms.StatusStrip();
+                status.Items.Add(new System.Windows.Forms.ToolStripStatusLabel { Name = "lblStatus" });
+                main.Controls.Add(status);
+                main.Show();
+                System.Data.DataTable table = new System.Data.DataTable("付税清单");
+                table.Columns.Add("CSMID", typeof(string));
+                table.Rows.Add("CSM0001");
+                Galaxy.Client.Environment.ToolsManagement.ExportDataTableToExcel(table);
+                string file = status.Items["lblStatus"].Text.Substring("Excel: ".Length);
+                for (System.DateTime end = System.DateTime.Now.AddSeconds(2); System.DateTime.Now < end; System.Threading.Thread.Sleep(50))
+                    System.Windows.Forms.Application.DoEvents();
+                main.Close();
+
+                IWorkbook shown;
+                using (FileStream stream = File.OpenRead(file))
+                    shown = WorkbookFactory.Create(stream);
+                File.Delete(file);
+                Assert.Equal("CSM0001", shown.GetSheet("付税清单").GetRow(1).GetCell(0).StringCellValue);
+            }
+        }
     }
 }
