@@ -665,3 +665,11 @@ FROM AgreementConsultPay p
 LEFT JOIN Customer c ON c.cm_CustomerID = p.ap_CustomerID
 LEFT JOIN Department d ON d.dp_DepartmentID = p.ap_DepartmentID
 LEFT JOIN Users u ON u.us_UserID = p.ap_OperatorUserID
+
+-- 系统参数 (Smart's SQL.GetPara): numbered settings, e.g. 40-44 the receivers of 004's 到款导入 邮件通知 for companies
+-- 17, 26, 27, 41 and 43
+CREATE TABLE ParamHead (
+    pa_ParamID int NOT NULL PRIMARY KEY,
+    pa_ParamName nvarchar(100) NULL,
+    pa_ParamValue nvarchar(500) NULL
+)

@@ -12,3 +12,6 @@ INSERT INTO PaymentTerm (pr_PaymentTermID, pr_PaymentTerm) VALUES (1, N'电汇')
 INSERT INTO PaymentTerm (pr_PaymentTermID, pr_PaymentTerm) VALUES (2, N'支票')
 INSERT INTO PaymentTerm (pr_PaymentTermID, pr_PaymentTerm) VALUES (3, N'现金')
 INSERT INTO userCompany (uc_userid, uc_companyid, uc_remark, uc_category, uc_companys) VALUES (1, 1, N'Administrator', N'财务', N'1')
+
+INSERT INTO ParamHead (pa_ParamID, pa_ParamName, pa_ParamValue) VALUES (40, N'到款匹配不成功通知(二市场)', N'finance@galaxy.local')
+INSERT INTO ParamHead (pa_ParamID, pa_ParamName, pa_ParamValue) VALUES (41, N'到款匹配不成功通知(一市场)', N'finance@galaxy.local')

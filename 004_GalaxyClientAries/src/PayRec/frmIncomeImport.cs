@@ -472,7 +472,8 @@ namespace Galaxy.Client.Aries.PayRec
                 }
 
                 EmailHelper e1 = new EmailHelper();
-                e1.SMTPHost = "smtp.mail.example";
+                // The mail server is the client setting smtp.host.
+                e1.SMTPHost = Galaxy.Client.Environment.EnvironmentManagement.RuntimeValue.GetValue("smtp.host", "127.0.0.1");
                 e1.SenderAccount = "noreply@mail.example";
                 e1.SenderDisplayName = "Galaxy系统";
                 e1.SenderPassword = "<SMTP_PASSWORD>";
