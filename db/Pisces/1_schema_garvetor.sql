@@ -659,3 +659,50 @@ FROM BusinessRec b
     LEFT JOIN RecPayItem ri ON ri.rp_ItemID = b.br_RecPayItemID
     LEFT JOIN Users u ON u.us_UserID = b.br_UpdateUserID
     LEFT JOIN Department d ON d.dp_DepartmentID = b.br_DepartmentID
+
+-- 发票类型 of an invoice request (IssueInvoice.ii_InvoiceName)
+CREATE TABLE InvoiceCategory (
+    ic_InvoiceCategoryID int NOT NULL PRIMARY KEY,
+    ic_InvoiceCategory nvarchar(50) NOT NULL
+)
+
+-- the receivables an invoice covers besides its detail lines (older requests), and the import VAT invoices of self-run import
+-- contracts
+CREATE TABLE IssueInvoiceToBusinessRec (
+    ir_ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ir_IssueInvoiceID int NOT NULL,
+    ir_BusinessRecID int NOT NULL,
+    ir_Amount decimal(18,2) NULL
+)
+
+CREATE TABLE jck.IssueInvoiceImpVAT (
+    ii_ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ii_IssueInvoiceID int NOT NULL,
+    ii_ContractID int NOT NULL,
+    ii_Amount decimal(18,2) NULL
+)
+
+-- 发票管理 (frmInvoice): the invoice requests of the trade business (004's IssueInvoice, detail lines on the contracts' receivables)
+CREATE VIEW jck.v_IssueInvoice AS
+SELECT i.ii_IssueInvoiceID AS 发票ID, i.ii_CompanyID AS 所属公司ID, cp.cp_ShortName AS 所属公司, cp.cp_ShortName AS 所属公司简称,
+    i.ii_CustomerID AS 客户ID, c.cm_FullName AS 客户名称, c.cm_Pinyin AS 客户助记码, c.cm_FullName AS 购货单位,
+    i.ii_InvoiceName AS 发票类型ID, ic.ic_InvoiceCategory AS 发票类型, i.ii_TaxRate AS 税率, i.ii_Amount AS 金额, i.ii_Tax AS 税额,
+    i.ii_Amount + i.ii_Tax AS 价税合计, i.ii_InvoiceNo AS 发票号码, i.ii_InvoiceDT AS 开票日期, i.ii_Remark AS 备注, i.ii_Remark AS 发票备注,
+    i.ii_ApplyUserID AS 申请人ID, au.us_FullName AS 申请人, i.ii_ApplyDT AS 申请日期, d.dp_Department AS 部门,
+    i.ii_ConfirmUserID AS 审核人ID, cu.us_FullName AS 审核人, i.ii_ConfirmDT AS 审核日期,
+    (SELECT MIN(b.br_BusinessCategoryID) FROM IssueInvoiceDetail x INNER JOIN BusinessRec b ON b.br_BusinessRecID = x.id_BusinessRecID
+        WHERE x.id_IssueInvoiceID = i.ii_IssueInvoiceID) AS 业务类型ID,
+    (SELECT MIN(bc.bc_BusinessCategory) FROM IssueInvoiceDetail x INNER JOIN BusinessRec b ON b.br_BusinessRecID = x.id_BusinessRecID
+        INNER JOIN BusinessCategory bc ON bc.bc_BusinessCategoryID = b.br_BusinessCategoryID WHERE x.id_IssueInvoiceID = i.ii_IssueInvoiceID) AS 业务类型,
+    (SELECT MAX(x.id_BusinessRecID) FROM IssueInvoiceDetail x WHERE x.id_IssueInvoiceID = i.ii_IssueInvoiceID) AS MaxBRID,
+    (SELECT MAX(r.re_ReceivableID) FROM Receivables r WHERE r.re_IssueInvoiceID = i.ii_IssueInvoiceID) AS 应收ID,
+    i.ii_Amount + i.ii_Tax AS 未核销金额, NULL AS 凭证编号,
+    (SELECT COUNT(*) FROM Remark r INNER JOIN RemarkCategory rc ON rc.rc_RemarkCategoryID = r.rm_RemarkCategoryID
+        WHERE rc.rc_RemarkCategory = N'发票' AND r.rm_KeyValue = CAST(i.ii_IssueInvoiceID AS nvarchar(50))) AS 附言
+FROM IssueInvoice i
+    LEFT JOIN Customer c ON c.cm_CustomerID = i.ii_CustomerID
+    LEFT JOIN Company cp ON cp.cp_CompanyID = i.ii_CompanyID
+    LEFT JOIN InvoiceCategory ic ON ic.ic_InvoiceCategoryID = i.ii_InvoiceName
+    LEFT JOIN Users au ON au.us_UserID = i.ii_ApplyUserID
+    LEFT JOIN Department d ON d.dp_DepartmentID = au.us_DepartmentID
+    LEFT JOIN Users cu ON cu.us_UserID = i.ii_ConfirmUserID

@@ -1069,3 +1069,52 @@ BEGIN
     UPDATE jck.CDProxy SET cd_CancelDT = GETDATE() WHERE cd_ID = @id AND cd_CancelDT IS NULL
 END
 GO
+
+-- 新增开票申请 (frmInvoiceCreateHelper, <root><开票申请>所属公司ID, 客户ID, 合同ID, 发票类型ID, 货币, 金额 (tax included), 税率 (%), 备注):
+-- the invoice covers the contract's receivables not yet invoiced, oldest first, one detail line each; more than they leave is refused
+CREATE PROCEDURE jck.p_IssueInvoice_Insert
+    @id int,
+    @xmldata xml,
+    @outid int OUTPUT,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    DECLARE @contract int
+    DECLARE @total decimal(18,2)
+    DECLARE @rate decimal(6,2)
+    DECLARE @left decimal(18,2)
+    DECLARE @br int
+    DECLARE @part decimal(18,2)
+    SET @contract = @xmldata.value('(/root/开票申请/合同ID)[1]', 'int')
+    SET @total = @xmldata.value('(/root/开票申请/金额)[1]', 'decimal(18,2)')
+    SET @rate = ISNULL(CAST(NULLIF(@xmldata.value('(/root/开票申请/税率)[1]', 'nvarchar(10)'), N'') AS decimal(6,2)), 0)
+    IF NOT EXISTS (SELECT 1 FROM jck.Contract WHERE ct_ID = @contract AND ct_CustomerID = @xmldata.value('(/root/开票申请/客户ID)[1]', 'int'))
+    BEGIN
+        RAISERROR(N'合同不是该客户的合同!', 16, 1)
+        RETURN
+    END
+    IF @total > ISNULL((SELECT SUM(br_FinalAmount - br_IssuedAmount) FROM BusinessRec WHERE br_BusinessID = @contract), 0)
+    BEGIN
+        RAISERROR(N'开票金额超出合同未开票的应收!', 16, 1)
+        RETURN
+    END
+    INSERT INTO IssueInvoice (ii_CompanyID, ii_CustomerID, ii_InvoiceName, ii_TaxRate, ii_Amount, ii_Tax, ii_Remark, ii_ApplyUserID, ii_ApplyDT)
+    VALUES (@xmldata.value('(/root/开票申请/所属公司ID)[1]', 'int'), @xmldata.value('(/root/开票申请/客户ID)[1]', 'int'),
+        @xmldata.value('(/root/开票申请/发票类型ID)[1]', 'int'), @rate, ROUND(@total * 100 / (100 + @rate), 2),
+        @total - ROUND(@total * 100 / (100 + @rate), 2), @xmldata.value('(/root/开票申请/备注)[1]', 'nvarchar(500)'), @userid, GETDATE())
+    SET @outid = SCOPE_IDENTITY()
+    SET @left = @total
+    WHILE @left > 0
+    BEGIN
+        SET @br = (SELECT MIN(br_BusinessRecID) FROM BusinessRec WHERE br_BusinessID = @contract AND br_FinalAmount - br_IssuedAmount > 0)
+        SET @part = (SELECT br_FinalAmount - br_IssuedAmount FROM BusinessRec WHERE br_BusinessRecID = @br)
+        IF @part > @left SET @part = @left
+        INSERT INTO IssueInvoiceDetail (id_IssueInvoiceID, id_BusinessRecID, id_Description, id_Amount, id_100TaxRate, id_Tax)
+        SELECT @outid, @br, rp_Item, ROUND(@part * 100 / (100 + @rate), 2), @rate, @part - ROUND(@part * 100 / (100 + @rate), 2)
+        FROM BusinessRec LEFT JOIN RecPayItem ON rp_ItemID = br_RecPayItemID WHERE br_BusinessRecID = @br
+        UPDATE BusinessRec SET br_IssuedAmount = br_IssuedAmount + @part WHERE br_BusinessRecID = @br
+        SET @left = @left - @part
+    END
+END
+GO

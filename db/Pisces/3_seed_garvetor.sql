@@ -22,3 +22,8 @@ INSERT INTO RecPayItem (rp_ItemID, rp_Item, rp_category, rp_RecItem, rp_PayItem)
 
 -- the seeded company as a customer (its own bank accounts belong to the customer of its name, App.GetCustomerIDFromCompanyID)
 INSERT INTO Customer (cm_CustomerID, cm_FullName, cm_Pinyin) VALUES (9001, N'Galaxy', N'GALAXY')
+
+-- 发票类型
+INSERT INTO InvoiceCategory (ic_InvoiceCategoryID, ic_InvoiceCategory) VALUES (1, N'增值税专用发票')
+INSERT INTO InvoiceCategory (ic_InvoiceCategoryID, ic_InvoiceCategory) VALUES (2, N'增值税普通发票')
+INSERT INTO InvoiceCategory (ic_InvoiceCategoryID, ic_InvoiceCategory) VALUES (3, N'服务业统一发票')

@@ -14,8 +14,8 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 namespace Galaxy.Tests.ClientGarvetor
 {
     /// <summary>023's contract expenses: a payee's bill of expenses on an import contract, the contract waiting for their
-    /// confirmation, confirmed with what the customer is charged, and then among the confirmed expenses and the contract's income,
-    /// as the administrator.</summary>
+    /// confirmation, confirmed with what the customer is charged, and then among the confirmed expenses and the contract's income, and
+    /// invoiced, as the administrator.</summary>
     [Collection("011 environment")]
     public class ContractExpenseTests : IClassFixture<AdministrationEnvironment>
     {
@@ -66,6 +66,26 @@ namespace Galaxy.Tests.ClientGarvetor
                 UltraGridRow row = Field<UltraGrid>(list, "ultGrid").Rows.Cast<UltraGridRow>().Single(r => r.Cells["合同ID"].Text == contract);
                 Assert.Equal(320m, Convert.ToDecimal(row.Cells["最终金额"].Value));
             }
+
+            // 发票管理: the charge invoiced (6% VAT included), listed, and no more than the contract's receivables left
+            using (Galaxy.Client.Garvetor.Finance.frmInvoiceCreateHelper form = new Galaxy.Client.Garvetor.Finance.frmInvoiceCreateHelper())
+            {
+                Call(form, "Prepare", new object[] { new string[0] });
+                foreach (var f in new[] { "所属公司ID", "1", "客户ID", "1201", "合同ID", contract, "发票类型ID", "1", "货币", "CNY", "金额", "320", "税率", "6" }
+                    .Select((v, i) => new { v, i }).GroupBy(x => x.i / 2, x => x.v))
+                    ImportContractTests.Editor(form, f.First()).Text = f.Last();
+                var saved = LocalEnvironment.RunClosingMessageBoxes(() => Call(form, "SaveData"));
+                Assert.True(saved.Count == 0, string.Join(" | ", saved));
+            }
+            using (Galaxy.Client.Garvetor.Finance.frmInvoice list = new Galaxy.Client.Garvetor.Finance.frmInvoice())
+            {
+                UltraGridRow row = Field<UltraGrid>(list, "ultGrid").Rows.Cast<UltraGridRow>().Single(r => r.Cells["客户名称"].Text == "示例客户"
+                    && r.Cells["发票ID"].Text == SQL.GetValue("SELECT MAX(id_IssueInvoiceID) FROM IssueInvoiceDetail INNER JOIN BusinessRec ON br_BusinessRecID = id_BusinessRecID WHERE br_BusinessID = " + contract));
+                Assert.Equal(320m, Convert.ToDecimal(row.Cells["价税合计"].Value));
+                Assert.Equal("增值税专用发票", row.Cells["发票类型"].Text);
+            }
+            Assert.Contains("超出", Assert.ThrowsAny<Exception>(() => { string none = ""; SQL.ExecProc2("jck.p_IssueInvoice_Insert", "", "<root><开票申请><所属公司ID>1</所属公司ID><客户ID>1201</客户ID><合同ID>"
+                + contract + "</合同ID><发票类型ID>1</发票类型ID><金额>1</金额></开票申请></root>", ref none); }).Message);
 
             // A confirmed expense is not confirmed twice.
             string cp = SQL.GetValue("SELECT cp_ID FROM jck.ContractPay WHERE cp_ContractID = " + contract);
