@@ -5,7 +5,8 @@ using System.Windows.Forms;
 namespace Galaxy.Client.BRIDEVO
 {
     /// <summary>
-    /// The tax-payment list: the constructor shows the rows the caller collected (CSMID, bar code, JobNo, time, amounts, unit) in a grid.
+    /// The tax-payment list (付税Excel): the constructor shows the rows the caller collected (CSMID, bar code, JobNo, time,
+    /// amounts, unit) in a grid; Excel writes them to a workbook.
     /// </summary>
     public class Form_FinPayList : Form
     {
@@ -18,7 +19,16 @@ namespace Galaxy.Client.BRIDEVO
             this.Width = 800;
             this.Height = 500;
             grid = new DataGridView { Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, DataSource = dt };
+            Button btnExcel = new Button { Text = "Excel", Dock = DockStyle.Bottom };
+            btnExcel.Click += delegate
+            {
+                // the sheet is named after the table
+                if (dt.TableName == string.Empty)
+                    dt.TableName = this.Text;
+                Galaxy.Client.Environment.ToolsManagement.ExportDataTableToExcel(dt);
+            };
             this.Controls.Add(grid);
+            this.Controls.Add(btnExcel);
             this.ShowDialog();
         }
     }

@@ -115,7 +115,7 @@ namespace Galaxy.Tests.ClientBRIDEVO
             Form_CustomBill form = new Form_CustomBill();
             QueryAll(form);
             Galaxy.Client.BRIDEVO.Ds.CustomBill bills = Field<Galaxy.Client.BRIDEVO.Ds.CustomBill>(form, "customBill");
-            Assert.Equal(new[] { "CSM0001", "CSM0003" }, bills.v_报关单Head.Select(r => r.CSMID).OrderBy(c => c));
+            Assert.Equal(new[] { "CSM0001", "CSM0003", "CSM0004" }, bills.v_报关单Head.Select(r => r.CSMID).OrderBy(c => c));
             Assert.Equal(new[] { 1, 2 }, bills.v_报关单Detail.Select(r => (int)r["报关单明细号"]).OrderBy(i => i));
         }
 
@@ -178,8 +178,7 @@ namespace Galaxy.Tests.ClientBRIDEVO
         {
             Form_MonthlySummary1 form = new Form_MonthlySummary1();
             QueryAll(form);
-            Galaxy.Client.BRIDEVO.Ds.MonthlySummary.vi_Fin_MonthlySummaryRow row = Field<Galaxy.Client.BRIDEVO.Ds.MonthlySummary>(form, "monthlySummary").vi_Fin_MonthlySummary.Single();
-            Assert.Equal("CSM0001", row.CSMID);
+            Galaxy.Client.BRIDEVO.Ds.MonthlySummary.vi_Fin_MonthlySummaryRow row = Field<Galaxy.Client.BRIDEVO.Ds.MonthlySummary>(form, "monthlySummary").vi_Fin_MonthlySummary.Single(r => r.CSMID == "CSM0001");
             Assert.Equal(1200m, row.Amount);
             // Excel报表 runs on a thread of its own; here the template writer is not beside the test host (the client's
             // folder holds it), so the export fails there: the message is shown and the program goes on.
@@ -192,6 +191,47 @@ namespace Galaxy.Tests.ClientBRIDEVO
             });
             Assert.True(shown);
             form.Dispose();
+        }
+
+        [Fact]
+        public void DeclarationsPastedInTheBatchDialogAreConfirmedByCustoms()
+        {
+            using (Form_CustomBill form = new Form_CustomBill())
+            {
+                bool pasted = false;
+                Answering(f =>
+                {
+                    if (f is Form_CBill_Confirm)
+                    {
+                        if (pasted) return;
+                        pasted = true;
+                        Field<TextBox>(f, "txtBars").Text = "220120110000000004\r\n";
+                        // after the timer's tick, which answers 确认完成! on its next ones
+                        f.BeginInvoke(new MethodInvoker(() => Call(f, "btnOK_Click", null, System.EventArgs.Empty)));
+                    }
+                    else f.DialogResult = DialogResult.OK;
+                }, () => Call(form, "BatchConfirm", null, System.EventArgs.Empty));
+                Assert.Equal(UserManagement.CurrentUser.UserId, CustomCheck(form, "CSM0004"));
+            }
+        }
+
+        [Fact]
+        public void TheDutySavingOfADISCUSFileUsesTheASEANRateOfEachLinesOrigin()
+        {
+            string total = null;
+            // the chair from Vietnam: 1000 at 10% against 0%; the glass from China has no ASEAN rate
+            Answering(f => { total = Field<Label>(f, "lblTotal").Text; f.DialogResult = DialogResult.OK; }, () => new Form_Expect("1").Dispose());
+            Assert.Equal("预计节省合计：100.00", total);
+        }
+
+        [Fact]
+        public void ADeclarationLineShowsTheGoodsLinesOfItsItem()
+        {
+            using (Form_Item2DT form = new Form_Item2DT("1"))
+            {
+                DataTable lines = (DataTable)Field<DataGridView>(form, "grid").DataSource;
+                Assert.Equal("10000001", lines.Rows.Cast<DataRow>().Single()["Article"]);
+            }
         }
     }
 }
