@@ -102,6 +102,7 @@ CREATE TABLE t_BookItem (
     海关归并货号 nvarchar(20) NULL,
     单位转换系数 int NULL,
     是否保留 bit NOT NULL DEFAULT (1),
+    CIQ13 nvarchar(13) NULL,
     备注 nvarchar(200) NULL,
     录入 nvarchar(50) NULL,
     录入时间 datetime NULL,
@@ -122,7 +123,7 @@ CREATE TABLE t_BookItemArt (
 -- the account book screen (Form_Book) and its part-number lines
 CREATE VIEW v_帐册 AS
 SELECT 项号编号, 项号归并号, 料号, 归并品名, 规格型号, 规格型号 AS 规格, 商品编码, 附加编码, 申报计量单位, 申报计量单位代码, 法定计量单位,
-    第二计量单位, 单位转换系数, 帐册代码, 帐册名, 成品版本号, 商检监管条件, 商检, 法检, 海关归并货号, 是否保留, 备注, 录入, 录入时间, 有效性, 仓库
+    第二计量单位, 单位转换系数, 帐册代码, 帐册名, 成品版本号, 商检监管条件, 商检, 法检, 海关归并货号, 是否保留, CIQ13, 备注, 录入, 录入时间, 有效性, 仓库
 FROM t_BookItem
 
 CREATE VIEW v_帐册料号明细 AS

@@ -93,3 +93,16 @@ BEGIN
     FROM @XML.nodes('/DISCUS/In_Out_Detail_CSMID') AS T(c)
 END
 GO
+
+-- sp_CIQ13 (Form_CIQ13): the 13-digit inspection codes (编码) of the account book's items (项号, the 项号归并号) of a book
+-- (账册, the warehouse the item is kept in)
+CREATE PROCEDURE sp_CIQ13
+    @XML xml
+AS
+BEGIN
+    UPDATE t_BookItem SET CIQ13 = (SELECT T.c.value('(编码)[1]', 'nvarchar(13)') FROM @XML.nodes('/NewDataSet/CIQList') AS T(c)
+        WHERE T.c.value('(项号)[1]', 'int') = t_BookItem.项号归并号 AND T.c.value('(账册)[1]', 'nvarchar(50)') = t_BookItem.仓库)
+    WHERE EXISTS (SELECT 1 FROM @XML.nodes('/NewDataSet/CIQList') AS T(c)
+        WHERE T.c.value('(项号)[1]', 'int') = t_BookItem.项号归并号 AND T.c.value('(账册)[1]', 'nvarchar(50)') = t_BookItem.仓库)
+END
+GO

@@ -233,5 +233,29 @@ namespace Galaxy.Tests.ClientBRIDEVO
                 Assert.Equal("10000001", lines.Rows.Cast<DataRow>().Single()["Article"]);
             }
         }
+
+        [Fact]
+        public void TheInspectionCodesOfTheSJSheetsAreStoredOnTheAccountBooksItems()
+        {
+            // the file as it comes: item and 13-digit code from row 2 of SJ1 (items of the first book, letter A) and SJ2
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), System.IO.Path.GetRandomFileName() + ".xls");
+            NPOI.HSSF.UserModel.HSSFWorkbook book = new NPOI.HSSF.UserModel.HSSFWorkbook();
+            NPOI.SS.UserModel.IRow row = book.CreateSheet("SJ1").CreateRow(1);
+            row.CreateCell(1).SetCellValue("A1");
+            row.CreateCell(2).SetCellValue("'9401690000999");
+            book.CreateSheet("SJ2");
+            using (System.IO.FileStream stream = System.IO.File.Create(file))
+                book.Write(stream);
+
+            using (Form_CIQ13 form = new Form_CIQ13())
+            {
+                typeof(Form_CIQ13).GetField("fn", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, file);
+                Assert.True((bool)Call(form, "Open"));
+                Answering(DialogResult.OK, () => Call(form, "button1_Click", null, System.EventArgs.Empty));
+            }
+            System.IO.File.Delete(file);
+            MethodInfo sql = typeof(MainAddin).Assembly.GetType("Galaxy.Client.BRIDEVO.AK").GetMethod("ExecuteSql", new[] { typeof(string) });
+            Assert.Equal("9401690000999", ((DataTable)sql.Invoke(null, new object[] { "SELECT CIQ13 FROM v_帐册 WHERE 项号编号 = 1" })).Rows[0][0]);
+        }
     }
 }
