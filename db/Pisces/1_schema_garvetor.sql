@@ -706,3 +706,175 @@ FROM IssueInvoice i
     LEFT JOIN Users au ON au.us_UserID = i.ii_ApplyUserID
     LEFT JOIN Department d ON d.dp_DepartmentID = au.us_DepartmentID
     LEFT JOIN Users cu ON cu.us_UserID = i.ii_ConfirmUserID
+
+-- 物流合同 (type 4) and 内贸合同 (type 5): their lists (frmContractLogistics, frmContractNeimao); their terms of carriage are kept
+-- by bill and container numbers
+CREATE TABLE jck.ContractShipping (
+    cs_ContractID int NOT NULL PRIMARY KEY,
+    cs_BillNo nvarchar(100) NULL,
+    cs_ContainerNo nvarchar(200) NULL
+)
+
+CREATE VIEW jck.v_ContractLogistics AS
+SELECT v.合同ID, v.所属公司ID, v.所属公司, v.客户ID, v.客户名称, v.客户助记码, v.协议ID, v.合同日期, v.公司合同号, v.客户合同号, v.业务类型ID, v.业务类型,
+    v.货币, v.金额, v.金额USD, v.金额CNY, v.业务员ID, v.业务员, v.部门ID, v.部门, v.录入时间, v.确认人ID, v.确认人, v.确认时间, v.备注, v.类别,
+    s.cs_BillNo AS 提运单号, s.cs_ContainerNo AS 集装箱号,
+    (SELECT COUNT(*) FROM Remark r INNER JOIN RemarkCategory rc ON rc.rc_RemarkCategoryID = r.rm_RemarkCategoryID
+        WHERE rc.rc_RemarkCategory = N'进出口合同' AND r.rm_KeyValue = CAST(v.合同ID AS nvarchar(50))) AS 附言
+FROM jck.v_Contract v LEFT JOIN jck.ContractShipping s ON s.cs_ContractID = v.合同ID
+WHERE v.合同类型 = 4
+
+CREATE VIEW jck.v_ContractNeimao AS
+SELECT v.合同ID, v.所属公司ID, v.所属公司, v.客户ID, v.客户名称, v.客户助记码, v.协议ID, v.合同日期, v.公司合同号, v.客户合同号, v.业务类型ID, v.业务类型,
+    v.货币, v.金额, v.金额USD, v.金额CNY, v.业务员ID, v.业务员, v.部门ID, v.部门, v.录入时间, v.确认人ID, v.确认人, v.确认时间, v.备注, v.类别,
+    s.cs_BillNo AS 提运单号, s.cs_ContainerNo AS 集装箱号,
+    (SELECT COUNT(*) FROM Remark r INNER JOIN RemarkCategory rc ON rc.rc_RemarkCategoryID = r.rm_RemarkCategoryID
+        WHERE rc.rc_RemarkCategory = N'进出口合同' AND r.rm_KeyValue = CAST(v.合同ID AS nvarchar(50))) AS 附言
+FROM jck.v_Contract v LEFT JOIN jck.ContractShipping s ON s.cs_ContractID = v.合同ID
+WHERE v.合同类型 = 5
+
+-- 内贸销售 (frmContractNeimaoOrder): the sale orders of domestic-trade contracts
+CREATE TABLE jck.NeimaoGoodsOutOrder (
+    no_ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    no_ContractID int NOT NULL,
+    no_SaleDT datetime NULL,
+    no_Remark nvarchar(500) NULL,
+    no_CreateUserID int NULL,
+    no_CreateDT datetime NULL
+)
+
+CREATE VIEW jck.v_NeimaoGoodsOutOrder AS
+SELECT o.no_ID AS 编号, o.no_ContractID AS 合同ID, v.公司合同号, v.客户合同号, v.客户ID, v.客户名称, v.客户助记码, v.所属公司ID, v.业务类型ID AS 业务类别ID,
+    v.合同日期, o.no_SaleDT AS 销售日期, o.no_CreateUserID AS 录入人ID, u.us_FullName AS 录入人, o.no_CreateDT AS 录入日期, o.no_Remark AS 备注
+FROM jck.NeimaoGoodsOutOrder o
+    INNER JOIN jck.v_Contract v ON v.合同ID = o.no_ContractID
+    LEFT JOIN Users u ON u.us_UserID = o.no_CreateUserID
+
+-- 购汇申请 (frmPayToForeign) and 购汇水单 (frmAppPayToFBill): an import's FX purchase, requested on a payment request and then
+-- bought at the bank; their lists (their editors' procedures are not written yet)
+CREATE TABLE jck.AppPayToFCategory (
+    fc_ID int NOT NULL PRIMARY KEY,
+    fc_Category nvarchar(50) NOT NULL
+)
+
+CREATE TABLE jck.AppPayToF (
+    af_ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    af_BusinessPayID int NULL,
+    af_CompanyID int NOT NULL,
+    af_CustomerID int NOT NULL,
+    af_PayeeID int NULL,
+    af_CategoryID int NULL,
+    af_Currency nvarchar(10) NULL,
+    af_Amount decimal(18,2) NULL,
+    af_Remark nvarchar(500) NULL,
+    af_UpdateUserID int NULL,
+    af_UpdateDT datetime NULL
+)
+
+CREATE VIEW jck.v_AppPayToF AS
+SELECT a.af_ID AS 购汇申请ID, a.af_BusinessPayID AS 付款申请ID, a.af_CompanyID AS 所属公司ID, p.cp_ShortName AS 所属公司, a.af_CustomerID AS 客户ID,
+    c.cm_FullName AS 客户名称, c.cm_Pinyin AS 客户助记码, a.af_PayeeID AS 收款人ID, pe.cm_FullName AS 收款人, a.af_CategoryID AS 购汇类别ID,
+    fc.fc_Category AS 购汇类别, a.af_Currency AS 货币, a.af_Amount AS 金额, a.af_Remark AS 备注, a.af_UpdateUserID AS 更新人ID, u.us_FullName AS 更新人,
+    a.af_UpdateDT AS 更新时间
+FROM jck.AppPayToF a
+    LEFT JOIN Company p ON p.cp_CompanyID = a.af_CompanyID
+    LEFT JOIN Customer c ON c.cm_CustomerID = a.af_CustomerID
+    LEFT JOIN Customer pe ON pe.cm_CustomerID = a.af_PayeeID
+    LEFT JOIN jck.AppPayToFCategory fc ON fc.fc_ID = a.af_CategoryID
+    LEFT JOIN Users u ON u.us_UserID = a.af_UpdateUserID
+
+CREATE TABLE jck.AppPayToFBill (
+    fb_ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    fb_AFID int NOT NULL,
+    fb_DT datetime NULL,
+    fb_Currency nvarchar(10) NULL,
+    fb_Amount decimal(18,2) NULL,
+    fb_Rate100 decimal(18,4) NULL,
+    fb_BankAccountID int NULL,
+    fb_BankFee decimal(18,2) NULL,
+    fb_CreateUserID int NULL,
+    fb_CreateDT datetime NULL
+)
+
+CREATE VIEW jck.v_AppPayToFBill AS
+SELECT b.fb_ID AS 购汇水单ID, a.购汇申请ID, a.客户ID, a.客户名称, a.客户助记码, a.所属公司ID, b.fb_DT AS 购汇日期, b.fb_Currency AS 货币, b.fb_Amount AS 金额,
+    b.fb_Rate100 AS 汇率, ROUND(b.fb_Amount * b.fb_Rate100 / 100, 2) AS 金额CNY,
+    CASE WHEN b.fb_Currency = N'USD' THEN b.fb_Amount END AS 金额USD, a.购汇类别ID, a.购汇类别,
+    ba.ba_BankName AS 银行名称, ba.ba_AccountNumber AS 银行账号, u.us_FullName AS 录入人, b.fb_CreateDT AS 录入时间, b.fb_BankFee AS 银行费用,
+    a.更新人 AS 申请人, a.更新人ID AS 申请人ID
+FROM jck.AppPayToFBill b
+    INNER JOIN jck.v_AppPayToF a ON a.购汇申请ID = b.fb_AFID
+    LEFT JOIN BankAccount ba ON ba.ba_BankAccountID = b.fb_BankAccountID
+    LEFT JOIN Users u ON u.us_UserID = b.fb_CreateUserID
+
+-- 应付票据 (frmPayInvoice): the payees' bills received (their editors' procedures are not written yet)
+CREATE TABLE PayInvoice (
+    pi_ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    pi_CompanyID int NOT NULL,
+    pi_InvoiceCategoryID int NULL,
+    pi_BillNo nvarchar(50) NULL,
+    pi_Description nvarchar(200) NULL,
+    pi_PayeeID int NULL,
+    pi_PayeeBankAccountID int NULL,
+    pi_Currency nvarchar(10) NULL,
+    pi_Amount decimal(18,2) NULL,
+    pi_AmountCNY decimal(18,2) NULL,
+    pi_Tax decimal(18,2) NULL,
+    pi_TaxRate decimal(6,2) NULL,
+    pi_PaymentTermID int NULL,
+    pi_ReceiveDT datetime NULL,
+    pi_ExpectPayDT datetime NULL,
+    pi_Remark nvarchar(500) NULL,
+    pi_BusinessPayID int NULL,
+    pi_UpdateUserID int NULL,
+    pi_UpdateDT datetime NULL
+)
+
+CREATE VIEW v_PayInvoice AS
+SELECT i.pi_ID AS 应付票据ID, i.pi_CompanyID AS 所属公司ID, p.cp_ShortName AS 所属公司, i.pi_InvoiceCategoryID AS 应付票据类型ID,
+    ic.ic_InvoiceCategory AS 应付票据类型, i.pi_BillNo AS 票据号码, i.pi_Description AS 票据摘要, i.pi_PayeeID AS 收款人ID, c.cm_FullName AS 收款人,
+    c.cm_Pinyin AS 收款人助记码, i.pi_PayeeBankAccountID AS 收款人账号ID, ba.ba_BankName AS 收款银行, ba.ba_AccountNumber AS 收款账号,
+    i.pi_Currency AS 货币, i.pi_Amount AS 金额, i.pi_AmountCNY AS 金额CNY, i.pi_Tax AS 税额, i.pi_TaxRate AS 税率, i.pi_PaymentTermID AS 支付方式ID,
+    pt.pr_PaymentTerm AS 支付方式, i.pi_ReceiveDT AS 收到票据日期, i.pi_ExpectPayDT AS 期望支付日期, i.pi_Remark AS 备注,
+    i.pi_UpdateUserID AS 更新人ID, u.us_FullName AS 更新人, i.pi_UpdateDT AS 更新时间,
+    CASE WHEN bp.bp_PayoutID IS NULL THEN N'否' ELSE N'是' END AS 已支付, ub.us_FullName AS 付款申请人, bp.bp_CreateDT AS 付款申请时间,
+    bp.bp_CreateUserID AS 付款申请人ID,
+    (SELECT COUNT(*) FROM Remark r INNER JOIN RemarkCategory rc ON rc.rc_RemarkCategoryID = r.rm_RemarkCategoryID
+        WHERE rc.rc_RemarkCategory = N'应付票据' AND r.rm_KeyValue = CAST(i.pi_ID AS nvarchar(50))) AS 附言
+FROM PayInvoice i
+    LEFT JOIN Company p ON p.cp_CompanyID = i.pi_CompanyID
+    LEFT JOIN InvoiceCategory ic ON ic.ic_InvoiceCategoryID = i.pi_InvoiceCategoryID
+    LEFT JOIN Customer c ON c.cm_CustomerID = i.pi_PayeeID
+    LEFT JOIN BankAccount ba ON ba.ba_BankAccountID = i.pi_PayeeBankAccountID
+    LEFT JOIN PaymentTerm pt ON pt.pr_PaymentTermID = i.pi_PaymentTermID
+    LEFT JOIN Users u ON u.us_UserID = i.pi_UpdateUserID
+    LEFT JOIN BusinessPay bp ON bp.bp_BusinessPayID = i.pi_BusinessPayID
+    LEFT JOIN Users ub ON ub.us_UserID = bp.bp_CreateUserID
+
+-- 付款单 (frmPayout): 004's v_Payout (1_schema_aries.sql), its columns kept as they are, with the columns 023's payout list
+-- reads besides (录入, 收款人名称, 付款确认, 凭证导出, 付款申请); 023 has no payout screens' procedures of its own yet
+DROP VIEW v_Payout
+
+CREATE VIEW v_Payout AS
+SELECT p.po_PayoutID AS 付款单ID, p.po_CompanyID AS 所属公司ID, cp.cp_ShortName AS 所属公司简称, p.po_PayeeID AS 收款人ID,
+       c.cm_FullName AS 收款人, p.po_Currency AS 币种, p.po_Amount AS 金额, p.po_Remark AS 备注, cu.us_FullName AS 制单人,
+       p.po_CreateDT AS 制单日期, p.po_ConfirmUserID AS 审核人ID, au.us_FullName AS 审核人, p.po_ConfirmDT AS 审核日期,
+       p.po_PayUserID AS 付款确认人ID, p.po_PayDT AS 付款日期, p.po_PaymentTermID AS 支付方式ID, p.po_RecPayItemID AS 费收项目ID, pt.pr_PaymentTerm AS 支付方式,
+       p.po_VoucherDone AS 凭证已做, p.po_VoucherUserID AS 凭证导出人ID, p.po_VoucherDT AS 凭证导出时间,
+       c.cm_FullName AS 收款人名称, c.cm_Pinyin AS 收款人助记码, ri.rp_Item AS 费收项目, NULL AS 收款银行, NULL AS 收款帐号, NULL AS 付款银行,
+       NULL AS 付款帐号, CASE WHEN p.po_Currency = N'CNY' THEN p.po_Amount END AS 金额CNY, NULL AS 付款凭证号, p.po_Remark AS 付款摘要,
+       p.po_CreateUserID AS 录入人ID, cu.us_FullName AS 录入人, p.po_CreateDT AS 录入日期, vu.us_FullName AS 凭证导出人, p.po_VoucherDT AS 凭证导出日期,
+       pu.us_FullName AS 付款确认人, p.po_PayDT AS 付款确认日期, NULL AS 水单ID, NULL AS 凭证编号,
+       (SELECT MIN(bp_BusinessPayID) FROM BusinessPay WHERE bp_PayoutID = p.po_PayoutID) AS 付款申请,
+       (SELECT MIN(bp_CreateUserID) FROM BusinessPay WHERE bp_PayoutID = p.po_PayoutID) AS 申请人ID,
+       (SELECT COUNT(*) FROM Remark r INNER JOIN RemarkCategory rc ON rc.rc_RemarkCategoryID = r.rm_RemarkCategoryID
+           WHERE rc.rc_RemarkCategory = N'付款单' AND r.rm_KeyValue = CAST(p.po_PayoutID AS nvarchar(50))) AS 附言
+FROM Payout p
+LEFT JOIN PaymentTerm pt ON pt.pr_PaymentTermID = p.po_PaymentTermID
+LEFT JOIN Company cp ON cp.cp_CompanyID = p.po_CompanyID
+LEFT JOIN Customer c ON c.cm_CustomerID = p.po_PayeeID
+LEFT JOIN Users cu ON cu.us_UserID = p.po_CreateUserID
+LEFT JOIN Users au ON au.us_UserID = p.po_ConfirmUserID
+LEFT JOIN Users vu ON vu.us_UserID = p.po_VoucherUserID
+LEFT JOIN Users pu ON pu.us_UserID = p.po_PayUserID
+LEFT JOIN RecPayItem ri ON ri.rp_ItemID = p.po_RecPayItemID

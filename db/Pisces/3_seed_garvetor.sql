@@ -27,3 +27,7 @@ INSERT INTO Customer (cm_CustomerID, cm_FullName, cm_Pinyin) VALUES (9001, N'Gal
 INSERT INTO InvoiceCategory (ic_InvoiceCategoryID, ic_InvoiceCategory) VALUES (1, N'增值税专用发票')
 INSERT INTO InvoiceCategory (ic_InvoiceCategoryID, ic_InvoiceCategory) VALUES (2, N'增值税普通发票')
 INSERT INTO InvoiceCategory (ic_InvoiceCategoryID, ic_InvoiceCategory) VALUES (3, N'服务业统一发票')
+
+-- 购汇类别
+INSERT INTO jck.AppPayToFCategory (fc_ID, fc_Category) VALUES (1, N'进口付汇')
+INSERT INTO jck.AppPayToFCategory (fc_ID, fc_Category) VALUES (2, N'预付货款')

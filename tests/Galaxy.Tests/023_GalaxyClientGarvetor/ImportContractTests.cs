@@ -19,7 +19,7 @@ namespace Galaxy.Tests.ClientGarvetor
     [Collection("011 environment")]
     public class ImportContractTests : IClassFixture<AdministrationEnvironment>
     {
-        /// <summary>A confirmed 进口自营 agreement of the seeded customer, entered through 023's agreement dialog.</summary>
+        /// <summary>A confirmed 进口自营 agreement of the seeded customer, entered through 023's agreement dialog, its only valid one.</summary>
         internal static string ConfirmedAgreement(string no)
         {
             string id = null;
@@ -36,6 +36,8 @@ namespace Galaxy.Tests.ClientGarvetor
                 Assert.Empty(LocalEnvironment.RunClosingMessageBoxes(() => Call(form, "SaveData")));
                 id = form.outID;
             }
+            // the customer's only valid import agreement, so that the contract editor does not ask which one
+            DBPisces.DB.SqlForNonQuery("UPDATE Agreement SET ag_ConfirmUserID = NULL WHERE ag_BusinessCategoryID IN (5, 6)");
             DBPisces.DB.SqlForNonQuery("UPDATE Agreement SET ag_ConfirmUserID = 1, ag_ConfirmDT = GETDATE() WHERE ag_AgreementID = " + id);
             return id;
         }
