@@ -432,3 +432,10 @@ SELECT a.料号 AS COP_G_NO, CAST(i.项号归并号 AS nvarchar(20)) AS CONTR_IT
     i.单位转换系数 AS scale, i.商检监管条件 AS CIQ1, i.商检 AS CIQ2, CAST(NULL AS nvarchar(20)) AS 原产国, i.仓库 AS warehouse
 FROM t_BookItemArt a INNER JOIN t_BookItem i ON a.项号编号 = i.项号编号
 WHERE i.有效性 = 1
+
+-- the account book's merge relation (Form_Book_WBK_MRG 导亿通): each part number with its merged item
+CREATE VIEW v_WBK_MRG AS
+SELECT a.料号 AS COP_G_NO, CAST(i.项号归并号 AS nvarchar(20)) AS G_NO, i.商品编码 AS CODE_TS, i.归并品名 AS G_NAME, i.规格型号 AS G_MODEL,
+    i.申报计量单位代码 AS UNIT, i.仓库
+FROM t_BookItemArt a INNER JOIN t_BookItem i ON a.项号编号 = i.项号编号
+WHERE i.有效性 = 1

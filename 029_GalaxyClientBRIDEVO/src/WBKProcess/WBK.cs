@@ -1029,6 +1029,14 @@ namespace Galaxy.Client.BRIDEVO.WBKProcess
         {
             public WBK_MRGDataTable() : base("WBK_MRG")
             {
+                // the merge relation of the account book: part number (COP_G_NO) to merged item (G_NO) with its HS code,
+                // name, model and declared unit
+                Columns.Add("COP_G_NO", typeof(string));
+                Columns.Add("G_NO", typeof(string));
+                Columns.Add("CODE_TS", typeof(string));
+                Columns.Add("G_NAME", typeof(string));
+                Columns.Add("G_MODEL", typeof(string));
+                Columns.Add("UNIT", typeof(string));
             }
 
             public int Count { get { return Rows.Count; } }

@@ -257,5 +257,23 @@ namespace Galaxy.Tests.ClientBRIDEVO
             MethodInfo sql = typeof(MainAddin).Assembly.GetType("Galaxy.Client.BRIDEVO.AK").GetMethod("ExecuteSql", new[] { typeof(string) });
             Assert.Equal("9401690000999", ((DataTable)sql.Invoke(null, new object[] { "SELECT CIQ13 FROM v_帐册 WHERE 项号编号 = 1" })).Rows[0][0]);
         }
+
+        [Fact]
+        public void TheMergeRelationMessageOfTheLoginWarehousesBookIsSaved()
+        {
+            string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), System.IO.Path.GetRandomFileName());
+            System.IO.Directory.CreateDirectory(folder);
+            // 导亿通: the folder chosen, the message saved there
+            Answering(DialogResult.OK, () => Call(System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(Form_Book_WBK_MRG)), "Save", folder));
+            System.Xml.XmlDocument message = new System.Xml.XmlDocument();
+            message.Load(System.IO.Path.Combine(folder, "WBK_COP_MRG_企业内部流水号.xml"));
+            System.IO.Directory.Delete(folder, true);
+            // the part numbers of 奉贤保仓's book only (10000004 is another warehouse's)
+            System.Xml.XmlNodeList items = message.SelectNodes("/WBK_MRG_ROOT/WBK_MRG_LIST/WBK_MRG_ITEM/COP_G_NO");
+            Assert.Equal(items.Count.ToString(), message.SelectSingleNode("/WBK_MRG_ROOT/WBK_MRG_LIST/@COUNT").Value);
+            Assert.Equal(new[] { "10000001", "10000002", "10000003" }, items.Cast<System.Xml.XmlNode>().Select(n => n.InnerText).Where(n => n != "10000009").OrderBy(n => n));
+            Assert.Equal("1", message.SelectSingleNode("/WBK_MRG_ROOT/WBK_MRG_LIST/WBK_MRG_ITEM[COP_G_NO='10000002']/G_NO").InnerText);
+            Assert.Null(message.SelectSingleNode("//仓库"));
+        }
     }
 }
