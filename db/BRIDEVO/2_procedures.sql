@@ -106,3 +106,16 @@ BEGIN
         WHERE T.c.value('(项号)[1]', 'int') = t_BookItem.项号归并号 AND T.c.value('(账册)[1]', 'nvarchar(50)') = t_BookItem.仓库)
 END
 GO
+
+-- sp_PHYTO0718 (Form_PHYTO 植检): the whole list of articles that need fumigation, per country, replacing the old one
+CREATE PROCEDURE sp_PHYTO0718
+    @XML xml
+AS
+BEGIN
+    DELETE FROM PHYTO0718
+    INSERT INTO PHYTO0718 (Article, Country)
+    SELECT T.c.value('(Article)[1]', 'nvarchar(50)'), T.c.value('(Country)[1]', 'nvarchar(10)')
+    FROM @XML.nodes('/PHYTO/PHYTO0718') AS T(c)
+    WHERE T.c.value('(Article)[1]', 'nvarchar(50)') IS NOT NULL
+END
+GO

@@ -275,5 +275,22 @@ namespace Galaxy.Tests.ClientBRIDEVO
             Assert.Equal("1", message.SelectSingleNode("/WBK_MRG_ROOT/WBK_MRG_LIST/WBK_MRG_ITEM[COP_G_NO='10000002']/G_NO").InnerText);
             Assert.Null(message.SelectSingleNode("//仓库"));
         }
+
+        [Fact]
+        public void TheFumigationListIsSavedAndShownAgain()
+        {
+            using (Form_PHYTO form = new Form_PHYTO())
+            {
+                DataTable list = (DataTable)Field<DataGridView>(form, "grid").DataSource;
+                list.Rows.Add("10000001", "AU");
+                Answering(DialogResult.OK, () => Call(form, "btnSave_Click", null, System.EventArgs.Empty));
+            }
+            using (Form_PHYTO again = new Form_PHYTO())
+            {
+                DataRow row = ((DataTable)Field<DataGridView>(again, "grid").DataSource).Rows.Cast<DataRow>().Single();
+                Assert.Equal("10000001", row["Article"]);
+                Assert.Equal("AU", row["Country"]);
+            }
+        }
     }
 }
