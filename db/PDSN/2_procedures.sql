@@ -39,3 +39,18 @@ BEGIN
     DELETE FROM hvoucher WHERE id = @id
 END
 GO
+
+-- A subject's name as a voucher line shows it (NorlaTec_Voucher.GetANamebyCode): its parent's name before its own when the
+-- own name does not already begin with it
+CREATE FUNCTION dbo.f_GetSubjectFullName (@acode nvarchar(20))
+RETURNS nvarchar(200)
+AS
+BEGIN
+    DECLARE @name nvarchar(100)
+    DECLARE @parent nvarchar(100)
+    SET @name = (SELECT aname FROM acode WHERE acode = @acode)
+    SET @parent = (SELECT p.aname FROM acode a INNER JOIN acode p ON p.acode = a.parent WHERE a.acode = @acode)
+    IF @parent IS NULL OR @name LIKE @parent + N'%' RETURN @name
+    RETURN @parent + N'-' + @name
+END
+GO

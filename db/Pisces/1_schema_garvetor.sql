@@ -1,5 +1,6 @@
--- Galaxy catalog "Pisces": the objects of 023 Galaxy.Client.Garvetor's reference data: the daily FX rates (per 100 units of
--- the currency, in CNY) and the accounting FX rates a company books with, entered and confirmed per day and currency.
+-- Galaxy catalog "Pisces": the objects of 023 Galaxy.Client.Garvetor (import/export agency trade and finance, schema jck and
+-- its dbo tables): FX rates, contracts of every kind under 022's agreements with their declarations, payment requests, contract
+-- expenses and receivables, export projects, invoices and tax refunds, treasury lists, and the ledger codes its vouchers carry.
 
 -- 每日汇率: one rate a day and currency (frmRateDay lists them; jck.f_ExchangeRateToUSD reads them)
 CREATE TABLE ExchangeRateDay (
@@ -878,3 +879,11 @@ LEFT JOIN Users au ON au.us_UserID = p.po_ConfirmUserID
 LEFT JOIN Users vu ON vu.us_UserID = p.po_VoucherUserID
 LEFT JOIN Users pu ON pu.us_UserID = p.po_PayUserID
 LEFT JOIN RecPayItem ri ON ri.rp_ItemID = p.po_RecPayItemID
+
+-- the ledger's codes of Galaxy's users (their department code) that 023's vouchers carry (pdVoucherHelper); those of the
+-- customers and agreements are columns of 022's tables, added in 2_procedures_garvetor.sql (after 1_schema_pisces.sql)
+CREATE TABLE UserSystemCode (
+    uc_ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    uc_UserID int NOT NULL,
+    uc_PDFinPDDeptCode nvarchar(20) NULL
+)

@@ -1,4 +1,5 @@
--- Galaxy catalog "Pisces": 023 Galaxy.Client.Garvetor's procedures for its reference data.
+-- Galaxy catalog "Pisces": 023 Galaxy.Client.Garvetor's procedures and functions (the saves, confirmations and views' queries
+-- of its screens, the FX functions and its vouchers' write-back).
 
 -- Today's empty accounting rates: one row for each of the user's Garvetor companies and each foreign currency that has none
 CREATE PROCEDURE p_ExchangeRateFin_Insert
@@ -1116,5 +1117,54 @@ BEGIN
         UPDATE BusinessRec SET br_IssuedAmount = br_IssuedAmount + @part WHERE br_BusinessRecID = @br
         SET @left = @left - @part
     END
+END
+GO
+
+-- the ledger's codes that 023's vouchers carry on 022's tables (made by 1_schema_pisces.sql, which runs after this part's
+-- schema): a customer's 南北 code and an agreement's 利润中心
+ALTER TABLE CustomerSystemCode ADD cs_PDFinPDCode nvarchar(20) NULL
+ALTER TABLE Agreement ADD ag_ProfitCenter nvarchar(20) NULL
+GO
+
+-- 收退税款 voucher (VoucherHelper_ExpTaxRefund.CreateVoucherIncome): a confirmed batch's received refund by contract, with the
+-- contract's number and its agreement's profit centre; none once its voucher is made
+CREATE PROCEDURE jck.p_ExpTaxRefund_Voucher_Income
+    @id int
+AS
+BEGIN
+    IF NOT EXISTS (SELECT 1 FROM jck.ExpTaxRefund WHERE tr_ID = @id AND tr_IncomeConfirmUserID IS NOT NULL)
+    BEGIN
+        RAISERROR(N'退税到帐还未确认!', 16, 1)
+        RETURN
+    END
+    IF EXISTS (SELECT 1 FROM jck.ExpTaxRefund WHERE tr_ID = @id AND tr_IncomeVoucherNo IS NOT NULL)
+    BEGIN
+        RAISERROR(N'凭证已存在，不能重复生成！', 16, 1)
+        RETURN
+    END
+    SELECT ct_ID AS ContractID, ct_CompanyContractNo AS ContractNo, ag_ProfitCenter AS ProfitCenter, SUM(td_IncomeAmount) AS tn_Amount
+    FROM jck.ExpTaxRefundDetail
+        INNER JOIN jck.CustomForm ON cf_ID = td_CFID
+        INNER JOIN jck.Contract ON ct_ID = cf_ContractID
+        LEFT JOIN Agreement ON ag_AgreementID = ct_AgreementID
+    WHERE td_TRID = @id AND td_IncomeAmount IS NOT NULL
+    GROUP BY ct_ID, ct_CompanyContractNo, ag_ProfitCenter
+END
+GO
+
+-- 凭证信息回写: the ledger's voucher number (yyMM.type.no) of a voucher written from Galaxy, on the record it was made from
+-- (the category of VoucherCategoryID and the record's id): a tax refund's income (54) or difference (53), a capital transfer (90)
+CREATE PROCEDURE p_VoucherInfo_Update
+    @categoryid int,
+    @keyid int,
+    @vno nvarchar(50),
+    @vdt nvarchar(10),
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    IF @categoryid = 54 UPDATE jck.ExpTaxRefund SET tr_IncomeVoucherNo = @vno WHERE tr_ID = @keyid
+    IF @categoryid = 53 UPDATE jck.ExpTaxRefund SET tr_DifferenceVoucherNo = @vno WHERE tr_ID = @keyid
+    IF @categoryid = 90 UPDATE CapitalTransfer SET VoucherNo = @vno WHERE ct_ID = @keyid
 END
 GO

@@ -1,4 +1,5 @@
--- Galaxy catalog "Pisces": the seed of 023 Galaxy.Client.Garvetor: the administrator's companies of the garvetor category (the screens name it garvetor and Garvetor).
+-- Galaxy catalog "Pisces": the seed of 023 Galaxy.Client.Garvetor: the administrator's companies of the garvetor category (the
+-- screens name it garvetor and Garvetor) and the code lists its screens choose from.
 
 INSERT INTO userCompany (uc_userid, uc_companyid, uc_remark, uc_category, uc_companys) VALUES (1, 1, N'Administrator', N'garvetor', N'1')
 INSERT INTO userCompany (uc_userid, uc_companyid, uc_remark, uc_category, uc_companys) VALUES (1, 1, N'Administrator', N'Garvetor', N'1')
@@ -31,3 +32,6 @@ INSERT INTO InvoiceCategory (ic_InvoiceCategoryID, ic_InvoiceCategory) VALUES (3
 -- 购汇类别
 INSERT INTO jck.AppPayToFCategory (fc_ID, fc_Category) VALUES (1, N'进口付汇')
 INSERT INTO jck.AppPayToFCategory (fc_ID, fc_Category) VALUES (2, N'预付货款')
+
+-- the administrator's department in the ledger (PDSN bcode 进出口部)
+INSERT INTO UserSystemCode (uc_UserID, uc_PDFinPDDeptCode) VALUES (1, N'11069999')

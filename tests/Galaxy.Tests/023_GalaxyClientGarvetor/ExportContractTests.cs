@@ -34,6 +34,8 @@ namespace Galaxy.Tests.ClientGarvetor
         [Fact]
         public void AProjectsSaleAndPurchaseContractsAndInvoiceAreSavedAndFound()
         {
+            // the customer's only valid export agreement, so that the project editor does not ask which one
+            DBPisces.DB.SqlForNonQuery("UPDATE Agreement SET ag_ConfirmUserID = NULL WHERE ag_BusinessCategoryID IN (7, 8)");
             DBPisces.DB.SqlForNonQuery("INSERT INTO Agreement (ag_CustomerID, ag_CompanyID, ag_BusinessCategoryID, ag_StartDT, ag_EndDT, ag_ConfirmUserID, ag_ConfirmDT) "
                 + "VALUES (1201, 1, 8, CAST('2020-01-01' AS datetime), CAST('2099-12-31' AS datetime), 1, GETDATE())");
             string agreement = SQL.GetValue("SELECT MAX(ag_AgreementID) FROM Agreement WHERE ag_BusinessCategoryID = 8");

@@ -22,8 +22,11 @@ namespace Galaxy.Tests.ClientGarvetor
         /// <summary>An export sale contract of the seeded customer with one customs declaration.</summary>
         private static string ExportDeclaration(string hsNo)
         {
-            DBPisces.DB.SqlForNonQuery("INSERT INTO jck.Contract (ct_Type, ct_CustomerID, ct_CompanyID, ct_BusinessCategoryID, ct_ContractDT, ct_CompanyContractNo, ct_Currency, ct_Amount, ct_UserID) "
-                + "VALUES (2, 1201, 1, 8, GETDATE(), 'CK-TR-" + hsNo + "', 'USD', 5000, 1)");
+            DBPisces.DB.SqlForNonQuery("INSERT INTO Agreement (ag_CustomerID, ag_CompanyID, ag_BusinessCategoryID, ag_StartDT, ag_EndDT, ag_ProfitCenter) "
+                + "VALUES (1201, 1, 8, CAST('2020-01-01' AS datetime), CAST('2099-12-31' AS datetime), 'PC0108')");
+            string agreement = SQL.GetValue("SELECT MAX(ag_AgreementID) FROM Agreement");
+            DBPisces.DB.SqlForNonQuery("INSERT INTO jck.Contract (ct_Type, ct_AgreementID, ct_CustomerID, ct_CompanyID, ct_BusinessCategoryID, ct_ContractDT, ct_CompanyContractNo, ct_Currency, ct_Amount, ct_UserID) "
+                + "VALUES (2, " + agreement + ", 1201, 1, 8, GETDATE(), 'CK-TR-" + hsNo + "', 'USD', 5000, 1)");
             string contract = SQL.GetValue("SELECT MAX(ct_ID) FROM jck.Contract");
             DBPisces.DB.SqlForNonQuery("INSERT INTO jck.ExpSaleContract (sl_ID) VALUES (" + contract + ")");
             DBPisces.DB.SqlForNonQuery("INSERT INTO jck.CustomForm (cf_ContractID, cf_HSNo, cf_Currency, cf_Amount) VALUES (" + contract + ", '" + hsNo + "', 'USD', 5000)");
@@ -88,6 +91,55 @@ namespace Galaxy.Tests.ClientGarvetor
                 UltraGridRow row = Field<UltraGrid>(list, "ultGrid").Rows.Cast<UltraGridRow>().Single(r => r.Cells["合同ID"].Text == contract);
                 Assert.Equal(640m, Convert.ToDecimal(row.Cells["退税金额"].Value));
             }
+        }
+
+        /// <summary>收退税款: the voucher of a confirmed batch's refund, written to the ledger from its preview and its number
+        /// written back on the batch.</summary>
+        [Fact]
+        public void AConfirmedBatchsRefundBecomesALedgerVoucher()
+        {
+            ExportDeclaration("310120260000000888");
+            Assert.Empty(Import("TR-2026-03", Sheet("310120260000000888", "300")));
+            string tr = SQL.GetValue("SELECT tr_ID FROM jck.ExpTaxRefund WHERE tr_BatchNo = 'TR-2026-03'");
+            SQL.ExecProc2("[jck].[p_ExpTaxRefund_UpdateAmount]", tr, "<root><list><hsno>310120260000000888</hsno><amt>300</amt></list></root>");
+            DBPisces.DB.ProcForNonQueryWithUserIDCompanyID("[jck].[p_ExpTaxRefund_IncomeConfirm]", new[] { "@id", "@action" }, new[] { tr, "1" });
+            // the customer's code in the ledger (南北 code)
+            DBPisces.DB.SqlForNonQuery("INSERT INTO CustomerSystemCode (cs_CustomerID, cs_PDFinPDCode) VALUES (1201, 'C1201')");
+
+            // the 到帐凭证编号 button of the batch list (internal to the add-in)
+            bool made = false, written = false;
+            var shown = new System.Collections.Generic.List<string>();
+            Answering(form =>
+            {
+                if (form is Galaxy.Client.Garvetor.Common.frmVoucherPreview)
+                {
+                    if (written) return;
+                    written = true;
+                    form.BeginInvoke(new System.Windows.Forms.MethodInvoker(() => Field<System.Windows.Forms.ToolStrip>(form, "tspMain").Items["凭证写入"].PerformClick()));
+                }
+                else if (form is Galaxy.Client.Smart.frmSelect.frmSelect)
+                {
+                    // the bank line's cash-flow item: 收到的税费返还
+                    UltraGrid grid = Field<UltraGrid>(form, "ultGrid");
+                    grid.ActiveRow = grid.Rows.Cast<UltraGridRow>().Single(r => r.Cells["现金流量编号"].Text == "02");
+                    Call(form, "btnOK_Click");
+                }
+                else
+                {
+                    shown.Add(form.Text + " " + Field<string>(form, "msgbox_text"));
+                    form.DialogResult = System.Windows.Forms.DialogResult.OK;
+                }
+            }, () => made = (bool)typeof(frmTaxRefund).Assembly.GetType("Galaxy.Client.Garvetor.Voucher.VoucherHelper_ExpTaxRefund")
+                .GetMethod("CreateVoucherIncome").Invoke(null, new object[] { tr, "TR-2026-03" }));
+            Assert.True(made, string.Join(" | ", shown));
+
+            string vno = SQL.GetValue("SELECT tr_IncomeVoucherNo FROM jck.ExpTaxRefund WHERE tr_ID = " + tr);
+            Assert.Matches(@"^\d{4}\.\d+\.\d+$", vno);
+            Assert.Equal("2", DBPDSN.DB.SqlForString("SELECT COUNT(*) FROM ivoucher INNER JOIN hvoucher ON hvoucher.id = ivoucher.hid WHERE hvoucher.innercode = '" + tr + "'"));
+            Assert.Equal("02", DBPDSN.DB.SqlForString("SELECT MAX(rcode) FROM ivoucher INNER JOIN hvoucher ON hvoucher.id = ivoucher.hid WHERE hvoucher.innercode = '" + tr + "'"));
+            Assert.Equal("PC0108", DBPDSN.DB.SqlForString("SELECT MAX(jcode) FROM ivoucher INNER JOIN hvoucher ON hvoucher.id = ivoucher.hid WHERE hvoucher.innercode = '" + tr + "'"));
+            // A batch's voucher is made once.
+            Assert.Contains("不能重复生成", Assert.ThrowsAny<Exception>(() => DBPisces.DB.ProcForDataTable("jck.p_ExpTaxRefund_Voucher_Income", new[] { "@id" }, new[] { tr })).Message);
         }
 
         [Fact]
