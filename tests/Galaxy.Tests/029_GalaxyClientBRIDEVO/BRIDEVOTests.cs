@@ -292,5 +292,25 @@ namespace Galaxy.Tests.ClientBRIDEVO
                 Assert.Equal("AU", row["Country"]);
             }
         }
+
+        [Fact]
+        public void DeclarationNumbersPastedFromExcelAreImportedOnlyWhenOfEighteenDigits()
+        {
+            using (Form_CustomBill form = new Form_CustomBill())
+            using (Form_CBillsNo_Updata import = new Form_CBillsNo_Updata())
+            {
+                TextBox lines = Field<TextBox>(import, "txtLines");
+                // a short number stops the import before anything is written
+                lines.Text = "CSM0003\t220120110000000033\r\nCSM0004\t2201";
+                Answering(DialogResult.OK, () => Call(import, "btnOK_Click", null, System.EventArgs.Empty));
+                QueryAll(form);
+                Assert.Equal("220120110000000003", Field<Galaxy.Client.BRIDEVO.Ds.CustomBill>(form, "customBill").v_报关单Head.Single(r => r.CSMID == "CSM0003")["海关条码"]);
+
+                lines.Text = "CSM0003\t220120110000000033\r\n";
+                Answering(DialogResult.OK, () => Call(import, "btnOK_Click", null, System.EventArgs.Empty));
+                QueryAll(form);
+                Assert.Equal("220120110000000033", Field<Galaxy.Client.BRIDEVO.Ds.CustomBill>(form, "customBill").v_报关单Head.Single(r => r.CSMID == "CSM0003")["海关条码"]);
+            }
+        }
     }
 }
