@@ -119,3 +119,16 @@ BEGIN
     WHERE T.c.value('(Article)[1]', 'nvarchar(50)') IS NOT NULL
 END
 GO
+
+-- sp_CustomBillListAmountFix (Form_CustomBill 清单金额修正): each declaration line's amount made again the sum of the goods
+-- lines of the item (CONTR_ITEM) in the in/out bills the declaration declares
+CREATE PROCEDURE sp_CustomBillListAmountFix
+    @XML xml
+AS
+BEGIN
+    UPDATE CustomBill_Detail SET Amount = (SELECT SUM(d.Amount) FROM CustomBill2IOBill b INNER JOIN In_Out_Detail d ON b.IOBill_ID = d.Bill_ID
+        WHERE b.CustomBill_ID = CustomBill_Detail.CustomBill_ID AND d.CONTR_ITEM = CustomBill_Detail.CONTR_ITEM)
+    WHERE EXISTS (SELECT 1 FROM CustomBill2IOBill b INNER JOIN In_Out_Detail d ON b.IOBill_ID = d.Bill_ID
+        WHERE b.CustomBill_ID = CustomBill_Detail.CustomBill_ID AND d.CONTR_ITEM = CustomBill_Detail.CONTR_ITEM)
+END
+GO

@@ -35,7 +35,7 @@ INSERT INTO In_Out_Bill (Bill_ID, InvID, Bill_No) VALUES (1, 1, 'BI0001')
 INSERT INTO In_Out_Bill (Bill_ID, InvID, Bill_No) VALUES (2, 2, 'BI0002')
 INSERT INTO In_Out_Detail (IODetail_ID, Bill_ID, Article, CONTR_ITEM, HSCode, CountryofOrigin, Qty, Amount, 报关) VALUES (1, 1, '10000001', '1', '9401690000', 'VN', 100, 1000, 1)
 INSERT INTO In_Out_Detail (IODetail_ID, Bill_ID, Article, CONTR_ITEM, HSCode, CountryofOrigin, Qty, Amount, 报关) VALUES (2, 1, '10000003', '2', '7013370000', 'CN', 40, 200, 0)
-INSERT INTO In_Out_Detail (IODetail_ID, Bill_ID, Article, HSCode, Qty, Amount, 报关) VALUES (3, 2, '10000004', '6302910000', 10, 50, 1)
+INSERT INTO In_Out_Detail (IODetail_ID, Bill_ID, Article, CONTR_ITEM, HSCode, Qty, Amount, 报关) VALUES (3, 2, '10000004', '3', '6302910000', 10, 50, 1)
 
 -- declarations: 1 of 奉贤保仓 with two lines, confirmed by customs weeks ago, 2 of the other warehouse, 3 and 4 of 奉贤保仓 not
 -- confirmed yet
@@ -45,7 +45,8 @@ INSERT INTO CustomBill (CustomBill_ID, 业务类别, CSMID, Bar18, 仓库) VALUE
 INSERT INTO CustomBill (CustomBill_ID, 业务类别, CSMID, Bar18, 仓库) VALUES (4, N'出口', 'CSM0004', '220120110000000004', N'奉贤保仓')
 INSERT INTO CustomBill_Detail (CustomBillDTID, CustomBill_ID, G_NAME, CONTR_ITEM, Amount) VALUES (1, 1, N'木制椅子', '1', 1000)
 INSERT INTO CustomBill_Detail (CustomBillDTID, CustomBill_ID, G_NAME, CONTR_ITEM, Amount) VALUES (2, 1, N'玻璃杯', '2', 200)
-INSERT INTO CustomBill_Detail (CustomBillDTID, CustomBill_ID, G_NAME) VALUES (3, 2, N'棉质毛巾')
+-- the other warehouse's declaration line has lost its amount
+INSERT INTO CustomBill_Detail (CustomBillDTID, CustomBill_ID, G_NAME, CONTR_ITEM) VALUES (3, 2, N'棉质毛巾', '3')
 INSERT INTO CustomBill2IOBill (CustomBill_ID, IOBill_ID) VALUES (1, 1)
 INSERT INTO CustomBill2IOBill (CustomBill_ID, IOBill_ID) VALUES (2, 2)
 

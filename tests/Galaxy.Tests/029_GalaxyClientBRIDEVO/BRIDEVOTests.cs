@@ -312,5 +312,16 @@ namespace Galaxy.Tests.ClientBRIDEVO
                 Assert.Equal("220120110000000033", Field<Galaxy.Client.BRIDEVO.Ds.CustomBill>(form, "customBill").v_报关单Head.Single(r => r.CSMID == "CSM0003")["海关条码"]);
             }
         }
+
+        [Fact]
+        public void TheAmountFixSumsEachDeclarationLineFromTheGoodsLinesOfItsItem()
+        {
+            using (Form_CustomBill form = new Form_CustomBill())
+            {
+                Answering(DialogResult.OK, () => Call(form, "BillAmountFix", null, System.EventArgs.Empty));
+            }
+            MethodInfo sql = typeof(MainAddin).Assembly.GetType("Galaxy.Client.BRIDEVO.AK").GetMethod("ExecuteSql", new[] { typeof(string) });
+            Assert.Equal(50m, System.Convert.ToDecimal(((DataTable)sql.Invoke(null, new object[] { "SELECT Amount FROM v_报关单Detail WHERE 报关单明细号 = 3" })).Rows[0][0]));
+        }
     }
 }
