@@ -35,13 +35,19 @@ BEGIN
     DECLARE @value nvarchar(50)
     SET @field = @xmldata.value('(/root/update/field)[1]', 'nvarchar(50)')
     SET @value = @xmldata.value('(/root/update/fieldvalue)[1]', 'nvarchar(50)')
-    UPDATE ExchangeRateFin SET
-        rf_Rate100 = CASE WHEN @field = N'rf_Rate100' AND rf_ConfirmUserID IS NULL THEN CAST(@value AS decimal(18,4)) ELSE rf_Rate100 END,
-        rf_ConfirmDT = CASE WHEN @field = N'rf_ConfirmUserID' THEN CASE WHEN NULLIF(@value, N'') IS NULL THEN NULL ELSE GETDATE() END ELSE rf_ConfirmDT END,
-        rf_ConfirmUserID = CASE WHEN @field = N'rf_ConfirmUserID' THEN CAST(NULLIF(@value, N'') AS int) ELSE rf_ConfirmUserID END
-    WHERE CONVERT(char(10), rf_Date, 120) = @xmldata.value('(/root/rf_date)[1]', 'nvarchar(10)')
-        AND rf_CompanyID = @xmldata.value('(/root/rf_CompanyID)[1]', 'int')
-        AND rf_Currency = @xmldata.value('(/root/rf_Currency)[1]', 'nvarchar(10)')
+    DECLARE @date nvarchar(10)
+    DECLARE @company int
+    DECLARE @currency nvarchar(10)
+    SET @date = @xmldata.value('(/root/rf_date)[1]', 'nvarchar(10)')
+    SET @company = @xmldata.value('(/root/rf_CompanyID)[1]', 'int')
+    SET @currency = @xmldata.value('(/root/rf_Currency)[1]', 'nvarchar(10)')
+    IF @field = N'rf_Rate100'
+        UPDATE ExchangeRateFin SET rf_Rate100 = CAST(@value AS decimal(18,4))
+        WHERE CONVERT(char(10), rf_Date, 120) = @date AND rf_CompanyID = @company AND rf_Currency = @currency AND rf_ConfirmUserID IS NULL
+    IF @field = N'rf_ConfirmUserID'
+        UPDATE ExchangeRateFin SET rf_ConfirmUserID = CAST(NULLIF(@value, N'') AS int),
+            rf_ConfirmDT = CASE WHEN NULLIF(@value, N'') IS NULL THEN NULL ELSE GETDATE() END
+        WHERE CONVERT(char(10), rf_Date, 120) = @date AND rf_CompanyID = @company AND rf_Currency = @currency
 END
 GO
 

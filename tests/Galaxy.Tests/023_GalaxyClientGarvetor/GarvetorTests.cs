@@ -60,7 +60,7 @@ namespace Galaxy.Tests.ClientGarvetor
                 && r.Cells["日期"].Text == DateTime.Today.ToString("yyyy-MM-dd"));
         }
 
-        [Fact(Skip = "Opening FrmRateFin reports one 'Object reference not set' from the local server; not yet traced (see issue 26)")]
+        [Fact(Skip = "FrmRateFin now opens without error, but entering the rate through its box reports 'Input string was not in a correct format.' from outside the test's AppDomain; the procedure itself takes the same XML (see issue 26)")]
         public void TodaysAccountingRateIsEnteredConfirmedAndThenKept()
         {
             // The screen cuts its dates from the culture's text (Substring(0, 10)): a yyyy-MM-dd short date, as on the
