@@ -10,6 +10,7 @@ using Galaxy.Client.Environment;
 using Galaxy.Tests.ClientUserManagement;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
+using Galaxy.Tests.Stubs;
 using Xunit;
 using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 using frmInventoryCheckHelper = Galaxy.Client.Brarevel.Inventory.frmInventoryCheckHelper;
@@ -41,6 +42,13 @@ namespace Galaxy.Tests.ClientBrarevel
             Assert.Equal(100m, Convert.ToDecimal(laptops["库存数量"]));
             Assert.Equal(80m, Convert.ToDecimal(laptops["可用数量"]));
             Assert.Equal(4, rows.Length);
+        }
+
+        /// <summary>The server's settings of the partners' addresses, at the stand-in.</summary>
+        private static void PointTheServerAt(StandIn partner)
+        {
+            Galaxy.Server.Environment.ConfigManagement.SetConfig("galaxy.server.brarevel.galnetro.url", "http://127.0.0.1:" + partner.Port + "/galnetro");
+            Galaxy.Server.Environment.ConfigManagement.SetConfig("galaxy.server.brarevel.quarinia.url", "http://127.0.0.1:" + partner.Port + "/quarinia");
         }
 
         private static string Texts(Control control)
@@ -108,8 +116,9 @@ namespace Galaxy.Tests.ClientBrarevel
                 "select 数量 from v_wmsInDocDetail d inner join v_wmsInDoc h on h.入库单ID = d.入库单ID where h.源入库单ID = " + docID).Rows[0][0]));
 
             // EDI: the confirmation goes to the partner's service, which keeps it, and the document is stamped.
-            using (EdiPartner partner = new EdiPartner())
+            using (StandIn partner = new StandIn("EdiPartner", StandIn.FolderArgument))
             {
+                PointTheServerAt(partner);
                 Answering(DialogResult.Yes, () => Call(edit, "btn1_EDI_Click", null, EventArgs.Empty));
                 string message = File.ReadAllText(Directory.GetFiles(Path.Combine(partner.Folder, "galnetro")).Single());
                 Assert.Contains("<SKU>IX-001</SKU>", message);
@@ -138,8 +147,9 @@ namespace Galaxy.Tests.ClientBrarevel
                 "insert into wmsFreightInfo (fi_FreightInfoDocID, fi_DocCategoryID, fi_CarrierID, fi_Carrier) select max(ou_OutDocID), 3, 8108, 'Quarinia' from wmsOutDoc; " +
                 "select max(ou_OutDocID) from wmsOutDoc");
             int id = Convert.ToInt32(Galaxy.Client.Smart.SQL.GetDataTable("select max(ou_OutDocID) from wmsOutDoc").Rows[0][0]);
-            using (EdiPartner partner = new EdiPartner())
+            using (StandIn partner = new StandIn("EdiPartner", StandIn.FolderArgument))
             {
+                PointTheServerAt(partner);
                 object exchange = Activator.CreateInstance(typeof(frmInDocEdit).Assembly.GetType("Galaxy.Client.Brarevel.Common.DataExchange"));
                 bool sent = true;
                 Answering(DialogResult.OK, () => sent = (bool)Call(exchange, "OutDoc_EDIToLogisticCompany", id));
@@ -182,32 +192,4 @@ namespace Galaxy.Tests.ClientBrarevel
         }
     }
 
-    /// <summary>The partners' EDI service stand-in (stubs/EdiPartner) on a free loopback port, with the server's settings pointing at it.</summary>
-    public sealed class EdiPartner : IDisposable
-    {
-        private readonly System.Diagnostics.Process _process;
-        public readonly string Folder = Path.Combine(Path.GetTempPath(), "galaxy-edi-" + Guid.NewGuid().ToString("N"));
-
-        public EdiPartner([System.Runtime.CompilerServices.CallerFilePath] string source = null)
-        {
-            string root = Path.GetDirectoryName(source);
-            while (!Directory.Exists(Path.Combine(root, "db", "Environment"))) root = Path.GetDirectoryName(root);
-            System.Net.Sockets.TcpListener probe = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((System.Net.IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
-            _process = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("dotnet",
-                string.Format("\"{0}\" {1} \"{2}\"", Path.Combine(root, "bin", "EdiPartner", "EdiPartner.dll"), port, Folder)) { UseShellExecute = false, RedirectStandardOutput = true });
-            _process.StandardOutput.ReadLine();
-            Galaxy.Server.Environment.ConfigManagement.SetConfig("galaxy.server.brarevel.galnetro.url", "http://127.0.0.1:" + port + "/galnetro");
-            Galaxy.Server.Environment.ConfigManagement.SetConfig("galaxy.server.brarevel.quarinia.url", "http://127.0.0.1:" + port + "/quarinia");
-        }
-
-        public void Dispose()
-        {
-            if (!_process.HasExited) _process.Kill();
-            _process.WaitForExit();
-            if (Directory.Exists(Folder)) Directory.Delete(Folder, true);
-        }
-    }
 }

@@ -19,15 +19,22 @@ namespace Galaxy.Tests.Stubs
         public readonly string Folder = Path.Combine(Path.GetTempPath(), "galaxy-standin-" + Guid.NewGuid().ToString("N"));
 
         public const string FolderArgument = "{folder}";
+        private static readonly System.Collections.Generic.HashSet<int> UsedPorts = new System.Collections.Generic.HashSet<int>();
 
         public StandIn(string strName, params string[] args)
         {
             string root = Path.GetDirectoryName(SourceFile());
             while (!Directory.Exists(Path.Combine(root, "db", "Environment"))) root = Path.GetDirectoryName(root);
-            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            Port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
+            // Each stand-in of a run gets a port no earlier one had: the client's pooled connections to an earlier stand-in's
+            // port would otherwise be taken for the new one.
+            do
+            {
+                TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
+                probe.Start();
+                Port = ((IPEndPoint)probe.LocalEndpoint).Port;
+                probe.Stop();
+            }
+            while (!UsedPorts.Add(Port));
             string exe = Path.Combine(root, "bin", strName, strName + ".exe");
             bool mono = File.Exists(exe);
             string arguments = string.Format("\"{0}\" {1}", mono ? exe : Path.Combine(root, "bin", strName, strName + ".dll"), Port);
