@@ -44,8 +44,8 @@ CREATE TABLE jck.Measure (
     mt_CHUnit nvarchar(20) NOT NULL
 )
 
--- 合同: the head of every contract (ct_Type 1 import, 2 export sale, 3 export purchase, 4 logistics, 5 domestic trade,
--- 6 export project, the contract its sale and purchase contracts belong to),
+-- 合同: the head of every contract (ct_Type 1 goods contract with import terms: import, logistics and domestic trade by its
+-- business; 2 export sale, 3 export purchase, 6 export project, the contract its sale and purchase contracts belong to),
 -- under its agreement (dbo.Agreement, business categories 5-9) and the agreement's customer and company
 CREATE TABLE jck.Contract (
     ct_ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
@@ -141,8 +141,8 @@ WHERE a.ag_BusinessCategoryID IN (5, 6)
 
 -- 合同 of every kind, as the pickers and vouchers read them
 CREATE VIEW jck.v_Contract AS
-SELECT ct.ct_ID AS 合同ID, ct.ct_Type AS 合同类型, CASE ct.ct_Type WHEN 1 THEN N'进口' WHEN 2 THEN N'出口' WHEN 3 THEN N'采购'
-        WHEN 4 THEN N'物流' WHEN 5 THEN N'内贸' ELSE N'出口项目' END AS 类别,
+SELECT ct.ct_ID AS 合同ID, ct.ct_Type AS 合同类型, CASE WHEN ct.ct_BusinessCategoryID = 25 THEN N'内贸' WHEN ct.ct_BusinessCategoryID = 26 THEN N'物流'
+        WHEN ct.ct_Type = 1 THEN N'进口' WHEN ct.ct_Type = 2 THEN N'出口' WHEN ct.ct_Type = 3 THEN N'采购' ELSE N'出口项目' END AS 类别,
     ct.ct_AgreementID AS 协议ID, ct.ct_CustomerID AS 客户ID, c.cm_FullName AS 客户名称, c.cm_Pinyin AS 客户助记码,
     ct.ct_CompanyID AS 所属公司ID, p.cp_ShortName AS 所属公司, ct.ct_BusinessCategoryID AS 业务类型ID, bc.bc_BusinessCategory AS 业务类型,
     ct.ct_ContractDT AS 合同日期, ct.ct_CompanyContractNo AS 公司合同号, ct.ct_CustomerContractNo AS 客户合同号,
@@ -708,31 +708,27 @@ FROM IssueInvoice i
     LEFT JOIN Department d ON d.dp_DepartmentID = au.us_DepartmentID
     LEFT JOIN Users cu ON cu.us_UserID = i.ii_ConfirmUserID
 
--- 物流合同 (type 4) and 内贸合同 (type 5): their lists (frmContractLogistics, frmContractNeimao); their terms of carriage are kept
--- by bill and container numbers
-CREATE TABLE jck.ContractShipping (
-    cs_ContractID int NOT NULL PRIMARY KEY,
-    cs_BillNo nvarchar(100) NULL,
-    cs_ContainerNo nvarchar(200) NULL
-)
-
+-- 物流合同 (business 26) and 内贸合同 (business 25): goods contracts with the terms of an import contract (their editors save and
+-- copy them as jck.v_ContractImport rows); a logistics contract has no agreement
 CREATE VIEW jck.v_ContractLogistics AS
-SELECT v.合同ID, v.所属公司ID, v.所属公司, v.客户ID, v.客户名称, v.客户助记码, v.协议ID, v.合同日期, v.公司合同号, v.客户合同号, v.业务类型ID, v.业务类型,
-    v.货币, v.金额, v.金额USD, v.金额CNY, v.业务员ID, v.业务员, v.部门ID, v.部门, v.录入时间, v.确认人ID, v.确认人, v.确认时间, v.备注, v.类别,
-    s.cs_BillNo AS 提运单号, s.cs_ContainerNo AS 集装箱号,
-    (SELECT COUNT(*) FROM Remark r INNER JOIN RemarkCategory rc ON rc.rc_RemarkCategoryID = r.rm_RemarkCategoryID
-        WHERE rc.rc_RemarkCategory = N'进出口合同' AND r.rm_KeyValue = CAST(v.合同ID AS nvarchar(50))) AS 附言
-FROM jck.v_Contract v LEFT JOIN jck.ContractShipping s ON s.cs_ContractID = v.合同ID
-WHERE v.合同类型 = 4
+SELECT 合同ID, 所属公司ID, 所属公司, 客户ID, 客户名称, 客户助记码, 协议ID, 合同日期, 公司合同号, 客户合同号, 业务类型ID, 业务类型, 货币, 金额, 金额USD,
+    金额CNY, 业务员ID, 业务员, 部门ID, 部门, 录入时间, 确认人ID, 确认人, 确认时间, 备注, N'物流' AS 类别, 提运单号, 集装箱号, 附言
+FROM jck.v_ContractImport
+WHERE 业务类型ID = 26
 
 CREATE VIEW jck.v_ContractNeimao AS
-SELECT v.合同ID, v.所属公司ID, v.所属公司, v.客户ID, v.客户名称, v.客户助记码, v.协议ID, v.合同日期, v.公司合同号, v.客户合同号, v.业务类型ID, v.业务类型,
-    v.货币, v.金额, v.金额USD, v.金额CNY, v.业务员ID, v.业务员, v.部门ID, v.部门, v.录入时间, v.确认人ID, v.确认人, v.确认时间, v.备注, v.类别,
-    s.cs_BillNo AS 提运单号, s.cs_ContainerNo AS 集装箱号,
-    (SELECT COUNT(*) FROM Remark r INNER JOIN RemarkCategory rc ON rc.rc_RemarkCategoryID = r.rm_RemarkCategoryID
-        WHERE rc.rc_RemarkCategory = N'进出口合同' AND r.rm_KeyValue = CAST(v.合同ID AS nvarchar(50))) AS 附言
-FROM jck.v_Contract v LEFT JOIN jck.ContractShipping s ON s.cs_ContractID = v.合同ID
-WHERE v.合同类型 = 5
+SELECT 合同ID, 所属公司ID, 所属公司, 客户ID, 客户名称, 客户助记码, 协议ID, 合同日期, 公司合同号, 客户合同号, 业务类型ID, 业务类型, 货币, 金额, 金额USD,
+    金额CNY, 业务员ID, 业务员, 部门ID, 部门, 录入时间, 确认人ID, 确认人, 确认时间, 备注, N'内贸' AS 类别, 提运单号, 集装箱号, 附言
+FROM jck.v_ContractImport
+WHERE 业务类型ID = 25
+
+-- 内贸协议: the agreements of business 25
+CREATE VIEW jck.v_AgreementNeimao AS
+SELECT a.ag_AgreementID AS 协议ID, a.ag_CompanyAgreementNo AS 公司协议号, a.ag_CompanyID AS 所属公司ID, a.ag_CustomerID AS 客户ID,
+    a.ag_BusinessCategoryID AS 业务类型ID, a.ag_StartDT AS 起始日期, a.ag_EndDT AS 结束日期, 0 AS 效期延长, a.ag_Remark AS 备注,
+    a.ag_ConfirmUserID AS 确认人ID, u.us_FullName AS 确认人
+FROM Agreement a LEFT JOIN Users u ON u.us_UserID = a.ag_ConfirmUserID
+WHERE a.ag_BusinessCategoryID = 25
 
 -- 内贸销售 (frmContractNeimaoOrder): the sale orders of domestic-trade contracts
 CREATE TABLE jck.NeimaoGoodsOutOrder (

@@ -92,7 +92,8 @@ END
 GO
 
 -- 公司合同号 of a new contract: the agreement's business (JK import, CK export, WL logistics, NM domestic trade), the year
--- and the next number of the company's contracts of that business and year, e.g. JK2026-0001
+-- and the next number of the company's contracts of that business and year, e.g. JK2026-0001; a contract without agreement
+-- (logistics) passes its business negated
 CREATE FUNCTION jck.f_GetCompanyContractNo (@agreementid int, @year int, @userid int)
 RETURNS nvarchar(50)
 AS
@@ -100,11 +101,16 @@ BEGIN
     DECLARE @category int
     DECLARE @company int
     DECLARE @prefix nvarchar(10)
-    SET @category = (SELECT ag_BusinessCategoryID FROM Agreement WHERE ag_AgreementID = @agreementid)
-    SET @company = (SELECT ag_CompanyID FROM Agreement WHERE ag_AgreementID = @agreementid)
-    SET @prefix = CASE WHEN @category IN (5, 6) THEN N'JK' WHEN @category IN (7, 8) THEN N'CK' WHEN @category = 9 THEN N'WL' ELSE N'NM' END
+    IF @agreementid < 0
+        SET @category = -@agreementid
+    ELSE
+    BEGIN
+        SET @category = (SELECT ag_BusinessCategoryID FROM Agreement WHERE ag_AgreementID = @agreementid)
+        SET @company = (SELECT ag_CompanyID FROM Agreement WHERE ag_AgreementID = @agreementid)
+    END
+    SET @prefix = CASE WHEN @category IN (5, 6) THEN N'JK' WHEN @category IN (7, 8) THEN N'CK' WHEN @category = 26 THEN N'WL' ELSE N'NM' END
         + CAST(@year AS nvarchar(4)) + N'-'
-    RETURN @prefix + RIGHT(N'0000' + CAST((SELECT COUNT(*) + 1 FROM jck.Contract WHERE ct_CompanyID = @company
+    RETURN @prefix + RIGHT(N'0000' + CAST((SELECT COUNT(*) + 1 FROM jck.Contract WHERE (@company IS NULL OR ct_CompanyID = @company)
         AND ct_CompanyContractNo LIKE @prefix + N'%') AS nvarchar(10)), 4)
 END
 GO
@@ -1172,5 +1178,53 @@ BEGIN
     IF @categoryid = 54 UPDATE jck.ExpTaxRefund SET tr_IncomeVoucherNo = @vno WHERE tr_ID = @keyid
     IF @categoryid = 53 UPDATE jck.ExpTaxRefund SET tr_DifferenceVoucherNo = @vno WHERE tr_ID = @keyid
     IF @categoryid = 90 UPDATE CapitalTransfer SET VoucherNo = @vno WHERE ct_ID = @keyid
+END
+GO
+
+-- 物流合同 (frmContractLogisticsEdit) and 内贸合同 (frmContractNeimaoEdit): saved as goods contracts of their business, as an
+-- import contract is
+CREATE PROCEDURE jck.p_ContractLogistics_Insert
+    @id int,
+    @xmldata xml,
+    @outid int OUTPUT,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    EXEC jck.p_ContractImport_Insert @id, @xmldata, @outid OUTPUT, @userid, @companyid
+END
+GO
+
+CREATE PROCEDURE jck.p_ContractLogistics_Update
+    @id int,
+    @xmldata xml,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    EXEC jck.p_ContractImport_Update @id, @xmldata, @userid, @companyid
+END
+GO
+
+CREATE PROCEDURE jck.p_ContractNeimao_Insert
+    @id int,
+    @xmldata xml,
+    @outid int OUTPUT,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    EXEC jck.p_ContractImport_Insert @id, @xmldata, @outid OUTPUT, @userid, @companyid
+END
+GO
+
+CREATE PROCEDURE jck.p_ContractNeimao_Update
+    @id int,
+    @xmldata xml,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    EXEC jck.p_ContractImport_Update @id, @xmldata, @userid, @companyid
 END
 GO

@@ -35,3 +35,7 @@ INSERT INTO jck.AppPayToFCategory (fc_ID, fc_Category) VALUES (2, N'预付货款
 
 -- the administrator's department in the ledger (PDSN bcode 进出口部)
 INSERT INTO UserSystemCode (uc_UserID, uc_PDFinPDDeptCode) VALUES (1, N'11069999')
+
+-- the businesses of the goods contracts besides import (Const.BusinessCategory Neimao, Logistics)
+INSERT INTO BusinessCategory (bc_BusinessCategoryID, bc_BusinessCategory, bc_ParentCategory) VALUES (25, N'内贸', N'进出口与物流')
+INSERT INTO BusinessCategory (bc_BusinessCategoryID, bc_BusinessCategory, bc_ParentCategory) VALUES (26, N'物流', N'进出口与物流')
