@@ -323,5 +323,34 @@ namespace Galaxy.Tests.ClientBRIDEVO
             MethodInfo sql = typeof(MainAddin).Assembly.GetType("Galaxy.Client.BRIDEVO.AK").GetMethod("ExecuteSql", new[] { typeof(string) });
             Assert.Equal(50m, System.Convert.ToDecimal(((DataTable)sql.Invoke(null, new object[] { "SELECT Amount FROM v_报关单Detail WHERE 报关单明细号 = 3" })).Rows[0][0]));
         }
+
+        [Fact]
+        public void DISCUSFilesAreMergedUnderOneHeader()
+        {
+            string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), System.IO.Path.GetRandomFileName());
+            System.IO.Directory.CreateDirectory(folder);
+            string[] files = { System.IO.Path.Combine(folder, "a.xls"), System.IO.Path.Combine(folder, "b.xls") };
+            for (int f = 0; f < 2; f++)
+            {
+                NPOI.HSSF.UserModel.HSSFWorkbook book = new NPOI.HSSF.UserModel.HSSFWorkbook();
+                NPOI.SS.UserModel.ISheet sheet = book.CreateSheet("Sheet1");
+                sheet.CreateRow(0).CreateCell(0).SetCellValue("ART_NO");
+                sheet.CreateRow(1).CreateCell(0).SetCellValue("1000000" + (f + 1));
+                using (System.IO.FileStream stream = System.IO.File.Create(files[f]))
+                    book.Write(stream);
+            }
+            string merged = System.IO.Path.Combine(folder, "merged.xls");
+            using (Form_MergeFile form = new Form_MergeFile())
+            {
+                Field<ListBox>(form, "lstFiles").Items.AddRange(files);
+                Answering(DialogResult.OK, () => Call(form, "Merge", merged));
+            }
+            NPOI.SS.UserModel.ISheet result;
+            using (System.IO.FileStream stream = System.IO.File.OpenRead(merged))
+                result = NPOI.SS.UserModel.WorkbookFactory.Create(stream).GetSheetAt(0);
+            System.IO.Directory.Delete(folder, true);
+            Assert.Equal(new[] { "ART_NO", "10000001", "10000002" }, Enumerable.Range(0, 3).Select(r => result.GetRow(r).GetCell(0).StringCellValue));
+            Assert.Null(result.GetRow(3));
+        }
     }
 }
