@@ -31,6 +31,13 @@ INSERT INTO t_MC_Log (MCLogID, FORM_E_ID, MC编号, Article, 换单数量, 海�
 -- DISCUS files: 1 of 奉贤保仓 (one bill, two goods lines, one declared), 2 of the other warehouse
 INSERT INTO Invoice (InvID, InvoiceNo, JobNo, BusinessCategory, ContractNo, ContainerNo, warehouse) VALUES (1, 'INV0001', 'JOB0001', N'进口', 'CT0001', 'CONT0001', N'奉贤保仓')
 INSERT INTO Invoice (InvID, InvoiceNo, JobNo, BusinessCategory, ContractNo, ContainerNo, warehouse) VALUES (2, 'INV0002', 'JOB0002', N'进口', 'CT0002', 'CONT0002', N'外高桥仓')
+-- 3 and 4: two shipments of one order of 奉贤保仓, each with a bill of one line, to be merged
+INSERT INTO Invoice (InvID, InvoiceNo, JobNo, BusinessCategory, warehouse) VALUES (3, 'INV0003', 'JOB0003', N'出口', N'奉贤保仓')
+INSERT INTO Invoice (InvID, InvoiceNo, JobNo, BusinessCategory, warehouse) VALUES (4, 'INV0004', 'JOB0003', N'出口', N'奉贤保仓')
+INSERT INTO In_Out_Bill (Bill_ID, InvID, Bill_No) VALUES (3, 3, 'BO0003')
+INSERT INTO In_Out_Bill (Bill_ID, InvID, Bill_No) VALUES (4, 4, 'BO0004')
+INSERT INTO In_Out_Detail (IODetail_ID, Bill_ID, Article, Qty, Amount) VALUES (4, 3, '10000001', 5, 50)
+INSERT INTO In_Out_Detail (IODetail_ID, Bill_ID, Article, Qty, Amount) VALUES (5, 4, '10000003', 6, 30)
 INSERT INTO In_Out_Bill (Bill_ID, InvID, Bill_No) VALUES (1, 1, 'BI0001')
 INSERT INTO In_Out_Bill (Bill_ID, InvID, Bill_No) VALUES (2, 2, 'BI0002')
 INSERT INTO In_Out_Detail (IODetail_ID, Bill_ID, Article, CONTR_ITEM, HSCode, CountryofOrigin, Qty, Amount, 报关) VALUES (1, 1, '10000001', '1', '9401690000', 'VN', 100, 1000, 1)

@@ -103,9 +103,10 @@ namespace Galaxy.Tests.ClientBRIDEVO
             Form_Invoice form = null;
             Answering(DialogResult.OK, () => { form = new Form_Invoice(); QueryAll(form); });
             Galaxy.Client.BRIDEVO.Ds.Invoice invoice = Field<Galaxy.Client.BRIDEVO.Ds.Invoice>(form, "invoice");
-            Assert.Equal("INV0001", invoice.v_DISCUS.Single().发票号码);
-            Assert.Equal("BI0001", invoice.v_DISCUS_In_Out_Bill.Single().出入库单据号);
-            Assert.Equal(new[] { "10000001", "10000003" }, invoice.v_DISCUS_In_Out_Detail.Select(r => r.Article).OrderBy(a => a));
+            Assert.DoesNotContain("INV0002", invoice.v_DISCUS.Select(r => r.发票号码));
+            int id = invoice.v_DISCUS.Single(r => r.发票号码 == "INV0001").DISCUS编号;
+            Assert.Equal("BI0001", invoice.v_DISCUS_In_Out_Bill.Single(r => r.DISCUS编号 == id).出入库单据号);
+            Assert.Equal(new[] { "10000001", "10000003" }, invoice.v_DISCUS_In_Out_Detail.Where(r => r.DISCUS编号 == id).Select(r => r.Article).OrderBy(a => a));
             Assert.Equal("10000001", invoice.v_报关单一线Detail.Single().G_NAME);
         }
 
@@ -351,6 +352,27 @@ namespace Galaxy.Tests.ClientBRIDEVO
             System.IO.Directory.Delete(folder, true);
             Assert.Equal(new[] { "ART_NO", "10000001", "10000002" }, Enumerable.Range(0, 3).Select(r => result.GetRow(r).GetCell(0).StringCellValue));
             Assert.Null(result.GetRow(3));
+        }
+
+        [Fact]
+        public void ADISCUSFileMergedIntoAnotherHandsItsBillsOverAndLeavesTheList()
+        {
+            using (Form_DISCUS_merge merge = new Form_DISCUS_merge("3"))
+            {
+                // a file with no bills is refused
+                Field<TextBox>(merge, "txtOther").Text = "99";
+                Answering(DialogResult.OK, () => Call(merge, "btnMerge_Click", null, System.EventArgs.Empty));
+                Field<TextBox>(merge, "txtOther").Text = "4";
+                Answering(DialogResult.OK, () => Call(merge, "btnMerge_Click", null, System.EventArgs.Empty));
+                Assert.Equal(DialogResult.OK, merge.DialogResult);
+            }
+            Form_Invoice form = null;
+            Answering(DialogResult.OK, () => { form = new Form_Invoice(); QueryAll(form); });
+            Galaxy.Client.BRIDEVO.Ds.Invoice invoice = Field<Galaxy.Client.BRIDEVO.Ds.Invoice>(form, "invoice");
+            Assert.DoesNotContain("INV0004", invoice.v_DISCUS.Select(r => r.发票号码));
+            Assert.Equal(new[] { "BO0003", "BO0004" }, invoice.v_DISCUS_In_Out_Bill.Where(r => r.DISCUS编号 == 3).Select(r => r.出入库单据号).OrderBy(b => b));
+            Assert.Equal(80m, invoice.v_DISCUS.Single(r => r.发票号码 == "INV0003").Amount);
+            form.Dispose();
         }
     }
 }
