@@ -46,6 +46,7 @@ namespace Galaxy.Stubs.CtmService
                     new XElement("MESSAGE", new XElement("DESCRIPTION", error ?? "已接收")));
                 byte[] bytes = Encoding.UTF8.GetBytes(answer.ToString());
                 context.Response.ContentType = "text/xml; charset=utf-8";
+                context.Response.ContentLength64 = bytes.Length;
                 context.Response.OutputStream.Write(bytes, 0, bytes.Length);
                 context.Response.Close();
             }

@@ -44,6 +44,7 @@ namespace Galaxy.Stubs.EdiPartner
                     new XElement("retdescription", error ?? $"{partner} 已接收单据 {docId}"));
                 byte[] bytes = Encoding.UTF8.GetBytes(answer.ToString());
                 context.Response.ContentType = "text/xml; charset=utf-8";
+                context.Response.ContentLength64 = bytes.Length;
                 context.Response.OutputStream.Write(bytes, 0, bytes.Length);
                 context.Response.Close();
             }

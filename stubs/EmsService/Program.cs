@@ -60,6 +60,7 @@ namespace Galaxy.Stubs.EmsService
                     new XElement("errorDesc", desc), new XElement("errorCodeDetail", detailCode), new XElement("errorDescDetail", detailDesc));
                 byte[] bytes = Encoding.UTF8.GetBytes(answer.ToString());
                 context.Response.ContentType = "text/xml; charset=utf-8";
+                context.Response.ContentLength64 = bytes.Length;
                 context.Response.OutputStream.Write(bytes, 0, bytes.Length);
                 context.Response.Close();
             }

@@ -42,6 +42,7 @@ namespace Galaxy.Stubs.FxRatePage
                 page.Append("</table></body></html>\n");
                 byte[] bytes = Encoding.UTF8.GetBytes(page.ToString());
                 context.Response.ContentType = "text/html; charset=utf-8";
+                context.Response.ContentLength64 = bytes.Length;
                 context.Response.OutputStream.Write(bytes, 0, bytes.Length);
                 context.Response.Close();
             }

@@ -50,6 +50,7 @@ namespace Galaxy.Stubs.InspectionService
                 }
                 byte[] bytes = Encoding.UTF8.GetBytes(reply);
                 context.Response.ContentType = "text/xml; charset=utf-8";
+                context.Response.ContentLength64 = bytes.Length;
                 context.Response.OutputStream.Write(bytes, 0, bytes.Length);
                 context.Response.Close();
             }
