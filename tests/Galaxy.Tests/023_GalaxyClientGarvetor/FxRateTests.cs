@@ -22,6 +22,9 @@ namespace Galaxy.Tests.ClientGarvetor
             using (StandIn page = new StandIn("FxRatePage"))
             {
                 EnvironmentManagement.RuntimeValue.SetValue("garvetor.fxrate.url", "http://127.0.0.1:" + page.Port + "/sourcedb/whpj/");
+                // Run after the other parts' tests, Mono's first request of this one, made under the window's synchronization
+                // context, waits out its timeout (not when run alone); one plain request before the screen's avoids that.
+                new System.Net.WebClient().DownloadData("http://127.0.0.1:" + page.Port + "/");
                 frmRateDay form = new frmRateDay();
                 Field<UltraDateTimeEditor>(form, "DateTimeFrom").Value = DateTime.Today;
                 Field<UltraDateTimeEditor>(form, "DateTimeTo").Value = DateTime.Today;
