@@ -22,13 +22,15 @@ namespace Galaxy.Tests.ClientGarvetor
             using (StandIn page = new StandIn("FxRatePage"))
             {
                 EnvironmentManagement.RuntimeValue.SetValue("garvetor.fxrate.url", "http://127.0.0.1:" + page.Port + "/sourcedb/whpj/");
-                // Run after the other parts' tests, Mono's first request of this one, made under the window's synchronization
-                // context, waits out its timeout (not when run alone); one plain request before the screen's avoids that.
-                new System.Net.WebClient().DownloadData("http://127.0.0.1:" + page.Port + "/");
                 frmRateDay form = new frmRateDay();
                 Field<UltraDateTimeEditor>(form, "DateTimeFrom").Value = DateTime.Today;
                 Field<UltraDateTimeEditor>(form, "DateTimeTo").Value = DateTime.Today;
-                Answering(DialogResult.OK, () => Call(form, "GetRate"));
+                // Mono's HttpWebRequest can post its read of the answer to the window's synchronization context, which the
+                // blocked call never lets run: the request then waits out its timeout. The call is made without that context.
+                System.Threading.SynchronizationContext context = System.Threading.SynchronizationContext.Current;
+                System.Threading.SynchronizationContext.SetSynchronizationContext(null);
+                try { Answering(DialogResult.OK, () => Call(form, "GetRate")); }
+                finally { System.Threading.SynchronizationContext.SetSynchronizationContext(context); }
                 DataRow usd = Field<dsBase>(form, "dsBase").v_ExchangeRateDaliy.Rows.Cast<DataRow>().Single(r => r["货币"].ToString() == "USD");
                 Assert.Equal(712.34m, Convert.ToDecimal(usd["汇率"]));
             }
