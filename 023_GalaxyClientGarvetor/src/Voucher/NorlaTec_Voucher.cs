@@ -621,10 +621,15 @@ namespace Galaxy.Client.Garvetor.Voucher
             return (DateTime)dt.Rows[0][0];
         }
 
+        private static string lastVoucherID;
+
         public static string GetVoucherID()
         {
-            // A 15-digit id made from the timestamp down to milliseconds, e.g. 240315093012123.
-            return GetSNSQLDateTime().ToString("yyMMddHHmmssfff");
+            // A 15-digit id made from the timestamp down to milliseconds, e.g. 240315093012123; an id asked for within the
+            // millisecond of the one before waits for the next.
+            string id;
+            while ((id = GetSNSQLDateTime().ToString("yyMMddHHmmssfff")) == lastVoucherID) System.Threading.Thread.Sleep(1);
+            return lastVoucherID = id;
         }
 
         private static string GenerateStringID()
