@@ -1,28 +1,11 @@
 using System;
-using System.Windows.Forms;
-using Galaxy.Client.Smart;
-using Infragistics.Win.UltraWinGrid;
 
 namespace Galaxy.Client.TELLERA.PostOffice
 {
-    /// <summary>
-    /// frmPostOfficeHelper's check: 邮局文件中不存在的快递单 (tellera.p_PostOfficeCheck_PONotExists over the company, the date range and the post-office file
-    /// version), read-only.
-    /// </summary>
-    public class frmCheckResultPONotExists : Form
+    /// <summary>frmPostOfficeHelper's check: 邮局文件中不存在的快递单 (tellera.p_PostOfficeCheck_PONotExists).</summary>
+    public class frmCheckResultPONotExists : frmCheckResult
     {
-        private UltraGrid ultGrid = new UltraGrid();
-
         public frmCheckResultPONotExists(string CompanyID, DateTime DT1, DateTime DT2, string ver)
-        {
-            this.Text = "邮局文件中不存在的快递单";
-            this.Width = 900;
-            this.Height = 500;
-            this.StartPosition = FormStartPosition.CenterParent;
-            ultGrid.Dock = DockStyle.Fill;
-            this.Controls.Add(ultGrid);
-            ultGrid.DataSource = SQL.GetDataTable(string.Format("exec tellera.p_PostOfficeCheck_PONotExists {0}, '{1:yyyy-MM-dd}', '{2:yyyy-MM-dd}', N'{3}'",
-                long.Parse(CompanyID), DT1, DT2, ver.Replace("'", "''")));
-        }
+            : base("邮局文件中不存在的快递单", "tellera.p_PostOfficeCheck_PONotExists", CompanyID, DT1, DT2, ver) { }
     }
 }
