@@ -25,7 +25,7 @@ namespace Galaxy.Client.InvHelper
         ///<summary>
         /// 输出目录
         ///</summary>
-        public string OutPath = @"C:\票务助手导出";
+        public static string OutPath = @"C:\票务助手导出";
 
         public DataTable dtProducts;
         public DataTable dtBuyers;
@@ -69,7 +69,7 @@ namespace Galaxy.Client.InvHelper
         ///<summary>
         /// 错误文件路径
         ///</summary>
-        public string ErrFile = @"C:\票务助手导出\error.txt";
+        public static string ErrFile = @"C:\票务助手导出\error.txt";
 
         #endregion
 

@@ -5,6 +5,7 @@ using System.Linq;
 using System.Windows.Forms;
 using Galaxy.Client.Environment;
 using Galaxy.Client.Environment.Common;
+using Galaxy.Tests.ClientEnvironment;
 using Galaxy.Client.InvHelper;
 using Galaxy.Tests.ClientUserManagement;
 using Infragistics.Win.UltraWinEditors;
@@ -110,6 +111,33 @@ namespace Galaxy.Tests.ClientInvHelper
             Field<UltraTextEditor>(edit, "infoRemark").Value = "改过";
             Answering(DialogResult.OK, () => Call(edit, "SaveData"));
             Assert.Equal("改过", Query(list, "Products").Single(r => (string)r["商品名称"] == name)["备注"]);
+        }
+
+        [Fact]
+        public void TheDefaultFormConvertsAGalrodorTxtFileIntoTheTaxOfficeXlsInTheChosenFolderButNotWithoutAFile()
+        {
+            string buyer = NewName(), dir = Path.Combine(Path.GetTempPath(), NewName()), file = Path.Combine(dir, "in.txt");
+            Directory.CreateDirectory(dir);
+            File.WriteAllLines(file, new[] { "SJJK0101~~销售单据",
+                "1~~1~~" + buyer + "~~91310000000000009X~~上海 021-9~~银行 622~~Galaxy~~91310000000000000X~~",
+                "办公用品~~个~~A4~~2~~226~~0.13~~~~~~~~~~~~~~1" });
+            try
+            {
+                DefaultForm form = new DefaultForm();
+                Field<ComboBox>(form, "cboFormat").Text = "galrodor (txt)";
+                Field<UltraTextEditor>(form, "infoPath").Text = dir;
+                Assert.Contains("请选择文件!", LocalEnvironment.RunClosingMessageBoxes(() => Call(form, "ConvertFiles")));
+
+                Field<UltraTextEditor>(form, "infoFile").Text = file;
+                Assert.Empty(LocalEnvironment.RunClosingMessageBoxes(() => Call(form, "ConvertFiles")));
+                // the seeded goods' tax code; 226 with tax at 13% is 200 net
+                var row = Galaxy.Client.Smart.Base.GetXlsFileTOList(Directory.GetFiles(dir, "*.xls").Single(), 34).Single(l => l[7] == buyer);
+                Assert.Equal(new[] { "91310000000000009X", "1060301020000000000", "200", "226" }, new[] { row[6], row[26], row[31], row[34] });
+            }
+            finally
+            {
+                Directory.Delete(dir, true);
+            }
         }
 
         [Fact]
