@@ -226,31 +226,22 @@ namespace Galaxy.Client.HP
         }
 
         /// <summary>
-        /// 导单证：the DISCUS invoice whose DISCUS编号 is DISCUS_ID, one sheet line per in/out detail, saved as
-        /// "&lt;发票号&gt;.xls" under SavePath.
+        /// 导单证：029 BRIDEVO's AK.ExcelOneLine (AK.6) fills the template of the file's 业务类别 (进口 by SellCode 4700 or
+        /// not, 出口, else 内销) for the file whose DISCUS编号 is DISCUS_ID, under SavePath. 029's AK is internal to its
+        /// assembly, so it is called by name.
         /// </summary>
         public static void ExcelOneLine(Invoice dsinv, string DISCUS_ID, string SavePath)
         {
-            Invoice.v_DISCUSRow[] DISCUSRow = (Invoice.v_DISCUSRow[])dsinv.v_DISCUS.Select("DISCUS编号=" + DISCUS_ID);
-            Microsoft.Office.Interop.Excel.Application xlApp = new Microsoft.Office.Interop.Excel.Application();
-            Microsoft.Office.Interop.Excel.Workbook book = xlApp.Workbooks.Add(Type.Missing);
-            Microsoft.Office.Interop.Excel.Worksheet sheet = (Microsoft.Office.Interop.Excel.Worksheet)book.Worksheets[1];
-            int line = 1;
-            foreach (DataRow bill in dsinv.v_DISCUS_In_Out_Bill.Select("DISCUS编号=" + DISCUS_ID))
+            try
             {
-                foreach (DataRow d in dsinv.v_DISCUS_In_Out_Detail.Select("出入库单流水号=" + bill["出入库单流水号"]))
-                {
-                    for (int i = 0; i < dsinv.v_DISCUS_In_Out_Detail.Columns.Count; i++)
-                    {
-                        if (line == 1)
-                            sheet.Cells[1, i + 1] = dsinv.v_DISCUS_In_Out_Detail.Columns[i].ColumnName;
-                        sheet.Cells[line + 1, i + 1] = d[i].ToString();
-                    }
-                    line++;
-                }
+                typeof(Galaxy.Client.BRIDEVO.Ds.Invoice).Assembly.GetType("Galaxy.Client.BRIDEVO.AK")
+                    .GetMethod("ExcelOneLine", new Type[] { typeof(Galaxy.Client.BRIDEVO.Ds.Invoice), typeof(string), typeof(string) })
+                    .Invoke(null, new object[] { dsinv, DISCUS_ID, SavePath });
             }
-            book.SaveAs(Path.Combine(SavePath, DISCUSRow[0]["发票号"].ToString() + ".xls"));
-            xlApp.Visible = true;
+            catch (System.Reflection.TargetInvocationException ex)
+            {
+                ApplicationManagement.ReportError(ex.InnerException.Message);
+            }
         }
 
         public struct SqlInfo

@@ -8,6 +8,7 @@ using System.Security;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;
+using Galaxy.Client.BRIDEVO;
 using Galaxy.Client.Environment;
 using Infragistics.Win.UltraWinToolTip;
 using Galaxy.Client.Environment.Common;

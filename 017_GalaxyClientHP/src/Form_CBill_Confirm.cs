@@ -5,8 +5,8 @@ using Galaxy.Client.Environment;
 namespace Galaxy.Client.HP
 {
     /// <summary>
-    /// 报关单批量确认：one 内销进口海关条码 per line; 确认 sets 关务确认 (CustomCheck, CustomCheckTime) on those customs
-    /// bills through Ds.Update, keyed by Bar18A (the 内销进口海关条码 column of CustomBill).
+    /// 入库批量确认：one 海关条码 (Bar18 of CustomBill) per line; 确认 sets the warehouse's inbound confirmation, the
+    /// screen's 宜家确认 (IKEAWHCheck, IKEAWHCheckTime), on those customs bills through Ds.Update.
     /// </summary>
     public class Form_CBill_Confirm : Form
     {
@@ -15,7 +15,7 @@ namespace Galaxy.Client.HP
 
         public Form_CBill_Confirm()
         {
-            this.Text = "报关单批量确认";
+            this.Text = "入库批量确认";
             this.StartPosition = FormStartPosition.CenterParent;
             this.Width = 360;
             this.Height = 420;
@@ -33,8 +33,8 @@ namespace Galaxy.Client.HP
             {
                 if (s.Trim() == string.Empty)
                     continue;
-                update._Update.AddUpdateRow("CustomBill", "Bar18A", s.Trim(), "CustomCheck", UserManagement.CurrentUser.UserId);
-                update._Update.AddUpdateRow("CustomBill", "Bar18A", s.Trim(), "CustomCheckTime", "SqldbNow");
+                update._Update.AddUpdateRow("CustomBill", "Bar18", s.Trim(), "IKEAWHCheck", UserManagement.CurrentUser.UserId);
+                update._Update.AddUpdateRow("CustomBill", "Bar18", s.Trim(), "IKEAWHCheckTime", "SqldbNow");
             }
             if (update._Update.Rows.Count == 0)
                 return;

@@ -4,6 +4,7 @@ using System.Data;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
 using System.Drawing;
+using Galaxy.Client.BRIDEVO;
 using Galaxy.Client.Environment;
 using Galaxy.Client.Environment.InputBox;
 using Galaxy.Client.Environment.Common;

@@ -8,6 +8,7 @@ using System.Windows.Forms;
 using System.IO;
 using System.Runtime.InteropServices;
 using System.Xml;
+using Galaxy.Client.BRIDEVO;
 using Galaxy.Client.Environment;
 
 namespace Galaxy.Client.HP

@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using Galaxy.Client.BRIDEVO;
 using Galaxy.Client.Environment;
 using Galaxy.Client.Environment.Common;
 using Galaxy.Client.Environment.InputBox;
@@ -657,7 +658,8 @@ namespace Galaxy.Client.HP
                 // process's COM reference is released.
                 myExcel.Visible = true;
                 
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(myExcel); 
+                // Only a COM Excel has a reference to release; the host of this machine is a managed one.
+                if (System.Runtime.InteropServices.Marshal.IsComObject(myExcel)) System.Runtime.InteropServices.Marshal.ReleaseComObject(myExcel);
                 GC.Collect();
 
             }

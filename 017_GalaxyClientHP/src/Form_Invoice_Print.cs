@@ -18,7 +18,7 @@ namespace Galaxy.Client.HP
         {
             _dr = dr;
             PrintDocument document = new PrintDocument();
-            document.DocumentName = dr["发票号"].ToString();
+            document.DocumentName = dr.发票号码;
             document.PrintPage += new PrintPageEventHandler(PrintPage);
             PrintPreviewDialog dialog = new PrintPreviewDialog();
             dialog.Document = document;

@@ -833,6 +833,9 @@ namespace Infragistics.Win.UltraWinGrid
                     if (ds.Tables.Count == 0) { OnDataBound(); return; }
                     member = ds.Tables[0].TableName;
                 }
+                // a BindingSource over a whole DataSet (no DataMember) shows, as for the DataSet itself, its first table
+                if (_dataSource is BindingSource bsSet && bsSet.DataSource is DataSet dsSet && string.IsNullOrEmpty(bsSet.DataMember) && member == "" && dsSet.Tables.Count > 0)
+                    member = dsSet.Tables[0].TableName;
                 if (_dataSource != null)
                 {
                     try { Manager = BindingContext[_dataSource, member] as CurrencyManager; }

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using Galaxy.Client.Environment.Common;
+using Galaxy.Client.BRIDEVO;
 using Galaxy.Client.Environment;
 using Galaxy.Client.HP.Ds;
 using System.Drawing;
