@@ -1235,9 +1235,10 @@ namespace Galaxy.Client.Environment
                 if (xlsBook != null) ((Microsoft.Office.Interop.Excel._Workbook)xlsBook).Close(Type.Missing, Type.Missing, Type.Missing);
                 xlsApp.Quit();
 
-                Marshal.ReleaseComObject(xlsSheet);
-                Marshal.ReleaseComObject(xlsBook);
-                Marshal.ReleaseComObject(xlsApp);
+                // Only Excel's own (COM) objects are released: Mono's Marshal refuses the Excel stand-in's managed ones.
+                if (Marshal.IsComObject(xlsSheet)) Marshal.ReleaseComObject(xlsSheet);
+                if (Marshal.IsComObject(xlsBook)) Marshal.ReleaseComObject(xlsBook);
+                if (Marshal.IsComObject(xlsApp)) Marshal.ReleaseComObject(xlsApp);
 
                 GC.Collect(GC.GetGeneration(xlsSheet));
                 GC.Collect(GC.GetGeneration(xlsBook));

@@ -349,7 +349,7 @@ SELECT p.pd_ProductID AS 产品ID, p.pd_CustomerID AS 客户ID, c.cm_FullName AS
        p.pd_NameCN AS 中文名称, p.pd_NameEN AS 外文名称, p.pd_Spec AS 规格型号, p.pd_Brand AS 品牌, p.pd_Unit AS 计量单位,
        p.pd_IsDistribution AS 分拨类型, p.pd_IsPreCIQInspect AS 预检类型,
        p.pd_Unit1Rate100 AS 第一单位换算率100, p.pd_Unit2Rate100 AS 第二单位换算率100, p.pd_HSCode AS 税则号列,
-       p.pd_CIQExtCode AS CIQ扩展码, p.pd_CIQCode AS CIQ代码, p.pd_CIQDescription AS 商检申报品名, p.pd_CIQSpec AS 商检申报规格
+       p.pd_CIQExtCode AS CIQ扩展码, p.pd_CIQCode AS CIQ代码, p.pd_CIQDescription AS 商检申报品名, p.pd_CIQSpec AS 商检申报规格, p.pd_HSDeclElements AS 海关申报要素
 FROM wms.Product p INNER JOIN bas.Customer c ON p.pd_CustomerID = c.cm_CustomerID
 
 -- 产品预归类 (Consult.frmYuGuiLei, frmYuGuiLeiEdit)

@@ -65,3 +65,13 @@ FROM neb.HSIQForm i INNER JOIN neb.Shipment s ON i.hi_ShipmentID = s.sp_Shipment
      INNER JOIN hst.IEFlag f ON s.sp_IEFlagID = f.fg_ID
      INNER JOIN bas.Customer c ON s.sp_CustomerID = c.cm_CustomerID
 WHERE f.fg_Category IN ('OutArea', 'IEHJ')
+
+-- 导出关务文件 of a note of an order out of the area under the flag 404 or 405 picks the customs-file template by the
+-- order's production/consumer unit (Rosette.AreaOut.frmHSIQForm: 生产消费单位ID, 0 when the order names none)
+ALTER TABLE neb.Shipment ADD sp_ShipToCustomerID int NULL
+
+DROP VIEW neb.v_ShipmentDecInfo
+
+CREATE VIEW neb.v_ShipmentDecInfo AS
+SELECT sp_ShipmentID AS 委托单ID, sp_ContractNo AS 合同协议号, sp_BLNo AS 提单号, ISNULL(sp_ShipToCustomerID, 0) AS 生产消费单位ID
+FROM neb.Shipment

@@ -1,7 +1,7 @@
 -- Part 041 (Galaxy.Client.Ring_HP): CTM.frmCTMHelper saves an imported HP/CTM shipment as a shipment order, one
 -- procedure per direction (口岸进口, 口岸出口, 进监管区, 出监管区). @xmldata is xmlHelper's <root> with the header fields and
--- one <detail> per line; the new 委托单ID goes back in @id. Only the header is stored: the SQL stand-in reads an xml
--- value by a literal path and has no xml.nodes(), so the <detail> lines are not kept.
+-- one <detail> per line; the new 委托单ID goes back in @id. The header is stored in neb.Shipment and each <detail> as a
+-- line of neb.ShipmentDetail (its product found by the order's customer and the line's 客户货号).
 
 -- 口岸进口
 CREATE PROCEDURE neb.p_Shipment_Insert_PortImport_HP
@@ -10,6 +10,7 @@ CREATE PROCEDURE neb.p_Shipment_Insert_PortImport_HP
     @id bigint OUTPUT
 AS
 BEGIN
+    DECLARE @detail bigint
     SET @id = (SELECT ISNULL(MAX(sp_ShipmentID), 0) + 1 FROM neb.Shipment)
     INSERT INTO neb.Shipment (sp_ShipmentID, sp_ShipmentNo, sp_CustomerID, sp_AgentID, sp_CustomerBizNo, sp_IEFlagID, sp_PORT_CO,
         sp_BLNo, sp_PackType, sp_Packages, sp_NetWT, sp_GrossWT, sp_Volume, sp_Remark, sp_CreatedBy, sp_CreateDT, sp_UpdatedBy,
@@ -29,6 +30,17 @@ BEGIN
         @xmldata.value('(/root/体积)[1]', 'decimal(18,4)'),
         @xmldata.value('(/root/备注)[1]', 'nvarchar(500)'),
         @userid, GETDATE(), @userid, GETDATE())
+    SET @detail = (SELECT ISNULL(MAX(sd_ID), 0) FROM neb.ShipmentDetail)
+    INSERT INTO neb.ShipmentDetail (sd_ID, sd_ShipmentID, sd_SerialNo, sd_ProductID, sd_HSCode, sd_NameCN, sd_Qty, sd_Unit,
+        sd_Currency, sd_Amount, sd_NetWT, sd_Origin, sd_InvoiceNo, sd_SerialNumber, sd_LotNo, sd_SupplierLotNo)
+    SELECT @detail + T.c.value('序号[1]', 'int'), @id, T.c.value('序号[1]', 'int'),
+        (SELECT MAX(p.pd_ProductID) FROM wms.Product p WHERE p.pd_CustomerID = @xmldata.value('(/root/客户ID)[1]', 'int')
+            AND p.pd_SKU = T.c.value('客户货号[1]', 'nvarchar(50)')),
+        T.c.value('税则号列[1]', 'nvarchar(10)'), T.c.value('中文品名[1]', 'nvarchar(200)'), T.c.value('数量[1]', 'decimal(18,4)'),
+        T.c.value('申报计量单位[1]', 'nvarchar(20)'), T.c.value('货币[1]', 'nvarchar(3)'), T.c.value('金额[1]', 'decimal(18,2)'),
+        T.c.value('净重[1]', 'decimal(18,4)'), T.c.value('原产地[1]', 'nvarchar(50)'), T.c.value('发票号[1]', 'nvarchar(50)'),
+        T.c.value('序列号[1]', 'nvarchar(100)'), T.c.value('批号[1]', 'nvarchar(50)'), T.c.value('供应商批号[1]', 'nvarchar(50)')
+    FROM @xmldata.nodes('/root/detail') AS T(c)
 END
 GO
 
@@ -39,6 +51,7 @@ CREATE PROCEDURE neb.p_Shipment_Insert_PortExport_HP
     @id bigint OUTPUT
 AS
 BEGIN
+    DECLARE @detail bigint
     SET @id = (SELECT ISNULL(MAX(sp_ShipmentID), 0) + 1 FROM neb.Shipment)
     INSERT INTO neb.Shipment (sp_ShipmentID, sp_ShipmentNo, sp_CustomerID, sp_AgentID, sp_CustomerBizNo, sp_IEFlagID, sp_PORT_CO,
         sp_BLNo, sp_PackType, sp_Packages, sp_NetWT, sp_GrossWT, sp_Volume, sp_Remark, sp_CreatedBy, sp_CreateDT, sp_UpdatedBy,
@@ -58,6 +71,17 @@ BEGIN
         @xmldata.value('(/root/体积)[1]', 'decimal(18,4)'),
         @xmldata.value('(/root/备注)[1]', 'nvarchar(500)'),
         @userid, GETDATE(), @userid, GETDATE())
+    SET @detail = (SELECT ISNULL(MAX(sd_ID), 0) FROM neb.ShipmentDetail)
+    INSERT INTO neb.ShipmentDetail (sd_ID, sd_ShipmentID, sd_SerialNo, sd_ProductID, sd_HSCode, sd_NameCN, sd_Qty, sd_Unit,
+        sd_Currency, sd_Amount, sd_NetWT, sd_Origin, sd_InvoiceNo, sd_SerialNumber, sd_LotNo, sd_SupplierLotNo)
+    SELECT @detail + T.c.value('序号[1]', 'int'), @id, T.c.value('序号[1]', 'int'),
+        (SELECT MAX(p.pd_ProductID) FROM wms.Product p WHERE p.pd_CustomerID = @xmldata.value('(/root/客户ID)[1]', 'int')
+            AND p.pd_SKU = T.c.value('客户货号[1]', 'nvarchar(50)')),
+        T.c.value('税则号列[1]', 'nvarchar(10)'), T.c.value('中文品名[1]', 'nvarchar(200)'), T.c.value('数量[1]', 'decimal(18,4)'),
+        T.c.value('申报计量单位[1]', 'nvarchar(20)'), T.c.value('货币[1]', 'nvarchar(3)'), T.c.value('金额[1]', 'decimal(18,2)'),
+        T.c.value('净重[1]', 'decimal(18,4)'), T.c.value('原产地[1]', 'nvarchar(50)'), T.c.value('发票号[1]', 'nvarchar(50)'),
+        T.c.value('序列号[1]', 'nvarchar(100)'), T.c.value('批号[1]', 'nvarchar(50)'), T.c.value('供应商批号[1]', 'nvarchar(50)')
+    FROM @xmldata.nodes('/root/detail') AS T(c)
 END
 GO
 
@@ -68,6 +92,7 @@ CREATE PROCEDURE neb.p_Shipment_Insert_AreaIn_HP
     @id bigint OUTPUT
 AS
 BEGIN
+    DECLARE @detail bigint
     SET @id = (SELECT ISNULL(MAX(sp_ShipmentID), 0) + 1 FROM neb.Shipment)
     INSERT INTO neb.Shipment (sp_ShipmentID, sp_ShipmentNo, sp_CustomerID, sp_AgentID, sp_CustomerBizNo, sp_IEFlagID, sp_PORT_CO,
         sp_BLNo, sp_PackType, sp_Packages, sp_NetWT, sp_GrossWT, sp_Volume, sp_Remark, sp_CreatedBy, sp_CreateDT, sp_UpdatedBy,
@@ -87,6 +112,17 @@ BEGIN
         @xmldata.value('(/root/体积)[1]', 'decimal(18,4)'),
         @xmldata.value('(/root/备注)[1]', 'nvarchar(500)'),
         @userid, GETDATE(), @userid, GETDATE())
+    SET @detail = (SELECT ISNULL(MAX(sd_ID), 0) FROM neb.ShipmentDetail)
+    INSERT INTO neb.ShipmentDetail (sd_ID, sd_ShipmentID, sd_SerialNo, sd_ProductID, sd_HSCode, sd_NameCN, sd_Qty, sd_Unit,
+        sd_Currency, sd_Amount, sd_NetWT, sd_Origin, sd_InvoiceNo, sd_SerialNumber, sd_LotNo, sd_SupplierLotNo)
+    SELECT @detail + T.c.value('序号[1]', 'int'), @id, T.c.value('序号[1]', 'int'),
+        (SELECT MAX(p.pd_ProductID) FROM wms.Product p WHERE p.pd_CustomerID = @xmldata.value('(/root/客户ID)[1]', 'int')
+            AND p.pd_SKU = T.c.value('客户货号[1]', 'nvarchar(50)')),
+        T.c.value('税则号列[1]', 'nvarchar(10)'), T.c.value('中文品名[1]', 'nvarchar(200)'), T.c.value('数量[1]', 'decimal(18,4)'),
+        T.c.value('申报计量单位[1]', 'nvarchar(20)'), T.c.value('货币[1]', 'nvarchar(3)'), T.c.value('金额[1]', 'decimal(18,2)'),
+        T.c.value('净重[1]', 'decimal(18,4)'), T.c.value('原产地[1]', 'nvarchar(50)'), T.c.value('发票号[1]', 'nvarchar(50)'),
+        T.c.value('序列号[1]', 'nvarchar(100)'), T.c.value('批号[1]', 'nvarchar(50)'), T.c.value('供应商批号[1]', 'nvarchar(50)')
+    FROM @xmldata.nodes('/root/detail') AS T(c)
 END
 GO
 
@@ -97,6 +133,7 @@ CREATE PROCEDURE neb.p_Shipment_Insert_AreaOut_HP
     @id bigint OUTPUT
 AS
 BEGIN
+    DECLARE @detail bigint
     SET @id = (SELECT ISNULL(MAX(sp_ShipmentID), 0) + 1 FROM neb.Shipment)
     INSERT INTO neb.Shipment (sp_ShipmentID, sp_ShipmentNo, sp_CustomerID, sp_AgentID, sp_CustomerBizNo, sp_IEFlagID, sp_PORT_CO,
         sp_BLNo, sp_PackType, sp_Packages, sp_NetWT, sp_GrossWT, sp_Volume, sp_Remark, sp_CreatedBy, sp_CreateDT, sp_UpdatedBy,
@@ -116,5 +153,16 @@ BEGIN
         @xmldata.value('(/root/体积)[1]', 'decimal(18,4)'),
         @xmldata.value('(/root/备注)[1]', 'nvarchar(500)'),
         @userid, GETDATE(), @userid, GETDATE())
+    SET @detail = (SELECT ISNULL(MAX(sd_ID), 0) FROM neb.ShipmentDetail)
+    INSERT INTO neb.ShipmentDetail (sd_ID, sd_ShipmentID, sd_SerialNo, sd_ProductID, sd_HSCode, sd_NameCN, sd_Qty, sd_Unit,
+        sd_Currency, sd_Amount, sd_NetWT, sd_Origin, sd_InvoiceNo, sd_SerialNumber, sd_LotNo, sd_SupplierLotNo)
+    SELECT @detail + T.c.value('序号[1]', 'int'), @id, T.c.value('序号[1]', 'int'),
+        (SELECT MAX(p.pd_ProductID) FROM wms.Product p WHERE p.pd_CustomerID = @xmldata.value('(/root/客户ID)[1]', 'int')
+            AND p.pd_SKU = T.c.value('客户货号[1]', 'nvarchar(50)')),
+        T.c.value('税则号列[1]', 'nvarchar(10)'), T.c.value('中文品名[1]', 'nvarchar(200)'), T.c.value('数量[1]', 'decimal(18,4)'),
+        T.c.value('申报计量单位[1]', 'nvarchar(20)'), T.c.value('货币[1]', 'nvarchar(3)'), T.c.value('金额[1]', 'decimal(18,2)'),
+        T.c.value('净重[1]', 'decimal(18,4)'), T.c.value('原产地[1]', 'nvarchar(50)'), T.c.value('发票号[1]', 'nvarchar(50)'),
+        T.c.value('序列号[1]', 'nvarchar(100)'), T.c.value('批号[1]', 'nvarchar(50)'), T.c.value('供应商批号[1]', 'nvarchar(50)')
+    FROM @xmldata.nodes('/root/detail') AS T(c)
 END
 GO

@@ -18,6 +18,7 @@ INSERT INTO hst.TRANSAC (TRANS_MODE, TRANS_SPEC) VALUES (N'3', N'FOB')
 INSERT INTO hst.WRAP_TYPE (WRAP_CODE, WRAP_NAME) VALUES (N'2', N'纸箱')
 INSERT INTO hst.WRAP_TYPE (WRAP_CODE, WRAP_NAME) VALUES (N'4', N'托盘')
 INSERT INTO hst.WRAP_TYPE (WRAP_CODE, WRAP_NAME) VALUES (N'7', N'其它')
+INSERT INTO hst.UNIT (UNIT_CODE, UNIT_NAME, DisplayOrder) VALUES (N'001', N'台', 0)
 INSERT INTO hst.UNIT (UNIT_CODE, UNIT_NAME, DisplayOrder) VALUES (N'007', N'个', 1)
 INSERT INTO hst.UNIT (UNIT_CODE, UNIT_NAME, DisplayOrder) VALUES (N'011', N'件', 2)
 INSERT INTO hst.UNIT (UNIT_CODE, UNIT_NAME, DisplayOrder) VALUES (N'035', N'千克', 3)
@@ -102,7 +103,7 @@ INSERT INTO cnt.FormsCategory (fc_ID, fc_FormName, fc_DisplayOrder, fc_ControlTy
 -- a tariff line under customs licence (7 automatic import licence) and CIQ inspection (A), a product of it and its
 -- certificates on file: the licence for goods of Japan (116) and the CIQ certificate
 INSERT INTO hst.COMPLEX (CODE_TS, G_NAME, UNIT_1, UNIT_2, CONTROL_MA, PRICE_MA, TAX_MA)
-VALUES (N'9018129100', N'彩色超声波诊断仪', N'台', NULL, N'7A', NULL, NULL)
+VALUES (N'9018129100', N'彩色超声波诊断仪', N'001', NULL, N'7A', NULL, NULL)
 UPDATE hst.COMPLEX SET hsno = CODE_TS
 INSERT INTO wms.Product (pd_ProductID, pd_CustomerID, pd_Category1, pd_Category2, pd_Brand, pd_SKU, pd_NameCN, pd_NameEN,
     pd_Spec, pd_Unit, pd_IsDistribution, pd_IsPreCIQInspect, pd_HSCode, pd_HSDescription, pd_CIQCode, pd_CIQDescription)

@@ -1,5 +1,6 @@
+using System.Collections.Generic;
 using System.Data;
-using System.Reflection;
+using System.Linq;
 using System.Windows.Forms;
 using Galaxy.Client.NebulaCommon;
 using Galaxy.Client.Ring_HP.CTM;
@@ -10,41 +11,88 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 
 namespace Galaxy.Tests.ClientRingHP
 {
-    /// <summary>041's job: a CTM shipment, once imported and checked, is saved as a shipment order out of the area by
-    /// neb.p_Shipment_Insert_AreaOut_HP (db/NebulaCommon/2_procedures_041.sql), as the administrator.</summary>
+    /// <summary>041's job: a CTM file's lines, once read and checked (HP's products, the tariff's legal units), are saved
+    /// with their shipment order out of the area by neb.p_Shipment_Insert_AreaOut_HP (db/NebulaCommon/2_procedures_041.sql),
+    /// as the administrator.</summary>
     [Collection("011 environment")]
     public class RingHPTests : IClassFixture<AdministrationEnvironment>
     {
-        private static void Set(object form, string strName, object value)
+        /// <summary>A CTM file: a heading row, then a line a row (序号, 客户货号, 税则号列, 中文品名, 申报要素, 申报计量单位, 数量, 货币,
+        /// 金额, 净重, 原产地, 第一法定数量, -, 第二法定数量, -, 英文品名, 发票号, 发票日期, 序列号, 批号, 供应商批号, 征免方式).</summary>
+        private static string CtmFile(params string[][] lines)
         {
-            typeof(frmCTMHelper).GetField(strName, BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, value);
+            var book = new NPOI.XSSF.UserModel.XSSFWorkbook();
+            var sheet = book.CreateSheet("CTM");
+            sheet.CreateRow(0).CreateCell(0).SetCellValue("序号");
+            for (int r = 0; r < lines.Length; r++)
+            {
+                var row = sheet.CreateRow(r + 1);
+                for (int c = 0; c < lines[r].Length; c++) row.CreateCell(c).SetCellValue(lines[r][c]);
+            }
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "t041_" + System.Guid.NewGuid().ToString("N") + ".xlsx");
+            using (var fs = System.IO.File.Create(file)) book.Write(fs);
+            return file;
         }
 
         [Fact]
-        public void AnImportedShipmentIsSavedAsAnOrderOutOfTheArea()
+        public void ACtmFilesLinesAreCheckedAndSavedWithTheOrder()
         {
-            frmCTMHelper form = null;
-            Answering(DialogResult.OK, () => form = new frmCTMHelper());
-            // what ShowForm("4") and a checked import (DetailImport_CTM) leave behind
-            Set(form, "ieflag", "出监管区");
-            Field<UltraComboEditor>(form, "infoCus").Value = "2017000003";
-            Field<UltraComboEditor>(form, "info进出口标识").Value = "2";
-            Field<UltraTextEditor>(form, "infoShipmentNo").Value = "HP-CTM-0001";
-            DataTable detail = Field<DataSet>(form, "ds").Tables["ShipmentDetail"];
-            DataRow row = detail.NewRow();
-            row["序号"] = 1;
-            row["客户货号"] = "HP-001";
-            row["原产地"] = "CHN";
-            detail.Rows.Add(row);
-            Set(form, "_isDetailCompleted", true);
-
-            Answering(DialogResult.OK, () => Call(form, "SaveData"));
-
-            Assert.Equal(DialogResult.OK, form.DialogResult);
-            DataTable saved = DBNebula.GetDataTable("select * from neb.Shipment where sp_ShipmentNo = 'HP-CTM-0001'");
-            Assert.Equal(1, saved.Rows.Count);
-            Assert.Equal("2", saved.Rows[0]["sp_IEFlagID"].ToString());
-            Assert.Equal("2017000003", saved.Rows[0]["sp_CustomerID"].ToString());
+            // the second line names only HP's part number: its tariff number, name and elements come from HP's product
+            string file = CtmFile(
+                new[] { "1", "HP-NB-01", "8471300000", "笔记本电脑", "品牌:HP", "台", "2", "USD", "1000", "5", "chn", "2", "", "5", "", "Notebook", "INV-1", "", "SN-1", "", "", "照章征税" },
+                new[] { "2", "HP-KB-02", "", "", "", "千克", "10", "USD", "200", "10", "CHN", "10", "", "", "", "Keyboard", "INV-1", "", "", "", "", "照章征税" });
+            Dictionary<string, List<string>> shown = new Dictionary<string, List<string>>();
+            try
+            {
+                foreach (string step in new[] { "without HP's product", "with it" })
+                {
+                    if (step == "with it")
+                        DBNebula.DB.SqlForNonQuery("INSERT INTO wms.Product (pd_ProductID, pd_CustomerID, pd_SKU, pd_NameCN, pd_HSCode, pd_HSDeclElements) VALUES (3601, 2016000036, 'HP-KB-02', '键盘', '8473309000', '品牌:HP')");
+                    List<string> messages = shown[step] = new List<string>();
+                    HashSet<Form> handled = new HashSet<Form>();
+                    frmCTMHelper helper = new frmCTMHelper();
+                    Answering(form =>
+                    {
+                        if (!handled.Add(form)) return;
+                        if (form == helper)
+                        {
+                            // 出监管区: the customer's latest order out of the area gives the defaults; then 读取CTM文件 and 保存
+                            form.BeginInvoke(new MethodInvoker(() =>
+                            {
+                                Field<UltraTextEditor>(form, "infoShipmentNo").Value = "HP-CTM-0002";
+                                Field<ToolStrip>(form, "tbrDetails").Items["btnImportDetailsCTM"].PerformClick();
+                                Call(form, "SaveData");
+                                if (form.DialogResult != DialogResult.OK) form.DialogResult = DialogResult.Cancel;
+                            }));
+                        }
+                        else if (form.Controls.OfType<Button>().Any(b => b.Text == "Open"))
+                        {
+                            form.Controls.OfType<ComboBox>().Single(c => c.GetType() == typeof(ComboBox) && c.Text == "").Text = file;
+                            form.Controls.OfType<Button>().Single(b => b.Text == "Open").PerformClick();
+                        }
+                        else
+                        {
+                            messages.Add(Field<string>(form, "msgbox_text"));
+                            form.DialogResult = DialogResult.OK;
+                        }
+                    }, () => helper.ShowForm("4"));
+                    helper.Dispose();
+                }
+                // without the product the second line is incomplete and the order is refused; with it both lines are saved
+                Assert.Equal(new[] { "委托单明细信息不全" }, shown["without HP's product"].Select(m => m.Trim()).ToArray());
+                Assert.Empty(shown["with it"]);
+                DataTable order = DBNebula.GetDataTable("select * from neb.Shipment where sp_ShipmentNo = 'HP-CTM-0002'");
+                Assert.Equal(new[] { "2", "2017000003" }, new[] { order.Rows.Cast<DataRow>().Single()["sp_IEFlagID"].ToString(), order.Rows[0]["sp_CustomerID"].ToString() });
+                DataTable lines = DBNebula.GetDataTable("select d.* from neb.ShipmentDetail d inner join neb.Shipment s on d.sd_ShipmentID = s.sp_ShipmentID where s.sp_ShipmentNo = 'HP-CTM-0002' order by d.sd_SerialNo");
+                Assert.Equal(new[] { "8471300000", "8473309000" }, lines.Rows.Cast<DataRow>().Select(r => r["sd_HSCode"].ToString()).ToArray());
+                Assert.Equal(new[] { "笔记本电脑", "CHN", "INV-1" }, new[] { lines.Rows[0]["sd_NameCN"], lines.Rows[0]["sd_Origin"], lines.Rows[0]["sd_InvoiceNo"] }.Select(v => v.ToString()).ToArray());
+                Assert.Equal(1000m, System.Convert.ToDecimal(lines.Rows[0]["sd_Amount"]));
+            }
+            finally
+            {
+                DBNebula.DB.SqlForNonQuery("DELETE FROM wms.Product WHERE pd_ProductID = 3601");
+                System.IO.File.Delete(file);
+            }
         }
     }
 }

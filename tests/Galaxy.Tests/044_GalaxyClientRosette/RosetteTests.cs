@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
@@ -97,6 +98,70 @@ namespace Galaxy.Tests.ClientRosette
             Assert.DoesNotContain("4403", inIDs);
             Assert.Contains("4403", outIDs);
             Assert.DoesNotContain("4402", outIDs);
+        }
+
+        [System.Runtime.InteropServices.DllImport("__Internal")]
+        private static extern int mono_runtime_set_main_args(int argc, string[] argv);
+
+        /// <summary>Runs the action as the program in the tests' folder: 导出关务文件 loads 042's add-in from the program's folder
+        /// (Application.StartupPath, bin/Client when the client runs), which in the test host is the SDK's own folder.</summary>
+        private static void AsTheProgramBesideTheAddins(Action action)
+        {
+            string[] args = System.Environment.GetCommandLineArgs();
+            string[] program = (string[])args.Clone();
+            program[0] = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Galaxy.Client.exe");
+            mono_runtime_set_main_args(program.Length, program);
+            try { action(); }
+            finally { mono_runtime_set_main_args(args.Length, args); }
+        }
+
+        /// <summary>Clicks 导出关务文件 with a note active, its save dialog answered with the folder; the messages shown.</summary>
+        private static List<string> ExportCustomsFiles(Form list, string strID, string folder)
+        {
+            UltraGrid grid = Field<UltraGrid>(list, "ultGrid");
+            grid.ActiveRow = grid.Rows.Cast<UltraGridRow>().Single(r => r.Cells["关务建议书ID"].Text == strID);
+            List<string> messages = new List<string>();
+            Answering(form =>
+            {
+                System.Reflection.FieldInfo text = form.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+                if (text != null) { messages.Add((string)text.GetValue(form)); form.DialogResult = DialogResult.OK; return; }
+                ComboBox fileName = form.Controls.OfType<ComboBox>().Single(c => c.Text.EndsWith(".xlsx"));
+                fileName.Text = System.IO.Path.Combine(folder, fileName.Text);
+                form.Controls.OfType<Button>().Single(b => b.Text == "Save").PerformClick();
+            }, () => AsTheProgramBesideTheAddins(() => Field<FormFX>(list, "_formFX").MenuBar.Items.Cast<ToolStripItem>().Single(i => i.Text == "导出关务文件").PerformClick()));
+            return messages;
+        }
+
+        [Fact]
+        public void TheCustomsFilesOfANoteUnder404AreWrittenOnTheTemplateOfItsConsumerUnit()
+        {
+            string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "t044_" + Guid.NewGuid().ToString("N"));
+            System.IO.Directory.CreateDirectory(folder);
+            Form list = null;
+            Answering(DialogResult.OK, () => list = new Galaxy.Client.Rosette.AreaOut.frmHSIQForm());
+            try
+            {
+                Query(list, "_dataSet", "v_HSIQForm_AreaOut");
+                // fenletec's order 4404 (flag 404) is for Tellevan: 042's ExportHSIQ404405Tellevan writes the note's files
+                Assert.Empty(ExportCustomsFiles(list, "4404", folder));
+                using (var fs = System.IO.File.OpenRead(System.IO.Directory.GetFiles(folder, "DeclareFile_AreaOut_*4404.xlsx").Single()))
+                {
+                    var sheet = new NPOI.XSSF.UserModel.XSSFWorkbook(fs).GetSheet("发票");
+                    Assert.Equal(new[] { "RX-KB-02", "键盘", "5" }, new[] { 1, 2, 3 }.Select(c => new NPOI.SS.UserModel.DataFormatter().FormatCellValue(sheet.GetRow(10).GetCell(c))).ToArray());
+                }
+                // an order naming no consumer unit, or one without a template, is refused
+                foreach (var unit in new[] { Tuple.Create("NULL", "生产消费单位不存在!"), Tuple.Create("2017000003", "客户对应的导出模板不存在!") })
+                {
+                    Galaxy.Client.NebulaCommon.DBNebula.DB.SqlForNonQuery("UPDATE neb.Shipment SET sp_ShipToCustomerID = " + unit.Item1 + " WHERE sp_ShipmentID = 4404");
+                    Assert.Equal(new[] { unit.Item2 }, ExportCustomsFiles(list, "4404", folder).ToArray());
+                }
+            }
+            finally
+            {
+                Galaxy.Client.NebulaCommon.DBNebula.DB.SqlForNonQuery("UPDATE neb.Shipment SET sp_ShipToCustomerID = 2017000001 WHERE sp_ShipmentID = 4404");
+                list.Dispose();
+                System.IO.Directory.Delete(folder, true);
+            }
         }
     }
 }
