@@ -241,6 +241,7 @@ namespace Galaxy.Client.NORVANIX
                 Columns.Add("金额", typeof(decimal));
                 Columns.Add("月份", typeof(string));
                 Columns.Add("报关项数", typeof(int));
+                Columns.Add("帐册", typeof(string));
                 Columns.Add("发票日期", typeof(System.DateTime));
                 Columns.Add("每单20项报关单数", typeof(int));
                 Columns.Add("每单20项每联单5项联单数", typeof(int));
@@ -436,6 +437,7 @@ namespace Galaxy.Client.NORVANIX
                 Columns.Add("金额", typeof(decimal));
                 Columns.Add("月份", typeof(string));
                 Columns.Add("报关项数", typeof(int));
+                Columns.Add("帐册", typeof(string));
                 Columns.Add("发票日期", typeof(System.DateTime));
             }
 

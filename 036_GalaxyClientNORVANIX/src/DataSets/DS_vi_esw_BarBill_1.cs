@@ -24,6 +24,20 @@ namespace Galaxy.Client.NORVANIX
         {
             public vi_esw_BarBill_1DataTable() : base("vi_esw_BarBill_1")
             {
+                // The screen's key (its first cell), its direction and the confirmation cell the time follows.
+                Columns.Add("报关单流水号", typeof(int));
+                Columns.Add("esw流水号", typeof(int));
+                Columns.Add("categoryValue", typeof(int));
+                Columns.Add("业务方向", typeof(string));
+                Columns.Add("供应商", typeof(string));
+                Columns.Add("贸易方式", typeof(string));
+                Columns.Add("海关条码", typeof(string));
+                Columns.Add("申请号", typeof(string));
+                Columns.Add("条码录入时间", typeof(string));
+                Columns.Add("法定总数", typeof(decimal));
+                Columns.Add("单证日期", typeof(string));
+                Columns.Add("shipmentORctn", typeof(string));
+                Columns.Add("海关帐册确认", typeof(string));
                 Columns.Add("海关帐册确认时间", typeof(string));
             }
 
@@ -53,6 +67,12 @@ namespace Galaxy.Client.NORVANIX
         public partial class vi_esw_BarBill_1Row : DataRow
         {
             internal vi_esw_BarBill_1Row(DataRowBuilder rb) : base(rb) { }
+
+            public int 报关单流水号 { get { return (int)this["报关单流水号"]; } set { this["报关单流水号"] = value; } }
+
+            public string 海关条码 { get { return (string)this["海关条码"]; } set { this["海关条码"] = value; } }
+
+            public string 海关帐册确认 { get { return (string)this["海关帐册确认"]; } set { this["海关帐册确认"] = value; } }
 
             public string 海关帐册确认时间 { get { return (string)this["海关帐册确认时间"]; } set { this["海关帐册确认时间"] = value; } }
 

@@ -116,14 +116,14 @@ namespace Galaxy.Server.NORVANIX
         }
 
         /// <summary>
-        /// Fills the client's DataSet schema (strSchema): its first table from the catalog's view of the same name with
+        /// Fills the client's DataSet schema (strSchema): its first table (or strTable) from the catalog's view of the same name with
         /// the condition, the warehouse and the business category (each where given and the view has the column), then
         /// every table related to a filled one through the schema's relations. Answers the DataSet.
         /// </summary>
-        public string SelectIntoSchema(string strSchema, string strCondition, string strWH, string strBC)
+        public string SelectIntoSchema(string strSchema, string strCondition, string strWH, string strBC, string strTable = null)
         {
             InitDataSet(strSchema);
-            DataTable main = theDataSet.Tables[0];
+            DataTable main = strTable == null ? theDataSet.Tables[0] : theDataSet.Tables[strTable];
             DataTable columns = Table("select * from " + Name(main.TableName) + " where 1=0");
             List<string> where = new List<string>();
             List<object> paras = new List<object>();

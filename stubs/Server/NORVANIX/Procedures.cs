@@ -43,6 +43,8 @@ namespace Galaxy.Server.NORVANIX
             return o == null || o == DBNull.Value ? "True" : o.ToString();
         }
 
+        private static readonly HashSet<string> _ReportViews = new HashSet<string>(StringComparer.OrdinalIgnoreCase) { "vi_Inbound_Head", "vi_Export", "vi_Domestic" };
+
         /// <summary>
         /// Sets Field of the row of TableName whose TableIDFieldName is TableID to FieldValue (an empty value clears it);
         /// where the table keeps the time of that field (a column named Field + "Time"), it is set to now, or cleared.
@@ -54,6 +56,21 @@ namespace Galaxy.Server.NORVANIX
             string strTable = NORVANIXHelper.Get(a, "TableName");
             string strField = NORVANIXHelper.Get(a, "Field");
             string strValue = NORVANIXHelper.Get(a, "FieldValue");
+            if (_ReportViews.Contains(strTable))
+            {
+                // The daily reports' views: what the desk enters goes into t_NORVANIX_Report (a row an invoice, made
+                // when first entered), the job number into the invoice.
+                if (strField == "JobNo")
+                {
+                    strTable = "t_NORVANIX_Invoice";
+                }
+                else
+                {
+                    strTable = "t_NORVANIX_Report";
+                    dh.Execute("insert into t_NORVANIX_Report (ID) select ID from t_NORVANIX_Invoice where ID = @ID"
+                        + " and not exists (select 1 from t_NORVANIX_Report where ID = @ID)", "@ID", NORVANIXHelper.Get(a, "TableID"));
+                }
+            }
             DataTable columns = dh.Table("select * from " + NORVANIXHelper.Name(strTable) + " where 1=0");
             if (!columns.Columns.Contains(strField))
             {
@@ -96,26 +113,26 @@ namespace Galaxy.Server.NORVANIX
                 "@C", NORVANIXHelper.Get(a, "Currency"), "@C1", NORVANIXHelper.Get(a, "Condition1"), "@C2", NORVANIXHelper.Get(a, "Condition2"),
                 "@C3", NORVANIXHelper.Get(a, "Condition3"), "@USED", NORVANIXHelper.Get(a, "USED"), "@BILL", NORVANIXHelper.Get(a, "Bill"),
                 "@A", NORVANIXHelper.Get(a, "ArticleNo"), "@USER", dh.theRequestUser.UserId };
-            if (Convert.ToInt32(dh.Scalar("select count(*) from t_NORVANIX_Item where KBookID = @K and AboutBook = @B", "@K", iKBookID, "@B", strBook)) == 0)
+            if (Convert.ToInt32(dh.Scalar("select count(*) from t_NORVANIX_Item where KBookID = @K and Warehouse = @B", "@K", iKBookID, "@B", strBook)) == 0)
             {
-                dh.Execute("insert into t_NORVANIX_Item (KBookID, AboutBook, HSCode, Name, Spec, FullSpec, Unit, Currency, Condition1, Condition2, Condition3, USED, Bill, ArticleNo, AddUserID, AddTime)"
+                dh.Execute("insert into t_NORVANIX_Item (KBookID, Warehouse, HSCode, Name, Spec, FullSpec, Unit, Currency, Condition1, Condition2, Condition3, USED, Bill, ArticleNo, AddUserID, AddTime)"
                     + " values (@K, @B, @H, @N, @S, @FS, @U, @C, @C1, @C2, @C3, @USED, @BILL, @A, @USER, GETDATE())", values);
             }
             else
             {
-                dh.Execute("insert into t_NORVANIX_Item_Log (KBookID, AboutBook, ArticleNo, HSCode, Name, Spec, FullSpec, Unit, Currency, Condition1, Condition2, Condition3, USED, Bill, CancelTime)"
-                    + " select KBookID, AboutBook, ArticleNo, HSCode, Name, Spec, FullSpec, Unit, Currency, Condition1, Condition2, Condition3, USED, Bill, GETDATE()"
-                    + " from t_NORVANIX_Item where KBookID = @K and AboutBook = @B", "@K", iKBookID, "@B", strBook);
+                dh.Execute("insert into t_NORVANIX_Item_Log (KBookID, Warehouse, ArticleNo, HSCode, Name, Spec, FullSpec, Unit, Currency, Condition1, Condition2, Condition3, USED, Bill, CancelTime)"
+                    + " select KBookID, Warehouse, ArticleNo, HSCode, Name, Spec, FullSpec, Unit, Currency, Condition1, Condition2, Condition3, USED, Bill, GETDATE()"
+                    + " from t_NORVANIX_Item where KBookID = @K and Warehouse = @B", "@K", iKBookID, "@B", strBook);
                 dh.Execute("update t_NORVANIX_Item set HSCode = @H, Name = @N, Spec = @S, FullSpec = @FS, Unit = @U, Currency = @C, Condition1 = @C1, Condition2 = @C2,"
-                    + " Condition3 = @C3, USED = @USED, Bill = @BILL, ArticleNo = @A where KBookID = @K and AboutBook = @B", values);
+                    + " Condition3 = @C3, USED = @USED, Bill = @BILL, ArticleNo = @A where KBookID = @K and Warehouse = @B", values);
             }
             List<Dictionary<string, string>> arts = NORVANIXHelper.DetailRows(doc);
             if (arts.Count > 0)
             {
-                dh.Execute("delete from t_NORVANIX_Item2ArticleNo where KBookID = @K and AboutBook = @B", "@K", iKBookID, "@B", strBook);
+                dh.Execute("delete from t_NORVANIX_Item2ArticleNo where KBookID = @K and Warehouse = @B", "@K", iKBookID, "@B", strBook);
                 foreach (Dictionary<string, string> art in arts)
                 {
-                    dh.Execute("insert into t_NORVANIX_Item2ArticleNo (KBookID, ArticleNo, AboutBook) values (@K, @A, @B)",
+                    dh.Execute("insert into t_NORVANIX_Item2ArticleNo (KBookID, ArticleNo, Warehouse) values (@K, @A, @B)",
                         "@K", iKBookID, "@A", NORVANIXHelper.Get(art, "ArticleNo"), "@B", strBook);
                 }
             }
@@ -127,7 +144,7 @@ namespace Galaxy.Server.NORVANIX
         {
             Dictionary<string, string> a = NORVANIXHelper.RootAttributes(doc);
             int n = dh.Execute("update t_NORVANIX_Item set Memo = case when Memo is null or Memo = '' then @M else @M + CHAR(13) + CHAR(10) + Memo end"
-                + " where KBookID = @K and AboutBook = @B", "@M", NORVANIXHelper.Get(a, "Memo"), "@K", NORVANIXHelper.Get(a, "KBookID"), "@B", NORVANIXHelper.Get(a, "AboutBook"));
+                + " where KBookID = @K and Warehouse = @B", "@M", NORVANIXHelper.Get(a, "Memo"), "@K", NORVANIXHelper.Get(a, "KBookID"), "@B", NORVANIXHelper.Get(a, "AboutBook"));
             if (n == 0) throw new Exception("帐册项号不存在！");
             return "True";
         }
@@ -166,7 +183,7 @@ namespace Galaxy.Server.NORVANIX
                 // number's sheet (20 lines a sheet).
                 int page = (int)Dec(NORVANIXHelper.Get(l, "P"), ((int)Dec(NORVANIXHelper.Get(l, "ID"), show) - 1) / 20 + 1);
                 pages.Add(page);
-                dh.Execute("insert into t_NORVANIX_Invoice_Detail (ID, 显示序号, Page, ArticleNo, HSCode, ZZ1, Description_EN, CountryofOrigin, QTY, UnitPrice, Amount, NW, GW, SupplierID)"
+                dh.Execute("insert into t_NORVANIX_Invoice_Detail (ID, ShowID, Page, ArticleNo, HSCode, ZZ1, Description_EN, CountryofOrigin, QTY, UnitPrice, Amount, NW, GW, SupplierID)"
                     + " values (@ID, @SH, @P, @A, @H, @N, @E, @O, @Q, @UP, @AM, @NW, @GW, @SUP)",
                     "@ID", id, "@SH", show, "@P", page, "@A", NORVANIXHelper.Get(l, "ArticleNo"), "@H", NORVANIXHelper.Get(l, "HSCode"),
                     "@N", NORVANIXHelper.Get(l, "Description_CH"), "@E", NORVANIXHelper.Get(l, "Description_EN"), "@O", NORVANIXHelper.Get(l, "CountryofOrigin"),
