@@ -81,7 +81,8 @@ namespace Galaxy.Client.BRIDEVO
                     string strCondition = string.Format("<Conditions><Condition Name=\"{0}\" Type=\"VarChar\" Value1=\"{1}\" Value2=\"\" IsRange=\"False\" IsBlur=\"False\" /></Conditions>", key, RS[i]);
                     AK.SqlInfo SqlInfo = new AK.SqlInfo();
                     SqlInfo.ExSql = "select * from v_FORM_M_Balance ";
-                    SqlInfo.TableName = "v_FORM_M_Balance";
+                    // into the listed table, which the not-found check below counts (the set holds no v_FORM_M_Balance)
+                    SqlInfo.TableName = "vi_流动证明申请记录";
                     SqlInfo.QueryCondition = strCondition;
                     SqlInfo.AndWH = true;
                     SqlInfo.Key = "FORM_E_ID";

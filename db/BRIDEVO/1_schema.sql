@@ -57,15 +57,27 @@ CREATE TABLE Coo (
     closeTime datetime NULL,
     NORVANIXRev datetime NULL,
     ZZ_Rev datetime NULL,
-    DelUser nvarchar(50) NULL
+    DelUser nvarchar(50) NULL,
+    Category nvarchar(20) NULL,
+    AddUser nvarchar(50) NULL,
+    AddTime datetime NULL
 )
 
--- a certificate's lines: the goods line (IODetail_ID) it was filed for, and the lines of later bills that use it
+-- a certificate's lines: the goods line (IODetail_ID, through its declaration line In_Out_Detail_CSMID_ID) it was filed
+-- for, the quantity in the certificate's unit (Qty1, unit1) and in the filed unit (Qty2, unit2), and the lines of later
+-- bills that use it
 CREATE TABLE Coo_DT (
     FORM_E_DT_ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     FORM_E_ID int NOT NULL,
     IODetail_ID int NULL,
+    In_Out_Detail_CSMID_ID int NULL,
     Article nvarchar(50) NULL,
+    HSCode nvarchar(20) NULL,
+    Qty1 decimal(18, 4) NULL,
+    unit1 nvarchar(10) NULL,
+    Qty2 decimal(18, 4) NULL,
+    unit2 nvarchar(10) NULL,
+    GW decimal(18, 4) NULL,
     Qty decimal(18, 4) NULL
 )
 
@@ -102,6 +114,7 @@ CREATE TABLE t_BookItem (
     海关归并货号 nvarchar(20) NULL,
     单位转换系数 int NULL,
     是否保留 bit NOT NULL DEFAULT (1),
+    MATERIAL_ID nvarchar(50) NULL,
     CIQ13 nvarchar(13) NULL,
     备注 nvarchar(200) NULL,
     录入 nvarchar(50) NULL,
@@ -146,10 +159,12 @@ SELECT m.FORM_E_ID, c.FORM_E_No, c.FORM_E_Date, c.Supplier, c.Origin, c.备案�
     m.换单数量, m.海关条码, m.MC编号
 FROM t_MC_Log m INNER JOIN Coo c ON m.FORM_E_ID = c.FORM_E_ID
 
--- the certificates-of-origin screen (Form_Coo)
+-- the certificates-of-origin screen (Form_Coo), with the DISCUS file (InvID) of the import lines a certificate covers
 CREATE VIEW vi_Coo_Report AS
 SELECT FORM_E_ID, FORM_E_No AS 原产地证号, 进口单位, 备案单位, 备案数量, 已用数量, 有效期, 仓库, FORM_E_Date AS 原产地证签发日期,
-    confirmUser AS 可用确认人, closeUser AS 核销, closeTime AS 核销时间, NORVANIXRev AS IKEA正本FormE收到, ZZ_Rev AS 报关行正本FormE收到
+    confirmUser AS 可用确认人, closeUser AS 核销, closeTime AS 核销时间, NORVANIXRev AS IKEA正本FormE收到, ZZ_Rev AS 报关行正本FormE收到,
+    (SELECT MAX(b.InvID) FROM Coo_DT t INNER JOIN In_Out_Detail d ON t.IODetail_ID = d.IODetail_ID INNER JOIN In_Out_Bill b ON d.Bill_ID = b.Bill_ID
+        WHERE t.FORM_E_ID = Coo.FORM_E_ID) AS InvID
 FROM Coo WHERE DelUser IS NULL
 
 -- the DISCUS files (invoices) of a warehouse, their in/out bills and goods lines
@@ -187,8 +202,8 @@ CREATE TABLE Invoice (
 CREATE TABLE In_Out_Bill (
     Bill_ID int NOT NULL PRIMARY KEY,
     InvID int NOT NULL,
-    OrderNO int NOT NULL DEFAULT (1),
     Bill_No nvarchar(50) NOT NULL,
+    OrderNO int NOT NULL DEFAULT (1),
     Bill_Type nvarchar(20) NULL,
     Status nvarchar(20) NULL,
     BLNO nvarchar(50) NULL,
@@ -234,6 +249,7 @@ CREATE TABLE In_Out_Detail (
 
 -- the declaration (CSMID) each goods line went out or came in under
 CREATE TABLE In_Out_Detail_CSMID (
+    In_Out_Detail_CSMID_ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     IODetail_ID int NOT NULL,
     CSMID nvarchar(50) NOT NULL,
     Qty decimal(18, 4) NULL
@@ -321,14 +337,16 @@ CREATE TABLE CustomBill2IOBill (
     IOBill_ID int NOT NULL
 )
 
--- the declarations screen (Form_CustomBill): the heads and their lines
+-- the declarations screen (Form_CustomBill): the heads (with the Yitong proposal number of the bills declared, by which
+-- 批量查询 finds them) and their lines
 CREATE VIEW v_报关单Head AS
 SELECT c.CustomBill_ID, c.业务类别, c.CSMID, c.关联号, c.ContractNo, c.ContainerNo, c.ShipmentID, c.JobNo, c.InvID AS 发票ID,
     c.Bar18 AS 海关条码, c.Bar18Time AS 海关条码录入时间, c.Bar18A AS 内销进口海关条码, c.CIQBar AS 商检通关单号,
     c.CustomCheck AS 海关确认, c.CustomCheckTime AS 海关确认时间, c.EDI AS 内销进口EDI放行, c.EDITime AS 内销进口EDI放行时间,
     c.BRIDEVOConfirm AS 关务付税确认, c.BRIDEVOConfirmTime AS 关务付税确认时间, c.FinpayTaxJobNo AS 财务付税JobNo,
     c.FinpayTaxTime AS 财务付税时间, c.IKEAWHCheck AS 宜家确认, c.IKEAWHCheckTime AS 宜家确认时间, c.关税, c.增税, c.消费税, c.完税金额,
-    c.内销经营单位, c.memo, c.仓库
+    c.内销经营单位, c.memo, c.仓库,
+    (SELECT MAX(b.建议书编号) FROM CustomBill2IOBill cb INNER JOIN In_Out_Bill b ON cb.IOBill_ID = b.Bill_ID WHERE cb.CustomBill_ID = c.CustomBill_ID) AS 报关建议申请书编号
 FROM CustomBill c
 
 CREATE VIEW v_报关单Detail AS
@@ -424,12 +442,14 @@ SELECT b.Bill_ID AS 内销出库单流水号, b.Bill_No AS 出库单编号, b.Bi
 FROM In_Out_Bill b INNER JOIN Invoice i ON b.InvID = i.InvID
 WHERE i.BusinessCategory = N'内销' AND i.DeluserID IS NULL AND NOT EXISTS (SELECT 1 FROM CustomBill2IOBill c WHERE c.IOBill_ID = b.Bill_ID)
 
--- the account book by part number, as the DISCUS import looks each article up (COP_G_NO the part number)
+-- the account book by part number, as the DISCUS import looks each article up (COP_G_NO the part number); every column
+-- has a value, as the import reads each (a column empty in every row would be missing from the answer)
 CREATE VIEW v_Book2Item2Art AS
-SELECT a.料号 AS COP_G_NO, CAST(i.项号归并号 AS nvarchar(20)) AS CONTR_ITEM, i.帐册代码 AS book_code, i.项号编号 AS itemid,
-    SUBSTRING(i.商品编码, 1, 8) AS CODE_T, SUBSTRING(i.商品编码, 9, 2) AS CODE_S, i.归并品名 AS G_NAME, i.归并品名 AS NAMEOWN,
-    i.归并品名 AS C_NAMEOWN, a.英文品名 AS Art_Name, a.英文品名 AS Inv_Name, ISNULL(a.料号级规格, i.规格型号) AS Spec,
-    i.单位转换系数 AS scale, i.商检监管条件 AS CIQ1, i.商检 AS CIQ2, CAST(NULL AS nvarchar(20)) AS 原产国, i.仓库 AS warehouse
+SELECT a.料号 AS COP_G_NO, CAST(i.项号归并号 AS nvarchar(20)) AS CONTR_ITEM, ISNULL(i.帐册代码, '') AS book_code, i.项号编号 AS itemid,
+    ISNULL(SUBSTRING(i.商品编码, 1, 8), '') AS CODE_T, ISNULL(SUBSTRING(i.商品编码, 9, 2), '') AS CODE_S, ISNULL(i.归并品名, '') AS G_NAME,
+    ISNULL(i.归并品名, '') AS NAMEOWN, ISNULL(i.归并品名, '') AS C_NAMEOWN, ISNULL(a.英文品名, '') AS Art_Name, ISNULL(a.英文品名, '') AS Inv_Name,
+    ISNULL(ISNULL(a.料号级规格, i.规格型号), '') AS Spec, ISNULL(i.单位转换系数, 1) AS scale, ISNULL(i.商检监管条件, '') AS CIQ1,
+    ISNULL(i.商检, '') AS CIQ2, '' AS 原产国, i.仓库 AS warehouse
 FROM t_BookItemArt a INNER JOIN t_BookItem i ON a.项号编号 = i.项号编号
 WHERE i.有效性 = 1
 
@@ -439,3 +459,118 @@ SELECT a.料号 AS COP_G_NO, CAST(i.项号归并号 AS nvarchar(20)) AS G_NO, i.
     i.申报计量单位代码 AS UNIT, i.仓库
 FROM t_BookItemArt a INNER JOIN t_BookItem i ON a.项号编号 = i.项号编号
 WHERE i.有效性 = 1
+
+-- the declared lines of the imports (进口), with the declaration (CSMID) and its quantity (CSM_Qty, as text with two
+-- decimals: the dialogs match it with the quantity entered formatted so), from which the
+-- certificate dialogs take the lines a certificate covers: of an ASEAN origin (Form E), and of goods with a
+-- least-developed countries' rate (LD)
+CREATE VIEW v_东盟进口_CSMID_Qty AS
+SELECT i.ContainerNo, d.Article, d.Qty, i.InvID, d.CountryofOrigin, d.SupplierID, d.HSCode, SUBSTRING(d.HSCode, 1, 8) AS HSCode8,
+    d.IODetail_ID, d.HSCode AS HSCode2, s.In_Out_Detail_CSMID_ID, s.CSMID,
+    CAST(CAST(ROUND(s.Qty * 100, 0) AS int) / 100 AS nvarchar(20)) + '.' + RIGHT('0' + CAST(CAST(ROUND(s.Qty * 100, 0) AS int) % 100 AS nvarchar(2)), 2) AS CSM_Qty
+FROM Invoice i INNER JOIN In_Out_Bill b ON i.InvID = b.InvID INNER JOIN In_Out_Detail d ON b.Bill_ID = d.Bill_ID
+    INNER JOIN In_Out_Detail_CSMID s ON d.IODetail_ID = s.IODetail_ID
+WHERE i.BusinessCategory = N'进口' AND i.DeluserID IS NULL
+    AND d.CountryofOrigin IN ('BN', 'KH', 'ID', 'LA', 'MY', 'MM', 'PH', 'SG', 'TH', 'VN')
+
+CREATE VIEW v_最不发达国家进口_CSMID_Qty AS
+SELECT i.ContainerNo, d.Article, d.Qty, i.InvID, d.CountryofOrigin, d.SupplierID, d.HSCode, SUBSTRING(d.HSCode, 1, 8) AS HSCode8,
+    d.IODetail_ID, d.HSCode AS HSCode2, s.In_Out_Detail_CSMID_ID, s.CSMID,
+    CAST(CAST(ROUND(s.Qty * 100, 0) AS int) / 100 AS nvarchar(20)) + '.' + RIGHT('0' + CAST(CAST(ROUND(s.Qty * 100, 0) AS int) % 100 AS nvarchar(2)), 2) AS CSM_Qty
+FROM Invoice i INNER JOIN In_Out_Bill b ON i.InvID = b.InvID INNER JOIN In_Out_Detail d ON b.Bill_ID = d.Bill_ID
+    INNER JOIN In_Out_Detail_CSMID s ON d.IODetail_ID = s.IODetail_ID
+WHERE i.BusinessCategory = N'进口' AND i.DeluserID IS NULL
+    AND EXISTS (SELECT 1 FROM LD WHERE LD.HS = SUBSTRING(d.HSCode, 1, 8))
+
+-- the Form E domestic-sale screen's batch query (批量查询 by FORM_E_No): the list's rows
+CREATE VIEW v_FORM_M_Balance AS
+SELECT FORM_E_ID, FORM_E_No, FORM_E_No AS 原产地证号, 进口单位, 仓库 FROM Coo WHERE DelUser IS NULL
+
+-- other trade records (其它贸易记录): declaration lines of trade outside the account book, as imported
+CREATE TABLE OtherTrade (
+    流水号 int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    业务类型 nvarchar(20) NULL,
+    报关单号 nvarchar(50) NULL,
+    进出口口岸 nvarchar(50) NULL,
+    进出口日期 datetime NULL,
+    经营单位 nvarchar(100) NULL,
+    收发货单位 nvarchar(100) NULL,
+    运输方式 nvarchar(20) NULL,
+    运输工具名称 nvarchar(50) NULL,
+    提运单号 nvarchar(50) NULL,
+    贸易方式 nvarchar(20) NULL,
+    征免性质 nvarchar(20) NULL,
+    [启运国（地区）/运抵国（地区）] nvarchar(50) NULL,
+    [装货港/指运港] nvarchar(50) NULL,
+    成交方式 nvarchar(20) NULL,
+    件数 int NULL,
+    包装种类 nvarchar(20) NULL,
+    总毛重 decimal(18, 4) NULL,
+    总净重 decimal(18, 4) NULL,
+    项号 int NULL,
+    商品编号 nvarchar(20) NULL,
+    商品名称 nvarchar(200) NULL,
+    规格型号 nvarchar(200) NULL,
+    数量 decimal(18, 4) NULL,
+    单位 nvarchar(20) NULL,
+    [原产国/最终目的国] nvarchar(50) NULL,
+    单价 decimal(18, 4) NULL,
+    总价 decimal(18, 4) NULL,
+    币制 nvarchar(10) NULL,
+    申报单位 nvarchar(100) NULL,
+    加减标识 nvarchar(2) NULL
+)
+
+-- the stock of each part number of the account book (非保进出清单导亿通): the goods lines in (进口) less those out, all
+-- of them (宜家数量), those on bills Yitong has numbered (亿通数量), those on declarations customs confirmed (海关数量);
+-- the screen reads the three quantities from the three views beside the list
+CREATE VIEW v_库存_料号级 AS
+SELECT i.项号归并号, a.料号, i.归并品名 AS 品名, a.英文品名, i.规格型号 AS 规格, i.申报计量单位 AS 单位, CAST(0 AS float) AS 亿通数量,
+    CAST(0 AS float) AS 海关数量, CAST(0 AS float) AS 宜家数量, i.仓库
+FROM t_BookItemArt a INNER JOIN t_BookItem i ON a.项号编号 = i.项号编号
+WHERE i.有效性 = 1
+
+CREATE VIEW v_库存_料号级_宜家库存 AS
+SELECT i.项号归并号, a.料号, (SELECT ISNULL(SUM(CASE WHEN v.BusinessCategory = N'进口' THEN d.Qty ELSE -d.Qty END), 0)
+    FROM In_Out_Detail d INNER JOIN In_Out_Bill b ON d.Bill_ID = b.Bill_ID INNER JOIN Invoice v ON b.InvID = v.InvID
+    WHERE d.Article = a.料号 AND v.warehouse = i.仓库 AND v.DeluserID IS NULL) AS 宜家数量
+FROM t_BookItemArt a INNER JOIN t_BookItem i ON a.项号编号 = i.项号编号
+
+CREATE VIEW v_库存_料号级_亿通库存 AS
+SELECT i.项号归并号, a.料号, (SELECT ISNULL(SUM(CASE WHEN v.BusinessCategory = N'进口' THEN d.Qty ELSE -d.Qty END), 0)
+    FROM In_Out_Detail d INNER JOIN In_Out_Bill b ON d.Bill_ID = b.Bill_ID INNER JOIN Invoice v ON b.InvID = v.InvID
+    WHERE d.Article = a.料号 AND v.warehouse = i.仓库 AND v.DeluserID IS NULL AND b.NoticeNo IS NOT NULL) AS 亿通数量
+FROM t_BookItemArt a INNER JOIN t_BookItem i ON a.项号编号 = i.项号编号
+
+CREATE VIEW v_库存_料号级_海关库存 AS
+SELECT i.项号归并号, a.料号, (SELECT ISNULL(SUM(CASE WHEN v.BusinessCategory = N'进口' THEN d.Qty ELSE -d.Qty END), 0)
+    FROM In_Out_Detail d INNER JOIN In_Out_Bill b ON d.Bill_ID = b.Bill_ID INNER JOIN Invoice v ON b.InvID = v.InvID
+    WHERE d.Article = a.料号 AND v.warehouse = i.仓库 AND v.DeluserID IS NULL AND EXISTS (SELECT 1 FROM CustomBill2IOBill cb
+        INNER JOIN CustomBill c ON cb.CustomBill_ID = c.CustomBill_ID WHERE cb.IOBill_ID = b.Bill_ID AND c.CustomCheck IS NOT NULL)) AS 海关数量
+FROM t_BookItemArt a INNER JOIN t_BookItem i ON a.项号编号 = i.项号编号
+
+-- each goods line in (数量 above 0) or out (below 0) with its file, bill, declaration and the item's inspection codes
+-- (亿通进出明细; a file imported without its invoice date is dated by its import); the balances are reckoned by the
+-- screen
+CREATE VIEW vi_进出明细 AS
+SELECT v.InvID AS 编号, v.InvoiceNo AS 发票号, ISNULL(v.InvDate, v.AddTime) AS 发票日期, c.CSMID AS CSM, v.Currency AS 币种, v.ContainerNo, v.ShipmentID,
+    v.BusinessCategory AS 业务, v.JobNo, b.Bill_No AS 出入库单据号, b.建议书编号, d.CONTR_ITEM, d.Article, d.G_NAME AS 品名,
+    CASE WHEN v.BusinessCategory = N'进口' THEN d.Qty ELSE -d.Qty END AS 数量, d.Amount AS 金额, d.HSCode, d.HSCode AS HSCode2,
+    c.Bar18 AS 海关条码, c.CustomCheckTime AS 海关确认时间, c.IKEAWHCheckTime AS 仓库确认时间, CAST(NULL AS decimal(18, 4)) AS 仓库结余,
+    CAST(NULL AS decimal(18, 4)) AS 海关结余, d.IODetail_ID, d.Coo_Order AS 序号, c.Bar18A AS 内销进口海关条码,
+    (SELECT MAX(t.商检) FROM t_BookItemArt a INNER JOIN t_BookItem t ON a.项号编号 = t.项号编号 WHERE a.料号 = d.Article AND t.仓库 = v.warehouse) AS 商检,
+    (SELECT MAX(t.法检) FROM t_BookItemArt a INNER JOIN t_BookItem t ON a.项号编号 = t.项号编号 WHERE a.料号 = d.Article AND t.仓库 = v.warehouse) AS 法检,
+    (SELECT MAX(t.CIQ13) FROM t_BookItemArt a INNER JOIN t_BookItem t ON a.项号编号 = t.项号编号 WHERE a.料号 = d.Article AND t.仓库 = v.warehouse) AS CIQ13,
+    c.CIQBar AS 商检通关单号, v.warehouse AS 仓库
+FROM In_Out_Detail d INNER JOIN In_Out_Bill b ON d.Bill_ID = b.Bill_ID INNER JOIN Invoice v ON b.InvID = v.InvID
+    LEFT JOIN CustomBill2IOBill cb ON b.Bill_ID = cb.IOBill_ID LEFT JOIN CustomBill c ON cb.CustomBill_ID = c.CustomBill_ID
+WHERE v.DeluserID IS NULL
+
+-- each DISCUS file with its amount, month and the number of its declared items (JobNo报表; the screen reckons the forms)
+CREATE VIEW v_Report_Inv AS
+SELECT v.InvID AS 发票ID, v.BusinessCategory AS 业务类别, v.JobNo, v.InvoiceNo, v.ContainerNo, v.ShipmentID, v.CSMID, v.Currency AS 币种,
+    v.warehouse AS 仓库, (SELECT SUM(d.Amount) FROM In_Out_Bill b INNER JOIN In_Out_Detail d ON b.Bill_ID = d.Bill_ID WHERE b.InvID = v.InvID) AS 金额,
+    CONVERT(nvarchar(7), v.InvDate, 120) AS 月份,
+    CAST((SELECT COUNT(DISTINCT d.CONTR_ITEM) FROM In_Out_Bill b INNER JOIN In_Out_Detail d ON b.Bill_ID = d.Bill_ID WHERE b.InvID = v.InvID) AS decimal(18, 0)) AS 报关项数,
+    0 AS 每单20项报关单数, 0 AS 每单20项每联单5项联单数, 0 AS 每单20项每联单8项联单数, 0 AS 每单50项报关单数, 0 AS 每单50项每联单8项联单数
+FROM Invoice v WHERE v.DeluserID IS NULL

@@ -89,7 +89,7 @@ BEGIN
         T.c.value('(Ctens)[1]', 'decimal(18,4)'), T.c.value('(Grade)[1]', 'nvarchar(20)')
     FROM @XML.nodes('/DISCUS/In_Out_Detail') AS T(c)
     INSERT INTO In_Out_Detail_CSMID (IODetail_ID, CSMID, Qty)
-    SELECT @DetailBase + T.c.value('(IODetail_ID)[1]', 'int'), T.c.value('(CSM_NO)[1]', 'nvarchar(50)'), T.c.value('(Qty)[1]', 'decimal(18,4)')
+    SELECT @DetailBase + T.c.value('(IODetail_ID)[1]', 'int'), T.c.value('(CSMID)[1]', 'nvarchar(50)'), T.c.value('(Qty)[1]', 'decimal(18,4)')
     FROM @XML.nodes('/DISCUS/In_Out_Detail_CSMID') AS T(c)
 END
 GO
@@ -130,5 +130,188 @@ BEGIN
         WHERE b.CustomBill_ID = CustomBill_Detail.CustomBill_ID AND d.CONTR_ITEM = CustomBill_Detail.CONTR_ITEM)
     WHERE EXISTS (SELECT 1 FROM CustomBill2IOBill b INNER JOIN In_Out_Detail d ON b.IOBill_ID = d.Bill_ID
         WHERE b.CustomBill_ID = CustomBill_Detail.CustomBill_ID AND d.CONTR_ITEM = CustomBill_Detail.CONTR_ITEM)
+END
+GO
+
+-- sp_Coo (Form_Coo_Edit 东盟, Form_Coo_Edit_Undeveloped 最不发达): a new certificate of origin (head: number, date,
+-- supplier, origin, declaration, container, user, warehouse, category) with its lines, each on the declared import line
+-- (In_Out_Detail_CSMID_ID) it covers; the filed quantity is the lines' Qty2, the certificate is valid a year from its
+-- date. Answers 添加成功(<new FORM_E_ID>), the dialog reads the id between the parentheses.
+CREATE PROCEDURE sp_Coo
+    @XML xml
+AS
+BEGIN
+    DECLARE @id int
+    DECLARE @no nvarchar(50)
+    DECLARE @date datetime
+    SET @no = @XML.value('(/root/head/FORM_E_No)[1]', 'nvarchar(50)')
+    IF EXISTS (SELECT 1 FROM Coo WHERE FORM_E_No = @no AND DelUser IS NULL)
+    BEGIN
+        RAISERROR (N'原产地证号已存在！', 16, 1)
+        RETURN
+    END
+    IF NOT EXISTS (SELECT 1 FROM @XML.nodes('/root/detail') AS T(c))
+    BEGIN
+        RAISERROR (N'原产地证没有明细！', 16, 1)
+        RETURN
+    END
+    SET @date = @XML.value('(/root/head/FORM_E_Date)[1]', 'datetime')
+    SET @id = (SELECT ISNULL(MAX(FORM_E_ID), 0) + 1 FROM Coo)
+    INSERT INTO Coo (FORM_E_ID, FORM_E_No, FORM_E_Date, Supplier, Origin, CSM, Container, 进口单位, 仓库, 备案单位, 备案数量, 已用数量, 有效期,
+        Category, AddUser, AddTime)
+    VALUES (@id, @no, @date, @XML.value('(/root/head/Supplier)[1]', 'nvarchar(100)'), @XML.value('(/root/head/Origin)[1]', 'nvarchar(50)'),
+        @XML.value('(/root/head/CSM)[1]', 'nvarchar(50)'), @XML.value('(/root/head/Container)[1]', 'nvarchar(50)'), '',
+        @XML.value('(/root/head/WH)[1]', 'nvarchar(50)'), ISNULL(@XML.value('(/root/detail/unit2)[1]', 'nvarchar(10)'), ''),
+        (SELECT SUM(T.c.value('(Qty2)[1]', 'decimal(18,4)')) FROM @XML.nodes('/root/detail') AS T(c)), 0,
+        DATEDIFF(day, GETDATE(), DATEADD(year, 1, @date)), @XML.value('(/root/head/Category)[1]', 'nvarchar(20)'),
+        @XML.value('(/root/head/UpdateUser)[1]', 'nvarchar(50)'), GETDATE())
+    UPDATE Coo SET 进口单位 = ISNULL((SELECT MAX(i.InvTo) FROM In_Out_Detail_CSMID s INNER JOIN In_Out_Detail d ON s.IODetail_ID = d.IODetail_ID
+        INNER JOIN In_Out_Bill b ON d.Bill_ID = b.Bill_ID INNER JOIN Invoice i ON b.InvID = i.InvID
+        WHERE s.In_Out_Detail_CSMID_ID = @XML.value('(/root/detail/In_Out_Detail_CSMID_ID)[1]', 'int')), '')
+    WHERE FORM_E_ID = @id
+    INSERT INTO Coo_DT (FORM_E_ID, IODetail_ID, In_Out_Detail_CSMID_ID, Article, HSCode, Qty1, unit1, Qty2, unit2, GW, Qty)
+    SELECT @id, (SELECT s.IODetail_ID FROM In_Out_Detail_CSMID s WHERE s.In_Out_Detail_CSMID_ID = T.c.value('(In_Out_Detail_CSMID_ID)[1]', 'int')),
+        T.c.value('(In_Out_Detail_CSMID_ID)[1]', 'int'), T.c.value('(Article)[1]', 'nvarchar(50)'), T.c.value('(HSCode)[1]', 'nvarchar(20)'),
+        T.c.value('(Qty1)[1]', 'decimal(18,4)'), T.c.value('(unit1)[1]', 'nvarchar(10)'), T.c.value('(Qty2)[1]', 'decimal(18,4)'),
+        T.c.value('(unit2)[1]', 'nvarchar(10)'), T.c.value('(GW)[1]', 'decimal(18,4)'), T.c.value('(Qty2)[1]', 'decimal(18,4)')
+    FROM @XML.nodes('/root/detail') AS T(c)
+    SELECT N'添加成功(' + CAST(@id AS nvarchar(10)) + N')'
+END
+GO
+
+-- sp_Coo_DelBeforeNewBill (Form_Coo 重建入库单, first step): a DISCUS file's (InvID) in-bills are about to be laid out
+-- again, one certificate to a bill: refused when one of them is declared already; otherwise the Yitong numbers of the
+-- old layout (NoticeNo, 建议书编号) are cleared, to be sent again.
+CREATE PROCEDURE sp_Coo_DelBeforeNewBill
+    @XML xml
+AS
+BEGIN
+    DECLARE @InvID int
+    SET @InvID = @XML.value('(/DS/DT/InvID)[1]', 'int')
+    IF NOT EXISTS (SELECT 1 FROM In_Out_Bill WHERE InvID = @InvID)
+    BEGIN
+        RAISERROR (N'DISCUS没有出入库单！', 16, 1)
+        RETURN
+    END
+    IF EXISTS (SELECT 1 FROM In_Out_Bill b INNER JOIN CustomBill2IOBill c ON b.Bill_ID = c.IOBill_ID WHERE b.InvID = @InvID)
+    BEGIN
+        RAISERROR (N'出入库单已报关，不能重建！', 16, 1)
+        RETURN
+    END
+    UPDATE In_Out_Bill SET NoticeNo = NULL, 建议书编号 = NULL WHERE InvID = @InvID
+END
+GO
+
+-- sp_ImportBill_rebuild (Form_Coo 重建入库单, second step): the bills of the new layout (a Bill_ID of 0 or below is a new
+-- bill, numbered after the catalog's last one) and each goods line moved into its bill.
+CREATE PROCEDURE sp_ImportBill_rebuild
+    @XML xml
+AS
+BEGIN
+    DECLARE @Base int
+    SET @Base = (SELECT ISNULL(MAX(Bill_ID), 0) + 1 FROM In_Out_Bill)
+    INSERT INTO In_Out_Bill (Bill_ID, InvID, Bill_No, OrderNO)
+    SELECT @Base - T.c.value('(Bill_ID)[1]', 'int'), T.c.value('(InvID)[1]', 'int'), '', T.c.value('(OrderNO)[1]', 'int')
+    FROM @XML.nodes('/coo_UpdateImport/In_Out_Bill') AS T(c)
+    WHERE T.c.value('(Bill_ID)[1]', 'int') <= 0
+    UPDATE In_Out_Detail SET Bill_ID = (SELECT CASE WHEN T.c.value('(Bill_ID)[1]', 'int') <= 0 THEN @Base - T.c.value('(Bill_ID)[1]', 'int')
+            ELSE T.c.value('(Bill_ID)[1]', 'int') END
+        FROM @XML.nodes('/coo_UpdateImport/In_Out_Detail') AS T(c) WHERE T.c.value('(IODetail_ID)[1]', 'int') = In_Out_Detail.IODetail_ID)
+    WHERE EXISTS (SELECT 1 FROM @XML.nodes('/coo_UpdateImport/In_Out_Detail') AS T(c) WHERE T.c.value('(IODetail_ID)[1]', 'int') = In_Out_Detail.IODetail_ID)
+END
+GO
+
+-- sp_part2one (Form_Part2One 分送集报): one domestic-sale declaration (内销) for the ticked outbound bills (v_待分送集报), with
+-- a line for each item (CONTR_ITEM) of their goods; a bill declared already is refused.
+CREATE PROCEDURE sp_part2one
+    @XML xml
+AS
+BEGIN
+    DECLARE @id int
+    DECLARE @item nvarchar(20)
+    IF EXISTS (SELECT 1 FROM @XML.nodes('/Part2One/v_待分送集报') AS T(c) INNER JOIN CustomBill2IOBill b
+        ON b.IOBill_ID = T.c.value('(内销出库单流水号)[1]', 'int'))
+    BEGIN
+        RAISERROR (N'出库单已报关！', 16, 1)
+        RETURN
+    END
+    SET @id = (SELECT ISNULL(MAX(CustomBill_ID), 0) + 1 FROM CustomBill)
+    INSERT INTO CustomBill (CustomBill_ID, 业务类别, IOBill_No, 仓库, AddTime)
+    VALUES (@id, N'内销', @XML.value('(/Part2One/IOBill_No)[1]', 'nvarchar(50)'), @XML.value('(/Part2One/warehouse)[1]', 'nvarchar(50)'), GETDATE())
+    INSERT INTO CustomBill2IOBill (CustomBill_ID, IOBill_ID)
+    SELECT @id, T.c.value('(内销出库单流水号)[1]', 'int') FROM @XML.nodes('/Part2One/v_待分送集报') AS T(c)
+    SET @item = (SELECT MIN(d.CONTR_ITEM) FROM In_Out_Detail d INNER JOIN CustomBill2IOBill c ON d.Bill_ID = c.IOBill_ID WHERE c.CustomBill_ID = @id)
+    WHILE @item IS NOT NULL
+    BEGIN
+        INSERT INTO CustomBill_Detail (CustomBillDTID, CustomBill_ID, G_NAME, CODE_T, CODE_S, CONTR_ITEM, CountryofOrigin, Qty, Amount, GW, NW, VOL, Ctens)
+        SELECT (SELECT ISNULL(MAX(CustomBillDTID), 0) + 1 FROM CustomBill_Detail), @id, MAX(d.G_NAME), MAX(SUBSTRING(d.HSCode, 1, 8)),
+            MAX(SUBSTRING(d.HSCode, 9, 2)), @item, MAX(d.CountryofOrigin), SUM(d.Qty), SUM(d.Amount), SUM(d.GW), SUM(d.NW), SUM(d.VOL), SUM(d.Ctens)
+        FROM In_Out_Detail d INNER JOIN CustomBill2IOBill c ON d.Bill_ID = c.IOBill_ID
+        WHERE c.CustomBill_ID = @id AND d.CONTR_ITEM = @item
+        SET @item = (SELECT MIN(d.CONTR_ITEM) FROM In_Out_Detail d INNER JOIN CustomBill2IOBill c ON d.Bill_ID = c.IOBill_ID
+            WHERE c.CustomBill_ID = @id AND d.CONTR_ITEM > @item)
+    END
+END
+GO
+
+-- sp_MATERIAL_Update (亿通回传 物资同步): the export-processing zone's material id (MATERIAL_ID) of each item of the account
+-- book (G_NO, the 项号归并号)
+CREATE PROCEDURE sp_MATERIAL_Update
+    @XML xml
+AS
+BEGIN
+    UPDATE t_BookItem SET MATERIAL_ID = (SELECT MAX(T.c.value('(MATERIAL_ID)[1]', 'nvarchar(50)')) FROM @XML.nodes('/NewDataSet/Table1') AS T(c)
+        WHERE T.c.value('(G_NO)[1]', 'int') = t_BookItem.项号归并号)
+    WHERE EXISTS (SELECT 1 FROM @XML.nodes('/NewDataSet/Table1') AS T(c) WHERE T.c.value('(G_NO)[1]', 'int') = t_BookItem.项号归并号)
+END
+GO
+
+-- sp_OtherTrade (Form_OtherTrade_Import 其它贸易导入): the other-trade declaration lines of an Excel sheet (the DataSet
+-- OtherTrade, its columns named as the record's; XML-encoded where a name holds / or full-width parentheses); a
+-- declaration (报关单号) imported again replaces its lines
+CREATE PROCEDURE sp_OtherTrade
+    @XML xml
+AS
+BEGIN
+    IF NOT EXISTS (SELECT 1 FROM @XML.nodes('/OtherTrade/OtherTrade') AS T(c) WHERE T.c.value('(报关单号)[1]', 'nvarchar(50)') <> '')
+    BEGIN
+        RAISERROR (N'没有报关单号！', 16, 1)
+        RETURN
+    END
+    DELETE FROM OtherTrade WHERE EXISTS (SELECT 1 FROM @XML.nodes('/OtherTrade/OtherTrade') AS T(c)
+        WHERE T.c.value('(报关单号)[1]', 'nvarchar(50)') = OtherTrade.报关单号)
+    INSERT INTO OtherTrade (业务类型, 报关单号, 进出口口岸, 进出口日期, 经营单位, 收发货单位, 运输方式, 运输工具名称, 提运单号, 贸易方式, 征免性质, [启运国（地区）/运抵国（地区）], [装货港/指运港], 成交方式, 件数, 包装种类, 总毛重, 总净重, 项号, 商品编号, 商品名称, 规格型号, 数量, 单位, [原产国/最终目的国], 单价, 总价, 币制, 申报单位, 加减标识)
+    SELECT T.c.value('(业务类型)[1]', 'nvarchar(20)'),
+        T.c.value('(报关单号)[1]', 'nvarchar(50)'),
+        T.c.value('(进出口口岸)[1]', 'nvarchar(50)'),
+        T.c.value('(进出口日期)[1]', 'datetime'),
+        T.c.value('(经营单位)[1]', 'nvarchar(100)'),
+        T.c.value('(收发货单位)[1]', 'nvarchar(100)'),
+        T.c.value('(运输方式)[1]', 'nvarchar(20)'),
+        T.c.value('(运输工具名称)[1]', 'nvarchar(50)'),
+        T.c.value('(提运单号)[1]', 'nvarchar(50)'),
+        T.c.value('(贸易方式)[1]', 'nvarchar(20)'),
+        T.c.value('(征免性质)[1]', 'nvarchar(20)'),
+        T.c.value('(启运国_xFF08_地区_xFF09__x002F_运抵国_xFF08_地区_xFF09_)[1]', 'nvarchar(50)'),
+        T.c.value('(装货港_x002F_指运港)[1]', 'nvarchar(50)'),
+        T.c.value('(成交方式)[1]', 'nvarchar(20)'),
+        T.c.value('(件数)[1]', 'int'),
+        T.c.value('(包装种类)[1]', 'nvarchar(20)'),
+        T.c.value('(总毛重)[1]', 'decimal(18,4)'),
+        T.c.value('(总净重)[1]', 'decimal(18,4)'),
+        T.c.value('(项号)[1]', 'int'),
+        T.c.value('(商品编号)[1]', 'nvarchar(20)'),
+        T.c.value('(商品名称)[1]', 'nvarchar(200)'),
+        T.c.value('(规格型号)[1]', 'nvarchar(200)'),
+        T.c.value('(数量)[1]', 'decimal(18,4)'),
+        T.c.value('(单位)[1]', 'nvarchar(20)'),
+        T.c.value('(原产国_x002F_最终目的国)[1]', 'nvarchar(50)'),
+        T.c.value('(单价)[1]', 'decimal(18,4)'),
+        T.c.value('(总价)[1]', 'decimal(18,4)'),
+        T.c.value('(币制)[1]', 'nvarchar(10)'),
+        T.c.value('(申报单位)[1]', 'nvarchar(100)'),
+        T.c.value('(加减标识)[1]', 'nvarchar(2)')
+    FROM @XML.nodes('/OtherTrade/OtherTrade') AS T(c)
+    WHERE T.c.value('(报关单号)[1]', 'nvarchar(50)') <> ''
 END
 GO

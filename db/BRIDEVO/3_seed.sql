@@ -38,15 +38,15 @@ INSERT INTO In_Out_Bill (Bill_ID, InvID, Bill_No) VALUES (3, 3, 'BO0003')
 INSERT INTO In_Out_Bill (Bill_ID, InvID, Bill_No) VALUES (4, 4, 'BO0004')
 INSERT INTO In_Out_Detail (IODetail_ID, Bill_ID, Article, Qty, Amount) VALUES (4, 3, '10000001', 5, 50)
 INSERT INTO In_Out_Detail (IODetail_ID, Bill_ID, Article, Qty, Amount) VALUES (5, 4, '10000003', 6, 30)
-INSERT INTO In_Out_Bill (Bill_ID, InvID, Bill_No) VALUES (1, 1, 'BI0001')
+INSERT INTO In_Out_Bill (Bill_ID, InvID, Bill_No, NoticeNo) VALUES (1, 1, 'BI0001', 'N0001')
 INSERT INTO In_Out_Bill (Bill_ID, InvID, Bill_No) VALUES (2, 2, 'BI0002')
 INSERT INTO In_Out_Detail (IODetail_ID, Bill_ID, Article, CONTR_ITEM, HSCode, CountryofOrigin, Qty, Amount, 报关) VALUES (1, 1, '10000001', '1', '9401690000', 'VN', 100, 1000, 1)
 INSERT INTO In_Out_Detail (IODetail_ID, Bill_ID, Article, CONTR_ITEM, HSCode, CountryofOrigin, Qty, Amount, 报关) VALUES (2, 1, '10000003', '2', '7013370000', 'CN', 40, 200, 0)
 INSERT INTO In_Out_Detail (IODetail_ID, Bill_ID, Article, CONTR_ITEM, HSCode, Qty, Amount, 报关) VALUES (3, 2, '10000004', '3', '6302910000', 10, 50, 1)
 
--- declarations: 1 of 奉贤保仓 with two lines, confirmed by customs weeks ago, 2 of the other warehouse, 3 and 4 of 奉贤保仓 not
+-- declarations: 1 of 奉贤保仓 with two lines, confirmed by customs weeks ago, its duties paid under FIN0001, 2 of the other warehouse, 3 and 4 of 奉贤保仓 not
 -- confirmed yet
-INSERT INTO CustomBill (CustomBill_ID, 业务类别, CSMID, ContractNo, ContainerNo, InvID, Bar18, CustomCheck, CustomCheckTime, 仓库) VALUES (1, N'进口', 'CSM0001', 'CT0001', 'CONT0001', 1, '220120110000000001', 'admin', '2026-11-20', N'奉贤保仓')
+INSERT INTO CustomBill (CustomBill_ID, 业务类别, CSMID, ContractNo, ContainerNo, InvID, Bar18, CustomCheck, CustomCheckTime, FinpayTaxJobNo, 仓库) VALUES (1, N'进口', 'CSM0001', 'CT0001', 'CONT0001', 1, '220120110000000001', 'admin', '2026-11-20', 'FIN0001', N'奉贤保仓')
 INSERT INTO CustomBill (CustomBill_ID, 业务类别, CSMID, ContractNo, ContainerNo, InvID, 仓库) VALUES (2, N'进口', 'CSM0002', 'CT0002', 'CONT0002', 2, N'外高桥仓')
 INSERT INTO CustomBill (CustomBill_ID, 业务类别, CSMID, Bar18, 仓库) VALUES (3, N'出口', 'CSM0003', '220120110000000003', N'奉贤保仓')
 INSERT INTO CustomBill (CustomBill_ID, 业务类别, CSMID, Bar18, 仓库) VALUES (4, N'出口', 'CSM0004', '220120110000000004', N'奉贤保仓')
@@ -59,3 +59,25 @@ INSERT INTO CustomBill2IOBill (CustomBill_ID, IOBill_ID) VALUES (2, 2)
 
 -- ASEAN rates: the chair's HS code pays 10% in general, nothing from Vietnam
 INSERT INTO ASEAN (HS, Rate, VN, TH) VALUES ('94016900', 10, 0, 5)
+
+-- the chair from Vietnam of DISCUS file 1 as declared on CSM0001, which a certificate of origin can cover
+INSERT INTO In_Out_Detail_CSMID (IODetail_ID, CSMID, Qty) VALUES (1, 'CSM0001', 100)
+-- certificate 1 covers that line of the declared file 1
+INSERT INTO Coo_DT (FORM_E_ID, IODetail_ID, Article, Qty2, Qty) VALUES (1, 1, '10000001', 100, 100)
+
+-- DISCUS file 5, an import of the other warehouse declared on CSM0005 and not yet on a declaration: a towel from Thailand
+-- and a chair from Vietnam in one bill; certificate 4 covers the chair
+INSERT INTO Invoice (InvID, InvoiceNo, JobNo, BusinessCategory, ContainerNo, InvTo, warehouse) VALUES (5, 'INV0005', 'JOB0005', N'进口', 'CONT0005', N'宜家贸易(中国)有限公司', N'外高桥仓')
+INSERT INTO In_Out_Bill (Bill_ID, InvID, Bill_No) VALUES (5, 5, 'BI0005')
+INSERT INTO In_Out_Detail (IODetail_ID, Bill_ID, Article, SupplierID, CONTR_ITEM, HSCode, CountryofOrigin, Qty, Amount) VALUES (6, 5, '10000004', '20002', '3', '6302910000', 'TH', 20, 100)
+INSERT INTO In_Out_Detail (IODetail_ID, Bill_ID, Article, SupplierID, CONTR_ITEM, HSCode, CountryofOrigin, Qty, Amount) VALUES (7, 5, '10000006', '20001', '4', '9401690000', 'VN', 10, 300)
+INSERT INTO In_Out_Detail_CSMID (IODetail_ID, CSMID, Qty) VALUES (6, 'CSM0005', 20)
+INSERT INTO In_Out_Detail_CSMID (IODetail_ID, CSMID, Qty) VALUES (7, 'CSM0005', 10)
+INSERT INTO Coo (FORM_E_ID, FORM_E_No, FORM_E_Date, Supplier, Origin, 进口单位, 仓库, 备案单位, 备案数量, 有效期) VALUES (4, 'E123456780004', '2026-11-15', '20001', 'VN', N'宜家贸易(中国)有限公司', N'外高桥仓', N'件', 10, 300)
+INSERT INTO Coo_DT (FORM_E_ID, IODetail_ID, Article, Qty2, Qty) VALUES (4, 7, '10000006', 10, 10)
+
+-- DISCUS file 6, a domestic sale (内销) of the other warehouse: one outbound bill not yet declared, two goods lines of item 3
+INSERT INTO Invoice (InvID, InvoiceNo, JobNo, BusinessCategory, warehouse) VALUES (6, 'INV0006', 'JOB0006', N'内销', N'外高桥仓')
+INSERT INTO In_Out_Bill (Bill_ID, InvID, Bill_No) VALUES (6, 6, 'BO0006')
+INSERT INTO In_Out_Detail (IODetail_ID, Bill_ID, Article, CONTR_ITEM, HSCode, Qty, Amount) VALUES (8, 6, '10000004', '3', '6302910000', 5, 25)
+INSERT INTO In_Out_Detail (IODetail_ID, Bill_ID, Article, CONTR_ITEM, HSCode, Qty, Amount) VALUES (9, 6, '10000004', '3', '6302910000', 3, 15)

@@ -43,6 +43,7 @@ namespace Galaxy.Client.BRIDEVO.Ds
                 Columns.Add("IKEA正本FormE收到", typeof(DateTime));
                 Columns.Add("报关行正本FormE收到", typeof(DateTime));
                 Columns.Add("FORM_E_ID", typeof(int));
+                Columns.Add("InvID", typeof(int));
             }
 
             public int Count { get { return Rows.Count; } }

@@ -54,9 +54,9 @@ namespace Galaxy.Client.BRIDEVO.Ds
                 Columns.Add("ART_NO", typeof(string));
                 Columns.Add("SUP_NO", typeof(string));
                 Columns.Add("原产国", typeof(string));
-                Columns.Add("NET", typeof(string));
+                Columns.Add("NET", typeof(decimal));
                 Columns.Add("QTY", typeof(decimal));
-                Columns.Add("GRO", typeof(string));
+                Columns.Add("GRO", typeof(decimal));
                 Columns.Add("Amount", typeof(decimal));
                 Columns.Add("Price", typeof(decimal));
                 Columns.Add("VOL", typeof(decimal));
@@ -226,7 +226,7 @@ namespace Galaxy.Client.BRIDEVO.Ds
 
             public void Set原产国Null() { this["原产国"] = DBNull.Value; }
 
-            public string NET { get { return (string)this["NET"]; } set { this["NET"] = value; } }
+            public decimal NET { get { return (decimal)this["NET"]; } set { this["NET"] = value; } }
 
             public bool IsNETNull() { return IsNull("NET"); }
 
@@ -238,7 +238,7 @@ namespace Galaxy.Client.BRIDEVO.Ds
 
             public void SetQTYNull() { this["QTY"] = DBNull.Value; }
 
-            public string GRO { get { return (string)this["GRO"]; } set { this["GRO"] = value; } }
+            public decimal GRO { get { return (decimal)this["GRO"]; } set { this["GRO"] = value; } }
 
             public bool IsGRONull() { return IsNull("GRO"); }
 
@@ -310,6 +310,8 @@ namespace Galaxy.Client.BRIDEVO.Ds
                 Columns.Add("Bill_Type", typeof(string));
                 Columns.Add("Status", typeof(string));
                 Columns.Add("Bill_ID", typeof(int));
+                // the distinct items the import has put on the bill (Form_DISCUS counts them up from 0)
+                Columns.Add("CONTR_ITEMs", typeof(int)).DefaultValue = 0;
                 Columns["Bill_ID"].AutoIncrement = true;
             }
 
@@ -432,6 +434,8 @@ namespace Galaxy.Client.BRIDEVO.Ds
                 Columns.Add("Ctens", typeof(string));
                 Columns.Add("Grade", typeof(string));
                 Columns.Add("C_NAMEOWN", typeof(string));
+                // the 10-digit HS code, as the catalog keeps it (Form_DISCUS finds the luxury lines by it)
+                Columns.Add("HSCode", typeof(string), "ISNULL(CODE_T, '') + ISNULL(CODE_S, '')");
                 Columns["IODetail_ID"].AutoIncrement = true;
             }
 
@@ -726,7 +730,7 @@ namespace Galaxy.Client.BRIDEVO.Ds
             {
                 Columns.Add("Qty", typeof(decimal));
                 Columns.Add("IODetail_ID", typeof(int));
-                Columns.Add("CSM_NO", typeof(string));
+                Columns.Add("CSMID", typeof(string));
             }
 
             public int Count { get { return Rows.Count; } }
@@ -735,7 +739,7 @@ namespace Galaxy.Client.BRIDEVO.Ds
             {
                 In_Out_Detail_CSMIDRow row = NewIn_Out_Detail_CSMIDRow();
                 row["IODetail_ID"] = parentIn_Out_Detail["IODetail_ID"];
-                row["CSM_NO"] = CSM_NO ?? DBNull.Value;
+                row["CSMID"] = CSM_NO ?? DBNull.Value;
                 row["Qty"] = Qty ?? DBNull.Value;
                 Rows.Add(row);
                 return row;
@@ -745,7 +749,7 @@ namespace Galaxy.Client.BRIDEVO.Ds
 
             public DataColumn IODetail_IDColumn { get { return Columns["IODetail_ID"]; } }
 
-            public DataColumn CSM_NOColumn { get { return Columns["CSM_NO"]; } }
+            public DataColumn CSM_NOColumn { get { return Columns["CSMID"]; } }
 
             public In_Out_Detail_CSMIDRow this[int index] { get { return (In_Out_Detail_CSMIDRow)Rows[index]; } }
 
@@ -782,11 +786,11 @@ namespace Galaxy.Client.BRIDEVO.Ds
 
             public void SetIODetail_IDNull() { this["IODetail_ID"] = DBNull.Value; }
 
-            public string CSM_NO { get { return (string)this["CSM_NO"]; } set { this["CSM_NO"] = value; } }
+            public string CSM_NO { get { return (string)this["CSMID"]; } set { this["CSMID"] = value; } }
 
-            public bool IsCSM_NONull() { return IsNull("CSM_NO"); }
+            public bool IsCSM_NONull() { return IsNull("CSMID"); }
 
-            public void SetCSM_NONull() { this["CSM_NO"] = DBNull.Value; }
+            public void SetCSM_NONull() { this["CSMID"] = DBNull.Value; }
 
         }
 

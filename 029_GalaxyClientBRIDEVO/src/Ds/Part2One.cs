@@ -15,6 +15,9 @@ namespace Galaxy.Client.BRIDEVO.Ds
         public Part2One()
         {
             this.DataSetName = "Part2One";
+            // as a designer-made set's: Form_Part2One puts its header after "<Part2One >", what is left of the root once
+            // the namespace attribute is taken out
+            this.Namespace = "http://tempuri.org/Part2One.xsd";
             _t报关单号 = new 报关单号DataTable();
             this.Tables.Add(_t报关单号);
             _tv_待分送集报 = new v_待分送集报DataTable();

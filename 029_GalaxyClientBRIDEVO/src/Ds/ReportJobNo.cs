@@ -30,6 +30,18 @@ namespace Galaxy.Client.BRIDEVO.Ds
                 Columns.Add("每单20项每联单8项联单数", typeof(int));
                 Columns.Add("每单50项报关单数", typeof(int));
                 Columns.Add("每单50项每联单8项联单数", typeof(int));
+                // the columns the screen's grid shows
+                Columns.Add("发票ID", typeof(int));
+                Columns.Add("业务类别", typeof(string));
+                Columns.Add("JobNo", typeof(string));
+                Columns.Add("InvoiceNo", typeof(string));
+                Columns.Add("ContainerNo", typeof(string));
+                Columns.Add("ShipmentID", typeof(string));
+                Columns.Add("CSMID", typeof(string));
+                Columns.Add("币种", typeof(string));
+                Columns.Add("仓库", typeof(string));
+                Columns.Add("金额", typeof(decimal));
+                Columns.Add("月份", typeof(string));
             }
 
             public int Count { get { return Rows.Count; } }

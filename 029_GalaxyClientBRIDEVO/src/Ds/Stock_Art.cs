@@ -29,6 +29,12 @@ namespace Galaxy.Client.BRIDEVO.Ds
                 Columns.Add("亿通数量", typeof(double));
                 Columns.Add("海关数量", typeof(double));
                 Columns.Add("宜家数量", typeof(double));
+                // the columns the screen's grid shows
+                Columns.Add("品名", typeof(string));
+                Columns.Add("英文品名", typeof(string));
+                Columns.Add("规格", typeof(string));
+                Columns.Add("单位", typeof(string));
+                Columns.Add("仓库", typeof(string));
             }
 
             public int Count { get { return Rows.Count; } }

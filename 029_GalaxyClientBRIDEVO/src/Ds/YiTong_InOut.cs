@@ -35,6 +35,26 @@ namespace Galaxy.Client.BRIDEVO.Ds
                 Columns.Add("海关确认时间", typeof(string));
                 Columns.Add("海关结余", typeof(decimal));
                 Columns.Add("序号", typeof(int));
+                // the columns the screen's grid shows
+                Columns.Add("发票号", typeof(string));
+                Columns.Add("CSM", typeof(string));
+                Columns.Add("币种", typeof(string));
+                Columns.Add("ContainerNo", typeof(string));
+                Columns.Add("ShipmentID", typeof(string));
+                Columns.Add("业务", typeof(string));
+                Columns.Add("JobNo", typeof(string));
+                Columns.Add("出入库单据号", typeof(string));
+                Columns.Add("建议书编号", typeof(string));
+                Columns.Add("CONTR_ITEM", typeof(string));
+                Columns.Add("金额", typeof(decimal));
+                Columns.Add("HSCode", typeof(string));
+                Columns.Add("HSCode2", typeof(string));
+                Columns.Add("海关条码", typeof(string));
+                Columns.Add("内销进口海关条码", typeof(string));
+                Columns.Add("商检", typeof(string));
+                Columns.Add("法检", typeof(string));
+                Columns.Add("CIQ13", typeof(string));
+                Columns.Add("商检通关单号", typeof(string));
                 PrimaryKey = new DataColumn[] { Columns["IODetail_ID"] };
             }
 

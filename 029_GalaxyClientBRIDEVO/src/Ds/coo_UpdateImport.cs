@@ -29,8 +29,17 @@ namespace Galaxy.Client.BRIDEVO.Ds
         {
             public In_Out_BillDataTable() : base("In_Out_Bill")
             {
+                // the catalog's In_Out_Bill in its order: Form_Coo adds its rows as they are read (select *) and new
+                // bills as (Bill_ID, InvID, Bill_No, OrderNO, Bill_Type, Status)
                 Columns.Add("Bill_ID", typeof(int));
+                Columns.Add("InvID", typeof(int));
+                Columns.Add("Bill_No", typeof(string));
                 Columns.Add("OrderNO", typeof(int));
+                Columns.Add("Bill_Type", typeof(string));
+                Columns.Add("Status", typeof(string));
+                Columns.Add("BLNO", typeof(string));
+                Columns.Add("NoticeNo", typeof(string));
+                Columns.Add("建议书编号", typeof(string));
                 Columns["Bill_ID"].AutoIncrement = true;
             }
 
@@ -81,9 +90,10 @@ namespace Galaxy.Client.BRIDEVO.Ds
         {
             public In_Out_DetailDataTable() : base("In_Out_Detail")
             {
-                Columns.Add("FORM_E_ID", typeof(string));
+                // in the order of Form_Coo's query (IODetail_ID, Bill_ID, FORM_E_ID)
                 Columns.Add("IODetail_ID", typeof(int));
                 Columns.Add("Bill_ID", typeof(int));
+                Columns.Add("FORM_E_ID", typeof(string));
             }
 
             public int Count { get { return Rows.Count; } }

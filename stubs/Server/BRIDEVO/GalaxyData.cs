@@ -87,7 +87,8 @@ namespace Galaxy.Server.BRIDEVO
         /// <summary>
         /// Runs the save procedure SPName on the DataSet XML (XML). sp_Update is done here: each row of its Update table
         /// sets column Field of the row of TableName whose TableIDFieldName is TableID to FieldValue ("SqldbNow" the server
-        /// time, "SqldbNull" NULL); the names must be the catalog's. Any other procedure is called with @XML.
+        /// time, "SqldbNull" NULL); the names must be the catalog's. Any other procedure is called with @XML, and what it
+        /// selects first (sp_Coo's 添加成功(id)) is the answer.
         /// </summary>
         public string ExecuteSP(string strRequestKey, string strRequestData)
         {
@@ -111,8 +112,8 @@ namespace Galaxy.Server.BRIDEVO
                 }
                 SqlCommand cmd = dh.CreateStoredProcedureCommand(strSPName);
                 cmd.Parameters.AddWithValue("@XML", strXml);
-                cmd.ExecuteNonQuery();
-                return RequestHelper.ToResponseOk("");
+                object report = cmd.ExecuteScalar();
+                return RequestHelper.ToResponseOk(report == null || report == DBNull.Value ? "" : report.ToString());
             });
         }
 

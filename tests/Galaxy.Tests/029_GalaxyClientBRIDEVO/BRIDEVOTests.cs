@@ -374,5 +374,294 @@ namespace Galaxy.Tests.ClientBRIDEVO
             Assert.Equal(80m, invoice.v_DISCUS.Single(r => r.发票号码 == "INV0003").Amount);
             form.Dispose();
         }
+
+        private static DataTable Sql(string sql)
+        {
+            MethodInfo execute = typeof(MainAddin).Assembly.GetType("Galaxy.Client.BRIDEVO.AK").GetMethod("ExecuteSql", new[] { typeof(string) });
+            return (DataTable)execute.Invoke(null, new object[] { sql });
+        }
+
+        /// <summary>Runs the action logged in to the warehouse 外高桥仓 (the seeded file 5 and 6's), as the login screen sets it.</summary>
+        private static void InOtherWarehouse(System.Action action)
+        {
+            EnvironmentManagement.RuntimeValue.SetValue("LoginWH", "外高桥仓");
+            try { action(); }
+            finally { EnvironmentManagement.RuntimeValue.SetValue("LoginWH", "奉贤保仓"); }
+        }
+
+        /// <summary>Clicks 进口单证更新 of the certificates screen on the listed certificate of number formENo.</summary>
+        private static void RebuildBills(string formENo)
+        {
+            using (Form_Coo form = new Form_Coo())
+            {
+                form.Show();
+                QueryAll(form);
+                Infragistics.Win.UltraWinGrid.UltraGrid grid = Field<Infragistics.Win.UltraWinGrid.UltraGrid>(form, "ultGrid");
+                grid.ActiveRow = grid.Rows.Cast<Infragistics.Win.UltraWinGrid.UltraGridRow>().Single(r => r.Cells["原产地证号"].Text == formENo);
+                Answering(DialogResult.OK, () => Call(form, "OverNewBill_50", null, System.EventArgs.Empty));
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void ACertificateSavedOnImportLinesTakesItsOwnBillWhenTheFilesBillsAreRebuilt()
+        {
+            InOtherWarehouse(() =>
+            {
+                string saved = null;
+                using (Form_Coo_Edit edit = new Form_Coo_Edit("0", (id, old) => saved = id))
+                {
+                    edit.Show();
+                    // the declaration CSM0005 found, the Thai towel entered on it
+                    Field<TextBox>(edit, "txt_csm").Text = "CSM0005";
+                    Call(edit, "button1_Click", null, System.EventArgs.Empty);
+                    Field<ComboBox>(edit, "comboBox1").SelectedItem = "20002-TH";
+                    Field<TextBox>(edit, "textBox1").Text = "E123456780005";
+                    Field<DataGridView>(edit, "Grid").Rows.Add("10000004", "6302910000", "20", "件", "20", "件", "3");
+                    Answering(DialogResult.OK, () => Call(edit, "btn_save_Click", null, System.EventArgs.Empty));
+                    edit.Close();
+                }
+                DataTable coo = Sql("SELECT FORM_E_No, 备案数量, 仓库, 进口单位 FROM Coo WHERE FORM_E_ID = " + int.Parse(saved));
+                Assert.Equal("E123456780005", coo.Rows[0]["FORM_E_No"]);
+                Assert.Equal(20m, System.Convert.ToDecimal(coo.Rows[0]["备案数量"]));
+                Assert.Equal("宜家贸易(中国)有限公司", coo.Rows[0]["进口单位"]);
+
+                // file 5's bill held both lines; certificate 4's chair keeps bill 5, the new certificate's towel takes a new one
+                RebuildBills("E123456780005");
+                DataTable bills = Sql("SELECT d.IODetail_ID, b.Bill_ID, b.OrderNO FROM In_Out_Detail d INNER JOIN In_Out_Bill b ON d.Bill_ID = b.Bill_ID WHERE b.InvID = 5 ORDER BY d.IODetail_ID");
+                Assert.Equal(2, System.Convert.ToInt32(bills.Rows[0]["OrderNO"]));
+                Assert.NotEqual(5, System.Convert.ToInt32(bills.Rows[0]["Bill_ID"]));
+                Assert.Equal(5, System.Convert.ToInt32(bills.Rows[1]["Bill_ID"]));
+            });
+        }
+
+        [Fact]
+        public void TheBillsOfADeclaredFileAreNotRebuilt()
+        {
+            // certificate 1 covers a line of file 1, whose bill is on declaration CSM0001
+            RebuildBills("E123456780001");
+            // refused before anything is changed: the bill keeps the number Yitong gave it
+            Assert.Equal("N0001", Sql("SELECT NoticeNo FROM In_Out_Bill WHERE Bill_ID = 1").Rows[0][0]);
+        }
+
+        [Fact]
+        public void TickedOutboundBillsAreDeclaredTogetherWithOneLineAnItem()
+        {
+            InOtherWarehouse(() => Answering(f =>
+            {
+                if (!(f is Form_Part2One)) { f.DialogResult = DialogResult.OK; return; }
+                DataTable waiting = Field<Galaxy.Client.BRIDEVO.Ds.Part2One>(f, "part2One").v_待分送集报;
+                waiting.Rows.Cast<DataRow>().Single(r => (string)r["出库单编号"] == "BO0006")["选择"] = true;
+                Call(f, "button1_Click", null, System.EventArgs.Empty);
+                // declared: no longer waiting
+                Assert.DoesNotContain("BO0006", waiting.Rows.Cast<DataRow>().Select(r => (string)r["出库单编号"]));
+                f.Close();
+            }, () => new Form_Part2One().Dispose()));
+            DataTable line = Sql("SELECT d.Qty, d.Amount, c.业务类别 FROM CustomBill c INNER JOIN CustomBill_Detail d ON c.CustomBill_ID = d.CustomBill_ID WHERE c.IOBill_No = 'BO0006'");
+            Assert.Equal(8m, System.Convert.ToDecimal(line.Rows.Cast<DataRow>().Single()["Qty"]));
+            Assert.Equal(40m, System.Convert.ToDecimal(line.Rows[0]["Amount"]));
+            Assert.Equal("内销", line.Rows[0]["业务类别"]);
+        }
+
+        [Fact]
+        public void TheZonesMaterialIdsAreStoredOnTheAccountBooksItems()
+        {
+            using (Form_YITONG_Synchronization form = new Form_YITONG_Synchronization())
+            {
+                // as read from the zone's T_EPZ_MATERIAL
+                DataTable materials = new DataTable();
+                materials.Columns.Add("G_NO", typeof(int));
+                materials.Columns.Add("MATERIAL_ID", typeof(string));
+                materials.Rows.Add(3, "M0003");
+                Field<Infragistics.Win.UltraWinGrid.UltraGrid>(form, "ultraGrid2").DataSource = materials;
+                Answering(DialogResult.OK, () => Call(form, "update_MATERIAL_ID"));
+            }
+            Assert.Equal("M0003", Sql("SELECT MATERIAL_ID FROM t_BookItem WHERE 项号编号 = 3").Rows[0][0]);
+        }
+
+        [Fact]
+        public void TheStockOfEachPartNumberCountsItsLinesInLessOut()
+        {
+            using (Galaxy.Client.BRIDEVO.Report.Form_Stock_Art form = new Galaxy.Client.BRIDEVO.Report.Form_Stock_Art())
+            {
+                QueryAll(form);
+                Galaxy.Client.BRIDEVO.Ds.Stock_Art.v_库存_料号级Row chair = Field<Galaxy.Client.BRIDEVO.Ds.Stock_Art>(form, "stock_Art").v_库存_料号级.Single(r => r.料号 == "10000001");
+                // 100 imported on a bill Yitong numbered and customs confirmed, 5 exported on a bill not yet declared
+                Assert.Equal(95d, chair.宜家数量);
+                Assert.Equal(100d, chair.海关数量);
+                Assert.Equal(100d, chair.亿通数量);
+            }
+        }
+
+        [Fact]
+        public void ADISCUSFileOfBookedArticlesIsImportedWithItsDeclaration()
+        {
+            // one import line as the DISCUS text file holds it: tab-separated, the article at 8, quantity 19, warehouse code 30
+            string[] f = Enumerable.Repeat("x", 35).ToArray();
+            f[0] = "INV0007"; f[1] = "CSM0007"; f[4] = "USD"; f[5] = "JOB0007"; f[6] = "7013370000"; f[8] = "10000003"; f[9] = "20003";
+            f[16] = "R001"; f[17] = "CONT0007"; f[18] = "GLASS"; f[19] = "12"; f[22] = "0.5"; f[23] = "0.6"; f[24] = "0.1"; f[25] = "2.5";
+            f[26] = "30"; f[30] = "294"; f[33] = "CN"; f[34] = "";
+            string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), System.IO.Path.GetRandomFileName());
+            System.IO.Directory.CreateDirectory(folder);
+            System.IO.File.WriteAllText(System.IO.Path.Combine(folder, "INV0007.txt"), string.Join("\t", f).PadRight(120) + "\r\n", System.Text.Encoding.GetEncoding("GB2312"));
+            using (Form_DISCUS form = new Form_DISCUS())
+            {
+                Field<ComboBox>(form, "comboBox1").Text = "进口";
+                Field<Label>(form, "label2").Text = folder;
+                Field<CheckedListBox>(form, "FileList").Items.Add("INV0007.txt", CheckState.Checked);
+                Answering(DialogResult.Yes, () => Call(form, "button1_Click", null, System.EventArgs.Empty));
+                Assert.True(Field<TextBox>(form, "textBox1").Text.Contains("INV0007.txt成功导入。"), Field<TextBox>(form, "textBox1").Text);
+            }
+            System.IO.Directory.Delete(folder, true);
+            DataTable line = Sql("SELECT d.Article, d.Qty, d.HSCode, s.CSMID, s.Qty AS CSMQty, i.warehouse FROM Invoice i INNER JOIN In_Out_Bill b ON i.InvID = b.InvID"
+                + " INNER JOIN In_Out_Detail d ON b.Bill_ID = d.Bill_ID INNER JOIN In_Out_Detail_CSMID s ON d.IODetail_ID = s.IODetail_ID WHERE i.InvoiceNo = 'INV0007'");
+            DataRow row = line.Rows.Cast<DataRow>().Single();
+            Assert.Equal("10000003", row["Article"]);
+            Assert.Equal("7013370000", row["HSCode"]);
+            Assert.Equal("CSM0007", row["CSMID"]);
+            Assert.Equal(12m, System.Convert.ToDecimal(row["CSMQty"]));
+            Assert.Equal("奉贤保仓", row["warehouse"]);
+        }
+
+        [Fact]
+        public void FinanceNumbersAreLookedUpToTheirContainers()
+        {
+            using (Form_FinNo2ContainerNo form = new Form_FinNo2ContainerNo())
+            {
+                Field<TextBox>(form, "txtLines").Text = "FIN0001\r\nFIN9999\r\n";
+                // FIN9999 is reported as not found
+                Answering(DialogResult.OK, () => Call(form, "btnQuery_Click", null, System.EventArgs.Empty));
+                DataRow row = ((DataTable)Field<DataGridView>(form, "grid").DataSource).Rows.Cast<DataRow>().Single();
+                Assert.Equal("CONT0001", row["ContainerNo"]);
+                Assert.Equal("CSM0001", row["CSMID"]);
+            }
+        }
+
+        [Fact]
+        public void OtherTradeLinesImportedFromExcelAreListedAndAnotherSheetIsRefused()
+        {
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), System.IO.Path.GetRandomFileName() + ".xls");
+            NPOI.HSSF.UserModel.HSSFWorkbook book = new NPOI.HSSF.UserModel.HSSFWorkbook();
+            NPOI.SS.UserModel.ISheet sheet = book.CreateSheet("Sheet1");
+            string[][] cells = { new[] { "报关单号", "项号", "商品名称", "数量", "启运国（地区）/运抵国（地区）" }, new[] { "220120119999999999", "1", "木制椅子", "8", "越南" } };
+            for (int r = 0; r < 2; r++)
+            {
+                NPOI.SS.UserModel.IRow row = sheet.CreateRow(r);
+                for (int c = 0; c < 5; c++) row.CreateCell(c).SetCellValue(cells[r][c]);
+            }
+            using (System.IO.FileStream stream = System.IO.File.Create(file))
+                book.Write(stream);
+            string other = System.IO.Path.Combine(System.IO.Path.GetTempPath(), System.IO.Path.GetRandomFileName() + ".xls");
+            NPOI.HSSF.UserModel.HSSFWorkbook wrong = new NPOI.HSSF.UserModel.HSSFWorkbook();
+            wrong.CreateSheet("Sheet1").CreateRow(0).CreateCell(0).SetCellValue("ART_NO");
+            using (System.IO.FileStream stream = System.IO.File.Create(other))
+                wrong.Write(stream);
+
+            using (Form_OtherTrade_Import import = new Form_OtherTrade_Import())
+            {
+                Answering(DialogResult.OK, () => Assert.False((bool)Call(import, "Open", other)));
+                Assert.True((bool)Call(import, "Open", file));
+                Answering(DialogResult.OK, () => Call(import, "btnImport_Click", null, System.EventArgs.Empty));
+            }
+            System.IO.File.Delete(file);
+            System.IO.File.Delete(other);
+            using (Form_OtherTrade form = new Form_OtherTrade())
+            {
+                QueryAll(form);
+                DataRow line = Field<Galaxy.Client.BRIDEVO.Ds.OtherTrade>(form, "otherTrade")._OtherTrade.Rows.Cast<DataRow>().Single();
+                Assert.Equal("木制椅子", line["商品名称"]);
+                Assert.Equal("越南", line["启运国（地区）/运抵国（地区）"]);
+            }
+        }
+
+        [Fact]
+        public void AShortShippedLineMakesAYitongBillOfItsShortQuantity()
+        {
+            Galaxy.Client.BRIDEVO.Ds.Update update = new Galaxy.Client.BRIDEVO.Ds.Update();
+            // the export line of 6 glasses (bill 4) was 10 on its file: 4 short
+            update._Update.AddUpdateRow("In_Out_Detail", "IODetail_ID", "5", "OriginalQty", "10");
+            Assert.True(update.ExUpdate());
+            string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), System.IO.Path.GetRandomFileName());
+            System.IO.Directory.CreateDirectory(folder);
+            try
+            {
+                using (Form_shortages form = new Form_shortages("内销"))
+                    Answering(DialogResult.OK, () => Call(form, "Make", folder));
+                System.Xml.XmlDocument bill = new System.Xml.XmlDocument();
+                bill.Load(System.IO.Directory.GetFiles(folder, "*_4_短装.xml").Single());
+                Assert.Equal("-", bill.SelectSingleNode("/WBK_PDE_ROOT/WBK_PDE_HEAD/ACTION_DIR").InnerText);
+                Assert.Equal("4", bill.SelectSingleNode("//WBK_PDE_ITEM_ORG[COP_G_NO='10000003']/G_QTY").InnerText);
+            }
+            finally
+            {
+                update._Update.Rows.Clear();
+                update._Update.AddUpdateRow("In_Out_Detail", "IODetail_ID", "5", "OriginalQty", "SqldbNull");
+                update.ExUpdate();
+                System.IO.Directory.Delete(folder, true);
+            }
+        }
+
+        [Fact]
+        public void AnInvoicesHeadCorrectedForPrintingIsSavedAndTheListToldToReload()
+        {
+            Form_Invoice list = null;
+            Answering(DialogResult.OK, () => { list = new Form_Invoice(); QueryAll(list); });
+            Galaxy.Client.BRIDEVO.Ds.Invoice.v_DISCUSRow file = Field<Galaxy.Client.BRIDEVO.Ds.Invoice>(list, "invoice").v_DISCUS.Single(r => r.发票号码 == "INV0001");
+            bool updated = false;
+            Galaxy.Client.BRIDEVO.Ds.DSPrint pages = null;
+            // 打印 saves the corrected head, then previews the pages it lays out (the preview itself is left out: Mono's
+            // printing looks for a print server first)
+            Answering(f =>
+            {
+                Field<TextBox>(f, "txtTo").Text = "IKEA SHANGHAI";
+                Assert.True((bool)Call(f, "Save"));
+                pages = (Galaxy.Client.BRIDEVO.Ds.DSPrint)Call(f, "Pages");
+                f.Close();
+            }, () => new Form_Invoice_Print(file, out updated).Dispose());
+            list.Dispose();
+            Assert.True(updated);
+            Assert.Contains(pages.Page.Rows.Cast<DataRow>(), r => r["Context"].ToString().Contains("To: IKEA SHANGHAI"));
+            Assert.Contains(pages.Page.Rows.Cast<DataRow>(), r => r["Context"].ToString().StartsWith("10000003"));
+            Assert.Equal("IKEA SHANGHAI", Sql("SELECT InvTo FROM Invoice WHERE InvID = 1").Rows[0][0]);
+        }
+
+        [Fact]
+        public void TheDomesticSaleLinesOfTheLoginWarehouseAreListed()
+        {
+            InOtherWarehouse(() =>
+            {
+                using (Form_Domestic form = new Form_Domestic())
+                {
+                    DataTable lines = (DataTable)Field<DataGridView>(form, "grid").DataSource;
+                    Assert.Equal(new[] { "-3", "-5" }, lines.Rows.Cast<DataRow>().Select(r => System.Convert.ToInt32(r["数量"]).ToString()).OrderBy(q => q));
+                    Assert.All(lines.Rows.Cast<DataRow>(), r => Assert.Equal("INV0006", r["发票号"]));
+                }
+            });
+        }
+
+        [Fact]
+        public void TheFormEBatchQueryListsTheNumbersFound()
+        {
+            Form_FORM_E_Balance form = new Form_FORM_E_Balance();
+            // E999 is reported as not found
+            Answering(DialogResult.OK, () => Call(form, "QueryBills", new object[] { new[] { "FORM_E_No", "E123456780001", "E999" } }));
+            DataTable list = Field<Galaxy.Client.BRIDEVO.Ds.FORM_E_Balance>(form, "fORM_E_Balance").vi_流动证明申请记录;
+            Assert.Equal(new[] { "E123456780001" }, list.Rows.Cast<DataRow>().Select(r => (string)r["原产地证号"]));
+            form.Dispose();
+        }
+
+        [Fact]
+        public void TheJobNoReportCountsTheFormsOfEachFilesDeclaredItems()
+        {
+            using (Galaxy.Client.BRIDEVO.Report.Form_ReportByJobNo form = new Galaxy.Client.BRIDEVO.Report.Form_ReportByJobNo())
+            {
+                QueryAll(form);
+                // INV0001's lines are of two items: one form of 20 items, printed on one sheet of 5
+                DataRow file = Field<Galaxy.Client.BRIDEVO.Ds.ReportJobNo>(form, "reportJobNo").v_Report_Inv.Rows.Cast<DataRow>().Single(r => (string)r["InvoiceNo"] == "INV0001");
+                Assert.Equal(2m, System.Convert.ToDecimal(file["报关项数"]));
+                Assert.Equal(1, file["每单20项报关单数"]);
+                Assert.Equal(1, file["每单20项每联单5项联单数"]);
+            }
+        }
     }
 }
