@@ -227,20 +227,17 @@ namespace Galaxy.Client.HP
 
         /// <summary>
         /// 导单证：029 BRIDEVO's AK.ExcelOneLine (AK.6) fills the template of the file's 业务类别 (进口 by SellCode 4700 or
-        /// not, 出口, else 内销) for the file whose DISCUS编号 is DISCUS_ID, under SavePath. 029's AK is internal to its
-        /// assembly, so it is called by name.
+        /// not, 出口, else 内销) for the file whose DISCUS编号 is DISCUS_ID, under SavePath.
         /// </summary>
         public static void ExcelOneLine(Invoice dsinv, string DISCUS_ID, string SavePath)
         {
             try
             {
-                typeof(Galaxy.Client.BRIDEVO.Ds.Invoice).Assembly.GetType("Galaxy.Client.BRIDEVO.AK")
-                    .GetMethod("ExcelOneLine", new Type[] { typeof(Galaxy.Client.BRIDEVO.Ds.Invoice), typeof(string), typeof(string) })
-                    .Invoke(null, new object[] { dsinv, DISCUS_ID, SavePath });
+                Galaxy.Client.BRIDEVO.AK.ExcelOneLine(dsinv, DISCUS_ID, SavePath);
             }
-            catch (System.Reflection.TargetInvocationException ex)
+            catch (Exception ex)
             {
-                ApplicationManagement.ReportError(ex.InnerException.Message);
+                ApplicationManagement.ReportError(ex.Message);
             }
         }
 

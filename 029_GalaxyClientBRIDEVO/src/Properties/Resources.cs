@@ -1,6 +1,9 @@
 using System.Drawing;
 using System.IO;
 
+// 017 HP runs 029's AK (导单证).
+[assembly: System.Runtime.CompilerServices.InternalsVisibleTo("Galaxy.Client.HP")]
+
 namespace Galaxy.Client.BRIDEVO.Properties
 {
     /// <summary>
