@@ -82,7 +82,8 @@ namespace Galaxy.Client.NORVANIX
 
                         tSqlInfo = default(AK.SqlInfo);
                         tSqlInfo.ExSql = "select * from v_FORM_M_Balance ";
-                        tSqlInfo.TableName = "v_FORM_M_Balance";
+                        // into the listed table, which the not-found check below counts (the set holds no v_FORM_M_Balance)
+                        tSqlInfo.TableName = "vi_流动证明申请记录";
                         tSqlInfo.QueryCondition = strCondition;
                         tSqlInfo.AndWH = true;
                         tSqlInfo.Key = "FORM_E_ID";

@@ -59,6 +59,7 @@ CREATE TABLE t_NORVANIX_Item (
     KSD nvarchar(200) NULL,
     Scale int NULL,
     Memo nvarchar(2000) NULL,
+    CIQ13 nvarchar(13) NULL,
     AddUserID nvarchar(50) NULL,
     AddTime datetime NULL,
     PRIMARY KEY (KBookID, Warehouse)
@@ -476,7 +477,7 @@ SELECT i.ID AS 发票ID, b.CustomBarCode AS 海关条码, d.ArticleNo AS 料号,
     CASE WHEN i.BusinessCategory = N'进口' THEN d.QTY ELSE -d.QTY END AS 数量, i.Warehouse AS 仓库, b.CustomCheckTime AS 海关库存确认时间,
     CASE WHEN i.BusinessCategory = N'进口' THEN b.IKEAWHCheckTime ELSE b.CustomCheckTime END AS IKEA库存确认时间, d.KBookID AS 帐册项号,
     i.BusinessCategory AS 业务类别, CAST(NULL AS nvarchar(20)) AS 海关帐册数量, CAST(NULL AS nvarchar(20)) AS IKEA库存数量, i.ContainerNo, i.CSMID,
-    b.CustomCheckTime, d.AboutBook AS 帐册, d.DetailID AS ID, it.Condition1 AS 商检, it.Condition3 AS 法检, CAST(NULL AS nvarchar(50)) AS CIQ13,
+    b.CustomCheckTime, d.AboutBook AS 帐册, d.DetailID AS ID, it.Condition1 AS 商检, it.Condition3 AS 法检, it.CIQ13,
     CAST(NULL AS nvarchar(50)) AS CIQBar, CAST(NULL AS nvarchar(18)) AS 内销海关条码, d.ZZ1 AS 品名, i.BLNo AS 运单号
 FROM t_NORVANIX_Invoice_Detail d INNER JOIN t_NORVANIX_Invoice i ON d.ID = i.ID
     INNER JOIN t_NORVANIX_Invoice_CustomBar b ON b.InvoiceID = d.ID AND b.ShowID = d.Page
@@ -834,8 +835,9 @@ FROM Coo c INNER JOIN Coo_DT t ON t.FORM_E_ID = c.FORM_E_ID
     INNER JOIN t_NORVANIX_Invoice_CustomBar ob ON ob.InvoiceID = od.ID AND ob.ShowID = od.Page AND ob.CustomCheckTime IS NOT NULL
 WHERE c.DelUser IS NULL
 
+-- the same rows for the screen's batch query by certificate number (批量查询 by FORM_E_No)
 CREATE VIEW v_FORM_M_Balance AS
-SELECT * FROM vi_流动证明申请记录
+SELECT *, 原产地证号 AS FORM_E_No FROM vi_流动证明申请记录
 
 -- the declarations of an invoice whose bar codes the desk enters (Form_CustomBarCode): each with its first line's
 -- article and name and its amount

@@ -504,3 +504,80 @@ BEGIN
     SELECT 'True'
 END
 GO
+
+-- sp_CIQ13 (Form_CIQ13, from Form_Item): the 13-digit inspection codes (编码) of the account books' items (项号, the
+-- item's KBookID) of a book (账册: the SJ1 sheet's for 松江仓库, the SJ2 sheet's for 松江仓库 1), set or replaced.
+CREATE PROCEDURE sp_CIQ13
+    @XML xml
+AS
+BEGIN
+    UPDATE t_NORVANIX_Item SET CIQ13 = (SELECT T.c.value('(编码)[1]', 'nvarchar(13)') FROM @XML.nodes('/NewDataSet/CIQList') AS T(c)
+        WHERE T.c.value('(项号)[1]', 'int') = t_NORVANIX_Item.KBookID AND T.c.value('(账册)[1]', 'nvarchar(50)') = t_NORVANIX_Item.Warehouse)
+    WHERE EXISTS (SELECT 1 FROM @XML.nodes('/NewDataSet/CIQList') AS T(c)
+        WHERE T.c.value('(项号)[1]', 'int') = t_NORVANIX_Item.KBookID AND T.c.value('(账册)[1]', 'nvarchar(50)') = t_NORVANIX_Item.Warehouse)
+    SELECT 'True'
+END
+GO
+
+-- sp_Coo_DelBeforeNewBill (Form_Coo's 进口单证更新, first step): the declarations of an import invoice (InvID) are about
+-- to be laid out again, each certificate of origin's lines on declarations of their own: refused when the invoice has
+-- no lines or one of its declarations has its bar code already; otherwise its declarations are deleted, to be made
+-- again by p_MC_Import.
+CREATE PROCEDURE sp_Coo_DelBeforeNewBill
+    @XML xml
+AS
+BEGIN
+    DECLARE @ID int
+    SET @ID = @XML.value('(/DS/DT/InvID)[1]', 'int')
+    IF NOT EXISTS (SELECT 1 FROM t_NORVANIX_Invoice_Detail WHERE ID = @ID)
+    BEGIN
+        RAISERROR(N'发票不存在或没有明细！', 16, 1)
+        RETURN
+    END
+    IF EXISTS (SELECT 1 FROM t_NORVANIX_Invoice_CustomBar WHERE InvoiceID = @ID AND CustomBarCode IS NOT NULL)
+    BEGIN
+        RAISERROR(N'报关单已有海关条码，不能重新制单！', 16, 1)
+        RETURN
+    END
+    DELETE FROM t_NORVANIX_Invoice_CustomBar WHERE InvoiceID = @ID
+    SELECT 'True'
+END
+GO
+
+-- p_MC_Import_Book: each line (detail: dtid, its DetailID) of the invoice (head: InvID) takes its new number (V) and the
+-- declaration (page) of that number, @Items lines a declaration; the invoice gets a declaration for each page, its bar
+-- code entered later. p_MC_Import (Form_Coo's numbering in blocks of 20): 20 lines a declaration; p_MC_Import_50
+-- (进口单证更新, blocks of 50): 50.
+CREATE PROCEDURE p_MC_Import_Book
+    @XML xml,
+    @Items int
+AS
+BEGIN
+    DECLARE @ID int
+    SET @ID = @XML.value('(/root/head/InvID)[1]', 'int')
+    UPDATE t_NORVANIX_Invoice_Detail SET ShowID = (SELECT T.c.value('(V)[1]', 'int') FROM @XML.nodes('/root/detail') AS T(c)
+        WHERE T.c.value('(dtid)[1]', 'int') = t_NORVANIX_Invoice_Detail.DetailID)
+    WHERE ID = @ID AND EXISTS (SELECT 1 FROM @XML.nodes('/root/detail') AS T(c) WHERE T.c.value('(dtid)[1]', 'int') = t_NORVANIX_Invoice_Detail.DetailID)
+    UPDATE t_NORVANIX_Invoice_Detail SET Page = (ShowID - 1) / @Items + 1 WHERE ID = @ID
+    INSERT INTO t_NORVANIX_Invoice_CustomBar (InvoiceID, ShowID)
+    SELECT DISTINCT @ID, d.Page FROM t_NORVANIX_Invoice_Detail d
+    WHERE d.ID = @ID AND NOT EXISTS (SELECT 1 FROM t_NORVANIX_Invoice_CustomBar b WHERE b.InvoiceID = @ID AND b.ShowID = d.Page)
+    SELECT 'True'
+END
+GO
+
+CREATE PROCEDURE p_MC_Import
+    @XML xml
+AS
+BEGIN
+    EXEC p_MC_Import_Book @XML, 20
+END
+GO
+
+CREATE PROCEDURE p_MC_Import_50
+    @XML xml
+AS
+BEGIN
+    EXEC p_MC_Import_Book @XML, 50
+END
+GO

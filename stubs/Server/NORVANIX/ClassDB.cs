@@ -12,7 +12,8 @@ namespace Galaxy.Server.NORVANIX
     {
         /// <summary>
         /// The rows of the client's SELECT (the request data itself) as a DataSet, with its schema: the client reads the
-        /// rows into a table of their own, and a column whose values are all NULL keeps its place.
+        /// rows into a table of their own, and a column whose values are all NULL keeps its place. No rows give an empty
+        /// DataSet, no table, as the client expects (Form_Coo gives such a result its columns itself).
         /// </summary>
         public string ExecuteSql(string strRequestKey, string strRequestData)
         {
@@ -21,7 +22,7 @@ namespace Galaxy.Server.NORVANIX
                 dh.NewDataSet();
                 dh.QueryData("Table", strRequestData);
                 StringWriter sw = new StringWriter();
-                dh.theDataSet.WriteXml(sw, XmlWriteMode.WriteSchema);
+                dh.theDataSet.WriteXml(sw, dh.theDataSet.Tables["Table"].Rows.Count == 0 ? XmlWriteMode.IgnoreSchema : XmlWriteMode.WriteSchema);
                 return RequestHelper.ToResponseData(sw.ToString());
             });
         }

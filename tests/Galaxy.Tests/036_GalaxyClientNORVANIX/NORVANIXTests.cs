@@ -222,13 +222,13 @@ namespace Galaxy.Tests.ClientNORVANIX
         }
 
         /// <summary>An import invoice file (INV*.txt, tab-separated, GB2312) of the warehouse code 277 with a line of the article.</summary>
-        private static void MakeImportFile(string strFile, string strInvoiceNo, string strArticle)
+        private static void MakeImportFile(string strFile, string strInvoiceNo, params string[] articles)
         {
             string[] f = new string[35];
             for (int i = 0; i < f.Length; i++) f[i] = "0";
-            f[0] = strInvoiceNo; f[1] = "CSM" + strInvoiceNo; f[4] = "20261201"; f[5] = "CONT1234567"; f[6] = ""; f[7] = "VN"; f[8] = strArticle;
+            f[0] = strInvoiceNo; f[1] = "CSM" + strInvoiceNo; f[4] = "20261201"; f[5] = "CONT1234567"; f[6] = ""; f[7] = "VN";
             f[9] = "CHAIR"; f[15] = ""; f[17] = "00001"; f[19] = "10"; f[22] = "40"; f[23] = "50"; f[25] = "12.5"; f[26] = "125"; f[30] = "277"; f[33] = "USD";
-            File.WriteAllText(strFile, string.Join("\t", f) + "\r\n", System.Text.Encoding.GetEncoding("GB2312"));
+            File.WriteAllText(strFile, string.Concat(articles.Select(a => { f[8] = a; return string.Join("\t", f) + "\r\n"; })), System.Text.Encoding.GetEncoding("GB2312"));
         }
 
         private static string ImportFiles(string strFolder, params string[] files)
@@ -261,7 +261,7 @@ namespace Galaxy.Tests.ClientNORVANIX
             return strArticle;
         }
 
-        /// <summary>Imports the invoice files (invoice no, article) through Form_Import, each alone; answers each's result.</summary>
+        /// <summary>Imports the invoice files (invoice no, its articles separated by commas) through Form_Import, each alone; answers each's result.</summary>
         private static string[] ImportInvoices(params string[] invoices)
         {
             string strFolder = Path.Combine(Path.GetTempPath(), "norvanix-" + Guid.NewGuid().ToString("N"));
@@ -272,7 +272,7 @@ namespace Galaxy.Tests.ClientNORVANIX
                 for (int i = 0; i < results.Length; i++)
                 {
                     string strFile = "INV" + invoices[2 * i] + ".txt";
-                    if (!File.Exists(Path.Combine(strFolder, strFile))) MakeImportFile(Path.Combine(strFolder, strFile), invoices[2 * i], invoices[2 * i + 1]);
+                    if (!File.Exists(Path.Combine(strFolder, strFile))) MakeImportFile(Path.Combine(strFolder, strFile), invoices[2 * i], invoices[2 * i + 1].Split(','));
                     results[i] = ImportFiles(strFolder, strFile).Replace(strFile, "");
                 }
                 return results;
@@ -783,6 +783,221 @@ namespace Galaxy.Tests.ClientNORVANIX
             eswDS_in_temp ds = new eswDS_in_temp();
             ds.sup.AddsupRow("00001", UserManagement.CurrentUser.UserId);
             Assert.StartsWith("失败：", SendInbound(ds));
+        }
+
+        private static DataTable Sql(string strSql)
+        {
+            return (DataTable)ClsNORVANIX.GetMethod("ExecuteSql").Invoke(null, new object[] { strSql, false });
+        }
+
+        /// <summary>What a message box (or the error dialog) said.</summary>
+        private static string Said(Form f)
+        {
+            FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+            return f.Text + (text == null ? "" : text.GetValue(f));
+        }
+
+        private static CellEventArgs CellArgs(UltraGridCell cell)
+        {
+            return (CellEventArgs)Activator.CreateInstance(typeof(CellEventArgs), BindingFlags.NonPublic | BindingFlags.Instance, null, new object[] { cell }, null);
+        }
+
+        /// <summary>
+        /// An import invoice of the articles (booked in 松江仓库) in one CSM, each article's line on a certificate of origin of
+        /// its own (Form_Coo_Edit); answers the invoice's ID and the certificates' numbers.
+        /// </summary>
+        private static int CertifiedImportInvoice(out string[] certificates, params string[] articles)
+        {
+            string strInvoiceNo = "IC" + DateTime.Now.ToString("HHmmssfff");
+            Assert.Equal("导入!|操作完成！", ImportInvoices(strInvoiceNo, string.Join(",", articles))[0]);
+            certificates = articles.Select((a, i) => "E" + strInvoiceNo + i).ToArray();
+            for (int i = 0; i < articles.Length; i++)
+            {
+                using (Form_Coo_Edit form = new Form_Coo_Edit("0", (id, del) => { }))
+                {
+                    form.Show();
+                    Field<TextBox>(form, "txt_csm").Text = "CSM" + strInvoiceNo;
+                    Answering(DialogResult.OK, () => Call(form, "button1_Click", null, EventArgs.Empty));
+                    Field<TextBox>(form, "textBox1").Text = certificates[i];
+                    Field<DataGridView>(form, "Grid").Rows.Add(articles[i], "940169", "10", "件", "10", "个", "50");
+                    Answering(DialogResult.OK, () => Call(form, "btn_save_Click", null, EventArgs.Empty));
+                }
+            }
+            return Convert.ToInt32(Sql("SELECT ID FROM t_NORVANIX_Invoice WHERE InvoiceNO = '" + strInvoiceNo + "'").Rows[0][0]);
+        }
+
+        [Fact]
+        public void EachCertificatesLinesAreLaidOnDeclarationsOfTheirOwnUntilADeclarationHasItsBarCode()
+        {
+            int kBookID;
+            string[] certificates;
+            string strArticle = BookedArticle(out kBookID), strArticle2 = "4" + kBookID.ToString().PadLeft(7, '0');
+            using (Form_ItemEdit edit = Item((kBookID + 1).ToString(), "松江仓库", "凳子", strArticle2))
+            {
+                Assert.True(edit.Save());
+            }
+            int invID = CertifiedImportInvoice(out certificates, strArticle, strArticle2);
+            // The lines' numbers and declarations (number/declaration), and the invoice's declarations.
+            Func<string> laid = () => string.Join(",", Sql("SELECT ShowID, Page FROM t_NORVANIX_Invoice_Detail WHERE ID = " + invID + " ORDER BY DetailID")
+                .Rows.Cast<DataRow>().Select(r => r[0] + "/" + r[1])) + "|" + string.Join(",", Sql("SELECT ShowID FROM t_NORVANIX_Invoice_CustomBar WHERE InvoiceID = "
+                + invID + " ORDER BY ShowID").Rows.Cast<DataRow>().Select(r => r[0]));
+            Assert.Equal("1/1,2/1|1", laid());
+            using (Form_Coo form = new Form_Coo())
+            {
+                typeof(Galaxy.Client.Environment.Common.frmQueryFormBase).GetField("_strQueryCondition", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .SetValue(form, "<Conditions></Conditions>");
+                Call(form, "QueryData");
+                UltraGrid grid = Field<UltraGrid>(form, "ultGrid");
+                grid.ActiveRow = grid.Rows.Cast<UltraGridRow>().Single(r => r.Cells["原产地证号"].Text == certificates[0]);
+                System.Collections.Generic.List<string> messages = new System.Collections.Generic.List<string>();
+                Action<string> renumber = strMethod => Answering(f => { messages.Add(Said(f)); f.DialogResult = DialogResult.OK; },
+                    () => Call(form, strMethod, null, EventArgs.Empty));
+
+                // 进口单证更新: the second certificate's line starts the next block of 50, on a declaration of its own.
+                renumber("OverNewBill50");
+                Assert.Equal("1/1,51/2|1,2", laid());
+                // The same in blocks of 20.
+                renumber("OverNewBill");
+                Assert.Equal("1/1,21/2|1,2", laid());
+                Assert.Equal(new[] { "制单成功！", "制单成功！" }, messages.Select(m => m.Trim()));
+
+                // A declaration with its bar code: the invoice's lines are not laid out again.
+                string strBarID = Sql("SELECT BarID FROM t_NORVANIX_Invoice_CustomBar WHERE InvoiceID = " + invID + " AND ShowID = 2").Rows[0][0].ToString();
+                string[,] update = { { "TableName", "t_NORVANIX_Invoice_CustomBar" }, { "TableIDFieldName", "BarID" }, { "TableID", strBarID },
+                    { "Field", "CustomBarCode" }, { "FieldValue", "2201" + invID.ToString().PadLeft(14, '2') } };
+                Assert.True((bool)ClsNORVANIX.GetMethod("ExecuteSP_Update").Invoke(null, new object[] { update, "海关条码", strBarID }));
+                renumber("OverNewBill50");
+                Assert.Equal("1/1,21/2|1,2", laid());
+                Assert.Contains(messages.Skip(2), m => m.Contains("不能重新制单"));
+            }
+        }
+
+        [Fact]
+        public void TheInspectionCodesOfAnExcelFilesSheetsGoToTheBookItems()
+        {
+            int kBookID;
+            BookedArticle(out kBookID);
+            string strFile = Path.Combine(Path.GetTempPath(), "ciq-" + Guid.NewGuid().ToString("N") + ".xls");
+            var book = new NPOI.HSSF.UserModel.HSSFWorkbook();
+            book.CreateSheet("SJ2");
+            var row = book.CreateSheet("SJ1").CreateRow(1);
+            row.CreateCell(1).SetCellValue("A" + kBookID);
+            row.CreateCell(2).SetCellValue("'9401690000101");
+            using (FileStream fs = File.Create(strFile)) book.Write(fs);
+            try
+            {
+                using (Form_CIQ13 form = new Form_CIQ13())
+                {
+                    typeof(Form_CIQ13).GetField("fn", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, strFile);
+                    Assert.True((bool)Call(form, "Open"));
+                    Answering(DialogResult.OK, () => Call(form, "button1_Click", null, EventArgs.Empty));
+                }
+            }
+            finally
+            {
+                File.Delete(strFile);
+            }
+            Assert.Equal("9401690000101", Sql("SELECT CIQ13 FROM t_NORVANIX_Item WHERE KBookID = " + kBookID + " AND Warehouse = '松江仓库'").Rows[0][0]);
+        }
+
+        [Fact]
+        public void TheBatchQueryOfACertificateFindsItsGoodsThatLeftTheBook()
+        {
+            using (Form_ItemEdit edit = Item((1000 + new Random().Next(8000)).ToString(), "松江仓库", "玻璃杯", "10000003"))
+            {
+                Assert.True(edit.Save());
+            }
+            string[] certificates;
+            CertifiedImportInvoice(out certificates, "10000003");
+            string strInvoiceNo;
+            string strBarCode = ConfirmedExportInvoice(out strInvoiceNo);
+            using (Form_FORM_E_Balance form = new Form_FORM_E_Balance())
+            {
+                Answering(DialogResult.OK, () => Call(form, "QueryBills", (object)new[] { "FORM_E_No", certificates[0] }));
+                DataRow row = Field<FORM_E_Balance>(form, "fORM_E_Balance").vi_流动证明申请记录.Rows.Cast<DataRow>().Single(r => r["出口报关单"].ToString() == strBarCode);
+                Assert.Equal(certificates[0], row["原产地证号"]);
+                Assert.Equal("10000003", row["货号"]);
+            }
+        }
+
+        [Fact]
+        public void AUserTakenOffAWarehouseAndGivenItAgainIsListedThere()
+        {
+            // The users the screen offers are those of the role NORVANIX.使用IKEA系统人员 (026's administration): the administrator.
+            const string strRole = "NORVANIX.使用IKEA系统人员";
+            if (UserManagement.GetUsersByRole(strRole).Rows.Count == 0)
+            {
+                Galaxy.Client.UserManagement.RoleManagement.frmAddRole addRole = new Galaxy.Client.UserManagement.RoleManagement.frmAddRole();
+                Field<TextBox>(addRole, "txtRoleCaption").Text = strRole;
+                Assert.Equal(DialogResult.OK, Save(addRole));
+                Galaxy.Client.UserManagement.RoleManagement.frmUserDistribute users = new Galaxy.Client.UserManagement.RoleManagement.frmUserDistribute(strRole);
+                Field<DataSet>(users, "dsUsers").Tables[0].Select("UserCode = 'admin'")[0]["IsSelected"] = true;
+                Assert.Equal(DialogResult.OK, Save(users));
+            }
+            using (Form_User2WH form = new Form_User2WH())
+            {
+                UltraGrid grid = Field<UltraGrid>(form, "Grid"), offered = Field<UltraGrid>(form, "Grid1");
+                Field<ComboBox>(form, "CWH").SelectedItem = "松江仓库";
+                Func<string[]> listed = () => grid.Rows.Cast<UltraGridRow>().Select(r => r.Cells[1].Text).ToArray();
+                Assert.Equal(new[] { "Administrator" }, listed());
+                try
+                {
+                    Call(form, "Grid_ClickCellButton", grid, CellArgs(grid.Rows[0].Cells[1]));
+                    Assert.Empty(listed());
+                }
+                finally
+                {
+                    // Given again (the other tests work in 松江仓库).
+                    Call(form, "Grid1_ClickCellButton", offered, CellArgs(offered.Rows.Cast<UltraGridRow>().Single(r => r.Cells[1].Text == "admin").Cells[2]));
+                }
+                Assert.Equal(new[] { "Administrator" }, listed());
+            }
+        }
+
+        [Fact]
+        public void TheWorkbooksOfTheSameNameInTwoFoldersAreMergedIntoOne()
+        {
+            string strFolder = Path.Combine(Path.GetTempPath(), "merge-" + Guid.NewGuid().ToString("N"));
+            Action<string, string, string> workbook = (strFile, strSheet, strValue) =>
+            {
+                Directory.CreateDirectory(Path.GetDirectoryName(strFile));
+                var book = new NPOI.HSSF.UserModel.HSSFWorkbook();
+                book.CreateSheet(strSheet).CreateRow(0).CreateCell(0).SetCellValue(strValue);
+                using (FileStream fs = File.Create(strFile)) book.Write(fs);
+            };
+            workbook(Path.Combine(strFolder, "1", "CSM1.xls"), "NORVANIX", "发票");
+            workbook(Path.Combine(strFolder, "2", "CSM1.xls"), "进库清单", "清单");
+            workbook(Path.Combine(strFolder, "2", "CSM2.xls"), "合同", "合同");
+            try
+            {
+                using (Form_MergerbyFilename form = new Form_MergerbyFilename())
+                {
+                    // The folder chosen in the folder dialog.
+                    Answering(f =>
+                    {
+                        FieldInfo owner = typeof(Form).Assembly.GetType("System.Windows.Forms.CommonDialog+DialogForm").GetField("owner", BindingFlags.NonPublic | BindingFlags.Instance);
+                        ((FolderBrowserDialog)owner.GetValue(f)).SelectedPath = strFolder;
+                        f.DialogResult = DialogResult.OK;
+                    }, () => Call(form, "button3_Click", null, EventArgs.Empty));
+                    Assert.Equal(3, Field<ListBox>(form, "listBox1").Items.Count);
+                    Call(form, "button1_Click", null, EventArgs.Empty);
+                    Assert.Equal(new object[] { "合并CSM1.xls", "合并完成！" }, Field<ListBox>(form, "listBox2").Items.Cast<object>());
+                }
+                // CSM1.xls of the folder listed first with the other's sheet after its own (its name prefixed with A).
+                string strMerged = Path.Combine(strFolder + "\\合并", "CSM1.xls");
+                using (FileStream fs = File.OpenRead(File.Exists(strMerged) ? strMerged : Path.Combine(strFolder, "合并", "CSM1.xls")))
+                {
+                    var merged = new NPOI.HSSF.UserModel.HSSFWorkbook(fs);
+                    string strSheets = string.Join(",", Enumerable.Range(0, merged.NumberOfSheets).Select(i => merged.GetSheetName(i)));
+                    Assert.Contains(strSheets, new[] { "NORVANIX,A进库清单", "进库清单,ANORVANIX" });
+                    Assert.Equal(strSheets.EndsWith("A进库清单") ? "清单" : "发票", merged.GetSheetAt(1).GetRow(0).GetCell(0).StringCellValue);
+                }
+            }
+            finally
+            {
+                Directory.Delete(strFolder, true);
+                if (Directory.Exists(strFolder + "\\合并")) Directory.Delete(strFolder + "\\合并", true);
+            }
         }
     }
 }
