@@ -957,7 +957,7 @@ namespace Galaxy.Client.BRIDEVO
                 xlApp.Visible = true;
                 // Excel is left running and visible for the user. Only the interop reference is
                 // released here.
-                Marshal.ReleaseComObject(xlApp);
+                if (Marshal.IsComObject(xlApp)) Marshal.ReleaseComObject(xlApp);
                 GC.Collect();
             }
             catch (Exception myeor)

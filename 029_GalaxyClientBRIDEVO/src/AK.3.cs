@@ -922,7 +922,7 @@ namespace Galaxy.Client.BRIDEVO
                 // released and GC.Collect is forced so that the Excel process is not held by this
                 // client.
                 application.Visible = true;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(application);
+                if (System.Runtime.InteropServices.Marshal.IsComObject(application)) System.Runtime.InteropServices.Marshal.ReleaseComObject(application);
                 GC.Collect();
             }
             catch (Exception ex)

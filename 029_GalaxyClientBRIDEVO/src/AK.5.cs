@@ -1237,7 +1237,7 @@ namespace Galaxy.Client.BRIDEVO
                 // workbook.
                 oXL.Visible = true;
 
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(oXL);
+                if (System.Runtime.InteropServices.Marshal.IsComObject(oXL)) System.Runtime.InteropServices.Marshal.ReleaseComObject(oXL);
                 GC.Collect();
             }
             catch (Exception e)

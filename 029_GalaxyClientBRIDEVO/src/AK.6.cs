@@ -963,7 +963,7 @@ namespace Galaxy.Client.BRIDEVO
                 // Excel is left open and visible for the user. Only the COM reference is released;
                 // the workbook is neither saved nor closed here.
                 xlApp.Visible = true;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(xlApp);
+                if (System.Runtime.InteropServices.Marshal.IsComObject(xlApp)) System.Runtime.InteropServices.Marshal.ReleaseComObject(xlApp);
                 GC.Collect();
             }
             catch (Exception e)

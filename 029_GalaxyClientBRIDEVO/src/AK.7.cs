@@ -207,7 +207,7 @@ namespace Galaxy.Client.BRIDEVO
                 // process's hold on it.
                 excelApp.Visible = true;
 
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(excelApp);
+                if (System.Runtime.InteropServices.Marshal.IsComObject(excelApp)) System.Runtime.InteropServices.Marshal.ReleaseComObject(excelApp);
                 GC.Collect();
 
 

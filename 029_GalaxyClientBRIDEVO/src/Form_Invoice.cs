@@ -1070,7 +1070,7 @@ namespace Galaxy.Client.BRIDEVO
                 // Excel is left open for the user. Only the reference to the application object is
                 // released here.
                 xlApp.Visible = true;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(xlApp);
+                if (System.Runtime.InteropServices.Marshal.IsComObject(xlApp)) System.Runtime.InteropServices.Marshal.ReleaseComObject(xlApp);
                 GC.Collect();
             }
             catch (Exception ex)

@@ -267,17 +267,28 @@ CREATE VIEW v_DISCUS_In_Out_Bill AS
 SELECT Bill_ID AS 出入库单流水号, InvID AS DISCUS编号, Bill_No AS 出入库单据号, 建议书编号, BLNO AS 提单号, OrderNO AS 单据序号
 FROM In_Out_Bill
 
+-- a goods line carries its bill (出入库单流水号), the account-book item of its warehouse (CONTR_ITEM, the 项号归并号) with
+-- that item's material id and declared unit, and the certificate-of-origin line it uses (FORM_E_DT_ID)
 CREATE VIEW v_DISCUS_In_Out_Detail AS
-SELECT d.IODetail_ID AS 明细流水号, b.InvID AS DISCUS编号, d.Article, d.SupplierID, d.HSCode, d.HSCode AS HSCode2, d.CountryofOrigin,
-    d.CountryofOrigin AS COUNTRY_CO, d.Qty, d.OriginalGW, d.GW, d.NW, d.Amount, d.Price, d.CONTR_ITEM, d.EN_Name, d.Art_Name, d.NAMEOWN,
-    d.G_NAME, d.Spec, d.Scale, d.Ctens, d.VOL
-FROM In_Out_Detail d INNER JOIN In_Out_Bill b ON d.Bill_ID = b.Bill_ID
+SELECT d.IODetail_ID AS 明细流水号, b.InvID AS DISCUS编号, b.Bill_ID AS 出入库单流水号, d.Article, d.SupplierID, d.HSCode, d.HSCode AS HSCode2,
+    d.CountryofOrigin, d.CountryofOrigin AS COUNTRY_CO, d.CountryofOrigin AS COUNTRY_NA, d.Qty, d.OriginalGW, d.GW, d.NW, d.Amount, d.Price,
+    d.CONTR_ITEM, d.EN_Name, d.Art_Name, d.NAMEOWN, d.G_NAME, d.Spec, d.Scale, d.Ctens, d.VOL,
+    k.MATERIAL_ID, k.G_UNIT, k.G_UNIT_Code, (SELECT MAX(l.FORM_E_DT_ID) FROM Coo_DT_Log l WHERE l.IODetail_ID = d.IODetail_ID) AS FORM_E_DT_ID
+FROM In_Out_Detail d INNER JOIN In_Out_Bill b ON d.Bill_ID = b.Bill_ID INNER JOIN Invoice i ON b.InvID = i.InvID
+    LEFT JOIN (SELECT 仓库, 项号归并号, MAX(MATERIAL_ID) AS MATERIAL_ID, MAX(申报计量单位) AS G_UNIT, MAX(申报计量单位代码) AS G_UNIT_Code
+        FROM t_BookItem GROUP BY 仓库, 项号归并号) k ON k.仓库 = i.warehouse AND k.项号归并号 = d.CONTR_ITEM
 
+-- the declared goods lines, each with its bill (IOBill_ID), its line number and its account-book item's inspection
+-- conditions (CIQ1 监管条件, CIQ2 检验检疫类别, CIQ_Condition 法检; blank when none)
 CREATE VIEW v_报关单一线Detail AS
-SELECT b.InvID AS DISCUS编号, d.Article AS G_NAME, SUBSTRING(d.HSCode, 1, 8) AS CODE_T, SUBSTRING(d.HSCode, 9, 2) AS CODE_S,
-    d.CONTR_ITEM, d.Qty, d.NW, d.GW, d.Spec AS 报关用规格, d.Spec AS Specification, d.CountryofOrigin, d.Price AS price, d.Amount,
-    d.Ctens, d.VOL, d.Scale
-FROM In_Out_Detail d INNER JOIN In_Out_Bill b ON d.Bill_ID = b.Bill_ID WHERE d.报关 = 1
+SELECT b.InvID AS DISCUS编号, b.Bill_ID AS IOBill_ID, d.IODetail_ID AS 报关单明细号, d.Article AS G_NAME, SUBSTRING(d.HSCode, 1, 8) AS CODE_T,
+    SUBSTRING(d.HSCode, 9, 2) AS CODE_S, d.CONTR_ITEM, d.Qty, d.NW, d.GW, d.Spec AS 报关用规格, d.Spec AS Specification, d.CountryofOrigin,
+    d.Price AS price, d.Amount, d.Ctens, d.VOL, d.Scale, COALESCE(k.CIQ1, '') AS CIQ1, COALESCE(k.CIQ2, '') AS CIQ2,
+    COALESCE(k.CIQ_Condition, '') AS CIQ_Condition
+FROM In_Out_Detail d INNER JOIN In_Out_Bill b ON d.Bill_ID = b.Bill_ID INNER JOIN Invoice i ON b.InvID = i.InvID
+    LEFT JOIN (SELECT 仓库, 项号归并号, MAX(商检监管条件) AS CIQ1, MAX(商检) AS CIQ2, MAX(法检) AS CIQ_Condition
+        FROM t_BookItem GROUP BY 仓库, 项号归并号) k ON k.仓库 = i.warehouse AND k.项号归并号 = d.CONTR_ITEM
+WHERE d.报关 = 1
 
 -- the customs declarations of a warehouse, their lines, and the in/out bills each declares
 CREATE TABLE CustomBill (

@@ -28,12 +28,13 @@ INSERT INTO t_BookItemArt (序号, 项号编号, 料号, 英文品名) VALUES (1
 INSERT INTO t_MC_Log (MCLogID, FORM_E_ID, MC编号, Article, 换单数量, 海关条码) VALUES (1, 1, 'MC0001', '10000001', 120, '220120110000000001')
 INSERT INTO t_MC_Log (MCLogID, FORM_E_ID, MC编号, Article, 换单数量, 海关条码) VALUES (2, 3, 'MC0002', '10000004', 50, '220120110000000002')
 
--- DISCUS files: 1 of 奉贤保仓 (one bill, two goods lines, one declared), 2 of the other warehouse
-INSERT INTO Invoice (InvID, InvoiceNo, JobNo, BusinessCategory, ContractNo, ContainerNo, warehouse) VALUES (1, 'INV0001', 'JOB0001', N'进口', 'CT0001', 'CONT0001', N'奉贤保仓')
-INSERT INTO Invoice (InvID, InvoiceNo, JobNo, BusinessCategory, ContractNo, ContainerNo, warehouse) VALUES (2, 'INV0002', 'JOB0002', N'进口', 'CT0002', 'CONT0002', N'外高桥仓')
+-- DISCUS files: 1 of 奉贤保仓 (one bill, two goods lines, one declared), 2 of the other warehouse; each file is dated by its
+-- entry (AddTime), as an import dates it
+INSERT INTO Invoice (InvID, InvoiceNo, JobNo, BusinessCategory, ContractNo, ContainerNo, warehouse, AddTime) VALUES (1, 'INV0001', 'JOB0001', N'进口', 'CT0001', 'CONT0001', N'奉贤保仓', '2026-11-01')
+INSERT INTO Invoice (InvID, InvoiceNo, JobNo, BusinessCategory, ContractNo, ContainerNo, warehouse, AddTime) VALUES (2, 'INV0002', 'JOB0002', N'进口', 'CT0002', 'CONT0002', N'外高桥仓', '2026-11-01')
 -- 3 and 4: two shipments of one order of 奉贤保仓, each with a bill of one line, to be merged
-INSERT INTO Invoice (InvID, InvoiceNo, JobNo, BusinessCategory, warehouse) VALUES (3, 'INV0003', 'JOB0003', N'出口', N'奉贤保仓')
-INSERT INTO Invoice (InvID, InvoiceNo, JobNo, BusinessCategory, warehouse) VALUES (4, 'INV0004', 'JOB0003', N'出口', N'奉贤保仓')
+INSERT INTO Invoice (InvID, InvoiceNo, JobNo, BusinessCategory, warehouse, AddTime) VALUES (3, 'INV0003', 'JOB0003', N'出口', N'奉贤保仓', '2026-11-01')
+INSERT INTO Invoice (InvID, InvoiceNo, JobNo, BusinessCategory, warehouse, AddTime) VALUES (4, 'INV0004', 'JOB0003', N'出口', N'奉贤保仓', '2026-11-01')
 INSERT INTO In_Out_Bill (Bill_ID, InvID, Bill_No) VALUES (3, 3, 'BO0003')
 INSERT INTO In_Out_Bill (Bill_ID, InvID, Bill_No) VALUES (4, 4, 'BO0004')
 INSERT INTO In_Out_Detail (IODetail_ID, Bill_ID, Article, Qty, Amount) VALUES (4, 3, '10000001', 5, 50)
@@ -67,7 +68,7 @@ INSERT INTO Coo_DT (FORM_E_ID, IODetail_ID, Article, Qty2, Qty) VALUES (1, 1, '1
 
 -- DISCUS file 5, an import of the other warehouse declared on CSM0005 and not yet on a declaration: a towel from Thailand
 -- and a chair from Vietnam in one bill; certificate 4 covers the chair
-INSERT INTO Invoice (InvID, InvoiceNo, JobNo, BusinessCategory, ContainerNo, InvTo, warehouse) VALUES (5, 'INV0005', 'JOB0005', N'进口', 'CONT0005', N'宜家贸易(中国)有限公司', N'外高桥仓')
+INSERT INTO Invoice (InvID, InvoiceNo, JobNo, BusinessCategory, ContainerNo, InvTo, warehouse, AddTime) VALUES (5, 'INV0005', 'JOB0005', N'进口', 'CONT0005', N'宜家贸易(中国)有限公司', N'外高桥仓', '2026-11-01')
 INSERT INTO In_Out_Bill (Bill_ID, InvID, Bill_No) VALUES (5, 5, 'BI0005')
 INSERT INTO In_Out_Detail (IODetail_ID, Bill_ID, Article, SupplierID, CONTR_ITEM, HSCode, CountryofOrigin, Qty, Amount) VALUES (6, 5, '10000004', '20002', '3', '6302910000', 'TH', 20, 100)
 INSERT INTO In_Out_Detail (IODetail_ID, Bill_ID, Article, SupplierID, CONTR_ITEM, HSCode, CountryofOrigin, Qty, Amount) VALUES (7, 5, '10000006', '20001', '4', '9401690000', 'VN', 10, 300)
@@ -77,7 +78,7 @@ INSERT INTO Coo (FORM_E_ID, FORM_E_No, FORM_E_Date, Supplier, Origin, 进口单�
 INSERT INTO Coo_DT (FORM_E_ID, IODetail_ID, Article, Qty2, Qty) VALUES (4, 7, '10000006', 10, 10)
 
 -- DISCUS file 6, a domestic sale (内销) of the other warehouse: one outbound bill not yet declared, two goods lines of item 3
-INSERT INTO Invoice (InvID, InvoiceNo, JobNo, BusinessCategory, warehouse) VALUES (6, 'INV0006', 'JOB0006', N'内销', N'外高桥仓')
+INSERT INTO Invoice (InvID, InvoiceNo, JobNo, BusinessCategory, warehouse, AddTime) VALUES (6, 'INV0006', 'JOB0006', N'内销', N'外高桥仓', '2026-11-01')
 INSERT INTO In_Out_Bill (Bill_ID, InvID, Bill_No) VALUES (6, 6, 'BO0006')
 INSERT INTO In_Out_Detail (IODetail_ID, Bill_ID, Article, CONTR_ITEM, HSCode, Qty, Amount) VALUES (8, 6, '10000004', '3', '6302910000', 5, 25)
 INSERT INTO In_Out_Detail (IODetail_ID, Bill_ID, Article, CONTR_ITEM, HSCode, Qty, Amount) VALUES (9, 6, '10000004', '3', '6302910000', 3, 15)

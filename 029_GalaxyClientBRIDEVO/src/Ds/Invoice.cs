@@ -361,6 +361,12 @@ namespace Galaxy.Client.BRIDEVO.Ds
                 Columns.Add("COUNTRY_CO", typeof(string));
                 Columns.Add("G_UNIT_Code", typeof(string));
                 Columns.Add("DISCUS编号", typeof(int));
+                // read by name: the bill of the line (导单证, 导亿通), its material id and unit (导亿通), its certificate line (导单证)
+                Columns.Add("出入库单流水号", typeof(int));
+                Columns.Add("MATERIAL_ID", typeof(string));
+                Columns.Add("G_UNIT", typeof(string));
+                Columns.Add("COUNTRY_NA", typeof(string));
+                Columns.Add("FORM_E_DT_ID", typeof(int));
                 PrimaryKey = new DataColumn[] { Columns["明细流水号"] };
             }
 
@@ -616,6 +622,9 @@ namespace Galaxy.Client.BRIDEVO.Ds
                 Columns.Add("VOL", typeof(decimal));
                 Columns.Add("Scale", typeof(int));
                 Columns.Add("DISCUS编号", typeof(int));
+                // read by name: the bill of the declared line and its line number (导单证, 委托书)
+                Columns.Add("IOBill_ID", typeof(int));
+                Columns.Add("报关单明细号", typeof(int));
             }
 
             public int Count { get { return Rows.Count; } }

@@ -67,22 +67,63 @@ namespace Galaxy.Tests.ClientHP
         }
 
         [Fact]
-        public void 导单证WritesTheTemplateOfTheFilesBusinessTypeUnderItsNameAndNeedsOneFileSelected()
+        public void 导单证FillsTheTemplateOfTheFilesBusinessTypeAndNeedsOneFileSelected()
         {
+            // the export file INV0003 with the header and line values its documents print
+            string[][] values =
+            {
+                new[] { "Invoice", "InvID", "3", "InvDate", "2026-11-02" }, new[] { "Invoice", "InvID", "3", "ReceiverNo", "STO1" },
+                new[] { "Invoice", "InvID", "3", "CSMID", "CSM0003" }, new[] { "Invoice", "InvID", "3", "Currency", "CNY" },
+                new[] { "Invoice", "InvID", "3", "VVNo", "VV01" }, new[] { "Invoice", "InvID", "3", "InvTo", "TO" },
+                new[] { "Invoice", "InvID", "3", "ShipmentID", "SH0003" }, new[] { "Invoice", "InvID", "3", "ContainerNo", "CONT0003" },
+                // its bill and line, and those of INV0004 that 029's merge test may have handed over to it
+                new[] { "In_Out_Bill", "Bill_ID", "3", "建议书编号", "JY0003" }, new[] { "In_Out_Bill", "Bill_ID", "4", "建议书编号", "JY0003" },
+                new[] { "In_Out_Detail", "IODetail_ID", "4", "GW", "12" }, new[] { "In_Out_Detail", "IODetail_ID", "4", "VOL", "1" },
+                new[] { "In_Out_Detail", "IODetail_ID", "4", "Ctens", "2" }, new[] { "In_Out_Detail", "IODetail_ID", "5", "GW", "12" },
+                new[] { "In_Out_Detail", "IODetail_ID", "5", "VOL", "1" }, new[] { "In_Out_Detail", "IODetail_ID", "5", "Ctens", "2" },
+            };
+            Galaxy.Client.HP.Ds.Update update = new Galaxy.Client.HP.Ds.Update();
+            foreach (string[] v in values) update._Update.AddUpdateRow(v[0], v[1], v[2], v[3], v[4]);
+            Assert.True(update.ExUpdate());
             string folder = NewFolder();
-            Form_Invoice form = new Form_Invoice();
-            form.Show();
-            QueryAll(form);
-            typeof(Form_Invoice).GetField("SavePath", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, folder);
-            // no file selected: refused, nothing written
-            Answering(DialogResult.OK, () => Call(form, "ToExcel", null, System.EventArgs.Empty));
-            Assert.Empty(Directory.GetFiles(folder));
-            // an export file (出口) is written from the 出口 template as <JobNo>-<container or shipment>.xls
-            Select(form, "INV0003");
-            Answering(DialogResult.OK, () => Call(form, "ToExcel", null, System.EventArgs.Empty));
-            form.Close();
-            Assert.Equal(new[] { "JOB0003-.xls" }, Directory.GetFiles(folder).Select(Path.GetFileName));
-            Directory.Delete(folder, true);
+            using (Form main = new Form())
+            {
+                StatusStrip status = new StatusStrip();
+                status.Items.Add(new ToolStripStatusLabel { Name = "lblStatus" });
+                main.Controls.Add(status);
+                main.Show();
+                try
+                {
+                    Form_Invoice form = new Form_Invoice();
+                    form.Show();
+                    QueryAll(form);
+                    typeof(Form_Invoice).GetField("SavePath", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, folder);
+                    // no file selected: refused, nothing written
+                    Answering(DialogResult.OK, () => Call(form, "ToExcel", null, System.EventArgs.Empty));
+                    Assert.Empty(Directory.GetFiles(folder));
+                    // the export file gets the 出口 template as <JobNo>-<container>.xls, filled and shown
+                    Select(form, "INV0003");
+                    Assert.Empty(Galaxy.Tests.ClientEnvironment.LocalEnvironment.RunClosingMessageBoxes(() => Call(form, "ToExcel", null, System.EventArgs.Empty)));
+                    form.Close();
+                    Assert.Equal(new[] { "JOB0003-CONT0003.xls" }, Directory.GetFiles(folder).Select(Path.GetFileName));
+                    string file = status.Items["lblStatus"].Text.Substring("Excel: ".Length);
+                    NPOI.SS.UserModel.IWorkbook book;
+                    using (FileStream stream = File.OpenRead(file))
+                        book = NPOI.SS.UserModel.WorkbookFactory.Create(stream);
+                    File.Delete(file);
+                    Assert.Equal("JY0003", book.GetSheet("NORVANIX1").GetRow(4).GetCell(0).StringCellValue);
+                    Assert.Equal("INV0003-1", book.GetSheet("商检发票1-1").GetRow(6).GetCell(2).StringCellValue);
+                    // 进港箱单: the bill's cartons on row 5
+                    Assert.Equal(2, book.GetSheet("进港箱单").GetRow(4).GetCell(1).NumericCellValue);
+                }
+                finally
+                {
+                    update._Update.Rows.Clear();
+                    foreach (string[] v in values) update._Update.AddUpdateRow(v[0], v[1], v[2], v[3], "SqldbNull");
+                    update.ExUpdate();
+                    Directory.Delete(folder, true);
+                }
+            }
         }
 
         [Fact]

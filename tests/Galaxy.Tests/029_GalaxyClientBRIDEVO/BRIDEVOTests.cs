@@ -651,6 +651,23 @@ namespace Galaxy.Tests.ClientBRIDEVO
         }
 
         [Fact]
+        public void TheYitongBatchQueryListsAnArticlesLinesOfTheDatesWithTheirCustomsBalance()
+        {
+            using (Galaxy.Client.BRIDEVO.Report.Form_YiTong_InOutDT form = new Galaxy.Client.BRIDEVO.Report.Form_YiTong_InOutDT())
+            {
+                // the seeded files are dated by their entry, 2026-11-01
+                typeof(Galaxy.Client.BRIDEVO.Report.Form_YiTong_InOutDT).GetField("R", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .SetValue(form, new[] { "发票日期*2026-10-01*2026-12-31", "Article", "10000001" });
+                Assert.Empty(Galaxy.Tests.ClientEnvironment.LocalEnvironment.RunClosingMessageBoxes(() => Call(form, "QueryBills")));
+                DataTable list = Field<Galaxy.Client.BRIDEVO.Ds.YiTong_InOut>(form, "yiTong_InOut").vi_进出明细;
+                // the chair declared on CSM0001, which customs confirmed, counts in the customs balance
+                Assert.Equal(100m, list.Rows.Cast<DataRow>().Single(r => (int)r["IODetail_ID"] == 1)["海关结余"]);
+                // and the article's totals follow its lines
+                Assert.StartsWith("累计进", (string)list.Rows.Cast<DataRow>().Single(r => (int)r["IODetail_ID"] < 0)["品名"]);
+            }
+        }
+
+        [Fact]
         public void TheJobNoReportCountsTheFormsOfEachFilesDeclaredItems()
         {
             using (Galaxy.Client.BRIDEVO.Report.Form_ReportByJobNo form = new Galaxy.Client.BRIDEVO.Report.Form_ReportByJobNo())
