@@ -207,6 +207,8 @@ namespace Galaxy.Client.BRIDEVO
                 // The process is found through the Excel main window handle and then killed. Every
                 // workbook is closed first without saving, so the kill only ends the process and
                 // discards nothing that was still wanted.
+                // An Excel without a main window (Hwnd 0, as the Excel stand-in) has no process to end.
+                if (excel.Hwnd == 0) return;
                 IntPtr intptr = new IntPtr(excel.Hwnd);
                 int k = 0;
                 GetWindowThreadProcessId(intptr, out k);

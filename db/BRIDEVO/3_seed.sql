@@ -51,6 +51,9 @@ INSERT INTO CustomBill (CustomBill_ID, 业务类别, CSMID, ContractNo, Containe
 INSERT INTO CustomBill (CustomBill_ID, 业务类别, CSMID, ContractNo, ContainerNo, InvID, 仓库) VALUES (2, N'进口', 'CSM0002', 'CT0002', 'CONT0002', 2, N'外高桥仓')
 INSERT INTO CustomBill (CustomBill_ID, 业务类别, CSMID, Bar18, 仓库) VALUES (3, N'出口', 'CSM0003', '220120110000000003', N'奉贤保仓')
 INSERT INTO CustomBill (CustomBill_ID, 业务类别, CSMID, Bar18, 仓库) VALUES (4, N'出口', 'CSM0004', '220120110000000004', N'奉贤保仓')
+-- the numbering base of the 代理报关委托书 (导单证): the highest declaration number of the year before the catalog's first
+-- year, 300000 the lowest base the mandates count from; of no warehouse, so no screen lists it
+INSERT INTO CustomBill (CustomBill_ID, 业务类别, 仓库, AddTime) VALUES (300000, N'', N'', '2025-12-31')
 INSERT INTO CustomBill_Detail (CustomBillDTID, CustomBill_ID, G_NAME, CONTR_ITEM, Amount) VALUES (1, 1, N'木制椅子', '1', 1000)
 INSERT INTO CustomBill_Detail (CustomBillDTID, CustomBill_ID, G_NAME, CONTR_ITEM, Amount) VALUES (2, 1, N'玻璃杯', '2', 200)
 -- the other warehouse's declaration line has lost its amount

@@ -255,6 +255,8 @@ namespace Galaxy.Client.BRIDEVO.Ds
                 Columns.Add("单据序号", typeof(int));
                 Columns.Add("出入库单据号", typeof(string));
                 Columns.Add("DISCUS编号", typeof(int));
+                // 导出: 是/否 chosen on the bill's button in the grid, kept in the loaded set only (no view column)
+                Columns.Add("导出", typeof(string));
             }
 
             public int Count { get { return Rows.Count; } }

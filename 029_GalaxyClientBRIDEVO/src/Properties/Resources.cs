@@ -15,7 +15,8 @@ namespace Galaxy.Client.BRIDEVO.Properties
         internal static Bitmap MainIcon { get { return GetImage("MainIcon"); } }
 
         // The file templates the code writes to disk (Excel forms, the QYSJ Access database) are not in the repo:
-        // each is an empty placeholder, except the four 导单证 workbooks embedded from Resources/.
+        // each is an empty placeholder, except the four 导单证 workbooks and the three
+        // 代理报关委托书 workbooks embedded from Resources/.
         internal static byte[] QYSJ { get { return new byte[0]; } }
 
         internal static byte[] 进口4700 { get { return GetBytes("进口4700.xls"); } }
@@ -26,11 +27,11 @@ namespace Galaxy.Client.BRIDEVO.Properties
 
         internal static byte[] 内销 { get { return GetBytes("内销.xls"); } }
 
-        internal static byte[] 进口代理报关委托书 { get { return new byte[0]; } }
+        internal static byte[] 进口代理报关委托书 { get { return GetBytes("进口代理报关委托书.xls"); } }
 
-        internal static byte[] 出口代理报关委托书 { get { return new byte[0]; } }
+        internal static byte[] 出口代理报关委托书 { get { return GetBytes("出口代理报关委托书.xls"); } }
 
-        internal static byte[] 内销代理报关委托书 { get { return new byte[0]; } }
+        internal static byte[] 内销代理报关委托书 { get { return GetBytes("内销代理报关委托书.xls"); } }
 
         internal static byte[] 原产地证进口4700 { get { return new byte[0]; } }
 

@@ -680,5 +680,87 @@ namespace Galaxy.Tests.ClientBRIDEVO
                 Assert.Equal(1, file["每单20项每联单5项联单数"]);
             }
         }
+
+        [Fact]
+        public void 导单证WritesTheMandateOfEachBillAndTheTemplateWorkbookOfAReviewedFileOnly()
+        {
+            // the export file INV0003 with the head and bill values its documents print (and those of INV0004 that the
+            // merge test may have handed over to it)
+            string[][] values =
+            {
+                new[] { "Invoice", "InvID", "3", "InvDate", "2026-11-02" }, new[] { "Invoice", "InvID", "3", "SellCode", "STO1" },
+                new[] { "Invoice", "InvID", "3", "ContainerNo", "CONT0003" }, new[] { "In_Out_Bill", "Bill_ID", "3", "BLNO", "BL0003" },
+                new[] { "In_Out_Bill", "Bill_ID", "3", "建议书编号", "JY0003" }, new[] { "In_Out_Bill", "Bill_ID", "4", "BLNO", "BL0003" },
+                new[] { "Invoice", "InvID", "3", "CSMID", "CSM0003" }, new[] { "Invoice", "InvID", "3", "Currency", "CNY" },
+                new[] { "Invoice", "InvID", "3", "VVNo", "VV01" }, new[] { "Invoice", "InvID", "3", "InvTo", "TO" },
+                new[] { "Invoice", "InvID", "3", "ShipmentID", "SH0003" }, new[] { "Invoice", "InvID", "3", "ReceiverNo", "STO1" },
+                new[] { "In_Out_Detail", "IODetail_ID", "4", "GW", "12" }, new[] { "In_Out_Detail", "IODetail_ID", "4", "VOL", "1" },
+                new[] { "In_Out_Detail", "IODetail_ID", "4", "Ctens", "2" }, new[] { "In_Out_Detail", "IODetail_ID", "5", "GW", "12" },
+                new[] { "In_Out_Detail", "IODetail_ID", "5", "VOL", "1" }, new[] { "In_Out_Detail", "IODetail_ID", "5", "Ctens", "2" },
+                new[] { "Invoice", "InvID", "3", "Confirm2User", "admin" },
+            };
+            Galaxy.Client.BRIDEVO.Ds.Update update = new Galaxy.Client.BRIDEVO.Ds.Update();
+            foreach (string[] v in values.Take(values.Length - 1)) update._Update.AddUpdateRow(v[0], v[1], v[2], v[3], v[4]);
+            Assert.True(update.ExUpdate());
+            string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), System.IO.Path.GetRandomFileName());
+            System.IO.Directory.CreateDirectory(folder);
+            using (Form main = new Form())
+            {
+                try
+                {
+                    StatusStrip status = new StatusStrip();
+                    status.Items.Add(new ToolStripStatusLabel { Name = "lblStatus" });
+                    main.Controls.Add(status);
+                    main.Show();
+                    Form_Invoice form = null;
+                    Answering(DialogResult.OK, () => { form = new Form_Invoice(); form.Show(); QueryAll(form); });
+                    typeof(Form_Invoice).GetField("SavePath", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, folder);
+                    Infragistics.Win.UltraWinGrid.UltraGrid grid = Field<Infragistics.Win.UltraWinGrid.UltraGrid>(form, "ultGrid");
+                    Infragistics.Win.UltraWinGrid.UltraGridRow file = grid.Rows.Cast<Infragistics.Win.UltraWinGrid.UltraGridRow>().Single(r => r.Cells["发票号码"].Text == "INV0003");
+                    // each bill chosen for export on its 导出 button
+                    foreach (Infragistics.Win.UltraWinGrid.UltraGridRow bill in file.ChildBands[0].Rows)
+                        Answering(DialogResult.Yes, () => Call(form, "ultGrid_ClickCellButton", grid, System.Activator.CreateInstance(typeof(Infragistics.Win.UltraWinGrid.CellEventArgs),
+                            BindingFlags.NonPublic | BindingFlags.Instance, null, new object[] { bill.Cells["导出"] }, null)));
+                    grid.ActiveRow = file;
+                    file.Selected = true;
+                    ToolStripMenuItem item = new ToolStripMenuItem("导单证50");
+                    // not reviewed (复审) yet: refused, nothing written
+                    Answering(DialogResult.OK, () => Call(form, "ToExcel", item, System.EventArgs.Empty));
+                    Assert.Empty(System.IO.Directory.GetFiles(folder));
+                    update._Update.Rows.Clear();
+                    update._Update.AddUpdateRow("Invoice", "InvID", "3", "Confirm2User", "admin");
+                    Assert.True(update.ExUpdate());
+                    // the mandate workbook is saved in the folder, then turned into PDF (which the Excel stand-in reports it
+                    // cannot do) and put in the recycle bin: it is read while that report is shown
+                    string mandate = System.IO.Path.Combine(folder, "出境JOB0003.xlsx");
+                    NPOI.SS.UserModel.ISheet sheet = null;
+                    Answering(f =>
+                    {
+                        if (sheet == null && System.IO.File.Exists(mandate))
+                            using (System.IO.FileStream stream = System.IO.File.OpenRead(mandate))
+                                sheet = NPOI.SS.UserModel.WorkbookFactory.Create(stream).GetSheet("委托书1");
+                        f.Close();
+                    }, () => Call(form, "ToExcel", item, System.EventArgs.Empty));
+                    form.Close();
+                    Assert.Equal("流水号：JOB0003-1", sheet.GetRow(27).GetCell(1).StringCellValue);
+                    Assert.Equal("BL0003", sheet.GetRow(23).GetCell(2).StringCellValue);
+                    // the file's documents: the 出口 template filled and shown
+                    string shown = status.Items["lblStatus"].Text.Substring("Excel: ".Length);
+                    NPOI.SS.UserModel.IWorkbook book;
+                    using (System.IO.FileStream stream = System.IO.File.OpenRead(shown))
+                        book = NPOI.SS.UserModel.WorkbookFactory.Create(stream);
+                    System.IO.File.Delete(shown);
+                    Assert.Equal("JY0003", book.GetSheet("NORVANIX1").GetRow(4).GetCell(0).StringCellValue);
+                    Assert.Equal("BL0003", book.GetSheet("NORVANIX1").GetRow(14).GetCell(6).StringCellValue);
+                }
+                finally
+                {
+                    update._Update.Rows.Clear();
+                    foreach (string[] v in values) update._Update.AddUpdateRow(v[0], v[1], v[2], v[3], "SqldbNull");
+                    update.ExUpdate();
+                    System.IO.Directory.Delete(folder, true);
+                }
+            }
+        }
     }
 }
