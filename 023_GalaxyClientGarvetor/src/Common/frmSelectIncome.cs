@@ -22,9 +22,8 @@ namespace Galaxy.Client.Garvetor.Common
             ch.Add(available + ">0");
             if (!string.IsNullOrEmpty(CompanyID)) ch.Add("所属公司ID", CompanyID);
             if (!string.IsNullOrEmpty(CustomerID)) ch.Add("客户ID", CustomerID);
-            DataTable dt = new DataTable("v_Income");
-            SQL.QueryData(dt, "jck.v_Income", ch.ConditionString, "来款日期 desc", true);
-            return dt;
+            // SQL.QueryData fills only the columns a DataSet's table already has; the picker's table takes the view's own.
+            return SQL.GetDataTable("select * from jck.v_Income where " + ch.ConditionString + " order by 来款日期 desc");
         }
     }
 }

@@ -19,6 +19,17 @@ namespace Galaxy.Client.Garvetor.Finance
             this.Tables.Add(_v_CapitalTransfer);
             _v_PaymentLC = new v_PaymentLCDataTable();
             this.Tables.Add(_v_PaymentLC);
+            // an L/C's negotiations and margin releases, the child band of frmPaymentLC's grid
+            DataTable detail = new DataTable("v_PaymentLCDetail");
+            detail.Columns.Add("议付ID", typeof(int));
+            detail.Columns.Add("LCID", typeof(int));
+            detail.Columns.Add("议付金额", typeof(decimal));
+            detail.Columns.Add("解冻保证金CNY", typeof(decimal));
+            detail.Columns.Add("录入人ID", typeof(int));
+            detail.Columns.Add("录入人", typeof(string));
+            detail.Columns.Add("录入时间", typeof(DateTime));
+            this.Tables.Add(detail);
+            this.Relations.Add("v_PaymentLC_v_PaymentLCDetail", _v_PaymentLC.Columns["LCID"], detail.Columns["LCID"], false);
             _rp_CapitalTransfer = new rp_CapitalTransferDataTable();
             this.Tables.Add(_rp_CapitalTransfer);
             _rp_PaymentLC = new rp_PaymentLCDataTable();
@@ -135,7 +146,6 @@ namespace Galaxy.Client.Garvetor.Finance
                 Columns.Add("确认人ID", typeof(int));
                 Columns.Add("确认人", typeof(string));
                 Columns.Add("银行费用", typeof(string));
-                Columns.Add("v_PaymentLC_v_PaymentLCDetail", typeof(string));
             }
 
             public v_PaymentLCRow this[int index] { get { return (v_PaymentLCRow)Rows[index]; } }
@@ -184,7 +194,6 @@ namespace Galaxy.Client.Garvetor.Finance
             public int 确认人ID { get { return (int)this["确认人ID"]; } set { this["确认人ID"] = value; } }
             public string 确认人 { get { return (string)this["确认人"]; } set { this["确认人"] = value; } }
             public string 银行费用 { get { return (string)this["银行费用"]; } set { this["银行费用"] = value; } }
-            public string v_PaymentLC_v_PaymentLCDetail { get { return (string)this["v_PaymentLC_v_PaymentLCDetail"]; } set { this["v_PaymentLC_v_PaymentLCDetail"] = value; } }
         }
 
         public class rp_CapitalTransferDataTable : DataTable

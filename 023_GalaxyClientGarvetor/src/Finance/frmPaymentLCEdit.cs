@@ -130,7 +130,7 @@ namespace Galaxy.Client.Garvetor.Finance
         {
             // A zero or empty amount is skipped, which also covers the zero that GetRate writes
             // when the currency changes.
-            if (ultAmount.Value == null || decimal.Parse(ultAmount.Value.ToString()) == 0) { return; }
+            if (ultAmount.Value == null || ultAmount.Value == DBNull.Value || decimal.Parse(ultAmount.Value.ToString()) == 0) { return; }
             // With no rate the amount is cleared, so CalcAmountCNY never leaves a CNY value built
             // from a missing rate.
             if (ultRate.Value == null) { Base.ShowInfo("请选择正确的货币!"); ultAmount.Value = null; return; }
