@@ -188,11 +188,13 @@ namespace Galaxy.Client.Aries
         {
             foreach (System.Windows.Forms.Control ctl in ctlParent.Controls)
             {
-                // Containers are searched recursively. NumericUpDown and UltraTextEditor have
+                // Containers are searched recursively. NumericUpDown and the editors have
                 // child controls too but are not descended into.
                 if ((ctl.Controls.Count > 0) 
                     && ctl.GetType() != typeof(System.Windows.Forms.NumericUpDown)
                     && ctl.GetType() != typeof(UltraTextEditor)
+                    && ctl.GetType() != typeof(UltraNumericEditor)
+                    && ctl.GetType() != typeof(UltraComboEditor)
                     )
                 {
                     ctlList = GetFormControls(ctlList, ctl);

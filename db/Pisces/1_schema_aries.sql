@@ -40,6 +40,9 @@ CREATE TABLE CustomerClassifyCategory (
 CREATE TABLE Reportinfo (
     RI_ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     RI_Name nvarchar(100) NOT NULL,
+    RI_Description nvarchar(500) NULL,
+    RI_Dept nvarchar(50) NULL,
+    RI_Remark nvarchar(500) NULL,
     RI_Tag nvarchar(50) NULL,
     RI_ViewName nvarchar(100) NULL,
     RI_Schema nvarchar(4000) NULL,
@@ -48,11 +51,15 @@ CREATE TABLE Reportinfo (
     ri_isenable bit NOT NULL DEFAULT 1
 )
 
--- 客户的市场档案: dossier number (归档号), tax number and market fields of a customer
+-- 客户的市场档案: dossier number (归档号), the room and box its invoice books are kept in (发票出入库) and market fields of a
+-- customer (its tax number is 009's CustomerInfo)
 CREATE TABLE CustomerInfoMarket (
     im_customerid int NOT NULL PRIMARY KEY,
     im_computeNo nvarchar(50) NULL,
-    ci_TaxNo nvarchar(50) NULL,
+    im_CompanyID int NULL,
+    im_DossierNo nvarchar(50) NULL,
+    im_InvoiceBookRoomNo nvarchar(50) NULL,
+    im_InvoiceBookBoxNo nvarchar(50) NULL,
     im_Grade nvarchar(20) NULL,
     im_JoinDT datetime NULL,
     im_Address nvarchar(200) NULL,
@@ -68,9 +75,9 @@ CREATE TABLE CustomerInfoMarketComp (
 )
 
 CREATE VIEW v_CustomerInfomarket AS
-SELECT c.cm_CustomerID AS im_customerid, c.cm_FullName AS cm_fullname, c.cm_Code, c.cm_Pinyin, m.im_computeNo, m.ci_TaxNo,
+SELECT c.cm_CustomerID AS im_customerid, c.cm_FullName AS cm_fullname, c.cm_Code, c.cm_Pinyin, m.im_computeNo, ci.ci_TaxNo,
        m.im_Grade, m.im_JoinDT, m.im_Address, m.im_Tel, m.im_assignuser
-FROM Customer c LEFT JOIN CustomerInfoMarket m ON m.im_customerid = c.cm_CustomerID
+FROM Customer c LEFT JOIN CustomerInfoMarket m ON m.im_customerid = c.cm_CustomerID LEFT JOIN CustomerInfo ci ON ci.ci_CustomerID = c.cm_CustomerID
 
 -- 会员交易额: one row a customer and month, amounts by invoice kind (special/plain, 6% lines apart)
 CREATE TABLE MarketTradeData (
@@ -205,7 +212,7 @@ SELECT i.ii_IssueInvoiceID AS 发票ID, i.ii_CompanyID AS 所属公司ID, cp.cp_
        CASE i.ii_InvoiceName WHEN 1 THEN N'增值税专用发票' WHEN 2 THEN N'增值税普通发票' ELSE N'服务业统一发票' END AS 发票种类,
        i.ii_InvoiceName AS 发票种类ID, i.ii_TaxRate AS 税率, i.ii_Amount AS 金额, i.ii_Tax AS 税额, i.ii_Amount + i.ii_Tax AS 价税合计,
        i.ii_Amount + i.ii_Tax AS 发票金额, i.ii_InvoiceNo AS 发票号码, i.ii_InvoiceDT AS 开票日期, i.ii_Remark AS 备注, i.ii_Remark AS 发票备注,
-       i.ii_Remark AS 附言, i.ii_ApplyUserID AS 申请人ID, au.us_FullName AS 申请人, i.ii_ApplyDT AS 申请日期, d.dp_Department AS 部门,
+       CAST(NULL AS int) AS 附言, i.ii_ApplyUserID AS 申请人ID, au.us_FullName AS 申请人, i.ii_ApplyDT AS 申请日期, d.dp_Department AS 部门,
        i.ii_ConfirmUserID AS 审核人ID, cu.us_FullName AS 审核人, i.ii_ConfirmDT AS 审核日期,
        (SELECT MAX(r.re_ReceivableID) FROM Receivables r WHERE r.re_IssueInvoiceID = i.ii_IssueInvoiceID) AS 应收ID,
        (SELECT MIN(bc.bc_BusinessCategory) FROM IssueInvoiceDetail x JOIN BusinessRec b ON b.br_BusinessRecID = x.id_BusinessRecID
@@ -438,7 +445,8 @@ SELECT n.pn_ID AS 催款ID, n.pn_CustomerID AS 客户ID, c.cm_FullName AS 客户
        u.us_FullName AS 催款人, n.pn_DT AS 催款时间
 FROM PayNotice n LEFT JOIN Customer c ON c.cm_CustomerID = n.pn_CustomerID LEFT JOIN Users u ON u.us_UserID = n.pn_UserID
 
--- 红票申请单: seller side (RedInvoice, v_RedInvoice) and the market's buyer side (v_MarketRedInvoice) in one table
+-- 红票申请单: seller side (RedInvoice, v_RedInvoice) and the market's buyer side (v_MarketRedInvoice) in one table; a buyer's
+-- request is checked (核对), handed in to the tax office (递交) and its information sheet fetched back (取回)
 CREATE TABLE RedInvoice (
     rv_RedInvoiceID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     rv_No nvarchar(50) NULL,
@@ -457,7 +465,10 @@ CREATE TABLE RedInvoice (
     rv_HXDT datetime NULL,
     rv_State nvarchar(20) NULL,
     rv_CreateUserID int NULL,
-    rv_CreateDT datetime NULL
+    rv_CreateDT datetime NULL,
+    rv_CheckDT datetime NULL,
+    rv_SendDT datetime NULL,
+    rv_ReturnDT datetime NULL
 )
 
 CREATE TABLE RedInvoiceDetail (
@@ -475,7 +486,8 @@ CREATE VIEW v_RedInvoice AS
 SELECT r.rv_RedInvoiceID AS 申请单ID, r.rv_RedInvoiceID AS No, r.rv_No AS 申请单编号, r.rv_Category AS 红票类型, r.rv_CompanyID AS 所属公司ID,
        r.rv_SalerName AS 销售方名称, r.rv_SalerTaxNo AS 销售方税号, r.rv_BuyerName AS 购买方名称, r.rv_BuyerTaxNo AS 购买方税号,
        r.rv_XXBNo AS 信息表编号, r.rv_BlueCode AS 对应蓝票代码, r.rv_BlueNo AS 对应蓝票号码, r.rv_Reason AS 申请原因,
-       r.rv_Amount AS 金额, r.rv_Tax AS 税额, r.rv_HXDT AS 核销时间, r.rv_State AS 状态, u.us_FullName AS 制单, r.rv_CreateDT AS 制单时间, r.rv_CompanyID AS 所属公司编号
+       r.rv_Amount AS 金额, r.rv_Tax AS 税额, r.rv_HXDT AS 核销时间, r.rv_State AS 状态, u.us_FullName AS 制单, r.rv_CreateDT AS 制单时间, r.rv_CompanyID AS 所属公司编号,
+       r.rv_CheckDT AS 核对日期, r.rv_SendDT AS 递交日期, r.rv_ReturnDT AS 取回日期
 FROM RedInvoice r LEFT JOIN Users u ON u.us_UserID = r.rv_CreateUserID
 
 CREATE VIEW v_MarketRedInvoice AS SELECT * FROM v_RedInvoice WHERE 红票类型 = N'购买方'
@@ -544,84 +556,95 @@ SELECT t.ti_InvoiceID AS 发票ID, t.ti_CompanyID AS 所属公司ID, t.ti_Custom
 FROM telleraInvoice t LEFT JOIN Customer c ON c.cm_CustomerID = t.ti_CustomerID
 
 -- 发票出入库 (Market.InvoiceIO): a customer's request for blank invoices (流水号) with its approvals, the invoice books it
--- takes (MarketInvoiceIOLogList) and the books in stock (MarketInvoiceBook)
+-- takes (MarketInvoiceIOLogList) and the books in stock (MarketInvoiceBook), named as MarketHelper's SQL reads them.
+-- A book's category (ib_CategoryID): 1, 2 专用发票; 3, 4 普通发票; 5, 6, 7 其他 (报销); 8 运输. A book handed out to a
+-- request is locked until the request's books come back in (入库); the list row keeps the book's usable range as it was
+-- handed out, so that the second approval (二审) can record what was used and its cancel can put it back.
 CREATE TABLE MarketInvoiceBook (
-    ib_BookID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ib_InvBookID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     ib_CustomerID int NOT NULL,
     ib_CompanyID int NOT NULL,
-    ib_InvoiceType nvarchar(20) NOT NULL,
+    ib_CategoryID int NOT NULL,
     ib_InvoiceCode nvarchar(20) NULL,
     ib_StartNo nvarchar(20) NOT NULL,
     ib_EndNo nvarchar(20) NOT NULL,
     ib_BuyDT datetime NULL,
-    ib_AvailableQTY int NOT NULL DEFAULT 0,
+    ib_AvailableQty int NOT NULL DEFAULT 0,
     ib_AvailableStartNo nvarchar(20) NULL,
     ib_Locked bit NULL,
     ib_CancelDT datetime NULL
 )
 
 CREATE VIEW v_MarketInvoiceBook AS
-SELECT b.ib_BookID AS 发票本ID, b.ib_CustomerID AS 客户ID, c.cm_FullName AS 客户名称, b.ib_CompanyID AS 所属公司ID, b.ib_InvoiceType AS 发票类型,
-       b.ib_InvoiceCode AS 发票代码, b.ib_StartNo AS 起始号码, b.ib_EndNo AS 结束号码, b.ib_BuyDT AS 购买日期, b.ib_AvailableQTY AS 可用份数,
+SELECT b.ib_InvBookID AS 发票本ID, b.ib_CustomerID AS 客户ID, c.cm_FullName AS 客户名称, b.ib_CompanyID AS 所属公司ID, b.ib_CategoryID AS 发票类型ID,
+       CASE WHEN b.ib_CategoryID IN (1, 2) THEN N'增值税专用发票' WHEN b.ib_CategoryID IN (3, 4) THEN N'增值税普通发票'
+            WHEN b.ib_CategoryID = 8 THEN N'运输发票' ELSE N'其他发票' END AS 发票类型,
+       b.ib_InvoiceCode AS 发票代码, b.ib_StartNo AS 起始号码, b.ib_EndNo AS 结束号码, b.ib_BuyDT AS 购买日期,
+       CAST(b.ib_EndNo AS int) - CAST(b.ib_StartNo AS int) + 1 AS 发票份数,
+       CAST(b.ib_EndNo AS int) - CAST(b.ib_StartNo AS int) + 1 - b.ib_AvailableQty AS 已用份数, b.ib_AvailableQty AS 可用份数,
        b.ib_AvailableStartNo AS 可用发票起始号, b.ib_Locked AS 锁定, b.ib_CancelDT AS 注销日期
 FROM MarketInvoiceBook b LEFT JOIN Customer c ON c.cm_CustomerID = b.ib_CustomerID
 
 CREATE TABLE MarketInvoiceIOLog (
-    il_LogNo int IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    il_CustomerID int NOT NULL,
-    il_CompanyID int NOT NULL,
-    il_A1UserID int NULL,
-    il_A1DT datetime NULL,
-    il_A1ZPQty int NULL,
-    il_A1PPQty int NULL,
-    il_A1DeductQty int NULL,
-    il_A1TaxAmount decimal(14,2) NULL,
-    il_A1Rate decimal(8,4) NULL,
-    il_A2UserID int NULL,
-    il_A2DT datetime NULL,
-    il_A2ZPQty int NULL,
-    il_A2PPQty int NULL,
-    il_OutUserID int NULL,
-    il_OutDT datetime NULL,
-    il_InUserID int NULL,
-    il_InDT datetime NULL,
-    il_RoomNo nvarchar(50) NULL,
-    il_BoxNo nvarchar(50) NULL,
-    il_Remark nvarchar(500) NULL
+    io_LogID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    io_CustomerID int NOT NULL,
+    io_CompanyID int NOT NULL,
+    io_A1UserID int NULL,
+    io_A1DT datetime NULL,
+    io_A1ZPQty int NULL,
+    io_A1PPQty int NULL,
+    io_A1DeductQty int NULL,
+    io_A1TaxAmount decimal(14,2) NULL,
+    io_A1Rate decimal(8,4) NULL,
+    io_A2UserID int NULL,
+    io_A2DT datetime NULL,
+    io_A2ZPQty int NULL,
+    io_A2PPQty int NULL,
+    io_OutUserID int NULL,
+    io_OutDT datetime NULL,
+    io_InUserID int NULL,
+    io_InDT datetime NULL,
+    io_RoomNo nvarchar(50) NULL,
+    io_BoxNo nvarchar(50) NULL,
+    io_Remark nvarchar(500) NULL
 )
 
 CREATE VIEW v_MarketInvoiceIOLog AS
-SELECT l.il_LogNo AS 流水号, l.il_CustomerID AS 客户ID, c.cm_FullName AS 客户名称, m.im_computeNo AS 归档号, l.il_CompanyID AS 所属公司ID,
-       cp.cp_ShortName AS 所属公司简称, u1.us_FullName AS 一审, l.il_A1DT AS 一审时间, l.il_A1ZPQty AS 一审专票开票份数,
-       l.il_A1PPQty AS 一审普票开票份数, u2.us_FullName AS 二审, l.il_A2DT AS 二审时间, l.il_A2ZPQty AS 二审专票开票份数,
-       l.il_A2PPQty AS 二审普票开票份数, u3.us_FullName AS 出库审核, l.il_OutDT AS 出库审核时间, u4.us_FullName AS 入库审核,
-       l.il_InDT AS 入库审核时间, l.il_RoomNo AS 房号, l.il_BoxNo AS 箱号, l.il_Remark AS 附言
+SELECT l.io_LogID AS 流水号, l.io_CustomerID AS 客户ID, c.cm_FullName AS 客户名称, m.im_DossierNo AS 归档号, l.io_CompanyID AS 所属公司ID,
+       cp.cp_ShortName AS 所属公司简称, u1.us_FullName AS 一审, l.io_A1DT AS 一审时间, l.io_A1ZPQty AS 一审专票开票份数,
+       l.io_A1PPQty AS 一审普票开票份数, u2.us_FullName AS 二审, l.io_A2DT AS 二审时间, l.io_A2ZPQty AS 二审专票开票份数,
+       l.io_A2PPQty AS 二审普票开票份数, u3.us_FullName AS 出库审核, l.io_OutDT AS 出库审核时间, u4.us_FullName AS 入库审核,
+       l.io_InDT AS 入库审核时间, l.io_RoomNo AS 房号, l.io_BoxNo AS 箱号, CAST(NULL AS int) AS 附言,
+       CASE WHEN l.io_OutDT IS NULL THEN 0 ELSE 1 END AS 已出库, CASE WHEN l.io_A2DT IS NULL THEN 0 ELSE 1 END AS 已二审,
+       CASE WHEN l.io_InDT IS NULL THEN 0 ELSE 1 END AS 已入库, CAST(CASE WHEN l.io_A2DT IS NULL THEN 0 ELSE 1 END AS bit) AS 是否审核
 FROM MarketInvoiceIOLog l
-LEFT JOIN Customer c ON c.cm_CustomerID = l.il_CustomerID
-LEFT JOIN CustomerInfoMarket m ON m.im_customerid = l.il_CustomerID
-LEFT JOIN Company cp ON cp.cp_CompanyID = l.il_CompanyID
-LEFT JOIN Users u1 ON u1.us_UserID = l.il_A1UserID
-LEFT JOIN Users u2 ON u2.us_UserID = l.il_A2UserID
-LEFT JOIN Users u3 ON u3.us_UserID = l.il_OutUserID
-LEFT JOIN Users u4 ON u4.us_UserID = l.il_InUserID
+LEFT JOIN Customer c ON c.cm_CustomerID = l.io_CustomerID
+LEFT JOIN CustomerInfoMarket m ON m.im_customerid = l.io_CustomerID
+LEFT JOIN Company cp ON cp.cp_CompanyID = l.io_CompanyID
+LEFT JOIN Users u1 ON u1.us_UserID = l.io_A1UserID
+LEFT JOIN Users u2 ON u2.us_UserID = l.io_A2UserID
+LEFT JOIN Users u3 ON u3.us_UserID = l.io_OutUserID
+LEFT JOIN Users u4 ON u4.us_UserID = l.io_InUserID
 
 CREATE TABLE MarketInvoiceIOLogList (
-    ll_ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    ll_LogNo int NOT NULL,
-    ll_BookID int NOT NULL,
-    ll_UsedEndNo nvarchar(20) NULL,
-    ll_CancelNos nvarchar(200) NULL,
-    ll_IssuedQty int NULL
+    iol_ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    iol_LogID int NOT NULL,
+    iol_InvBookID int NOT NULL,
+    iol_AvailableStartNo nvarchar(20) NULL,
+    iol_AvailableQty int NULL,
+    iol_UsedEndNo nvarchar(20) NULL,
+    iol_CancelNos nvarchar(200) NULL,
+    iol_IssuedQty int NULL
 )
 
 CREATE VIEW v_MarketInvoiceIOLogList AS
-SELECT x.ll_ID AS 明细流水号, x.ll_LogNo AS 流水号, l.所属公司简称 AS 所属公司, x.ll_BookID AS 发票本ID, b.ib_InvoiceType AS 发票类型,
-       b.ib_InvoiceType AS 发票种类, b.ib_StartNo AS 起始号码, b.ib_EndNo AS 结束号码, b.ib_AvailableQTY AS 可用份数, b.ib_AvailableQTY AS 份数,
-       b.ib_AvailableStartNo AS 可用发票起始号, x.ll_UsedEndNo AS 已用发票末尾号, x.ll_CancelNos AS 作废号码, x.ll_IssuedQty AS 开票份数,
-       l.一审, l.二审, l.出库审核
+SELECT x.iol_ID AS 明细流水号, x.iol_LogID AS 流水号, l.所属公司简称 AS 所属公司, x.iol_InvBookID AS 发票本ID, b.发票类型ID, b.发票类型,
+       b.发票类型 AS 发票种类, b.发票代码, b.起始号码, b.结束号码, b.发票份数, b.发票份数 - x.iol_AvailableQty AS 已用份数,
+       x.iol_AvailableQty AS 可用份数, x.iol_AvailableQty AS 份数, x.iol_AvailableStartNo AS 可用发票起始号, x.iol_UsedEndNo AS 已用发票末尾号,
+       x.iol_CancelNos AS 作废号码, x.iol_IssuedQty AS 开票份数, l.一审, l.二审, l.出库审核
 FROM MarketInvoiceIOLogList x
-JOIN v_MarketInvoiceIOLog l ON l.流水号 = x.ll_LogNo
-LEFT JOIN MarketInvoiceBook b ON b.ib_BookID = x.ll_BookID
+JOIN v_MarketInvoiceIOLog l ON l.流水号 = x.iol_LogID
+LEFT JOIN v_MarketInvoiceBook b ON b.发票本ID = x.iol_InvBookID
 
 -- 综合咨询 (Consult.frmConsultEdit): an agreement's projects, its income lines (022's AgreementRecPayDetail; the lines
 -- entered here are 咨询服务费, the others come from the agreement's own terms) and its payout lines
@@ -673,3 +696,39 @@ CREATE TABLE ParamHead (
     pa_ParamName nvarchar(100) NULL,
     pa_ParamValue nvarchar(500) NULL
 )
+
+-- 考核表 成本费用 (Analysis.frmKHBCostFee): a period's sheet, one row a department and cost or expense item (the items of
+-- the older one-row-a-department dialog frmKHBCostFeeEdit), its values by centre
+CREATE SCHEMA rpt
+GO
+
+CREATE TABLE rpt.KHB_CostFeeItem (
+    ki_ID int NOT NULL PRIMARY KEY,
+    ki_Item nvarchar(50) NOT NULL
+)
+
+CREATE TABLE rpt.KHB_CostFee (
+    kc_ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    kc_YYYYMM int NOT NULL,
+    kc_Dept nvarchar(50) NOT NULL,
+    kc_Item nvarchar(50) NOT NULL,
+    kc_Center1 decimal(14,2) NOT NULL DEFAULT 0,
+    kc_Center2 decimal(14,2) NOT NULL DEFAULT 0,
+    kc_Center3 decimal(14,2) NOT NULL DEFAULT 0,
+    kc_CenterQY decimal(14,2) NOT NULL DEFAULT 0,
+    kc_UpdateUserID int NULL,
+    kc_UpdateDT datetime NULL
+)
+
+CREATE VIEW rpt.v_KHB_CostFee AS
+SELECT k.kc_ID AS id, k.kc_Item AS 项目, k.kc_YYYYMM AS 考核期间, k.kc_Dept AS 考核部门, k.kc_Center1 AS [1中心], k.kc_Center2 AS [2中心],
+       k.kc_Center3 AS [3中心], k.kc_CenterQY AS 企业中心, u.us_FullName AS 更新人, k.kc_UpdateDT AS 更新时间
+FROM rpt.KHB_CostFee k LEFT JOIN Users u ON u.us_UserID = k.kc_UpdateUserID
+GO
+
+-- The columns of the catalog's tables and views with their types, as the ledger screen offers them to its queries: SQL
+-- Server's INFORMATION_SCHEMA.COLUMNS, read here from the stand-in's own store (its sqlite_master and table_info)
+CREATE VIEW V_ColumnAll AS
+SELECT m.name AS TABLE_NAME, N'dbo' AS TABLE_SCHEMA, p.name AS COLUMN_NAME, LOWER(p.type) AS DATA_TYPE
+FROM sqlite_master m JOIN pragma_table_info(m.name) p
+WHERE m.type IN (N'table', N'view')

@@ -94,7 +94,7 @@ GO
 
 -- 交易服务费结算 (BusinessRec.Market.frmBusinessRecCreateHelper, <root><结算><CompanyID/><YYYYMM/>[<CustomerID/>]</结算></root>):
 -- each confirmed trade agreement of the company in force that month is reckoned per invoice-type line from the month's
--- trading amount of that type: the tier is the first threshold (万元) the amount stays under; 定额 bills the tier value,
+-- trading amount of that type (any company's agreements when no CompanyID is given): the tier is the first threshold (万元) the amount stays under; 定额 bills the tier value,
 -- the rates bill amount × tier value. A month already settled for an agreement is not settled again.
 CREATE PROCEDURE p_BusinessRec_Insert_Trade
     @id bigint,
@@ -131,7 +131,7 @@ BEGIN
                 SELECT td_CustomerID, td_CompanyID, N'增值税普通发票', td_PPAmount + td_PPAmount6
                   FROM MarketTradeData WHERE td_YYYYMM = @YYYYMM) d
             ON d.td_CustomerID = a.ag_CustomerID AND d.td_CompanyID = a.ag_CompanyID AND d.InvoiceType = t.at_InvoiceType
-          WHERE a.ag_BusinessCategoryID = 1 AND a.ag_CompanyID = @CompanyID AND a.ag_ConfirmDT IS NOT NULL AND a.ag_CancelDT IS NULL
+          WHERE a.ag_BusinessCategoryID = 1 AND (@CompanyID IS NULL OR a.ag_CompanyID = @CompanyID) AND a.ag_ConfirmDT IS NOT NULL AND a.ag_CancelDT IS NULL
             AND YEAR(a.ag_StartDT) * 100 + MONTH(a.ag_StartDT) <= @YYYYMM AND YEAR(a.ag_EndDT) * 100 + MONTH(a.ag_EndDT) >= @YYYYMM
             AND (@CustomerID IS NULL OR @CustomerID <= 0 OR a.ag_CustomerID = @CustomerID)
             AND NOT EXISTS (SELECT 1 FROM BusinessRec b WHERE b.br_AgreementID = a.ag_AgreementID AND b.br_YYYYMM = @YYYYMM
@@ -140,7 +140,8 @@ BEGIN
 END
 GO
 
--- 市场其他服务费 (BusinessRec.Market.frmBusinessRecEdit, <root><BusinessRec>...</BusinessRec></root>): this month's fee
+-- 市场其他服务费 (BusinessRec.Market.frmBusinessRecEdit, <root><BusinessRec>...</BusinessRec></root>): this month's fee, or the
+-- month's given (YYYYMM, CustomerHelper.frmCustomerHelper's fees entered by hand)
 CREATE PROCEDURE p_BusinessRec_Insert
     @id bigint,
     @xmldata xml,
@@ -152,7 +153,8 @@ BEGIN
     INSERT INTO BusinessRec (br_CompanyID, br_CustomerID, br_BusinessCategoryID, br_YYYYMM, br_RecPayItemID, br_Amount, br_FinalAmount,
         br_IssueInvoiceItem, br_DepartmentID, br_UpdateUserID, br_UpdateDT)
     VALUES (@xmldata.value('(/root/BusinessRec/CompanyID)[1]', 'int'), @xmldata.value('(/root/BusinessRec/CustomerID)[1]', 'int'),
-        @xmldata.value('(/root/BusinessRec/BusinessCategoryID)[1]', 'int'), YEAR(GETDATE()) * 100 + MONTH(GETDATE()), 1,
+        @xmldata.value('(/root/BusinessRec/BusinessCategoryID)[1]', 'int'),
+        ISNULL(@xmldata.value('(/root/BusinessRec/YYYYMM)[1]', 'int'), YEAR(GETDATE()) * 100 + MONTH(GETDATE())), 1,
         @xmldata.value('(/root/BusinessRec/Amount)[1]', 'decimal(14,2)'), @xmldata.value('(/root/BusinessRec/Amount)[1]', 'decimal(14,2)'),
         @xmldata.value('(/root/BusinessRec/Desc)[1]', 'nvarchar(200)'), @xmldata.value('(/root/BusinessRec/DeptID)[1]', 'int'),
         @userid, GETDATE())
@@ -742,7 +744,7 @@ END
 GO
 
 -- 固定服务费结算 (BusinessRec.Market.frmBusinessRecCreateHelper and frmBusinessRecCreateHelperB): each confirmed agreement
--- of the category and company in force that month bills its 服务费 in the months its 结算周期 falls due (月 every month,
+-- of the category and company (any company when @CompanyID is null) in force that month bills its 服务费 in the months its 结算周期 falls due (月 every month,
 -- 季 in March, June, September and December, 年 in December); a month settled for an agreement is not settled again.
 CREATE PROCEDURE p_BusinessRec_Insert_Fixed
     @Category int,
@@ -757,7 +759,7 @@ BEGIN
     SELECT a.ag_CompanyID, a.ag_CustomerID, a.ag_AgreementID, @Category, a.ag_SubBusinessCategoryID, @YYYYMM, 1, a.服务费, a.服务费,
         ISNULL(a.开票描述, bc.bc_BusinessCategory), a.结算周期, @userid, GETDATE()
     FROM Agreement a LEFT JOIN BusinessCategory bc ON bc.bc_BusinessCategoryID = @Category
-    WHERE a.ag_BusinessCategoryID = @Category AND a.ag_CompanyID = @CompanyID AND a.ag_ConfirmDT IS NOT NULL AND a.ag_CancelDT IS NULL
+    WHERE a.ag_BusinessCategoryID = @Category AND (@CompanyID IS NULL OR a.ag_CompanyID = @CompanyID) AND a.ag_ConfirmDT IS NOT NULL AND a.ag_CancelDT IS NULL
       AND a.服务费 IS NOT NULL AND a.服务费 <> 0
       AND YEAR(a.ag_StartDT) * 100 + MONTH(a.ag_StartDT) <= @YYYYMM AND YEAR(a.ag_EndDT) * 100 + MONTH(a.ag_EndDT) >= @YYYYMM
       AND (@CustomerID IS NULL OR @CustomerID <= 0 OR a.ag_CustomerID = @CustomerID)
@@ -857,6 +859,193 @@ BEGIN
 END
 GO
 
+-- 市场业务开票 (CustomerHelper.frmCustomerHelperNew, the *_AAA; frmCustomerHelper, the *_AAAA): one customer's month at a time.
+-- The trading amounts are kept as 会员交易额 keeps them; the settlements are those of the settlement wizard for the customer,
+-- in the user's company (AAA) or in the company of the customer's agreement (AAAA, @CompanyID null).
+CREATE PROCEDURE p_MarketTradeData_Insert_AAA
+    @id bigint,
+    @xmldata xml,
+    @outid bigint OUTPUT,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    EXEC p_MarketTradeData_Insert @id, @xmldata, @outid, @userid, @companyid
+END
+GO
+
+CREATE PROCEDURE p_MarketTradeData_Insert_AAAA
+    @id bigint,
+    @xmldata xml,
+    @outid bigint OUTPUT,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    EXEC p_MarketTradeData_Insert @id, @xmldata, @outid, @userid, @companyid
+END
+GO
+
+CREATE PROCEDURE p_BusinessRec_Insert_Trade_AAA
+    @CompanyID int,
+    @UserID int,
+    @CustomerID int,
+    @YYYYMM int
+AS
+BEGIN
+    DECLARE @x nvarchar(400)
+    DECLARE @out bigint
+    IF @CustomerID IS NULL OR @YYYYMM IS NULL
+    BEGIN
+        RAISERROR (N'客户与所属年月不能为空!', 16, 1)
+        RETURN
+    END
+    SET @x = N'<root><结算>' + ISNULL(N'<CompanyID>' + CONVERT(nvarchar(10), @CompanyID) + N'</CompanyID>', N'') + N'<YYYYMM>'
+        + CONVERT(nvarchar(10), @YYYYMM) + N'</YYYYMM><CustomerID>' + CONVERT(nvarchar(10), @CustomerID) + N'</CustomerID></结算></root>'
+    EXEC p_BusinessRec_Insert_Trade 0, @x, @out, @UserID, @CompanyID
+END
+GO
+
+CREATE PROCEDURE p_BusinessRec_Insert_Trade_AAAA
+    @CompanyID int,
+    @UserID int,
+    @CustomerID int,
+    @YYYYMM int
+AS
+BEGIN
+    EXEC p_BusinessRec_Insert_Trade_AAA @CompanyID, @UserID, @CustomerID, @YYYYMM
+END
+GO
+
+CREATE PROCEDURE p_BusinessRec_Insert_ExtendService_AAA
+    @id bigint,
+    @xmldata xml,
+    @outid bigint OUTPUT,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    DECLARE @YYYYMM int
+    DECLARE @CustomerID int
+    SET @YYYYMM = @xmldata.value('(/root/结算/YYYYMM)[1]', 'int')
+    SET @CustomerID = @xmldata.value('(/root/结算/CustomerID)[1]', 'int')
+    EXEC p_BusinessRec_Insert_Fixed 4, @companyid, @YYYYMM, @CustomerID, @userid
+END
+GO
+
+CREATE PROCEDURE p_BusinessRec_Insert_Comprehensive_AAA
+    @id bigint,
+    @xmldata xml,
+    @outid bigint OUTPUT,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    DECLARE @YYYYMM int
+    DECLARE @CustomerID int
+    SET @YYYYMM = @xmldata.value('(/root/结算/YYYYMM)[1]', 'int')
+    SET @CustomerID = @xmldata.value('(/root/结算/CustomerID)[1]', 'int')
+    EXEC p_BusinessRec_Insert_Fixed 16, @companyid, @YYYYMM, @CustomerID, @userid
+END
+GO
+
+CREATE PROCEDURE p_BusinessRec_Insert_EquipmentRent_AAA
+    @id bigint,
+    @xmldata xml,
+    @outid bigint OUTPUT,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    DECLARE @YYYYMM int
+    DECLARE @CustomerID int
+    SET @YYYYMM = @xmldata.value('(/root/结算/YYYYMM)[1]', 'int')
+    SET @CustomerID = @xmldata.value('(/root/结算/CustomerID)[1]', 'int')
+    EXEC p_BusinessRec_Insert_Fixed 2, @companyid, @YYYYMM, @CustomerID, @userid
+END
+GO
+
+-- 延伸服务 手工结算 (frmCustomerHelperNew, <root><结算><YYYYMM/><CustomerID/><Desc/><Amount/></结算></root>): the amount entered
+CREATE PROCEDURE p_BusinessRec_Insert_ExtendService_BBB
+    @id bigint,
+    @xmldata xml,
+    @outid bigint OUTPUT,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    IF ISNULL(@xmldata.value('(/root/结算/Amount)[1]', 'decimal(14,2)'), 0) = 0
+    BEGIN
+        RAISERROR (N'金额无效!', 16, 1)
+        RETURN
+    END
+    INSERT INTO BusinessRec (br_CompanyID, br_CustomerID, br_BusinessCategoryID, br_YYYYMM, br_RecPayItemID, br_Amount, br_FinalAmount,
+        br_IssueInvoiceItem, br_UpdateUserID, br_UpdateDT)
+    VALUES (@companyid, @xmldata.value('(/root/结算/CustomerID)[1]', 'int'), 4, @xmldata.value('(/root/结算/YYYYMM)[1]', 'int'), 1,
+        @xmldata.value('(/root/结算/Amount)[1]', 'decimal(14,2)'), @xmldata.value('(/root/结算/Amount)[1]', 'decimal(14,2)'),
+        ISNULL(NULLIF(@xmldata.value('(/root/结算/Desc)[1]', 'nvarchar(200)'), N''), N'延伸服务费'), @userid, GETDATE())
+    SET @outid = SCOPE_IDENTITY()
+END
+GO
+
+CREATE PROCEDURE p_BusinessRec_Insert_ExtendService_AAAA
+    @CompanyID int,
+    @UserID int,
+    @CustomerID int,
+    @YYYYMM int
+AS
+BEGIN
+    EXEC p_BusinessRec_Insert_Fixed 4, @CompanyID, @YYYYMM, @CustomerID, @UserID
+END
+GO
+
+CREATE PROCEDURE p_BusinessRec_Insert_Comprehensive_AAAA
+    @CompanyID int,
+    @UserID int,
+    @CustomerID int,
+    @YYYYMM int
+AS
+BEGIN
+    EXEC p_BusinessRec_Insert_Fixed 16, @CompanyID, @YYYYMM, @CustomerID, @UserID
+END
+GO
+
+CREATE PROCEDURE p_BusinessRec_Insert_EquipmentRent_AAAA
+    @CompanyID int,
+    @UserID int,
+    @CustomerID int,
+    @YYYYMM int
+AS
+BEGIN
+    EXEC p_BusinessRec_Insert_Fixed 2, @CompanyID, @YYYYMM, @CustomerID, @UserID
+END
+GO
+
+CREATE PROCEDURE p_BusinessRec_Insert_Entrust_AAAA
+    @CompanyID int,
+    @UserID int,
+    @CustomerID int,
+    @YYYYMM int
+AS
+BEGIN
+    EXEC p_BusinessRec_Insert_Fixed 24, @CompanyID, @YYYYMM, @CustomerID, @UserID
+END
+GO
+
+-- 会员服务 (no month given): this month's
+CREATE PROCEDURE p_BusinessRec_Insert_Member_AAAA
+    @CompanyID int,
+    @UserID int,
+    @CustomerID int,
+    @YYYYMM int = NULL
+AS
+BEGIN
+    IF @YYYYMM IS NULL
+        SET @YYYYMM = YEAR(GETDATE()) * 100 + MONTH(GETDATE())
+    EXEC p_BusinessRec_Insert_Fixed 23, @CompanyID, @YYYYMM, @CustomerID, @UserID
+END
+GO
+
 -- 生成业务应收 (Consult.frmConsultEdit): an income line of a consulting agreement becomes this month's settlement of it
 CREATE PROCEDURE p_BusinessRec_Insert_Consult
     @id bigint,
@@ -897,7 +1086,7 @@ BEGIN
         RAISERROR (N'开票份数无效!', 16, 1)
         RETURN
     END
-    INSERT INTO MarketInvoiceIOLog (il_CustomerID, il_CompanyID, il_A1UserID, il_A1DT, il_A1ZPQty, il_A1PPQty, il_A1DeductQty, il_A1TaxAmount, il_A1Rate)
+    INSERT INTO MarketInvoiceIOLog (io_CustomerID, io_CompanyID, io_A1UserID, io_A1DT, io_A1ZPQty, io_A1PPQty, io_A1DeductQty, io_A1TaxAmount, io_A1Rate)
     VALUES (@xmldata.value('(/root/发票出入库/客户ID)[1]', 'int'), @companyid, @userid, GETDATE(),
         @xmldata.value('(/root/发票出入库/专票开票份数)[1]', 'int'), @xmldata.value('(/root/发票出入库/普票开票份数)[1]', 'int'),
         @xmldata.value('(/root/发票出入库/抵扣数量)[1]', 'int'), @xmldata.value('(/root/发票出入库/应抵税额)[1]', 'decimal(14,2)'),
@@ -912,12 +1101,785 @@ CREATE PROCEDURE p_MarketInvoiceIOLog_Delete
     @companyid int
 AS
 BEGIN
-    IF (SELECT il_A2UserID FROM MarketInvoiceIOLog WHERE il_LogNo = @id) IS NOT NULL
+    IF (SELECT io_A2UserID FROM MarketInvoiceIOLog WHERE io_LogID = @id) IS NOT NULL
     BEGIN
         RAISERROR (N'二审已经完成, 不能删除!', 16, 1)
         RETURN
     END
-    DELETE FROM MarketInvoiceIOLogList WHERE ll_LogNo = @id
-    DELETE FROM MarketInvoiceIOLog WHERE il_LogNo = @id
+    UPDATE MarketInvoiceBook SET ib_Locked = NULL WHERE ib_InvBookID IN (SELECT iol_InvBookID FROM MarketInvoiceIOLogList WHERE iol_LogID = @id)
+    DELETE FROM MarketInvoiceIOLogList WHERE iol_LogID = @id
+    DELETE FROM MarketInvoiceIOLog WHERE io_LogID = @id
+END
+GO
+
+-- 发票出入库 出库 (Market.InvoiceIO.frmInvoiceIO_Out through InvoiceIOHelper): books of the customer's stock handed out to a
+-- request (@id, its 流水号), each locked and listed with its usable range; only before the hand-out is confirmed (出库审核).
+CREATE FUNCTION dbo.f_FormatInvoiceNo (@no int)
+RETURNS nvarchar(8)
+AS
+BEGIN
+    RETURN RIGHT(N'00000000' + CONVERT(nvarchar(8), @no), 8)
+END
+GO
+
+CREATE FUNCTION dbo.f_GetYYYYMM (@dt datetime)
+RETURNS int
+AS
+BEGIN
+    RETURN YEAR(@dt) * 100 + MONTH(@dt)
+END
+GO
+
+CREATE PROCEDURE p_MarketInvoiceIOLogList_OutBook
+    @logid bigint,
+    @bookid int
+AS
+BEGIN
+    INSERT INTO MarketInvoiceIOLogList (iol_LogID, iol_InvBookID, iol_AvailableStartNo, iol_AvailableQty)
+    SELECT @logid, ib_InvBookID, ib_AvailableStartNo, ib_AvailableQty FROM MarketInvoiceBook WHERE ib_InvBookID = @bookid
+    UPDATE MarketInvoiceBook SET ib_Locked = 1 WHERE ib_InvBookID = @bookid
+END
+GO
+
+
+-- <root><出票><发票本ID/></出票></root>: the one book chosen
+CREATE PROCEDURE p_MarketInvoiceIOLogList_Insert
+    @id bigint,
+    @xmldata xml,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    DECLARE @bookid int
+    SET @bookid = @xmldata.value('(/root/出票/发票本ID)[1]', 'int')
+    IF (SELECT COUNT(*) FROM MarketInvoiceIOLog WHERE io_LogID = @id AND io_OutDT IS NULL) = 0
+    BEGIN
+        RAISERROR (N'出库审核已经完成, 在撤销之前禁止修改!', 16, 1)
+        RETURN
+    END
+    IF NOT EXISTS (SELECT 1 FROM MarketInvoiceBook b JOIN MarketInvoiceIOLog l ON l.io_CustomerID = b.ib_CustomerID
+                   WHERE b.ib_InvBookID = @bookid AND l.io_LogID = @id AND b.ib_CancelDT IS NULL
+                   AND b.ib_AvailableQty > 0 AND b.ib_Locked IS NULL)
+    BEGIN
+        RAISERROR (N'发票本不可领用!', 16, 1)
+        RETURN
+    END
+    EXEC p_MarketInvoiceIOLogList_OutBook @id, @bookid
+END
+GO
+
+-- <root><出票><专票本数/><普票本数/></出票></root>: that many books of each kind (专票 1, 2; 普票 3, 4), oldest first
+CREATE PROCEDURE p_MarketInvoiceIOLogList_Insert_MN
+    @id bigint,
+    @xmldata xml,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    DECLARE @customerid int
+    DECLARE @zy int
+    DECLARE @pt int
+    DECLARE @bookid int
+    IF (SELECT COUNT(*) FROM MarketInvoiceIOLog WHERE io_LogID = @id AND io_OutDT IS NULL) = 0
+    BEGIN
+        RAISERROR (N'出库审核已经完成, 在撤销之前禁止修改!', 16, 1)
+        RETURN
+    END
+    SET @customerid = (SELECT io_CustomerID FROM MarketInvoiceIOLog WHERE io_LogID = @id)
+    SET @zy = ISNULL(@xmldata.value('(/root/出票/专票本数)[1]', 'int'), 0)
+    SET @pt = ISNULL(@xmldata.value('(/root/出票/普票本数)[1]', 'int'), 0)
+    IF (SELECT COUNT(*) FROM MarketInvoiceBook WHERE ib_CustomerID = @customerid AND ib_CategoryID IN (1, 2) AND ib_CancelDT IS NULL
+        AND ib_AvailableQty > 0 AND ib_Locked IS NULL) < @zy
+    BEGIN
+        RAISERROR (N'专票库存不足!', 16, 1)
+        RETURN
+    END
+    IF (SELECT COUNT(*) FROM MarketInvoiceBook WHERE ib_CustomerID = @customerid AND ib_CategoryID IN (3, 4) AND ib_CancelDT IS NULL
+        AND ib_AvailableQty > 0 AND ib_Locked IS NULL) < @pt
+    BEGIN
+        RAISERROR (N'普票库存不足!', 16, 1)
+        RETURN
+    END
+    WHILE @zy > 0
+    BEGIN
+        SET @bookid = (SELECT TOP 1 ib_InvBookID FROM MarketInvoiceBook WHERE ib_CustomerID = @customerid AND ib_CategoryID IN (1, 2)
+            AND ib_CancelDT IS NULL AND ib_AvailableQty > 0 AND ib_Locked IS NULL ORDER BY ib_BuyDT, ib_StartNo)
+        EXEC p_MarketInvoiceIOLogList_OutBook @id, @bookid
+        SET @zy = @zy - 1
+    END
+    WHILE @pt > 0
+    BEGIN
+        SET @bookid = (SELECT TOP 1 ib_InvBookID FROM MarketInvoiceBook WHERE ib_CustomerID = @customerid AND ib_CategoryID IN (3, 4)
+            AND ib_CancelDT IS NULL AND ib_AvailableQty > 0 AND ib_Locked IS NULL ORDER BY ib_BuyDT, ib_StartNo)
+        EXEC p_MarketInvoiceIOLogList_OutBook @id, @bookid
+        SET @pt = @pt - 1
+    END
+END
+GO
+
+-- <root><自动出票><专票份数/><普票份数/></自动出票></root>: books of each kind, oldest first, until their usable copies cover
+-- the counts of the first approval
+CREATE PROCEDURE p_MarketInvoiceIOLogList_InsertAuto
+    @id bigint,
+    @xmldata xml,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    DECLARE @customerid int
+    DECLARE @zy int
+    DECLARE @pt int
+    DECLARE @bookid int
+    IF (SELECT COUNT(*) FROM MarketInvoiceIOLog WHERE io_LogID = @id AND io_OutDT IS NULL) = 0
+    BEGIN
+        RAISERROR (N'出库审核已经完成, 在撤销之前禁止修改!', 16, 1)
+        RETURN
+    END
+    SET @customerid = (SELECT io_CustomerID FROM MarketInvoiceIOLog WHERE io_LogID = @id)
+    SET @zy = ISNULL(@xmldata.value('(/root/自动出票/专票份数)[1]', 'int'), 0)
+        - ISNULL((SELECT SUM(iol_AvailableQty) FROM MarketInvoiceIOLogList x JOIN MarketInvoiceBook b ON b.ib_InvBookID = x.iol_InvBookID
+                  WHERE x.iol_LogID = @id AND b.ib_CategoryID IN (1, 2)), 0)
+    SET @pt = ISNULL(@xmldata.value('(/root/自动出票/普票份数)[1]', 'int'), 0)
+        - ISNULL((SELECT SUM(iol_AvailableQty) FROM MarketInvoiceIOLogList x JOIN MarketInvoiceBook b ON b.ib_InvBookID = x.iol_InvBookID
+                  WHERE x.iol_LogID = @id AND b.ib_CategoryID IN (3, 4)), 0)
+    IF ISNULL((SELECT SUM(ib_AvailableQty) FROM MarketInvoiceBook WHERE ib_CustomerID = @customerid AND ib_CategoryID IN (1, 2)
+        AND ib_CancelDT IS NULL AND ib_AvailableQty > 0 AND ib_Locked IS NULL), 0) < @zy
+    BEGIN
+        RAISERROR (N'专票库存不足!', 16, 1)
+        RETURN
+    END
+    IF ISNULL((SELECT SUM(ib_AvailableQty) FROM MarketInvoiceBook WHERE ib_CustomerID = @customerid AND ib_CategoryID IN (3, 4)
+        AND ib_CancelDT IS NULL AND ib_AvailableQty > 0 AND ib_Locked IS NULL), 0) < @pt
+    BEGIN
+        RAISERROR (N'普票库存不足!', 16, 1)
+        RETURN
+    END
+    WHILE @zy > 0
+    BEGIN
+        SET @bookid = (SELECT TOP 1 ib_InvBookID FROM MarketInvoiceBook WHERE ib_CustomerID = @customerid AND ib_CategoryID IN (1, 2)
+            AND ib_CancelDT IS NULL AND ib_AvailableQty > 0 AND ib_Locked IS NULL ORDER BY ib_BuyDT, ib_StartNo)
+        SET @zy = @zy - (SELECT ib_AvailableQty FROM MarketInvoiceBook WHERE ib_InvBookID = @bookid)
+        EXEC p_MarketInvoiceIOLogList_OutBook @id, @bookid
+    END
+    WHILE @pt > 0
+    BEGIN
+        SET @bookid = (SELECT TOP 1 ib_InvBookID FROM MarketInvoiceBook WHERE ib_CustomerID = @customerid AND ib_CategoryID IN (3, 4)
+            AND ib_CancelDT IS NULL AND ib_AvailableQty > 0 AND ib_Locked IS NULL ORDER BY ib_BuyDT, ib_StartNo)
+        SET @pt = @pt - (SELECT ib_AvailableQty FROM MarketInvoiceBook WHERE ib_InvBookID = @bookid)
+        EXEC p_MarketInvoiceIOLogList_OutBook @id, @bookid
+    END
+END
+GO
+
+-- a book taken back from its request (@id its 明细流水号), or all of a request's books (@id its 流水号)
+CREATE PROCEDURE p_MarketInvoiceIOLogList_Delete
+    @id bigint,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    DECLARE @logid int
+    SET @logid = (SELECT iol_LogID FROM MarketInvoiceIOLogList WHERE iol_ID = @id)
+    IF (SELECT COUNT(*) FROM MarketInvoiceIOLog WHERE io_LogID = @logid AND io_OutDT IS NULL) = 0
+    BEGIN
+        RAISERROR (N'出库审核已经完成, 在撤销之前禁止修改!', 16, 1)
+        RETURN
+    END
+    UPDATE MarketInvoiceBook SET ib_Locked = NULL WHERE ib_InvBookID = (SELECT iol_InvBookID FROM MarketInvoiceIOLogList WHERE iol_ID = @id)
+    DELETE FROM MarketInvoiceIOLogList WHERE iol_ID = @id
+END
+GO
+
+CREATE PROCEDURE p_MarketInvoiceIOLogList_DeleteAll
+    @id bigint,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    IF (SELECT COUNT(*) FROM MarketInvoiceIOLog WHERE io_LogID = @id AND io_OutDT IS NULL) = 0
+    BEGIN
+        RAISERROR (N'出库审核已经完成, 在撤销之前禁止修改!', 16, 1)
+        RETURN
+    END
+    UPDATE MarketInvoiceBook SET ib_Locked = NULL WHERE ib_InvBookID IN (SELECT iol_InvBookID FROM MarketInvoiceIOLogList WHERE iol_LogID = @id)
+    DELETE FROM MarketInvoiceIOLogList WHERE iol_LogID = @id
+END
+GO
+
+-- 出库审核: the books handed out go to the customer
+CREATE PROCEDURE p_MarketInvoiceIO_OutConfirm
+    @id bigint,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    IF (SELECT COUNT(*) FROM MarketInvoiceIOLog WHERE io_LogID = @id AND io_OutDT IS NULL) = 0
+    BEGIN
+        RAISERROR (N'出库审核已经完成, 在撤销之前禁止修改!', 16, 1)
+        RETURN
+    END
+    IF NOT EXISTS (SELECT 1 FROM MarketInvoiceIOLogList WHERE iol_LogID = @id)
+    BEGIN
+        RAISERROR (N'发票本出库记录为空!', 16, 1)
+        RETURN
+    END
+    UPDATE MarketInvoiceIOLog SET io_OutUserID = @userid, io_OutDT = GETDATE() WHERE io_LogID = @id
+END
+GO
+
+CREATE PROCEDURE p_MarketInvoiceIO_OutConfirmCancel
+    @id bigint,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    IF (SELECT io_A2DT FROM MarketInvoiceIOLog WHERE io_LogID = @id) IS NOT NULL
+    BEGIN
+        RAISERROR (N'二审已经完成, 不能撤销出库!', 16, 1)
+        RETURN
+    END
+    UPDATE MarketInvoiceIOLog SET io_OutUserID = NULL, io_OutDT = NULL WHERE io_LogID = @id
+END
+GO
+
+-- 二审 (frmInvoiceIO_Approve2, <root><二审><IOLogList><明细流水号/><发票本ID/><已用发票末尾号/>[<作废号码/>]</IOLogList>...</二审></root>):
+-- each book handed out records the last number used and the numbers voided; the book keeps what is left after it. Companies
+-- 17 and 26 approve and take the books back in (入库) in one step, as their screen says.
+CREATE PROCEDURE p_MarketInvoiceIO_A2Confirm
+    @id bigint,
+    @xmldata xml,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    IF (SELECT io_OutDT FROM MarketInvoiceIOLog WHERE io_LogID = @id) IS NULL
+    BEGIN
+        RAISERROR (N'发票本尚未出库审核!', 16, 1)
+        RETURN
+    END
+    IF (SELECT io_A2DT FROM MarketInvoiceIOLog WHERE io_LogID = @id) IS NOT NULL
+    BEGIN
+        RAISERROR (N'二审已经完成!', 16, 1)
+        RETURN
+    END
+    IF EXISTS (SELECT 1 FROM @xmldata.nodes('/root/二审/IOLogList') AS T(c) JOIN MarketInvoiceIOLogList x ON x.iol_ID = T.c.value('(明细流水号)[1]', 'int')
+               JOIN MarketInvoiceBook b ON b.ib_InvBookID = x.iol_InvBookID
+               WHERE x.iol_LogID <> @id OR CONVERT(int, T.c.value('(已用发票末尾号)[1]', 'nvarchar(20)')) < CONVERT(int, x.iol_AvailableStartNo) - 1
+                  OR CONVERT(int, T.c.value('(已用发票末尾号)[1]', 'nvarchar(20)')) > CONVERT(int, b.ib_EndNo))
+    BEGIN
+        RAISERROR (N'已用发票末尾号超出发票本的可用范围!', 16, 1)
+        RETURN
+    END
+    UPDATE MarketInvoiceIOLogList SET
+        iol_UsedEndNo = (SELECT T.c.value('(已用发票末尾号)[1]', 'nvarchar(20)') FROM @xmldata.nodes('/root/二审/IOLogList') AS T(c)
+                         WHERE T.c.value('(明细流水号)[1]', 'int') = MarketInvoiceIOLogList.iol_ID),
+        iol_CancelNos = (SELECT T.c.value('(作废号码)[1]', 'nvarchar(200)') FROM @xmldata.nodes('/root/二审/IOLogList') AS T(c)
+                         WHERE T.c.value('(明细流水号)[1]', 'int') = MarketInvoiceIOLogList.iol_ID)
+    WHERE iol_LogID = @id
+    UPDATE MarketInvoiceIOLogList SET iol_IssuedQty = CONVERT(int, iol_UsedEndNo) - CONVERT(int, iol_AvailableStartNo) + 1
+    WHERE iol_LogID = @id AND iol_UsedEndNo IS NOT NULL
+    UPDATE MarketInvoiceBook SET
+        ib_AvailableQty = (SELECT x.iol_AvailableQty - ISNULL(x.iol_IssuedQty, 0) FROM MarketInvoiceIOLogList x WHERE x.iol_LogID = @id AND x.iol_InvBookID = MarketInvoiceBook.ib_InvBookID),
+        ib_AvailableStartNo = (SELECT dbo.f_FormatInvoiceNo(CONVERT(int, x.iol_AvailableStartNo) + ISNULL(x.iol_IssuedQty, 0)) FROM MarketInvoiceIOLogList x
+                               WHERE x.iol_LogID = @id AND x.iol_InvBookID = MarketInvoiceBook.ib_InvBookID)
+    WHERE ib_InvBookID IN (SELECT iol_InvBookID FROM MarketInvoiceIOLogList WHERE iol_LogID = @id)
+    UPDATE MarketInvoiceIOLog SET io_A2UserID = @userid, io_A2DT = GETDATE(),
+        io_A2ZPQty = ISNULL((SELECT SUM(x.iol_IssuedQty) FROM MarketInvoiceIOLogList x JOIN MarketInvoiceBook b ON b.ib_InvBookID = x.iol_InvBookID
+                             WHERE x.iol_LogID = @id AND b.ib_CategoryID IN (1, 2)), 0),
+        io_A2PPQty = ISNULL((SELECT SUM(x.iol_IssuedQty) FROM MarketInvoiceIOLogList x JOIN MarketInvoiceBook b ON b.ib_InvBookID = x.iol_InvBookID
+                             WHERE x.iol_LogID = @id AND b.ib_CategoryID NOT IN (1, 2)), 0)
+    WHERE io_LogID = @id
+    IF @companyid = 17 OR @companyid = 26
+        EXEC p_MarketInvoiceIO_InConfirm @id, @userid, @companyid
+END
+GO
+
+-- 二审预审 (专票控制): the request is marked approved before its books are counted
+CREATE PROCEDURE p_MarketInvoiceIO_A2ConfirmPre
+    @id bigint,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    IF (SELECT io_OutDT FROM MarketInvoiceIOLog WHERE io_LogID = @id) IS NULL
+    BEGIN
+        RAISERROR (N'发票本尚未出库审核!', 16, 1)
+        RETURN
+    END
+    UPDATE MarketInvoiceIOLog SET io_A2UserID = @userid, io_A2DT = GETDATE() WHERE io_LogID = @id AND io_A2DT IS NULL
+END
+GO
+
+-- 二审撤销: the books get back the range they were handed out with (and go out again if companies 17 and 26 took them in)
+CREATE PROCEDURE p_MarketInvoiceIO_A2ConfirmCancel
+    @id bigint,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    IF (SELECT io_InDT FROM MarketInvoiceIOLog WHERE io_LogID = @id) IS NOT NULL AND @companyid <> 17 AND @companyid <> 26
+    BEGIN
+        RAISERROR (N'入库审核已经完成, 请先撤销入库!', 16, 1)
+        RETURN
+    END
+    UPDATE MarketInvoiceBook SET ib_Locked = 1 WHERE ib_InvBookID IN (SELECT iol_InvBookID FROM MarketInvoiceIOLogList WHERE iol_LogID = @id)
+    UPDATE MarketInvoiceIOLog SET io_InUserID = NULL, io_InDT = NULL WHERE io_LogID = @id
+    UPDATE MarketInvoiceBook SET
+        ib_AvailableQty = (SELECT x.iol_AvailableQty FROM MarketInvoiceIOLogList x WHERE x.iol_LogID = @id AND x.iol_InvBookID = MarketInvoiceBook.ib_InvBookID),
+        ib_AvailableStartNo = (SELECT x.iol_AvailableStartNo FROM MarketInvoiceIOLogList x WHERE x.iol_LogID = @id AND x.iol_InvBookID = MarketInvoiceBook.ib_InvBookID)
+    WHERE ib_InvBookID IN (SELECT iol_InvBookID FROM MarketInvoiceIOLogList WHERE iol_LogID = @id)
+    UPDATE MarketInvoiceIOLogList SET iol_UsedEndNo = NULL, iol_CancelNos = NULL, iol_IssuedQty = NULL WHERE iol_LogID = @id
+    UPDATE MarketInvoiceIOLog SET io_A2UserID = NULL, io_A2DT = NULL, io_A2ZPQty = NULL, io_A2PPQty = NULL WHERE io_LogID = @id
+END
+GO
+
+-- 入库审核: the books come back into stock after the second approval, free to be handed out again while copies are left
+CREATE PROCEDURE p_MarketInvoiceIO_InConfirm
+    @id bigint,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    IF (SELECT io_A2DT FROM MarketInvoiceIOLog WHERE io_LogID = @id) IS NULL
+    BEGIN
+        RAISERROR (N'二审尚未完成, 不能入库!', 16, 1)
+        RETURN
+    END
+    UPDATE MarketInvoiceBook SET ib_Locked = NULL WHERE ib_InvBookID IN (SELECT iol_InvBookID FROM MarketInvoiceIOLogList WHERE iol_LogID = @id)
+    UPDATE MarketInvoiceIOLog SET io_InUserID = @userid, io_InDT = GETDATE() WHERE io_LogID = @id
+END
+GO
+
+CREATE PROCEDURE p_MarketInvoiceIO_InConfirmCancel
+    @id bigint,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    IF (SELECT io_InDT FROM MarketInvoiceIOLog WHERE io_LogID = @id) IS NULL
+    BEGIN
+        RAISERROR (N'尚未入库!', 16, 1)
+        RETURN
+    END
+    IF EXISTS (SELECT 1 FROM MarketInvoiceIOLogList x JOIN MarketInvoiceBook b ON b.ib_InvBookID = x.iol_InvBookID
+               WHERE x.iol_LogID = @id AND b.ib_Locked = 1)
+    BEGIN
+        RAISERROR (N'发票本已再次领用, 不能撤销入库!', 16, 1)
+        RETURN
+    END
+    UPDATE MarketInvoiceBook SET ib_Locked = 1 WHERE ib_InvBookID IN (SELECT iol_InvBookID FROM MarketInvoiceIOLogList WHERE iol_LogID = @id)
+    UPDATE MarketInvoiceIOLog SET io_InUserID = NULL, io_InDT = NULL WHERE io_LogID = @id
+END
+GO
+
+-- 发票出入库 操作次数统计 (Market.InvoiceIO.frmInvoiceIO_QueryD): each user's first approvals, hand-outs, second approvals
+-- and take-backs of the company's requests in the month
+CREATE PROCEDURE p_Report_MarketInvoiceIO_操作次数统计
+    @CompanyID int,
+    @YYYYMM int
+AS
+BEGIN
+    SELECT u.us_FullName AS Operator, SUM(x.A1) AS CountA1, SUM(x.Out1) AS CountOut, SUM(x.A2) AS CountA2, SUM(x.In1) AS CountIn
+    FROM (SELECT io_A1UserID AS UserID, 1 AS A1, 0 AS Out1, 0 AS A2, 0 AS In1 FROM MarketInvoiceIOLog
+            WHERE io_CompanyID = @CompanyID AND YEAR(io_A1DT) * 100 + MONTH(io_A1DT) = @YYYYMM
+          UNION ALL
+          SELECT io_OutUserID, 0, 1, 0, 0 FROM MarketInvoiceIOLog
+            WHERE io_CompanyID = @CompanyID AND YEAR(io_OutDT) * 100 + MONTH(io_OutDT) = @YYYYMM
+          UNION ALL
+          SELECT io_A2UserID, 0, 0, 1, 0 FROM MarketInvoiceIOLog
+            WHERE io_CompanyID = @CompanyID AND YEAR(io_A2DT) * 100 + MONTH(io_A2DT) = @YYYYMM
+          UNION ALL
+          SELECT io_InUserID, 0, 0, 0, 1 FROM MarketInvoiceIOLog
+            WHERE io_CompanyID = @CompanyID AND YEAR(io_InDT) * 100 + MONTH(io_InDT) = @YYYYMM) x
+    JOIN Users u ON u.us_UserID = x.UserID
+    GROUP BY u.us_FullName
+    ORDER BY u.us_FullName
+END
+GO
+
+-- 管理费开票 (Invoice.frmDirectInvoice, <root><condition><invoicecompanyid/><customerid/><tradeamount/><dttrade/>...</condition>):
+-- the fees of the customer's trading amount under its trade agreement of the company in force that month, reckoned as the
+-- settlement wizard reckons them (the agreement's first invoice-type line); 代抄费 (fee2) has no rule of its own here (0).
+CREATE PROCEDURE p_IssueInvoice_GetFeeByTradeData
+    @xmldata xml,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    DECLARE @CompanyID int
+    DECLARE @CustomerID int
+    DECLARE @Amount decimal(14,2)
+    DECLARE @dt datetime
+    DECLARE @YYYYMM int
+    SET @CompanyID = @xmldata.value('(/root/condition/invoicecompanyid)[1]', 'int')
+    SET @CustomerID = @xmldata.value('(/root/condition/customerid)[1]', 'int')
+    SET @Amount = ISNULL(@xmldata.value('(/root/condition/tradeamount)[1]', 'decimal(14,2)'), 0)
+    SET @dt = @xmldata.value('(/root/condition/dttrade)[1]', 'datetime')
+    SET @YYYYMM = YEAR(@dt) * 100 + MONTH(@dt)
+    SELECT TOP 1
+        CASE WHEN t.at_Settlement = N'定额' THEN
+            CASE WHEN t.at_Class1 IS NULL OR @Amount / 10000 < t.at_Class1 THEN t.at_Value1
+                 WHEN t.at_Class2 IS NULL OR @Amount / 10000 < t.at_Class2 THEN t.at_Value2
+                 WHEN t.at_Class3 IS NULL OR @Amount / 10000 < t.at_Class3 THEN t.at_Value3 ELSE t.at_Value4 END
+        ELSE ROUND(@Amount *
+            CASE WHEN t.at_Class1 IS NULL OR @Amount / 10000 < t.at_Class1 THEN t.at_Value1
+                 WHEN t.at_Class2 IS NULL OR @Amount / 10000 < t.at_Class2 THEN t.at_Value2
+                 WHEN t.at_Class3 IS NULL OR @Amount / 10000 < t.at_Class3 THEN t.at_Value3 ELSE t.at_Value4 END, 2) END AS tradefee,
+        0 AS fee2
+    FROM Agreement a JOIN AgreementTrade t ON t.at_AgreementID = a.ag_AgreementID
+    WHERE a.ag_BusinessCategoryID = 1 AND a.ag_CompanyID = @CompanyID AND a.ag_CustomerID = @CustomerID AND a.ag_ConfirmDT IS NOT NULL
+      AND a.ag_CancelDT IS NULL AND YEAR(a.ag_StartDT) * 100 + MONTH(a.ag_StartDT) <= @YYYYMM
+      AND YEAR(a.ag_EndDT) * 100 + MONTH(a.ag_EndDT) >= @YYYYMM
+    ORDER BY a.ag_AgreementID DESC, t.at_ID
+END
+GO
+
+-- 管理费开票 提交 (<root><condition>...</condition><detail>...</detail>...</root>): the customer's trading amount of the month
+-- is kept (savetradedata 1: only that); otherwise a service invoice (发票种类 3) of the company is written with its lines: a
+-- line of a settlement (businessrecid) invoices that much of it, no more than is left; a fee line (交易服务费, 代抄费) is
+-- settled for the trade month as it is invoiced. Lines of no amount are left out.
+CREATE PROCEDURE p_IssueInvoice_InsertDirect
+    @xmldata xml,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    DECLARE @CompanyID int
+    DECLARE @CustomerID int
+    DECLARE @CategoryID int
+    DECLARE @dt datetime
+    DECLARE @YYYYMM int
+    DECLARE @InvoiceNo nvarchar(20)
+    DECLARE @InvoiceID int
+    DECLARE @LineID int
+    SET @CompanyID = @xmldata.value('(/root/condition/invoicecompanyid)[1]', 'int')
+    SET @CustomerID = @xmldata.value('(/root/condition/customerid)[1]', 'int')
+    SET @CategoryID = ISNULL(@xmldata.value('(/root/condition/businesscategoryid)[1]', 'int'), 1)
+    SET @dt = @xmldata.value('(/root/condition/dttrade)[1]', 'datetime')
+    SET @YYYYMM = YEAR(@dt) * 100 + MONTH(@dt)
+    SET @InvoiceNo = LTRIM(RTRIM(ISNULL(@xmldata.value('(/root/condition/iv_invoiceno)[1]', 'nvarchar(20)'), N'')))
+    IF @CustomerID IS NULL OR @CompanyID IS NULL
+    BEGIN
+        RAISERROR (N'客户与开票公司不能为空!', 16, 1)
+        RETURN
+    END
+    IF ISNULL(@xmldata.value('(/root/condition/savetradedata)[1]', 'int'), 0) = 0
+    BEGIN
+        IF NOT EXISTS (SELECT 1 FROM @xmldata.nodes('/root/detail') AS T(c) WHERE T.c.value('(id_amount)[1]', 'decimal(14,2)') > 0)
+        BEGIN
+            RAISERROR (N'没有开票金额!', 16, 1)
+            RETURN
+        END
+        IF @InvoiceNo <> N'' AND EXISTS (SELECT 1 FROM IssueInvoice WHERE ii_CompanyID = @CompanyID AND ii_InvoiceNo = @InvoiceNo)
+        BEGIN
+            RAISERROR (N'发票号码已存在!', 16, 1)
+            RETURN
+        END
+        IF EXISTS (SELECT 1 FROM @xmldata.nodes('/root/detail') AS T(c) JOIN BusinessRec b ON b.br_BusinessRecID = T.c.value('(businessrecid)[1]', 'int')
+                   WHERE T.c.value('(id_amount)[1]', 'decimal(14,2)') > b.br_FinalAmount - b.br_IssuedAmount)
+        BEGIN
+            RAISERROR (N'本次金额不得大于未开金额!', 16, 1)
+            RETURN
+        END
+    END
+    DELETE FROM MarketTradeData WHERE td_CustomerID = @CustomerID AND td_CompanyID = @CompanyID AND td_YYYYMM = @YYYYMM
+    INSERT INTO MarketTradeData (td_CustomerID, td_CompanyID, td_YYYYMM, td_PPAmount, td_Remark, td_UpdateUserID, td_UpdateDT)
+    VALUES (@CustomerID, @CompanyID, @YYYYMM, ISNULL(@xmldata.value('(/root/condition/tradeamount)[1]', 'decimal(14,2)'), 0),
+        @xmldata.value('(/root/condition/remark)[1]', 'nvarchar(200)'), @userid, GETDATE())
+    IF ISNULL(@xmldata.value('(/root/condition/savetradedata)[1]', 'int'), 0) = 1
+        RETURN
+    INSERT INTO IssueInvoice (ii_CompanyID, ii_CustomerID, ii_InvoiceName, ii_TaxRate, ii_InvoiceNo, ii_InvoiceDT, ii_Remark, ii_ApplyUserID, ii_ApplyDT)
+    VALUES (@CompanyID, @CustomerID, 3, 0, @InvoiceNo, @xmldata.value('(/root/condition/dtinvoice)[1]', 'datetime'),
+        @xmldata.value('(/root/condition/iv_remark)[1]', 'nvarchar(500)'), @userid, GETDATE())
+    SET @InvoiceID = SCOPE_IDENTITY()
+    INSERT INTO IssueInvoiceDetail (id_IssueInvoiceID, id_BusinessRecID, id_Description, id_Specification, id_Measure, id_Qty, id_UnitPrice,
+        id_Amount, id_100TaxRate, id_Tax)
+    SELECT @InvoiceID, NULLIF(ISNULL(T.c.value('(businessrecid)[1]', 'int'), 0), 0), T.c.value('(id_description)[1]', 'nvarchar(200)'),
+        T.c.value('(id_specification)[1]', 'nvarchar(100)'), T.c.value('(id_measure)[1]', 'nvarchar(20)'), T.c.value('(id_qty)[1]', 'decimal(14,4)'),
+        T.c.value('(id_unitprice)[1]', 'decimal(14,4)'), T.c.value('(id_amount)[1]', 'decimal(14,2)'),
+        ISNULL(T.c.value('(id_100taxrate)[1]', 'decimal(6,2)'), 0), ISNULL(T.c.value('(id_tax)[1]', 'decimal(14,2)'), 0)
+    FROM @xmldata.nodes('/root/detail') AS T(c)
+    WHERE T.c.value('(id_amount)[1]', 'decimal(14,2)') > 0
+    UPDATE BusinessRec SET br_IssuedAmount = br_IssuedAmount + (SELECT SUM(d.id_Amount) FROM IssueInvoiceDetail d
+        WHERE d.id_IssueInvoiceID = @InvoiceID AND d.id_BusinessRecID = BusinessRec.br_BusinessRecID)
+    WHERE br_BusinessRecID IN (SELECT id_BusinessRecID FROM IssueInvoiceDetail WHERE id_IssueInvoiceID = @InvoiceID)
+    SET @LineID = (SELECT MIN(id_ID) FROM IssueInvoiceDetail WHERE id_IssueInvoiceID = @InvoiceID AND id_BusinessRecID IS NULL)
+    WHILE @LineID IS NOT NULL
+    BEGIN
+        INSERT INTO BusinessRec (br_CompanyID, br_CustomerID, br_BusinessCategoryID, br_YYYYMM, br_RecPayItemID, br_Amount, br_FinalAmount,
+            br_IssuedAmount, br_IssueInvoiceItem, br_IssueDescription, br_UpdateUserID, br_UpdateDT)
+        SELECT @CompanyID, @CustomerID, @CategoryID, @YYYYMM, 1, id_Amount, id_Amount, id_Amount, id_Description, id_Specification, @userid, GETDATE()
+        FROM IssueInvoiceDetail WHERE id_ID = @LineID
+        UPDATE IssueInvoiceDetail SET id_BusinessRecID = SCOPE_IDENTITY() WHERE id_ID = @LineID
+        SET @LineID = (SELECT MIN(id_ID) FROM IssueInvoiceDetail WHERE id_IssueInvoiceID = @InvoiceID AND id_BusinessRecID IS NULL)
+    END
+    UPDATE IssueInvoice SET ii_Amount = (SELECT SUM(id_Amount - id_Tax) FROM IssueInvoiceDetail WHERE id_IssueInvoiceID = @InvoiceID),
+        ii_Tax = (SELECT SUM(id_Tax) FROM IssueInvoiceDetail WHERE id_IssueInvoiceID = @InvoiceID)
+    WHERE ii_IssueInvoiceID = @InvoiceID
+END
+GO
+
+-- 红票申请单 购方 (Market.RedInvoiceBuyer.frmRedInvoice): 核对, 递交, 取回 and their undoing, each in its order
+CREATE PROCEDURE p_MarketRedInvoice_Check
+    @id bigint,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    IF EXISTS (SELECT 1 FROM RedInvoice WHERE rv_RedInvoiceID = @id AND (rv_CheckDT IS NOT NULL))
+    BEGIN
+        RAISERROR (N'申请单已经核对!', 16, 1)
+        RETURN
+    END
+    UPDATE RedInvoice SET rv_CheckDT = GETDATE() WHERE rv_RedInvoiceID = @id
+END
+GO
+
+CREATE PROCEDURE p_MarketRedInvoice_CheckUndo
+    @id bigint,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    IF EXISTS (SELECT 1 FROM RedInvoice WHERE rv_RedInvoiceID = @id AND (rv_SendDT IS NOT NULL))
+    BEGIN
+        RAISERROR (N'申请单已经递交, 不能撤销核对!', 16, 1)
+        RETURN
+    END
+    UPDATE RedInvoice SET rv_CheckDT = NULL WHERE rv_RedInvoiceID = @id
+END
+GO
+
+CREATE PROCEDURE p_MarketRedInvoice_Send
+    @id bigint,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    IF EXISTS (SELECT 1 FROM RedInvoice WHERE rv_RedInvoiceID = @id AND (rv_CheckDT IS NULL OR rv_SendDT IS NOT NULL))
+    BEGIN
+        RAISERROR (N'申请单尚未核对或已经递交!', 16, 1)
+        RETURN
+    END
+    UPDATE RedInvoice SET rv_SendDT = GETDATE() WHERE rv_RedInvoiceID = @id
+END
+GO
+
+CREATE PROCEDURE p_MarketRedInvoice_SendUndo
+    @id bigint,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    IF EXISTS (SELECT 1 FROM RedInvoice WHERE rv_RedInvoiceID = @id AND (rv_ReturnDT IS NOT NULL))
+    BEGIN
+        RAISERROR (N'申请单已经取回, 不能撤销递交!', 16, 1)
+        RETURN
+    END
+    UPDATE RedInvoice SET rv_SendDT = NULL WHERE rv_RedInvoiceID = @id
+END
+GO
+
+CREATE PROCEDURE p_MarketRedInvoice_Return
+    @id bigint,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    IF EXISTS (SELECT 1 FROM RedInvoice WHERE rv_RedInvoiceID = @id AND (rv_SendDT IS NULL OR rv_ReturnDT IS NOT NULL))
+    BEGIN
+        RAISERROR (N'申请单尚未递交或已经取回!', 16, 1)
+        RETURN
+    END
+    UPDATE RedInvoice SET rv_ReturnDT = GETDATE() WHERE rv_RedInvoiceID = @id
+END
+GO
+
+CREATE PROCEDURE p_MarketRedInvoice_ReturnUndo
+    @id bigint,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    IF EXISTS (SELECT 1 FROM RedInvoice WHERE rv_RedInvoiceID = @id AND (rv_ReturnDT IS NULL))
+    BEGIN
+        RAISERROR (N'申请单尚未取回!', 16, 1)
+        RETURN
+    END
+    UPDATE RedInvoice SET rv_ReturnDT = NULL WHERE rv_RedInvoiceID = @id
+END
+GO
+
+CREATE PROCEDURE p_MarketRedInvoice_Delete
+    @id bigint,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    IF EXISTS (SELECT 1 FROM RedInvoice WHERE rv_RedInvoiceID = @id AND rv_SendDT IS NOT NULL)
+    BEGIN
+        RAISERROR (N'申请单已经递交, 不能删除!', 16, 1)
+        RETURN
+    END
+    DELETE FROM RedInvoiceDetail WHERE rd_RedInvoiceID = @id
+    DELETE FROM RedInvoice WHERE rv_RedInvoiceID = @id
+END
+GO
+
+-- 红票申请单 销方 核销 (Market.RedInvoice.frmRedInvoice, @ActionID 6): marks the request written off, or undoes it
+CREATE PROCEDURE p_RedInvoice_Action
+    @ID bigint,
+    @ActionID int,
+    @Content nvarchar(500),
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    IF @ActionID <> 6
+    BEGIN
+        RAISERROR (N'操作无效!', 16, 1)
+        RETURN
+    END
+    UPDATE RedInvoice SET rv_HXDT = CASE WHEN rv_HXDT IS NULL THEN GETDATE() ELSE NULL END WHERE rv_RedInvoiceID = @ID
+END
+GO
+
+-- 考核表 成本费用 批量新增: the period's blank sheet, each item for each of the three departments, once a period
+CREATE PROCEDURE rpt.p_khb_costfee_InsertBlank
+    @yyyymm int,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    IF @yyyymm IS NULL OR @yyyymm % 100 < 1 OR @yyyymm % 100 > 12
+    BEGIN
+        RAISERROR (N'考核期间无效', 16, 1)
+        RETURN
+    END
+    IF EXISTS (SELECT 1 FROM rpt.KHB_CostFee WHERE kc_YYYYMM = @yyyymm)
+    BEGIN
+        RAISERROR (N'考核期间已经存在!', 16, 1)
+        RETURN
+    END
+    INSERT INTO rpt.KHB_CostFee (kc_YYYYMM, kc_Dept, kc_Item, kc_UpdateUserID, kc_UpdateDT)
+    SELECT @yyyymm, d.Dept, i.ki_Item, @userid, GETDATE()
+    FROM (SELECT N'交易服务部' AS Dept, 1 AS n UNION ALL SELECT N'咨询服务部', 2 UNION ALL SELECT N'营销拓展部', 3) d
+    CROSS JOIN rpt.KHB_CostFeeItem i
+    ORDER BY d.n, i.ki_ID
+END
+GO
+
+-- 考核表 成本费用 单元格 (<root><khb><updatewhich/><一中心 | 二中心 | 三中心 | 企业中心/></khb></root>): the centre's value
+CREATE PROCEDURE rpt.p_khb_costfee_Update
+    @id bigint,
+    @xmldata xml,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    DECLARE @which nvarchar(20)
+    SET @which = @xmldata.value('(/root/khb/updatewhich)[1]', 'nvarchar(20)')
+    IF @which = N'1中心'
+        UPDATE rpt.KHB_CostFee SET kc_Center1 = ISNULL(@xmldata.value('(/root/khb/一中心)[1]', 'decimal(14,2)'), 0) WHERE kc_ID = @id
+    ELSE IF @which = N'2中心'
+        UPDATE rpt.KHB_CostFee SET kc_Center2 = ISNULL(@xmldata.value('(/root/khb/二中心)[1]', 'decimal(14,2)'), 0) WHERE kc_ID = @id
+    ELSE IF @which = N'3中心'
+        UPDATE rpt.KHB_CostFee SET kc_Center3 = ISNULL(@xmldata.value('(/root/khb/三中心)[1]', 'decimal(14,2)'), 0) WHERE kc_ID = @id
+    ELSE IF @which = N'企业中心'
+        UPDATE rpt.KHB_CostFee SET kc_CenterQY = ISNULL(@xmldata.value('(/root/khb/企业中心)[1]', 'decimal(14,2)'), 0) WHERE kc_ID = @id
+    ELSE
+    BEGIN
+        RAISERROR (N'更新项目无效!', 16, 1)
+        RETURN
+    END
+    UPDATE rpt.KHB_CostFee SET kc_UpdateUserID = @userid, kc_UpdateDT = GETDATE() WHERE kc_ID = @id
+END
+GO
+
+CREATE PROCEDURE rpt.p_khbcostfee_Delete
+    @id bigint,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    DELETE FROM rpt.KHB_CostFee WHERE kc_ID = @id
+END
+GO
+
+-- 交易统计 (Analysis.frmAnalysis, <root><condition>...</condition></root>): the members' trading amounts, a row a customer, in
+-- the 所属月份 range (dtfrom2, dtto2) of the company (companyid), for the customers chosen (customerid, a comma list), their
+-- grade and 入会年月 (dtfrom1, dtto11); 交易额 sums the invoice kinds ticked (iszp, ispp, iszp6, ispp6; all when none is),
+-- with their tax when istax, and is kept within tradeamount1 and tradeamount2 when they are given; a customer of no
+-- trading amount is left out unless iszero. The customer attributes this catalog does not keep (nature, industry, country,
+-- account manager, tax office, VIP class, classification) select nothing here.
+CREATE PROCEDURE p_Report_getMarketTrade
+    @xmldata xml,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    DECLARE @CompanyID int
+    DECLARE @ids nvarchar(4000)
+    DECLARE @grade nvarchar(20)
+    DECLARE @zp int
+    DECLARE @pp int
+    DECLARE @zp6 int
+    DECLARE @pp6 int
+    DECLARE @tax int
+    DECLARE @zero int
+    DECLARE @from2 datetime
+    DECLARE @to2 datetime
+    DECLARE @from1 datetime
+    DECLARE @to1 datetime
+    DECLARE @min decimal(18,2)
+    DECLARE @max decimal(18,2)
+    SET @CompanyID = @xmldata.value('(/root/condition/companyid)[1]', 'int')
+    SET @ids = ISNULL(@xmldata.value('(/root/condition/customerid)[1]', 'nvarchar(4000)'), N'')
+    SET @grade = ISNULL(@xmldata.value('(/root/condition/grade)[1]', 'nvarchar(20)'), N'')
+    SET @zp = ISNULL(@xmldata.value('(/root/condition/iszp)[1]', 'int'), 0)
+    SET @pp = ISNULL(@xmldata.value('(/root/condition/ispp)[1]', 'int'), 0)
+    SET @zp6 = ISNULL(@xmldata.value('(/root/condition/iszp6)[1]', 'int'), 0)
+    SET @pp6 = ISNULL(@xmldata.value('(/root/condition/ispp6)[1]', 'int'), 0)
+    SET @tax = ISNULL(@xmldata.value('(/root/condition/istax)[1]', 'int'), 0)
+    SET @zero = ISNULL(@xmldata.value('(/root/condition/iszero)[1]', 'int'), 0)
+    SET @from2 = @xmldata.value('(/root/condition/dtfrom2)[1]', 'datetime')
+    SET @to2 = @xmldata.value('(/root/condition/dtto2)[1]', 'datetime')
+    SET @from1 = @xmldata.value('(/root/condition/dtfrom1)[1]', 'datetime')
+    SET @to1 = @xmldata.value('(/root/condition/dtto11)[1]', 'datetime')
+    SET @min = @xmldata.value('(/root/condition/tradeamount1)[1]', 'decimal(18,2)')
+    SET @max = @xmldata.value('(/root/condition/tradeamount2)[1]', 'decimal(18,2)')
+    IF @zp + @pp + @zp6 + @pp6 = 0
+    BEGIN
+        SET @zp = 1
+        SET @pp = 1
+        SET @zp6 = 1
+        SET @pp6 = 1
+    END
+    SELECT x.客户ID, x.客户名称, x.归档号, x.客户等级, x.入会日期, x.专票金额, x.专票税额, x.普票金额, x.普票税额, x.专票金额6, x.专票税额6,
+        x.普票金额6, x.普票税额6,
+        @zp * (x.专票金额 + @tax * x.专票税额) + @pp * (x.普票金额 + @tax * x.普票税额) + @zp6 * (x.专票金额6 + @tax * x.专票税额6)
+            + @pp6 * (x.普票金额6 + @tax * x.普票税额6) AS 交易额
+    FROM (SELECT c.cm_CustomerID AS 客户ID, c.cm_FullName AS 客户名称, m.im_computeNo AS 归档号, m.im_Grade AS 客户等级, m.im_JoinDT AS 入会日期,
+              ISNULL(SUM(t.td_ZPAmount), 0) AS 专票金额, ISNULL(SUM(t.td_ZPTax), 0) AS 专票税额, ISNULL(SUM(t.td_PPAmount), 0) AS 普票金额,
+              ISNULL(SUM(t.td_PPTax), 0) AS 普票税额, ISNULL(SUM(t.td_ZPAmount6), 0) AS 专票金额6, ISNULL(SUM(t.td_ZPTax6), 0) AS 专票税额6,
+              ISNULL(SUM(t.td_PPAmount6), 0) AS 普票金额6, ISNULL(SUM(t.td_PPTax6), 0) AS 普票税额6
+          FROM MarketTradeData t
+          JOIN Customer c ON c.cm_CustomerID = t.td_CustomerID
+          LEFT JOIN CustomerInfoMarket m ON m.im_customerid = t.td_CustomerID
+          WHERE (@CompanyID IS NULL OR t.td_CompanyID = @CompanyID)
+            AND (@ids = N'' OR CHARINDEX(N',' + CONVERT(nvarchar(20), t.td_CustomerID) + N',', N',' + @ids + N',') > 0)
+            AND (@grade = N'' OR m.im_Grade = @grade)
+            AND (@from2 IS NULL OR t.td_YYYYMM >= YEAR(@from2) * 100 + MONTH(@from2))
+            AND (@to2 IS NULL OR t.td_YYYYMM <= YEAR(@to2) * 100 + MONTH(@to2))
+            AND (@from1 IS NULL OR m.im_JoinDT >= @from1)
+            AND (@to1 IS NULL OR m.im_JoinDT <= @to1)
+          GROUP BY c.cm_CustomerID, c.cm_FullName, m.im_computeNo, m.im_Grade, m.im_JoinDT) x
+    WHERE (@zero = 1 OR @zp * (x.专票金额 + @tax * x.专票税额) + @pp * (x.普票金额 + @tax * x.普票税额) + @zp6 * (x.专票金额6 + @tax * x.专票税额6)
+            + @pp6 * (x.普票金额6 + @tax * x.普票税额6) <> 0)
+      AND (@min IS NULL OR @zp * (x.专票金额 + @tax * x.专票税额) + @pp * (x.普票金额 + @tax * x.普票税额) + @zp6 * (x.专票金额6 + @tax * x.专票税额6)
+            + @pp6 * (x.普票金额6 + @tax * x.普票税额6) >= @min)
+      AND (@max IS NULL OR @zp * (x.专票金额 + @tax * x.专票税额) + @pp * (x.普票金额 + @tax * x.普票税额) + @zp6 * (x.专票金额6 + @tax * x.专票税额6)
+            + @pp6 * (x.普票金额6 + @tax * x.普票税额6) <= @max)
+    ORDER BY x.客户ID
 END
 GO

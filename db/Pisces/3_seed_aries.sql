@@ -15,3 +15,15 @@ INSERT INTO userCompany (uc_userid, uc_companyid, uc_remark, uc_category, uc_com
 
 INSERT INTO ParamHead (pa_ParamID, pa_ParamName, pa_ParamValue) VALUES (40, N'到款匹配不成功通知(二市场)', N'finance@galaxy.local')
 INSERT INTO ParamHead (pa_ParamID, pa_ParamName, pa_ParamValue) VALUES (41, N'到款匹配不成功通知(一市场)', N'finance@galaxy.local')
+
+-- 考核表 成本费用: the cost and expense items a period's sheet lists for each department
+INSERT INTO rpt.KHB_CostFeeItem (ki_ID, ki_Item) VALUES (1, N'成本_快递费')
+INSERT INTO rpt.KHB_CostFeeItem (ki_ID, ki_Item) VALUES (2, N'成本_咨询费')
+INSERT INTO rpt.KHB_CostFeeItem (ki_ID, ki_Item) VALUES (3, N'成本_中介佣金')
+INSERT INTO rpt.KHB_CostFeeItem (ki_ID, ki_Item) VALUES (4, N'成本_其他')
+INSERT INTO rpt.KHB_CostFeeItem (ki_ID, ki_Item) VALUES (5, N'经费_会务费')
+INSERT INTO rpt.KHB_CostFeeItem (ki_ID, ki_Item) VALUES (6, N'经费_差旅费')
+INSERT INTO rpt.KHB_CostFeeItem (ki_ID, ki_Item) VALUES (7, N'经费_招待费')
+INSERT INTO rpt.KHB_CostFeeItem (ki_ID, ki_Item) VALUES (8, N'经费_领用红酒')
+INSERT INTO rpt.KHB_CostFeeItem (ki_ID, ki_Item) VALUES (9, N'内扣金额')
+

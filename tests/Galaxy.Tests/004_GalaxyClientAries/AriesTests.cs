@@ -430,6 +430,235 @@ namespace Galaxy.Tests.ClientAries
         }
 
         [Fact]
+        public void ABlankInvoiceBookGoesOutIsCountedAtTheSecondApprovalAndComesBackWithWhatIsLeft()
+        {
+            int customer = NewCustomer();
+            DBPisces.DB.SqlForNonQuery(string.Format("INSERT INTO MarketInvoiceBook (ib_CustomerID, ib_CompanyID, ib_CategoryID, ib_InvoiceCode, ib_StartNo, ib_EndNo, ib_BuyDT, ib_AvailableQty, ib_AvailableStartNo) " +
+                "VALUES ({0}, 1, 1, N'3100112130', N'00001001', N'00001025', GETDATE(), 25, N'00001001')", customer));
+            DBPisces.DB.SqlForNonQuery(string.Format("INSERT INTO MarketInvoiceIOLog (io_CustomerID, io_CompanyID, io_A1UserID, io_A1DT, io_A1ZPQty, io_A1PPQty) VALUES ({0}, 1, 1, GETDATE(), 3, 0)", customer));
+            string log = Table("select 流水号 from v_MarketInvoiceIOLog where 客户ID=" + customer).Rows[0][0].ToString();
+
+            Galaxy.Client.Aries.Market.InvoiceIO.frmInvoiceIO_Out opened = null;
+            Assert.Equal("", Logged(() => opened = new Galaxy.Client.Aries.Market.InvoiceIO.frmInvoiceIO_Out()));
+            using (Galaxy.Client.Aries.Market.InvoiceIO.frmInvoiceIO_Out output = opened)
+            {
+                UltraGrid grid = Field<UltraGrid>(output, "ultGrid");
+                grid.ActiveRow = grid.Rows.Cast<UltraGridRow>().Single(r => r.Cells["流水号"].Text == log);
+                Call(output, "QueryDataDetail", "");
+                Assert.Single(Field<UltraGrid>(output, "ultGridA").Rows);
+                // Nothing handed out yet, nothing to confirm.
+                Assert.Contains(Errors(DialogResult.OK, () => Call(output, "btnConfirm_Click", null, EventArgs.Empty)), m => m.Contains("发票本出库记录为空"));
+                // The first approval's 3 copies take the one book.
+                Assert.Empty(Errors(DialogResult.OK, () => Call(output, "btnOutAuto_Click", null, EventArgs.Empty)));
+                Assert.Single(Field<UltraGrid>(output, "ultGridB").Rows);
+                Assert.Empty(Field<UltraGrid>(output, "ultGridA").Rows);
+                Assert.Empty(Errors(DialogResult.OK, () => Call(output, "btnConfirm_Click", null, EventArgs.Empty)));
+            }
+
+            using (Galaxy.Client.Aries.Market.InvoiceIO.frmInvoiceIO_Approve2 approve = new Galaxy.Client.Aries.Market.InvoiceIO.frmInvoiceIO_Approve2())
+            {
+                UltraGrid grid = Field<UltraGrid>(approve, "ultGrid");
+                grid.ActiveRow = grid.Rows.Cast<UltraGridRow>().Single(r => r.Cells["流水号"].Text == log);
+                Call(approve, "QueryDetail");
+                UltraGridRow book = Field<UltraGrid>(approve, "ultGridDetail").Rows.Single();
+                Assert.Contains(Errors(DialogResult.OK, () => Call(approve, "btnA2Confirm_Click", null, EventArgs.Empty)), m => m.Contains("未填入已用发票末尾号"));
+                // 入库 only follows the second approval.
+                Assert.Contains(Errors(DialogResult.OK, () => Call(approve, "btnInConfirm_Click", null, EventArgs.Empty)), m => m.Contains("二审尚未完成"));
+                book.Cells["已用发票末尾号"].Value = "00001003";
+                Field<UltraGrid>(approve, "ultGridDetail").UpdateData();
+                Assert.Empty(Errors(DialogResult.OK, () => Call(approve, "btnA2Confirm_Click", null, EventArgs.Empty)));
+                Assert.Empty(Errors(DialogResult.OK, () => Call(approve, "btnInConfirm_Click", null, EventArgs.Empty)));
+            }
+            DataRow request = Table("select * from v_MarketInvoiceIOLog where 流水号=" + log).Rows[0];
+            Assert.Equal(3, Convert.ToInt32(request["二审专票开票份数"]));
+            Assert.False(string.IsNullOrEmpty(request["入库审核"].ToString()));
+            DataRow left = Table("select * from v_MarketInvoiceBook where 客户ID=" + customer).Rows[0];
+            Assert.Equal(22, Convert.ToInt32(left["可用份数"]));
+            Assert.Equal("00001004", left["可用发票起始号"]);
+            Assert.True(left["锁定"] is DBNull);
+        }
+
+        [Fact]
+        public void TheMarketBillingScreenKeepsTheMonthsTradingAmountAndSettlesItsFeeOnce()
+        {
+            int customer = NewCustomer();
+            TradeAgreement(customer, 0.001m);
+            using (Galaxy.Client.Aries.CustomerHelper.frmCustomerHelper billing = new Galaxy.Client.Aries.CustomerHelper.frmCustomerHelper())
+            {
+                // Without a customer nothing is kept.
+                Field<UltraNumericEditor>(billing, "infoAmountPP").Value = 300000m;
+                Answering(DialogResult.OK, () => Call(billing, "btnTrade_BRCreate_Click", null, EventArgs.Empty));
+                Field<UltraTextEditor>(billing, "infoCustomer").GXSetValue("阿瑞斯客户" + customer, customer.ToString());
+                Field<UltraComboEditor>(billing, "infoYear").Value = DateTime.Now.Year;
+                Field<UltraComboEditor>(billing, "infoMonth").Value = DateTime.Now.Month;
+                foreach (int time in new[] { 1, 2 })
+                    Answering(DialogResult.OK, () => Call(billing, "btnTrade_BRCreate_Click", null, EventArgs.Empty));
+                DataRow row = Field<DataSet>(billing, "ds").Tables["结算清单"].Rows.Cast<DataRow>().Single();
+                Assert.Equal(300m, Convert.ToDecimal(row["结算金额"]));
+                Assert.Equal(ThisMonth, Convert.ToInt32(row["所属月份"]));
+            }
+            Assert.Equal(300000m, Convert.ToDecimal(Table("select td_PPAmount from MarketTradeData where td_CustomerID=" + customer).Rows.Cast<DataRow>().Single()[0]));
+
+            // The newer billing screen (its years end in 2019) settles a quarterly extension service in December.
+            DBPisces.DB.SqlForNonQuery(string.Format("INSERT INTO Agreement (ag_CustomerID, ag_CompanyID, ag_BusinessCategoryID, ag_StartDT, ag_EndDT, ag_ConfirmDT, 服务费, 结算周期) " +
+                "VALUES ({0}, 1, 4, '2019-01-01', '2019-12-31', GETDATE(), 900, N'季')", customer));
+            using (Galaxy.Client.Aries.CustomerHelper.frmCustomerHelperNew billing = new Galaxy.Client.Aries.CustomerHelper.frmCustomerHelperNew())
+            {
+                Field<UltraTextEditor>(billing, "infoCustomer").GXSetValue("阿瑞斯客户" + customer, customer.ToString());
+                Field<UltraComboEditor>(billing, "infoYear").Value = 2019;
+                Field<UltraComboEditor>(billing, "infoMonth").Value = 12;
+                Answering(DialogResult.OK, () => Call(billing, "btnES_CreateBR_Click", null, EventArgs.Empty));
+                Assert.Equal(900m, Convert.ToDecimal(Field<DataSet>(billing, "ds").Tables["结算清单"].Rows.Cast<DataRow>().Single(r => Convert.ToInt32(r["所属月份"]) == 201912)["结算金额"]));
+                // An amount entered by hand is settled as it is, but not an amount of nothing.
+                Field<TextBox>(billing, "infoESDesc").Text = "报关延伸服务";
+                foreach (decimal amount in new[] { 0m, 260m })
+                {
+                    Field<UltraNumericEditor>(billing, "infoESAmount").Value = amount;
+                    Answering(DialogResult.OK, () => Call(billing, "btnES_CreateBR2_Click", null, EventArgs.Empty));
+                }
+                Assert.Equal(260m, Convert.ToDecimal(Table("select 结算金额 from v_BusinessRec_Base where 客户ID=" + customer + " and 所属月份=201912 and 结算金额<>900").Rows.Cast<DataRow>().Single()[0]));
+            }
+        }
+
+        /// <summary>Moves the direct-invoicing wizard on from its page; whether it may go on.</summary>
+        private static bool NextPage(Galaxy.Client.Aries.Invoice.frmDirectInvoice wizard, int page)
+        {
+            object[] args = { page, false };
+            Answering(DialogResult.OK, () => typeof(Galaxy.Client.Aries.Invoice.frmDirectInvoice).GetMethod("OnNextPage",
+                System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(wizard, args));
+            return (bool)args[1];
+        }
+
+        [Fact]
+        public void ADirectInvoiceBillsPartOfASettlementAndTheMonthsTradeFeeButNoMoreThanIsLeft()
+        {
+            int customer = NewCustomer();
+            TradeAgreement(customer, 0.001m);
+            DBPisces.DB.SqlForNonQuery(string.Format("INSERT INTO BusinessRec (br_CompanyID, br_CustomerID, br_BusinessCategoryID, br_YYYYMM, br_RecPayItemID, br_Amount, br_FinalAmount, br_IssueInvoiceItem) " +
+                "VALUES (1, {0}, 19, {1}, 1, 500, 500, N'会议室使用费')", customer, ThisMonth));
+            using (Galaxy.Client.Aries.Invoice.frmDirectInvoice wizard = new Galaxy.Client.Aries.Invoice.frmDirectInvoice())
+            {
+                Field<UltraTextEditor>(wizard, "uteCustomer").GXSetValue("阿瑞斯客户" + customer, customer.ToString());
+                Field<UltraComboEditor>(wizard, "comCompany").Value = 1;
+                Field<UltraNumericEditor>(wizard, "AmountInvoice").Value = 200000m;
+                Field<UltraDateTimeEditor>(wizard, "dtTrade").Value = DateTime.Now;
+                Field<UltraDateTimeEditor>(wizard, "dtInvoice").Value = DateTime.Now;
+                Call(wizard, "btnQuery_Click", null, EventArgs.Empty);
+                // The trade agreement bills 0.1% of the month's 200000.
+                Assert.Equal(200m, Convert.ToDecimal(Field<UltraNumericEditor>(wizard, "uneMarketFee").Value));
+                UltraGridRow rec = Field<UltraGrid>(wizard, "ultBusinessRec").Rows.Single();
+                rec.Cells["selected"].Value = true;
+                rec.Cells["br_IssueAmount"].Value = 600m;
+                Assert.False(NextPage(wizard, 0));
+                rec.Cells["br_IssueAmount"].Value = 300m;
+                Assert.True(NextPage(wizard, 0));
+                Assert.Equal(500m, Convert.ToDecimal(Field<UltraNumericEditor>(wizard, "unetotal").Value));
+                Assert.True(NextPage(wizard, 1));
+            }
+            Assert.Equal(500m, Convert.ToDecimal(Table("select 发票金额 from v_IssueInvoice where 客户ID=" + customer).Rows[0][0]));
+            DataRow[] settled = Table("select 调整后金额, 已开票金额 from v_BusinessRec_Base where 客户ID=" + customer + " order by 结算ID").Rows.Cast<DataRow>().ToArray();
+            Assert.Equal(300m, Convert.ToDecimal(settled[0]["已开票金额"]));
+            // The trade fee is settled for the month as it is invoiced.
+            Assert.Equal(200m, Convert.ToDecimal(settled[1]["已开票金额"]));
+            Assert.Equal(200000m, Convert.ToDecimal(Table("select td_PPAmount from MarketTradeData where td_CustomerID=" + customer).Rows[0][0]));
+        }
+
+        [Fact]
+        public void ABuyersRedInvoiceRequestIsCheckedBeforeItIsHandedInAndNotUncheckedAfter()
+        {
+            string no = "HZ" + Rnd.Next(1000000);
+            DBPisces.DB.SqlForNonQuery(string.Format("INSERT INTO RedInvoice (rv_No, rv_Category, rv_CompanyID, rv_SalerName, rv_BuyerName, rv_Amount, rv_Tax, rv_CreateUserID, rv_CreateDT) " +
+                "VALUES (N'{0}', N'购买方', 1, N'阿瑞斯供应商', N'Galaxy', -200, -12, 1, GETDATE())", no));
+            Func<string, object> state = column => Table("select " + column + " from v_MarketRedInvoice where 申请单编号='" + no + "'").Rows[0][0];
+            using (Galaxy.Client.Aries.Market.RedInvoiceBuyer.frmRedInvoice list = new Galaxy.Client.Aries.Market.RedInvoiceBuyer.frmRedInvoice())
+            {
+                Call(list, "QueryData");
+                UltraGrid grid = Field<UltraGrid>(list, "ultGrid");
+                Action<string> press = button =>
+                {
+                    grid.Selected.Rows.Clear();
+                    grid.ActiveRow = grid.Rows.Cast<UltraGridRow>().Single(r => r.Cells["申请单编号"].Text == no);
+                    Answering(DialogResult.Yes, () => Call(list, button, null, EventArgs.Empty));
+                };
+                // Not handed in before it is checked.
+                press("SendButton_Click");
+                Assert.True(state("递交日期") is DBNull);
+                press("CheckButton_Click");
+                press("SendButton_Click");
+                Assert.False(state("递交日期") is DBNull);
+                // Once handed in, its check stays.
+                press("CheckUndoButton_Click");
+                Assert.False(state("核对日期") is DBNull);
+            }
+        }
+
+        [Fact]
+        public void APeriodsCostSheetIsMadeBlankOnceAndItsCentresFilledInCellByCell()
+        {
+            Action<Form> period = form =>
+            {
+                if (!(form is Galaxy.Client.Environment.InputBox.frmStringBox)) { form.DialogResult = DialogResult.OK; return; }
+                Field<TextBox>(form, "txtValue").Text = "203001";
+                Call(form, "btnOK_Click", null, EventArgs.Empty);
+            };
+            // The input boxes take their title from the main window.
+            using (MenuHost host = new MenuHost())
+            using (Galaxy.Client.Aries.Analysis.frmKHBCostFee sheet = new Galaxy.Client.Aries.Analysis.frmKHBCostFee())
+            {
+                // The sheet lists the period it is set to.
+                Field<NumericUpDown>(sheet, "infoYYYY").Value = 2030;
+                Field<NumericUpDown>(sheet, "infoMM").Value = 1;
+                Answering(period, () => Call(sheet, "btnInsertBlank"));
+                DataRow[] rows = Field<DataSet>(sheet, "ds").Tables["KHBCostAndFee"].Rows.Cast<DataRow>().Where(r => Convert.ToInt32(r["考核期间"]) == 203001).ToArray();
+                // Nine items for each of the three departments.
+                Assert.Equal(27, rows.Length);
+                List<string> errors = new List<string>();
+                LogHandler onLog = (sender, e) => errors.Add(e.Message);
+                LogManagement.LogWrited += onLog;
+                try { Answering(period, () => Call(sheet, "btnInsertBlank")); }
+                finally { LogManagement.LogWrited -= onLog; }
+                Assert.Contains(errors, m => m.Contains("考核期间已经存在"));
+
+                UltraGrid grid = Field<UltraGrid>(sheet, "ultGrid");
+                UltraGridRow row = grid.Rows.Cast<UltraGridRow>().Single(r => r.Cells["考核期间"].Text == "203001" && r.Cells["考核部门"].Text == "交易服务部" && r.Cells["项目"].Text == "成本_快递费");
+                string id = row.Cells["id"].Text;
+                grid.ActiveRow = row;
+                grid.ActiveCell = row.Cells["1中心"];
+                Answering(form =>
+                {
+                    Field<UltraNumericEditor>(form, "num_S").Value = 1500m;
+                    Call(form, "btnOK_Click", null, EventArgs.Empty);
+                }, () => Call(sheet, "btnEditCell"));
+                Assert.Equal(1500m, Convert.ToDecimal(Table("select [1中心] from rpt.v_KHB_CostFee where id=" + id).Rows[0][0]));
+            }
+        }
+
+        [Fact]
+        public void TheTradeStatisticsSumTheInvoiceKindsTickedWithinTheAmountsGiven()
+        {
+            int customer = NewCustomer();
+            DBPisces.DB.SqlForNonQuery(string.Format("INSERT INTO MarketTradeData (td_CustomerID, td_CompanyID, td_YYYYMM, td_PPAmount, td_ZPAmount) VALUES ({0}, 1, {1}, 1000000, 500000)", customer, ThisMonth));
+            using (Galaxy.Client.Aries.Analysis.frmAnalysis statistics = new Galaxy.Client.Aries.Analysis.frmAnalysis())
+            {
+                Field<UltraTextEditor>(statistics, "infoCustomer").Tag = new List<int> { customer };
+                Field<CheckBox>(statistics, "isPP").Checked = true;
+                Field<CheckBox>(statistics, "isZP").Checked = false;
+                Call(statistics, "QueryData");
+                DataTable result = (DataTable)Field<UltraGrid>(statistics, "ultGrid").DataSource;
+                Assert.Equal(1000000m, Convert.ToDecimal(result.Rows.Cast<DataRow>().Single(r => r["客户ID"].ToString() == customer.ToString())["交易额"]));
+
+                // Above the amounts given it is not listed.
+                Call(statistics, "button3_Click", null, EventArgs.Empty);
+                Field<CheckBox>(statistics, "cbJiaoyie").Checked = true;
+                Field<UltraNumericEditor>(statistics, "ultTradeAmount1").Value = 0m;
+                Field<UltraNumericEditor>(statistics, "ultTradeAmount2").Value = 900000m;
+                Call(statistics, "QueryData");
+                result = (DataTable)Field<UltraGrid>(statistics, "ultGrid").DataSource;
+                Assert.DoesNotContain(result.Rows.Cast<DataRow>(), r => r["客户ID"].ToString() == customer.ToString());
+            }
+        }
+
+        [Fact]
         public void ABankIsSavedThroughTheServerModuleAndPicked()
         {
             string name = "阿瑞斯银行" + Rnd.Next(100000);
