@@ -464,6 +464,14 @@ SELECT a.料号 AS COP_G_NO, CAST(i.项号归并号 AS nvarchar(20)) AS CONTR_IT
 FROM t_BookItemArt a INNER JOIN t_BookItem i ON a.项号编号 = i.项号编号
 WHERE i.有效性 = 1
 
+-- the NORVANIX source data of each article (Form_DISCUS 取数/读数, kept locally in InInfo.xml): the article numbers of the
+-- NORVANIX catalog's account book (036) with their item's data
+CREATE VIEW v_NORVANIXInputData AS
+SELECT a.ArticleNo, i.KBookID AS K帐册项号, i.Warehouse AS 帐册, i.HSCode, i.Name AS 品名, i.Spec AS 规格, i.Unit AS 计量单位,
+    i.Currency AS 币制, i.Condition1 AS 检验检疫条件, i.Condition2 AS 海关监管条件
+FROM [NORVANIX].dbo.t_NORVANIX_Item2ArticleNo a INNER JOIN [NORVANIX].dbo.t_NORVANIX_Item i
+    ON a.KBookID = i.KBookID AND a.Warehouse = i.Warehouse
+
 -- the account book's merge relation (Form_Book_WBK_MRG 导亿通): each part number with its merged item
 CREATE VIEW v_WBK_MRG AS
 SELECT a.料号 AS COP_G_NO, CAST(i.项号归并号 AS nvarchar(20)) AS G_NO, i.商品编码 AS CODE_TS, i.归并品名 AS G_NAME, i.规格型号 AS G_MODEL,

@@ -524,6 +524,39 @@ namespace Galaxy.Tests.ClientBRIDEVO
         }
 
         [Fact]
+        public void TheNORVANIXDataOfABookedArticleIsFetchedAndReadBackLocally()
+        {
+            // an article booked in the NORVANIX account book through 036's item dialog
+            int kBookID = 1000 + new System.Random().Next(8000);
+            string article = "4" + kBookID.ToString().PadLeft(7, '0');
+            using (Galaxy.Client.NORVANIX.Form_ItemEdit edit = new Galaxy.Client.NORVANIX.Form_ItemEdit())
+            {
+                edit["KBookID"] = kBookID.ToString(); edit["AboutBook"] = "松江仓库"; edit["HSCode"] = "9401690000";
+                edit["Deseription_Name_CH"] = "凳子"; edit["Deseription_CH"] = "木制"; edit["Unit"] = "个"; edit["ArticleNo"] = article;
+                Assert.True(edit.Save());
+            }
+            string dir = System.IO.Directory.GetCurrentDirectory();
+            try
+            {
+                using (Form_DISCUS form = new Form_DISCUS())
+                {
+                    // 取数 saves the data in the current folder, 读数 reads it back and shows it
+                    Call(form, "button2_Click", null, System.EventArgs.Empty);
+                    Call(form, "button3_Click", null, System.EventArgs.Empty);
+                    DataRow row = Field<DataTable>(form, "NORVANIXDs").Select("ArticleNo = '" + article + "'").Single();
+                    Assert.Equal(kBookID, System.Convert.ToInt32(row["K帐册项号"]));
+                    Assert.Equal("凳子", row["品名"]);
+                    foreach (Form_Test shown in Application.OpenForms.OfType<Form_Test>().ToArray()) shown.Dispose();
+                }
+            }
+            finally
+            {
+                System.IO.File.Delete(System.IO.Path.Combine(dir, "InInfo.xml"));
+                System.IO.File.Delete(System.IO.Path.Combine(dir, "InInfoSchema.xml"));
+            }
+        }
+
+        [Fact]
         public void FinanceNumbersAreLookedUpToTheirContainers()
         {
             using (Form_FinNo2ContainerNo form = new Form_FinNo2ContainerNo())
