@@ -497,6 +497,14 @@ SELECT rd_ID AS 明细ID, rd_RedInvoiceID AS 申请单ID, rd_Goods AS 商品名�
        rd_TaxRate AS 税率, rd_Tax AS 税额
 FROM RedInvoiceDetail
 
+-- 红票申请单 files: the tax software's request file an import was made from, kept with its request (AppID = rv_RedInvoiceID,
+-- AppNo its 申请单编号) as xml, i.e. without its declaration; the buyer list's 导出 writes it back as AppNo.xml
+CREATE TABLE MarketRedInvoice (
+    AppID int NOT NULL PRIMARY KEY,
+    AppNo nvarchar(50) NULL,
+    xmldata xml NULL
+)
+
 -- EMS 收件人 (Market.TELLERA.frmReceiver)
 CREATE TABLE telleraReceiver (
     tr_ReceiverID int IDENTITY(1,1) NOT NULL PRIMARY KEY,

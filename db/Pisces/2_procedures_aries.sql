@@ -474,6 +474,7 @@ AS
 BEGIN
     DELETE FROM RedInvoiceDetail WHERE rd_RedInvoiceID = @id
     DELETE FROM RedInvoice WHERE rv_RedInvoiceID = @id
+    DELETE FROM MarketRedInvoice WHERE AppID = @id
 END
 GO
 
@@ -1723,6 +1724,7 @@ BEGIN
     END
     DELETE FROM RedInvoiceDetail WHERE rd_RedInvoiceID = @id
     DELETE FROM RedInvoice WHERE rv_RedInvoiceID = @id
+    DELETE FROM MarketRedInvoice WHERE AppID = @id
 END
 GO
 
@@ -1881,5 +1883,70 @@ BEGIN
       AND (@max IS NULL OR @zp * (x.专票金额 + @tax * x.专票税额) + @pp * (x.普票金额 + @tax * x.普票税额) + @zp6 * (x.专票金额6 + @tax * x.专票税额6)
             + @pp6 * (x.普票金额6 + @tax * x.普票税额6) <= @max)
     ORDER BY x.客户ID
+END
+GO
+
+-- 红票申请单 导入 (Market.RedInvoice.RedInvoice.RedInvoiceImport, @id the request's type code: 11 销方申请, 12 销方申请.委托,
+-- 21 购方申请; Market.RedInvoice.frmRedInvoice and RedInvoiceSell.frmRedInvoice: p_RedInvoice_Import, a file holding <FPXT>
+-- and <INPUT> p_RedInvoice_Import_Version2, both the seller's): one request a file, made by the user for the company and
+-- numbered day and running number; the blue invoice it reverses is the file's InvNo (the client drops an all-zero one).
+-- The file itself is kept as xml in MarketRedInvoice for 导出. A text that is not XML fails on reading it.
+CREATE PROCEDURE p_RedInvoice_ImportFile
+    @Category nvarchar(20),
+    @xmldata xml,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    DECLARE @BlueNo nvarchar(50), @Text nvarchar(max), @Day nvarchar(8), @No nvarchar(50), @AppID int
+    SET @BlueNo = @xmldata.value('(//InvNo)[1]', 'nvarchar(50)')
+    SET @Text = LTRIM(CAST(@xmldata AS nvarchar(max)))
+    IF LEFT(@Text, 5) = N'<?xml' SET @Text = SUBSTRING(@Text, CHARINDEX(N'?>', @Text) + 2, LEN(@Text))
+    SET @Day = CONVERT(varchar(8), GETDATE(), 112)
+    SET @No = @Day + RIGHT('0000' + CAST((SELECT ISNULL(MAX(CAST(RIGHT(rv_No, 4) AS int)), 0) FROM RedInvoice WHERE rv_No LIKE @Day + '____') + 1 AS varchar(10)), 4)
+    INSERT INTO RedInvoice (rv_No, rv_Category, rv_CompanyID, rv_BlueNo, rv_CreateUserID, rv_CreateDT)
+    VALUES (@No, @Category, @companyid, @BlueNo, @userid, GETDATE())
+    SET @AppID = SCOPE_IDENTITY()
+    INSERT INTO MarketRedInvoice (AppID, AppNo, xmldata) VALUES (@AppID, @No, @Text)
+END
+GO
+
+CREATE PROCEDURE p_MarketRedInvoice_ImportNew
+    @id bigint,
+    @xmldata xml,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    DECLARE @Category nvarchar(20)
+    SET @Category = CASE @id WHEN 11 THEN N'销售方' WHEN 12 THEN N'销售方' WHEN 21 THEN N'购买方' END
+    IF @Category IS NULL
+    BEGIN
+        RAISERROR (N'申请类型无效!', 16, 1)
+        RETURN
+    END
+    EXEC p_RedInvoice_ImportFile @Category, @xmldata, @userid, @companyid
+END
+GO
+
+CREATE PROCEDURE p_RedInvoice_Import
+    @CompanyID int,
+    @UserID int,
+    @xmlData xml,
+    @xmlData2 nvarchar(max)
+AS
+BEGIN
+    EXEC p_RedInvoice_ImportFile N'销售方', @xmlData, @UserID, @CompanyID
+END
+GO
+
+CREATE PROCEDURE p_RedInvoice_Import_Version2
+    @CompanyID int,
+    @UserID int,
+    @xmlData xml,
+    @xmlData2 nvarchar(max)
+AS
+BEGIN
+    EXEC p_RedInvoice_ImportFile N'销售方', @xmlData, @UserID, @CompanyID
 END
 GO

@@ -563,6 +563,76 @@ namespace Galaxy.Tests.ClientAries
             Assert.Equal(200000m, Convert.ToDecimal(Table("select td_PPAmount from MarketTradeData where td_CustomerID=" + customer).Rows[0][0]));
         }
 
+        /// <summary>Answers the file dialog with the files typed in as its file name and opened, the folder dialog with the folder,
+        /// and every message box with OK.</summary>
+        private static Action<Form> Choosing(string[] files, string folder) => form =>
+        {
+            if (form.GetType().FullName == "System.Windows.Forms.CommonDialog+DialogForm")
+            {
+                object dialog = form.GetType().GetField("owner", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(form);
+                if (dialog is FileDialog)
+                {
+                    form.Controls.OfType<ComboBox>().Single(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = string.Join(" ", files.Select(f => "\"" + f + "\""));
+                    form.Controls.OfType<Button>().Single(b => b.Text == "Open").PerformClick();
+                    return;
+                }
+                ((FolderBrowserDialog)dialog).SelectedPath = folder;
+            }
+            form.DialogResult = DialogResult.OK;
+        };
+
+        [Fact]
+        public void ABuyersRedInvoiceFileIsImportedAsARequestAndExportedAgainButAFileNotXmlIsNot()
+        {
+            string blueNo = Rnd.Next(10000000, 99999999).ToString();
+            string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "red-" + Guid.NewGuid().ToString("N"));
+            System.IO.Directory.CreateDirectory(folder);
+            string good = System.IO.Path.Combine(folder, "good.xml"), bad = System.IO.Path.Combine(folder, "bad.xml");
+            System.IO.File.WriteAllText(good, "<?xml version=\"1.0\" encoding=\"GB2312\"?><Kp><Fp><InvNo>" + blueNo + "</InvNo><GoodsNum/></Fp></Kp>");
+            System.IO.File.WriteAllText(bad, "红字发票信息表");
+            int files = Convert.ToInt32(Table("select count(*) from MarketRedInvoice").Rows[0][0]);
+            using (Galaxy.Client.Aries.Market.RedInvoiceBuyer.frmRedInvoice list = new Galaxy.Client.Aries.Market.RedInvoiceBuyer.frmRedInvoice())
+            {
+                Answering(Choosing(new[] { good, bad }, null), () => Call(list, "ImportButton_Click", null, EventArgs.Empty));
+                // The file not XML is not imported.
+                Assert.Equal(files + 1, Convert.ToInt32(Table("select count(*) from MarketRedInvoice").Rows[0][0]));
+                UltraGrid grid = Field<UltraGrid>(list, "ultGrid");
+                UltraGridRow row = grid.Rows.Cast<UltraGridRow>().Single(r => r.Cells["对应蓝票号码"].Text == blueNo);
+                Assert.Equal("购买方", Table("select 红票类型 from v_MarketRedInvoice where 申请单ID=" + row.Cells["申请单ID"].Text).Rows[0][0]);
+                grid.Selected.Rows.Clear();
+                grid.ActiveRow = row;
+                Answering(Choosing(null, folder), () => Call(list, "ExportButton_Click", null, EventArgs.Empty));
+                string exported = System.IO.Directory.GetFiles(folder, "*" + row.Cells["申请单编号"].Text + ".xml").Single();
+                string text = System.IO.File.ReadAllText(exported);
+                Assert.StartsWith("<?xml version=\"1.0\"?><Kp>", text);
+                Assert.Contains("<InvNo>" + blueNo + "</InvNo>", text);
+            }
+            System.IO.Directory.Delete(folder, true);
+        }
+
+        [Fact]
+        public void ASellersRedInvoiceFileOfEitherLayoutIsImportedAsASellersRequest()
+        {
+            string blueNo = Rnd.Next(10000000, 99999999).ToString();
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "red-" + Guid.NewGuid().ToString("N") + ".xml");
+            System.IO.File.WriteAllText(file, "<?xml version=\"1.0\" encoding=\"GBK\"?><FPXT><INPUT><InvNo>" + blueNo + "</InvNo><TaxRate></TaxRate></INPUT></FPXT>");
+            try
+            {
+                using (Galaxy.Client.Aries.Market.RedInvoiceSell.frmRedInvoice sell = new Galaxy.Client.Aries.Market.RedInvoiceSell.frmRedInvoice())
+                {
+                    Answering(Choosing(new[] { file }, null), () => Call(sell, "RedInvoiceImport"));
+                }
+                using (Galaxy.Client.Aries.Market.RedInvoice.frmRedInvoice all = new Galaxy.Client.Aries.Market.RedInvoice.frmRedInvoice())
+                {
+                    Answering(Choosing(new[] { file }, null), () => Call(all, "RedInvoiceImport"));
+                }
+                DataTable requests = Table("select 红票类型, 制单 from v_RedInvoice where 对应蓝票号码='" + blueNo + "'");
+                Assert.Equal(2, requests.Rows.Count);
+                Assert.All(requests.Rows.Cast<DataRow>(), r => Assert.Equal("销售方", r["红票类型"]));
+            }
+            finally { System.IO.File.Delete(file); }
+        }
+
         [Fact]
         public void ABuyersRedInvoiceRequestIsCheckedBeforeItIsHandedInAndNotUncheckedAfter()
         {
