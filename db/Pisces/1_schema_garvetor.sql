@@ -124,12 +124,18 @@ CREATE TABLE jck.CustomFormImport (
     ci_TaxBillRate100 decimal(18,4) NULL
 )
 
+-- 进口协议's agent-fee rate (代理费率, in % of the contract's amount in CNY)
+CREATE TABLE jck.AgreementImport (
+    ai_AgreementID int NOT NULL PRIMARY KEY,
+    ai_AgentFeeRate decimal(18,4) NULL
+)
+
 -- 进口协议: the agreements of business categories 5 (进口代理) and 6 (进口自营) (022's Agreement table)
 CREATE VIEW jck.v_AgreementImport AS
 SELECT a.ag_AgreementID AS 协议ID, a.ag_CompanyAgreementNo AS 协议编号, a.ag_CompanyAgreementNo AS 公司协议号,
     a.ag_CompanyID AS 所属公司ID, p.cp_ShortName AS 所属公司, a.ag_CustomerID AS 客户ID, c.cm_FullName AS 客户名称, c.cm_Pinyin AS 客户助记码,
     a.ag_BusinessCategoryID AS 业务类型ID, bc.bc_BusinessCategory AS 业务类型, a.ag_CreateDT AS 协议日期,
-    a.ag_StartDT AS 起始日期, a.ag_EndDT AS 结束日期, 0 AS 效期延长, CAST(NULL AS decimal(18,4)) AS 代理费率,
+    a.ag_StartDT AS 起始日期, a.ag_EndDT AS 结束日期, 0 AS 效期延长, ai.ai_AgentFeeRate AS 代理费率,
     CAST(NULL AS decimal(18,4)) AS USD, CAST(NULL AS decimal(18,4)) AS EUR, CAST(NULL AS decimal(18,4)) AS JPY,
     a.ag_Remark AS 备注, a.ag_ConfirmUserID AS 确认人ID, u.us_FullName AS 确认人, a.ag_ConfirmDT AS 确认时间
 FROM Agreement a
@@ -137,6 +143,7 @@ FROM Agreement a
     LEFT JOIN Company p ON p.cp_CompanyID = a.ag_CompanyID
     LEFT JOIN BusinessCategory bc ON bc.bc_BusinessCategoryID = a.ag_BusinessCategoryID
     LEFT JOIN Users u ON u.us_UserID = a.ag_ConfirmUserID
+    LEFT JOIN jck.AgreementImport ai ON ai.ai_AgreementID = a.ag_AgreementID
 WHERE a.ag_BusinessCategoryID IN (5, 6)
 
 -- 合同 of every kind, as the pickers and vouchers read them
@@ -183,10 +190,18 @@ FROM jck.ContractImportGoods g
     LEFT JOIN jck.Measure m ON m.mt_ID = g.cg_MeasureID
     LEFT JOIN Country co ON co.co_ID = g.cg_COOID
 
+-- 购汇申请's use of a declaration (see jck.AppPayToF below)
+CREATE TABLE jck.AppPayToFCF (
+    acf_ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    acf_AFID int NOT NULL,
+    acf_CFID int NOT NULL,
+    acf_Amount decimal(18,2) NOT NULL
+)
+
 -- 进口报关单 with its contract and what of the declared amount is not yet paid out (剩余金额: less the FX purchases on it)
 CREATE VIEW jck.v_CustomFormImportAmount AS
 SELECT cf.cf_ID AS 报关单ID, cf.cf_ContractID AS 合同ID, v.公司合同号, cf.cf_HSNo AS 海关编号, cf.cf_Currency AS 货币, cf.cf_Amount AS 金额,
-    cf.cf_Amount AS 剩余金额, v.所属公司ID, v.所属公司, v.客户ID, v.客户名称, v.客户助记码, v.合同日期, v.金额 AS 合同金额,
+    cf.cf_Amount - ISNULL((SELECT SUM(acf_Amount) FROM jck.AppPayToFCF WHERE acf_CFID = cf.cf_ID), 0) AS 剩余金额, v.所属公司ID, v.所属公司, v.客户ID, v.客户名称, v.客户助记码, v.合同日期, v.金额 AS 合同金额,
     cf.cf_DeclareDT AS 申报日期, fi.ci_TaxBillRate100 AS 税单汇率, cf.cf_IEDT AS 进口日期, v.业务员ID, v.业务员, v.业务类型ID,
     cf.cf_Remark AS 备注, cf.cf_ReturnDT AS 返回日期, cf.cf_CreateDT AS 录入时间
 FROM jck.CustomForm cf
@@ -747,8 +762,8 @@ FROM jck.NeimaoGoodsOutOrder o
     INNER JOIN jck.v_Contract v ON v.合同ID = o.no_ContractID
     LEFT JOIN Users u ON u.us_UserID = o.no_CreateUserID
 
--- 购汇申请 (frmPayToForeign) and 购汇水单 (frmAppPayToFBill): an import's FX purchase, requested on a payment request and then
--- bought at the bank; their lists (their editors' procedures are not written yet)
+-- 购汇申请 (frmPayToForeign) and 购汇水单 (frmAppPayToFBill): an import's FX purchase, applied for on its contracts (and, for a
+-- payment on goods arrived, on their declarations), requested for payment and, once paid out, bought at the bank
 CREATE TABLE jck.AppPayToFCategory (
     fc_ID int NOT NULL PRIMARY KEY,
     fc_Category nvarchar(50) NOT NULL
@@ -765,20 +780,43 @@ CREATE TABLE jck.AppPayToF (
     af_Amount decimal(18,2) NULL,
     af_Remark nvarchar(500) NULL,
     af_UpdateUserID int NULL,
-    af_UpdateDT datetime NULL
+    af_UpdateDT datetime NULL,
+    af_ExpectImportDT datetime NULL,
+    af_CancelDT datetime NULL
+)
+
+CREATE TABLE jck.AppPayToFContract (
+    ac_ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ac_AFID int NOT NULL,
+    ac_ContractID int NOT NULL,
+    ac_Amount decimal(18,2) NOT NULL
 )
 
 CREATE VIEW jck.v_AppPayToF AS
 SELECT a.af_ID AS 购汇申请ID, a.af_BusinessPayID AS 付款申请ID, a.af_CompanyID AS 所属公司ID, p.cp_ShortName AS 所属公司, a.af_CustomerID AS 客户ID,
     c.cm_FullName AS 客户名称, c.cm_Pinyin AS 客户助记码, a.af_PayeeID AS 收款人ID, pe.cm_FullName AS 收款人, a.af_CategoryID AS 购汇类别ID,
     fc.fc_Category AS 购汇类别, a.af_Currency AS 货币, a.af_Amount AS 金额, a.af_Remark AS 备注, a.af_UpdateUserID AS 更新人ID, u.us_FullName AS 更新人,
-    a.af_UpdateDT AS 更新时间
+    a.af_UpdateDT AS 更新时间, a.af_ExpectImportDT AS 预计进口日期, a.af_CancelDT AS 注销日期,
+    (SELECT COUNT(*) FROM Remark r INNER JOIN RemarkCategory rc ON rc.rc_RemarkCategoryID = r.rm_RemarkCategoryID
+        WHERE rc.rc_RemarkCategory = N'购汇申请' AND r.rm_KeyValue = CAST(a.af_ID AS nvarchar(50))) AS 附言
 FROM jck.AppPayToF a
     LEFT JOIN Company p ON p.cp_CompanyID = a.af_CompanyID
     LEFT JOIN Customer c ON c.cm_CustomerID = a.af_CustomerID
     LEFT JOIN Customer pe ON pe.cm_CustomerID = a.af_PayeeID
     LEFT JOIN jck.AppPayToFCategory fc ON fc.fc_ID = a.af_CategoryID
     LEFT JOIN Users u ON u.us_UserID = a.af_UpdateUserID
+
+CREATE VIEW jck.v_AppPayToFContract AS
+SELECT ac.ac_AFID AS 购汇申请ID, ac.ac_ContractID AS 合同ID, v.公司合同号, v.货币 AS 合同货币, v.金额 AS 合同金额, ac.ac_Amount AS 金额,
+    v.业务员, v.业务员ID, v.业务类型ID
+FROM jck.AppPayToFContract ac
+    INNER JOIN jck.v_Contract v ON v.合同ID = ac.ac_ContractID
+
+CREATE VIEW jck.v_AppPayToFCF AS
+SELECT acf.acf_AFID AS 购汇申请ID, acf.acf_CFID AS 报关单ID, f.公司合同号 AS 报关单公司合同号, f.合同ID AS 报关单合同ID, f.货币 AS 报关单货币,
+    f.金额 AS 报关单金额, f.剩余金额 AS 报关单剩余金额, f.海关编号, acf.acf_Amount AS 使用金额
+FROM jck.AppPayToFCF acf
+    INNER JOIN jck.v_CustomFormImportAmount f ON f.报关单ID = acf.acf_CFID
 
 CREATE TABLE jck.AppPayToFBill (
     fb_ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
@@ -790,7 +828,9 @@ CREATE TABLE jck.AppPayToFBill (
     fb_BankAccountID int NULL,
     fb_BankFee decimal(18,2) NULL,
     fb_CreateUserID int NULL,
-    fb_CreateDT datetime NULL
+    fb_CreateDT datetime NULL,
+    fb_PayoutID int NULL,
+    fb_Remark nvarchar(500) NULL
 )
 
 CREATE VIEW jck.v_AppPayToFBill AS
@@ -804,7 +844,7 @@ FROM jck.AppPayToFBill b
     LEFT JOIN BankAccount ba ON ba.ba_BankAccountID = b.fb_BankAccountID
     LEFT JOIN Users u ON u.us_UserID = b.fb_CreateUserID
 
--- 应付票据 (frmPayInvoice): the payees' bills received (their editors' procedures are not written yet)
+-- 应付票据 (frmPayInvoice): the payees' bills received, and the payment request made of one
 CREATE TABLE PayInvoice (
     pi_ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     pi_CompanyID int NOT NULL,
@@ -861,7 +901,7 @@ SELECT p.po_PayoutID AS 付款单ID, p.po_CompanyID AS 所属公司ID, cp.cp_Sho
        c.cm_FullName AS 收款人名称, c.cm_Pinyin AS 收款人助记码, ri.rp_Item AS 费收项目, NULL AS 收款银行, NULL AS 收款帐号, NULL AS 付款银行,
        NULL AS 付款帐号, CASE WHEN p.po_Currency = N'CNY' THEN p.po_Amount END AS 金额CNY, NULL AS 付款凭证号, p.po_Remark AS 付款摘要,
        p.po_CreateUserID AS 录入人ID, cu.us_FullName AS 录入人, p.po_CreateDT AS 录入日期, vu.us_FullName AS 凭证导出人, p.po_VoucherDT AS 凭证导出日期,
-       pu.us_FullName AS 付款确认人, p.po_PayDT AS 付款确认日期, NULL AS 水单ID, NULL AS 凭证编号,
+       pu.us_FullName AS 付款确认人, p.po_PayDT AS 付款确认日期, (SELECT MAX(fb_ID) FROM jck.AppPayToFBill WHERE fb_PayoutID = p.po_PayoutID) AS 水单ID, NULL AS 凭证编号,
        (SELECT MIN(bp_BusinessPayID) FROM BusinessPay WHERE bp_PayoutID = p.po_PayoutID) AS 付款申请,
        (SELECT MIN(bp_CreateUserID) FROM BusinessPay WHERE bp_PayoutID = p.po_PayoutID) AS 申请人ID,
        (SELECT COUNT(*) FROM Remark r INNER JOIN RemarkCategory rc ON rc.rc_RemarkCategoryID = r.rm_RemarkCategoryID
@@ -883,3 +923,26 @@ CREATE TABLE UserSystemCode (
     uc_UserID int NOT NULL,
     uc_PDFinPDDeptCode nvarchar(20) NULL
 )
+
+-- 进口代理费 (Import.frmAgentFee): a contract's agent fee settled at its agreement's rate (结算), its final amount adjusted with a
+-- reason, and what of it has been invoiced
+CREATE TABLE jck.ContractAgentFee (
+    af_ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    af_ContractID int NOT NULL,
+    af_Rate100 decimal(18,4) NULL,
+    af_Amount decimal(18,2) NULL,
+    af_FinalAmount decimal(18,2) NULL,
+    af_Reason nvarchar(500) NULL,
+    af_InvoicedAmount decimal(18,2) NULL,
+    af_Remark nvarchar(500) NULL,
+    af_CreateUserID int NULL,
+    af_CreateDT datetime NULL
+)
+
+CREATE VIEW jck.v_ContractImport_AgentFee AS
+SELECT v.合同ID, v.所属公司ID, v.所属公司, v.客户ID, v.客户名称, v.客户助记码, v.协议ID, v.合同日期, v.公司合同号, v.客户合同号, v.业务类型ID,
+    v.业务类型, v.货币, v.金额, f.af_ID AS 代理费ID, f.af_Rate100 AS 结算汇率, f.af_Remark AS 代理费结算备注, f.af_Amount AS 代理费金额,
+    f.af_FinalAmount AS 代理费最终金额, f.af_Reason AS 代理费调整原因, f.af_InvoicedAmount AS 代理费已开票金额, v.业务员ID, v.业务员, v.部门ID,
+    v.部门, v.录入时间
+FROM jck.v_ContractImport v
+    LEFT JOIN jck.ContractAgentFee f ON f.af_ContractID = v.合同ID

@@ -366,6 +366,9 @@ BEGIN
         ag_Remark = @xmldata.value('(/root/协议/备注)[1]', 'nvarchar(500)'),
         ag_UpdateUserID = @userid, ag_UpdateDT = GETDATE()
     WHERE ag_AgreementID = @id
+    DELETE FROM jck.AgreementImport WHERE ai_AgreementID = @id
+    INSERT INTO jck.AgreementImport (ai_AgreementID, ai_AgentFeeRate)
+    VALUES (@id, CAST(NULLIF(@xmldata.value('(/root/协议/代理费率)[1]', 'nvarchar(30)'), N'') AS decimal(18,4)))
 END
 GO
 
@@ -1226,5 +1229,335 @@ CREATE PROCEDURE jck.p_ContractNeimao_Update
 AS
 BEGIN
     EXEC jck.p_ContractImport_Update @id, @xmldata, @userid, @companyid
+END
+GO
+
+-- the rate a company expects to buy the currency at (frmAppPayToForeign): the day's rate
+CREATE FUNCTION jck.f_ExchangeRateToCNYEstimate (@companyid int, @currency nvarchar(10), @date datetime)
+RETURNS decimal(18,4)
+AS
+BEGIN
+    RETURN jck.f_ExchangeRateToCNY(@currency, @date)
+END
+GO
+
+-- 购汇申请 (frmPayToForeignEdit, frmPayToForeignEditNoCF; <root>客户ID, 所属公司ID, 购汇类别ID, 收款人ID, 货币, 金额, 备注, afid (购汇核销:
+-- the application it writes off), one <合同> a contract's amount (合同ID, 金额), one <报关单> a declaration's use (报关单ID, 金额))
+CREATE PROCEDURE jck.p_AppPayToF_Save
+    @id int,
+    @xmldata xml,
+    @userid int
+AS
+BEGIN
+    IF EXISTS (SELECT 1 FROM @xmldata.nodes('/root/报关单') AS T(c) INNER JOIN jck.v_CustomFormImportAmount f ON f.报关单ID = T.c.value('(报关单ID)[1]', 'int')
+        WHERE T.c.value('(金额)[1]', 'decimal(18,2)') > f.剩余金额 + ISNULL((SELECT SUM(acf_Amount) FROM jck.AppPayToFCF WHERE acf_AFID = @id AND acf_CFID = f.报关单ID), 0) + 0.01)
+    BEGIN
+        RAISERROR(N'报关单使用金额超出报关单剩余金额!', 16, 1)
+        RETURN
+    END
+    UPDATE jck.AppPayToF SET af_CustomerID = @xmldata.value('(/root/客户ID)[1]', 'int'), af_CompanyID = @xmldata.value('(/root/所属公司ID)[1]', 'int'),
+        af_CategoryID = @xmldata.value('(/root/购汇类别ID)[1]', 'int'), af_PayeeID = @xmldata.value('(/root/收款人ID)[1]', 'int'),
+        af_Currency = @xmldata.value('(/root/货币)[1]', 'nvarchar(10)'), af_Amount = @xmldata.value('(/root/金额)[1]', 'decimal(18,2)'),
+        af_Remark = @xmldata.value('(/root/备注)[1]', 'nvarchar(500)'), af_UpdateUserID = @userid, af_UpdateDT = GETDATE()
+    WHERE af_ID = @id
+    DELETE FROM jck.AppPayToFContract WHERE ac_AFID = @id
+    INSERT INTO jck.AppPayToFContract (ac_AFID, ac_ContractID, ac_Amount)
+    SELECT @id, T.c.value('(合同ID)[1]', 'int'), T.c.value('(金额)[1]', 'decimal(18,2)') FROM @xmldata.nodes('/root/合同') AS T(c)
+    DELETE FROM jck.AppPayToFCF WHERE acf_AFID = @id
+    INSERT INTO jck.AppPayToFCF (acf_AFID, acf_CFID, acf_Amount)
+    SELECT @id, T.c.value('(报关单ID)[1]', 'int'), T.c.value('(金额)[1]', 'decimal(18,2)') FROM @xmldata.nodes('/root/报关单') AS T(c)
+END
+GO
+
+CREATE PROCEDURE jck.p_AppPayToF_Insert
+    @id int,
+    @xmldata xml,
+    @outid int OUTPUT,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    INSERT INTO jck.AppPayToF (af_CompanyID, af_CustomerID, af_UpdateUserID, af_UpdateDT)
+    VALUES (@xmldata.value('(/root/所属公司ID)[1]', 'int'), @xmldata.value('(/root/客户ID)[1]', 'int'), @userid, GETDATE())
+    SET @outid = SCOPE_IDENTITY()
+    EXEC jck.p_AppPayToF_Save @outid, @xmldata, @userid
+END
+GO
+
+CREATE PROCEDURE jck.p_AppPayToF_Update
+    @id int,
+    @xmldata xml,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    IF EXISTS (SELECT 1 FROM jck.AppPayToF WHERE af_ID = @id AND af_BusinessPayID IS NOT NULL)
+    BEGIN
+        RAISERROR(N'购汇申请已生成付款申请, 不能修改!', 16, 1)
+        RETURN
+    END
+    EXEC jck.p_AppPayToF_Save @id, @xmldata, @userid
+END
+GO
+
+CREATE PROCEDURE jck.p_AppPayToF_Delete
+    @id int,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    IF EXISTS (SELECT 1 FROM jck.AppPayToF WHERE af_ID = @id AND af_BusinessPayID IS NOT NULL)
+    BEGIN
+        RAISERROR(N'购汇申请已生成付款申请, 不能删除!', 16, 1)
+        RETURN
+    END
+    DELETE FROM jck.AppPayToFCF WHERE acf_AFID = @id
+    DELETE FROM jck.AppPayToFContract WHERE ac_AFID = @id
+    DELETE FROM jck.AppPayToF WHERE af_ID = @id
+END
+GO
+
+-- 预计进口日期 (@action 1) or 注销日期 (2) of an application; without @dt the date is cleared
+CREATE PROCEDURE jck.p_AppPayToF_UpdateDT
+    @id int,
+    @action int,
+    @dt datetime = NULL,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    IF @action = 1 UPDATE jck.AppPayToF SET af_ExpectImportDT = @dt WHERE af_ID = @id
+    IF @action = 2 UPDATE jck.AppPayToF SET af_CancelDT = @dt WHERE af_ID = @id
+END
+GO
+
+-- 付款申请 of an FX application (frmAppPayToForeign; <root>付汇申请ID, 业务类型ID, 客户ID, 所属公司ID, 支付方式ID, 货币, 金额, 汇率100,
+-- 金额CNY, 收款人ID, 收款帐号ID, 支付项目ID, 支付摘要, 备注, 垫款金额CNY, 付款类型ID, one <来款单> an income it spends): one line a
+-- contract of the application, the application then refers to it
+CREATE PROCEDURE jck.p_BusinessPay_AppPayToForeign
+    @id int,
+    @xmldata xml,
+    @outid int OUTPUT,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    DECLARE @af int
+    SET @af = @xmldata.value('(/root/付汇申请ID)[1]', 'int')
+    IF EXISTS (SELECT 1 FROM jck.AppPayToF WHERE af_ID = @af AND af_BusinessPayID IS NOT NULL)
+    BEGIN
+        RAISERROR(N'购汇申请已生成付款申请!', 16, 1)
+        RETURN
+    END
+    INSERT INTO BusinessPay (bp_CompanyID, bp_CustomerID, bp_PayeeID, bp_Amount, bp_Remark, bp_CreateUserID, bp_CreateDT,
+        bp_BusinessCategoryID, bp_RPCategoryID, bp_BPCategoryID, bp_PaymentTermID, bp_RecPayItemID, bp_PayeeBankAccountID, bp_PayBillRemark,
+        bp_Currency, bp_100ToCNYRate, bp_AmountCNY, bp_AdvanceAmountCNY)
+    VALUES (@xmldata.value('(/root/所属公司ID)[1]', 'int'), @xmldata.value('(/root/客户ID)[1]', 'int'), @xmldata.value('(/root/收款人ID)[1]', 'int'),
+        @xmldata.value('(/root/金额)[1]', 'decimal(18,2)'), @xmldata.value('(/root/备注)[1]', 'nvarchar(500)'), @userid, GETDATE(),
+        @xmldata.value('(/root/业务类型ID)[1]', 'int'), CASE WHEN @xmldata.value('(/root/业务类型ID)[1]', 'int') = 5 THEN 1 ELSE 2 END,
+        @xmldata.value('(/root/付款类型ID)[1]', 'int'), @xmldata.value('(/root/支付方式ID)[1]', 'int'), @xmldata.value('(/root/支付项目ID)[1]', 'int'),
+        CAST(NULLIF(@xmldata.value('(/root/收款帐号ID)[1]', 'nvarchar(20)'), N'') AS int), @xmldata.value('(/root/支付摘要)[1]', 'nvarchar(200)'),
+        @xmldata.value('(/root/货币)[1]', 'nvarchar(10)'), @xmldata.value('(/root/汇率100)[1]', 'decimal(18,4)'),
+        @xmldata.value('(/root/金额CNY)[1]', 'decimal(18,2)'), @xmldata.value('(/root/垫款金额CNY)[1]', 'decimal(18,2)'))
+    SET @outid = SCOPE_IDENTITY()
+    INSERT INTO BusinessPayDetail (pd_BusinessPayID, pd_BusinessID, pd_RecPayItemID, pd_Amount)
+    SELECT @outid, ac_ContractID, @xmldata.value('(/root/支付项目ID)[1]', 'int'), ac_Amount FROM jck.AppPayToFContract WHERE ac_AFID = @af
+    INSERT INTO jck.BusinessPayIncome (bi_BusinessPayID, bi_IncomeID, bi_AmountCNY)
+    SELECT @outid, T.c.value('(来款单ID)[1]', 'int'), T.c.value('(使用金额)[1]', 'decimal(18,2)')
+    FROM @xmldata.nodes('/root/来款单') AS T(c)
+    UPDATE jck.AppPayToF SET af_BusinessPayID = @outid WHERE af_ID = @af
+END
+GO
+
+-- 购汇水单 of a payout of an FX application's payment request (frmAppPayToFBillEdit, @id the payout; <root><水单>购汇日期, 汇率,
+-- 金额CNY, 银行费用, 备注): the application's currency and amount bought at the bank's rate
+CREATE PROCEDURE jck.p_AppPayToFBill_Insert
+    @id int,
+    @xmldata xml,
+    @outid int OUTPUT,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    DECLARE @af int
+    SET @af = (SELECT MAX(a.af_ID) FROM jck.AppPayToF a INNER JOIN BusinessPay b ON b.bp_BusinessPayID = a.af_BusinessPayID WHERE b.bp_PayoutID = @id)
+    IF @af IS NULL
+    BEGIN
+        RAISERROR(N'付款单不是购汇申请的付款, 不能录入购汇水单!', 16, 1)
+        RETURN
+    END
+    IF EXISTS (SELECT 1 FROM jck.AppPayToFBill WHERE fb_PayoutID = @id)
+    BEGIN
+        RAISERROR(N'付款单已有购汇水单!', 16, 1)
+        RETURN
+    END
+    INSERT INTO jck.AppPayToFBill (fb_AFID, fb_PayoutID, fb_DT, fb_Currency, fb_Amount, fb_Rate100, fb_BankFee, fb_Remark, fb_CreateUserID, fb_CreateDT)
+    SELECT af_ID, @id, @xmldata.value('(/root/水单/购汇日期)[1]', 'datetime'), af_Currency, af_Amount, @xmldata.value('(/root/水单/汇率)[1]', 'decimal(18,4)'),
+        CAST(NULLIF(@xmldata.value('(/root/水单/银行费用)[1]', 'nvarchar(30)'), N'') AS decimal(18,2)), @xmldata.value('(/root/水单/备注)[1]', 'nvarchar(500)'),
+        @userid, GETDATE()
+    FROM jck.AppPayToF WHERE af_ID = @af
+    SET @outid = SCOPE_IDENTITY()
+END
+GO
+
+CREATE PROCEDURE jck.p_AppPayToFBill_Delete
+    @id int,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    DELETE FROM jck.AppPayToFBill WHERE fb_ID = @id
+END
+GO
+
+-- 应付票据 (frmPayInvoiceEditVAT, frmPayInvoiceEditNotVAT; <root><应付票据>所属公司ID, 票据号码, 票据摘要, 收款人ID, 货币, 金额, 税率, 税额,
+-- 收到票据日期, 期望支付日期, 备注, and for a new bill 应付票据类型ID): a bill with its payment request is kept as it is
+CREATE PROCEDURE jck.p_PayInvoice_Save
+    @id int,
+    @xmldata xml,
+    @outid int OUTPUT,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    IF EXISTS (SELECT 1 FROM PayInvoice WHERE pi_ID = @id AND pi_BusinessPayID IS NOT NULL)
+    BEGIN
+        RAISERROR(N'应付票据已申请付款, 不能修改!', 16, 1)
+        RETURN
+    END
+    IF ISNULL(@id, 0) = 0
+    BEGIN
+        INSERT INTO PayInvoice (pi_CompanyID, pi_InvoiceCategoryID) VALUES (@xmldata.value('(/root/应付票据/所属公司ID)[1]', 'int'),
+            @xmldata.value('(/root/应付票据/应付票据类型ID)[1]', 'int'))
+        SET @id = SCOPE_IDENTITY()
+    END
+    SET @outid = @id
+    UPDATE PayInvoice SET pi_CompanyID = @xmldata.value('(/root/应付票据/所属公司ID)[1]', 'int'),
+        pi_BillNo = @xmldata.value('(/root/应付票据/票据号码)[1]', 'nvarchar(50)'), pi_Description = @xmldata.value('(/root/应付票据/票据摘要)[1]', 'nvarchar(200)'),
+        pi_PayeeID = @xmldata.value('(/root/应付票据/收款人ID)[1]', 'int'), pi_Currency = @xmldata.value('(/root/应付票据/货币)[1]', 'nvarchar(10)'),
+        pi_Amount = @xmldata.value('(/root/应付票据/金额)[1]', 'decimal(18,2)'),
+        pi_TaxRate = CAST(NULLIF(@xmldata.value('(/root/应付票据/税率)[1]', 'nvarchar(30)'), N'') AS decimal(6,2)),
+        pi_Tax = CAST(NULLIF(@xmldata.value('(/root/应付票据/税额)[1]', 'nvarchar(30)'), N'') AS decimal(18,2)),
+        pi_ReceiveDT = @xmldata.value('(/root/应付票据/收到票据日期)[1]', 'datetime'),
+        pi_ExpectPayDT = CAST(NULLIF(@xmldata.value('(/root/应付票据/期望支付日期)[1]', 'nvarchar(30)'), N'') AS datetime),
+        pi_Remark = @xmldata.value('(/root/应付票据/备注)[1]', 'nvarchar(500)'), pi_UpdateUserID = @userid, pi_UpdateDT = GETDATE()
+    WHERE pi_ID = @id
+    UPDATE PayInvoice SET pi_AmountCNY = ROUND(pi_Amount * jck.f_ExchangeRateToCNY(pi_Currency, pi_ReceiveDT) / 100, 2) WHERE pi_ID = @id
+END
+GO
+
+CREATE PROCEDURE p_PayInvoice_Delete
+    @id int,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    IF EXISTS (SELECT 1 FROM PayInvoice WHERE pi_ID = @id AND pi_BusinessPayID IS NOT NULL)
+    BEGIN
+        RAISERROR(N'应付票据已申请付款, 不能删除!', 16, 1)
+        RETURN
+    END
+    DELETE FROM PayInvoice WHERE pi_ID = @id
+END
+GO
+
+-- 付款申请 of a bill (frmPayInvoice): its amount in CNY to its payee, the bill then refers to it; 付款撤销 drops a request not yet
+-- audited
+CREATE PROCEDURE jck.p_PayInvoice_CreateBusinessPay
+    @id int,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    DECLARE @bp int
+    IF EXISTS (SELECT 1 FROM PayInvoice WHERE pi_ID = @id AND pi_BusinessPayID IS NOT NULL)
+    BEGIN
+        RAISERROR(N'应付票据已申请付款!', 16, 1)
+        RETURN
+    END
+    INSERT INTO BusinessPay (bp_CompanyID, bp_CustomerID, bp_PayeeID, bp_Amount, bp_Remark, bp_CreateUserID, bp_CreateDT, bp_BPCategoryID,
+        bp_PaymentTermID, bp_PayeeBankAccountID, bp_PayBillRemark, bp_ExpectPayDT, bp_Currency, bp_100ToCNYRate, bp_AmountCNY)
+    SELECT pi_CompanyID, pi_PayeeID, pi_PayeeID, pi_Amount, N'应付票据 ' + ISNULL(pi_BillNo, N''), @userid, GETDATE(), 1,
+        pi_PaymentTermID, pi_PayeeBankAccountID, pi_Description, pi_ExpectPayDT, pi_Currency, jck.f_ExchangeRateToCNY(pi_Currency, pi_ReceiveDT), pi_AmountCNY
+    FROM PayInvoice WHERE pi_ID = @id
+    SET @bp = SCOPE_IDENTITY()
+    UPDATE PayInvoice SET pi_BusinessPayID = @bp WHERE pi_ID = @id
+END
+GO
+
+CREATE PROCEDURE jck.p_PayInvoice_DeleteBusinessPay
+    @id int,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    DECLARE @bp int
+    SET @bp = (SELECT pi_BusinessPayID FROM PayInvoice WHERE pi_ID = @id)
+    IF @bp IS NULL
+    BEGIN
+        RAISERROR(N'应付票据没有付款申请!', 16, 1)
+        RETURN
+    END
+    IF EXISTS (SELECT 1 FROM BusinessPay WHERE bp_BusinessPayID = @bp AND (bp_ConfirmUserID IS NOT NULL OR bp_PayoutID IS NOT NULL))
+    BEGIN
+        RAISERROR(N'付款申请已审核, 不能撤销!', 16, 1)
+        RETURN
+    END
+    UPDATE PayInvoice SET pi_BusinessPayID = NULL WHERE pi_ID = @id
+    DELETE FROM BusinessPay WHERE bp_BusinessPayID = @bp
+END
+GO
+
+-- 进口代理费 结算 (Import.frmAgentFeeEdit): the CNY value of 100 units of the contract's currency on its date, the fee at its
+-- agreement's rate (% of the amount in CNY), and the batch (<root>, one <代理费结算> a contract: 合同ID, 汇率, 金额) settled; a fee
+-- already invoiced is kept
+CREATE FUNCTION jck.f_ContractImport_GetAgentFeeExchangeRate (@contractid int)
+RETURNS decimal(18,4)
+AS
+BEGIN
+    RETURN (SELECT jck.f_ExchangeRateToCNY(ct_Currency, ct_ContractDT) FROM jck.Contract WHERE ct_ID = @contractid)
+END
+GO
+
+CREATE FUNCTION jck.f_ContractImport_GetAgentFee (@contractid int)
+RETURNS decimal(18,2)
+AS
+BEGIN
+    RETURN (SELECT ROUND(ISNULL(ct.ct_Amount, 0) * jck.f_ContractImport_GetAgentFeeExchangeRate(@contractid) / 100 * ISNULL(ai.ai_AgentFeeRate, 0) / 100, 2)
+        FROM jck.Contract ct LEFT JOIN jck.AgreementImport ai ON ai.ai_AgreementID = ct.ct_AgreementID WHERE ct.ct_ID = @contractid)
+END
+GO
+
+CREATE PROCEDURE jck.p_Contract_CreateAgentFee
+    @id int,
+    @xmldata xml,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    DELETE FROM jck.ContractAgentFee WHERE ISNULL(af_InvoicedAmount, 0) = 0
+        AND af_ContractID IN (SELECT T.c.value('(合同ID)[1]', 'int') FROM @xmldata.nodes('/root/代理费结算') AS T(c))
+    INSERT INTO jck.ContractAgentFee (af_ContractID, af_Rate100, af_Amount, af_FinalAmount, af_CreateUserID, af_CreateDT)
+    SELECT T.c.value('(合同ID)[1]', 'int'), T.c.value('(汇率)[1]', 'decimal(18,4)'), T.c.value('(金额)[1]', 'decimal(18,2)'),
+        T.c.value('(金额)[1]', 'decimal(18,2)'), @userid, GETDATE()
+    FROM @xmldata.nodes('/root/代理费结算') AS T(c)
+    WHERE NOT EXISTS (SELECT 1 FROM jck.ContractAgentFee WHERE af_ContractID = T.c.value('(合同ID)[1]', 'int'))
+END
+GO
+
+-- 代理费最终金额 of a settled contract changed, with its reason
+CREATE PROCEDURE jck.p_ContractImport_UpdateAgentFee
+    @userid int,
+    @contractid int,
+    @amount decimal(18,2),
+    @reason nvarchar(500)
+AS
+BEGIN
+    IF NOT EXISTS (SELECT 1 FROM jck.ContractAgentFee WHERE af_ContractID = @contractid)
+    BEGIN
+        RAISERROR(N'合同尚未结算代理费!', 16, 1)
+        RETURN
+    END
+    UPDATE jck.ContractAgentFee SET af_FinalAmount = @amount, af_Reason = @reason WHERE af_ContractID = @contractid
 END
 GO

@@ -30,8 +30,13 @@ INSERT INTO InvoiceCategory (ic_InvoiceCategoryID, ic_InvoiceCategory) VALUES (2
 INSERT INTO InvoiceCategory (ic_InvoiceCategoryID, ic_InvoiceCategory) VALUES (3, N'服务业统一发票')
 
 -- 购汇类别
-INSERT INTO jck.AppPayToFCategory (fc_ID, fc_Category) VALUES (1, N'进口付汇')
-INSERT INTO jck.AppPayToFCategory (fc_ID, fc_Category) VALUES (2, N'预付货款')
+INSERT INTO jck.AppPayToFCategory (fc_ID, fc_Category) VALUES (1, N'货到付款')
+INSERT INTO jck.AppPayToFCategory (fc_ID, fc_Category) VALUES (2, N'预付款')
+INSERT INTO jck.AppPayToFCategory (fc_ID, fc_Category) VALUES (3, N'L/C')
+INSERT INTO jck.AppPayToFCategory (fc_ID, fc_Category) VALUES (4, N'D/P')
+INSERT INTO jck.AppPayToFCategory (fc_ID, fc_Category) VALUES (5, N'非贸购付汇')
+INSERT INTO jck.AppPayToFCategory (fc_ID, fc_Category) VALUES (6, N'购汇核销')
+INSERT INTO jck.AppPayToFCategory (fc_ID, fc_Category) VALUES (7, N'不可购汇扣除')
 
 -- the administrator's department in the ledger (PDSN bcode 进出口部)
 INSERT INTO UserSystemCode (uc_UserID, uc_PDFinPDDeptCode) VALUES (1, N'11069999')

@@ -942,7 +942,8 @@ namespace Infragistics.Win.UltraWinGrid
             if (ActiveRowInternal == row) return;
             ActiveRowInternal = row;
             if (row != null && Manager != null && row.ParentRow == null && row.Index < Manager.Count) Manager.Position = row.Index;
-            OnAfterRowActivate();
+            // Infragistics raises AfterRowActivate for a row activated, not when the active row is cleared
+            if (row != null) OnAfterRowActivate();
         }
 
         public virtual UltraGridCell ActiveCell { get => null; set { if (value != null) ActiveRow = value.Row; } }
@@ -951,7 +952,17 @@ namespace Infragistics.Win.UltraWinGrid
 
         public UltraGridRow GetRow(ChildRow child) => Rows.Count == 0 ? null : (child == ChildRow.First ? Rows[0] : Rows[Rows.Count - 1]);
 
-        public virtual void UpdateData() => Manager?.EndCurrentEdit();
+        public virtual void UpdateData()
+        {
+            // the add-new row the view holds while the template row is untouched is dropped, not committed as an empty row
+            if (Manager?.List != null)
+                foreach (DataRowView pending in Manager.List.OfType<DataRowView>().Where(r => r.IsNew && r.Row.Table.Columns.Cast<DataColumn>().All(c => Equals(r.Row[c], c.DefaultValue))).ToList())
+                {
+                    if (Manager.Position >= 0 && Manager.Position < Manager.Count && Manager.Current == pending) { Manager.CancelCurrentEdit(); return; }
+                    pending.CancelEdit();
+                }
+            Manager?.EndCurrentEdit();
+        }
 
         internal bool SetCellValue(UltraGridCell cell, object value, bool fireEvents)
         {
@@ -1070,7 +1081,7 @@ namespace Infragistics.Win.UltraWinGrid
             {
                 var cc = _view.CurrentCell;
                 var row = cc != null && cc.RowIndex >= 0 && cc.RowIndex < Rows.Count ? Rows[cc.RowIndex] : null;
-                if (row != ActiveRowInternal) { ActiveRowInternal = row; if (row != null && Manager != null && Manager.Position != row.Index && row.Index < Manager.Count) Manager.Position = row.Index; OnAfterRowActivate(); }
+                if (row != ActiveRowInternal) { ActiveRowInternal = row; if (row != null && Manager != null && Manager.Position != row.Index && row.Index < Manager.Count) Manager.Position = row.Index; if (row != null) OnAfterRowActivate(); }
                 if (cc != null) AfterCellActivate?.Invoke(this, EventArgs.Empty);
             };
             _view.CellBeginEdit += (s, e) =>

@@ -419,6 +419,18 @@ namespace Galaxy.Client.Garvetor.Import
                 Columns.Add("货币", typeof(string));
                 Columns.Add("购汇类别", typeof(string));
                 Columns.Add("购汇类别ID", typeof(int));
+                // the list's columns (frmPayToForeign)
+                Columns.Add("购汇申请ID", typeof(int));
+                Columns.Add("附言", typeof(int));
+                Columns.Add("所属公司", typeof(string));
+                Columns.Add("客户助记码", typeof(string));
+                Columns.Add("金额", typeof(decimal));
+                Columns.Add("更新人ID", typeof(int));
+                Columns.Add("更新人", typeof(string));
+                Columns.Add("更新时间", typeof(DateTime));
+                Columns.Add("预计进口日期", typeof(DateTime));
+                Columns.Add("注销日期", typeof(DateTime));
+                Columns.Add("付款申请ID", typeof(int));
             }
 
             public v_AppPayToFRow this[int index] { get { return (v_AppPayToFRow)Rows[index]; } }

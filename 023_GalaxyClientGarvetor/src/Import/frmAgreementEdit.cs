@@ -16,7 +16,7 @@ namespace Galaxy.Client.Garvetor.Import
             _proc = "jck.p_AgreementImport_Save";
             _element = "协议";
             _permission = "Garvetor.Import.协议.录入";
-            _fields = new string[] { "协议ID!", "协议编号*", "所属公司ID*", "客户ID*", "业务类型ID*", "协议日期*", "起始日期", "结束日期", "备注" };
+            _fields = new string[] { "协议ID!", "协议编号*", "所属公司ID*", "客户ID*", "业务类型ID*", "协议日期*", "起始日期", "结束日期", "代理费率", "备注" };
             _detailSql = "select * from jck.v_AgreementRec where 协议ID={0}";
         }
 

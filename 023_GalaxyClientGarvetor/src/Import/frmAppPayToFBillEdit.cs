@@ -10,7 +10,7 @@ namespace Galaxy.Client.Garvetor.Import
         public frmAppPayToFBillEdit()
         {
             Text = "购汇水单";
-            _view = "jck.v_Payout";
+            _view = "v_Payout";
             _key = "付款单ID";
             _proc = "jck.p_AppPayToFBill_Insert";
             _element = "水单";

@@ -20,11 +20,21 @@ namespace Galaxy.Client.Garvetor.RecPay
         }
 
         /// <summary>
-        /// Called as ShowForm(mode, id): the record key is the second argument.
+        /// Called as ShowForm("edit", id) or ShowForm("add", 应付票据类型ID, 应付票据类型): the record key is the second argument
+        /// of an edit.
         /// </summary>
         protected override string GetID()
         {
-            return _args.Length > 1 ? _args[1] : "";
+            return _args.Length > 1 && _args[0] == "edit" ? _args[1] : "";
+        }
+
+        /// <summary>
+        /// A new bill is of the type chosen for it.
+        /// </summary>
+        protected override void WriteXml(Galaxy.Client.Smart.xmlHelper xml)
+        {
+            base.WriteXml(xml);
+            if (_id == "" && _args.Length > 1) xml.WriteElementString("应付票据类型ID", _args[1]);
         }
     }
 }

@@ -26,9 +26,8 @@ namespace Galaxy.Tests.ClientGarvetor
             string contract;
             Assert.Empty(ImportContractTests.NewContract(2000m, out contract));
 
-            // 费用清单: the forwarder's bill with one line on the contract, as frmPayListEdit saves it (its line grid is not driven
-            // here: the grid stand-in raises AfterRowActivate with no active row when a new row is added, which the editor's
-            // handler does not expect)
+            // 费用清单: the forwarder's bill with one line on the contract, as frmPayListEdit saves it (the editor itself is driven
+            // in PayablesTests)
             DataTable category = DBPisces.DB.ProcForDataTableWithUserIDCompanyID("jck.p_PayInvoice_GetRecPayCategoryID",
                 new[] { "@ContractID", "@RecPayItemID" }, new[] { contract, "21" });
             SQL.ExecProc2("jck.p_PayList_Insert", "", "<root><pl_ID></pl_ID><收款人ID>8108</收款人ID><所属公司ID>1</所属公司ID><清单描述>海运费</清单描述>"

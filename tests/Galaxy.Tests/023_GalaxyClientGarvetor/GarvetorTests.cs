@@ -24,33 +24,36 @@ namespace Galaxy.Tests.ClientGarvetor
     [Collection("011 environment")]
     public class GarvetorTests : IClassFixture<AdministrationEnvironment>
     {
-        /// <summary>Clicks the cell's button as the grid does, answering the rate box (if one opens) with the value.</summary>
+        /// <summary>Clicks the cell's button as the grid does, answering the rate box (if one opens) with the value and any other
+        /// window with OK; returns the errors shown. (The rate box is answered, not closed: closed, it hands back no value.)</summary>
         private static List<string> ClickCell(FrmRateFin form, UltraGridCell cell, decimal rate100)
         {
             CellEventArgs e = (CellEventArgs)Activator.CreateInstance(typeof(CellEventArgs),
                 BindingFlags.NonPublic | BindingFlags.Instance, null, new object[] { cell }, null);
-            // The rate box takes its title from the main window.
-            using (new MenuHost())
+            List<string> errors = new List<string>();
+            LogHandler onLog = (sender, args) => errors.Add(args.Message);
+            LogManagement.LogWrited += onLog;
+            try
             {
-                using (System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 })
+                // The rate box takes its title from the main window.
+                using (new MenuHost())
                 {
-                    // Answers the rate box with the value; any other modal window with OK.
-                    timer.Tick += delegate
+                    LocalEnvironment.Answering(box =>
                     {
-                        foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                        if (box is frmNumericBox)
                         {
-                            if (box is frmNumericBox)
-                            {
-                                Field<UltraNumericEditor>(box, "num_S").Value = rate100;
-                                Call(box, "btnOK_Click", box, EventArgs.Empty);
-                            }
-                            else box.DialogResult = DialogResult.OK;
+                            Field<UltraNumericEditor>(box, "num_S").Value = rate100;
+                            Call(box, "btnOK_Click", box, EventArgs.Empty);
                         }
-                    };
-                    timer.Start();
-                    return LocalEnvironment.RunClosingMessageBoxes(() => Call(form, "ultGrid_ClickCellButton", form, e));
+                        else box.DialogResult = DialogResult.OK;
+                    }, () => Call(form, "ultGrid_ClickCellButton", form, e));
                 }
             }
+            finally
+            {
+                LogManagement.LogWrited -= onLog;
+            }
+            return errors;
         }
 
         private static UltraGridRow UsdRow(FrmRateFin form)
@@ -60,7 +63,7 @@ namespace Galaxy.Tests.ClientGarvetor
                 && r.Cells["日期"].Text == DateTime.Today.ToString("yyyy-MM-dd"));
         }
 
-        [Fact(Skip = "FrmRateFin now opens without error, but entering the rate through its box reports 'Input string was not in a correct format.' from outside the test's AppDomain; the procedure itself takes the same XML (see issue 26)")]
+        [Fact]
         public void TodaysAccountingRateIsEnteredConfirmedAndThenKept()
         {
             // The screen cuts its dates from the culture's text (Substring(0, 10)): a yyyy-MM-dd short date, as on the
@@ -85,9 +88,10 @@ namespace Galaxy.Tests.ClientGarvetor
             Assert.Empty(LocalEnvironment.RunClosingMessageBoxes(() => form = new FrmRateFin()));
             using (form)
             {
-                Assert.Empty(ClickCell(form, UsdRow(form).Cells["记账汇率"], 685.23m));
-                Assert.Equal("685.23", SQL.GetValue("SELECT CAST(rf_Rate100 AS nvarchar(20)) FROM ExchangeRateFin "
-                    + "WHERE rf_Currency = 'USD' AND rf_CompanyID = 1 AND rf_Date = CONVERT(char(10), GETDATE(), 120)"));
+                // 结算汇率*100, a whole number (the box has no decimal places)
+                Assert.Empty(ClickCell(form, UsdRow(form).Cells["记账汇率"], 685m));
+                Assert.Equal(685m, Convert.ToDecimal(SQL.GetValue("SELECT rf_Rate100 FROM ExchangeRateFin "
+                    + "WHERE rf_Currency = 'USD' AND rf_CompanyID = 1 AND rf_Date = CONVERT(char(10), GETDATE(), 120)")));
 
                 Assert.Empty(ClickCell(form, UsdRow(form).Cells["确认人"], 0));
                 form.QueryDataAnyway();
@@ -96,7 +100,7 @@ namespace Galaxy.Tests.ClientGarvetor
                 // A confirmed rate is refused a new value.
                 Assert.Contains(ClickCell(form, UsdRow(form).Cells["记账汇率"], 700m), m => m.Contains("已经确认"));
                 form.QueryDataAnyway();
-                Assert.Equal(685.23m, Convert.ToDecimal(UsdRow(form).Cells["记账汇率"].Value));
+                Assert.Equal(685m, Convert.ToDecimal(UsdRow(form).Cells["记账汇率"].Value));
             }
         }
 

@@ -20,7 +20,7 @@ namespace Galaxy.Tests.ClientGarvetor
     public class ImportContractTests : IClassFixture<AdministrationEnvironment>
     {
         /// <summary>A confirmed 进口自营 agreement of the seeded customer, entered through 023's agreement dialog, its only valid one.</summary>
-        internal static string ConfirmedAgreement(string no)
+        internal static string ConfirmedAgreement(string no, string agentFeeRate = "")
         {
             string id = null;
             using (frmAgreementEdit form = new frmAgreementEdit())
@@ -33,6 +33,7 @@ namespace Galaxy.Tests.ClientGarvetor
                 Editor(form, "协议日期").Text = DateTime.Today.ToString("yyyy-MM-dd");
                 Editor(form, "起始日期").Text = DateTime.Today.AddDays(-30).ToString("yyyy-MM-dd");
                 Editor(form, "结束日期").Text = DateTime.Today.AddDays(300).ToString("yyyy-MM-dd");
+                Editor(form, "代理费率").Text = agentFeeRate;
                 Assert.Empty(LocalEnvironment.RunClosingMessageBoxes(() => Call(form, "SaveData")));
                 id = form.outID;
             }
