@@ -50,7 +50,8 @@ SELECT lc.lc_ID AS LCID, lc.lc_CompanyID AS 所属公司ID, p.cp_ShortName AS �
     lc.lc_FreezeAmountCNY AS 冻结保证金CNY, lc.lc_IncomeID AS 保证金来款ID,
     lc.lc_FreezeAmountCNY - ISNULL((SELECT SUM(ld_UnfreezeCNY) FROM jck.PaymentLCDetail WHERE ld_LCID = lc.lc_ID), 0) AS 未解冻保证金CNY,
     lc.lc_Remark AS 备注, lc.lc_CreateUserID AS 申请人ID, u.us_FullName AS 申请人, lc.lc_CreateDT AS 申请时间, lc.lc_IssueDT AS 开证日期,
-    CONVERT(nvarchar(10), lc.lc_ValidDT, 120) AS 有效期, lc.lc_ConfirmUserID AS 确认人ID, uc.us_FullName AS 确认人, NULL AS 银行费用
+    CONVERT(nvarchar(10), lc.lc_ValidDT, 120) AS 有效期, lc.lc_ConfirmUserID AS 确认人ID, uc.us_FullName AS 确认人,
+    (SELECT SUM(bf_Amount) FROM jck.BankFee WHERE bf_CategoryID = 58 AND bf_BillID = lc.lc_ID) AS 银行费用
 FROM jck.PaymentLC lc
     LEFT JOIN Company p ON p.cp_CompanyID = lc.lc_CompanyID
     LEFT JOIN Customer c ON c.cm_CustomerID = lc.lc_CustomerID

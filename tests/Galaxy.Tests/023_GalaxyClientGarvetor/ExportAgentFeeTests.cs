@@ -18,13 +18,9 @@ namespace Galaxy.Tests.ClientGarvetor
     [Collection("011 environment")]
     public class ExportAgentFeeTests : IClassFixture<AdministrationEnvironment>
     {
-        /// <summary>An 出口代理 sale contract of 3,000 USD dated today under a new agreement of the customer with these terms.</summary>
-        private static string Contract(int customer, string terms, string values)
+        /// <summary>An 出口代理 sale contract of 3,000 USD dated today of the customer under its agreement.</summary>
+        private static string Contract(int customer, string agreement)
         {
-            DBPisces.DB.SqlForNonQuery("INSERT INTO Agreement (ag_CustomerID, ag_CompanyID, ag_BusinessCategoryID, ag_StartDT, ag_EndDT, ag_ConfirmUserID, ag_ConfirmDT) "
-                + "VALUES (" + customer + ", 1, 7, CAST('2020-01-01' AS datetime), CAST('2099-12-31' AS datetime), 1, GETDATE())");
-            string agreement = SQL.GetValue("SELECT MAX(ag_AgreementID) FROM Agreement WHERE ag_BusinessCategoryID = 7");
-            DBPisces.DB.SqlForNonQuery("INSERT INTO jck.AgreementExport (ae_AgreementID, " + terms + ") VALUES (" + agreement + ", " + values + ")");
             DBPisces.DB.SqlForNonQuery("INSERT INTO jck.Contract (ct_Type, ct_AgreementID, ct_CustomerID, ct_CompanyID, ct_BusinessCategoryID, ct_ContractDT, "
                 + "ct_Currency, ct_Amount, ct_UserID, ct_CreateUserID, ct_CreateDT) VALUES (2, " + agreement + ", " + customer + ", 1, 7, "
                 + "CONVERT(char(10), GETDATE(), 120), 'USD', 3000, 1, 1, GETDATE())");
@@ -50,7 +46,7 @@ namespace Galaxy.Tests.ClientGarvetor
         public void ACustomersExportContractsAreSettledAtTheirAgreementsRate()
         {
             // 3 CNY per 100 USD, held at 100 at least, plus 20
-            string contract = Contract(1201, "ae_SettlementCategoryID, ae_100UnitCurrency, ae_100UnitCNY, ae_MinAmount, ae_ExtraCharge", "2, 'USD', 3, 100, 20");
+            string contract = Contract(1201, ExportAgreementTests.ConfirmedAgreement(1201, "USD", 3, 100, 20));
 
             Assert.Empty(Settle(1201));
             using (frmAgentFee list = new frmAgentFee())
@@ -65,7 +61,7 @@ namespace Galaxy.Tests.ClientGarvetor
         [Fact]
         public void AContractInACurrencyItsAgreementDoesNotPriceIsNotSettled()
         {
-            string contract = Contract(1318, "ae_SettlementCategoryID, ae_100UnitCurrency, ae_100UnitCNY", "2, 'EUR', 3");
+            string contract = Contract(1318, ExportAgreementTests.ConfirmedAgreement(1318, "CNY", 3));
             Assert.Contains("没有找到外币金额设置!", Settle(1318));
             Assert.Equal("0", SQL.GetValue("SELECT COUNT(*) FROM jck.ContractAgentFee WHERE af_ContractID = " + contract));
         }
