@@ -334,6 +334,10 @@ FROM BusinessPayDetail pd
     LEFT JOIN jck.Contract ct ON ct.ct_ID = pd.pd_BusinessID
     LEFT JOIN RecPayItem ri ON ri.rp_ItemID = pd.pd_RecPayItemID
 
+-- the payout voucher's (VoucherHelper_Payout) lines of a request: its contract lines
+CREATE VIEW jck.v_BusinessPayDetail AS
+SELECT * FROM jck.v_BusinessPayContractDetail
+
 -- 费用清单: a payee's bill of contract expenses (frmPayListEdit), one ContractPay line a contract and pay item; a line is
 -- confirmed on its contract (frmContractPayConfirm) with what the customer is to be charged for it (cp_RecAmount)
 CREATE TABLE jck.PayList (
@@ -506,14 +510,30 @@ SELECT si.si_ID AS 销售发票ID, si.si_ContractID AS 销售合同ID, v.公司�
     si.si_RefNo AS RefNo, si.si_Currency AS 货币, si.si_Amount AS 金额, si.si_AddAmount AS 附加金额,
     ROUND((v.金额 - si.si_Amount) * jck.f_ExchangeRateToCNY(si.si_Currency, si.si_InvoiceDT) / 100, 2) AS 差额CNY,
     0 AS 报关收汇差额CNY, si.si_CreateUserID AS 录入人ID, ui.us_FullName AS 录入人, si.si_CreateDT AS 录入时间,
-    si.si_ConfirmUserID AS 确认人ID, uc.us_FullName AS 确认人, si.si_ConfirmDT AS 确认时间, si.si_Remark AS 备注
+    si.si_ConfirmUserID AS 确认人ID, uc.us_FullName AS 确认人, si.si_ConfirmDT AS 确认时间, si.si_Remark AS 备注,
+    r.记账汇率, ROUND(si.si_Amount * r.记账汇率 / 100, 2) AS 金额CNY, ROUND(ISNULL(si.si_AddAmount, 0) * r.记账汇率 / 100, 2) AS 附加金额CNY,
+    CAST(NULL AS decimal(18,2)) AS 结汇CNY, si.si_VoucherNo AS 凭证编号
 FROM jck.ExpSaleInvoice si
     INNER JOIN jck.v_Contract v ON v.合同ID = si.si_ContractID
+    INNER JOIN (SELECT s.si_ID AS rid, COALESCE((SELECT TOP 1 f.rf_Rate100 FROM ExchangeRateFin f INNER JOIN jck.Contract c ON c.ct_ID = s.si_ContractID
+            WHERE f.rf_CompanyID = c.ct_CompanyID AND f.rf_Currency = s.si_Currency AND f.rf_ConfirmUserID IS NOT NULL
+                AND f.rf_Date <= CONVERT(char(10), s.si_InvoiceDT, 120) ORDER BY f.rf_Date DESC),
+            jck.f_ExchangeRateToCNY(s.si_Currency, s.si_InvoiceDT)) AS 记账汇率
+        FROM jck.ExpSaleInvoice s) r ON r.rid = si.si_ID
     LEFT JOIN Users ui ON ui.us_UserID = si.si_CreateUserID
     LEFT JOIN Users uc ON uc.us_UserID = si.si_ConfirmUserID
 
+-- the goods lines of a sale invoice as its voucher books them: the invoice's amount less its additional amount, on the contract's
+-- customs declaration (HSNo) and goods' quantity; 退税 when the contract was declared for export
 CREATE VIEW jck.v_ExpSaleInvoiceDetail AS
-SELECT si_ID AS 销售发票ID, si_InvoiceNo AS 发票号码, si_Currency AS 货币, si_Amount AS 金额, si_AddAmount AS 附加金额 FROM jck.ExpSaleInvoice
+SELECT si.si_ID AS 销售发票ID, si.si_InvoiceNo AS 发票号码, si.si_Currency AS 货币, si.si_Amount AS 金额, si.si_AddAmount AS 附加金额,
+    (SELECT MAX(cf_HSNo) FROM jck.CustomForm WHERE cf_ContractID = si.si_ContractID) AS HSNo,
+    si.si_Amount - ISNULL(si.si_AddAmount, 0) AS 总价, v.金额CNY - v.附加金额CNY AS 总价CNY,
+    ISNULL((SELECT SUM(eg_Qty) FROM jck.ExpContractGoods WHERE eg_ContractID = si.si_ContractID), 0) AS 数量,
+    (SELECT MAX(eg_Unit) FROM jck.ExpContractGoods WHERE eg_ContractID = si.si_ContractID) AS 单位,
+    CAST(CASE WHEN EXISTS (SELECT 1 FROM jck.CustomForm WHERE cf_ContractID = si.si_ContractID) THEN 1 ELSE 0 END AS bit) AS 退税
+FROM jck.ExpSaleInvoice si
+    INNER JOIN jck.v_ExpSaleInvoice v ON v.销售发票ID = si.si_ID
 
 -- 出口报关单 (export contracts' jck.CustomForm rows) as the VAT-invoice and e-port screens show them
 CREATE VIEW jck.v_CustomFormExport AS
@@ -712,7 +732,7 @@ SELECT i.ii_IssueInvoiceID AS 发票ID, i.ii_CompanyID AS 所属公司ID, cp.cp_
         INNER JOIN BusinessCategory bc ON bc.bc_BusinessCategoryID = b.br_BusinessCategoryID WHERE x.id_IssueInvoiceID = i.ii_IssueInvoiceID) AS 业务类型,
     (SELECT MAX(x.id_BusinessRecID) FROM IssueInvoiceDetail x WHERE x.id_IssueInvoiceID = i.ii_IssueInvoiceID) AS MaxBRID,
     (SELECT MAX(r.re_ReceivableID) FROM Receivables r WHERE r.re_IssueInvoiceID = i.ii_IssueInvoiceID) AS 应收ID,
-    i.ii_Amount + i.ii_Tax AS 未核销金额, NULL AS 凭证编号,
+    i.ii_Amount + i.ii_Tax AS 未核销金额, i.ii_VoucherNo AS 凭证编号,
     (SELECT COUNT(*) FROM Remark r INNER JOIN RemarkCategory rc ON rc.rc_RemarkCategoryID = r.rm_RemarkCategoryID
         WHERE rc.rc_RemarkCategory = N'发票' AND r.rm_KeyValue = CAST(i.ii_IssueInvoiceID AS nvarchar(50))) AS 附言
 FROM IssueInvoice i
@@ -901,7 +921,8 @@ SELECT p.po_PayoutID AS 付款单ID, p.po_CompanyID AS 所属公司ID, cp.cp_Sho
        c.cm_FullName AS 收款人名称, c.cm_Pinyin AS 收款人助记码, ri.rp_Item AS 费收项目, NULL AS 收款银行, NULL AS 收款帐号, NULL AS 付款银行,
        NULL AS 付款帐号, CASE WHEN p.po_Currency = N'CNY' THEN p.po_Amount END AS 金额CNY, NULL AS 付款凭证号, p.po_Remark AS 付款摘要,
        p.po_CreateUserID AS 录入人ID, cu.us_FullName AS 录入人, p.po_CreateDT AS 录入日期, vu.us_FullName AS 凭证导出人, p.po_VoucherDT AS 凭证导出日期,
-       pu.us_FullName AS 付款确认人, p.po_PayDT AS 付款确认日期, (SELECT MAX(fb_ID) FROM jck.AppPayToFBill WHERE fb_PayoutID = p.po_PayoutID) AS 水单ID, NULL AS 凭证编号,
+       pu.us_FullName AS 付款确认人, p.po_PayDT AS 付款确认日期, (SELECT MAX(fb_ID) FROM jck.AppPayToFBill WHERE fb_PayoutID = p.po_PayoutID) AS 水单ID, p.po_VoucherNo AS 凭证编号,
+       NULL AS 付款帐号ID, CASE WHEN p.po_Currency = N'CNY' THEN 100 ELSE (SELECT MAX(bp_100ToCNYRate) FROM BusinessPay WHERE bp_PayoutID = p.po_PayoutID) END AS 汇率,
        (SELECT MIN(bp_BusinessPayID) FROM BusinessPay WHERE bp_PayoutID = p.po_PayoutID) AS 付款申请,
        (SELECT MIN(bp_CreateUserID) FROM BusinessPay WHERE bp_PayoutID = p.po_PayoutID) AS 申请人ID,
        (SELECT COUNT(*) FROM Remark r INNER JOIN RemarkCategory rc ON rc.rc_RemarkCategoryID = r.rm_RemarkCategoryID

@@ -1126,8 +1126,8 @@ BEGIN
         SET @br = (SELECT MIN(br_BusinessRecID) FROM BusinessRec WHERE br_BusinessID = @contract AND br_FinalAmount - br_IssuedAmount > 0)
         SET @part = (SELECT br_FinalAmount - br_IssuedAmount FROM BusinessRec WHERE br_BusinessRecID = @br)
         IF @part > @left SET @part = @left
-        INSERT INTO IssueInvoiceDetail (id_IssueInvoiceID, id_BusinessRecID, id_Description, id_Amount, id_100TaxRate, id_Tax)
-        SELECT @outid, @br, rp_Item, ROUND(@part * 100 / (100 + @rate), 2), @rate, @part - ROUND(@part * 100 / (100 + @rate), 2)
+        INSERT INTO IssueInvoiceDetail (id_IssueInvoiceID, id_BusinessRecID, id_Description, id_Amount, id_100TaxRate, id_Tax, id_ContractID)
+        SELECT @outid, @br, rp_Item, ROUND(@part * 100 / (100 + @rate), 2), @rate, @part - ROUND(@part * 100 / (100 + @rate), 2), @contract
         FROM BusinessRec LEFT JOIN RecPayItem ON rp_ItemID = br_RecPayItemID WHERE br_BusinessRecID = @br
         UPDATE BusinessRec SET br_IssuedAmount = br_IssuedAmount + @part WHERE br_BusinessRecID = @br
         SET @left = @left - @part
@@ -1181,6 +1181,11 @@ BEGIN
     IF @categoryid = 54 UPDATE jck.ExpTaxRefund SET tr_IncomeVoucherNo = @vno WHERE tr_ID = @keyid
     IF @categoryid = 53 UPDATE jck.ExpTaxRefund SET tr_DifferenceVoucherNo = @vno WHERE tr_ID = @keyid
     IF @categoryid = 90 UPDATE CapitalTransfer SET VoucherNo = @vno WHERE ct_ID = @keyid
+    IF @categoryid = 60 UPDATE IssueInvoice SET ii_VoucherNo = @vno, ii_VoucherDone = 1, ii_VoucherUserID = @userid, ii_VoucherDT = GETDATE()
+        WHERE ii_IssueInvoiceID = @keyid
+    IF @categoryid = 40 UPDATE jck.ExpSaleInvoice SET si_VoucherNo = @vno WHERE si_ID = @keyid
+    IF @categoryid = 30 UPDATE Payout SET po_VoucherNo = @vno, po_VoucherDone = 1, po_VoucherUserID = @userid, po_VoucherDT = GETDATE()
+        WHERE po_PayoutID = @keyid
 END
 GO
 

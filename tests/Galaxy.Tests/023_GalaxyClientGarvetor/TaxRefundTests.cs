@@ -135,7 +135,7 @@ namespace Galaxy.Tests.ClientGarvetor
 
             string vno = SQL.GetValue("SELECT tr_IncomeVoucherNo FROM jck.ExpTaxRefund WHERE tr_ID = " + tr);
             Assert.Matches(@"^\d{4}\.\d+\.\d+$", vno);
-            Assert.Equal("2", DBPDSN.DB.SqlForString("SELECT COUNT(*) FROM ivoucher INNER JOIN hvoucher ON hvoucher.id = ivoucher.hid WHERE hvoucher.innercode = '" + tr + "'"));
+            Assert.Equal("2", DBPDSN.DB.SqlForString("SELECT COUNT(*) FROM ivoucher INNER JOIN hvoucher ON hvoucher.id = ivoucher.hid WHERE hvoucher.innercode = '" + tr + "' AND hvoucher.gentype = 9954"));
             Assert.Equal("02", DBPDSN.DB.SqlForString("SELECT MAX(rcode) FROM ivoucher INNER JOIN hvoucher ON hvoucher.id = ivoucher.hid WHERE hvoucher.innercode = '" + tr + "'"));
             Assert.Equal("PC0108", DBPDSN.DB.SqlForString("SELECT MAX(jcode) FROM ivoucher INNER JOIN hvoucher ON hvoucher.id = ivoucher.hid WHERE hvoucher.innercode = '" + tr + "'"));
             // A batch's voucher is made once.
