@@ -121,6 +121,9 @@ BEGIN
     IF @categoryid = 54 UPDATE jck.ExpTaxRefund SET tr_IncomeVoucherNo = NULL WHERE tr_ID = @keyid
     IF @categoryid = 53 UPDATE jck.ExpTaxRefund SET tr_DifferenceVoucherNo = NULL WHERE tr_ID = @keyid
     IF @categoryid = 90 UPDATE CapitalTransfer SET VoucherNo = NULL WHERE ct_ID = @keyid
+    IF @categoryid = 60 UPDATE IssueInvoice SET ii_VoucherNo = NULL, ii_VoucherDone = 0 WHERE ii_IssueInvoiceID = @keyid
+    IF @categoryid = 40 UPDATE jck.ExpSaleInvoice SET si_VoucherNo = NULL WHERE si_ID = @keyid
+    IF @categoryid = 30 UPDATE Payout SET po_VoucherNo = NULL, po_VoucherDone = 0 WHERE po_PayoutID = @keyid
 END
 GO
 
@@ -136,5 +139,8 @@ BEGIN
     IF @categoryid = 54 UPDATE jck.ExpTaxRefund SET tr_IncomeVoucherNo = @newNo WHERE tr_ID = @keyid
     IF @categoryid = 53 UPDATE jck.ExpTaxRefund SET tr_DifferenceVoucherNo = @newNo WHERE tr_ID = @keyid
     IF @categoryid = 90 UPDATE CapitalTransfer SET VoucherNo = @newNo WHERE ct_ID = @keyid
+    IF @categoryid = 60 UPDATE IssueInvoice SET ii_VoucherNo = @newNo WHERE ii_IssueInvoiceID = @keyid
+    IF @categoryid = 40 UPDATE jck.ExpSaleInvoice SET si_VoucherNo = @newNo WHERE si_ID = @keyid
+    IF @categoryid = 30 UPDATE Payout SET po_VoucherNo = @newNo WHERE po_PayoutID = @keyid
 END
 GO
