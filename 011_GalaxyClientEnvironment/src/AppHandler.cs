@@ -106,7 +106,7 @@ namespace Galaxy.Client.Environment
                 {
                     assemblyName = string.Join(".", items, 0, i);
                     string dllDicPath = System.IO.Directory.GetParent(EnvironmentManagement.AddinPath).FullName;
-                    dllDicPath = dllDicPath + "\\Server\\";
+                    dllDicPath = System.IO.Path.Combine(dllDicPath, "Server") + System.IO.Path.DirectorySeparatorChar; // "\\Server\\" on Windows; a path Mono's loader probes a module's references in
                     string dllPath = string.Format("{0}{1}.{2}", dllDicPath, assemblyName, ASSEMBLY_EXTEND_NAME);
                     if (!System.IO.File.Exists(dllPath))
                     {

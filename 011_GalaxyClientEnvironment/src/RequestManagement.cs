@@ -569,8 +569,12 @@ namespace Galaxy.Client.Environment
             if (isShowDialog == true)
             {
                 //Do Dialog Request
+                // Under Mono a window leaves WinForms' context on its thread; on a thread-pool thread (a form's background
+                // load) that context would send later work's continuations to the window thread, so it is put back.
+                System.Threading.SynchronizationContext context = System.Threading.SynchronizationContext.Current;
                 Request2Form request = new Request2Form(requestTask);
                 request.ShowDialog();
+                if (System.Threading.Thread.CurrentThread.IsThreadPoolThread) System.Threading.SynchronizationContext.SetSynchronizationContext(context);
             }
             else
             {

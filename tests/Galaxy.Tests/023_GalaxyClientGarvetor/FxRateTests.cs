@@ -4,6 +4,7 @@ using System.Linq;
 using System.Windows.Forms;
 using Galaxy.Client.Environment;
 using Galaxy.Client.Garvetor.Base;
+using Galaxy.Client.Smart;
 using Galaxy.Tests.ClientUserManagement;
 using Galaxy.Tests.Stubs;
 using Infragistics.Win.UltraWinEditors;
@@ -16,11 +17,13 @@ namespace Galaxy.Tests.ClientGarvetor
     [Collection("011 environment")]
     public class FxRateTests : IClassFixture<AdministrationEnvironment>
     {
-        [Fact(Skip = "Passes alone; run after the other parts' tests, Mono's WebClient mostly waits out its 100 s timeout although the rate page stand-in has answered (see issue 26)")]
+        [Fact]
         public void TodaysRatesAreImportedFromTheRatePageOnce()
         {
             using (StandIn page = new StandIn("FxRatePage"))
             {
+                // Other tests give USD a rate of today when it has none; the import keeps a rate already there.
+                DBPisces.DB.SqlForNonQuery("DELETE FROM ExchangeRateDay WHERE rd_Currency = 'USD' AND rd_Date = CONVERT(char(10), GETDATE(), 120)");
                 EnvironmentManagement.RuntimeValue.SetValue("garvetor.fxrate.url", "http://127.0.0.1:" + page.Port + "/sourcedb/whpj/");
                 frmRateDay form = new frmRateDay();
                 Field<UltraDateTimeEditor>(form, "DateTimeFrom").Value = DateTime.Today;
