@@ -530,6 +530,8 @@ VALUES ('5694729a-9390-56a7-8de0-56fc0b93aa35', N'Galaxy.Client.InvHelper.frmPro
 INSERT INTO t_Permission_BaseInfo (PermissionID, PermissionCode, PermissionName, PermissionCaption, Description, Opened, Enabled)
 VALUES ('8b0f1216-bead-5238-baa6-f6f9be3b340d', N'Galaxy.Client.InvHelper.frmCustomer', N'Galaxy.Client.InvHelper.frmCustomer', N'客户编码库', N'菜单 038: 客户编码库', 0, 1)
 INSERT INTO t_Permission_BaseInfo (PermissionID, PermissionCode, PermissionName, PermissionCaption, Description, Opened, Enabled)
+VALUES ('d5e153b1-3652-5523-9e68-ba974501ef15', N'Galaxy.Client.InvHelper.DefaultForm', N'Galaxy.Client.InvHelper.DefaultForm', N'InvHelper', N'菜单 038: InvHelper', 0, 1)
+INSERT INTO t_Permission_BaseInfo (PermissionID, PermissionCode, PermissionName, PermissionCaption, Description, Opened, Enabled)
 VALUES ('d9633704-db19-51b1-bd8b-1b9df7e0b3e5', N'Galaxy.Client.Ring.AreaOut.frmHSIQForm', N'Galaxy.Client.Ring.AreaOut.frmHSIQForm', N'出监管区关务建议书', N'菜单 040: 出监管区关务建议书', 0, 1)
 INSERT INTO t_Permission_BaseInfo (PermissionID, PermissionCode, PermissionName, PermissionCaption, Description, Opened, Enabled)
 VALUES ('2bedf6bc-1121-5daa-9147-2e18f854bf6b', N'Galaxy.Client.Ring_Fenlevio.WMS.frmASNOut', N'Galaxy.Client.Ring_Fenlevio.WMS.frmASNOut', N'出库单', N'菜单 042: 出库单', 0, 1)
