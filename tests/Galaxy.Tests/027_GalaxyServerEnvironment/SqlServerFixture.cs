@@ -12,12 +12,13 @@ namespace Galaxy.Tests.ServerEnvironment
 {
     /// <summary>
     /// Starts the SQL Server stand-in (bin/SqlServer, built beforehand) on a free loopback port with a fresh copy of the
-    /// catalogs from db/, and points 027's Config.gxd at it; stops the stand-in afterwards.
+    /// catalogs from db/ (with the tests' rows of tests/Galaxy.Tests/db/ added into the same catalog folders), and points 027's
+    /// Config.gxd at it; stops the stand-in afterwards.
     /// </summary>
     public sealed class SqlServerFixture : IDisposable
     {
         readonly Process _server;
-        readonly string _data;
+        readonly string _data, _catalogs;
         readonly string _configFile, _configBefore;
         readonly System.Text.StringBuilder _errors = new System.Text.StringBuilder();
 
@@ -31,10 +32,18 @@ namespace Galaxy.Tests.ServerEnvironment
             probe.Stop();
 
             _data = Path.Combine(Path.GetTempPath(), "galaxy-sqlserver-" + Guid.NewGuid().ToString("N"));
+            _catalogs = _data + "-db";
+            foreach (string db in new[] { Path.Combine(root, "db"), Path.Combine(root, "tests", "Galaxy.Tests", "db") })
+                foreach (string file in Directory.GetFiles(db, "*", SearchOption.AllDirectories))
+                {
+                    string copy = Path.Combine(_catalogs, file.Substring(db.Length + 1));
+                    Directory.CreateDirectory(Path.GetDirectoryName(copy));
+                    File.Copy(file, copy);
+                }
             // A shell runs the stand-in and stops it when its input closes: at Dispose, or when the test host ends however it ends.
             var start = new ProcessStartInfo("/bin/sh",
                 $"-c \"dotnet \\\"$0\\\" \\\"$@\\\" </dev/null & read _; kill $!; wait\" " +
-                $"\"{Path.Combine(root, "bin", "SqlServer", "SqlServer.dll")}\" {port} \"{Path.Combine(root, "db")}\" \"{_data}\"")
+                $"\"{Path.Combine(root, "bin", "SqlServer", "SqlServer.dll")}\" {port} \"{_catalogs}\" \"{_data}\"")
             { UseShellExecute = false, RedirectStandardInput = true, RedirectStandardOutput = true, RedirectStandardError = true };
             _server = Process.Start(start);
             _server.OutputDataReceived += (s, e) => { };
@@ -79,6 +88,7 @@ namespace Galaxy.Tests.ServerEnvironment
             _server.WaitForExit();
             if (_configBefore != null) File.WriteAllText(_configFile, _configBefore); else File.Delete(_configFile);
             Directory.Delete(_data, true);
+            Directory.Delete(_catalogs, true);
         }
     }
 
