@@ -221,6 +221,23 @@ namespace Galaxy.Tests.ClientNORVANIX
             }
         }
 
+        [Fact]
+        public void TheInvoicesQueryDialogOffersItsFieldsAndFindsAnInvoiceByItsNumber()
+        {
+            string strInvoiceNo;
+            ConfirmedExportInvoice(out strInvoiceNo);
+            using (Form_Invoice form = new Form_Invoice())
+            {
+                form.PrepareData(new System.Collections.Specialized.NameValueCollection { { "BusinessCategoty", "出口" } });
+                Answering(DialogResult.Cancel, () => Call(form, "Query", new ToolStripSplitButton("查询"), EventArgs.Empty));
+                Galaxy.Client.Environment.ConditionHelper.ConditionForm window = Field<Galaxy.Client.Environment.ConditionHelper.ConditionForm>(form, "_frmQueryCondition");
+                Assert.Equal(new[] { "InvoiceNO", "JobNo", "CSMID", "ContainerNo" }, window.autoCondition.SingleControlList.Keys);
+                window.autoCondition.SingleControlList["InvoiceNO"].Text = strInvoiceNo;
+                Call(form, "ConditionQueryButton_Click", window.autoCondition.ConditionList[0]);
+                Assert.Equal(strInvoiceNo, Field<DSInv>(form, "dSInv").vi_Invoice.Rows.Cast<DataRow>().Single()["InvoiceNO"]);
+            }
+        }
+
         /// <summary>An import invoice file (INV*.txt, tab-separated, GB2312) of the warehouse code 277 with a line of the article.</summary>
         private static void MakeImportFile(string strFile, string strInvoiceNo, params string[] articles)
         {
