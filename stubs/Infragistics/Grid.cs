@@ -347,7 +347,7 @@ namespace Infragistics.Win.UltraWinGrid
     {
         internal UltraGridColumn Column;
         string _caption; int _visiblePosition = -1; bool _fixed;
-        public string Caption { get => _caption ?? Column?.DefaultCaption ?? ""; set { _caption = value; Column?.Changed(); } }
+        public string Caption { get => _caption ?? Column?.DefaultCaption ?? Column?.Key ?? ""; set { _caption = value; Column?.Changed(); } }
         public int VisiblePosition { get => _visiblePosition < 0 ? (Column?.Index ?? 0) : _visiblePosition; set { _visiblePosition = value; Column?.Changed(); } }
         internal bool VisiblePositionSet => _visiblePosition >= 0;
         public bool Fixed { get => _fixed; set { _fixed = value; } }
@@ -820,6 +820,8 @@ namespace Infragistics.Win.UltraWinGrid
         internal void Bind(bool initializeLayout)
         {
             if (_initializing || _binding) return;
+            // a BindingSource the designer ends after the grid has no list yet (Mono's view then drops DataMember): bound again at its EndInit
+            if (_dataSource is ISupportInitializeNotification pending && !pending.IsInitialized) { pending.Initialized -= OnSourceInitialized; pending.Initialized += OnSourceInitialized; }
             _binding = true;
             try
             {
@@ -852,6 +854,12 @@ namespace Infragistics.Win.UltraWinGrid
             if (initializeLayout) InitializeLayout?.Invoke(this, new InitializeLayoutEventArgs(DisplayLayout));
             OnLayoutChanged();
             Rows.Ensure();
+        }
+
+        void OnSourceInitialized(object sender, EventArgs e)
+        {
+            ((ISupportInitializeNotification)sender).Initialized -= OnSourceInitialized;
+            if (ReferenceEquals(sender, _dataSource)) Bind(false);
         }
 
         void BuildBands(PropertyDescriptorCollection props, IList list)
@@ -1041,6 +1049,30 @@ namespace Infragistics.Win.UltraWinGrid
     #endregion
 
     #region UltraGrid
+    /// <summary>Mono's DataGridView entering its new row adds the list's item, and the position change of that AddNew moves the
+    /// current cell back onto the new row, adding again (the first committed as a blank row); ending a cell's edit in the new row
+    /// it moves on to a fresh new row. Here the item is added once per entry and the edited row stays current, as in .NET.</summary>
+    class AddRowView : DataGridView
+    {
+        bool _adding, _newRowCellEnded;
+        protected override void OnUserAddedRow(DataGridViewRowEventArgs e)
+        {
+            if (_adding) return;
+            _adding = true;
+            try { base.OnUserAddedRow(e); } finally { _adding = false; }
+        }
+        protected override void OnCellEndEdit(DataGridViewCellEventArgs e)
+        {
+            _newRowCellEnded = AllowUserToAddRows && e.RowIndex == NewRowIndex;
+            base.OnCellEndEdit(e);
+        }
+        protected override bool SetCurrentCellAddressCore(int columnIndex, int rowIndex, bool setAnchorCellAddress, bool validateCurrentCell, bool throughMouseClick)
+        {
+            if (_newRowCellEnded) { _newRowCellEnded = false; return false; }
+            return base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick);
+        }
+    }
+
     /// <summary>The grid: a DataGridView showing band 0 of the bound list, raising the Infragistics grid events.</summary>
     public class UltraGrid : UltraGridBase
     {
@@ -1051,7 +1083,7 @@ namespace Infragistics.Win.UltraWinGrid
 
         public UltraGrid()
         {
-            _view = new DataGridView
+            _view = new AddRowView
             {
                 Dock = DockStyle.Fill, AutoGenerateColumns = false, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
                 RowHeadersWidth = 24, BackgroundColor = SystemColors.Window, VirtualMode = true, SelectionMode = DataGridViewSelectionMode.RowHeaderSelect,
@@ -1136,7 +1168,8 @@ namespace Infragistics.Win.UltraWinGrid
             };
             _view.UserAddedRow += (s, e) =>
             {
-                var row = ActiveRow;
+                // the added item is pending (no row of Rows yet): the event's row writes to it
+                var row = ActiveRow ?? (Manager?.Current is DataRowView added && added.IsNew ? new UltraGridRow(this, Rows) { ListObject = added, IndexInternal = Manager.Position } : null);
                 if (row == null) return;
                 foreach (var col in row.Band.Columns) if (col.DefaultCellValue != null && col.IsBound) col.Property.SetValue(row.ListObject, col.DefaultCellValue);
                 AfterRowInsert?.Invoke(this, new RowEventArgs(row));
@@ -1165,6 +1198,8 @@ namespace Infragistics.Win.UltraWinGrid
                 var row = e.Row.Index < Rows.Count ? Rows[e.Row.Index] : null;
                 if (row != null) InitializeTemplateAddRow?.Invoke(this, new InitializeTemplateAddRowEventArgs(row));
             };
+            // the grid losing focus commits the row being edited (an added row too), as its default UpdateMode does
+            _view.Leave += (s, e) => { if (UpdateMode == UpdateMode.OnRowChangeOrLostFocus || UpdateMode == UpdateMode.OnCellChangeOrLostFocus) UpdateData(); };
             _view.KeyDown += ForwardKeyDown;
             _view.KeyUp += (s, e) => OnKeyUp(e);
             _view.KeyPress += (s, e) => OnKeyPress(e);
@@ -1294,6 +1329,8 @@ namespace Infragistics.Win.UltraWinGrid
         {
             if (_view.IsCurrentCellInEditMode) _view.EndEdit();
             base.UpdateData();
+            // Mono's view adds a committed added item once more as a row: its rows are then read again from the list
+            if (Manager != null && _view.Rows.Count > Manager.Count + (_view.AllowUserToAddRows ? 1 : 0)) Manager.Refresh();
         }
 
         public bool PerformAction(UltraGridAction action) => PerformAction(action, false, false);

@@ -180,9 +180,23 @@ namespace Galaxy.Tests.ClientUserManagement
             Field<TextBox>(form, "txtCaption").Text = "测试条件";
             Field<TextBox>(form, "txtConditionType").Text = "测试";
             Field<TextBox>(form, "txtFormNameSpace").Text = formNameSpace;
-            // The row the condition editor's grid adds for one column.
-            Field<dsCondition>(form, "dsConditionInfo").t_Condition_Column.Rows.Add(Guid.NewGuid(), new Guid(Field<string>(form, "_strConditionID")),
-                "名称", "Name", "Text", "NVarChar", 100, false, true, 0, null, null);
+            // The user types one column into the grid's template row, then clicks Save.
+            form.Show();
+            DataGridView view = (DataGridView)Field<UltraGrid>(form, "ultConditionColumn").Controls[0];
+            view.Focus();
+            Application.DoEvents();
+            foreach (var cell in new[] { new[] { "ColumnCaption", "名称" }, new[] { "ColumnName", "Name" } })
+            {
+                view.CurrentCell = view.Rows[0].Cells[cell[0]];
+                Assert.True(view.BeginEdit(true));
+                view.EditingControl.Text = cell[1];
+                view.NotifyCurrentCellDirty(true);
+                Assert.True(view.EndEdit());
+            }
+            Field<Button>(form, "btnSave").Focus();
+            Application.DoEvents();
+            // the column's row, committed as the grid lost focus, and the template row; no blank row
+            Assert.Equal(2, view.Rows.Count);
             Assert.Equal(DialogResult.OK, Save(form));
 
             frmConditonsList list = new frmConditonsList();

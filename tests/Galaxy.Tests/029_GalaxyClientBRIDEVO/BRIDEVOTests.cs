@@ -98,6 +98,24 @@ namespace Galaxy.Tests.ClientBRIDEVO
         }
 
         [Fact]
+        public void TheCertificatesQueryDialogListsTheLoginWarehousesCertificatesInTheGrid()
+        {
+            using (Galaxy.Tests.Start.MenuHost host = new Galaxy.Tests.Start.MenuHost())
+            {
+                host.Main.Show();
+                ApplicationManagement.ExecuteCommand(host.Main, "cmd://Application/OpenForm?formname=Galaxy.Client.BRIDEVO.Form_Coo");
+                Form_Coo form = host.Main.MdiChildren.OfType<Form_Coo>().Single();
+                // 查询 opens the condition dialog; its own 查询 button, with no field filled, runs the query.
+                Answering(f => f.AcceptButton.PerformClick(), () => Call(form, "QueryButton_Click", null, System.EventArgs.Empty));
+                // What the screen shows: the rows of the grid's view.
+                DataGridView view = Field<Infragistics.Win.UltraWinGrid.UltraGrid>(form, "ultGrid").Controls.OfType<DataGridView>().Single();
+                Assert.Equal(new[] { "E123456780001", "E123456780002" }, view.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["原产地证号"].Value.ToString()).OrderBy(s => s));
+                // A designer column the list does not fill is headed by its name.
+                Assert.Equal("品名", view.Columns["品名"].HeaderText);
+            }
+        }
+
+        [Fact]
         public void TheDISCUSListShowsTheLoginWarehousesFilesWithTheirBillsAndLines()
         {
             Form_Invoice form = null;
