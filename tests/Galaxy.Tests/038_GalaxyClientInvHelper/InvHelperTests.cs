@@ -45,14 +45,15 @@ namespace Galaxy.Tests.ClientInvHelper
         }
 
         [Fact]
-        public void TheAddinRegistersTheMenuOfItsTwoScreens()
+        public void TheAddinRegistersTheMenuOfItsThreeScreens()
         {
             new MainAddin().PrepareDataEnvironment();
             try
             {
                 GalaxyMenuItem[] items = MenuManagement.GetMenu(MainAddin.MenuName).SubMenuItems();
-                Assert.Equal(2, items.Length);
-                foreach (string command in items.Select(i => i.Command).Concat(new[] { new MainAddin().DefaultCommand }))
+                Assert.Equal(3, items.Length);
+                Assert.Contains(new MainAddin().DefaultCommand, items.Select(i => i.Command));
+                foreach (string command in items.Select(i => i.Command))
                 {
                     string formName = command.Substring(command.IndexOf("formname=") + "formname=".Length);
                     Assert.True(typeof(Form).IsAssignableFrom(typeof(MainAddin).Assembly.GetType(formName, true)));
