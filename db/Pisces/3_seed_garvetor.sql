@@ -44,3 +44,7 @@ INSERT INTO UserSystemCode (uc_UserID, uc_PDFinPDDeptCode) VALUES (1, N'11069999
 -- the businesses of the goods contracts besides import (Const.BusinessCategory Neimao, Logistics)
 INSERT INTO BusinessCategory (bc_BusinessCategoryID, bc_BusinessCategory, bc_ParentCategory) VALUES (25, N'内贸', N'进出口与物流')
 INSERT INTO BusinessCategory (bc_BusinessCategoryID, bc_BusinessCategory, bc_ParentCategory) VALUES (26, N'物流', N'进出口与物流')
+
+-- the sheet of Resources/ImportContract.xlsx that a company's contracts print on (parameter 49, by 所属公司ID)
+INSERT INTO Param (pa_ParamID, pa_ParamCode, pa_CompanyID) VALUES (49, N'合同打印模板Sheet', NULL)
+INSERT INTO ParamDetail (pd_ParamID, pd_FieldValue, pd_FieldText, pd_DisplayOrder) VALUES (49, N'1', N'进口合同', 1)

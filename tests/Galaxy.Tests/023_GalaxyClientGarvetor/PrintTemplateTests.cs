@@ -13,8 +13,8 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 
 namespace Galaxy.Tests.ClientGarvetor
 {
-    /// <summary>023's two printouts on its embedded Excel templates: the purchase contract (导出采购合同) and the invoice
-    /// request (打印开票申请), as the administrator.</summary>
+    /// <summary>023's printouts on its embedded Excel templates: the purchase contract (导出采购合同), the import contract
+    /// (打印合同) and the invoice request (打印开票申请), as the administrator.</summary>
     [Collection("011 environment")]
     public class PrintTemplateTests : IClassFixture<AdministrationEnvironment>
     {
@@ -70,6 +70,34 @@ namespace Galaxy.Tests.ClientGarvetor
                     book = NPOI.SS.UserModel.WorkbookFactory.Create(stream);
                 File.Delete(shown);
                 Assert.Equal("示例客户", book.GetSheet("R10").GetRow(2).GetCell(2).StringCellValue);
+            }
+        }
+
+        [Fact]
+        public void AnImportContractIsPrintedOnItsCompanysSheet()
+        {
+            ImportContractTests.ConfirmedAgreement("XY-IMP-PC");
+            string contract;
+            Assert.Empty(ImportContractTests.NewContract(1250m, out contract));
+
+            // 打印合同 on the contract's row: the company's sheet filled and shown (written to the Excel output folder)
+            using (Form main = new Form())
+            using (Galaxy.Client.Garvetor.Import.frmContract list = new Galaxy.Client.Garvetor.Import.frmContract())
+            {
+                StatusStrip status = new StatusStrip();
+                status.Items.Add(new ToolStripStatusLabel { Name = "lblStatus" });
+                main.Controls.Add(status);
+                main.Show();
+                UltraGrid grid = Field<UltraGrid>(list, "ultGrid");
+                grid.ActiveRow = grid.Rows.Cast<UltraGridRow>().Single(r => r.Cells["合同ID"].Text == contract);
+                File.Delete(Path.Combine(Galaxy.Client.Environment.EnvironmentManagement.TempPath, "ImportContract.xlsx"));
+                Assert.Empty(LocalEnvironment.RunClosingMessageBoxes(() => Call(list, "PrintContract")));
+                string shown = status.Items["lblStatus"].Text.Substring("Excel: ".Length);
+                NPOI.SS.UserModel.IWorkbook book;
+                using (FileStream stream = File.OpenRead(shown))
+                    book = NPOI.SS.UserModel.WorkbookFactory.Create(stream);
+                File.Delete(shown);
+                Assert.Equal(contract, book.GetSheet("进口合同").GetRow(4).GetCell(4).ToString());
             }
         }
 
