@@ -138,7 +138,7 @@ namespace Galaxy.Tests.ClientHP
             {
                 using (Form_shortages form = new Form_shortages("内销"))
                 {
-                    Call(form, "Make", folder);
+                    Answering(DialogResult.OK, () => Call(form, "Make", folder));
                 }
                 System.Xml.XmlDocument bill = new System.Xml.XmlDocument();
                 bill.Load(Directory.GetFiles(folder).Single(f => Path.GetFileName(f) == "WBK_COP_PDE_3_3_短装.xml"));
@@ -151,7 +151,7 @@ namespace Galaxy.Tests.ClientHP
                 bool told = false;
                 using (Form_shortages form = new Form_shortages("进口"))
                 {
-                    Answering(f => { told = true; f.DialogResult = DialogResult.OK; }, () => Call(form, "btnMake_Click", null, System.EventArgs.Empty));
+                    Answering(f => { told = true; f.DialogResult = DialogResult.OK; }, () => Call(form, "Make", folder));
                 }
                 Assert.True(told);
                 Assert.Empty(Directory.GetFiles(folder));
