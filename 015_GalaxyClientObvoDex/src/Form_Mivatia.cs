@@ -762,14 +762,14 @@ namespace Galaxy.Client.ObvoDex
                             }
                         }
 
-                        if (xx % 25 == 0 || xx > ll.Count - 10)
+                        if (xx % 25 == 0 || xx == ll.Count - 1)
                         {
                             xh.Finish();
 
                             string XMLString = xh.GetXml();
                             string a = string.Empty;
                             SQL.ExecProc2("[obvodex].[p_MivatiaBill_Update]", "", XMLString, ref a);
-                            if (xx > ll.Count - 10)
+                            if (xx == ll.Count - 1)
                                 break;
                             xh = new xmlHelper();
                             xh.Start();

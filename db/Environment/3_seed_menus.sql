@@ -200,8 +200,6 @@ VALUES ('723ea6da-4772-5902-b9bb-b1e42738ad66', N'Galaxy.Client.Brarevel.InvQuer
 INSERT INTO t_Permission_BaseInfo (PermissionID, PermissionCode, PermissionName, PermissionCaption, Description, Opened, Enabled)
 VALUES ('e956afdc-c8dc-57d2-9056-0a59b31b5dec', N'Galaxy.Client.Brarevel.Inventory.frmInventoryCheckHelper', N'Galaxy.Client.Brarevel.Inventory.frmInventoryCheckHelper', N'盘点单生成向导', N'菜单 019: 盘点单生成向导', 0, 1)
 INSERT INTO t_Permission_BaseInfo (PermissionID, PermissionCode, PermissionName, PermissionCaption, Description, Opened, Enabled)
-VALUES ('7d237793-5c9c-5906-9812-f31b08035fa8', N'Galaxy.Client.Brarevel.OutDoc.frmOutDocHelper_ExportDetailSummary', N'Galaxy.Client.Brarevel.OutDoc.frmOutDocHelper_ExportDetailSummary', N'导出出库汇总表', N'菜单 019: 导出出库汇总表', 0, 1)
-INSERT INTO t_Permission_BaseInfo (PermissionID, PermissionCode, PermissionName, PermissionCaption, Description, Opened, Enabled)
 VALUES ('f7e775f8-a4ca-5277-a681-726dd655f459', N'Galaxy.Client.Message.frmMailNew', N'Galaxy.Client.Message.frmMailNew', N'发送电子邮件', N'菜单 020: 发送电子邮件', 0, 1)
 INSERT INTO t_Permission_BaseInfo (PermissionID, PermissionCode, PermissionName, PermissionCaption, Description, Opened, Enabled)
 VALUES ('ebe90161-105d-5b5a-b5a4-239a489b4cc5', N'Galaxy.Client.Pass.RegisterList', N'Galaxy.Client.Pass.RegisterList', N'查验登记', N'菜单 021: 查验登记', 0, 1)

@@ -863,3 +863,36 @@ BEGIN
     DELETE FROM ContactExportRun WHERE ce_Run = @run
 END
 GO
+
+-- 联系人导出's 发送邮件 (Esc.frmContactExport): queues one e-mail to the listed contacts (<root><fileguid/><item><email/></item>...)
+-- with the uploaded file (@fileguid) attached, in the Message catalog's queue as 020's frmMailNew does (category 2), from the
+-- first 邮件发送账号
+CREATE PROCEDURE p_Contact_SendMail
+    @fileguid nvarchar(50),
+    @xmldata xml,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    DECLARE @sender nvarchar(200)
+    DECLARE @sendername nvarchar(100)
+    DECLARE @receivers nvarchar(max)
+    DECLARE @i int
+    DECLARE @path nvarchar(100)
+    SELECT TOP 1 @sender = pd_FieldValue, @sendername = pd_FieldText FROM v_Param WHERE pa_ParamCode = N'邮件发送账号' ORDER BY pd_DisplayOrder
+    SET @receivers = N''
+    SET @i = 1
+    SET @path = '/root/item[1]/email'
+    WHILE @xmldata.value(@path, 'nvarchar(200)') IS NOT NULL
+    BEGIN
+        IF @xmldata.value(@path, 'nvarchar(200)') <> N''
+            SET @receivers = @receivers + N'<d><r>' + @xmldata.value(@path, 'nvarchar(200)') + N'</r></d>'
+        SET @i = @i + 1
+        SET @path = '/root/item[' + CAST(@i AS nvarchar(10)) + ']/email'
+    END
+    INSERT INTO [Message].dbo.SendMessageList (sm_MessageCategoryID, sm_Sender, sm_SenderName, sm_Attachment, sm_XmlData, sm_UserID,
+        sm_CompanyID, sm_CreatedDT)
+    VALUES (2, @sender, @sendername, NULLIF(@fileguid, N''), N'<root><msg><Sender>' + @sender + N'</Sender><Attachment>' + @fileguid
+        + N'</Attachment>' + @receivers + N'</msg></root>', @userid, @companyid, GETDATE())
+END
+GO

@@ -86,3 +86,11 @@ INSERT INTO ParamDetail (pd_ParamID, pd_FieldValue, pd_FieldText, pd_DisplayOrde
 INSERT INTO ParamDetail (pd_ParamID, pd_FieldValue, pd_FieldText, pd_DisplayOrder) SELECT pa_ParamID, N'电话回访', N'电话回访', 2 FROM Param WHERE pa_ParamCode = N'客户访问形式'
 
 INSERT INTO Contact (ct_CustomerID, ct_Category, ct_FullName, ct_Title, ct_MobilePhone, ct_Email) VALUES (8001, N'财务', N'李会计', N'财务经理', N'13800000000', N'li@example.com')
+
+-- the room register's choice lists (房源基础信息: frmRoomBaseInfo and frmRoomBaseInfoEdit)
+INSERT INTO Param (pa_ParamCode, pa_CompanyID) VALUES (N'房源信息:产权关系', NULL)
+INSERT INTO ParamDetail (pd_ParamID, pd_FieldValue, pd_FieldText, pd_DisplayOrder) SELECT pa_ParamID, N'自有', N'自有', 1 FROM Param WHERE pa_ParamCode = N'房源信息:产权关系'
+INSERT INTO ParamDetail (pd_ParamID, pd_FieldValue, pd_FieldText, pd_DisplayOrder) SELECT pa_ParamID, N'租赁', N'租赁', 2 FROM Param WHERE pa_ParamCode = N'房源信息:产权关系'
+INSERT INTO Param (pa_ParamCode, pa_CompanyID) VALUES (N'房源信息:物业性质', NULL)
+INSERT INTO ParamDetail (pd_ParamID, pd_FieldValue, pd_FieldText, pd_DisplayOrder) SELECT pa_ParamID, N'办公', N'办公', 1 FROM Param WHERE pa_ParamCode = N'房源信息:物业性质'
+INSERT INTO ParamDetail (pd_ParamID, pd_FieldValue, pd_FieldText, pd_DisplayOrder) SELECT pa_ParamID, N'仓储', N'仓储', 2 FROM Param WHERE pa_ParamCode = N'房源信息:物业性质'

@@ -88,7 +88,7 @@ namespace Galaxy.Client.Brarevel.Inventory
                     filter += string.Format(" and 良品坏品='{0}'" ,infoGoodsStatus.Text);
                 }
 
-                if (infoLoc.SelectedItem != null)
+                if (infoLoc.SelectedItem != null && infoLoc.SelectedItem.DataValue.ToString() != "")
                 {
                     filter += string.Format(" and 库位ID={0}", infoLoc.SelectedItem.DataValue.ToString());
                 }

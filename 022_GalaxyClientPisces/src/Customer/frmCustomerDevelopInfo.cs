@@ -97,6 +97,8 @@ namespace Galaxy.Client.Pisces.Customer
             // Restricts in-grid status edits to these two values, which ultGrid_CellListSelect
             // then saves.
             ultGridHelper.GXSetColumnDropdownList(ultGrid, "co_Status", "未完成,完成");
+
+            this.AddButton("导入", showImportForm);
         }
 
         //显示导入表单

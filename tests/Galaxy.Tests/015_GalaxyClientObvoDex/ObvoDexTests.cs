@@ -37,11 +37,13 @@ namespace Galaxy.Tests.ClientObvoDex
         }
 
         /// <summary>A workbook the test makes: rows of cells from row 1, column 1 (null leaves a cell empty).</summary>
-        private static string Workbook(params object[][] rows)
+        private static string Workbook(params object[][] rows) => Workbook("Sheet1", rows);
+
+        private static string Workbook(string strSheet, params object[][] rows)
         {
             string file = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".xls");
             HSSFWorkbook book = new HSSFWorkbook();
-            ISheet sheet = book.CreateSheet("Sheet1");
+            ISheet sheet = book.CreateSheet(strSheet);
             for (int r = 0; r < rows.Length; r++)
             {
                 if (rows[r] == null) continue;
@@ -202,10 +204,27 @@ namespace Galaxy.Tests.ClientObvoDex
         }
 
         [Fact]
-        public void TheMivatiaCatalogueListsItemsWithTheirHSCodes()
+        public void TheMivatiaCatalogueListsItemsWithTheirHSCodesAndTakesEveryValidRowOfAHandwrittenSheet()
         {
             DataRow[] rows = Query(new Form_Mivatia(), "dataSet1", "mivatia");
             Assert.Equal(new[] { "MV-001", "MV-002" }, rows.Select(r => r[0].ToString()).ToArray());
+
+            // 更新: HS codes in column B, item numbers in column C; a row with a 6-digit code is skipped.
+            string file = Workbook("手写单", new object[] { "1", "85171200", "MV-UPD-1" }, new object[] { "2", "123456", "MV-UPD-2" },
+                new object[] { "3", "8517620000", "MV-UPD-3" });
+            Form_Mivatia form = new Form_Mivatia();
+            Answering(dialog =>
+            {
+                if (dialog.GetType().FullName == "System.Windows.Forms.CommonDialog+DialogForm")
+                {
+                    dialog.Controls.OfType<ComboBox>().Single(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = file;
+                    dialog.Controls.OfType<Button>().Single(b => b.Text == "Open").PerformClick();
+                }
+                else dialog.DialogResult = DialogResult.OK;
+            }, () => Assert.True((bool)Call(form, "Update_do")));
+            File.Delete(file);
+            Assert.Equal(new[] { "MV-001", "MV-002", "MV-UPD-1", "MV-UPD-3" },
+                Field<DataSet>(form, "dataSet1").Tables["mivatia"].Rows.Cast<DataRow>().Select(r => r[0].ToString()).ToArray());
         }
     }
 }

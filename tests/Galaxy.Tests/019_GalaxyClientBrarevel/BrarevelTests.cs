@@ -162,20 +162,26 @@ namespace Galaxy.Tests.ClientBrarevel
         [Fact]
         public void AStockTakeSheetTakesTheStockLinesTheWizardSelects()
         {
-            frmInventoryCheckHelper form = new frmInventoryCheckHelper();
-            Field<UltraTextEditor>(form, "infoCustomer").Text = "布拉雷维测试客户";
-            Field<UltraTextEditor>(form, "infoCustomer").Tag = 8001;
-            Field<UltraTextEditor>(form, "infoBelongCompany").Text = "公司";
-            Field<UltraTextEditor>(form, "infoBelongCompany").Tag = 1;
-            Select(Field<UltraComboEditor>(form, "infoWarehouse"), "1");
-            Select(Field<UltraComboEditor>(form, "infoLoc"), "2");
-            Field<UltraComboEditor>(form, "infoGoodsStatus").SelectedIndex = 1;   // 良品
-            Answering(DialogResult.OK, () => Call(form, "btnNext_Click", null, EventArgs.Empty));
-            Assert.Equal(DialogResult.OK, form.DialogResult);
+            decimal[] Take(string strLocation)
+            {
+                frmInventoryCheckHelper form = new frmInventoryCheckHelper();
+                Field<UltraTextEditor>(form, "infoCustomer").Text = "布拉雷维测试客户";
+                Field<UltraTextEditor>(form, "infoCustomer").Tag = 8001;
+                Field<UltraTextEditor>(form, "infoBelongCompany").Text = "公司";
+                Field<UltraTextEditor>(form, "infoBelongCompany").Tag = 1;
+                Select(Field<UltraComboEditor>(form, "infoWarehouse"), "1");
+                if (strLocation != null) Select(Field<UltraComboEditor>(form, "infoLoc"), strLocation);
+                Field<UltraComboEditor>(form, "infoGoodsStatus").SelectedIndex = 1;   // 良品
+                Answering(DialogResult.OK, () => Call(form, "btnNext_Click", null, EventArgs.Empty));
+                Assert.Equal(DialogResult.OK, form.DialogResult);
+                DataTable lines = Galaxy.Client.Smart.SQL.GetDataTable(
+                    "select d.icd_BookQuantity from wmsInventoryCheckDetail d where d.icd_InventoryCheckID = (select max(ic_InventoryCheckID) from wmsInventoryCheck) order by d.icd_BookQuantity");
+                return lines.Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r[0])).ToArray();
+            }
 
-            DataTable lines = Galaxy.Client.Smart.SQL.GetDataTable(
-                "select d.icd_BookQuantity from wmsInventoryCheckDetail d where d.icd_InventoryCheckID = (select max(ic_InventoryCheckID) from wmsInventoryCheck) order by d.icd_BookQuantity");
-            Assert.Equal(new[] { 50m }, lines.Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r[0])).ToArray());
+            Assert.Equal(new[] { 50m }, Take("2"));
+            // 库位 left at its blank first item takes the stock of every location.
+            Assert.Equal(new[] { 10m, 50m, 100m }, Take(null));
         }
 
         [Fact]

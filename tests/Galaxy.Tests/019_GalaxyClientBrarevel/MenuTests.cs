@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Galaxy.Tests.ClientBrarevel
 {
-    /// <summary>The add-in's menu opens 019's inventory queries, stock-take wizard and out-bill summary in the main window, as the administrator.</summary>
+    /// <summary>The add-in's menu opens 019's inventory queries, and stock-take wizard in the main window, as the administrator.</summary>
     [Collection("011 environment")]
     public class MenuTests : IClassFixture<AdministrationEnvironment>
     {
@@ -13,7 +13,7 @@ namespace Galaxy.Tests.ClientBrarevel
         {
             using (MenuHost host = new MenuHost())
             {
-                Assert.Equal(4, host.OpenEveryItem(new Galaxy.Client.Brarevel.MainAddin()).Count);
+                Assert.Equal(3, host.OpenEveryItem(new Galaxy.Client.Brarevel.MainAddin()).Count);
             }
         }
     }

@@ -258,8 +258,11 @@ namespace Galaxy.Tests.ClientPisces
             Assert.Equal(DialogResult.OK, Showing<frmRoomBaseInfoEdit>(() => baseInfo.ShowForm(""), f =>
             {
                 Field<TextBox>(f, "tb_rb_Building").Text = building;
+                Field<UltraComboEditor>(f, "tb_rb_OwnerShip").Text = "租赁";
+                Field<UltraComboEditor>(f, "tb_rb_Category").Text = "办公";
                 Call(f, "btnSave");
             }));
+            Assert.Equal("租赁/办公", SQL.GetValue("select rb_OwnerShip + '/' + rb_Category from RoomBaseInfo where rb_ID=" + baseInfo.outID));
             frmRoomResourceEdit room = new frmRoomResourceEdit();
             Assert.Equal(DialogResult.OK, Showing<frmRoomResourceEdit>(() => room.ShowForm(""), f =>
             {
@@ -350,7 +353,13 @@ namespace Galaxy.Tests.ClientPisces
         public void MembersImportedFromTheSheetAreListedWithTheirServiceSteps()
         {
             string member = "会员" + NewCode();
-            frmCustomerDevelopImport import = new frmCustomerDevelopImport();
+            // the list's 导入 button opens the import
+            frmCustomerDevelopImport import;
+            using (frmCustomerDevelopInfo list = new frmCustomerDevelopInfo())
+            {
+                Field<Galaxy.Client.Environment.Common.FormFX>(list, "_formFX").MenuBar.Items.Cast<ToolStripItem>().Single(i => i.Text == "导入").PerformClick();
+                import = Application.OpenForms.OfType<frmCustomerDevelopImport>().Single();
+            }
             // the sheet as frmBaseImport reads it: a header line, then 客户名称, 所属公司, 会员渠道, 跟进情况, 备注
             string company = SQL.GetValue("select cp_Company from Company where cp_CompanyID=1");
             Field<List<string[]>>(import, "lines").AddRange(new[] { new[] { "客户名称", "所属公司", "会员渠道", "跟进情况", "备注" },
@@ -372,6 +381,31 @@ namespace Galaxy.Tests.ClientPisces
                 Answering(DialogResult.OK, () => Call(list, "UpdateToServer", id.ToString(), "co_Status", "完成"));
                 Assert.Equal("完成", Query(list, "CustomerDevelopInfo").Single(r => (int)r["co_ID"] == id)["co_Status"]);
             }
+        }
+
+        [Fact]
+        public void TheExportedContactsAreQueuedOneMail()
+        {
+            using (frmContactExport export = new frmContactExport())
+            {
+                // the sheet's customers, one of them unknown, and the category asked for; 读取 answers with the contacts
+                DataTable sheet = Field<System.Data.DataSet>(export, "ds").Tables[0];
+                foreach (string customer in new[] { "布拉雷维测试客户", "无此客户" })
+                {
+                    DataRow row = sheet.NewRow();
+                    row["自动编号"] = sheet.Rows.Count + 1;
+                    row["客户名称"] = customer;
+                    row["联系人类别"] = "财务";
+                    sheet.Rows.Add(row);
+                }
+                System.Reflection.MethodInfo read = typeof(frmContactExport).GetMethod("Import", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new[] { typeof(bool) }, null);
+                Answering(DialogResult.OK, () => read.Invoke(export, new object[] { false }));
+                Answering(DialogResult.OK, () => Call(export, "SendEmail"));
+            }
+            System.Xml.XmlDocument queued = new System.Xml.XmlDocument();
+            queued.LoadXml(DBMessage.DB.SqlForString("SELECT sm_XmlData FROM SendMessageList WHERE sm_ID = (SELECT MAX(sm_ID) FROM SendMessageList)"));
+            Assert.Equal(new[] { "li@example.com" }, queued.SelectNodes("/root/msg/d/r").Cast<System.Xml.XmlNode>().Select(n => n.InnerText));
+            Assert.Equal("admin@galaxy.local", queued.SelectSingleNode("/root/msg/Sender").InnerText);
         }
 
         [Fact]
