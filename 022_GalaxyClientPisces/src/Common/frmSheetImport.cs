@@ -8,8 +8,8 @@ namespace Galaxy.Client.Pisces.Common
 {
     /// <summary>
     /// Base of the Excel imports written for this part, in the way of Esc.frmContactImport: the sheet's columns
-    /// 0..n-1 fill the grid columns in the given order from row rowIndex on (stopping at the first row whose first
-    /// column is empty); Verify sends the rows with isverify=1 and Save with isverify=0 as
+    /// (lines[i][1..n]) fill the grid columns in the given order from the row after the sheet's header on (stopping at
+    /// the first row whose first column is empty); Verify sends the rows with isverify=1 and Save with isverify=0 as
     /// &lt;isverify/&gt;&lt;item&gt;...&lt;/item&gt; XML (@xmldata) to the import procedure, whose result rows refill the grid.
     /// </summary>
     public class frmSheetImport : frmBaseImport
@@ -23,7 +23,7 @@ namespace Galaxy.Client.Pisces.Common
         {
             this.Text = strTitle;
             sheetName = strSheetName;
-            rowIndex = 1;
+            rowIndex = 2;
             columnIndex = columns.Length;
             _columns = columns;
             _procName = strProcName;
@@ -50,13 +50,13 @@ namespace Galaxy.Client.Pisces.Common
             table.Rows.Clear();
             for (int i = rowIndex; i < lines.Count; i++)
             {
-                if (lines[i].Length == 0 || lines[i][0] == "") break;
+                if (lines[i].Length < 2 || lines[i][1] == "") break;
                 DataRow dataRow = table.NewRow();
                 dataRow["自动编号"] = (i - rowIndex) + 1;
                 dataRow["导入结果"] = "";
                 for (int c = 0; c < _columns.Length; c++)
                 {
-                    dataRow[_columns[c]] = c < lines[i].Length ? lines[i][c] : "";
+                    dataRow[_columns[c]] = c + 1 < lines[i].Length ? lines[i][c + 1] : "";
                 }
                 table.Rows.Add(dataRow);
             }

@@ -360,10 +360,12 @@ namespace Galaxy.Tests.ClientPisces
                 Field<Galaxy.Client.Environment.Common.FormFX>(list, "_formFX").MenuBar.Items.Cast<ToolStripItem>().Single(i => i.Text == "导入").PerformClick();
                 import = Application.OpenForms.OfType<frmCustomerDevelopImport>().Single();
             }
-            // the sheet as frmBaseImport reads it: a header line, then 客户名称, 所属公司, 会员渠道, 跟进情况, 备注
+            // the sheet as frmBaseImport reads it: its own header line, the row number before each row's cells, the sheet's
+            // header, then 客户名称, 所属公司, 会员渠道, 跟进情况, 备注, and the empty rows after them
             string company = SQL.GetValue("select cp_Company from Company where cp_CompanyID=1");
-            Field<List<string[]>>(import, "lines").AddRange(new[] { new[] { "客户名称", "所属公司", "会员渠道", "跟进情况", "备注" },
-                new[] { member, company, "展会", "已洽谈", "" }, new[] { member + "乙", "无此公司", "", "", "" } });
+            Field<List<string[]>>(import, "lines").AddRange(new[] { new[] { "No", "Col001", "Col002", "Col003", "Col004", "Col005" },
+                new[] { "1", "客户名称", "所属公司", "会员渠道", "跟进情况", "备注" },
+                new[] { "2", member, company, "展会", "已洽谈", "" }, new[] { "3", member + "乙", "无此公司", "", "", "" }, new[] { "4", "", "", "", "", "" } });
             Call(import, "FillGrid");
             System.Reflection.MethodInfo run = typeof(Galaxy.Client.Pisces.Common.frmSheetImport).GetMethod("Import", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new[] { typeof(bool) }, null);
             Answering(DialogResult.OK, () => run.Invoke(import, new object[] { false }));
