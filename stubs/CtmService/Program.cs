@@ -1,10 +1,11 @@
-// A stand-in for the customer's CTM InboundWebService (POST /webservice/InboundWebService.aspx, Basic authentication) that
-// 043's CTMInterface posts to: shipment statuses (<SHIPMENT_STATUS_OUTBOUND>, each status with a code and a time) and the
-// CDF declarations of Shipment_CDF_Bound. It checks the login and the document (its shipment number; a status's code and
-// time), keeps an accepted one under <folder>/<root element>/ and answers
+// A stand-in for the customers' CTM InboundWebService (POST /webservice/InboundWebService.aspx, Basic authentication) that
+// 043's and 041's CTMInterface post to, each with its own login: shipment statuses (<SHIPMENT_STATUS_OUTBOUND>, each
+// status with a code and a time) and the CDF declarations of Shipment_CDF_Bound. It checks the login (one of the pairs it
+// is given) and the document (its shipment number; a status's code and time), keeps an accepted one under
+// <folder>/<root element>/ and answers
 // <RESPONSE><STATUS>success|failure</STATUS><MESSAGE><DESCRIPTION/></MESSAGE></RESPONSE>.
 //
-//   dotnet bin/CtmService/CtmService.dll <port> <folder> <user> <password>
+//   dotnet bin/CtmService/CtmService.dll <port> <folder> <user> <password> [<user> <password> ...]
 using System;
 using System.Globalization;
 using System.IO;
@@ -19,12 +20,13 @@ namespace Galaxy.Stubs.CtmService
     {
         static int Main(string[] args)
         {
-            if (args.Length != 4 || !int.TryParse(args[0], out int port))
+            if (args.Length < 4 || args.Length % 2 != 0 || !int.TryParse(args[0], out int port))
             {
-                Console.Error.WriteLine("usage: CtmService <port> <folder> <user> <password>");
+                Console.Error.WriteLine("usage: CtmService <port> <folder> <user> <password> [<user> <password> ...]");
                 return 2;
             }
-            string login = "Basic " + Convert.ToBase64String(Encoding.UTF8.GetBytes(args[2] + ":" + args[3]));
+            var logins = Enumerable.Range(1, args.Length / 2 - 1)
+                .Select(i => "Basic " + Convert.ToBase64String(Encoding.UTF8.GetBytes(args[2 * i] + ":" + args[2 * i + 1]))).ToList();
             var listener = new HttpListener();
             listener.Prefixes.Add($"http://127.0.0.1:{port}/");
             listener.Start();
@@ -34,7 +36,7 @@ namespace Galaxy.Stubs.CtmService
                 var context = listener.GetContext();
                 string body;
                 using (var reader = new StreamReader(context.Request.InputStream, Encoding.UTF8)) body = reader.ReadToEnd();
-                string error = context.Request.Headers["Authorization"] != login ? "用户名或密码错误" : Check(body, out XElement root);
+                string error = !logins.Contains(context.Request.Headers["Authorization"]) ? "用户名或密码错误" : Check(body, out XElement root);
                 if (error == null)
                 {
                     root = XDocument.Parse(body).Root;

@@ -33,6 +33,9 @@ namespace Galaxy.Client.Ring_HP.CTM
 
         string ieflag = "";
 
+        /// <summary>Set by PrepareData: the add-in's menu opened the helper, and FormManagement shows the dialog itself.</summary>
+        bool _openedByMenu = false;
+
         public frmCTMHelper()
         {
             InitializeComponent();
@@ -86,7 +89,21 @@ namespace Galaxy.Client.Ring_HP.CTM
             {
                 return DialogResult.Cancel;
             }
-            return base.ShowDialog();
+            return _openedByMenu ? DialogResult.None : base.ShowDialog();
+        }
+
+        /// <summary>
+        /// The add-in's menu opens the helper as a dialog (OpenForm with target=_dialog) with its direction in the
+        /// parameter ieflag, "1" to "4" as ShowForm takes it; FormManagement calls this before it shows the dialog. If the
+        /// defaults cannot be loaded, the dialog closes as soon as it shows, as ShowForm would not show it.
+        /// </summary>
+        public void PrepareData(System.Collections.Specialized.NameValueCollection colParas)
+        {
+            _openedByMenu = true;
+            if (ShowForm(colParas["ieflag"]) == DialogResult.Cancel)
+            {
+                this.Shown += (sender, e) => this.Close();
+            }
         }
 
 

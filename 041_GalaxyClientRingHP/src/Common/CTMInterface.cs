@@ -13,7 +13,11 @@ namespace Galaxy.Client.Ring_HP.Common
 	/// </summary>
 	public class CTMInterface
 	{
-        const string _strUrl = @"https://carrier-portal.example/webservice/InboundWebService.aspx";
+        /// <summary>The portal's address: the client setting ringhp.ctm.url, by default the CTM stand-in on this machine.</summary>
+        static string _strUrl
+        {
+            get { return Galaxy.Client.Environment.EnvironmentManagement.RuntimeValue.GetValue("ringhp.ctm.url", "http://127.0.0.1:14347/webservice/InboundWebService.aspx"); }
+        }
 
         const string _strUserName = "<user-name>";
         const string _strPassword = "<password>";

@@ -1,0 +1,24 @@
+using System.Drawing;
+using System.IO;
+
+namespace Galaxy.Client.Ring_HP.Properties
+{
+    /// <summary>
+    /// The add-in's image that MainAddin names, read from the PNG file under Resources/ that the project embeds
+    /// (a blank placeholder).
+    /// </summary>
+    internal class Resources
+    {
+        internal static Bitmap MainIcon { get { return GetImage("MainIcon"); } }
+
+        private static Bitmap GetImage(string strName)
+        {
+            // GDI+ needs the stream for the bitmap's whole life, so a copy is returned.
+            using (Stream s = typeof(Resources).Assembly.GetManifestResourceStream("Galaxy.Client.Ring_HP.Resources." + strName + ".png"))
+            using (Bitmap b = new Bitmap(s))
+            {
+                return new Bitmap(b);
+            }
+        }
+    }
+}
