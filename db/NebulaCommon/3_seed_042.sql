@@ -11,6 +11,9 @@ INSERT INTO wms.Warehouse (wh_WarehouseID, wh_WHCompanyID, wh_Name) VALUES (1, 2
 INSERT INTO bas.CustomerRole (cr_RoleID, cr_Name) VALUES (60, N'仓储')
 INSERT INTO bas.CustomerRole (cr_RoleID, cr_Name) VALUES (50, N'仓储公司')
 INSERT INTO bas.Customer2User (uc_CustomerID, uc_UserID, uc_cRoleID, uc_DisplayOrder) VALUES (2017000003, 1, 60, 1)
+-- the warehouse company 营运中心 (2016000001) linked to the customer as its 仓储公司 (role 50), as 030's 客户供应商配置 links it:
+-- the warehouse list of 出库单/调整单 从库存新增 (ultComboEditorHelper.ExToUserWarehouse) is that company's warehouses
+INSERT INTO bas.Customer2Supplier (cs_CustomerID, cs_SupplierID, cs_RoleID, cs_DisplayOrder) VALUES (2017000003, 2016000001, 50, 2)
 INSERT INTO wms.ASNOut (ao_ASNOutID, ao_WHCompanyID, ao_CustomerID, ao_WarehouseID, ao_DocCategoryID, ao_RequiredDeliveryDT,
     ao_Buyer, ao_TransportMode, ao_CustomerOrderNo, ao_CustomerASNNo, ao_CreatedBy, ao_CreateDT, ao_UpdatedBy, ao_UpdatedDT)
 VALUES (8001, 2016000001, 2017000003, 1, 3, DATEADD(day, 3, GETDATE()), N'示例采购商', N'公路运输', N'RX-SO-1', N'RX-ASN-1',

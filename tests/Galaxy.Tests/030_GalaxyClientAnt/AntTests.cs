@@ -54,7 +54,8 @@ namespace Galaxy.Tests.ClientAnt
 
             frmCustomer2Supplier list = new frmCustomer2Supplier();
             Field<UltraTextEditor>(list, "infoCustomerName").Value = "renratix";
-            Assert.Equal(new[] { "营运中心", "renratix" }, Query(list, "v_Customer2Supplier").OrderBy(r => r["显示顺序"]).Select(r => (string)r["供应商名称"]));
+            // the seeded links stay: 营运中心 as the customer's 仓储公司 and as its 供应商
+            Assert.Equal(new[] { "营运中心 仓储公司", "营运中心 供应商", "renratix 供应商" }, Query(list, "v_Customer2Supplier").OrderBy(r => r["显示顺序"]).Select(r => r["供应商名称"] + " " + r["角色"]));
 
             frmCustomer2User users = new frmCustomer2User();
             Field<UltraTextEditor>(users, "infoCustomerName").Value = "营运中心";

@@ -69,15 +69,6 @@ namespace Galaxy.Tests.ClientRingFenlevio
             return Convert.ToDecimal(DBNebula.GetDataTable("SELECT 可分配数量 FROM wms.v_Inventory WHERE 库存ID=" + inventoryID).Rows[0][0]);
         }
 
-        /// <summary>Runs the action while warehouse company 2016000001 is linked to the customer as its 仓储公司 (role 50), as
-        /// 030's 客户供应商配置 links it: the warehouse list of the 从库存新增 dialog is that company's warehouses.</summary>
-        private static void WithWarehouseLink(Action action)
-        {
-            DBNebula.DB.SqlForNonQuery("INSERT INTO bas.Customer2Supplier (cs_CustomerID, cs_SupplierID, cs_RoleID, cs_DisplayOrder) VALUES (2017000003, 2016000001, 50, 9)");
-            try { action(); }
-            finally { DBNebula.DB.SqlForNonQuery("DELETE FROM bas.Customer2Supplier WHERE cs_RoleID = 50"); }
-        }
-
         /// <summary>Runs a dialog's step once the answering timer's tick has ended, so that the windows it opens are answered.</summary>
         private static void Later(Form form, Action step)
         {
@@ -101,7 +92,8 @@ namespace Galaxy.Tests.ClientRingFenlevio
                 if (form is frmCreateDocPrepare)
                 {
                     Field<UltraComboEditor>(form, "info客户名称").Value = 2017000003;
-                    Field<UltraComboEditor>(form, "info仓库").Value = 1;
+                    // the warehouses of the company seeded as the customer's 仓储公司 (role 50), the first chosen
+                    Assert.Equal("外高桥一号库", Field<UltraComboEditor>(form, "info仓库").Text);
                     Field<UltraComboEditor>(form, "info单据类型").Value = strDocType;
                     Call(form, "btnNextClick");
                 }
@@ -136,110 +128,104 @@ namespace Galaxy.Tests.ClientRingFenlevio
         [Fact]
         public void AnOutboundOrderIsMadeFromStockItsPickEditedAndDeleted()
         {
-            WithWarehouseLink(() =>
+            using (frmASNOut list = new frmASNOut())
             {
-                using (frmASNOut list = new frmASNOut())
+                List<string> messages = new List<string>();
+                // more than the stock line has free is refused before it is sent
+                CreateFromStock(list, "301", null, "7001", 91, messages);
+                Assert.Contains(messages, m => m.Contains("可分配数量不足"));
+                Assert.Equal(90, Free(7001));
+                messages.Clear();
+                CreateFromStock(list, "301", null, "7001", 30, messages);
+                Assert.Contains(messages, m => m.Contains("操作完成"));
+                DataRow order = Query(list, "v_ASNOut").OrderByDescending(r => Convert.ToInt64(r["出库单ID"])).First();
+                string id = order["出库单ID"].ToString();
+                Assert.Equal("一般进口出库", order["出库单类型"]);
+                Assert.Equal(60, Free(7001));
+
+                // 编辑: the order's pick line, its quantity lowered, then raised beyond the stock (refused by the server)
+                foreach (decimal qty in new[] { 25m, 500m })
                 {
-                    List<string> messages = new List<string>();
-                    // more than the stock line has free is refused before it is sent
-                    CreateFromStock(list, "301", null, "7001", 91, messages);
-                    Assert.Contains(messages, m => m.Contains("可分配数量不足"));
-                    Assert.Equal(90, Free(7001));
-                    messages.Clear();
-                    CreateFromStock(list, "301", null, "7001", 30, messages);
-                    Assert.Contains(messages, m => m.Contains("操作完成"));
-                    DataRow order = Query(list, "v_ASNOut").OrderByDescending(r => Convert.ToInt64(r["出库单ID"])).First();
-                    string id = order["出库单ID"].ToString();
-                    Assert.Equal("一般进口出库", order["出库单类型"]);
-                    Assert.Equal(60, Free(7001));
-
-                    // 编辑: the order's pick line, its quantity lowered, then raised beyond the stock (refused by the server)
-                    foreach (decimal qty in new[] { 25m, 500m })
-                    {
-                        ActivateRow(list, "出库单ID", id);
-                        messages.Clear();
-                        HashSet<Form> handled = new HashSet<Form>();
-                        Answering(form =>
-                        {
-                            if (!handled.Add(form)) return;
-                            if (form is frmSelect)
-                            {
-                                UltraGrid grid = Field<UltraGrid>(form, "ultGrid");
-                                grid.ActiveRow = grid.Rows[0];
-                                Call(form, "btnOK_Click");
-                            }
-                            else if (form is frmASNOutDetailPickEdit)
-                            {
-                                Later(form, () =>
-                                {
-                                    Field<UltraNumericEditor>(form, "tb_拣货数量").Value = qty;
-                                    Call(form, "SaveData");
-                                    if (form.DialogResult != DialogResult.OK) form.DialogResult = DialogResult.Cancel;
-                                });
-                            }
-                            else
-                            {
-                                messages.Add(Field<string>(form, "msgbox_text"));
-                                form.DialogResult = DialogResult.OK;
-                            }
-                        }, () => Field<FormFX>(list, "_formFX").MenuEditButton.PerformClick());
-                        Assert.Equal(65, Free(7001));
-                    }
-                    Assert.Contains(messages, m => m.Contains("可分配数量不足"));
-                    Assert.Equal(25m, Convert.ToDecimal(DBNebula.GetDataTable("SELECT 拣货数量 FROM wms.v_ASNOutDetailPick WHERE 出库单ID=" + id).Rows[0][0]));
-
                     ActivateRow(list, "出库单ID", id);
-                    Answering(DialogResult.Yes, () => Field<FormFX>(list, "_formFX").MenuDeleteButton.PerformClick());
-                    Assert.DoesNotContain(Query(list, "v_ASNOut"), r => r["出库单ID"].ToString() == id);
-                    Assert.Equal(90, Free(7001));
+                    messages.Clear();
+                    HashSet<Form> handled = new HashSet<Form>();
+                    Answering(form =>
+                    {
+                        if (!handled.Add(form)) return;
+                        if (form is frmSelect)
+                        {
+                            UltraGrid grid = Field<UltraGrid>(form, "ultGrid");
+                            grid.ActiveRow = grid.Rows[0];
+                            Call(form, "btnOK_Click");
+                        }
+                        else if (form is frmASNOutDetailPickEdit)
+                        {
+                            Later(form, () =>
+                            {
+                                Field<UltraNumericEditor>(form, "tb_拣货数量").Value = qty;
+                                Call(form, "SaveData");
+                                if (form.DialogResult != DialogResult.OK) form.DialogResult = DialogResult.Cancel;
+                            });
+                        }
+                        else
+                        {
+                            messages.Add(Field<string>(form, "msgbox_text"));
+                            form.DialogResult = DialogResult.OK;
+                        }
+                    }, () => Field<FormFX>(list, "_formFX").MenuEditButton.PerformClick());
+                    Assert.Equal(65, Free(7001));
                 }
-            });
+                Assert.Contains(messages, m => m.Contains("可分配数量不足"));
+                Assert.Equal(25m, Convert.ToDecimal(DBNebula.GetDataTable("SELECT 拣货数量 FROM wms.v_ASNOutDetailPick WHERE 出库单ID=" + id).Rows[0][0]));
+
+                ActivateRow(list, "出库单ID", id);
+                Answering(DialogResult.Yes, () => Field<FormFX>(list, "_formFX").MenuDeleteButton.PerformClick());
+                Assert.DoesNotContain(Query(list, "v_ASNOut"), r => r["出库单ID"].ToString() == id);
+                Assert.Equal(90, Free(7001));
+            }
         }
 
         [Fact]
         public void AnAdjustmentDocumentOfCertifiedFrozenStockIsEditedAndMadeAPreInspectionApplication()
         {
-            WithWarehouseLink(() =>
+            using (frmAdjustDoc list = new frmAdjustDoc())
             {
-                using (frmAdjustDoc list = new frmAdjustDoc())
+                // 有证书需解冻库存 lists the frozen scanners only: their customs licence (for Japan) and CIQ certificate are on file
+                List<string> messages = new List<string>();
+                CreateFromStock(list, "209", "有证书需解冻库存", "7003", 4, messages);
+                Assert.Equal(new[] { "库存 7003" }, messages.Where(m => m.StartsWith("库存")).ToArray());
+                DataRow doc = Query(list, "wmsv_AdjustDoc").OrderByDescending(r => Convert.ToInt64(r["调整单ID"])).First();
+                string id = doc["调整单ID"].ToString();
+                Assert.Equal("预商检", doc["调整单类型"]);
+                Assert.Equal(16, Free(7003));
+
+                // 编辑 shows the document's line and saves its head
+                ActivateRow(list, "调整单ID", id);
+                Answering(form =>
                 {
-                    // 有证书需解冻库存 lists the frozen scanners only: their customs licence (for Japan) and CIQ certificate are on file
-                    List<string> messages = new List<string>();
-                    CreateFromStock(list, "209", "有证书需解冻库存", "7003", 4, messages);
-                    Assert.Equal(new[] { "库存 7003" }, messages.Where(m => m.StartsWith("库存")).ToArray());
-                    DataRow doc = Query(list, "wmsv_AdjustDoc").OrderByDescending(r => Convert.ToInt64(r["调整单ID"])).First();
-                    string id = doc["调整单ID"].ToString();
-                    Assert.Equal("预商检", doc["调整单类型"]);
-                    Assert.Equal(16, Free(7003));
+                    if (!(form is frmAdjustDocEdit)) { form.DialogResult = DialogResult.OK; return; }
+                    Assert.Single(Field<DataSet>(form, "ds").Tables["wmsv_AdjustDocDetailPick"].Rows);
+                    Field<UltraTextEditor>(form, "info调整说明").Value = "预检解冻";
+                    Call(form, "SaveData");
+                }, () => Field<FormFX>(list, "_formFX").MenuEditButton.PerformClick());
+                Assert.Equal("预检解冻", Query(list, "wmsv_AdjustDoc").Single(r => r["调整单ID"].ToString() == id)["调整说明"]);
 
-                    // 编辑 shows the document's line and saves its head
+                ToolStripDropDownButton preIQ = Field<FormFX>(list, "_formFX").MenuBar.Items.OfType<ToolStripDropDownButton>().Single(b => b.Text == "预商检入区申请单");
+                foreach (string strItem in new[] { "生成预商检入区申请单", "撤销预商检入区申请单" })
+                {
                     ActivateRow(list, "调整单ID", id);
-                    Answering(form =>
-                    {
-                        if (!(form is frmAdjustDocEdit)) { form.DialogResult = DialogResult.OK; return; }
-                        Assert.Single(Field<DataSet>(form, "ds").Tables["wmsv_AdjustDocDetailPick"].Rows);
-                        Field<UltraTextEditor>(form, "info调整说明").Value = "预检解冻";
-                        Call(form, "SaveData");
-                    }, () => Field<FormFX>(list, "_formFX").MenuEditButton.PerformClick());
-                    Assert.Equal("预检解冻", Query(list, "wmsv_AdjustDoc").Single(r => r["调整单ID"].ToString() == id)["调整说明"]);
-
-                    ToolStripDropDownButton preIQ = Field<FormFX>(list, "_formFX").MenuBar.Items.OfType<ToolStripDropDownButton>().Single(b => b.Text == "预商检入区申请单");
-                    foreach (string strItem in new[] { "生成预商检入区申请单", "撤销预商检入区申请单" })
-                    {
-                        ActivateRow(list, "调整单ID", id);
-                        Answering(DialogResult.Yes, () => preIQ.DropDownItems.Cast<ToolStripItem>().Single(i => i.Text == strItem).PerformClick());
-                        object form = Query(list, "wmsv_AdjustDoc").Single(r => r["调整单ID"].ToString() == id)["关联ID"];
-                        if (strItem == "生成预商检入区申请单")
-                            Assert.Equal("9018129100", DBNebula.GetDataTable("SELECT id_hs_no FROM ciq.PreIQInFormDetail WHERE id_PreIQInFormID=" + form).Rows[0][0]);
-                        else
-                            Assert.True(form is DBNull);
-                    }
-
-                    ActivateRow(list, "调整单ID", id);
-                    Answering(DialogResult.Yes, () => Field<FormFX>(list, "_formFX").MenuDeleteButton.PerformClick());
-                    Assert.Equal(20, Free(7003));
+                    Answering(DialogResult.Yes, () => preIQ.DropDownItems.Cast<ToolStripItem>().Single(i => i.Text == strItem).PerformClick());
+                    object form = Query(list, "wmsv_AdjustDoc").Single(r => r["调整单ID"].ToString() == id)["关联ID"];
+                    if (strItem == "生成预商检入区申请单")
+                        Assert.Equal("9018129100", DBNebula.GetDataTable("SELECT id_hs_no FROM ciq.PreIQInFormDetail WHERE id_PreIQInFormID=" + form).Rows[0][0]);
+                    else
+                        Assert.True(form is DBNull);
                 }
-            });
+
+                ActivateRow(list, "调整单ID", id);
+                Answering(DialogResult.Yes, () => Field<FormFX>(list, "_formFX").MenuDeleteButton.PerformClick());
+                Assert.Equal(20, Free(7003));
+            }
         }
 
         /// <summary>Runs a customs-file export, its save dialog answered with a new folder; the workbook it wrote.</summary>
