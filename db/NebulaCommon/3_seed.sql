@@ -18,7 +18,8 @@ INSERT INTO hst.COMPLEX (CODE_TS, G_NAME, UNIT_1, UNIT_2, CONTROL_MA, PRICE_MA, 
 VALUES (N'8471300000', N'便携式自动数据处理设备', N'001', N'035', NULL, NULL, NULL)
 INSERT INTO hst.COMPLEX (CODE_TS, G_NAME, UNIT_1, UNIT_2, CONTROL_MA, PRICE_MA, TAX_MA)
 VALUES (N'8473309000', N'自动数据处理设备的零件', N'035', NULL, NULL, NULL, NULL)
-INSERT INTO hst.IEFlag (fg_ID, fg_Description, fg_Category, fg_Type, fg_DisplayOrder) VALUES (1, N'进区', N'InArea', 1, 1)
+-- 进区 is a register-in (fg_Type 3), as 043's 进区 上传时间节点 and Forms.ShowHSDecForm (the 进境备案清单 editor) read it
+INSERT INTO hst.IEFlag (fg_ID, fg_Description, fg_Category, fg_Type, fg_DisplayOrder) VALUES (1, N'进区', N'InArea', 3, 1)
 INSERT INTO hst.IEFlag (fg_ID, fg_Description, fg_Category, fg_Type, fg_DisplayOrder) VALUES (2, N'出区', N'OutArea', 2, 2)
 INSERT INTO hst.IEFlag (fg_ID, fg_Description, fg_Category, fg_Type, fg_DisplayOrder) VALUES (3, N'进口', N'PortImport', 1, 3)
 INSERT INTO hst.IEFlag (fg_ID, fg_Description, fg_Category, fg_Type, fg_DisplayOrder) VALUES (4, N'出口', N'PortExport', 2, 4)

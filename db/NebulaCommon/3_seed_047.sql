@@ -12,9 +12,11 @@ VALUES (4701, 4701, N'SH2026124701', 2017000003, 1, N'2218', N'BL4701', 2, 20, 2
 INSERT INTO neb.HSIQForm (hi_HSIQFormID, hi_ShipmentID, hi_SerialNo, hi_ConfirmHSDeclFormUserID, hi_SWDeclareType, hi_SWIEFlag,
     hi_CreatedBy, hi_CreateDT)
 VALUES (4701, 4701, 1, 1, N'100', N'I', 1, GETDATE())
+-- its entry and declaration dates are set, as 043's 关务建议书(进区) 上传报关单 reads them for every confirmed Siemens note
 INSERT INTO cus.HSDecForm (hf_HSDecFormID, hf_HSIQFormID, hf_CustomerID, hf_IEFlagID, hf_ShipmentID, hf_ContractNo, hf_BillNo,
-    hf_TRAF_CODE, hf_TRADE_MODE, hf_PORT_CO, hf_RecordNo, hf_HSDecCustomerID, hf_NetWt, hf_GrossWt, hf_PackNo)
-VALUES (4701, 4701, 2017000003, 1, 4701, N'CT4701', N'BL4701', N'2', N'5034', N'2218', N'E22184701', 2017000003, 20, 25, 2)
+    hf_TRAF_CODE, hf_TRADE_MODE, hf_PORT_CO, hf_RecordNo, hf_HSDecCustomerID, hf_NetWt, hf_GrossWt, hf_PackNo, hf_IEDate, hf_DeclareDate)
+VALUES (4701, 4701, 2017000003, 1, 4701, N'CT4701', N'BL4701', N'2', N'5034', N'2218', N'E22184701', 2017000003, 20, 25, 2,
+    GETDATE(), GETDATE())
 INSERT INTO cus.HSDecFormDetail (hd_ID, hd_HSDecFormID, hd_SerialNo, hd_CodeT, hd_GName, hd_GQty, hd_GUnit)
 VALUES (470101, 4701, 1, N'84713000', N'笔记本电脑', 10, N'001')
 INSERT INTO cus.HSDecFormContainer (hc_ID, hc_HSDecFormID, hc_SerialNo, hc_ContainerNo, hc_CONTA_MODEL_CO, hc_Count)
