@@ -17,7 +17,10 @@ namespace Galaxy.Client.Dalvolio.Base
         {
             _strCategory = strCategory;
             this.Text = strCategory + " Products";
-            ds.Tables.Add("v_Products_" + strCategory);
+            // The list's table takes the columns of the line's view: the fill keeps only the columns the table has.
+            DataTable dt = SQL.GetDataTable("select * from cnl.v_Products_" + strCategory + " where 1 = 0").Clone();
+            dt.TableName = "v_Products_" + strCategory;
+            ds.Tables.Add(dt);
             ultGrid.DataSource = ds;
             ultGrid.DataMember = "v_Products_" + strCategory;
 
