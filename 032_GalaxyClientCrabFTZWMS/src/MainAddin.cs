@@ -61,6 +61,12 @@ namespace Galaxy.Client.Crab.FTZWMS
         {
             //注册菜单列表
             MenuManagement.RegisterMenu(MenuName, AddinName, MenuResName, true);
+            // The WMS documents that the uploads send, put in the local store when it lacks them (LocalStore.sql says why).
+            using (System.IO.Stream s = typeof(MainAddin).Assembly.GetManifestResourceStream("Galaxy.Client.Crab.FTZWMS.LocalStore.sql"))
+            using (System.IO.StreamReader r = new System.IO.StreamReader(s))
+            {
+                DBLite.DB.SqlForNonQuery(r.ReadToEnd());
+            }
         }
     }
 }

@@ -12,7 +12,8 @@
 //                                     a <QueryParam>: the kept stock-in lines (<StockInDetails>) or portion-out lines
 //                                     (<ProtionOutODetails>) that match it, with their count, one page of rows
 // A request with a token it did not issue is refused with 401. It serves one account, given on the command line with the
-// account's owner code and warehouse number, and keeps the accepted bills in <folder>/<kind>.xml.
+// account's owner code and warehouse number, and keeps the accepted bills in <folder>/<kind>.xml; a folder without them
+// starts from the ones shipped beside the program (stockin.xml: the warehouse's stock before the service first ran).
 //
 //   dotnet bin/FtzWmsService/FtzWmsService.dll <port> <folder> <user> <password> <ownerCode> <warehouseNo>
 using System;
@@ -57,8 +58,8 @@ namespace Galaxy.Stubs.FtzWmsService
             Directory.CreateDirectory(_folder);
             foreach (var kind in Kinds)
             {
-                string file = Path.Combine(_folder, kind.Key + ".xml");
-                _stores[kind.Key] = File.Exists(file) ? XElement.Load(file) : new XElement(kind.Value[0]);
+                string file = Path.Combine(_folder, kind.Key + ".xml"), shipped = Path.Combine(AppContext.BaseDirectory, kind.Key + ".xml");
+                _stores[kind.Key] = File.Exists(file) ? XElement.Load(file) : File.Exists(shipped) ? XElement.Load(shipped) : new XElement(kind.Value[0]);
             }
             var listener = new HttpListener();
             listener.Prefixes.Add($"http://127.0.0.1:{port}/");

@@ -74,7 +74,7 @@ namespace Galaxy.Tests.ClientCrabFTZWMS
         }
 
         /// <summary>Runs the action with the local bas_config port at the stand-in's (the login reloads the rows), then puts it back.</summary>
-        private static void PointedAt(int port, Action action)
+        internal static void PointedAt(int port, Action action)
         {
             string seeded = DBLite.DB.SqlForString("select cf_Value from bas_config where cf_Descripiton = 'FTZWMS Interface Port'");
             SetPort(port.ToString());
@@ -89,7 +89,7 @@ namespace Galaxy.Tests.ClientCrabFTZWMS
         }
 
         /// <summary>Logs in through the login screen; returns the message it shows, or null.</summary>
-        private static string LogIn(string user, string password)
+        internal static string LogIn(string user, string password)
         {
             string shown = null;
             using (frmLogIn login = new frmLogIn())
