@@ -28,8 +28,8 @@ smtp=$!
 mkdir -p bin/FtpPeer/imp
 /usr/bin/python3 -m pyftpdlib -i 127.0.0.1 -p 2121 -w -d bin/FtpPeer -u galaxy -P galaxy >/dev/null 2>&1 &
 ftp=$!
-# The customer's CTM service of 043, with the login its CTMInterface sends.
-dotnet bin/CtmService/CtmService.dll 14347 bin/CtmServiceData shipping_webservice '<password>' &
+# The customers' CTM services of 043 and 041, with the logins their CTMInterface send.
+dotnet bin/CtmService/CtmService.dll 14347 bin/CtmServiceData shipping_webservice '<password>' '<user-name>' '<password>' &
 ctm=$!
 # The EMS big-account service of 009's 发送到邮局, with the account of company 1 in Data/Config.gxd.
 dotnet bin/EmsService/EmsService.dll 14348 bin/EmsServiceData galaxy-ems ems-password galaxy-appkey &
