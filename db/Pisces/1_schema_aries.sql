@@ -52,7 +52,8 @@ CREATE TABLE Reportinfo (
 )
 
 -- 客户的市场档案: dossier number (归档号), the room and box its invoice books are kept in (发票出入库) and market fields of a
--- customer (its tax number is 009's CustomerInfo)
+-- customer (its tax number is 009's CustomerInfo): its taxpayer kind (市场业务开票's 客户状态), where its invoices are mailed
+-- (the labels' 邮编, 地址 and 发票寄送备注), the number of its gold-tax disk, its tax office (税务所) and 集团关注
 CREATE TABLE CustomerInfoMarket (
     im_customerid int NOT NULL PRIMARY KEY,
     im_computeNo nvarchar(50) NULL,
@@ -64,7 +65,13 @@ CREATE TABLE CustomerInfoMarket (
     im_JoinDT datetime NULL,
     im_Address nvarchar(200) NULL,
     im_Tel nvarchar(50) NULL,
-    im_assignuser nvarchar(50) NULL
+    im_assignuser nvarchar(50) NULL,
+    im_taxCategory nvarchar(20) NULL,
+    im_Postcode nvarchar(20) NULL,
+    im_InvoiceMailRemark nvarchar(200) NULL,
+    im_GoldTaxDiskNo nvarchar(50) NULL,
+    im_TaxDept nvarchar(50) NULL,
+    im_GroupFocus bit NOT NULL DEFAULT 0
 )
 
 -- 客户的摊位 (stall numbers) of the market a customer holds
@@ -135,7 +142,7 @@ SELECT b.br_BusinessRecID AS 结算ID, b.br_AgreementID AS 协议ID, b.br_Custom
        c.cm_Pinyin AS 客户助记码, c.cm_ShortName AS 客户简称, b.br_CompanyID AS 所属公司ID, cp.cp_ShortName AS 所属公司简称, b.br_YYYYMM AS 所属月份,
        b.br_BusinessCategoryID AS 业务类型ID, b.br_BusinessCategoryID AS 业务分类ID, bc.bc_BusinessCategory AS 业务类型, b.br_SubBusinessCategoryID AS 子业务类别ID,
        sc.bc_BusinessCategory AS 子业务类别, b.br_Amount AS 结算金额, b.br_FinalAmount AS 调整后金额, b.br_FinalAmount AS 金额,
-       b.br_AdjustReason AS 调整原因, b.br_IssuedAmount AS 已开票金额, b.br_Description AS 说明, b.br_IssueInvoiceItem AS 开票项目,
+       b.br_AdjustReason AS 调整原因, b.br_IssuedAmount AS 已开票金额, b.br_FinalAmount - b.br_IssuedAmount AS 未开票金额, b.br_Description AS 说明, b.br_IssueInvoiceItem AS 开票项目,
        b.br_IssueInvoiceItem AS 项目, b.br_PlanInvoiceYYYYMM AS 计划开票月份, d.dp_Department AS 部门, u.us_FullName AS 更新人,
        b.br_Remark AS 备注, b.br_UpdateDT AS 更新时间
 FROM BusinessRec b
@@ -235,7 +242,8 @@ SELECT x.id_ID AS 发票明细ID, x.id_IssueInvoiceID AS 发票ID, x.id_Business
        x.id_100TaxRate AS 税率, x.id_Tax AS 税额, x.id_Amount + x.id_Tax AS 价税合计
 FROM IssueInvoiceDetail x
 
--- 应收: made when an invoice is confirmed; written off by receipts (ReceivableToIncome)
+-- 应收: made when an invoice is confirmed; written off by receipts (ReceivableToIncome). re_ID, re_RecPayCategoryID (3 an
+-- invoice's receivable, 1 one collected for others) and re_InvoiceOrPayID are the names NCVoucher's SQL reads them by.
 CREATE TABLE Receivables (
     re_ReceivableID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     re_CompanyID int NOT NULL,
@@ -248,7 +256,10 @@ CREATE TABLE Receivables (
     re_Date datetime NOT NULL,
     re_Remark nvarchar(500) NULL,
     re_ConfirmUserID int NULL,
-    re_CreateUserID int NULL
+    re_CreateUserID int NULL,
+    re_ID AS (re_ReceivableID),
+    re_RecPayCategoryID AS (CASE WHEN re_IssueInvoiceID IS NULL THEN 1 ELSE 3 END),
+    re_InvoiceOrPayID AS (re_IssueInvoiceID)
 )
 
 CREATE VIEW v_Receivables AS
@@ -288,6 +299,7 @@ CREATE TABLE Income (
     in_VoucherDT datetime NULL
 )
 
+-- NC客户: the customer's Yonyou NC code (NC_Customer, 1_schema_nc.sql), which its NC voucher needs
 CREATE VIEW v_Income AS
 SELECT n.in_IncomeID AS 来款单ID, n.in_CompanyID AS 所属公司ID, cp.cp_ShortName AS 所属公司简称, n.in_PayerName AS 来款客户名称,
        n.in_PayerName AS 对方户名, n.in_PayerAccount AS 对方帐号, n.in_CustomerID AS 协议客户ID, n.in_CustomerID AS 客户ID,
@@ -295,14 +307,16 @@ SELECT n.in_IncomeID AS 来款单ID, n.in_CompanyID AS 所属公司ID, cp.cp_Sho
        n.in_HXAmount AS 已核销金额, n.in_Amount - n.in_HXAmount AS 未核销金额, n.in_FreezeAmount AS 冻结金额,
        n.in_Amount - n.in_HXAmount - n.in_FreezeAmount AS 可用金额, n.in_Date AS 到款日期, n.in_Date AS 来款日期, n.in_ConfirmDT AS 审核日期, n.in_CategoryID AS 分类ID, n.in_NoVoucher AS 不导凭证, n.in_BankAccountID AS 收款银行ID,
        ba.ba_BankName AS 收款银行, n.in_Remark AS 备注, iu.us_FullName AS 录入人, n.in_ConfirmUserID AS 审核人ID,
-       n.in_370ID, n.in_VoucherDone AS 凭证已做, n.in_VoucherUserID AS 凭证导出人ID, n.in_VoucherDT AS 凭证导出时间
+       n.in_370ID, n.in_VoucherDone AS 凭证已做, n.in_VoucherUserID AS 凭证导出人ID, n.in_VoucherDT AS 凭证导出时间,
+       n.in_CustomerID AS 来款客户ID, (SELECT nc.nc_Code FROM NC_Customer nc WHERE nc.nc_CustomerName = c.cm_FullName) AS NC客户
 FROM Income n
 LEFT JOIN Customer c ON c.cm_CustomerID = n.in_CustomerID
 LEFT JOIN Company cp ON cp.cp_CompanyID = n.in_CompanyID
 LEFT JOIN BankAccount ba ON ba.ba_BankAccountID = n.in_BankAccountID
 LEFT JOIN Users iu ON iu.us_UserID = n.in_InputUserID
 
--- 核销: a part of a receipt set against a receivable
+-- 核销: a part of a receipt set against a receivable; the list (核销明细) shows it with its receipt, the receivable's
+-- invoice and the business, agreement and people of the invoice's first settlement
 CREATE TABLE ReceivableToIncome (
     ri_ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     ri_ReceivableID int NOT NULL,
@@ -313,15 +327,35 @@ CREATE TABLE ReceivableToIncome (
     ri_UpdateDT datetime NULL
 )
 
+-- the write-offs under the names NCVoucher's SQL reads them by
+CREATE VIEW ReceivablesToIncome AS
+SELECT ri_ID, ri_ReceivableID AS ri_ReceivablesID, ri_IncomeID, ri_Amount AS ri_AmountCNY, ri_HXDate FROM ReceivableToIncome
+
 CREATE VIEW v_ReceivableToIncome AS
 SELECT h.ri_ID AS 核销ID, h.ri_ReceivableID AS 应收ID, h.ri_IncomeID AS 来款单ID, h.ri_Amount AS 核销金额, h.ri_HXDate AS 核销日期,
        r.re_CustomerID AS 客户ID, c.cm_FullName AS 客户名称, r.re_CompanyID AS 所属公司ID, i.ii_InvoiceNo AS 发票号码,
-       n.in_PayerName AS 来款客户名称, u.us_FullName AS 核销人, h.ri_UpdateDT AS 更新时间
+       n.in_PayerName AS 来款客户名称, u.us_FullName AS 核销人, h.ri_UpdateDT AS 更新时间,
+       pc.cm_Pinyin AS 来款客户助记码, c.cm_FullName AS 协议客户名称, c.cm_Pinyin AS 协议客户助记码, c.cm_Code AS 客户编码,
+       cp.cp_ShortName AS 所属公司, n.in_Amount AS 来款金额, n.in_Date AS 来款日期, n.in_Remark AS 备注,
+       ISNULL(rp.rp_Item, N'') + ISNULL(N' ' + i.ii_InvoiceNo, N'') AS 应收描述, r.re_Remark AS 应收备注, r.re_Date AS 录入日期,
+       m.im_assignuser AS 责任人, b.br_BusinessCategoryID AS 业务类别ID, bc.bc_BusinessCategory AS 业务类别,
+       sc.bc_BusinessCategory AS 子业务类别, a.ag_CompanyAgreementNo AS 公司协议编号, ou.us_FullName AS 招商人,
+       pu.us_FullName AS 项目操作人, CAST(NULL AS decimal(14,2)) AS 成本
 FROM ReceivableToIncome h
 JOIN Receivables r ON r.re_ReceivableID = h.ri_ReceivableID
 JOIN Income n ON n.in_IncomeID = h.ri_IncomeID
 LEFT JOIN Customer c ON c.cm_CustomerID = r.re_CustomerID
+LEFT JOIN Customer pc ON pc.cm_CustomerID = n.in_CustomerID
+LEFT JOIN Company cp ON cp.cp_CompanyID = r.re_CompanyID
+LEFT JOIN CustomerInfoMarket m ON m.im_customerid = r.re_CustomerID
 LEFT JOIN IssueInvoice i ON i.ii_IssueInvoiceID = r.re_IssueInvoiceID
+LEFT JOIN RecPayItem rp ON rp.rp_ItemID = r.re_RecPayItemID
+LEFT JOIN BusinessRec b ON b.br_BusinessRecID = (SELECT MIN(x.id_BusinessRecID) FROM IssueInvoiceDetail x WHERE x.id_IssueInvoiceID = r.re_IssueInvoiceID)
+LEFT JOIN BusinessCategory bc ON bc.bc_BusinessCategoryID = b.br_BusinessCategoryID
+LEFT JOIN BusinessCategory sc ON sc.bc_BusinessCategoryID = b.br_SubBusinessCategoryID
+LEFT JOIN Agreement a ON a.ag_AgreementID = b.br_AgreementID
+LEFT JOIN Users ou ON ou.us_UserID = a.ag_OperatorUserID
+LEFT JOIN Users pu ON pu.us_UserID = a.项目操作人ID
 LEFT JOIN Users u ON u.us_UserID = h.ri_UserID
 
 -- 银行 (frmBankEdit, through Galaxy.Server.Aries.Base.Bank) and the customers' and own bank accounts (frmBankAccount)
@@ -374,7 +408,8 @@ LEFT JOIN Company cp ON cp.cp_CompanyID = a.ba_CompanyID
 LEFT JOIN Country co ON co.co_ID = a.ba_CountryID
 LEFT JOIN Users u ON u.us_UserID = a.ba_UpdateUserID
 
--- 业务付款申请 and 付款单 (frmPayout): a payout pays the requests that name it
+-- 业务付款申请 and 付款单 (frmPayout): a payout pays the requests that name it; its editor keeps the bank slip's number
+-- (付款凭证号) and text (付款摘要) and, for 023, the paying account
 CREATE TABLE Payout (
     po_PayoutID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     po_CompanyID int NOT NULL,
@@ -392,7 +427,10 @@ CREATE TABLE Payout (
     po_RecPayItemID int NULL,
     po_VoucherDone bit NOT NULL DEFAULT 0,
     po_VoucherUserID int NULL,
-    po_VoucherDT datetime NULL
+    po_VoucherDT datetime NULL,
+    po_PayBillNo nvarchar(50) NULL,
+    po_PayBillRemark nvarchar(200) NULL,
+    po_PayBankAccountID int NULL
 )
 
 CREATE TABLE BusinessPay (
@@ -446,7 +484,8 @@ SELECT n.pn_ID AS 催款ID, n.pn_CustomerID AS 客户ID, c.cm_FullName AS 客户
 FROM PayNotice n LEFT JOIN Customer c ON c.cm_CustomerID = n.pn_CustomerID LEFT JOIN Users u ON u.us_UserID = n.pn_UserID
 
 -- 红票申请单: seller side (RedInvoice, v_RedInvoice) and the market's buyer side (v_MarketRedInvoice) in one table; a buyer's
--- request is checked (核对), handed in to the tax office (递交) and its information sheet fetched back (取回)
+-- request is checked (核对), handed in to the tax office (递交) and its information sheet fetched back (取回); a seller's
+-- request is confirmed by its customer (客户确认时间)
 CREATE TABLE RedInvoice (
     rv_RedInvoiceID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     rv_No nvarchar(50) NULL,
@@ -468,7 +507,8 @@ CREATE TABLE RedInvoice (
     rv_CreateDT datetime NULL,
     rv_CheckDT datetime NULL,
     rv_SendDT datetime NULL,
-    rv_ReturnDT datetime NULL
+    rv_ReturnDT datetime NULL,
+    rv_CustomerConfirmDT datetime NULL
 )
 
 CREATE TABLE RedInvoiceDetail (
@@ -487,7 +527,7 @@ SELECT r.rv_RedInvoiceID AS 申请单ID, r.rv_RedInvoiceID AS No, r.rv_No AS 申
        r.rv_SalerName AS 销售方名称, r.rv_SalerTaxNo AS 销售方税号, r.rv_BuyerName AS 购买方名称, r.rv_BuyerTaxNo AS 购买方税号,
        r.rv_XXBNo AS 信息表编号, r.rv_BlueCode AS 对应蓝票代码, r.rv_BlueNo AS 对应蓝票号码, r.rv_Reason AS 申请原因,
        r.rv_Amount AS 金额, r.rv_Tax AS 税额, r.rv_HXDT AS 核销时间, r.rv_State AS 状态, u.us_FullName AS 制单, r.rv_CreateDT AS 制单时间, r.rv_CompanyID AS 所属公司编号,
-       r.rv_CheckDT AS 核对日期, r.rv_SendDT AS 递交日期, r.rv_ReturnDT AS 取回日期
+       r.rv_CheckDT AS 核对日期, r.rv_SendDT AS 递交日期, r.rv_ReturnDT AS 取回日期, r.rv_CustomerConfirmDT AS 客户确认时间
 FROM RedInvoice r LEFT JOIN Users u ON u.us_UserID = r.rv_CreateUserID
 
 CREATE VIEW v_MarketRedInvoice AS SELECT * FROM v_RedInvoice WHERE 红票类型 = N'购买方'

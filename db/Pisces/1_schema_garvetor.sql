@@ -919,10 +919,10 @@ SELECT p.po_PayoutID AS 付款单ID, p.po_CompanyID AS 所属公司ID, cp.cp_Sho
        p.po_PayUserID AS 付款确认人ID, p.po_PayDT AS 付款日期, p.po_PaymentTermID AS 支付方式ID, p.po_RecPayItemID AS 费收项目ID, pt.pr_PaymentTerm AS 支付方式,
        p.po_VoucherDone AS 凭证已做, p.po_VoucherUserID AS 凭证导出人ID, p.po_VoucherDT AS 凭证导出时间,
        c.cm_FullName AS 收款人名称, c.cm_Pinyin AS 收款人助记码, ri.rp_Item AS 费收项目, NULL AS 收款银行, NULL AS 收款帐号, NULL AS 付款银行,
-       NULL AS 付款帐号, CASE WHEN p.po_Currency = N'CNY' THEN p.po_Amount END AS 金额CNY, NULL AS 付款凭证号, p.po_Remark AS 付款摘要,
+       NULL AS 付款帐号, CASE WHEN p.po_Currency = N'CNY' THEN p.po_Amount END AS 金额CNY, p.po_PayBillNo AS 付款凭证号, p.po_PayBillRemark AS 付款摘要,
        p.po_CreateUserID AS 录入人ID, cu.us_FullName AS 录入人, p.po_CreateDT AS 录入日期, vu.us_FullName AS 凭证导出人, p.po_VoucherDT AS 凭证导出日期,
        pu.us_FullName AS 付款确认人, p.po_PayDT AS 付款确认日期, (SELECT MAX(fb_ID) FROM jck.AppPayToFBill WHERE fb_PayoutID = p.po_PayoutID) AS 水单ID, p.po_VoucherNo AS 凭证编号,
-       NULL AS 付款帐号ID, CASE WHEN p.po_Currency = N'CNY' THEN 100 ELSE (SELECT MAX(bp_100ToCNYRate) FROM BusinessPay WHERE bp_PayoutID = p.po_PayoutID) END AS 汇率,
+       p.po_PayBankAccountID AS 付款帐号ID, NULL AS 收款帐号ID, CASE WHEN p.po_Currency = N'CNY' THEN 100 ELSE (SELECT MAX(bp_100ToCNYRate) FROM BusinessPay WHERE bp_PayoutID = p.po_PayoutID) END AS 汇率,
        (SELECT MIN(bp_BusinessPayID) FROM BusinessPay WHERE bp_PayoutID = p.po_PayoutID) AS 付款申请,
        (SELECT MIN(bp_CreateUserID) FROM BusinessPay WHERE bp_PayoutID = p.po_PayoutID) AS 申请人ID,
        (SELECT COUNT(*) FROM Remark r INNER JOIN RemarkCategory rc ON rc.rc_RemarkCategoryID = r.rm_RemarkCategoryID

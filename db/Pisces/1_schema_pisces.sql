@@ -262,11 +262,13 @@ SELECT h.ag_AgreementID AS 协议ID, h.ag_CustomerID AS 客户ID, h.cm_Code AS �
        h.ag_CreateUserID AS 录入人ID, h.CreateUser AS 录入人, h.ag_CreateDT AS 录入日期, h.ConfirmUser AS 审核人, h.ag_ConfirmDT AS 审核日期,
        h.合同金额, h.预付金额, h.尾款, h.中介公司ID, ic.cm_FullName AS 中介公司, h.佣金,
        h.合作部门ID, d1.dp_Department AS 合作部门, h.合作费用, h.合作内容,
-       h.合作部门ID2, d2.dp_Department AS 合作部门2, h.合作费用2, h.合作内容2
+       h.合作部门ID2, d2.dp_Department AS 合作部门2, h.合作费用2, h.合作内容2, au.us_FullName AS 受理人, aa.aa_DT AS 受理日期
 FROM v_AgreementHead h
 LEFT JOIN Customer ic ON ic.cm_CustomerID = h.中介公司ID
 LEFT JOIN Department d1 ON d1.dp_DepartmentID = h.合作部门ID
 LEFT JOIN Department d2 ON d2.dp_DepartmentID = h.合作部门ID2
+LEFT JOIN AgreementConsultAccept aa ON aa.aa_AgreementID = h.ag_AgreementID
+LEFT JOIN Users au ON au.us_UserID = aa.aa_UserID
 WHERE h.ag_BusinessCategoryID = 10
 
 -- 房屋租赁协议 (frmAgreementRoomRent, frmAgreementRoomRentEdit) and its planned rent

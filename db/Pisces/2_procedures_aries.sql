@@ -216,13 +216,14 @@ GO
 
 -- 开票 (Invoice.frmInvoiceCreateHelper and the billing screens: exec p_IssueInvoice_Insert_CreateHelper company, user,
 -- N'<root><SelectedItem><ItemID/></SelectedItem>...</root>', kind, rate): one invoice a customer of the chosen settlements,
--- one line a settlement for what is left to invoice of it; the tax is taken out of the amount at the rate.
+-- one line a settlement for what is left to invoice of it; the tax is taken out of the amount at the rate. The newer billing
+-- screen (frmCustomerHelperNew) gives no rate for its service invoices (kind 3): they carry no tax.
 CREATE PROCEDURE p_IssueInvoice_Insert_CreateHelper
     @CompanyID int,
     @UserID int,
     @IDList nvarchar(4000),
     @InvName int,
-    @InvTax decimal(6,2)
+    @InvTax decimal(6,2) = 0
 AS
 BEGIN
     DECLARE @x xml

@@ -27,3 +27,11 @@ INSERT INTO rpt.KHB_CostFeeItem (ki_ID, ki_Item) VALUES (7, N'经费_招待费')
 INSERT INTO rpt.KHB_CostFeeItem (ki_ID, ki_Item) VALUES (8, N'经费_领用红酒')
 INSERT INTO rpt.KHB_CostFeeItem (ki_ID, ki_Item) VALUES (9, N'内扣金额')
 
+
+-- 导入预归类申请: the customs districts an application is made to, and its types (parameter 36)
+INSERT INTO Custom (cm_IID, cm_Name, cm_Order) VALUES (2200, N'上海海关', 1)
+INSERT INTO Custom (cm_IID, cm_Name, cm_Order) VALUES (2218, N'外港海关', 2)
+INSERT INTO Custom (cm_IID, cm_Name, cm_Order) VALUES (2248, N'洋山海关', 3)
+INSERT INTO Param (pa_ParamID, pa_ParamCode, pa_CompanyID) VALUES (36, N'预归类类型', NULL)
+INSERT INTO ParamDetail (pd_ParamID, pd_FieldValue, pd_FieldText, pd_DisplayOrder) VALUES (36, N'预归类', N'预归类', 1)
+INSERT INTO ParamDetail (pd_ParamID, pd_FieldValue, pd_FieldText, pd_DisplayOrder) VALUES (36, N'归类咨询', N'归类咨询', 2)

@@ -682,6 +682,7 @@ namespace Galaxy.Client.Aries.Invoice
             // 
             // lb_uteCustomer
             // 
+            this.lb_uteCustomer.ForeColor = System.Drawing.Color.Maroon;
             this.lb_uteCustomer.Location = new System.Drawing.Point(17, 71);
             this.lb_uteCustomer.Name = "lb_uteCustomer";
             this.lb_uteCustomer.Size = new System.Drawing.Size(55, 14);

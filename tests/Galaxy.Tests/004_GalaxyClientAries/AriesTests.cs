@@ -36,10 +36,10 @@ namespace Galaxy.Tests.ClientAries
         }
 
         /// <summary>A confirmed trade agreement of the customer in force this year, billing rate × the plain-invoice amount.</summary>
-        private static void TradeAgreement(int customerID, decimal rate)
+        private static void TradeAgreement(int customerID, decimal rate, int company = 1)
         {
             DBPisces.DB.SqlForNonQuery(string.Format("INSERT INTO Agreement (ag_CustomerID, ag_CompanyID, ag_BusinessCategoryID, ag_StartDT, ag_EndDT, ag_ConfirmDT) " +
-                "VALUES ({0}, 1, 1, '{1}-01-01', '{1}-12-31', GETDATE())", customerID, DateTime.Now.Year));
+                "VALUES ({0}, {2}, 1, '{1}-01-01', '{1}-12-31', GETDATE())", customerID, DateTime.Now.Year, company));
             DBPisces.DB.SqlForNonQuery(string.Format("INSERT INTO AgreementTrade (at_AgreementID, at_InvoiceType, at_Settlement, at_Value1) " +
                 "SELECT MAX(ag_AgreementID), N'增值税普通发票', N'固定费率', {1} FROM Agreement WHERE ag_CustomerID = {0}", customerID, rate));
         }
@@ -135,7 +135,7 @@ namespace Galaxy.Tests.ClientAries
         {
             using (MenuHost host = new MenuHost())
             {
-                Assert.Equal(42, host.OpenEveryItem(new Galaxy.Client.Aries.MainAddin()).Count);
+                Assert.Equal(41, host.OpenEveryItem(new Galaxy.Client.Aries.MainAddin()).Count);
             }
         }
 
@@ -533,13 +533,14 @@ namespace Galaxy.Tests.ClientAries
         public void ADirectInvoiceBillsPartOfASettlementAndTheMonthsTradeFeeButNoMoreThanIsLeft()
         {
             int customer = NewCustomer();
-            TradeAgreement(customer, 0.001m);
+            // Direct invoicing bills for the companies it names (26, 36, 37, 27).
+            TradeAgreement(customer, 0.001m, 26);
             DBPisces.DB.SqlForNonQuery(string.Format("INSERT INTO BusinessRec (br_CompanyID, br_CustomerID, br_BusinessCategoryID, br_YYYYMM, br_RecPayItemID, br_Amount, br_FinalAmount, br_IssueInvoiceItem) " +
-                "VALUES (1, {0}, 19, {1}, 1, 500, 500, N'会议室使用费')", customer, ThisMonth));
+                "VALUES (26, {0}, 19, {1}, 1, 500, 500, N'会议室使用费')", customer, ThisMonth));
             using (Galaxy.Client.Aries.Invoice.frmDirectInvoice wizard = new Galaxy.Client.Aries.Invoice.frmDirectInvoice())
             {
                 Field<UltraTextEditor>(wizard, "uteCustomer").GXSetValue("阿瑞斯客户" + customer, customer.ToString());
-                Field<UltraComboEditor>(wizard, "comCompany").Value = 1;
+                Field<UltraComboEditor>(wizard, "comCompany").Value = 26;
                 Field<UltraNumericEditor>(wizard, "AmountInvoice").Value = 200000m;
                 Field<UltraDateTimeEditor>(wizard, "dtTrade").Value = DateTime.Now;
                 Field<UltraDateTimeEditor>(wizard, "dtInvoice").Value = DateTime.Now;

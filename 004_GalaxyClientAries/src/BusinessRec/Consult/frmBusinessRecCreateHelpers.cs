@@ -1,7 +1,7 @@
 namespace Galaxy.Client.Aries.BusinessRec.Consult
 {
     /// <summary>
-    /// Month settlement of room rents (category 14).
+    /// Month settlement of room rents (category 14): each planned rent of the month of a confirmed agreement.
     /// </summary>
     public class frmBusinessRecRoomRentCreateHelper : frmBusinessRecMonthHelper
     {
@@ -12,8 +12,8 @@ namespace Galaxy.Client.Aries.BusinessRec.Consult
     }
 
     /// <summary>
-    /// Pre-classification (category 15) settlement A: the month's finished pre-classification cases, one
-    /// settlement a case.
+    /// Pre-classification (category 15) settlement 按业务结算: the month's imported applications of each customer of an
+    /// agreement, at the agreement's fee an application.
     /// </summary>
     public class frmBusinessRecYuguileiCreateHelperA : frmBusinessRecMonthHelper
     {
@@ -24,24 +24,25 @@ namespace Galaxy.Client.Aries.BusinessRec.Consult
     }
 
     /// <summary>
-    /// Pre-classification settlement B: the month's cases summed per customer.
+    /// Pre-classification settlement 按协议结算(定额协议): the agreements' fixed fee.
     /// </summary>
     public class frmBusinessRecYuguileiCreateHelperB : frmBusinessRecMonthHelper
     {
         public frmBusinessRecYuguileiCreateHelperB()
-            : base("预归类结算(按客户)", 15, "p_BusinessRec_Insert_YuguileiB", "Aries.BusinessRec.海关预归类")
+            : base("预归类结算(按协议)", 15, "p_BusinessRec_Insert_YuguileiB", "Aries.BusinessRec.海关预归类")
         {
         }
     }
 
     /// <summary>
-    /// Pre-classification settlement C: the agreements' fixed monthly fee.
+    /// Pre-classification settlement 手工录入: a settlement entered by hand, as the other consulting fees are.
     /// </summary>
-    public class frmBusinessRecYuguileiCreateHelperC : frmBusinessRecMonthHelper
+    public class frmBusinessRecYuguileiCreateHelperC : Market.frmBusinessRecEdit
     {
         public frmBusinessRecYuguileiCreateHelperC()
-            : base("预归类结算(按协议)", 15, "p_BusinessRec_Insert_YuguileiC", "Aries.BusinessRec.海关预归类")
+            : base(15, "")
         {
+            this.Text = "预归类结算(手工录入)";
         }
     }
 }

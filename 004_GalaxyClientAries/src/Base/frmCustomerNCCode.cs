@@ -1,0 +1,43 @@
+using System.Data;
+using System.Windows.Forms;
+using Galaxy.Client.Smart;
+using Infragistics.Win.UltraWinEditors;
+
+namespace Galaxy.Client.Aries.Base
+{
+    /// <summary>
+    /// 维护NC代码 (RelatedForm.ShowFormCustomerNCCode with no customer, from the voucher wizards): the customers with their
+    /// NC code (v_CustomerNCCode), found by name; a row, or its NC代码 cell, opens frmCustomerNCCodeEdit for the customer.
+    /// </summary>
+    public class frmCustomerNCCode : Smart.FormBase.frmQuery
+    {
+        private readonly DataSet ds = new DataSet();
+        private readonly UltraTextEditor infoCustomer = new UltraTextEditor();
+
+        public frmCustomerNCCode()
+        {
+            this.Text = "维护NC代码";
+            ds.Tables.Add("CustomerNCCode");
+            grpQuickQuery.Controls.Add(new Label { Text = "客户", Location = new System.Drawing.Point(10, 22), AutoSize = true });
+            infoCustomer.Location = new System.Drawing.Point(50, 18);
+            infoCustomer.Width = 200;
+            grpQuickQuery.Controls.Add(infoCustomer);
+            ultGrid.DataSource = ds;
+            ultGrid.DataMember = "CustomerNCCode";
+            InitForm();
+            _strPrimaryKey = "客户ID";
+            AddEditButton<frmCustomerNCCodeEdit>();
+            QueryData();
+            ultGridHelper.GXSetGridNormalStyle(ultGrid, true, true);
+            ultGridHelper.GXSetColumnButtonBig(ultGrid, "NC代码");
+            ultGridHelper.GXBindCellButtonClick(ultGrid, args => QueryData());
+        }
+
+        protected override void QueryData(string id)
+        {
+            _ConditionList.Clear();
+            _ConditionList.AddCustomer(infoCustomer);
+            DoQuery(ds, "CustomerNCCode", "v_CustomerNCCode", "客户名称", id);
+        }
+    }
+}
