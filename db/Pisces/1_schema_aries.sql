@@ -177,7 +177,8 @@ CREATE VIEW v_BusinessRecConsult_Other AS SELECT * FROM v_BusinessRec_Base WHERE
 CREATE VIEW v_BusinessRecConsult_FWZL AS SELECT * FROM v_BusinessRec_Base WHERE 业务类型ID = 14
 CREATE VIEW v_BusinessRecConsult_Yuguilei AS SELECT * FROM v_BusinessRec_Base WHERE 业务类型ID = 15
 
--- 开票申请/发票: ii_InvoiceName 1 增值税专用发票, 2 增值税普通发票, 3 服务业统一发票; one line a settlement invoiced
+-- 开票申请/发票: ii_InvoiceName 1 增值税专用发票, 2 增值税普通发票, 3 服务业统一发票; one line a settlement invoiced. The
+-- list gives the NC codes of the customer and of the applicant's department, which the NC vouchers carry.
 CREATE TABLE IssueInvoice (
     ii_IssueInvoiceID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     ii_CompanyID int NOT NULL,
@@ -224,7 +225,10 @@ SELECT i.ii_IssueInvoiceID AS 发票ID, i.ii_CompanyID AS 所属公司ID, cp.cp_
        (SELECT MAX(r.re_ReceivableID) FROM Receivables r WHERE r.re_IssueInvoiceID = i.ii_IssueInvoiceID) AS 应收ID,
        (SELECT MIN(bc.bc_BusinessCategory) FROM IssueInvoiceDetail x JOIN BusinessRec b ON b.br_BusinessRecID = x.id_BusinessRecID
            JOIN BusinessCategory bc ON bc.bc_BusinessCategoryID = b.br_BusinessCategoryID WHERE x.id_IssueInvoiceID = i.ii_IssueInvoiceID) AS 业务类型,
-       N'CNY' AS 币种, i.ii_VoucherDone AS 凭证已做, i.ii_VoucherUserID AS 凭证导出人ID, i.ii_VoucherDT AS 凭证导出时间
+       N'CNY' AS 币种, i.ii_VoucherDone AS 凭证已做, i.ii_VoucherUserID AS 凭证导出人ID, i.ii_VoucherDT AS 凭证导出时间,
+       c.cm_ShortName AS 客户简称, i.ii_InvoiceName AS 发票类型ID, au.us_DepartmentID AS 部门ID,
+       (SELECT nc.nc_Code FROM NC_Customer nc WHERE nc.nc_CustomerName = c.cm_FullName) AS NC客户,
+       (SELECT nd.nc_Code FROM NC_Department nd WHERE nd.nc_DepartmentID = au.us_DepartmentID) AS NC部门
 FROM IssueInvoice i
 LEFT JOIN Customer c ON c.cm_CustomerID = i.ii_CustomerID
 LEFT JOIN Company cp ON cp.cp_CompanyID = i.ii_CompanyID
@@ -296,15 +300,17 @@ CREATE TABLE Income (
     in_370ID int NULL,
     in_VoucherDone bit NOT NULL DEFAULT 0,
     in_VoucherUserID int NULL,
-    in_VoucherDT datetime NULL
+    in_VoucherDT datetime NULL,
+    in_LeftAmount decimal(14,2) AS (in_Amount - in_HXAmount)
 )
 
--- NC客户: the customer's Yonyou NC code (NC_Customer, 1_schema_nc.sql), which its NC voucher needs
+-- NC客户: the customer's Yonyou NC code (NC_Customer, 1_schema_nc.sql), which its NC voucher needs; 未核销金额 is a decimal
+-- (in_LeftAmount, a column of its own so that the catalog reports its type), as the voucher reads it
 CREATE VIEW v_Income AS
 SELECT n.in_IncomeID AS 来款单ID, n.in_CompanyID AS 所属公司ID, cp.cp_ShortName AS 所属公司简称, n.in_PayerName AS 来款客户名称,
        n.in_PayerName AS 对方户名, n.in_PayerAccount AS 对方帐号, n.in_CustomerID AS 协议客户ID, n.in_CustomerID AS 客户ID,
        c.cm_FullName AS 协议客户名称, c.cm_FullName AS 客户名称, n.in_Currency AS 币种, n.in_Amount AS 金额, n.in_Amount AS 金额CNY,
-       n.in_HXAmount AS 已核销金额, n.in_Amount - n.in_HXAmount AS 未核销金额, n.in_FreezeAmount AS 冻结金额,
+       n.in_HXAmount AS 已核销金额, n.in_LeftAmount AS 未核销金额, n.in_FreezeAmount AS 冻结金额,
        n.in_Amount - n.in_HXAmount - n.in_FreezeAmount AS 可用金额, n.in_Date AS 到款日期, n.in_Date AS 来款日期, n.in_ConfirmDT AS 审核日期, n.in_CategoryID AS 分类ID, n.in_NoVoucher AS 不导凭证, n.in_BankAccountID AS 收款银行ID,
        ba.ba_BankName AS 收款银行, n.in_Remark AS 备注, iu.us_FullName AS 录入人, n.in_ConfirmUserID AS 审核人ID,
        n.in_370ID, n.in_VoucherDone AS 凭证已做, n.in_VoucherUserID AS 凭证导出人ID, n.in_VoucherDT AS 凭证导出时间,

@@ -46,7 +46,8 @@ CREATE TABLE ygl.YuguileiApp (
 GO
 
 -- 金税盘出入库 (Market.InvoiceIO.frmGoldTaxDisk, frmInvoiceIO_Approve1): a customer's gold-tax disk (CustomerInfoMarket's
--- im_GoldTaxDiskNo) lent out (借出) and returned (归还); the list shows each lending with the month it was lent in
+-- im_GoldTaxDiskNo) lent out (借出) and returned (归还); the list shows each lending with the month it was lent in and the
+-- user who last handled it (更新人, an id the grid names)
 CREATE TABLE MarketGoldTaxDiskIOList (
     gl_ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     gl_CustomerID int NOT NULL,
@@ -61,11 +62,10 @@ CREATE TABLE MarketGoldTaxDiskIOList (
 CREATE VIEW v_MarketGoldTaxDisk AS
 SELECT l.gl_ID AS 自动编号, c.cm_FullName AS 客户名称, l.gl_CustomerID AS 客户ID, l.gl_CompanyID AS 所属公司ID,
        m.im_GoldTaxDiskNo AS 金税盘号码, CASE WHEN l.gl_ReturnDT IS NULL THEN 1 ELSE 0 END AS 出借状态, l.gl_Remark AS 备注,
-       u.us_FullName AS 更新人, ISNULL(l.gl_ReturnDT, l.gl_OutDT) AS 更新日期, cp.cp_Company AS 所属公司, cp.cp_ShortName AS 所属公司简称,
+       ISNULL(l.gl_ReturnUserID, l.gl_OutUserID) AS 更新人, ISNULL(l.gl_ReturnDT, l.gl_OutDT) AS 更新日期, cp.cp_Company AS 所属公司, cp.cp_ShortName AS 所属公司简称,
        c.cm_ShortName AS 客户简称, c.cm_Code AS 客户编码, c.cm_Pinyin AS 助记码, m.im_DossierNo AS 归档号,
        m.im_InvoiceBookBoxNo AS 发票本箱号, YEAR(l.gl_OutDT) * 100 + MONTH(l.gl_OutDT) AS 月份
 FROM MarketGoldTaxDiskIOList l
 LEFT JOIN Customer c ON c.cm_CustomerID = l.gl_CustomerID
 LEFT JOIN CustomerInfoMarket m ON m.im_customerid = l.gl_CustomerID
 LEFT JOIN Company cp ON cp.cp_CompanyID = l.gl_CompanyID
-LEFT JOIN Users u ON u.us_UserID = ISNULL(l.gl_ReturnUserID, l.gl_OutUserID)

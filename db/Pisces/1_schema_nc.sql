@@ -15,6 +15,12 @@ CREATE TABLE NC_Customer (
     nc_Code nvarchar(20) NOT NULL
 )
 
+-- and of each department (004's vouchers: the 部门档案 value of an invoice's lines, the department of who applied for it)
+CREATE TABLE NC_Department (
+    nc_DepartmentID int NOT NULL PRIMARY KEY,
+    nc_Code nvarchar(20) NOT NULL
+)
+
 -- 维护NC代码 (004's Base.frmCustomerNCCode and frmCustomerNCCodeEdit): each customer with its NC code; the older Ufida
 -- codes of the markets are not kept here
 CREATE VIEW v_CustomerNCCode AS

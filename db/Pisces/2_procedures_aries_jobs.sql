@@ -400,7 +400,11 @@ BEGIN
     SET @tax = ISNULL(@xmldata.value('(/root/condition/tax)[1]', 'nvarchar(50)'), '')
     SET @isgroup = ISNULL(@xmldata.value('(/root/condition/isgroup)[1]', 'int'), 0)
 
-    SELECT c.cm_FullName AS 客户名称, c.cm_Code AS 客户编码, cp.cp_ShortName AS 所属公司, m.im_assignuser AS 责任人, m.im_TaxDept AS 税务所,
+    SELECT g.客户名称, g.客户编码, g.所属公司, g.责任人, g.税务所, g.客户等级, g.综合套餐1, g.证照服务1, g.税务服务1, g.扶持服务1, g.其他服务1,
+        g.套餐服务1, g.综合套餐2, g.证照服务2, g.税务服务2, g.扶持服务2, g.其他服务2, g.套餐服务2, a.服务费 AS 协议金额,
+        a.ag_StartDT AS 会员协议开始, a.ag_EndDT AS 会员协议终止, g.客户状态, g.注销日期, a.ag_Remark AS 备注, g.集团关注
+    FROM (
+        SELECT c.cm_FullName AS 客户名称, c.cm_Code AS 客户编码, cp.cp_ShortName AS 所属公司, m.im_assignuser AS 责任人, m.im_TaxDept AS 税务所,
         m.im_Grade AS 客户等级,
         SUM(CASE WHEN w.In1 = 1 THEN w.Amt ELSE 0 END) AS 综合套餐1,
         SUM(CASE WHEN w.In1 = 1 AND w.Kind = N'证照服务' THEN w.Amt ELSE 0 END) AS 证照服务1,
@@ -414,11 +418,8 @@ BEGIN
         SUM(CASE WHEN w.In2 = 1 AND w.Kind = N'扶持服务' THEN w.Amt ELSE 0 END) AS 扶持服务2,
         SUM(CASE WHEN w.In2 = 1 AND w.Kind = N'其他服务' THEN w.Amt ELSE 0 END) AS 其他服务2,
         SUM(CASE WHEN w.In2 = 1 AND w.Kind = N'套餐服务' THEN w.Amt ELSE 0 END) AS 套餐服务2,
-        (SELECT a.服务费 FROM Agreement a WHERE a.ag_AgreementID = MAX(w.AgreementID)) AS 协议金额,
-        (SELECT a.ag_StartDT FROM Agreement a WHERE a.ag_AgreementID = MAX(w.AgreementID)) AS 会员协议开始,
-        (SELECT a.ag_EndDT FROM Agreement a WHERE a.ag_AgreementID = MAX(w.AgreementID)) AS 会员协议终止,
-        CASE WHEN c.cm_isactive = 1 THEN N'正常' ELSE N'注销' END AS 客户状态, CAST(NULL AS datetime) AS 注销日期,
-        (SELECT a.ag_Remark FROM Agreement a WHERE a.ag_AgreementID = MAX(w.AgreementID)) AS 备注, m.im_GroupFocus AS 集团关注
+        MAX(w.AgreementID) AS AgreementID,
+        CASE WHEN c.cm_isactive = 1 THEN N'正常' ELSE N'注销' END AS 客户状态, CAST(NULL AS datetime) AS 注销日期, m.im_GroupFocus AS 集团关注
     FROM (SELECT r.re_CustomerID AS CustomerID, r.re_CompanyID AS CompanyID, b.br_AgreementID AS AgreementID,
                  h.ri_Amount * (x.id_Amount + x.id_Tax) / (i.ii_Amount + i.ii_Tax) AS Amt,
                  CASE WHEN b.br_IssueInvoiceItem LIKE N'%证照%' THEN N'证照服务' WHEN b.br_IssueInvoiceItem LIKE N'%税务%' THEN N'税务服务'
@@ -449,7 +450,19 @@ BEGIN
       AND (@grade = '' OR (@grade = N'空白' AND m.im_Grade IS NULL) OR m.im_Grade = @grade)
       AND (@tax = '' OR m.im_TaxDept = @tax)
       AND (@isgroup = 0 OR m.im_GroupFocus = 1)
-    GROUP BY w.CustomerID, w.CompanyID, c.cm_FullName, c.cm_Code, cp.cp_ShortName, m.im_assignuser, m.im_TaxDept, m.im_Grade, c.cm_isactive, m.im_GroupFocus
-    ORDER BY c.cm_FullName
+    GROUP BY w.CustomerID, w.CompanyID, c.cm_FullName, c.cm_Code, cp.cp_ShortName, m.im_assignuser, m.im_TaxDept, m.im_Grade, c.cm_isactive, m.im_GroupFocus) g
+    LEFT JOIN Agreement a ON a.ag_AgreementID = g.AgreementID
+    ORDER BY g.客户名称
+END
+GO
+
+-- 超期欠费 (Market.InvoiceIO.frmInvoiceIO_Approve1's customer look-up): 1 when a receivable of the customer has been open for
+-- more than 90 days, else 0
+CREATE FUNCTION dbo.f_CustomerHasAROverTime (@customerid int)
+RETURNS int
+AS
+BEGIN
+    RETURN CASE WHEN EXISTS (SELECT 1 FROM Receivables WHERE re_CustomerID = @customerid AND re_Amount > re_HXAmount
+                             AND DATEDIFF(day, re_Date, GETDATE()) > 90) THEN 1 ELSE 0 END
 END
 GO

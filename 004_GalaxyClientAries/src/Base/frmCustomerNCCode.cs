@@ -17,13 +17,15 @@ namespace Galaxy.Client.Aries.Base
         public frmCustomerNCCode()
         {
             this.Text = "维护NC代码";
-            ds.Tables.Add("CustomerNCCode");
+            // The columns the query fills (it keeps only the table's own).
+            DataTable list = ds.Tables.Add("CustomerNCCode");
+            list.Columns.Add("客户ID", typeof(int));
+            foreach (string column in new[] { "客户名称", "客户编码", "客户助记码", "NC代码" }) list.Columns.Add(column);
+            ultGrid.DataSource = list;
             grpQuickQuery.Controls.Add(new Label { Text = "客户", Location = new System.Drawing.Point(10, 22), AutoSize = true });
             infoCustomer.Location = new System.Drawing.Point(50, 18);
             infoCustomer.Width = 200;
             grpQuickQuery.Controls.Add(infoCustomer);
-            ultGrid.DataSource = ds;
-            ultGrid.DataMember = "CustomerNCCode";
             InitForm();
             _strPrimaryKey = "客户ID";
             AddEditButton<frmCustomerNCCodeEdit>();
