@@ -155,6 +155,7 @@ LEFT JOIN Users u ON u.us_UserID = b.br_UpdateUserID
 
 CREATE VIEW v_BusinessRec_Trade AS SELECT * FROM v_BusinessRec_Base WHERE 业务类型ID = 1
 CREATE VIEW v_BusinessRec_EquipmentRent AS SELECT * FROM v_BusinessRec_Base WHERE 业务类型ID = 2
+CREATE VIEW v_BusinessRec_TELLERA AS SELECT * FROM v_BusinessRec_Base WHERE 业务类型ID = 3
 CREATE VIEW v_BusinessRec_ExtendService AS SELECT * FROM v_BusinessRec_Base WHERE 业务类型ID = 4
 CREATE VIEW v_BusinessRec_Comprehensive AS SELECT * FROM v_BusinessRec_Base WHERE 业务类型ID = 16
 CREATE VIEW v_BusinessRec_Other AS SELECT * FROM v_BusinessRec_Base WHERE 业务类型ID = 19

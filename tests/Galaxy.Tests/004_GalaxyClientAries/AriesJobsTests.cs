@@ -92,10 +92,13 @@ namespace Galaxy.Tests.ClientAries
                 foreach (int time in new[] { 1, 2 })
                     Assert.Contains("结算完成!", Shown(DialogResult.OK, () => Call(wizard, "Settle")));
             }
-            // Cover 2, service 3, region A 10 and the adjustment 1 a waybill.
-            DataRow settled = Table("select * from v_BusinessRec_Base where 客户ID={0}", customer).Rows.Cast<DataRow>().Single();
-            Assert.Equal(32m, Convert.ToDecimal(settled["结算金额"]));
-            Assert.Equal(3, Convert.ToInt32(settled["业务类型ID"]));
+            // Cover 2, service 3, region A 10 and the adjustment 1 a waybill; the EMS settlements list it.
+            using (Galaxy.Client.Aries.BusinessRec.Market.frmBusinessRecTELLERA list = new Galaxy.Client.Aries.BusinessRec.Market.frmBusinessRecTELLERA())
+            {
+                Call(list, "QueryData", "");
+                DataRow settled = Field<DataSet>(list, "ds").Tables["结算清单"].Rows.Cast<DataRow>().Single(r => r["客户ID"].ToString() == customer.ToString());
+                Assert.Equal(32m, Convert.ToDecimal(settled["结算金额"]));
+            }
         }
 
         [Fact]

@@ -40,6 +40,10 @@ namespace Galaxy.Client.Aries.BusinessRec.Market
             // nothing to query and no permission to check against.
             switch (BusinessCategoryID)
             {    
+                // EMS (TELLERA): its settlement wizard checks no permission either.
+                case 3:
+                    strEntity = "v_BusinessRec_TELLERA";
+                    break;
                 case 1:
                     strEntity = "v_BusinessRec_Trade";
                     strPermission = "Aries.BusinessRec.交易服务费";
