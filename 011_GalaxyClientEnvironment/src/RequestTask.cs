@@ -26,6 +26,8 @@ namespace Galaxy.Client.Environment
         private XmlDocument _xmlResponseDoc;
 
         private System.Threading.Thread _thread;
+        // The thread of the request window, whose loop shows the request's message boxes.
+        private SynchronizationContext _context = new SynchronizationContext();
         public RequestTaskEventHandler OnCompleted;
 
         internal RequestTask(string strRequestCaption, string strRequestMethod, string strRequestData, bool isShowDialog)
@@ -129,6 +131,7 @@ namespace Galaxy.Client.Environment
         //start thread
         internal void DoRequest()
         {
+            _context = SynchronizationContext.Current ?? _context;
             _thread = new System.Threading.Thread(new System.Threading.ThreadStart(RequestThread));
             _thread.Start();
         }
@@ -174,7 +177,7 @@ namespace Galaxy.Client.Environment
                 _isSuccess = false;
                 if (_isShowDialog == true)
                 {
-                    MessageBox.Show("操作被用户中止");
+                    _context.Send(delegate { MessageBox.Show("操作被用户中止"); }, null);
                 }
                 if (_xmlResponseDoc == null)
                 {
@@ -190,7 +193,8 @@ namespace Galaxy.Client.Environment
                 _strErrorMessage = "操作失败:" + ex.Message;
                 if (_isShowDialog == true)
                 {
-                    ApplicationManagement.ReportError(null, ex.Message);
+                    // on the window's thread: a message box on the request's own thread (no message loop) kills Mono's client
+                    _context.Send(delegate { ApplicationManagement.ReportError(null, ex.Message); }, null);
                 }
                 LogManagement.WriteInfo("操作失败:" + ex.Message);
                 _strResponseBuffer = ex.Message;
