@@ -1457,25 +1457,43 @@ namespace Galaxy.Client.Environment
         /// <returns></returns>
         public static DataTable GetXlsFileToDatatable(string strFileName, string strSheetName, bool hasHeader, string strWhere)
         {
-            string strConn;
-            if (strFileName.ToLower().EndsWith("xls"))
-                strConn = string.Format(_strConnString2003, strFileName, hasHeader ? "YES" : "NO");
-            else
-                strConn = string.Format(_strConnString2007, strFileName, hasHeader ? "YES" : "NO");
-
-            OleDbConnection oleCnn = new OleDbConnection(strConn);
-            string strSelect = string.Format(" SELECT * FROM [{0}$] ", strSheetName);
+            // Mono has no Jet/ACE OleDb provider (the connection strings above): the sheet is read through Excel's reader
+            // into the table that query gave: its used cells, the first row naming the columns (HDR=YES; else F1, F2...),
+            // a column of numbers (or dates) alone typed so and any other read as text (IMEX=1), the where clause kept.
+            Microsoft.Office.Interop.Excel.Application excelApp = new Microsoft.Office.Interop.Excel.Application();
+            Microsoft.Office.Interop.Excel.Workbook book = excelApp.Workbooks.Open(strFileName);
+            Microsoft.Office.Interop.Excel.Range used = ((Microsoft.Office.Interop.Excel.Worksheet)book.Worksheets[strSheetName]).UsedRange;
+            int iFirstRow = hasHeader ? 2 : 1;
+            DataTable dtSheet = new DataTable(string.Format("[{0}$]", strSheetName));
+            for (int c = 1; c <= used.Columns.Count; c++)
+            {
+                string strName = hasHeader ? (string)used.Cells[1, c].Text : "";
+                List<Type> types = new List<Type>();
+                for (int r = iFirstRow; r <= used.Rows.Count; r++)
+                {
+                    object value = used.Cells[r, c].Value;
+                    if (value != null && !types.Contains(value.GetType())) types.Add(value.GetType());
+                }
+                dtSheet.Columns.Add(strName == "" || dtSheet.Columns.Contains(strName) ? "F" + c : strName, types.Count == 1 ? types[0] : typeof(string));
+            }
+            for (int r = iFirstRow; r <= used.Rows.Count; r++)
+            {
+                DataRow dr = dtSheet.NewRow();
+                for (int c = 1; c <= used.Columns.Count; c++)
+                {
+                    if (used.Cells[r, c].Value != null) dr[c - 1] = dtSheet.Columns[c - 1].DataType == typeof(string) ? used.Cells[r, c].Text : used.Cells[r, c].Value;
+                }
+                dtSheet.Rows.Add(dr);
+            }
+            book.Close(false);
+            excelApp.Quit();
             if (!string.IsNullOrWhiteSpace(strWhere))
             {
-                strSelect += " where " + strWhere;
+                dtSheet = new DataView(dtSheet, strWhere, "", DataViewRowState.CurrentRows).ToTable();
             }
 
-            oleCnn.Open();
-            OleDbDataAdapter dataAdapter = new OleDbDataAdapter(strSelect, oleCnn);
-
             DataSet ds = new DataSet();
-            dataAdapter.Fill(ds, string.Format("[{0}$]", strSheetName));
-            oleCnn.Close();
+            ds.Tables.Add(dtSheet);
 
             if (ds.Tables.Count <= 0)
             {

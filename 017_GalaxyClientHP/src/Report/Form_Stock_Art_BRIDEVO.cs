@@ -84,15 +84,10 @@ namespace Galaxy.Client.HP.Report
                 connectionString = string.Format(str, this.textBox1.Text);
             else
                 connectionString = string.Format(str2, this.textBox1.Text);
-            OleDbConnection connection = new OleDbConnection(connectionString);
-            // The sheet name comes from Excel itself because OleDb addresses a worksheet as
-            // "[name$]"; a "]" in the name is doubled so it stays inside the brackets.
-            string selectString = string.Format(" SELECT * FROM [{0}$]", this.GetSheetName(1).Replace("]", "]]"));
-            connection.Open();
-            OleDbDataAdapter adapter = new OleDbDataAdapter(selectString, connection);
+            // Mono has no OleDb provider for Excel: the client reads the sheet (named by Excel itself) into the table that
+            // the query " SELECT * FROM [name$]" on connectionString gave.
             DataSet ds = new DataSet();
-            adapter.Fill(ds);
-            connection.Close();
+            ds.Tables.Add(Galaxy.Client.Environment.ToolsManagement.GetXlsFileToDatatable(this.textBox1.Text, this.GetSheetName(1), true, ""));
             // Each load replaces the previous table contents rather than appending to them.
             this.dt.Clear();
             this.ultraGrid1.DataSource = dt;
