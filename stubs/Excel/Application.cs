@@ -3,8 +3,9 @@
 // writes. Members that Excel types as object are typed dynamic, as callers compiled against the embedded
 // interop types see them. Showing the host (Visible = true) would hand the user the open workbooks: the stand-in
 // writes each to a file in the folder of the client setting excel.output.folder (Data/Config.gxd beside this
-// assembly; by default Documents/Galaxy/Excel) and puts where in the main window's status text; cells written after
-// that are written to the same file once the program is idle again (or quits the host).
+// assembly; by default Documents/Galaxy/Excel), and so each workbook opened while it is shown, and puts where in the
+// main window's status text; cells written after that are written to the same file once the program is idle again
+// (or quits the host).
 using System;
 using System.IO;
 using System.Runtime.InteropServices;
@@ -37,7 +38,7 @@ namespace Microsoft.Office.Interop.Excel
         /// <summary>Rewrites a shown workbook whose cells changed after it was shown, once the program is idle again.</summary>
         private System.Windows.Forms.Timer _shownTimer;
 
-        private void Show()
+        internal void Show()
         {
             string folder = OutputFolder();
             Directory.CreateDirectory(folder);

@@ -276,16 +276,16 @@ namespace Microsoft.Office.Interop.Excel
             return null;
         }
 
-        /// <summary>Merges the range into one area (Across: each row into its own area).</summary>
+        /// <summary>Merges the range into one area (Across: each row into its own area); a one-cell area is no merge.</summary>
         public void Merge([Optional] object Across)
         {
             UnMerge();
             if (Across is bool across && across)
             {
-                for (int row = Row1; row <= Row2; row++)
+                for (int row = Row1; row <= Row2 && Column2 > Column1; row++)
                     Sheet.MergedAreas.Add((row, Column1, row, Column2));
             }
-            else
+            else if (!IsSingleCell)
             {
                 Sheet.MergedAreas.Add((Row1, Column1, Row2, Column2));
             }

@@ -53,6 +53,9 @@ namespace Microsoft.Office.Interop.Excel
         {
             _books.Add(book);
             Application.ActiveWorkbook = book;
+            // A workbook opened while the host is shown is shown too.
+            if (Application.Visible)
+                Application.Show();
             return book;
         }
     }
