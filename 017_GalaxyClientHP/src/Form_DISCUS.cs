@@ -120,7 +120,7 @@ namespace Galaxy.Client.HP
             List<string> NoHS = new List<string>();
             Ds.DISCUS.FXDataTable clone = new Ds.DISCUS.FXDataTable();
             Ds.DISCUS.FXDataTable FX_dt = new Ds.DISCUS.FXDataTable();
-            Microsoft.Office.Interop.Excel.Application excelApp = (Microsoft.Office.Interop.Excel.Application)Activator.CreateInstance(Type.GetTypeFromCLSID(new Guid("00024500-0000-0000-C000-000000000046")));
+            Microsoft.Office.Interop.Excel.Application excelApp = new Microsoft.Office.Interop.Excel.Application();
             Microsoft.Office.Interop.Excel.Workbook workbook = excelApp.Workbooks.Open(filename, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
             Microsoft.Office.Interop.Excel.Worksheet worksheet = workbook.Sheets["Sheet1"] as Microsoft.Office.Interop.Excel.Worksheet;
             string Sstart = worksheet.Cells[2, 2].Text;

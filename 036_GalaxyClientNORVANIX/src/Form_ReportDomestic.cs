@@ -89,8 +89,7 @@ namespace Galaxy.Client.NORVANIX
 
             //创建Excel
             string str_Dir= EnvironmentManagement.TempPath;
-            // Excel is started through COM from its class id and driven by late-bound calls.
-            Excel.Application ExcelObj = (Excel.Application)Activator.CreateInstance(Type.GetTypeFromCLSID(new Guid("00024500-0000-0000-C000-000000000046")));
+            Excel.Application ExcelObj = new Excel.Application();
             try
             {
                 //打开模板文件
@@ -144,7 +143,7 @@ namespace Galaxy.Client.NORVANIX
                 }
                 ExcelObj.Visible = true;
                 // The COM reference is released but Excel is left open for the user.
-                Marshal.ReleaseComObject(ExcelObj);
+                if (Marshal.IsComObject(ExcelObj)) Marshal.ReleaseComObject(ExcelObj);
             }
             catch (Exception ex)
             {

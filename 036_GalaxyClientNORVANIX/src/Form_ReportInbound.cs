@@ -218,7 +218,7 @@ namespace Galaxy.Client.NORVANIX
             //开始填数据
             string Temp_Path = EnvironmentManagement.TempPath;
 
-            Microsoft.Office.Interop.Excel.Application XlAaaa = (Microsoft.Office.Interop.Excel.Application)Activator.CreateInstance(Type.GetTypeFromCLSID(new Guid("00024500-0000-0000-C000-000000000046")));
+            Microsoft.Office.Interop.Excel.Application XlAaaa = new Microsoft.Office.Interop.Excel.Application();
             try
             {
                 // Workbooks.Add opens a new workbook based on the template, so the template file
@@ -308,7 +308,7 @@ namespace Galaxy.Client.NORVANIX
                     R.Cells.Borders.LineStyle = 1;
                 }
 
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(XlAaaa);
+                if (System.Runtime.InteropServices.Marshal.IsComObject(XlAaaa)) System.Runtime.InteropServices.Marshal.ReleaseComObject(XlAaaa);
 
                 MessageBox.Show("导出完毕！");
             }

@@ -20,7 +20,7 @@ namespace Galaxy.Client.NebulaCommon {
         }
 
         /// <summary>
-        /// Creates a new Excel instance from its COM class ID. It is hidden by default, and every
+        /// Creates a new Excel instance (the interop Application; the COM class ID is only looked up). It is hidden by default, and every
         /// other member needs this to have been called first.
         /// </summary>
         public void ExcelStart(bool isVisible) {
