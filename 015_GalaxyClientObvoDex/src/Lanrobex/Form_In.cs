@@ -760,7 +760,7 @@ namespace Galaxy.Client.ObvoDex.Lanrobex
                 // the filled data when the user sees it.
                 WorkBook.Save();
                 ExcelApp.Visible = true;
-                Marshal.ReleaseComObject(ExcelApp);
+                if (Marshal.IsComObject(ExcelApp)) Marshal.ReleaseComObject(ExcelApp);
                 GC.Collect();
             }
         }

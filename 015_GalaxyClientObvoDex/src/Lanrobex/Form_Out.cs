@@ -812,7 +812,7 @@ namespace Galaxy.Client.ObvoDex.Lanrobex
                 wbk.Save();
                 excelApp.Visible = true;
                 // 释放excel
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(excelApp);
+                if (System.Runtime.InteropServices.Marshal.IsComObject(excelApp)) System.Runtime.InteropServices.Marshal.ReleaseComObject(excelApp);
                 // Releasing the application object still leaves the workbook, sheet and range
                 // wrappers. A collection lets the runtime release those too.
                 GC.Collect();
@@ -892,7 +892,7 @@ namespace Galaxy.Client.ObvoDex.Lanrobex
                 wbk.Save();
                 excelApp.Visible = true;
                 // 释放excel
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(excelApp);
+                if (System.Runtime.InteropServices.Marshal.IsComObject(excelApp)) System.Runtime.InteropServices.Marshal.ReleaseComObject(excelApp);
                 GC.Collect();
             }
         }
@@ -968,7 +968,7 @@ namespace Galaxy.Client.ObvoDex.Lanrobex
                 wbk.Save();
                 excelApp.Visible = true;
                 // 释放excel
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(excelApp);
+                if (System.Runtime.InteropServices.Marshal.IsComObject(excelApp)) System.Runtime.InteropServices.Marshal.ReleaseComObject(excelApp);
                 GC.Collect();
             }
         }

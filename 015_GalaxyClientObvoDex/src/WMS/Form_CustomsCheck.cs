@@ -130,7 +130,7 @@ namespace Galaxy.Client.ObvoDex.WMS
                     workBook.Save();
                     Excel.Visible = true;
 
-                    System.Runtime.InteropServices.Marshal.ReleaseComObject(Excel);
+                    if (System.Runtime.InteropServices.Marshal.IsComObject(Excel)) System.Runtime.InteropServices.Marshal.ReleaseComObject(Excel);
                     System.GC.Collect();
 
                 }
@@ -142,7 +142,7 @@ namespace Galaxy.Client.ObvoDex.WMS
                 }
                 finally
                 {
-                    System.Runtime.InteropServices.Marshal.ReleaseComObject(Excel);
+                    if (System.Runtime.InteropServices.Marshal.IsComObject(Excel)) System.Runtime.InteropServices.Marshal.ReleaseComObject(Excel);
                     System.GC.Collect();
                 }
             }
