@@ -284,6 +284,7 @@ namespace Galaxy.Client.Smart
 
         public static void CreateDirectory(string strPath)
         {
+            strPath = strPath.Replace('\\', Path.DirectorySeparatorChar); // the code's Windows paths: MONO_IOMAP maps them only when a file is opened
             if (!Directory.Exists(strPath)) Directory.CreateDirectory(strPath);
         }
 

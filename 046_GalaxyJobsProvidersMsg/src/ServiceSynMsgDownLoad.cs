@@ -43,14 +43,15 @@ namespace Galaxy.Jobs.Providers.Msg
                     string todayFilePath = DateTime.Now.ToString("yyyyMMdd");//当日日期
                     // Files are grouped in a folder per local day, e.g.
                     // C:\MSGXML\DOWNLOAD\20240105\ when the pass runs on that date.
-                    string _ftpLocalPath = @"C:\MSGXML\DOWNLOAD\" + todayFilePath + @"\";
+                    // Built with this system's separator: under Mono File.Move and the folder calls take no backslashes.
+                    string _ftpLocalPath = @"C:\MSGXML\DOWNLOAD\".Replace('\\', Path.DirectorySeparatorChar) + todayFilePath + Path.DirectorySeparatorChar;
                     if (!Directory.Exists(_ftpLocalPath))
                     {
                         Directory.CreateDirectory(_ftpLocalPath);
                     }
                     // Receipts that fail to parse are moved here, into the same day folder layout,
                     // so they can be looked at again later.
-                    string _ftpErroLocalPath = @"C:\MSGXML\DOWNLOAD_ERROR\" + todayFilePath + @"\";
+                    string _ftpErroLocalPath = @"C:\MSGXML\DOWNLOAD_ERROR\".Replace('\\', Path.DirectorySeparatorChar) + todayFilePath + Path.DirectorySeparatorChar;
                     if (!Directory.Exists(_ftpErroLocalPath))
                     {
                         Directory.CreateDirectory(_ftpErroLocalPath); 
@@ -154,7 +155,9 @@ namespace Galaxy.Jobs.Providers.Msg
                             catch (Exception ex)
                             {
                                 // A name shorter than six or seven characters throws in Substring
-                                // and is handled here like a format error.
+                                // and is handled here like a format error. The file stays on the server, so a later run of
+                                // the day finds its earlier copy in the error folder, which it replaces.
+                                File.Delete(fileErrorUrl);
                                 File.Move(fileUrl, fileErrorUrl);
                                 // The entry names the FTP user and the remote file, so the log
                                 // shows which account the file came from.

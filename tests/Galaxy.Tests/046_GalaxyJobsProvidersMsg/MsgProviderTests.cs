@@ -110,18 +110,30 @@ namespace Galaxy.Tests.JobsProvidersMsg
         }
 
         [Fact]
-        public void AMalformedReceiptIsLoggedAndLeftOnTheServer()
+        public void AMalformedReceiptIsMovedAsideAndLeftOnTheServerAndTheOthersAreApplied()
         {
             string log = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, @"Log\SynMsgDownLoad_Error.log");
             if (File.Exists(log)) File.Delete(log);
+            EnterOutForm(464402, "OUT464402", "2");
+            EnterOutForm(464403, "OUT464403", "2");
             string receipt = Path.Combine(_ftp.Dir("RECEIPT"), "REPTSI_464401.xml");
             File.WriteAllText(receipt, "<msg><reply><result>处理成功</result></reply>");
+            string reply = "<?xml version=\"1.0\" encoding=\"UTF-8\"?><msg><reply><result>处理成功</result><message>已放行</message><out_app_no>{0}</out_app_no></reply></msg>";
             try
             {
+                File.WriteAllText(Path.Combine(_ftp.Dir("RECEIPT"), "REPTSO_464402.xml"), string.Format(reply, "OUT464402"));
+                new ServiceSysMsgData().ExcuteJobCommand();
+                // a later run of the day finds the malformed receipt again, and its earlier copy in the error folder
+                File.WriteAllText(Path.Combine(_ftp.Dir("RECEIPT"), "REPTSO_464403.xml"), string.Format(reply, "OUT464403"));
                 new ServiceSysMsgData().ExcuteJobCommand();
 
                 Assert.True(File.Exists(receipt));
-                Assert.Contains("REPTSI_464401.xml", File.ReadAllText(log));
+                Assert.True(File.Exists(Path.Combine("C:", "MSGXML", "DOWNLOAD_ERROR", DateTime.Now.ToString("yyyyMMdd"), "REPTSI_464401.xml")));
+                Assert.Equal("3", Row("SELECT po_StatusCode FROM ciq.PreIQOutForm WHERE po_ID = 464402")[0]);
+                Assert.Equal("3", Row("SELECT po_StatusCode FROM ciq.PreIQOutForm WHERE po_ID = 464403")[0]);
+                string logged = File.ReadAllText(log);
+                Assert.Contains("REPTSI_464401.xml报文格式错误", logged);
+                Assert.DoesNotContain("发生异常", logged);
             }
             finally
             {

@@ -1,0 +1,43 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Galaxy.Client.InvHelper;
+using Galaxy.Tests.ClientUserManagement;
+using Infragistics.Win.UltraWinGrid;
+using Xunit;
+using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
+
+namespace Galaxy.Tests.ClientInvHelper
+{
+    [Collection("011 environment")]
+    public class TaxTxtExportTests : IClassFixture<AdministrationEnvironment>
+    {
+        /// <summary>
+        /// 商品编码库 导出为金税txt文件 of the active product: the file named in the message is written (its folder c:\票务助手导出,
+        /// made by 024's Base.CreateDirectory, is the one the file is then opened in: c:/票务助手导出 in the working folder).
+        /// </summary>
+        [Fact]
+        public void TheActiveProductIsExportedToTheTaxSoftwaresTxtFile()
+        {
+            frmProduct list = new frmProduct();
+            Call(list, "QueryData", "");
+            UltraGrid grid = Field<UltraGrid>(list, "ultGrid");
+            grid.ActiveRow = grid.Rows.Cast<UltraGridRow>().First();
+            List<string> messages = new List<string>();
+            Answering(box =>
+            {
+                messages.Add((string)box.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(box));
+                box.DialogResult = DialogResult.OK;
+            }, () => Call(list, "Product_ExportTxt", false));
+
+            string file = messages.Single().Substring("商品编码导出完毕, 文件名: ".Length).Replace('\\', Path.DirectorySeparatorChar);
+            string[] lines = File.ReadAllLines(file, System.Text.Encoding.Default);
+            File.Delete(file);
+            Directory.Delete(Path.Combine("c:", "票务助手导出"));
+            Assert.StartsWith(grid.ActiveRow.Cells["商品ID"].Text.Trim().PadLeft(8, '0') + "~~" + grid.ActiveRow.Cells["商品名称"].Text.Trim() + "~~", lines[3]);
+        }
+    }
+}
