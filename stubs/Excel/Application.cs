@@ -3,7 +3,7 @@
 // writes. Members that Excel types as object are typed dynamic, as callers compiled against the embedded
 // interop types see them. Showing the host (Visible = true) would hand the user the open workbooks: the stand-in
 // writes each to a file in the folder of the client setting excel.output.folder (Data/Config.gxd beside this
-// assembly; by default Documents/Galaxy/Excel), and so each workbook opened while it is shown, and puts where in the
+// assembly; by default Documents/Galaxy/Excel), and so each workbook added while it is shown, and puts where in the
 // main window's status text; cells written after that are written to the same file once the program is idle again
 // (or quits the host).
 using System;

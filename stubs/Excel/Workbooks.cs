@@ -23,7 +23,11 @@ namespace Microsoft.Office.Interop.Excel
         public Workbook Add([Optional] object Template)
         {
             Workbook book = Template is string file ? NpoiFile.Read(Application, file, false) : new Workbook(Application, true);
-            return Opened(book);
+            Opened(book);
+            // A workbook added while the host is shown is shown too.
+            if (Application.Visible)
+                Application.Show();
+            return book;
         }
 
         public Workbook Open(string Filename, [Optional] object UpdateLinks, [Optional] object ReadOnly, [Optional] object Format,
@@ -53,9 +57,6 @@ namespace Microsoft.Office.Interop.Excel
         {
             _books.Add(book);
             Application.ActiveWorkbook = book;
-            // A workbook opened while the host is shown is shown too.
-            if (Application.Visible)
-                Application.Show();
             return book;
         }
     }
