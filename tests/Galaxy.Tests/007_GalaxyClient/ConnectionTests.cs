@@ -126,7 +126,9 @@ namespace Galaxy.Tests.ClientConnection
             foreach (DataRow company in Field<DataSet>(form, "ds").Tables["Company"].Rows) company["selected"] = 1;
             Answering(DialogResult.OK, () => Call(form, "btnOK_Click", null, EventArgs.Empty));
 
-            Assert.Equal("1,2", Galaxy.Client.Smart.SQL.GetValue("select uc_companys from userCompany where uc_userid = 1 and uc_category = 'Pisces'"));
+            string ticked = string.Join(",", Field<DataSet>(form, "ds").Tables["Company"].Rows.Cast<DataRow>().Select(r => r["cp_CompanyID"]));
+            Assert.Contains("17", ticked);
+            Assert.Equal(ticked, Galaxy.Client.Smart.SQL.GetValue("select uc_companys from userCompany where uc_userid = 1 and uc_category = 'Pisces'"));
         }
     }
 }
