@@ -35,6 +35,15 @@ CREATE TABLE CIQ_Level (
     CIQLevel int NOT NULL
 )
 
+-- the allowed 商检 (CIQ1) and 法检 (CIQ2) names of the account book's items, as the batch import checks them
+CREATE TABLE CIQ1 (
+    CIQ1 nvarchar(20) NOT NULL PRIMARY KEY
+)
+
+CREATE TABLE CIQ2 (
+    CIQ2 nvarchar(20) NOT NULL PRIMARY KEY
+)
+
 -- the certificates of origin (Form E): number, dates, importer, the quantity filed and used, days left (有效期), and the
 -- confirmations the certificates screen writes
 CREATE TABLE Coo (
@@ -349,7 +358,7 @@ CREATE TABLE CustomBill2IOBill (
 )
 
 -- the declarations screen (Form_CustomBill): the heads (with the Yitong proposal number of the bills declared, by which
--- 批量查询 finds them) and their lines
+-- 批量查询 finds them; not the numbering base, which is of no warehouse) and their lines
 CREATE VIEW v_报关单Head AS
 SELECT c.CustomBill_ID, c.业务类别, c.CSMID, c.关联号, c.ContractNo, c.ContainerNo, c.ShipmentID, c.JobNo, c.InvID AS 发票ID,
     c.Bar18 AS 海关条码, c.Bar18Time AS 海关条码录入时间, c.Bar18A AS 内销进口海关条码, c.CIQBar AS 商检通关单号,
@@ -359,6 +368,7 @@ SELECT c.CustomBill_ID, c.业务类别, c.CSMID, c.关联号, c.ContractNo, c.Co
     c.内销经营单位, c.memo, c.仓库,
     (SELECT MAX(b.建议书编号) FROM CustomBill2IOBill cb INNER JOIN In_Out_Bill b ON cb.IOBill_ID = b.Bill_ID WHERE cb.CustomBill_ID = c.CustomBill_ID) AS 报关建议申请书编号
 FROM CustomBill c
+WHERE c.仓库 <> ''
 
 CREATE VIEW v_报关单Detail AS
 SELECT CustomBillDTID AS 报关单明细号, CustomBill_ID, G_NAME, CODE_T, CODE_S, Qty, Amount, GW, NW, VOL, Ctens FROM CustomBill_Detail

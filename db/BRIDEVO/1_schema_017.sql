@@ -1,16 +1,13 @@
 -- Galaxy catalog "BRIDEVO": the objects only part 017 (Galaxy.Client.HP, the HP customs desk) queries through the server
 -- module Galaxy.Server.BRIDEVO (stand-in stubs/Server/BRIDEVO). Plain T-SQL.
 
--- the customs account book's part numbers: 料号 (article), 项号 (the book's item number), HS code
-CREATE TABLE t_Book_Article (
-    料号 nvarchar(50) NOT NULL PRIMARY KEY,
-    项号 int NOT NULL,
-    HS nvarchar(10) NOT NULL
-)
-
--- the account book / part number screen (Form_Book_Article)
+-- the account book / part number screen (Form_Book_Article): each part number of the account book with its item (项号, the
+-- 项号归并号), HS code (商品编码 with its 附加编码), name, specification and declared unit
 CREATE VIEW v_帐册_料号 AS
-SELECT 料号, 项号, HS FROM t_Book_Article
+SELECT a.料号, i.项号归并号 AS 项号, ISNULL(i.商品编码, '') + ISNULL(i.附加编码, '') AS HS, i.归并品名 AS 品名,
+    ISNULL(a.料号级规格, i.规格型号) AS 规格, i.申报计量单位 AS 单位
+FROM t_BookItemArt a INNER JOIN t_BookItem i ON a.项号编号 = i.项号编号
+WHERE i.有效性 = 1
 
 -- 短装制单 (Form_shortages): the goods lines of a DISCUS file that came in or went out short of the file's quantity
 -- (Qty below OriginalQty), by the kind of Yitong bill their file makes: 进口, or 内销 for domestic sales and export

@@ -3,17 +3,20 @@
 
 -- sp_item (Form_Item, Form_ItemBatch): one account-book item (v_帐册) with its part-number lines (v_帐册料号明细). An
 -- item numbered 0 is new: it gets the next 项号编号 (and, when it has none, the same 项号归并号); an existing item is
--- rewritten; its part-number lines are replaced by the ones given.
+-- rewritten; its part-number lines are replaced by the ones given. The batch import names no warehouse: its book (奉保帐册)
+-- is 奉贤保仓's. The warehouse's book version goes up, so that the DISCUS import reads the book again.
 CREATE PROCEDURE sp_item
     @XML xml
 AS
 BEGIN
     DECLARE @id int
+    DECLARE @wh nvarchar(50)
     SET @id = @XML.value('(/Item/v_帐册/项号编号)[1]', 'int')
+    SET @wh = ISNULL(@XML.value('(/Item/v_帐册/仓库)[1]', 'nvarchar(50)'), N'奉贤保仓')
     IF @id IS NULL OR @id = 0
     BEGIN
         SET @id = (SELECT ISNULL(MAX(项号编号), 0) + 1 FROM t_BookItem)
-        INSERT INTO t_BookItem (项号编号, 项号归并号, 仓库) VALUES (@id, @id, @XML.value('(/Item/v_帐册/仓库)[1]', 'nvarchar(50)'))
+        INSERT INTO t_BookItem (项号编号, 项号归并号, 仓库) VALUES (@id, @id, @wh)
         IF @XML.value('(/Item/v_帐册/项号归并号)[1]', 'int') <> 0
             UPDATE t_BookItem SET 项号归并号 = @XML.value('(/Item/v_帐册/项号归并号)[1]', 'int') WHERE 项号编号 = @id
     END
@@ -40,8 +43,9 @@ BEGIN
         备注 = @XML.value('(/Item/v_帐册/备注)[1]', 'nvarchar(200)'),
         录入 = @XML.value('(/Item/v_帐册/录入)[1]', 'nvarchar(50)'),
         录入时间 = GETDATE(),
-        仓库 = @XML.value('(/Item/v_帐册/仓库)[1]', 'nvarchar(50)')
+        仓库 = @wh
     WHERE 项号编号 = @id
+    UPDATE warehouse SET BookVer = BookVer + 1 WHERE wh_name = @wh
     DELETE FROM t_BookItemArt WHERE 项号编号 = @id
     INSERT INTO t_BookItemArt (序号, 项号编号, 料号, 英文品名, 料号级规格, 有效)
     SELECT T.c.value('(序号)[1]', 'int'), @id, T.c.value('(料号)[1]', 'nvarchar(50)'), T.c.value('(英文品名)[1]', 'nvarchar(200)'),

@@ -29,6 +29,9 @@ namespace Galaxy.Client.HP.Ds
                 Columns.Add("料号", typeof(string));
                 Columns.Add("项号", typeof(int));
                 Columns.Add("HS", typeof(string));
+                Columns.Add("品名", typeof(string));
+                Columns.Add("规格", typeof(string));
+                Columns.Add("单位", typeof(string));
             }
 
             public int Count { get { return Rows.Count; } }

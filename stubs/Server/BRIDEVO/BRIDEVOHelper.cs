@@ -1,4 +1,6 @@
 // A stand-in for the missing server module Galaxy.Server.BRIDEVO: its database helper.
+using System.Data;
+using System.IO;
 using Galaxy.Server.Environment;
 
 namespace Galaxy.Server.BRIDEVO
@@ -16,6 +18,14 @@ namespace Galaxy.Server.BRIDEVO
             theHelper.OpenRequestKey(strRequestKey);
 
             return theHelper;
+        }
+
+        /// <summary>The DataSet's rows with its schema (tables and columns, also of a table without rows).</summary>
+        public string ToResponseDatasetWithSchema()
+        {
+            StringWriter writer = new StringWriter();
+            _dataset.WriteXml(writer, XmlWriteMode.WriteSchema);
+            return ToResponseData(writer.ToString());
         }
 
         protected BRIDEVOHelper(bool isOpenConnection) : base(isOpenConnection) { }

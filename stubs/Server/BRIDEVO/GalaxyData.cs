@@ -73,14 +73,17 @@ namespace Galaxy.Server.BRIDEVO
             });
         }
 
-        /// <summary>The rows of the client's SELECT (the request data itself) as a DataSet.</summary>
+        /// <summary>
+        /// The rows of the client's SELECT (the request data itself) as a DataSet with its schema, so that a query without
+        /// rows still answers its table and columns.
+        /// </summary>
         public string ExecuteSql(string strRequestKey, string strRequestData)
         {
             return Run(strRequestKey, strRequestData, false, delegate (BRIDEVOHelper dh, ValueHelper vhPara)
             {
                 dh.NewDataSet();
                 dh.QueryData("Table", strRequestData);
-                return dh.ToResponseDataset();
+                return dh.ToResponseDatasetWithSchema();
             });
         }
 

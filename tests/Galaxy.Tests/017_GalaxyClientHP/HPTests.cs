@@ -13,7 +13,7 @@ namespace Galaxy.Tests.ClientHP
     public class HPTests : IClassFixture<AdministrationEnvironment>
     {
         [Fact]
-        public void TheBatchLookupOfPartNumbersFindsEachValueAndShowsHsCodesWithTenDigits()
+        public void TheBatchLookupOfPartNumbersFindsEachInTheBookWithItsItemAndShowsHsCodesWithTenDigits()
         {
             using (Form_Book_Article form = new Form_Book_Article())
             {
@@ -27,6 +27,8 @@ namespace Galaxy.Tests.ClientHP
                 Assert.Equal("10234567", row.料号);
                 Assert.Equal(1, row.项号);
                 Assert.Equal("8471300000", row.HS);
+                // the part number's item of the book, as its name, specification and unit
+                Assert.Equal(new object[] { "电脑", "笔记本", "台" }, new[] { row["品名"], row["规格"], row["单位"] });
             }
         }
     }

@@ -59,7 +59,7 @@ namespace Galaxy.Tests.ClientBRIDEVO
             QueryAll(form);
             Galaxy.Client.BRIDEVO.Ds.Item item = Field<Galaxy.Client.BRIDEVO.Ds.Item>(form, "item");
             Assert.Equal(new[] { 1, 2 }, item.v_帐册.Rows.Cast<DataRow>().Select(r => (int)r["项号编号"]).Where(i => i < 4).OrderBy(i => i));
-            Assert.Equal(new[] { "10000001", "10000002", "10000003" }, item.v_帐册料号明细.Rows.Cast<DataRow>().Select(r => (string)r["料号"]).Where(s => s != "10000009").OrderBy(s => s));
+            Assert.Equal(new[] { "10000001", "10000002", "10000003" }, item.v_帐册料号明细.Rows.Cast<DataRow>().Select(r => (string)r["料号"]).Where(s => string.CompareOrdinal(s, "10000009") < 0).OrderBy(s => s));
         }
 
         [Fact]
@@ -290,7 +290,7 @@ namespace Galaxy.Tests.ClientBRIDEVO
             // the part numbers of 奉贤保仓's book only (10000004 is another warehouse's)
             System.Xml.XmlNodeList items = message.SelectNodes("/WBK_MRG_ROOT/WBK_MRG_LIST/WBK_MRG_ITEM/COP_G_NO");
             Assert.Equal(items.Count.ToString(), message.SelectSingleNode("/WBK_MRG_ROOT/WBK_MRG_LIST/@COUNT").Value);
-            Assert.Equal(new[] { "10000001", "10000002", "10000003" }, items.Cast<System.Xml.XmlNode>().Select(n => n.InnerText).Where(n => n != "10000009").OrderBy(n => n));
+            Assert.Equal(new[] { "10000001", "10000002", "10000003" }, items.Cast<System.Xml.XmlNode>().Select(n => n.InnerText).Where(n => string.CompareOrdinal(n, "10000009") < 0).OrderBy(n => n));
             Assert.Equal("1", message.SelectSingleNode("/WBK_MRG_ROOT/WBK_MRG_LIST/WBK_MRG_ITEM[COP_G_NO='10000002']/G_NO").InnerText);
             Assert.Null(message.SelectSingleNode("//仓库"));
         }

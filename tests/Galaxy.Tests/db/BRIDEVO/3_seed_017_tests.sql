@@ -1,3 +1,3 @@
--- part numbers of the account book: one HS code kept as 8 digits, one as 10
-INSERT INTO t_Book_Article (料号, 项号, HS) VALUES ('10234567', 1, '84713000')
-INSERT INTO t_Book_Article (料号, 项号, HS) VALUES ('20345678', 2, '9403609990')
+-- a part number of the account book whose HS code is kept as 8 digits with no additional code, in a warehouse of its own
+INSERT INTO t_BookItem (项号编号, 项号归并号, 料号, 归并品名, 规格型号, 商品编码, 附加编码, 申报计量单位, 仓库) VALUES (10, 1, '10234567', N'电脑', N'笔记本', '84713000', '', N'台', N'HP仓')
+INSERT INTO t_BookItemArt (序号, 项号编号, 料号, 英文品名) VALUES (1, 10, '10234567', 'NOTEBOOK')
