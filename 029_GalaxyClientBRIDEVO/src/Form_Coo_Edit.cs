@@ -52,7 +52,7 @@ namespace Galaxy.Client.BRIDEVO
                     textBox1.Text = dt.Rows[0][0].ToString();
                     txt_csm.Text = dt.Rows[0]["CSM"].ToString();
                     textBox2.Text = dt.Rows[0]["Container"].ToString();
-                    dTP.Text = dt.Rows[0][1].ToString();
+                    dTP.Value = DateTime.Parse(dt.Rows[0][1].ToString());
                     // The combo gets only the stored pair, so the split in saving and lookups
                     // still finds supplier and origin.
                     comboBox1.Items.Add(dt.Rows[0]["Supplier"].ToString() + "-" + dt.Rows[0]["Origin"].ToString());

@@ -32,7 +32,7 @@ namespace Galaxy.Client.BRIDEVO
                     textBox1.Text = t.Rows[0][0].ToString();
                     txt_csm.Text = t.Rows[0]["CSM"].ToString();
                     textBox2.Text = t.Rows[0]["Container"].ToString();
-                    dTP.Text = t.Rows[0][1].ToString();
+                    dTP.Value = DateTime.Parse(t.Rows[0][1].ToString());
                     comboBox1.Items.Add(t.Rows[0]["Supplier"].ToString() + "-" + t.Rows[0]["Origin"].ToString());
                     comboBox1.SelectedIndex = 0;
                     t = AK.ExecuteSql("SELECT Article, HSCode,Qty1, Qty2, unit1, unit2,GW FROM Coo_DT WHERE (FORM_E_ID =" + _Coo_ID + ")");

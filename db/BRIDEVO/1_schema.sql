@@ -94,7 +94,8 @@ CREATE TABLE Coo_DT_Log (
     LogID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     FORM_E_DT_ID int NOT NULL,
     IODetail_ID int NOT NULL,
-    Qty decimal(18, 4) NULL
+    Qty decimal(18, 4) NULL,
+    ChinaMC nvarchar(50) NULL
 )
 
 -- the Form E domestic-sale records screen (Form_FORM_E_Balance)
@@ -168,12 +169,13 @@ SELECT m.FORM_E_ID, c.FORM_E_No, c.FORM_E_Date, c.Supplier, c.Origin, c.备案�
     m.换单数量, m.海关条码, m.MC编号
 FROM t_MC_Log m INNER JOIN Coo c ON m.FORM_E_ID = c.FORM_E_ID
 
--- the certificates-of-origin screen (Form_Coo), with the DISCUS file (InvID) of the import lines a certificate covers
+-- the certificates-of-origin screen (Form_Coo), with the DISCUS file (InvID) of the import lines a certificate covers and
+-- its category (东盟 or another), by which the screen opens its editor
 CREATE VIEW vi_Coo_Report AS
 SELECT FORM_E_ID, FORM_E_No AS 原产地证号, 进口单位, 备案单位, 备案数量, 已用数量, 有效期, 仓库, FORM_E_Date AS 原产地证签发日期,
     confirmUser AS 可用确认人, closeUser AS 核销, closeTime AS 核销时间, NORVANIXRev AS IKEA正本FormE收到, ZZ_Rev AS 报关行正本FormE收到,
     (SELECT MAX(b.InvID) FROM Coo_DT t INNER JOIN In_Out_Detail d ON t.IODetail_ID = d.IODetail_ID INNER JOIN In_Out_Bill b ON d.Bill_ID = b.Bill_ID
-        WHERE t.FORM_E_ID = Coo.FORM_E_ID) AS InvID
+        WHERE t.FORM_E_ID = Coo.FORM_E_ID) AS InvID, Category AS 证类别
 FROM Coo WHERE DelUser IS NULL
 
 -- the DISCUS files (invoices) of a warehouse, their in/out bills and goods lines
@@ -326,10 +328,10 @@ CREATE TABLE CustomBill (
     IKEAWHCheckTime datetime NULL,
     FinpayTaxJobNo nvarchar(50) NULL,
     FinpayTaxTime datetime NULL,
-    关税 decimal(18, 2) NULL,
-    增税 decimal(18, 2) NULL,
-    消费税 decimal(18, 2) NULL,
-    完税金额 nvarchar(50) NULL,
+    关税 decimal(18, 2) NOT NULL DEFAULT (0),
+    增税 decimal(18, 2) NOT NULL DEFAULT (0),
+    消费税 decimal(18, 2) NOT NULL DEFAULT (0),
+    完税金额 nvarchar(50) NOT NULL DEFAULT ('0'),
     内销经营单位 nvarchar(100) NULL,
     memo nvarchar(200) NULL,
     AddTime datetime NULL,
@@ -344,7 +346,9 @@ CREATE TABLE CustomBill_Detail (
     CODE_S nvarchar(10) NULL,
     CONTR_ITEM nvarchar(20) NULL,
     CountryofOrigin nvarchar(20) NULL,
+    C_NAMEOWN nvarchar(200) NULL,
     Qty decimal(18, 4) NULL,
+    price decimal(18, 4) NULL,
     Amount decimal(18, 4) NULL,
     GW decimal(18, 4) NULL,
     NW decimal(18, 4) NULL,
@@ -424,18 +428,18 @@ CREATE TABLE LD (
     最不发达国家特惠税率 decimal(9, 4) NULL
 )
 
--- a container's goods (Form_ContainerReport)
+-- a container's goods (Form_ContainerReport), by the business of its file
 CREATE VIEW vi_ContainerReport AS
 SELECT i.ContainerNo AS 集装箱号, i.JobNo, d.CONTR_ITEM AS K项号, d.SupplierID AS SupplierNo, d.Article AS ArticleNo, d.HSCode,
     d.HSCode AS HSCode2, d.EN_Name AS 英文品名, d.G_NAME AS 中文品名, d.Spec AS 规格型号, d.CountryofOrigin AS 原产国, d.Qty AS 数量,
-    d.NW AS 净重, d.Price AS 单价, d.Amount AS 金额, CAST(NULL AS nvarchar(20)) AS 检验检疫
+    d.NW AS 净重, d.Price AS 单价, d.Amount AS 金额, CAST(NULL AS nvarchar(20)) AS 检验检疫, i.BusinessCategory AS 业务
 FROM Invoice i INNER JOIN In_Out_Bill b ON i.InvID = b.InvID INNER JOIN In_Out_Detail d ON b.Bill_ID = d.Bill_ID
 WHERE i.DeluserID IS NULL
 
--- the goods lines and the declaration lines of a container, as the loading list updates their weights
+-- the goods lines and the declaration lines of a container and shipment, as the loading list updates their weights
 CREATE VIEW v_IO_Detail_LoadingUpdate AS
 SELECT d.SupplierID, d.Article, d.Qty, d.NW, d.GW, d.VOL, d.Ctens, d.IODetail_ID, b.InvID, d.CONTR_ITEM, d.CountryofOrigin,
-    cb.CustomBill_ID, i.ContainerNo
+    cb.CustomBill_ID, i.ContainerNo, i.ShipmentID
 FROM In_Out_Detail d INNER JOIN In_Out_Bill b ON d.Bill_ID = b.Bill_ID INNER JOIN Invoice i ON b.InvID = i.InvID
     LEFT JOIN CustomBill2IOBill cb ON b.Bill_ID = cb.IOBill_ID
 
@@ -449,13 +453,12 @@ CREATE VIEW vi_Coo_DT_Log AS
 SELECT t.FORM_E_ID, l.FORM_E_DT_ID, l.IODetail_ID, l.Qty
 FROM Coo_DT_Log l INNER JOIN Coo_DT t ON l.FORM_E_DT_ID = t.FORM_E_DT_ID
 
--- a DISCUS file's declarations with the certificates their lines use (the port forms)
+-- the certificate lines a DISCUS file's goods lines use (MC回执, and the MC sheet of 导单证 by position: number, date,
+-- supplier, article, quantity used, China MC number, origin), with the use (LogID) the MC number is saved on
 CREATE VIEW v_DISCUS_In_Out_Coo AS
-SELECT i.InvID, s.CSMID, i.ContainerNo, i.ShipmentID, i.VVNo, i.InvTo, c.FORM_E_No AS MC
-FROM Invoice i INNER JOIN In_Out_Bill b ON i.InvID = b.InvID INNER JOIN In_Out_Detail d ON b.Bill_ID = d.Bill_ID
-    INNER JOIN In_Out_Detail_CSMID s ON d.IODetail_ID = s.IODetail_ID
-    LEFT JOIN Coo_DT_Log l ON d.IODetail_ID = l.IODetail_ID LEFT JOIN Coo_DT t ON l.FORM_E_DT_ID = t.FORM_E_DT_ID
-    LEFT JOIN Coo c ON t.FORM_E_ID = c.FORM_E_ID
+SELECT b.InvID, c.FORM_E_No, c.FORM_E_Date, c.Supplier, d.Article, l.Qty AS 使用数量, l.ChinaMC AS MC证书编号, c.Origin, l.LogID
+FROM Coo_DT_Log l INNER JOIN Coo_DT t ON l.FORM_E_DT_ID = t.FORM_E_DT_ID INNER JOIN Coo c ON t.FORM_E_ID = c.FORM_E_ID
+    INNER JOIN In_Out_Detail d ON l.IODetail_ID = d.IODetail_ID INNER JOIN In_Out_Bill b ON d.Bill_ID = b.Bill_ID
 
 -- the domestic-sale outbound bills not yet declared (Form_Part2One 分送集报)
 CREATE VIEW v_待分送集报 AS

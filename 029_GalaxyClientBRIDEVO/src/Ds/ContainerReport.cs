@@ -24,6 +24,11 @@ namespace Galaxy.Client.BRIDEVO.Ds
         {
             public vi_ContainerReportDataTable() : base("vi_ContainerReport")
             {
+                foreach (string name in new[] { "集装箱号", "JobNo", "K项号", "SupplierNo", "ArticleNo", "HSCode", "HSCode2", "英文品名", "中文品名", "规格型号", "原产国" })
+                    Columns.Add(name, typeof(string));
+                foreach (string name in new[] { "数量", "净重", "单价", "金额" })
+                    Columns.Add(name, typeof(decimal));
+                Columns.Add("检验检疫", typeof(string));
             }
 
             public int Count { get { return Rows.Count; } }

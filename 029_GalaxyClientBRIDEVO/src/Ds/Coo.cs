@@ -44,6 +44,7 @@ namespace Galaxy.Client.BRIDEVO.Ds
                 Columns.Add("报关行正本FormE收到", typeof(DateTime));
                 Columns.Add("FORM_E_ID", typeof(int));
                 Columns.Add("InvID", typeof(int));
+                Columns.Add("证类别", typeof(string));
             }
 
             public int Count { get { return Rows.Count; } }

@@ -32,12 +32,12 @@ namespace Galaxy.Client.BRIDEVO.Ds
                 Columns.Add("usedqty", typeof(double));
                 Columns.Add("sup", typeof(string));
                 Columns.Add("art", typeof(string));
-                Columns.Add("Bill_ID", typeof(string));
+                Columns.Add("CustomBill_ID", typeof(string));
             }
 
             public int Count { get { return Rows.Count; } }
 
-            public ListRow AddListRow(object art, object sup, object qty, object gw, object nw, object vol, object ctens, object usedqty, object Bill_ID)
+            public ListRow AddListRow(object art, object sup, object qty, object gw, object nw, object vol, object ctens, object usedqty, object CustomBill_ID)
             {
                 ListRow row = NewListRow();
                 row["art"] = art ?? DBNull.Value;
@@ -48,7 +48,7 @@ namespace Galaxy.Client.BRIDEVO.Ds
                 row["vol"] = vol ?? DBNull.Value;
                 row["ctens"] = ctens ?? DBNull.Value;
                 row["usedqty"] = usedqty ?? DBNull.Value;
-                row["Bill_ID"] = Bill_ID ?? DBNull.Value;
+                row["CustomBill_ID"] = CustomBill_ID ?? DBNull.Value;
                 Rows.Add(row);
                 return row;
             }
@@ -69,7 +69,7 @@ namespace Galaxy.Client.BRIDEVO.Ds
 
             public DataColumn artColumn { get { return Columns["art"]; } }
 
-            public DataColumn Bill_IDColumn { get { return Columns["Bill_ID"]; } }
+            public DataColumn Bill_IDColumn { get { return Columns["CustomBill_ID"]; } }
 
             public ListRow this[int index] { get { return (ListRow)Rows[index]; } }
 
@@ -142,11 +142,11 @@ namespace Galaxy.Client.BRIDEVO.Ds
 
             public void SetartNull() { this["art"] = DBNull.Value; }
 
-            public string Bill_ID { get { return (string)this["Bill_ID"]; } set { this["Bill_ID"] = value; } }
+            public string CustomBill_ID { get { return (string)this["CustomBill_ID"]; } set { this["CustomBill_ID"] = value; } }
 
-            public bool IsBill_IDNull() { return IsNull("Bill_ID"); }
+            public bool IsBill_IDNull() { return IsNull("CustomBill_ID"); }
 
-            public void SetBill_IDNull() { this["Bill_ID"] = DBNull.Value; }
+            public void SetBill_IDNull() { this["CustomBill_ID"] = DBNull.Value; }
 
         }
 

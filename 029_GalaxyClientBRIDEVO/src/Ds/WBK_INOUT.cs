@@ -29,9 +29,14 @@ namespace Galaxy.Client.BRIDEVO.Ds
         {
             public WBK_INOUT_LISTDataTable() : base("WBK_INOUT_LIST")
             {
+                Columns.Add("COP_G_NO", typeof(string));
+                Columns.Add("Product_No", typeof(string));
                 Columns.Add("In_Qty", typeof(double));
                 Columns.Add("Out_Qty", typeof(string));
                 Columns.Add("Domestic_Qty", typeof(string));
+                Columns.Add("Check_No", typeof(string));
+                Columns.Add("Entry_Date", typeof(string));
+                Columns.Add("Out_Date", typeof(string));
             }
 
             public int Count { get { return Rows.Count; } }

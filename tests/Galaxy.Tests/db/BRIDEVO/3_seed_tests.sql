@@ -1,9 +1,9 @@
 -- the BRIDEVO business rows the tests rely on (after db/BRIDEVO/3_seed.sql: certificates, book items, MC exchanges,
 -- DISCUS files, bills, declarations)
 
--- certificates of origin: two of the login warehouse 奉贤保仓 (1 partly used; 2 unused and expired, 有效期 below 0), one of
+-- certificates of origin: two of the login warehouse 奉贤保仓 (1, an ASEAN one, partly used; 2 unused and expired, 有效期 below 0), one of
 -- another warehouse; the registered unit carries trailing blanks, as entered
-INSERT INTO Coo (FORM_E_ID, FORM_E_No, FORM_E_Date, Supplier, Origin, 进口单位, 仓库, 备案单位, 备案数量, 已用数量, 有效期) VALUES (1, 'E123456780001', '2026-10-08', '20001', 'VN', N'宜家贸易(中国)有限公司', N'奉贤保仓', N'上海报关行  ', 500, 120, 30)
+INSERT INTO Coo (FORM_E_ID, FORM_E_No, FORM_E_Date, Supplier, Origin, 进口单位, 仓库, 备案单位, 备案数量, 已用数量, 有效期, Category) VALUES (1, 'E123456780001', '2026-10-08', '20001', 'VN', N'宜家贸易(中国)有限公司', N'奉贤保仓', N'上海报关行  ', 500, 120, 30, N'东盟')
 INSERT INTO Coo (FORM_E_ID, FORM_E_No, FORM_E_Date, Supplier, Origin, 进口单位, 仓库, 备案单位, 备案数量, 已用数量, 有效期) VALUES (2, 'E123456780002', '2026-06-02', '20001', 'VN', N'宜家贸易(中国)有限公司', N'奉贤保仓', N'上海报关行', 300, NULL, -5)
 INSERT INTO Coo (FORM_E_ID, FORM_E_No, FORM_E_Date, Supplier, Origin, 进口单位, 仓库, 备案单位, 备案数量, 已用数量, 有效期) VALUES (3, 'E123456780003', '2026-11-01', '20002', 'TH', N'宜家贸易(中国)有限公司', N'外高桥仓', N'上海报关行', 100, 0, 10)
 
@@ -71,3 +71,13 @@ INSERT INTO Invoice (InvID, InvoiceNo, JobNo, BusinessCategory, warehouse, AddTi
 INSERT INTO In_Out_Bill (Bill_ID, InvID, Bill_No) VALUES (6, 6, 'BO0006')
 INSERT INTO In_Out_Detail (IODetail_ID, Bill_ID, Article, CONTR_ITEM, HSCode, Qty, Amount) VALUES (8, 6, '10000004', '3', '6302910000', 5, 25)
 INSERT INTO In_Out_Detail (IODetail_ID, Bill_ID, Article, CONTR_ITEM, HSCode, Qty, Amount) VALUES (9, 6, '10000004', '3', '6302910000', 3, 15)
+
+-- DISCUS file 20, an export of a warehouse of its own declared on CSM0020: its chair line uses the line of certificate 4
+-- (MC回执) and its declaration line carries the customs name and price the audit form prints
+INSERT INTO Invoice (InvID, InvoiceNo, JobNo, BusinessCategory, ContainerNo, warehouse, AddTime) VALUES (20, 'INV0020', 'JOB0020', N'出口', 'CONT0020', N'MC仓', '2026-11-01')
+INSERT INTO In_Out_Bill (Bill_ID, InvID, Bill_No) VALUES (20, 20, 'BO0020')
+INSERT INTO In_Out_Detail (IODetail_ID, Bill_ID, Article, CONTR_ITEM, CountryofOrigin, Qty, Price, Amount, NW) VALUES (20, 20, '10000006', '4', 'VN', 4, 30, 120, 8)
+INSERT INTO Coo_DT_Log (FORM_E_DT_ID, IODetail_ID, Qty) VALUES (2, 20, 4)
+INSERT INTO CustomBill (CustomBill_ID, 业务类别, CSMID, InvID, 仓库) VALUES (20, N'出口', 'CSM0020', 20, N'MC仓')
+INSERT INTO CustomBill_Detail (CustomBillDTID, CustomBill_ID, G_NAME, CODE_T, CONTR_ITEM, CountryofOrigin, C_NAMEOWN, Qty, price, Amount, NW) VALUES (20, 20, N'木制椅子', '94016900', '4', 'VN', N'木框架坐具', 4, 30, 120, 8)
+INSERT INTO CustomBill2IOBill (CustomBill_ID, IOBill_ID) VALUES (20, 20)

@@ -1,0 +1,162 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Galaxy.Client.BRIDEVO;
+using Galaxy.Tests.ClientUserManagement;
+using Infragistics.Win.UltraWinGrid;
+using Xunit;
+using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
+
+namespace Galaxy.Tests.ClientBRIDEVO
+{
+    /// <summary>029's jobs as a user runs them from its screens: MC numbers, the tax-payment list, certificates, containers,
+    /// the unbonded stock file, loading lists and the audit form.</summary>
+    [Collection("011 environment")]
+    public class JobsTests : IClassFixture<AdministrationEnvironment>
+    {
+        private static void QueryAll(Galaxy.Client.Environment.Common.frmQueryFormBase form)
+        {
+            typeof(Galaxy.Client.Environment.Common.frmQueryFormBase).GetField("_strQueryCondition", BindingFlags.NonPublic | BindingFlags.Instance)
+                .SetValue(form, "<Conditions></Conditions>");
+            Call(form, "QueryData");
+        }
+
+        private static DataTable Sql(string sql)
+        {
+            return (DataTable)typeof(MainAddin).Assembly.GetType("Galaxy.Client.BRIDEVO.AK").GetMethod("ExecuteSql", new[] { typeof(string) }).Invoke(null, new object[] { sql });
+        }
+
+        private static string Workbook(string sheetName, params string[][] rows)
+        {
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), System.IO.Path.GetRandomFileName() + ".xls");
+            NPOI.HSSF.UserModel.HSSFWorkbook book = new NPOI.HSSF.UserModel.HSSFWorkbook();
+            NPOI.SS.UserModel.ISheet sheet = book.CreateSheet(sheetName);
+            for (int r = 0; r < rows.Length; r++)
+                for (int c = 0; c < rows[r].Length; c++)
+                    if (rows[r][c] != null) (sheet.GetRow(r) ?? sheet.CreateRow(r)).CreateCell(c).SetCellValue(rows[r][c]);
+            using (System.IO.FileStream stream = System.IO.File.Create(file))
+                book.Write(stream);
+            return file;
+        }
+
+        [Fact]
+        public void TheMCNumberOfACertificateUseOfAFilesLineIsSaved()
+        {
+            // MC回执 of file 20, whose chair uses the line of certificate E123456780004
+            Answering(f =>
+            {
+                if (f is Form_MC_Info)
+                {
+                    UltraGridRow row = Field<UltraGrid>(f, "ultraGrid1").Rows.Cast<UltraGridRow>().Single();
+                    Assert.Equal("E123456780004", row.Cells["FORM_E_No"].Text);
+                    row.Cells["MC证书编号"].Value = "MC20260001";
+                    Call(f, "button1_Click", null, EventArgs.Empty);
+                }
+                else f.DialogResult = DialogResult.OK;
+            }, () => new Form_MC_Info(20).Dispose());
+            Assert.Equal("MC20260001", Sql("SELECT ChinaMC FROM Coo_DT_Log WHERE IODetail_ID = 20").Rows[0][0]);
+        }
+
+        [Fact]
+        public void TheTaxPaymentListCountsTheDutiesOfADeclarationNotYetPaidAsNought()
+        {
+            using (Form_CustomBill form = new Form_CustomBill())
+            {
+                QueryAll(form);
+                DataTable list = null;
+                Answering(f => { list = (DataTable)Field<DataGridView>(f, "grid").DataSource; f.Close(); }, () => Call(form, "FinExcel", null, EventArgs.Empty));
+                Assert.Equal(0d, list.Rows.Cast<DataRow>().Single(r => (string)r["CSMID"] == "CSM0003")["关税"]);
+            }
+        }
+
+        [Fact]
+        public void AnASEANCertificateOpenedFromTheListShowsItsDateInItsEditor()
+        {
+            using (Form_Coo form = new Form_Coo())
+            {
+                form.Show();
+                QueryAll(form);
+                UltraGrid grid = Field<UltraGrid>(form, "ultGrid");
+                UltraGridCell number = grid.Rows.Cast<UltraGridRow>().Single(r => r.Cells["原产地证号"].Text == "E123456780001").Cells["原产地证号"];
+                grid.ActiveCell = number;
+                Form editor = null;
+                DateTime date = DateTime.MinValue;
+                Answering(f => { editor = f; date = Field<DateTimePicker>(f, "dTP").Value; f.Close(); }, () => Call(form, "ultGrid_ClickCellButton", grid,
+                    Activator.CreateInstance(typeof(CellEventArgs), BindingFlags.NonPublic | BindingFlags.Instance, null, new object[] { number }, null)));
+                Assert.IsType<Form_Coo_Edit>(editor);
+                Assert.Equal(new DateTime(2026, 10, 8), date.Date);
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void TheContainerReportListsTheGoodsOfEachContainerEnteredOfTheChosenBusiness()
+        {
+            using (Form_ContainerReport form = new Form_ContainerReport())
+            {
+                Field<TextBox>(form, "textBox1").Text = "CONT0001\r\nCONT0020";
+                Field<ComboBox>(form, "comboBox1").SelectedItem = "进口";
+                Call(form, "ContainerQuery", null, EventArgs.Empty);
+                DataTable list = Field<Galaxy.Client.BRIDEVO.Ds.ContainerReport>(form, "containerReport").vi_ContainerReport;
+                Assert.Equal(new[] { "10000001", "10000003" }, list.Rows.Cast<DataRow>().Select(r => (string)r["ArticleNo"]).OrderBy(a => a));
+                Assert.Equal(1000m, list.Rows.Cast<DataRow>().Single(r => (string)r["ArticleNo"] == "10000001")["金额"]);
+            }
+        }
+
+        [Fact]
+        public void TheUnbondedStockFileIsReadIntoTheYitongListOneLineAPartNumber()
+        {
+            // sheet 进出明细 from row 3: part number, product, in, out, domestic, entry and out dates, check number
+            string file = Workbook("进出明细", new string[0], new string[0],
+                new[] { null, "10000001", "P1", "100", "20", "10", "2026-12-01", "2026-12-10", "C1" },
+                new[] { null, "10000001", "P1", "50", "", "", "2026-12-02", "2026-12-11", "C2" });
+            using (Galaxy.Client.BRIDEVO.Report.Form_Stock_Art_unbond form = new Galaxy.Client.BRIDEVO.Report.Form_Stock_Art_unbond())
+            {
+                Field<TextBox>(form, "textBox1").Text = file;
+                DataRow line = Field<Galaxy.Client.BRIDEVO.Ds.WBK_INOUT>(form, "wbk").WBK_INOUT_LIST.Rows.Cast<DataRow>().Single();
+                Assert.Equal(new object[] { "10000001", 150d, "20", "C1", "2026-12-01 00:00" }, new[] { line["COP_G_NO"], line["In_Qty"], line["Out_Qty"], line["Check_No"], line["Entry_Date"] });
+            }
+            System.IO.File.Delete(file);
+        }
+
+        [Fact]
+        public void ALoadingListSpreadsItsWeightsOverTheLinesOfItsContainerAndShipment()
+        {
+            Galaxy.Client.BRIDEVO.Ds.Update update = new Galaxy.Client.BRIDEVO.Ds.Update();
+            update._Update.AddUpdateRow("Invoice", "InvID", "20", "ShipmentID", "SH0020");
+            Assert.True(update.ExUpdate());
+            // the shipment in A1, the declaration and container in row 4, from row 6: article, supplier, qty, GW, NW, VOL, cartons
+            string file = Workbook("Sheet1", new[] { "SH0020" }, new string[0], new string[0], new[] { "294DTCSM0020", null, "CONT0020" }, new string[0],
+                new[] { "10000006", "", "4", "20", "16", "0.4", "2" });
+            using (Form_LoadingList form = new Form_LoadingList())
+            {
+                Field<Label>(form, "label15").Text = file;
+                Call(form, "button1_Click", null, EventArgs.Empty);
+                Answering(DialogResult.OK, () => Call(form, "button2_Click", null, EventArgs.Empty));
+            }
+            System.IO.File.Delete(file);
+            Assert.Equal(20m, Convert.ToDecimal(Sql("SELECT GW FROM In_Out_Detail WHERE IODetail_ID = 20").Rows[0][0]));
+            Assert.Equal(20m, Convert.ToDecimal(Sql("SELECT GW FROM CustomBill_Detail WHERE CustomBillDTID = 20").Rows[0][0]));
+        }
+
+        [Fact]
+        public void TheAuditFormOfADeclaredFilePrintsEachDeclarationLineWithItsCustomsName()
+        {
+            Galaxy.Client.BRIDEVO.Ds.DSPrint pages = null;
+            using (Form_Audit form = new Form_Audit())
+                // 流水号 of file 20: the pages laid out, taken from the preview's document
+                Answering(f =>
+                {
+                    if (f is PrintPreviewDialog preview)
+                    {
+                        Delegate print = (Delegate)typeof(System.Drawing.Printing.PrintDocument).GetField("PrintPage", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(preview.Document);
+                        pages = (Galaxy.Client.BRIDEVO.Ds.DSPrint)print.Target.GetType().GetField("dsPrint", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(print.Target);
+                    }
+                    f.DialogResult = DialogResult.OK;
+                }, () => Call(form, "Preview", "20"));
+            Assert.Contains(pages.Page.Rows.Cast<DataRow>(), r => r["Context"].ToString() == "木框架坐具");
+        }
+    }
+}
