@@ -202,6 +202,15 @@ namespace Galaxy.Client.HP.Ds
                 Columns.Add("增税", typeof(decimal));
                 Columns.Add("宜家确认", typeof(string));
                 Columns.Add("宜家确认时间", typeof(string));
+                Columns.Add("海关条码", typeof(string));
+                Columns.Add("海关条码录入时间", typeof(DateTime));
+                Columns.Add("海关确认", typeof(string));
+                Columns.Add("海关确认时间", typeof(DateTime));
+                Columns.Add("内销进口EDI放行", typeof(string));
+                Columns.Add("内销进口EDI放行时间", typeof(DateTime));
+                Columns.Add("关务付税确认", typeof(string));
+                Columns.Add("关务付税确认时间", typeof(DateTime));
+                Columns.Add("memo", typeof(string));
                 PrimaryKey = new DataColumn[] { Columns["CustomBill_ID"] };
             }
 

@@ -31,5 +31,32 @@ namespace Galaxy.Tests.ClientHP
                 Assert.Equal(new object[] { "电脑", "笔记本", "台" }, new[] { row["品名"], row["规格"], row["单位"] });
             }
         }
+
+        [Fact]
+        public void ADeclarationIsConfirmedByCustomsFromItsButtonAndUndoneTheSameDay()
+        {
+            Galaxy.Client.Environment.EnvironmentManagement.RuntimeValue.SetValue("LoginWH", "MC仓");
+            try
+            {
+                using (Form_CustomBill form = new Form_CustomBill())
+                {
+                    form.Show();
+                    typeof(Galaxy.Client.Environment.Common.frmQueryFormBase).GetField("_strQueryCondition", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, "<Conditions></Conditions>");
+                    Call(form, "QueryData");
+                    Infragistics.Win.UltraWinGrid.UltraGrid grid = Field<Infragistics.Win.UltraWinGrid.UltraGrid>(form, "ultGrid");
+                    object click = System.Activator.CreateInstance(typeof(Infragistics.Win.UltraWinGrid.CellEventArgs), BindingFlags.NonPublic | BindingFlags.Instance, null,
+                        new object[] { grid.Rows.Cast<Infragistics.Win.UltraWinGrid.UltraGridRow>().Single(r => r.Cells["CSMID"].Text == "CSM0020").Cells["海关确认"] }, null);
+                    System.Func<object> check = () => ((System.Data.DataTable)typeof(Galaxy.Client.BRIDEVO.MainAddin).Assembly.GetType("Galaxy.Client.BRIDEVO.AK")
+                        .GetMethod("ExecuteSql", new[] { typeof(string) }).Invoke(null, new object[] { "SELECT CustomCheck FROM CustomBill WHERE CustomBill_ID = 20" })).Rows[0][0];
+                    // the declaration with its 18-digit barcode is confirmed by the user, and pressed again the same day undone
+                    Call(form, "ultGrid_ClickCellButton", grid, click);
+                    Assert.Equal(Galaxy.Client.Environment.UserManagement.CurrentUser.UserId, check());
+                    Call(form, "ultGrid_ClickCellButton", grid, click);
+                    Assert.Equal(System.DBNull.Value, check());
+                    form.Close();
+                }
+            }
+            finally { Galaxy.Client.Environment.EnvironmentManagement.RuntimeValue.SetValue("LoginWH", "奉贤保仓"); }
+        }
     }
 }

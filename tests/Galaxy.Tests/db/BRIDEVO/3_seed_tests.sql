@@ -78,6 +78,6 @@ INSERT INTO Invoice (InvID, InvoiceNo, JobNo, BusinessCategory, ContainerNo, war
 INSERT INTO In_Out_Bill (Bill_ID, InvID, Bill_No) VALUES (20, 20, 'BO0020')
 INSERT INTO In_Out_Detail (IODetail_ID, Bill_ID, Article, CONTR_ITEM, CountryofOrigin, Qty, Price, Amount, NW) VALUES (20, 20, '10000006', '4', 'VN', 4, 30, 120, 8)
 INSERT INTO Coo_DT_Log (FORM_E_DT_ID, IODetail_ID, Qty) VALUES (2, 20, 4)
-INSERT INTO CustomBill (CustomBill_ID, 业务类别, CSMID, InvID, 仓库) VALUES (20, N'出口', 'CSM0020', 20, N'MC仓')
+INSERT INTO CustomBill (CustomBill_ID, 业务类别, CSMID, InvID, Bar18, 仓库) VALUES (20, N'出口', 'CSM0020', 20, '220120260000000020', N'MC仓')
 INSERT INTO CustomBill_Detail (CustomBillDTID, CustomBill_ID, G_NAME, CODE_T, CONTR_ITEM, CountryofOrigin, C_NAMEOWN, Qty, price, Amount, NW) VALUES (20, 20, N'木制椅子', '94016900', '4', 'VN', N'木框架坐具', 4, 30, 120, 8)
 INSERT INTO CustomBill2IOBill (CustomBill_ID, IOBill_ID) VALUES (20, 20)
