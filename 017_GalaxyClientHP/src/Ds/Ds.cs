@@ -933,6 +933,12 @@ namespace Galaxy.Client.HP.Ds
                 Columns.Add("海关确认时间", typeof(DateTime));
                 Columns.Add("仓库结余", typeof(decimal));
                 Columns.Add("海关结余", typeof(decimal));
+                Columns.Add("编号", typeof(int));
+                foreach (string name in new[] { "发票号", "CSM", "币种", "ContainerNo", "ShipmentID", "业务", "JobNo", "出入库单据号", "建议书编号", "品名", "HSCode", "HSCode2",
+                    "海关条码", "内销进口海关条码", "商检", "法检", "CIQ13", "商检通关单号" })
+                    Columns.Add(name, typeof(string));
+                Columns.Add("金额", typeof(decimal));
+                Columns.Add("序号", typeof(int));
                 PrimaryKey = new DataColumn[] { Columns["IODetail_ID"] };
             }
 
