@@ -20,7 +20,7 @@ namespace Galaxy.Tests.ClientBRIDEVO
         {
             typeof(Galaxy.Client.Environment.Common.frmQueryFormBase).GetField("_strQueryCondition", BindingFlags.NonPublic | BindingFlags.Instance)
                 .SetValue(form, "<Conditions></Conditions>");
-            Call(form, "QueryData");
+            form.GetType().GetMethod("QueryData", BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null).Invoke(form, null);
         }
 
         private static DataTable Sql(string sql)
@@ -157,6 +157,28 @@ namespace Galaxy.Tests.ClientBRIDEVO
                     f.DialogResult = DialogResult.OK;
                 }, () => Call(form, "Preview", "20"));
             Assert.Contains(pages.Page.Rows.Cast<DataRow>(), r => r["Context"].ToString() == "木框架坐具");
+        }
+
+        [Fact]
+        public void 导亿通WritesTheYitongBillOfEachBillOfTheChosenFile()
+        {
+            string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), System.IO.Path.GetRandomFileName());
+            System.IO.Directory.CreateDirectory(folder);
+            Form_Invoice form = null;
+            Answering(DialogResult.OK, () => { form = new Form_Invoice(); form.Show(); QueryAll(form); });
+            typeof(Form_Invoice).GetField("SavePath", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, folder);
+            UltraGrid grid = Field<UltraGrid>(form, "ultGrid");
+            UltraGridRow file = grid.Rows.Cast<UltraGridRow>().Single(r => r.Cells["发票号码"].Text == "INV0001");
+            grid.ActiveRow = file;
+            file.Selected = true;
+            Answering(DialogResult.OK, () => Call(form, "ToYT", null, EventArgs.Empty));
+            form.Close();
+            System.Xml.XmlDocument bill = new System.Xml.XmlDocument();
+            bill.Load(System.IO.Directory.GetFiles(folder).Single());
+            System.IO.Directory.Delete(folder, true);
+            Assert.Equal("BI0001", bill.SelectSingleNode("//WBOOK_NO").InnerText);
+            Assert.Equal("+", bill.SelectSingleNode("//ACTION_DIR").InnerText);
+            Assert.Equal(new[] { "10000001", "10000003" }, bill.SelectNodes("//COP_G_NO").Cast<System.Xml.XmlNode>().Select(n => n.InnerText).OrderBy(a => a));
         }
     }
 }

@@ -8,8 +8,8 @@ INSERT INTO Coo (FORM_E_ID, FORM_E_No, FORM_E_Date, Supplier, Origin, 进口单�
 INSERT INTO Coo (FORM_E_ID, FORM_E_No, FORM_E_Date, Supplier, Origin, 进口单位, 仓库, 备案单位, 备案数量, 已用数量, 有效期) VALUES (3, 'E123456780003', '2026-11-01', '20002', 'TH', N'宜家贸易(中国)有限公司', N'外高桥仓', N'上海报关行', 100, 0, 10)
 
 -- account-book items: 1 and 2 of 奉贤保仓 (item 1 merges two part numbers), 3 of another warehouse
-INSERT INTO t_BookItem (项号编号, 项号归并号, 料号, 归并品名, 商品编码, 仓库) VALUES (1, 1, '10000001', N'木制椅子', '9401690000', N'奉贤保仓')
-INSERT INTO t_BookItem (项号编号, 项号归并号, 料号, 归并品名, 商品编码, 仓库) VALUES (2, 2, '10000003', N'玻璃杯', '7013370000', N'奉贤保仓')
+INSERT INTO t_BookItem (项号编号, 项号归并号, 料号, 归并品名, 商品编码, 申报计量单位代码, 仓库) VALUES (1, 1, '10000001', N'木制椅子', '9401690000', '011', N'奉贤保仓')
+INSERT INTO t_BookItem (项号编号, 项号归并号, 料号, 归并品名, 商品编码, 申报计量单位代码, 仓库) VALUES (2, 2, '10000003', N'玻璃杯', '7013370000', '011', N'奉贤保仓')
 INSERT INTO t_BookItem (项号编号, 项号归并号, 料号, 归并品名, 商品编码, 仓库) VALUES (3, 3, '10000004', N'棉质毛巾', '6302910000', N'外高桥仓')
 INSERT INTO t_BookItemArt (序号, 项号编号, 料号, 英文品名) VALUES (1, 1, '10000001', 'CHAIR')
 INSERT INTO t_BookItemArt (序号, 项号编号, 料号, 英文品名) VALUES (2, 1, '10000002', 'CHAIR PAD')
@@ -20,7 +20,7 @@ INSERT INTO t_BookItemArt (序号, 项号编号, 料号, 英文品名) VALUES (1
 INSERT INTO t_MC_Log (MCLogID, FORM_E_ID, MC编号, Article, 换单数量, 海关条码) VALUES (1, 1, 'MC0001', '10000001', 120, '220120110000000001')
 INSERT INTO t_MC_Log (MCLogID, FORM_E_ID, MC编号, Article, 换单数量, 海关条码) VALUES (2, 3, 'MC0002', '10000004', 50, '220120110000000002')
 
--- DISCUS files: 1 of 奉贤保仓 (one bill, two goods lines, one declared), 2 of the other warehouse; each file is dated by its
+-- DISCUS files: 1 of 奉贤保仓 (one bill, two goods lines, one declared, as the import gives them), 2 of the other warehouse; each file is dated by its
 -- entry (AddTime), as an import dates it
 INSERT INTO Invoice (InvID, InvoiceNo, JobNo, BusinessCategory, ContractNo, ContainerNo, warehouse, AddTime) VALUES (1, 'INV0001', 'JOB0001', N'进口', 'CT0001', 'CONT0001', N'奉贤保仓', '2026-11-01')
 INSERT INTO Invoice (InvID, InvoiceNo, JobNo, BusinessCategory, ContractNo, ContainerNo, warehouse, AddTime) VALUES (2, 'INV0002', 'JOB0002', N'进口', 'CT0002', 'CONT0002', N'外高桥仓', '2026-11-01')
@@ -33,8 +33,8 @@ INSERT INTO In_Out_Detail (IODetail_ID, Bill_ID, Article, Qty, Amount) VALUES (4
 INSERT INTO In_Out_Detail (IODetail_ID, Bill_ID, Article, Qty, Amount) VALUES (5, 4, '10000003', 6, 30)
 INSERT INTO In_Out_Bill (Bill_ID, InvID, Bill_No, NoticeNo) VALUES (1, 1, 'BI0001', 'N0001')
 INSERT INTO In_Out_Bill (Bill_ID, InvID, Bill_No) VALUES (2, 2, 'BI0002')
-INSERT INTO In_Out_Detail (IODetail_ID, Bill_ID, Article, CONTR_ITEM, HSCode, CountryofOrigin, Qty, Amount, 报关) VALUES (1, 1, '10000001', '1', '9401690000', 'VN', 100, 1000, 1)
-INSERT INTO In_Out_Detail (IODetail_ID, Bill_ID, Article, CONTR_ITEM, HSCode, CountryofOrigin, Qty, Amount, 报关) VALUES (2, 1, '10000003', '2', '7013370000', 'CN', 40, 200, 0)
+INSERT INTO In_Out_Detail (IODetail_ID, Bill_ID, Article, CONTR_ITEM, HSCode, CountryofOrigin, G_NAME, NAMEOWN, Qty, Price, Amount, NW, Scale, 报关) VALUES (1, 1, '10000001', '1', '9401690000', 'VN', N'木制椅子', N'木制', 100, 10, 1000, 200, 1, 1)
+INSERT INTO In_Out_Detail (IODetail_ID, Bill_ID, Article, CONTR_ITEM, HSCode, CountryofOrigin, G_NAME, NAMEOWN, Qty, Price, Amount, NW, Scale, 报关) VALUES (2, 1, '10000003', '2', '7013370000', 'CN', N'玻璃杯', N'玻璃', 40, 5, 200, 40, 1, 0)
 INSERT INTO In_Out_Detail (IODetail_ID, Bill_ID, Article, CONTR_ITEM, HSCode, Qty, Amount, 报关) VALUES (3, 2, '10000004', '3', '6302910000', 10, 50, 1)
 
 -- declarations: 1 of 奉贤保仓 with two lines, confirmed by customs weeks ago, its duties paid under FIN0001, 2 of the other warehouse, 3 and 4 of 奉贤保仓 not
