@@ -29,6 +29,9 @@ namespace Galaxy.Client.HP.Ds
                 Columns.Add("料号", typeof(string));
                 Columns.Add("项号", typeof(int));
                 Columns.Add("HS", typeof(string));
+                Columns.Add("品名", typeof(string));
+                Columns.Add("规格", typeof(string));
+                Columns.Add("单位", typeof(string));
             }
 
             public int Count { get { return Rows.Count; } }
@@ -199,6 +202,15 @@ namespace Galaxy.Client.HP.Ds
                 Columns.Add("增税", typeof(decimal));
                 Columns.Add("宜家确认", typeof(string));
                 Columns.Add("宜家确认时间", typeof(string));
+                Columns.Add("海关条码", typeof(string));
+                Columns.Add("海关条码录入时间", typeof(DateTime));
+                Columns.Add("海关确认", typeof(string));
+                Columns.Add("海关确认时间", typeof(DateTime));
+                Columns.Add("内销进口EDI放行", typeof(string));
+                Columns.Add("内销进口EDI放行时间", typeof(DateTime));
+                Columns.Add("关务付税确认", typeof(string));
+                Columns.Add("关务付税确认时间", typeof(DateTime));
+                Columns.Add("memo", typeof(string));
                 PrimaryKey = new DataColumn[] { Columns["CustomBill_ID"] };
             }
 
@@ -921,6 +933,12 @@ namespace Galaxy.Client.HP.Ds
                 Columns.Add("海关确认时间", typeof(DateTime));
                 Columns.Add("仓库结余", typeof(decimal));
                 Columns.Add("海关结余", typeof(decimal));
+                Columns.Add("编号", typeof(int));
+                foreach (string name in new[] { "发票号", "CSM", "币种", "ContainerNo", "ShipmentID", "业务", "JobNo", "出入库单据号", "建议书编号", "品名", "HSCode", "HSCode2",
+                    "海关条码", "内销进口海关条码", "商检", "法检", "CIQ13", "商检通关单号" })
+                    Columns.Add(name, typeof(string));
+                Columns.Add("金额", typeof(decimal));
+                Columns.Add("序号", typeof(int));
                 PrimaryKey = new DataColumn[] { Columns["IODetail_ID"] };
             }
 

@@ -13,7 +13,7 @@ namespace Galaxy.Tests.ClientHP
     public class HPTests : IClassFixture<AdministrationEnvironment>
     {
         [Fact]
-        public void TheBatchLookupOfPartNumbersFindsEachValueAndShowsHsCodesWithTenDigits()
+        public void TheBatchLookupOfPartNumbersFindsEachInTheBookWithItsItemAndShowsHsCodesWithTenDigits()
         {
             using (Form_Book_Article form = new Form_Book_Article())
             {
@@ -27,6 +27,49 @@ namespace Galaxy.Tests.ClientHP
                 Assert.Equal("10234567", row.料号);
                 Assert.Equal(1, row.项号);
                 Assert.Equal("8471300000", row.HS);
+                // the part number's item of the book, as its name, specification and unit
+                Assert.Equal(new object[] { "电脑", "笔记本", "台" }, new[] { row["品名"], row["规格"], row["单位"] });
+            }
+        }
+
+        [Fact]
+        public void ADeclarationIsConfirmedByCustomsFromItsButtonAndUndoneTheSameDay()
+        {
+            Galaxy.Client.Environment.EnvironmentManagement.RuntimeValue.SetValue("LoginWH", "MC仓");
+            try
+            {
+                using (Form_CustomBill form = new Form_CustomBill())
+                {
+                    form.Show();
+                    typeof(Galaxy.Client.Environment.Common.frmQueryFormBase).GetField("_strQueryCondition", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, "<Conditions></Conditions>");
+                    Call(form, "QueryData");
+                    Infragistics.Win.UltraWinGrid.UltraGrid grid = Field<Infragistics.Win.UltraWinGrid.UltraGrid>(form, "ultGrid");
+                    object click = System.Activator.CreateInstance(typeof(Infragistics.Win.UltraWinGrid.CellEventArgs), BindingFlags.NonPublic | BindingFlags.Instance, null,
+                        new object[] { grid.Rows.Cast<Infragistics.Win.UltraWinGrid.UltraGridRow>().Single(r => r.Cells["CSMID"].Text == "CSM0020").Cells["海关确认"] }, null);
+                    System.Func<object> check = () => ((System.Data.DataTable)typeof(Galaxy.Client.BRIDEVO.MainAddin).Assembly.GetType("Galaxy.Client.BRIDEVO.AK")
+                        .GetMethod("ExecuteSql", new[] { typeof(string) }).Invoke(null, new object[] { "SELECT CustomCheck FROM CustomBill WHERE CustomBill_ID = 20" })).Rows[0][0];
+                    // the declaration with its 18-digit barcode is confirmed by the user, and pressed again the same day undone
+                    Call(form, "ultGrid_ClickCellButton", grid, click);
+                    Assert.Equal(Galaxy.Client.Environment.UserManagement.CurrentUser.UserId, check());
+                    Call(form, "ultGrid_ClickCellButton", grid, click);
+                    Assert.Equal(System.DBNull.Value, check());
+                    form.Close();
+                }
+            }
+            finally { Galaxy.Client.Environment.EnvironmentManagement.RuntimeValue.SetValue("LoginWH", "奉贤保仓"); }
+        }
+
+        [Fact]
+        public void TheYitongBatchQueryListsAnArticlesLinesWithTheirFileAndDeclaration()
+        {
+            using (Galaxy.Client.HP.Report.Form_YiTong_InOutDT form = new Galaxy.Client.HP.Report.Form_YiTong_InOutDT())
+            {
+                // what the batch dialog returns: the dates, the field, one value a line
+                typeof(Galaxy.Client.HP.Report.Form_YiTong_InOutDT).GetField("r", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .SetValue(form, new[] { "发票日期*2026-10-01*2026-12-31", "Article", "10000001" });
+                Answering(DialogResult.OK, () => Call(form, "QueryBills"));
+                System.Data.DataRow line = Field<Galaxy.Client.HP.Ds.YiTong_InOut>(form, "yiTong_InOut").vi_进出明细.Rows.Find(1);
+                Assert.Equal(new object[] { "INV0001", "CSM0001", "JOB0001", "BI0001" }, new[] { line["发票号"], line["CSM"], line["JobNo"], line["出入库单据号"] });
             }
         }
     }
