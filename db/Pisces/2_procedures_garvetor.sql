@@ -1566,3 +1566,48 @@ BEGIN
     UPDATE jck.ContractAgentFee SET af_FinalAmount = @amount, af_Reason = @reason WHERE af_ContractID = @contractid
 END
 GO
+
+-- 添加合同收入 (RecPay.frmContractRecEdit): a receivable of the contract, this month, in the income item with its invoice item,
+-- under the contract's company, customer, agreement and business (what 开票申请 then invoices)
+CREATE PROCEDURE p_BusinessRec_Insert_JCK
+    @contractid int,
+    @recpayitemid int,
+    @amount decimal(18,2),
+    @invoiceitem nvarchar(200),
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    INSERT INTO BusinessRec (br_CompanyID, br_CustomerID, br_AgreementID, br_BusinessCategoryID, br_YYYYMM, br_RecPayItemID, br_Amount, br_FinalAmount,
+        br_IssueInvoiceItem, br_Description, br_DepartmentID, br_UpdateUserID, br_UpdateDT, br_BusinessID)
+    SELECT ct_CompanyID, ct_CustomerID, ct_AgreementID, ct_BusinessCategoryID, YEAR(GETDATE()) * 100 + MONTH(GETDATE()), @recpayitemid, @amount, @amount,
+        @invoiceitem, ct_CompanyContractNo, (SELECT us_DepartmentID FROM Users WHERE us_UserID = @userid), @userid, GETDATE(), ct_ID
+    FROM jck.Contract WHERE ct_ID = @contractid
+END
+GO
+
+-- 创建付款单 (RecPay.frmBusinessPay, 一个付款申请单独生成一个付款单): an audited request becomes a payout of its company, payee,
+-- currency, amount, payment term and pay item, which the request then names
+CREATE PROCEDURE p_BusinessPay_CreatePayout
+    @id int,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    IF EXISTS (SELECT 1 FROM BusinessPay WHERE bp_BusinessPayID = @id AND bp_PayoutID IS NOT NULL)
+    BEGIN
+        RAISERROR(N'付款申请已生成付款单!', 16, 1)
+        RETURN
+    END
+    IF EXISTS (SELECT 1 FROM BusinessPay WHERE bp_BusinessPayID = @id AND bp_ConfirmUserID IS NULL)
+    BEGIN
+        RAISERROR(N'付款申请尚未审核, 不能生成付款单!', 16, 1)
+        RETURN
+    END
+    INSERT INTO Payout (po_CompanyID, po_PayeeID, po_Currency, po_Amount, po_Remark, po_CreateUserID, po_CreateDT, po_PaymentTermID, po_RecPayItemID)
+    SELECT bp_CompanyID, bp_PayeeID, ISNULL(bp_Currency, N'CNY'), bp_Amount, ISNULL(bp_PayBillRemark, bp_Remark), @userid, GETDATE(), bp_PaymentTermID,
+        bp_RecPayItemID
+    FROM BusinessPay WHERE bp_BusinessPayID = @id
+    UPDATE BusinessPay SET bp_PayoutID = SCOPE_IDENTITY() WHERE bp_BusinessPayID = @id
+END
+GO
