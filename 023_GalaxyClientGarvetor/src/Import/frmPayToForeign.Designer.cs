@@ -363,7 +363,7 @@ namespace Galaxy.Client.Garvetor.Import
 
                 if (f == null) return;
 
-                if (f.ShowForm(new string[]{"编辑", ultGrid.ActiveRow.Cells["购汇类别"].Value.ToString(),
+                if (f.ShowForm(new string[]{ultGrid.ActiveRow.Cells["购汇类别"].Value.ToString(),
                     ultGrid.ActiveRow.Cells["购汇类别ID"].Value.ToString(), _strKey})
                     == System.Windows.Forms.DialogResult.OK)
                 {

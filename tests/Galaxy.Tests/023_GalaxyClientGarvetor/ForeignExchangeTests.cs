@@ -19,7 +19,7 @@ namespace Galaxy.Tests.ClientGarvetor
     public class ForeignExchangeTests : IClassFixture<AdministrationEnvironment>
     {
         /// <summary>预付款 in frmPayToForeignEditNoCF on the contract (as its contract picker adds it); returns the errors shown.</summary>
-        private static List<string> Apply(string contractId, decimal amount)
+        internal static List<string> Apply(string contractId, decimal amount)
         {
             using (frmPayToForeignEditNoCF form = new frmPayToForeignEditNoCF())
             {
