@@ -124,3 +124,37 @@ BEGIN
     WHERE T.c.value('(ad_RecPayItemID)[1]', 'int') IS NOT NULL
 END
 GO
+
+-- 内贸协议 (Others.frmAgreementNeimaoEdit): 022's Agreement row of business 25 with its terms (an_ fields, as the editor names
+-- them: 佣金 and 其它费用结算方式 2 or 3) and its quoted fee lines (AgreementRecPayDetail), as the editor loads them
+CREATE TABLE jck.AgreementNeimao (
+    an_AgreementID int NOT NULL PRIMARY KEY,
+    an_Commision bit NOT NULL DEFAULT 0,
+    an_OthersChargeCategoryID int NULL
+)
+
+DROP VIEW jck.v_AgreementNeimao
+GO
+
+CREATE VIEW jck.v_AgreementNeimao AS
+SELECT a.ag_AgreementID AS 协议ID, a.ag_CompanyAgreementNo AS 公司协议号, a.ag_CustomerAgreementNo AS 客户协议号, a.ag_CompanyID AS 所属公司ID,
+    p.cp_ShortName AS 所属公司, a.ag_CustomerID AS 客户ID, c.cm_FullName AS 客户名称, a.ag_BusinessCategoryID AS 业务类型ID,
+    a.ag_ProfitCenter AS 利润中心, a.ag_StartDT AS 起始日期, a.ag_EndDT AS 结束日期, 0 AS 效期延长,
+    a.ag_OperatorUserID AS 操作人ID, uo.us_FullName AS 操作人, a.ag_OperatorDepartmentID AS 操作部门ID, d.dp_Department AS 操作部门,
+    an.an_Commision AS 佣金, an.an_OthersChargeCategoryID AS 其它费用结算方式ID, a.ag_Remark AS 备注,
+    a.ag_UpdateUserID AS 更新人ID, uu.us_FullName AS 更新人, a.ag_UpdateDT AS 更新时间,
+    a.ag_ConfirmUserID AS 确认人ID, u.us_FullName AS 确认人, a.ag_ConfirmDT AS 确认时间, a.ag_CancelDT AS 中止日期, a.ag_CancelReason AS 中止原因
+FROM Agreement a
+    LEFT JOIN jck.AgreementNeimao an ON an.an_AgreementID = a.ag_AgreementID
+    LEFT JOIN Customer c ON c.cm_CustomerID = a.ag_CustomerID
+    LEFT JOIN Company p ON p.cp_CompanyID = a.ag_CompanyID
+    LEFT JOIN Users uo ON uo.us_UserID = a.ag_OperatorUserID
+    LEFT JOIN Department d ON d.dp_DepartmentID = a.ag_OperatorDepartmentID
+    LEFT JOIN Users uu ON uu.us_UserID = a.ag_UpdateUserID
+    LEFT JOIN Users u ON u.us_UserID = a.ag_ConfirmUserID
+WHERE a.ag_BusinessCategoryID = 25
+GO
+
+CREATE VIEW jck.v_AgreementRecOthers AS
+SELECT * FROM jck.v_AgreementRec
+GO

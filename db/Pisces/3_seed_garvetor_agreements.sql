@@ -3,7 +3,8 @@
 -- logistics contracts can be made from the start (no screen of 023 or 022 creates these). Their terms are those the editors
 -- and settlements read: the import agreements' 代理费率 (jck.AgreementImport, % of the contract's amount in CNY), the export
 -- agreements' settlement (jck.AgreementExport: 结算方式 2, CNY per 100 units of the contract's currency, USD or CNY, with a
--- minimum, other charges settled as 2) and every agreement's 利润中心 (the vouchers' profit centre).
+-- minimum, other charges settled as 2), the domestic-trade agreement's (jck.AgreementNeimao) and every agreement's 利润中心 (the
+-- vouchers' profit centre).
 INSERT INTO Agreement (ag_CustomerID, ag_CompanyID, ag_BusinessCategoryID, ag_CustomerAgreementNo, ag_CompanyAgreementNo, ag_StartDT, ag_EndDT,
     ag_OperatorUserID, ag_ProfitCenter, ag_ConfirmUserID, ag_ConfirmDT, ag_CreateUserID, ag_CreateDT)
 VALUES (1201, 1, 5, N'SLKH-IMP-A', N'JKDL-2026-001', CAST('2020-01-01' AS datetime), CAST('2099-12-31' AS datetime), 1, N'PC0105', 1,
@@ -39,3 +40,7 @@ SELECT ag_AgreementID, 1 FROM Agreement WHERE ag_CompanyAgreementNo = N'JKZY-202
 INSERT INTO jck.AgreementExport (ae_AgreementID, ae_AllowCreditPay, ae_Currency, ae_Commission, ae_AdvancePayments, ae_SettlementCategoryID,
     ae_100UnitCurrency, ae_100UnitCNY, ae_100UnitCurrency2, ae_100UnitCNY2, ae_MinAmount, ae_OthersChargeCategoryID)
 SELECT ag_AgreementID, 0, N'USD', 0, 0, 2, N'USD', 3, N'CNY', 0.5, 100, 2 FROM Agreement WHERE ag_CompanyAgreementNo IN (N'CKDL-2026-001', N'CKZY-2026-001')
+
+-- 内贸: no commission, other charges settled as 2
+INSERT INTO jck.AgreementNeimao (an_AgreementID, an_Commision, an_OthersChargeCategoryID)
+SELECT ag_AgreementID, 0, 2 FROM Agreement WHERE ag_CompanyAgreementNo = N'NM-2026-001'

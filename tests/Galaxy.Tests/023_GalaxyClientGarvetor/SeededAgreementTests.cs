@@ -88,6 +88,19 @@ namespace Galaxy.Tests.ClientGarvetor
                 Assert.True(messages.Count == 0, string.Join(" | ", messages));
                 Assert.Equal(agreement, SQL.GetValue("SELECT ct_AgreementID FROM jck.Contract WHERE ct_ID = " + ContractID(form)));
             }
+            // its agreement opens (显示关联协议) with its terms, confirmed and so not to be saved
+            using (frmAgreementNeimaoEdit form = new frmAgreementNeimaoEdit())
+            {
+                typeof(frmAgreementNeimaoEdit).GetField("AgreementID", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(form, agreement);
+                Call(form, "InitEvent");
+                Call(form, "InitForm");
+                bool loaded = false;
+                var said = LocalEnvironment.RunClosingMessageBoxes(() => loaded = (bool)Call(form, "LoadData"));
+                Assert.True(loaded, string.Join(" | ", said));
+                Assert.Equal("NM-2026-001", Field<UltraTextEditor>(form, "infoCompanyNo").Text);
+                Assert.True(Field<RadioButton>(form, "infoOtherCharge2").Checked);
+                Assert.False(Field<ToolStrip>(form, "tspMain").Items["保存"].Enabled);
+            }
         }
     }
 }
