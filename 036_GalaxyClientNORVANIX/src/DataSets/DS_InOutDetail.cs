@@ -20,6 +20,14 @@ namespace Galaxy.Client.NORVANIX
 
         public vi_进出明细DataTable vi_进出明细 { get { return _tvi_进出明细; } }
 
+        // A copy (Form_InOutDt's sorted list) answers its own table, as a generated typed set's does.
+        public override DataSet Clone()
+        {
+            DS_InOutDetail ds = (DS_InOutDetail)base.Clone();
+            ds._tvi_进出明细 = (vi_进出明细DataTable)ds.Tables["vi_进出明细"];
+            return ds;
+        }
+
         public partial class vi_进出明细DataTable : DataTable, System.Collections.Generic.IEnumerable<vi_进出明细Row>
         {
             public vi_进出明细DataTable() : base("vi_进出明细")

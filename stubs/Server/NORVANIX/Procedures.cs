@@ -107,12 +107,14 @@ namespace Galaxy.Server.NORVANIX
             {
                 throw new Exception("帐册" + strBook + "不存在！");
             }
+            // An empty field is stored as NULL (the certificate lines take only items whose USED IS NULL).
+            Func<string, object> v = k => NORVANIXHelper.Get(a, k) == string.Empty ? (object)DBNull.Value : NORVANIXHelper.Get(a, k);
             object[] values = {
-                "@K", iKBookID, "@B", strBook, "@H", NORVANIXHelper.Get(a, "HSCode"), "@N", NORVANIXHelper.Get(a, "Deseription_Name_CH"),
-                "@S", NORVANIXHelper.Get(a, "Deseription_CH"), "@FS", NORVANIXHelper.Get(a, "Exl_Deseription_CH"), "@U", NORVANIXHelper.Get(a, "Unit"),
-                "@C", NORVANIXHelper.Get(a, "Currency"), "@C1", NORVANIXHelper.Get(a, "Condition1"), "@C2", NORVANIXHelper.Get(a, "Condition2"),
-                "@C3", NORVANIXHelper.Get(a, "Condition3"), "@USED", NORVANIXHelper.Get(a, "USED"), "@BILL", NORVANIXHelper.Get(a, "Bill"),
-                "@A", NORVANIXHelper.Get(a, "ArticleNo"), "@USER", dh.theRequestUser.UserId };
+                "@K", iKBookID, "@B", strBook, "@H", v("HSCode"), "@N", v("Deseription_Name_CH"),
+                "@S", v("Deseription_CH"), "@FS", v("Exl_Deseription_CH"), "@U", v("Unit"),
+                "@C", v("Currency"), "@C1", v("Condition1"), "@C2", v("Condition2"),
+                "@C3", v("Condition3"), "@USED", v("USED"), "@BILL", v("Bill"),
+                "@A", v("ArticleNo"), "@USER", dh.theRequestUser.UserId };
             if (Convert.ToInt32(dh.Scalar("select count(*) from t_NORVANIX_Item where KBookID = @K and Warehouse = @B", "@K", iKBookID, "@B", strBook)) == 0)
             {
                 dh.Execute("insert into t_NORVANIX_Item (KBookID, Warehouse, HSCode, Name, Spec, FullSpec, Unit, Currency, Condition1, Condition2, Condition3, USED, Bill, ArticleNo, AddUserID, AddTime)"

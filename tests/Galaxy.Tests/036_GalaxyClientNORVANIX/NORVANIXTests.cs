@@ -17,7 +17,7 @@ namespace Galaxy.Tests.ClientNORVANIX
 {
     /// <summary>036's jobs through its own screens' code, on the NORVANIX catalog (server stand-in Galaxy.Server.NORVANIX).</summary>
     [Collection("011 environment")]
-    public class NORVANIXTests : IClassFixture<AdministrationEnvironment>
+    public partial class NORVANIXTests : IClassFixture<AdministrationEnvironment>
     {
         private static readonly Type ClsNORVANIX = typeof(MainAddin).Assembly.GetType("Galaxy.Client.NORVANIX.ClsNORVANIX", true);
 
@@ -416,6 +416,18 @@ namespace Galaxy.Tests.ClientNORVANIX
                 Assert.Equal(new[] { "期初", "进口" }, rows.Select(r => r.业务类别));
                 Assert.Equal(new[] { "5", "15" }, rows.Select(r => decimal.Parse(r.海关帐册数量).ToString("0")));
                 Assert.Equal(new[] { "4", "4" }, rows.Select(r => decimal.Parse(r.IKEA库存数量).ToString("0")));
+                // 查询 shows the rows confirmed between the dates chosen (2008 up to tomorrow); 导出 writes them.
+                Field<DateTimePicker>(form, "dT2").Value = DateTime.Today.AddDays(1);
+                Call(form, "button1_Click", null, EventArgs.Empty);
+                Assert.Equal(new[] { "期初", "进口" }, Field<DS_InOutDetail>(form, "dS_InOutDetail").vi_进出明细.Select(r => r.业务类别));
+                string strFile = Path.Combine(Path.GetTempPath(), "inout-" + Guid.NewGuid().ToString("N") + ".xls");
+                SavingAs(strFile, () => Call(form, "button3_Click", null, EventArgs.Empty));
+                using (FileStream fs = File.OpenRead(strFile))
+                {
+                    var sheet = new NPOI.HSSF.UserModel.HSSFWorkbook(fs).GetSheetAt(0);
+                    Assert.Equal(new[] { "期初", "进口" }, Enumerable.Range(1, sheet.LastRowNum).Select(i => sheet.GetRow(i).Cells.Single(c => c.ToString() == "期初" || c.ToString() == "进口").ToString()));
+                }
+                File.Delete(strFile);
             }
             // Its stock at import prices: the confirmed import line's 10 at 12.5.
             using (Form_WHQuery_Amount form = new Form_WHQuery_Amount())
@@ -614,7 +626,10 @@ namespace Galaxy.Tests.ClientNORVANIX
                 Assert.Equal("00001-VN", Field<ComboBox>(form, "comboBox1").Text);
                 Field<TextBox>(form, "textBox1").Text = strFormE;
                 DataGridView grid = Field<DataGridView>(form, "Grid");
-                grid.Rows.Add(strArticle, "940169", "10", "件", "10", "个", "50");
+                // The article entered fills its registered unit from its book item (one saved without 禁用型号).
+                grid.Rows.Add(strArticle, "940169", "10", "件", "10", null, "50");
+                Call(form, "Grid_CellEndEdit", grid, new DataGridViewCellEventArgs(0, 0));
+                Assert.Equal("个", grid[5, 0].Value);
                 Answering(answer, () => Call(form, "btn_save_Click", null, EventArgs.Empty));
                 Assert.NotNull(strCooID);
                 // The same certificate number again is refused.
