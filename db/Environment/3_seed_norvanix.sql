@@ -236,3 +236,8 @@ INSERT INTO t_Condition_Column (ColumnID, ConditionID, ColumnCaption, ColumnName
 VALUES ('4a0e5c10-0036-4a11-8e02-000000000091', '4a0e5c10-0036-4a11-8e01-000000000026', N'箱号', N'ContainerNo', 'Text', 'NVarChar', 120, 0, 1, 2)
 INSERT INTO t_Condition_Column (ColumnID, ConditionID, ColumnCaption, ColumnName, ControlType, SqlDbType, ControlWidth, IsRange, IsBlur, ColumnIndex)
 VALUES ('4a0e5c10-0036-4a11-8e02-000000000092', '4a0e5c10-0036-4a11-8e01-000000000026', N'CSM', N'CSMID', 'Text', 'NVarChar', 120, 0, 1, 3)
+
+-- The role whose users Form_User2WH offers to the warehouses (使用IKEA系统人员), the administrator in it.
+INSERT INTO t_Role_BaseInfo (RoleID, RoleCaption, Description) VALUES ('4a0e5c10-0036-4a11-8e07-000000000001', N'NORVANIX.使用IKEA系统人员', N'使用IKEA系统人员')
+INSERT INTO t_Relation_UserRole (UserID, RoleID, StartDate, EndDate)
+VALUES ('7d1c3e2a-0c55-4f0b-9a51-3b1f6f0c3001', '4a0e5c10-0036-4a11-8e07-000000000001', '2000-01-01', '2099-12-31')

@@ -955,20 +955,11 @@ namespace Galaxy.Tests.ClientNORVANIX
         [Fact]
         public void AUserTakenOffAWarehouseAndGivenItAgainIsListedThere()
         {
-            // The users the screen offers are those of the role NORVANIX.使用IKEA系统人员 (026's administration): the administrator.
-            const string strRole = "NORVANIX.使用IKEA系统人员";
-            if (UserManagement.GetUsersByRole(strRole).Rows.Count == 0)
-            {
-                Galaxy.Client.UserManagement.RoleManagement.frmAddRole addRole = new Galaxy.Client.UserManagement.RoleManagement.frmAddRole();
-                Field<TextBox>(addRole, "txtRoleCaption").Text = strRole;
-                Assert.Equal(DialogResult.OK, Save(addRole));
-                Galaxy.Client.UserManagement.RoleManagement.frmUserDistribute users = new Galaxy.Client.UserManagement.RoleManagement.frmUserDistribute(strRole);
-                Field<DataSet>(users, "dsUsers").Tables[0].Select("UserCode = 'admin'")[0]["IsSelected"] = true;
-                Assert.Equal(DialogResult.OK, Save(users));
-            }
+            // The users the screen offers are those of the seeded role NORVANIX.使用IKEA系统人员 (026's administration): the administrator.
             using (Form_User2WH form = new Form_User2WH())
             {
                 UltraGrid grid = Field<UltraGrid>(form, "Grid"), offered = Field<UltraGrid>(form, "Grid1");
+                Assert.Equal(new[] { "admin" }, offered.Rows.Cast<UltraGridRow>().Select(r => r.Cells[1].Text));
                 Field<ComboBox>(form, "CWH").SelectedItem = "松江仓库";
                 Func<string[]> listed = () => grid.Rows.Cast<UltraGridRow>().Select(r => r.Cells[1].Text).ToArray();
                 Assert.Equal(new[] { "Administrator" }, listed());
