@@ -409,8 +409,10 @@ namespace Galaxy.Client.Pass
             {
                 // This button lists only goods for the chosen type and site that have no release
                 // permit time yet, with no date or number filter.
-                string strSQl = sqlFrom + @"where kakou.v_监管库存.查验类别 = '" + EscapeSql(cb_Category.Text) + "' and kakou.v_监管库存.查验地点 = '" 
-                    + EscapeSql(cb_Entrance.Text)+"' and kakou.v_监管库存.出库许可时间 is null";
+                // 全部 (the first item of SetComboBox's lists) filters nothing, as in RegisterList.
+                string strSQl = sqlFrom + @"where kakou.v_监管库存.出库许可时间 is null"
+                    + (cb_Category.Text != "全部" ? " and kakou.v_监管库存.查验类别 = '" + EscapeSql(cb_Category.Text) + "'" : "")
+                    + (cb_Entrance.Text != "全部" ? " and kakou.v_监管库存.查验地点 = '" + EscapeSql(cb_Entrance.Text) + "'" : "");
                 this.dS_Stock.Clear();
                 Galaxy.Client.Smart.SQL.QueryData(this.dS_Stock, this.dS_Stock.v_监管库存.TableName, strSQl, true);
             }
@@ -445,7 +447,15 @@ namespace Galaxy.Client.Pass
                 if (id == string.Empty)
                 {
                     string strSql = this.sqlFrom;
-                    string strWhere = "kakou.v_监管库存.查验类别 = '" + EscapeSql(cb_Category.Text) + "' and kakou.v_监管库存.查验地点 = '" + EscapeSql(cb_Entrance.Text) + "' ";
+                    string strWhere = string.Empty;
+                    if (cb_Category.Text != "全部")
+                    {
+                        strWhere = "kakou.v_监管库存.查验类别 = '" + EscapeSql(cb_Category.Text) + "' ";
+                    }
+                    if (cb_Entrance.Text != "全部")
+                    {
+                        strWhere = (strWhere == string.Empty ? "" : strWhere + "and ") + "kakou.v_监管库存.查验地点 = '" + EscapeSql(cb_Entrance.Text) + "' ";
+                    }
                     if (this._dthelper.isChecked)
                     {
                         if (strWhere == string.Empty)

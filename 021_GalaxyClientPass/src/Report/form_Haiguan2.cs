@@ -126,13 +126,13 @@ namespace Galaxy.Client.Pass.Report
                         strSQL = strSQL + " and  kakou.v_海关查验报表2.经营单位 ='" + this.txt_Company.Text.Trim().Replace("'", "''") + "' ";
                 }
 
-                // The gate filter is added on every query, so results are always limited to the
-                // selected gate text.
-                if (strSQL == string.Empty)
+                // The gate filter is added unless the gate is 全部 (the first item of SetComboBox's
+                // list), as in RegisterList.
+                if (strSQL == string.Empty && this.cb_Entrance.Text != "全部")
                 {
                     strSQL = " kakou.v_海关查验报表2.查验地点 ='" + this.cb_Entrance.Text + "' ";
                 }
-                else
+                else if (this.cb_Entrance.Text != "全部")
                 {
                     strSQL = strSQL + " and  kakou.v_海关查验报表2.查验地点 ='" + this.cb_Entrance.Text + "' ";
                 }

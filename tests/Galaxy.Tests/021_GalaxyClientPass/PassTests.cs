@@ -83,6 +83,11 @@ namespace Galaxy.Tests.ClientPass
             Choose(stock, "cb_Entrance", "港建路");
             Call(stock, "QueryStock");
             Assert.Contains(Field<DataSet>(stock, "dS_Stock").Tables["v_监管库存"].Rows.Cast<DataRow>(), r => (int)r["IR_ID"] == 2 && (string)r["被查单位"] == "海港食品有限公司");
+            // With 全部 (the lists' first item, as the screen opens) neither type nor gate filters: by the stock button and by 查询.
+            stock = new IOBill();
+            Call(stock, "QueryStock");
+            Assert.Contains(Field<DataSet>(stock, "dS_Stock").Tables["v_监管库存"].Rows.Cast<DataRow>(), r => (int)r["IR_ID"] == 2);
+            Assert.Contains(Query(stock, Field<DataSet>(stock, "dS_Stock").Tables["v_监管库存"]), r => (int)r["IR_ID"] == 2);
         }
 
         [Fact]
@@ -101,6 +106,8 @@ namespace Galaxy.Tests.ClientPass
             DataRow[] customs = Query(report2, Field<DataTable>(report2, "list"));
             Assert.Contains(customs, r => (string)r["经营单位"] == "东方贸易有限公司");
             Assert.DoesNotContain(customs, r => r["经营单位"].ToString() == "海港食品有限公司");
+            Choose(report2, "cb_Entrance", "全部");
+            Assert.Contains(Query(report2, Field<DataTable>(report2, "list")), r => (string)r["经营单位"] == "东方贸易有限公司");
         }
     }
 }
