@@ -102,6 +102,35 @@ namespace Galaxy.Client.NORVANIX
             return D.Date.AddDays(1).AddSeconds(-1);             
         }
         /// <summary>
+        /// Shows in child the rows of the relation under the row current in parent, as a binding to the relation's path
+        /// does (the ESW screens' grids): Mono's binding refuses such a path while the parent's list is empty.
+        /// </summary>
+        public static void FollowRelation(DataGridView parent, DataGridView child, string relation)
+        {
+            CurrencyManager list = null;
+            DataRow shown = null;
+            EventHandler follow = null;
+            System.ComponentModel.ListChangedEventHandler changed = delegate { follow(null, EventArgs.Empty); };
+            follow = delegate
+            {
+                // The parent's list (another one when its DataSource changes) and the row current in it.
+                CurrencyManager now = parent.DataSource == null || parent.BindingContext == null ? null : (CurrencyManager)parent.BindingContext[parent.DataSource, parent.DataMember];
+                if (now != list)
+                {
+                    if (list != null) { list.PositionChanged -= follow; list.ListChanged -= changed; }
+                    if (now != null) { now.PositionChanged += follow; now.ListChanged += changed; }
+                    list = now;
+                }
+                DataRowView row = list != null && list.Position >= 0 && list.Position < list.Count ? list.Current as DataRowView : null;
+                if ((row == null ? null : row.Row) != shown || (row != null && child.DataSource == null))
+                {
+                    shown = row == null ? null : row.Row;
+                    child.DataSource = row == null ? null : row.CreateChildView(relation);
+                }
+            };
+            parent.DataBindingComplete += delegate { follow(null, EventArgs.Empty); };
+        }
+        /// <summary>
         /// 导出Excel
         /// </summary>
         public static void OutExcel(UltraGrid Grid)

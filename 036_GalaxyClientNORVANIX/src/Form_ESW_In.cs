@@ -314,8 +314,6 @@ namespace Galaxy.Client.NORVANIX
             this.nWDataGridViewTextBoxColumn,
             this.gWDataGridViewTextBoxColumn,
             this.volDataGridViewTextBoxColumn});
-            this.Grid_Dt.DataMember = "sup.sup_bill.bill_bill_dt";
-            this.Grid_Dt.DataSource = this.eswDS_in_temp_L;
             this.Grid_Dt.Dock = System.Windows.Forms.DockStyle.Fill;
             this.Grid_Dt.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
             this.Grid_Dt.Location = new System.Drawing.Point(3, 17);
@@ -576,8 +574,6 @@ namespace Galaxy.Client.NORVANIX
             this.csmDataGridViewTextBoxColumn,
             this.shipmentORctn,
             this.operate});
-            this.Grid_Dt_From.DataMember = "sup.sup_bill.bill_bill_dt.bill_dt_bill_dt_from";
-            this.Grid_Dt_From.DataSource = this.eswDS_in_temp_L;
             this.Grid_Dt_From.Dock = System.Windows.Forms.DockStyle.Fill;
             this.Grid_Dt_From.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
             this.Grid_Dt_From.Location = new System.Drawing.Point(3, 17);
@@ -729,8 +725,6 @@ namespace Galaxy.Client.NORVANIX
             this.candelDataGridViewTextBoxColumn,
             this.cur,
             this.rate});
-            this.GridBill.DataMember = "sup.sup_bill";
-            this.GridBill.DataSource = this.eswDS_in_temp_L;
             this.GridBill.Dock = System.Windows.Forms.DockStyle.Fill;
             this.GridBill.Location = new System.Drawing.Point(3, 17);
             this.GridBill.MultiSelect = false;
@@ -784,8 +778,8 @@ namespace Galaxy.Client.NORVANIX
             // 
             // cbB_sup
             // 
-            this.cbB_sup.DataSource = this.eswDS_in_temp_L;
-            this.cbB_sup.DisplayMember = "sup.sup";
+            this.cbB_sup.DataSource = this.eswDS_in_temp_L.sup;
+            this.cbB_sup.DisplayMember = "sup";
             this.cbB_sup.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbB_sup.Font = new System.Drawing.Font("宋体", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.cbB_sup.FormattingEnabled = true;
@@ -902,6 +896,10 @@ namespace Galaxy.Client.NORVANIX
         public Form_ESW_In()
         {
             InitializeComponent();
+            // The grids show the bills of the supplier chosen (ShowBills), the lines of the bill and the sources of the
+            // line current above them, as the relation paths sup.sup_bill... would, which Mono's binding refuses.
+            ClsNORVANIX2.FollowRelation(GridBill, Grid_Dt, "bill_bill_dt");
+            ClsNORVANIX2.FollowRelation(Grid_Dt, Grid_Dt_From, "bill_dt_bill_dt_from");
             // The rate is read once when the form opens and used as the default for every bill
             // created.
             USDRate = GetUSDRate();
@@ -955,6 +953,16 @@ namespace Galaxy.Client.NORVANIX
                 OpenTxt();
             }
             btnOpen.Enabled = false;
+            this.ChooseSup();
+        }
+
+        // Mono's combo does not take the first supplier when its list fills, as .NET's does: it is chosen here.
+        private void ChooseSup()
+        {
+            if (cbB_sup.SelectedIndex < 0 && cbB_sup.Items.Count > 0)
+            {
+                cbB_sup.SelectedIndex = 0;
+            }
             this.ShowBills(cbB_sup.Text);
         }
 
@@ -1281,6 +1289,7 @@ namespace Galaxy.Client.NORVANIX
         private void ShowBills(string sup)
         {
             DataRow[] rowBills = eswDS_in_temp_L.bill.Select("sup='" + sup + "'");
+            GridBill.DataSource = cbB_sup.SelectedItem is DataRowView ? ((DataRowView)cbB_sup.SelectedItem).CreateChildView("sup_bill") : null;
             this.groupBox4.Text = groupBox4.Tag.ToString().Replace("X", sup).Replace("N", rowBills.Length.ToString());
         }
 
@@ -1705,6 +1714,7 @@ namespace Galaxy.Client.NORVANIX
 
 
                 this.eswDS_in_temp_L.ReadXml(Application.StartupPath + "\\in_esw.xml");
+                this.ChooseSup();
 
             }
             else

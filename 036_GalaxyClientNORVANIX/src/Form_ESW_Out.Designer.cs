@@ -290,8 +290,6 @@ namespace Galaxy.Client.NORVANIX
             this.nWDataGridViewTextBoxColumn,
             this.gWDataGridViewTextBoxColumn,
             this.volDataGridViewTextBoxColumn});
-            this.Grid_Bill_Dt.DataMember = "DT_SUP.FK_DT_CSM_bill.FK_bill_bill_dt";
-            this.Grid_Bill_Dt.DataSource = this.eswDS_Out_temp1;
             this.Grid_Bill_Dt.Dock = System.Windows.Forms.DockStyle.Fill;
             this.Grid_Bill_Dt.Location = new System.Drawing.Point(3, 17);
             this.Grid_Bill_Dt.MultiSelect = false;
@@ -344,8 +342,6 @@ namespace Galaxy.Client.NORVANIX
             this.csmDataGridViewTextBoxColumn,
             this.shipmentORctnDataGridViewTextBoxColumn,
             this.indtfromidDataGridViewTextBoxColumn});
-            this.Grid_Bill_Dt_From.DataMember = "DT_SUP.FK_DT_CSM_bill.FK_bill_bill_dt.FK_bill_dt_bill_dt_from";
-            this.Grid_Bill_Dt_From.DataSource = this.eswDS_Out_temp1;
             this.Grid_Bill_Dt_From.Dock = System.Windows.Forms.DockStyle.Fill;
             this.Grid_Bill_Dt_From.Location = new System.Drawing.Point(3, 17);
             this.Grid_Bill_Dt_From.MultiSelect = false;
@@ -459,7 +455,7 @@ namespace Galaxy.Client.NORVANIX
             this.curDataGridViewTextBoxColumn,
             this.rateDataGridViewTextBoxColumn,
             this.shipmentORctn});
-            this.Grid_Bill.DataMember = "DT_SUP.FK_DT_CSM_bill";
+            this.Grid_Bill.DataMember = "bill";
             this.Grid_Bill.DataSource = this.eswDS_Out_temp1;
             this.Grid_Bill.Dock = System.Windows.Forms.DockStyle.Fill;
             this.Grid_Bill.Location = new System.Drawing.Point(3, 17);

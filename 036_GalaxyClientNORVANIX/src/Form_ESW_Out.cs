@@ -31,6 +31,10 @@ namespace Galaxy.Client.NORVANIX
         public Form_ESW_Out()
         {
             InitializeComponent();
+            // The bills (all of the one supplier row, 00000), the lines of the bill and the sources of the line current
+            // above them, as the relation paths DT_SUP.FK_DT_CSM_bill... would, which Mono's binding refuses.
+            ClsNORVANIX2.FollowRelation(Grid_Bill, Grid_Bill_Dt, "FK_bill_bill_dt");
+            ClsNORVANIX2.FollowRelation(Grid_Bill_Dt, Grid_Bill_Dt_From, "FK_bill_dt_bill_dt_from");
             USDRate = GetUSDRate();
         }
         private void label3_Click(object sender, EventArgs e)

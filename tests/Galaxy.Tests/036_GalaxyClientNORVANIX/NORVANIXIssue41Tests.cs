@@ -24,5 +24,71 @@ namespace Galaxy.Tests.ClientNORVANIX
                 f.DialogResult = DialogResult.OK;
             }, action);
         }
+
+        [Fact]
+        public void AnESWInboundSheetOfTwoSuppliersIsShownByItsSupplierBillAndLineAndUploaded()
+        {
+            string strSup = new Random().Next(10000, 99998).ToString(), strSup2 = (int.Parse(strSup) + 1).ToString();
+            string strFile = Path.Combine(Path.GetTempPath(), "esw-" + Guid.NewGuid().ToString("N") + ".xls");
+            // The supplier's sheet from row 3: carton, -, CSM (with the screen's SUPPDC), supplier, article, quantity.
+            var book = new NPOI.HSSF.UserModel.HSSFWorkbook();
+            var sheet = book.CreateSheet("Sheet1");
+            string[][] lines = { new[] { "CTN1", "", "SUPPDC" + strSup + "A", strSup, "5" + strSup + "01", "10" },
+                                 new[] { "CTN2", "", "SUPPDC" + strSup + "B", strSup, "5" + strSup + "01", "20" },
+                                 new[] { "CTN3", "", "SUPPDC" + strSup2 + "A", strSup2, "5" + strSup2 + "01", "7" } };
+            for (int i = 0; i < lines.Length; i++)
+            {
+                var row = sheet.CreateRow(2 + i);
+                for (int c = 0; c < lines[i].Length; c++) row.CreateCell(c).SetCellValue(lines[i][c]);
+            }
+            using (FileStream fs = File.Create(strFile)) book.Write(fs);
+            try
+            {
+                using (Form_ESW_In form = new Form_ESW_In())
+                {
+                    form.Show();
+                    Field<Label>(form, "label2").Text = strFile;
+                    Call(form, "btnOpen_Click", null, EventArgs.Empty);
+                    Application.DoEvents();
+                    Assert.Equal("数据文件包含2家客户", Field<GroupBox>(form, "groupBox3").Text);
+                    Assert.True(Field<Button>(form, "btnUpload").Enabled);
+                    // The first supplier's bill, its line and the line's two cartons.
+                    DataGridView bills = Field<DataGridView>(form, "GridBill"), dts = Field<DataGridView>(form, "Grid_Dt"), froms = Field<DataGridView>(form, "Grid_Dt_From");
+                    Assert.Equal(1, bills.Rows.Count);
+                    Assert.Equal("5" + strSup + "01", dts.Rows.Cast<DataGridViewRow>().Single().Cells["artDataGridViewTextBoxColumn"].Value);
+                    Assert.Equal(new[] { 10.0, 20.0 }, froms.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToDouble(((DataRowView)r.DataBoundItem)["qty"])).OrderBy(q => q));
+                    Field<ComboBox>(form, "cbB_sup").SelectedIndex = 1;
+                    Assert.Equal("5" + strSup2 + "01", dts.Rows.Cast<DataGridViewRow>().Single().Cells["artDataGridViewTextBoxColumn"].Value);
+
+                    // The lines' declaration fields, as entered in the grid, then 上传.
+                    foreach (eswDS_in_temp.bill_dtRow line in Field<eswDS_in_temp>(form, "eswDS_in_temp_L").bill_dt)
+                    {
+                        line.hs = "9401690000"; line.Unit = "个"; line.g_name = "椅子"; line.g_modal = "木制"; line.essential = "品牌:无"; line.amount = 100;
+                    }
+                    Answering(DialogResult.OK, () => Call(form, "btnUpload_Click", null, EventArgs.Empty));
+                }
+                Assert.Equal(2, Sql("SELECT esw流水号 FROM vi_esw WHERE 供应商 IN ('" + strSup + "', '" + strSup2 + "')").Rows.Count);
+
+                // The first CSM received, its goods go out (入库单证制作's counterpart): bill, line and the line's source.
+                Assert.Equal(1, ImportRows(new Form_ESW_CSM_InConfirm(), "SUPPDC" + strSup + "A"));
+                using (Form_ESW_Out form = new Form_ESW_Out())
+                {
+                    form.Show();
+                    Field<TextBox>(form, "textBox2").Text = "CONT" + strSup;
+                    Field<TextBox>(form, "txtCSM").Text = "SUPPDC" + strSup + "A";
+                    Call(form, "btnOpen_Click", null, EventArgs.Empty);
+                    Application.DoEvents();
+                    Assert.Equal(1, Field<DataGridView>(form, "Grid_Bill").Rows.Count);
+                    Assert.Equal("5" + strSup + "01", ((DataRowView)Field<DataGridView>(form, "Grid_Bill_Dt").Rows.Cast<DataGridViewRow>().Single().DataBoundItem)["art"]);
+                    Assert.Equal(10.0, Convert.ToDouble(((DataRowView)Field<DataGridView>(form, "Grid_Bill_Dt_From").Rows.Cast<DataGridViewRow>().Single().DataBoundItem)["qty"]));
+                    Answering(DialogResult.OK, () => Call(form, "Updata_Click", null, EventArgs.Empty));
+                }
+                Assert.Single(Sql("SELECT esw流水号 FROM vi_esw WHERE 业务方向 = '出库' AND esw流水号 IN (SELECT eswID FROM t_ESW_BarBill WHERE shipmentORctn = 'CONT" + strSup + "')").Rows.Cast<DataRow>());
+            }
+            finally
+            {
+                File.Delete(strFile);
+            }
+        }
     }
 }
