@@ -626,9 +626,12 @@ namespace Galaxy.Tests.ClientNORVANIX
                 Assert.Equal("00001-VN", Field<ComboBox>(form, "comboBox1").Text);
                 Field<TextBox>(form, "textBox1").Text = strFormE;
                 DataGridView grid = Field<DataGridView>(form, "Grid");
-                // The article entered fills its registered unit from its book item (one saved without 禁用型号).
+                // The article entered fills its registered unit from its book item (one saved without 禁用型号), whose
+                // HS code has an ASEAN rate for the origin: nothing is said.
                 grid.Rows.Add(strArticle, "940169", "10", "件", "10", null, "50");
-                Call(form, "Grid_CellEndEdit", grid, new DataGridViewCellEventArgs(0, 0));
+                System.Collections.Generic.List<string> said = new System.Collections.Generic.List<string>();
+                Answering(f => { said.Add(Said(f)); f.DialogResult = DialogResult.OK; }, () => Call(form, "Grid_CellEndEdit", grid, new DataGridViewCellEventArgs(0, 0)));
+                Assert.Empty(said);
                 Assert.Equal("个", grid[5, 0].Value);
                 Answering(answer, () => Call(form, "btn_save_Click", null, EventArgs.Empty));
                 Assert.NotNull(strCooID);
