@@ -234,7 +234,7 @@ namespace Galaxy.Client.NORVANIX
                     if (dt3.Rows.Count == 0)
                     {
                         MessageBox.Show("此料号尚未备案！", "请注意", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-                        dgv.Rows.RemoveAt(e.RowIndex);
+                        RemoveRowLater(dgv, e.RowIndex);
                         return;
                     }
                     else
@@ -270,13 +270,13 @@ namespace Galaxy.Client.NORVANIX
                             if (ASEANRows[0][comboBox1.Text.Split('-')[1]].ToString() == string.Empty)
                             {
                                 MessageBox.Show("该货号的HSCODE不在东盟优惠关税表中！");
-                                dgv.Rows.RemoveAt(e.RowIndex);
+                                RemoveRowLater(dgv, e.RowIndex);
                             }
                         }
                         else
                         {
                             MessageBox.Show("该货号的HSCODE不在东盟优惠关税表中！");
-                            dgv.Rows.RemoveAt(e.RowIndex);
+                            RemoveRowLater(dgv, e.RowIndex);
                         }
 
                     }
@@ -286,6 +286,12 @@ namespace Galaxy.Client.NORVANIX
             {
                 MessageBox.Show(ex.Message);
             }
+        }
+        // Mono's DataGridView fails when the row being edited goes within its CellEndEdit (the Tab that ended the edit
+        // then moves in a row no longer there): the row is taken off once the edit is over.
+        private void RemoveRowLater(DataGridView dgv, int row)
+        {
+            this.BeginInvoke((MethodInvoker)delegate { dgv.Rows.RemoveAt(row); });
         }
         private void Grid_DataError(object sender, DataGridViewDataErrorEventArgs e)
         {

@@ -90,5 +90,27 @@ namespace Galaxy.Tests.ClientNORVANIX
                 File.Delete(strFile);
             }
         }
+
+        [Fact]
+        public void AnArticleNotBookedIsTakenOffTheCertificatesLinesWhenTheUserTabsOn()
+        {
+            using (Form_Coo_Edit form = new Form_Coo_Edit("0", (id, del) => { }))
+            {
+                form.Show();
+                DataGridView grid = Field<DataGridView>(form, "Grid");
+                grid.Rows.Add("49999999");
+                grid.Focus();
+                grid.CurrentCell = grid[0, 0];
+                grid.BeginEdit(true);
+                System.Collections.Generic.List<string> said = new System.Collections.Generic.List<string>();
+                Answering(f => { said.Add(Said(f)); f.DialogResult = DialogResult.OK; }, () =>
+                {
+                    typeof(DataGridView).GetMethod("ProcessDialogKey", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { Keys.Tab });
+                    Application.DoEvents();
+                });
+                Assert.Equal(new[] { "请注意此料号尚未备案！" }, said);
+                Assert.Equal(0, grid.Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow));
+            }
+        }
     }
 }
