@@ -389,7 +389,7 @@ namespace Galaxy.Client.NORVANIX
                     // Excel is shown to the user and left open; only the interop reference is
                     // released here.
                     excel.Visible = true;
-                    System.Runtime.InteropServices.Marshal.ReleaseComObject(excel);
+                    if (System.Runtime.InteropServices.Marshal.IsComObject(excel)) System.Runtime.InteropServices.Marshal.ReleaseComObject(excel);
 
                     #endregion
                 }
