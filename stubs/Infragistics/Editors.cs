@@ -116,7 +116,7 @@ namespace Infragistics.Win.UltraWinEditors
         public new UIElementBorderStyle BorderStyle { get; set; }
         public EmbeddableElementDisplayStyle DisplayStyle { get; set; }
         public string NullText { get; set; }
-        public bool Nullable { get; set; } = true;
+        public bool Nullable { get; set; }
         public IFormatProvider FormatProvider { get; set; }
         public Infragistics.Win.UltraWinMaskedEdit.MaskedEditTabNavigation TabNavigation { get; set; }
         [Browsable(true), EditorBrowsable(EditorBrowsableState.Always)]
@@ -152,7 +152,7 @@ namespace Infragistics.Win.UltraWinEditors
         protected override void OnTextChanged(EventArgs e) { base.OnTextChanged(e); OnValueChanged(e); }
     }
 
-    /// <summary>Numeric editor: Value is int, double or decimal after NumericType; empty is DBNull when Nullable.</summary>
+    /// <summary>Numeric editor: Value is int, double or decimal after NumericType; empty is DBNull when Nullable, else 0.</summary>
     public abstract class UltraNumericEditorBase : TextEditorControlBase
     {
         NumericType _type = NumericType.Integer;
@@ -228,16 +228,30 @@ namespace Infragistics.Win.UltraWinEditors
         public UltraCurrencyEditor() { NumericType = NumericType.Currency; }
     }
 
-    /// <summary>Date editor on a DateTimePicker: Value is a DateTime or null (shown blank).</summary>
+    /// <summary>Date editor on a DateTimePicker: Value is a DateTime or null (shown blank). A blank editor takes a date
+    /// typed or stepped into it (starting from today) or picked from its calendar, which opens at today's month.</summary>
     public class UltraDateTimeEditor : DateTimePicker, ISupportInitialize
     {
-        bool _null;
+        // Mono's picker: the part being typed and the parts of the format
+        static readonly System.Reflection.FieldInfo EditingPart = typeof(DateTimePicker).GetField("editing_part_index", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+        static readonly System.Reflection.FieldInfo Parts = typeof(DateTimePicker).GetField("part_data", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+        bool _null, _quiet;
         string _mask;
         public UltraDateTimeEditor()
         {
             Format = DateTimePickerFormat.Custom;
             CustomFormat = "yyyy-MM-dd";
             ButtonsLeft = new EditorButtonsCollection(this, DockStyle.Left, b => { });
+            var calendar = typeof(DateTimePicker).GetField("month_calendar", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)?.GetValue(this) as MonthCalendar;
+            if (calendar != null)
+            {
+                // Mono's calendar draws a day or a day's name only where a whole line of the font fits its cell, which is
+                // nowhere with the fonts here: they are drawn whatever their line's height
+                var format = typeof(MonthCalendar).GetField("centered_format", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)?.GetValue(calendar) as StringFormat;
+                if (format != null) format.FormatFlags &= ~StringFormatFlags.LineLimit;
+                // a day picked in the calendar (or its Today) that is the date the blank editor holds changes nothing, yet fills it
+                calendar.DateSelected += (s, e) => { if (_null) Fill(); };
+            }
         }
         public EditorButtonsCollection ButtonsLeft { get; }
         public Appearance Appearance { get; set; } = new Appearance();
@@ -283,16 +297,64 @@ namespace Infragistics.Win.UltraWinEditors
                     CustomFormat = _format;
                     base.Value = value is DateTime d ? d : System.Convert.ToDateTime(value, CultureInfo.CurrentCulture);
                 }
-                if (wasNull != _null && old == base.Value) OnValueChanged(EventArgs.Empty);
+                if (wasNull != _null && old == base.Value) base.OnValueChanged(EventArgs.Empty);
             }
         }
 
         public DateTime DateTime { get => base.Value; set => Value = value; }
 
+        /// <summary>The blank editor's date is today's, unseen, so that typing, stepping and the calendar start there.</summary>
+        void Today()
+        {
+            if (!_null || base.Value == DateTime.Today) return;
+            _quiet = true;
+            base.Value = DateTime.Today;
+            _quiet = false;
+        }
+
+        /// <summary>The blank editor shows its date and selects its first part.</summary>
+        void Fill()
+        {
+            Today();
+            _null = false;
+            CustomFormat = _format;
+            base.OnValueChanged(EventArgs.Empty);
+            base.OnKeyDown(new KeyEventArgs(Keys.Right));
+        }
+
         protected override void OnValueChanged(EventArgs eventargs)
         {
-            if (_null && Focused) { _null = false; CustomFormat = _format; }
+            if (_quiet) return;
+            // the date of the blank editor changes only by the user's hand: it is then shown
+            if (_null) { _null = false; CustomFormat = _format; }
             base.OnValueChanged(eventargs);
+        }
+
+        protected override void OnMouseDown(MouseEventArgs e)
+        {
+            Today();
+            base.OnMouseDown(e);
+        }
+
+        protected override void OnKeyDown(KeyEventArgs e)
+        {
+            if (_null && (e.KeyCode == Keys.Up || e.KeyCode == Keys.Down || e.KeyCode == Keys.Add || e.KeyCode == Keys.Subtract))
+            {
+                Fill();
+                e.Handled = true;
+                return;
+            }
+            Today();
+            base.OnKeyDown(e);
+        }
+
+        protected override void OnKeyPress(KeyPressEventArgs e)
+        {
+            if (_null && char.IsDigit(e.KeyChar)) Fill();
+            int editing = EditingPart == null ? -1 : (int)EditingPart.GetValue(this);
+            base.OnKeyPress(e);
+            // a part typed in full goes on to the next, as the mask does
+            if (editing >= 0 && (int)EditingPart.GetValue(this) < 0 && editing < ((Array)Parts.GetValue(this)).Length - 1) base.OnKeyDown(new KeyEventArgs(Keys.Right));
         }
 
         public IFormatProvider FormatProvider { get; set; }
