@@ -486,9 +486,12 @@ namespace Galaxy.Tests.ClientAries
             using (Galaxy.Client.Aries.CustomerHelper.frmCustomerHelper billing = new Galaxy.Client.Aries.CustomerHelper.frmCustomerHelper())
             {
                 // Without a customer nothing is kept.
-                Field<UltraNumericEditor>(billing, "infoAmountPP").Value = 300000m;
+                Field<UltraNumericEditor>(billing, "infoAmountTotalPP").Value = 300000m;
                 Answering(DialogResult.OK, () => Call(billing, "btnTrade_BRCreate_Click", null, EventArgs.Empty));
                 Field<UltraTextEditor>(billing, "infoCustomer").GXSetValue("阿瑞斯客户" + customer, customer.ToString());
+                // The plain invoices' amount is their total less the 6% part (the calc manager's formula).
+                Field<UltraNumericEditor>(billing, "infoAmountTotalPP").Value = 300000m;
+                Field<UltraNumericEditor>(billing, "infoAmountPP6").Value = 20000m;
                 Field<UltraComboEditor>(billing, "infoYear").Value = DateTime.Now.Year;
                 Field<UltraComboEditor>(billing, "infoMonth").Value = DateTime.Now.Month;
                 foreach (int time in new[] { 1, 2 })
@@ -497,7 +500,7 @@ namespace Galaxy.Tests.ClientAries
                 Assert.Equal(300m, Convert.ToDecimal(row["结算金额"]));
                 Assert.Equal(ThisMonth, Convert.ToInt32(row["所属月份"]));
             }
-            Assert.Equal(300000m, Convert.ToDecimal(Table("select td_PPAmount from MarketTradeData where td_CustomerID=" + customer).Rows.Cast<DataRow>().Single()[0]));
+            Assert.Equal(280000m, Convert.ToDecimal(Table("select td_PPAmount from MarketTradeData where td_CustomerID=" + customer).Rows.Cast<DataRow>().Single()[0]));
 
             // The newer billing screen (its years end in 2019) settles a quarterly extension service in December.
             DBPisces.DB.SqlForNonQuery(string.Format("INSERT INTO Agreement (ag_CustomerID, ag_CompanyID, ag_BusinessCategoryID, ag_StartDT, ag_EndDT, ag_ConfirmDT, 服务费, 结算周期) " +
