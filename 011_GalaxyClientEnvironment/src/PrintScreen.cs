@@ -243,9 +243,12 @@ namespace Galaxy.Client.Environment
         public Bitmap GetScreenImage(int sourceX, int sourceY, Size bmpSize, int destinationX = 0, int destinationY = 0)
         {
             // Each capture replaces _bmpPrint, so Print() uses the latest one. The destination
-            // offsets shift where the capture lands inside the bitmap.
+            // offsets shift where the capture lands inside the bitmap. Only what is on the screen is copied; the part of
+            // the area past the screen's edge stays blank.
             this._bmpPrint = new Bitmap(bmpSize.Width, bmpSize.Height);
-            Graphics.FromImage(this._bmpPrint).CopyFromScreen(sourceX, sourceY, destinationX, destinationY, bmpSize);
+            Rectangle rcOnScreen = Rectangle.Intersect(new Rectangle(sourceX, sourceY, bmpSize.Width, bmpSize.Height), SystemInformation.VirtualScreen);
+            if (!rcOnScreen.IsEmpty)
+                Graphics.FromImage(this._bmpPrint).CopyFromScreen(rcOnScreen.X, rcOnScreen.Y, destinationX + rcOnScreen.X - sourceX, destinationY + rcOnScreen.Y - sourceY, rcOnScreen.Size);
             return this._bmpPrint;
         }
 

@@ -14,8 +14,8 @@ VALUES ('7d1c3e2a-0c55-4f0b-9a51-3b1f6f0c3001', N'Administrator', 'OP01', 'DL01'
 INSERT INTO t_Expense_Apply (ApplyID, ExpenseCode, ApplyCaption, ApplyDate, BillCount, TotalMoney, Beneficiary, BeneficiaryID, Proposer, ProposerID, PaymentType, AssessorID, CompanyID, CompanyName, iState)
 VALUES ('5e1a0000-0000-4000-8000-000000001001', 'FY20260001', N'出差北京', '2026-12-01', 2, 300, N'Administrator', '7d1c3e2a-0c55-4f0b-9a51-3b1f6f0c3001', N'Administrator', '7d1c3e2a-0c55-4f0b-9a51-3b1f6f0c3001', N'现金', '7d1c3e2a-0c55-4f0b-9a51-3b1f6f0c3001', '7d1c3e2a-0c55-4f0b-9a51-3b1f6f0c1001', N'Galaxy', 0)
 
-INSERT INTO t_Expense_ApplyDetail (ApplyDetailID, ApplyID, ExpenseDate_S, ExpenseDate_E, ExpenseAddress, Content, Money, DepartmentID, ProjectID, OrgProjectID)
-VALUES ('5e1a0000-0000-4000-8000-000000001101', '5e1a0000-0000-4000-8000-000000001001', '2026-11-20', '2026-11-22', N'北京', N'火车票', 300, '5e1a0000-0000-4000-8000-000000000101', '5e1a0000-0000-4000-8000-000000000201', '5e1a0000-0000-4000-8000-000000000301')
+INSERT INTO t_Expense_ApplyDetail (ApplyDetailID, ApplyID, ExpenseDate_S, ExpenseDate_E, ExpenseAddress, Content, Money, DepartmentID, ProjectID, OrgProjectID, SubjectID, TaxSubjectID)
+VALUES ('5e1a0000-0000-4000-8000-000000001101', '5e1a0000-0000-4000-8000-000000001001', '2026-11-20', '2026-11-22', N'北京', N'火车票', 300, '5e1a0000-0000-4000-8000-000000000101', '5e1a0000-0000-4000-8000-000000000201', '5e1a0000-0000-4000-8000-000000000301', '00000000-0000-0000-0000-000000000000', '00000000-0000-0000-0000-000000000000')
 
 INSERT INTO t_Expense_Audit (AuditID, ApplyID, AssessorID, UserName, Result, Inputtime)
 VALUES ('5e1a0000-0000-4000-8000-000000001201', '5e1a0000-0000-4000-8000-000000001001', '7d1c3e2a-0c55-4f0b-9a51-3b1f6f0c3001', N'Administrator', 0, '2026-12-01')
@@ -23,8 +23,8 @@ VALUES ('5e1a0000-0000-4000-8000-000000001201', '5e1a0000-0000-4000-8000-0000000
 INSERT INTO t_Expense_Apply (ApplyID, ExpenseCode, ApplyCaption, ApplyDate, BillCount, TotalMoney, Beneficiary, BeneficiaryID, Proposer, ProposerID, PaymentType, CompanyID, CompanyName, iState)
 VALUES ('5e1a0000-0000-4000-8000-000000002001', 'FY20260002', N'办公用品', '2026-12-02', 1, 120, N'Administrator', '7d1c3e2a-0c55-4f0b-9a51-3b1f6f0c3001', N'Administrator', '7d1c3e2a-0c55-4f0b-9a51-3b1f6f0c3001', N'现金', '7d1c3e2a-0c55-4f0b-9a51-3b1f6f0c1001', N'Galaxy', 200)
 
-INSERT INTO t_Expense_ApplyDetail (ApplyDetailID, ApplyID, ExpenseDate_S, ExpenseDate_E, ExpenseAddress, Content, Money, DepartmentID, ProjectID, OrgProjectID, SubjectID)
-VALUES ('5e1a0000-0000-4000-8000-000000002101', '5e1a0000-0000-4000-8000-000000002001', '2026-12-02', '2026-12-02', N'上海', N'文具', 120, '5e1a0000-0000-4000-8000-000000000101', '5e1a0000-0000-4000-8000-000000000201', '5e1a0000-0000-4000-8000-000000000301', '5b0d6e3a-7c21-4d8e-9f10-2a6b00005001')
+INSERT INTO t_Expense_ApplyDetail (ApplyDetailID, ApplyID, ExpenseDate_S, ExpenseDate_E, ExpenseAddress, Content, Money, DepartmentID, ProjectID, OrgProjectID, SubjectID, TaxSubjectID)
+VALUES ('5e1a0000-0000-4000-8000-000000002101', '5e1a0000-0000-4000-8000-000000002001', '2026-12-02', '2026-12-02', N'上海', N'文具', 120, '5e1a0000-0000-4000-8000-000000000101', '5e1a0000-0000-4000-8000-000000000201', '5e1a0000-0000-4000-8000-000000000301', '5b0d6e3a-7c21-4d8e-9f10-2a6b00005001', '00000000-0000-0000-0000-000000000000')
 
 INSERT INTO t_Expense_Audit (AuditID, ApplyID, AssessorID, UserName, AuditDate, AuditOpinion, Result, Inputtime)
 VALUES ('5e1a0000-0000-4000-8000-000000002201', '5e1a0000-0000-4000-8000-000000002001', '7d1c3e2a-0c55-4f0b-9a51-3b1f6f0c3001', N'Administrator', '2026-12-03', N'同意', 100, '2026-12-02')
@@ -35,8 +35,8 @@ VALUES ('5e1a0000-0000-4000-8000-000000000601', '2026-12-05', 800, '5e1a0000-000
 INSERT INTO t_Expense_Apply (ApplyID, ExpenseCode, ApplyCaption, ApplyDate, BillCount, TotalMoney, Proposer, ProposerID, BeneficialCompany, BankAccount, BankName, PaymentType, CompanyID, CompanyName, iState, IsBill, PaymentID, PayDate)
 VALUES ('5e1a0000-0000-4000-8000-000000003001', 'FY20260003', N'会议场地', '2026-12-03', 1, 800, N'Administrator', '7d1c3e2a-0c55-4f0b-9a51-3b1f6f0c3001', N'示例会展公司', '6222000000000099', N'建设银行', N'贷记凭证', '7d1c3e2a-0c55-4f0b-9a51-3b1f6f0c1001', N'Galaxy', 210, 1, '5e1a0000-0000-4000-8000-000000000601', '2026-12-05')
 
-INSERT INTO t_Expense_ApplyDetail (ApplyDetailID, ApplyID, ExpenseDate_S, ExpenseDate_E, ExpenseAddress, Content, Money, DepartmentID, ProjectID, OrgProjectID, SubjectID, BokeCustomerCode)
-VALUES ('5e1a0000-0000-4000-8000-000000003101', '5e1a0000-0000-4000-8000-000000003001', '2026-12-03', '2026-12-03', N'上海', N'会议室租用', 800, '5e1a0000-0000-4000-8000-000000000101', '5e1a0000-0000-4000-8000-000000000201', '5e1a0000-0000-4000-8000-000000000301', '5b0d6e3a-7c21-4d8e-9f10-2a6b00005001', 'C001')
+INSERT INTO t_Expense_ApplyDetail (ApplyDetailID, ApplyID, ExpenseDate_S, ExpenseDate_E, ExpenseAddress, Content, Money, DepartmentID, ProjectID, OrgProjectID, SubjectID, TaxSubjectID, BokeCustomerCode)
+VALUES ('5e1a0000-0000-4000-8000-000000003101', '5e1a0000-0000-4000-8000-000000003001', '2026-12-03', '2026-12-03', N'上海', N'会议室租用', 800, '5e1a0000-0000-4000-8000-000000000101', '5e1a0000-0000-4000-8000-000000000201', '5e1a0000-0000-4000-8000-000000000301', '5b0d6e3a-7c21-4d8e-9f10-2a6b00005001', '00000000-0000-0000-0000-000000000000', 'C001')
 
 INSERT INTO t_Expense_Audit (AuditID, ApplyID, AssessorID, UserName, AuditDate, AuditOpinion, Result, Inputtime)
 VALUES ('5e1a0000-0000-4000-8000-000000003201', '5e1a0000-0000-4000-8000-000000003001', '7d1c3e2a-0c55-4f0b-9a51-3b1f6f0c3001', N'Administrator', '2026-12-04', N'同意', 100, '2026-12-03')
@@ -53,8 +53,8 @@ VALUES ('5e1a0000-0000-4000-8000-000000004601', '5e1a0000-0000-4000-8000-0000000
 INSERT INTO t_Expense_Apply (ApplyID, ExpenseCode, ApplyCaption, ApplyDate, BillCount, TotalMoney, Beneficiary, BeneficiaryID, Proposer, ProposerID, PaymentType, CompanyID, CompanyName, iState)
 VALUES ('5b0d6e3a-7c21-4d8e-9f10-2a6b00006001', 'FY20260005', N'出差上海', '2026-03-10', 2, 300, N'Administrator', '7d1c3e2a-0c55-4f0b-9a51-3b1f6f0c3001', N'Administrator', '7d1c3e2a-0c55-4f0b-9a51-3b1f6f0c3001', N'现金', '7d1c3e2a-0c55-4f0b-9a51-3b1f6f0c1001', N'Galaxy', 200)
 
-INSERT INTO t_Expense_ApplyDetail (ApplyDetailID, ApplyID, ExpenseDate_S, ExpenseDate_E, ExpenseAddress, Content, Money, DepartmentID, ProjectID, OrgProjectID, SubjectID)
-VALUES ('5b0d6e3a-7c21-4d8e-9f10-2a6b00007001', '5b0d6e3a-7c21-4d8e-9f10-2a6b00006001', '2026-03-02', '2026-03-04', N'上海', N'出差', 300, '5b0d6e3a-7c21-4d8e-9f10-2a6b00001001', '5b0d6e3a-7c21-4d8e-9f10-2a6b00003001', '5b0d6e3a-7c21-4d8e-9f10-2a6b00004001', '5b0d6e3a-7c21-4d8e-9f10-2a6b00005001')
+INSERT INTO t_Expense_ApplyDetail (ApplyDetailID, ApplyID, ExpenseDate_S, ExpenseDate_E, ExpenseAddress, Content, Money, DepartmentID, ProjectID, OrgProjectID, SubjectID, TaxSubjectID)
+VALUES ('5b0d6e3a-7c21-4d8e-9f10-2a6b00007001', '5b0d6e3a-7c21-4d8e-9f10-2a6b00006001', '2026-03-02', '2026-03-04', N'上海', N'出差', 300, '5b0d6e3a-7c21-4d8e-9f10-2a6b00001001', '5b0d6e3a-7c21-4d8e-9f10-2a6b00003001', '5b0d6e3a-7c21-4d8e-9f10-2a6b00004001', '5b0d6e3a-7c21-4d8e-9f10-2a6b00005001', '00000000-0000-0000-0000-000000000000')
 
 INSERT INTO t_Expense_Audit (AuditID, ApplyID, AssessorID, UserName, AuditDate, AuditOpinion, Result, Inputtime)
 VALUES ('5b0d6e3a-7c21-4d8e-9f10-2a6b00006201', '5b0d6e3a-7c21-4d8e-9f10-2a6b00006001', '7d1c3e2a-0c55-4f0b-9a51-3b1f6f0c3001', N'Administrator', '2026-03-11', N'同意', 100, '2026-03-10')

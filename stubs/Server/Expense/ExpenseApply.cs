@@ -124,12 +124,13 @@ namespace Galaxy.Server.Expense
                 string strApply = vhPara.GetValue("dsApply", "");
                 foreach (DataRow row in ExpenseHelper.ClientTable(strApply, "t_Expense_ApplyDetail").Rows)
                 {
-                    dh.Execute("insert into t_Expense_ApplyDetail (ApplyDetailID,ApplyID,ExpenseDate_S,ExpenseDate_E,ExpenseAddress,Attendee,Content,Money,Tax,DepartmentID,ProjectID,OrgProjectID) " +
-                        "values (@p0,@p1,@p2,@p3,@p4,@p5,@p6,@p7,@p8,@p9,@p10,@p11)",
+                    dh.Execute("insert into t_Expense_ApplyDetail (ApplyDetailID,ApplyID,ExpenseDate_S,ExpenseDate_E,ExpenseAddress,Attendee,Content,Money,Tax,DepartmentID,ProjectID,OrgProjectID,SubjectID,TaxSubjectID) " +
+                        "values (@p0,@p1,@p2,@p3,@p4,@p5,@p6,@p7,@p8,@p9,@p10,@p11,@p12,@p13)",
                         Guid.NewGuid(), gApplyID, ExpenseHelper.Date(ExpenseHelper.Text(row, "ExpenseDate_S")), ExpenseHelper.Date(ExpenseHelper.Text(row, "ExpenseDate_E")),
                         ExpenseHelper.Text(row, "ExpenseAddress"), ExpenseHelper.Text(row, "Attendee"), ExpenseHelper.Text(row, "Content"),
                         ExpenseHelper.Number(ExpenseHelper.Text(row, "Money")), ExpenseHelper.Number(ExpenseHelper.Text(row, "Tax")),
-                        ExpenseHelper.Id(ExpenseHelper.Text(row, "DepartmentID")), ExpenseHelper.Id(ExpenseHelper.Text(row, "ProjectID")), ExpenseHelper.Id(ExpenseHelper.Text(row, "OrgProjectID")));
+                        ExpenseHelper.Id(ExpenseHelper.Text(row, "DepartmentID")), ExpenseHelper.Sent(ExpenseHelper.Text(row, "ProjectID")), ExpenseHelper.Id(ExpenseHelper.Text(row, "OrgProjectID")),
+                        ExpenseHelper.Sent(ExpenseHelper.Text(row, "SubjectID")), ExpenseHelper.Sent(ExpenseHelper.Text(row, "TaxSubjectID")));
                 }
 
                 if (vhPara.GetValue("IsRefund", false))

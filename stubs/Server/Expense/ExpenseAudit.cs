@@ -131,9 +131,9 @@ namespace Galaxy.Server.Expense
                     dh.Execute("update t_Expense_ApplyDetail set Money=@p0, Tax=@p1, DepartmentID=@p2, ProjectID=@p3, OrgProjectID=@p4, SubjectID=@p5, TaxSubjectID=@p6, " +
                         "BokeResume=@p7, BokeCustomerCode=@p8 where ApplyDetailID=@p9 and ApplyID=@p10",
                         ExpenseHelper.Number(ExpenseHelper.Text(row, "Money")), ExpenseHelper.Number(ExpenseHelper.Text(row, "Tax")),
-                        ExpenseHelper.Id(ExpenseHelper.Text(row, "DepartmentID")), ExpenseHelper.Id(ExpenseHelper.Text(row, "ProjectID")),
-                        ExpenseHelper.Id(ExpenseHelper.Text(row, "OrgProjectID")), ExpenseHelper.Id(ExpenseHelper.Text(row, "SubjectID")),
-                        ExpenseHelper.Id(ExpenseHelper.Text(row, "TaxSubjectID")), ExpenseHelper.Text(row, "BokeResume"), ExpenseHelper.Text(row, "BokeCustomerCode"),
+                        ExpenseHelper.Id(ExpenseHelper.Text(row, "DepartmentID")), ExpenseHelper.Sent(ExpenseHelper.Text(row, "ProjectID")),
+                        ExpenseHelper.Id(ExpenseHelper.Text(row, "OrgProjectID")), ExpenseHelper.Sent(ExpenseHelper.Text(row, "SubjectID")),
+                        ExpenseHelper.Sent(ExpenseHelper.Text(row, "TaxSubjectID")), ExpenseHelper.Text(row, "BokeResume"), ExpenseHelper.Text(row, "BokeCustomerCode"),
                         new Guid(ExpenseHelper.Text(row, "ApplyDetailID")), gApplyID);
                 }
 

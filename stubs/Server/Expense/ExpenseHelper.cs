@@ -160,6 +160,12 @@ namespace Galaxy.Server.Expense
             return string.IsNullOrEmpty(strValue) || new Guid(strValue) == Guid.Empty ? (object)DBNull.Value : new Guid(strValue);
         }
 
+        /// <summary>A GUID as the client sent it, the empty GUID of what is not assigned kept; NULL when none was sent.</summary>
+        internal static object Sent(string strValue)
+        {
+            return string.IsNullOrEmpty(strValue) ? (object)DBNull.Value : new Guid(strValue);
+        }
+
         /// <summary>An empty text is NULL; otherwise a date.</summary>
         internal static object Date(string strValue)
         {

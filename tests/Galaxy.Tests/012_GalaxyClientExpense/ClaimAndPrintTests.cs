@@ -1,0 +1,84 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using Galaxy.Client.Environment;
+using Galaxy.Client.Expense;
+using Xunit;
+using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
+
+namespace Galaxy.Tests.ClientExpense
+{
+    /// <summary>012's claim made from another, approved with its lines whose subjects are unassigned, and its print list's 打印.</summary>
+    [Collection("011 environment")]
+    public class ClaimAndPrintTests : IClassFixture<Galaxy.Tests.ClientUserManagement.AdministrationEnvironment>
+    {
+        /// <summary>A message box's text.</summary>
+        private static string Message(Form box) => (string)box.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)?.GetValue(box);
+
+        private static bool Next(frmExpenseApply form, int page)
+        {
+            object[] args = { page, false };
+            Answering(DialogResult.OK, () => Call(form, "OnNextPage", args));
+            return (bool)args[1];
+        }
+
+        [Fact]
+        public void AClaimMadeFromAnotherGoesOnWithoutAnOffsetAndIsApprovedWithItsSubjectsUnassigned()
+        {
+            Guid applyID;
+            // 以当前申请为模板: the approved claim's line, its subjects reset to none (the empty GUID)
+            using (frmExpenseApply form = new frmExpenseApply("5e1a0000-0000-4000-8000-000000002001"))
+            {
+                // 下一步 from the lines with the offset amount left empty
+                Assert.True(Next(form, 1));
+                Field<Infragistics.Win.UltraWinGrid.UltraCombo>(form, "ultComboAssessor").Value = UserManagement.CurrentUser.UserId;
+                Assert.True(Next(form, 3));
+                applyID = Field<Guid>(form, "_gApplyID");
+            }
+
+            using (frmExpenseAudit audit = new frmExpenseAudit(applyID.ToString()))
+            {
+                Assert.True((bool)Call(audit, "GetApplyInfo"));
+                Field<ComboBox>(audit, "cboAudit").Text = "同意";
+                Field<CheckBox>(audit, "chkIsFinish").Checked = true;
+                // 有财务科目还未分配，是否继续？ yes: then 同意 is refused until the line has its subject
+                List<string> answered = new List<string>();
+                Answering(form => { answered.Add(Message(form)); form.DialogResult = DialogResult.Yes; }, () => Call(audit, "btnSubmit_Click", null, EventArgs.Empty));
+                Assert.Equal("有财务科目还未分配，不能选择“同意”！", answered.Last());
+                dsExpense.t_Expense_ApplyDetailRow line = (dsExpense.t_Expense_ApplyDetailRow)Field<dsExpense>(audit, "dsAudit").t_Expense_ApplyDetail.Rows[0];
+                Assert.Equal(Guid.Empty, line.SubjectID);
+                line.SubjectID = new Guid("5b0d6e3a-7c21-4d8e-9f10-2a6b00005001");
+                Answering(DialogResult.Yes, () => Call(audit, "btnSubmit_Click", null, EventArgs.Empty));
+            }
+            frmExpenseAuditList list = new frmExpenseAuditList();
+            Call(list, "QueryData", "");
+            Assert.Equal(200, Field<dsExpense>(list, "dsAudit").v_Expense_Apply.Rows.Cast<DataRow>().Single(r => r["ApplyID"].ToString() == applyID.ToString())["iState"]);
+        }
+
+        [Fact]
+        public void PrintingAListThatReachesPastTheScreensEdgeGoesOnToTheListsOwnPrint()
+        {
+            using (frmExpensePrintList list = new frmExpensePrintList { StartPosition = FormStartPosition.Manual })
+            {
+                list.Bounds = new System.Drawing.Rectangle(Screen.PrimaryScreen.Bounds.Right - 300, 100, 700, 400);
+                list.Show();
+                Application.DoEvents();
+                // the screen print gets to its preview (closed; with no printer here it says so), then the list's own print
+                // asks for its rows; each window is answered after the timer's tick, as a preview that repaints asks again
+                List<Form> asked = new List<Form>();
+                List<string> answered = new List<string>();
+                Answering(form =>
+                {
+                    if (asked.Contains(form)) return;
+                    asked.Add(form);
+                    answered.Add(form is PrintPreviewDialog ? "preview" : Message(form));
+                    form.BeginInvoke(new MethodInvoker(() => form.DialogResult = form is PrintPreviewDialog ? DialogResult.Cancel : DialogResult.OK));
+                }, () => Field<Galaxy.Client.Environment.Common.FormFX>(list, "_formFX").MenuPrintButton.PerformClick());
+                Assert.Equal("preview", answered.First());
+                Assert.Equal("没有选择要打印的记录！", answered.Last());
+            }
+        }
+    }
+}
