@@ -119,7 +119,7 @@ namespace Galaxy.Server.Expense
                     vhPara.GetValue("Proposer", ""), vhPara.GetValue("ProposerID", Guid.Empty), vhPara.GetValue("BeneficialCompany", ""), vhPara.GetValue("BankAccount", ""),
                     vhPara.GetValue("BankName", ""), ExpenseHelper.Date(vhPara.GetValue("AdvisePayDate", "")), vhPara.GetValue("PaymentType", ""), objAssessorID,
                     vhPara.GetValue("CompanyID", Guid.Empty), dh.theRequestUser.CompanyName, vhPara.GetValue("Remark", ""),
-                    vhPara.GetValue("ApplyType", "普通费用"));
+                    vhPara.GetValue("ApplyType", "") == "" ? "普通费用" : vhPara.GetValue("ApplyType", ""));
 
                 string strApply = vhPara.GetValue("dsApply", "");
                 foreach (DataRow row in ExpenseHelper.ClientTable(strApply, "t_Expense_ApplyDetail").Rows)

@@ -25,7 +25,7 @@ namespace Galaxy.Tests.ClientExpense
         }
 
         [Fact]
-        public void AClaimMadeFromAnotherGoesOnWithoutAnOffsetAndIsApprovedWithItsSubjectsUnassigned()
+        public void AClaimMadeFromAnotherGoesOnWithoutAnOffsetIsApprovedWithItsSubjectsUnassignedAndListedToPrint()
         {
             Guid applyID;
             // 以当前申请为模板: the approved claim's line, its subjects reset to none (the empty GUID)
@@ -55,6 +55,12 @@ namespace Galaxy.Tests.ClientExpense
             frmExpenseAuditList list = new frmExpenseAuditList();
             Call(list, "QueryData", "");
             Assert.Equal(200, Field<dsExpense>(list, "dsAudit").v_Expense_Apply.Rows.Cast<DataRow>().Single(r => r["ApplyID"].ToString() == applyID.ToString())["iState"]);
+
+            // the approved claim is a 普通费用 one for its print list
+            frmExpensePrintList print = new frmExpensePrintList();
+            typeof(frmExpensePrintList).GetField("_ctlApplyType", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(print, new ComboBox { Text = "普通费用" });
+            Call(print, "QueryData", "");
+            Assert.Contains(Field<dsExpense>(print, "dsPrint").v_Print_Apply.Rows.Cast<DataRow>(), r => r["ApplyID"].ToString() == applyID.ToString());
         }
 
         [Fact]

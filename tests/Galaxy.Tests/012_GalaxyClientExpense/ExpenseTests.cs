@@ -151,10 +151,14 @@ namespace Galaxy.Tests.ClientExpense
             dsExpense payments = Field<dsExpense>(pay, "dsPayment");
             ((dsExpense.v_Cashier_PaymentRow)Rows(payments.v_Cashier_Payment, "ApplyID", applyID).Single()).Select = true;
             System.Collections.Generic.List<Form> questions = new System.Collections.Generic.List<Form>();
+            bool banked = false;
             Answering((Form form) =>
             {
                 if (form is frmBankSelect bank)
                 {
+                    // answered once: the timer may tick again before the dialog has closed
+                    if (banked) return;
+                    banked = true;
                     UltraGrid accounts = Field<UltraGrid>(bank, "ultGrid");
                     accounts.ActiveRow = accounts.Rows[0];
                     Call(bank, "btnOK_Click", null, EventArgs.Empty);
