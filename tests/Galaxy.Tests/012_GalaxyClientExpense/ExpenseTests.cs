@@ -156,10 +156,10 @@ namespace Galaxy.Tests.ClientExpense
             {
                 if (form is frmBankSelect bank)
                 {
-                    // answered once: the timer may tick again before the dialog has closed
-                    if (banked) return;
-                    banked = true;
+                    // answered once its accounts are loaded: the timer may tick while it loads them and again before it closes
                     UltraGrid accounts = Field<UltraGrid>(bank, "ultGrid");
+                    if (banked || accounts.Rows.Count == 0) return;
+                    banked = true;
                     accounts.ActiveRow = accounts.Rows[0];
                     Call(bank, "btnOK_Click", null, EventArgs.Empty);
                     return;
