@@ -151,11 +151,15 @@ namespace Galaxy.Tests.ClientExpense
             dsExpense payments = Field<dsExpense>(pay, "dsPayment");
             ((dsExpense.v_Cashier_PaymentRow)Rows(payments.v_Cashier_Payment, "ApplyID", applyID).Single()).Select = true;
             System.Collections.Generic.List<Form> questions = new System.Collections.Generic.List<Form>();
+            bool banked = false;
             Answering((Form form) =>
             {
                 if (form is frmBankSelect bank)
                 {
+                    // answered once its accounts are loaded: the timer may tick while it loads them and again before it closes
                     UltraGrid accounts = Field<UltraGrid>(bank, "ultGrid");
+                    if (banked || accounts.Rows.Count == 0) return;
+                    banked = true;
                     accounts.ActiveRow = accounts.Rows[0];
                     Call(bank, "btnOK_Click", null, EventArgs.Empty);
                     return;
