@@ -116,7 +116,7 @@ namespace Infragistics.Win.UltraWinEditors
         public new UIElementBorderStyle BorderStyle { get; set; }
         public EmbeddableElementDisplayStyle DisplayStyle { get; set; }
         public string NullText { get; set; }
-        public bool Nullable { get; set; }
+        public bool Nullable { get; set; } = true;
         public IFormatProvider FormatProvider { get; set; }
         public Infragistics.Win.UltraWinMaskedEdit.MaskedEditTabNavigation TabNavigation { get; set; }
         [Browsable(true), EditorBrowsable(EditorBrowsableState.Always)]
@@ -135,13 +135,13 @@ namespace Infragistics.Win.UltraWinEditors
         protected virtual void OnValueChanged(EventArgs e) => ValueChanged?.Invoke(this, e);
     }
 
-    /// <summary>Text editor: a TextBox; Value is its text and ValueChanged follows TextChanged.</summary>
+    /// <summary>Text editor: a TextBox; Value is its text (null when empty and Nullable) and ValueChanged follows TextChanged.</summary>
     public class UltraTextEditor : TextEditorControlBase
     {
         public UltraTextEditor() : base(new TextBox()) { }
         TextBox Box => (TextBox)Inner;
         [Bindable(true)]
-        public object Value { get => Text; set => Text = value == null || value == DBNull.Value ? "" : value.ToString(); }
+        public object Value { get => Nullable && Text == "" ? null : Text; set => Text = value == null || value == DBNull.Value ? "" : value.ToString(); }
         public override bool ReadOnly { get => Box.ReadOnly; set => Box.ReadOnly = value; }
         public bool Multiline { get => Box.Multiline; set => Box.Multiline = value; }
         public int MaxLength { get => Box.MaxLength; set => Box.MaxLength = value; }
@@ -157,7 +157,7 @@ namespace Infragistics.Win.UltraWinEditors
     {
         NumericType _type = NumericType.Integer;
         string _mask;
-        protected UltraNumericEditorBase() : base(new TextBox { TextAlign = HorizontalAlignment.Right }) { }
+        protected UltraNumericEditorBase() : base(new TextBox { TextAlign = HorizontalAlignment.Right }) { Nullable = false; }
         TextBox Box => (TextBox)Inner;
         public override bool ReadOnly { get => Box.ReadOnly; set => Box.ReadOnly = value; }
         public override void SelectAll() => Box.SelectAll();
