@@ -406,7 +406,9 @@ namespace Galaxy.Stubs.SqlServer
                 + " CREATE TABLE IF NOT EXISTS sqlserver_functions (name TEXT PRIMARY KEY COLLATE NOCASE, source TEXT);"
                 + " CREATE TABLE IF NOT EXISTS sqlserver_schemas (name TEXT PRIMARY KEY COLLATE NOCASE);"
                 + " CREATE TABLE IF NOT EXISTS sqlserver_links (name TEXT PRIMARY KEY COLLATE NOCASE, catalog TEXT);"
-                + " CREATE TABLE IF NOT EXISTS sqlserver_views (seq INTEGER PRIMARY KEY, name TEXT COLLATE NOCASE, sql TEXT)";
+                + " CREATE TABLE IF NOT EXISTS sqlserver_views (seq INTEGER PRIMARY KEY, name TEXT COLLATE NOCASE, sql TEXT);"
+                // kept empty: its column's declared type is what CAST(... AS bit) reports (TSql.Functions)
+                + " CREATE TABLE IF NOT EXISTS sqlserver_bit (value bit)";
             cmd.ExecuteNonQuery();
         }
 

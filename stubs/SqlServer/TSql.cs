@@ -177,13 +177,14 @@ namespace Galaxy.Stubs.SqlServer
             if (t.Count > 1 && t[0].Is("INSERT") && !t[1].Is("INTO")) t.Insert(1, new Tok(K.Word, "INTO"));
             if (t.Count > 1 && t[0].Is("DELETE") && !t[1].Is("FROM")) t.Insert(1, new Tok(K.Word, "FROM"));
             if (t.Count > 2 && t[0].Is("CREATE") && t[1].Is("TABLE")) return CreateTable(t);
+            string triggers = t.Count > 5 && t[0].Is("ALTER") && t[1].Is("TABLE") && t[3].Is("ADD") && DateTimeTypes.Contains(t[5].Text) ? ";" + DateTimeTriggers(t[2], t[4]) : "";
             XmlNodes(t);
             DateLiterals(t);
             Functions(t);
             t = NestedJoins(t);
             t = Top(t);
             t = Plus(t, 0, t.Count);
-            return Join(t);
+            return Join(t) + triggers;
         }
 
         static readonly System.Text.RegularExpressions.Regex SlashDate = new System.Text.RegularExpressions.Regex(
@@ -308,6 +309,8 @@ namespace Galaxy.Stubs.SqlServer
                         var repl = new List<Tok> { new Tok(K.Word, "TSQL_CONVERT"), new Tok(K.LP, "("), new Tok(K.Str, Join(type)), new Tok(K.Comma, ",") };
                         repl.AddRange(expr);
                         repl.Add(new Tok(K.RP, ")"));
+                        // a bit: SQLite reports the declared type of a subquery's column, so the value comes through a column declared bit
+                        if (Engine.BaseType(Join(type)) == "bit") { repl.InsertRange(0, Tokenize("(SELECT")); repl.AddRange(Tokenize("UNION ALL SELECT value FROM sqlserver_bit)")); }
                         t.RemoveRange(i, close - i + 1);
                         t.InsertRange(i, repl);
                         break;
@@ -489,6 +492,7 @@ namespace Galaxy.Stubs.SqlServer
             string table = t[open - 1].ToString();
             var cols = SplitCommas(t, open + 1, close);
             var identity = new List<string>();
+            var dates = new List<Tok>();
             var defs = new List<string>();
             foreach (var col in cols)
             {
@@ -511,6 +515,7 @@ namespace Galaxy.Stubs.SqlServer
                 int typeEnd = 2;
                 if (c.Count > 2 && c[2].Kind == K.LP) typeEnd = Matching(c, 2) + 1;
                 if (c.Count > 1 && TextTypes.Contains(c[1].Text)) c.Insert(typeEnd, new Tok(K.Raw, "COLLATE NOCASE"));
+                if (c.Count > 1 && DateTimeTypes.Contains(c[1].Text)) dates.Add(c[0]);
                 Functions(c);
                 defs.Add(Join(c));
             }
@@ -518,7 +523,19 @@ namespace Galaxy.Stubs.SqlServer
             foreach (var col in identity)
                 sb.Append($" CREATE TRIGGER \"identity_{t[open - 1].Text}_{col.Trim('"')}\" AFTER INSERT ON {table} FOR EACH ROW WHEN NEW.{col} IS NULL"
                     + $" BEGIN UPDATE {table} SET {col} = NEW.rowid WHERE rowid = NEW.rowid; END;");
+            foreach (var col in dates) sb.Append(DateTimeTriggers(t[open - 1], col));
             return sb.ToString();
+        }
+
+        static readonly HashSet<string> DateTimeTypes = new HashSet<string>(StringComparer.OrdinalIgnoreCase) { "datetime", "smalldatetime", "datetime2" };
+
+        /// <summary>A datetime column keeps what is put into it (text too, as SQL Server converts it on the way in) as the
+        /// stand-in keeps datetimes: triggers after its insert and update.</summary>
+        static string DateTimeTriggers(Tok table, Tok col)
+        {
+            string value = $"TSQL_CONVERT('datetime', NEW.{col})";
+            return string.Concat(new[] { "INSERT", "UPDATE OF " + col }.Select(e => $" CREATE TRIGGER \"datetime_{e[0]}_{table.Text}_{col.Text}\" AFTER {e} ON {table}"
+                + $" FOR EACH ROW WHEN NEW.{col} IS NOT {value} BEGIN UPDATE {table} SET {col} = {value} WHERE rowid = NEW.rowid; END;"));
         }
     }
 }

@@ -433,6 +433,7 @@ namespace Galaxy.Stubs.SqlServer
         public static DateTime ToDateTime(object v) => v switch
         {
             DateTime t => t,
+            string s when s.Trim() == "" => new DateTime(1900, 1, 1),
             string s => DateTime.Parse(s, CultureInfo.InvariantCulture),
             long l => new DateTime(1900, 1, 1).AddDays(l),
             double d => new DateTime(1900, 1, 1).AddDays(d),
