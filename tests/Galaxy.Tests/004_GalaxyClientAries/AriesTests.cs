@@ -472,6 +472,8 @@ namespace Galaxy.Tests.ClientAries
             DataRow request = Table("select * from v_MarketInvoiceIOLog where 流水号=" + log).Rows[0];
             Assert.Equal(3, Convert.ToInt32(request["二审专票开票份数"]));
             Assert.False(string.IsNullOrEmpty(request["入库审核"].ToString()));
+            // 是否审核 (CAST(... AS bit)) comes as a tick box, ticked
+            Assert.Equal(true, request["是否审核"]);
             DataRow left = Table("select * from v_MarketInvoiceBook where 客户ID=" + customer).Rows[0];
             Assert.Equal(22, Convert.ToInt32(left["可用份数"]));
             Assert.Equal("00001004", left["可用发票起始号"]);

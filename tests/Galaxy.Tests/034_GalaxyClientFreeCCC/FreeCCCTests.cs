@@ -54,6 +54,8 @@ namespace Galaxy.Tests.ClientFreeCCC
             Assert.Equal(grid.Rows[1]["免办记录ID"].ToString(), saved.Rows[1]["rt_RecordID"].ToString());
             // the administrator is CCC user 1 (db/FreeCCC seed), found through v_Users by his UserIntId
             Assert.Equal("1", saved.Rows[0]["rt_CreatedBy"].ToString());
+            // the grid's 进口日期 came as JSON text and is kept as a datetime, which T-SQL's date arithmetic reads
+            Assert.Equal(new DateTime(2026, 3, 6), DBFreeCCC.GetDataTable("select rt_ImportDT + 1 from RecordForResearchTesting where rt_RecordID = " + saved.Rows[0]["rt_RecordID"]).Rows[0][0]);
         }
 
         [Fact]
