@@ -56,7 +56,7 @@ namespace Galaxy.Client.Crab.FTZWMS
                     // each reply updates every pending-or-not row with that entry number.
                     stockinInfo.Si_entryno = result.id;
                     stockinInfo.Si_billno = result.billNo;
-                    stockinInfo.Si_statusdt = DateTime.Now.ToString();
+                    stockinInfo.Si_statusdt = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
                     // Any status other than "1" is stored as "2", so every returned record leaves
                     // the pending set (si_Status = '0') and is not picked up by the next upload.
                     stockinInfo.Si_status = result.status == "1" ? "1" : "2";

@@ -72,7 +72,7 @@ namespace Galaxy.Client.Crab.FTZWMS
                             // status '4', and makes it eligible for the fifteen-day cleanup.
                             item.So_status = "5";//已结束
                             item.So_queryresultxml = strResult;
-                            item.So_statusdt = DateTime.Now.ToString();
+                            item.So_statusdt = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
                             UpdateInsideOutQryStatus(item);
                             strMsg = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + " --转入单号[" + dr["so_HSBillInNo"].ToString() + "]区内转入库存数据下载成功，下一条下载中！\n";
                         }

@@ -59,7 +59,7 @@ namespace Galaxy.Client.Crab.FTZWMS
                         // matches on.
                         insideOutHead.So_billno = ri.id;
                         insideOutHead.So_hsbilloutno = ri.billNo;
-                        insideOutHead.So_statusdt = System.DateTime.Now.ToString();
+                        insideOutHead.So_statusdt = System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
                         insideOutHead.So_sendfailremark = ri.remark;
                         // Only status "1" counts as success. Any other value, including null, is
                         // stored as failure "2".

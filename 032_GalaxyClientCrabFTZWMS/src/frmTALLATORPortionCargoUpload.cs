@@ -54,7 +54,7 @@ namespace Galaxy.Client.Crab.FTZWMS
                         TALLATOR_InsideOutHead insideOutHead = new TALLATOR_InsideOutHead();
                         insideOutHead.So_billno = ri.id;
                         insideOutHead.So_hsbilloutno = ri.billNo;
-                        insideOutHead.So_statusdt = System.DateTime.Now.ToString();
+                        insideOutHead.So_statusdt = System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
                         insideOutHead.So_sendfailremark = ri.remark;
                         // Only status "1" counts as success. Every other value is counted as a
                         // failure.

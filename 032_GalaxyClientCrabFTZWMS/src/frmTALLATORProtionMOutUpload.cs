@@ -59,7 +59,7 @@ namespace Galaxy.Client.Crab.FTZWMS
                         {
                             Df_billno = returnInfo.id,
                             Df_hsbillno = returnInfo.billNo,
-                            Df_statusdt = DateTime.Now.ToString(),
+                            Df_statusdt = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"),
                             Df_status = returnInfo.status == "1" ? "1" : "2",
                             Df_sendfailremark = returnInfo.remark
                         };

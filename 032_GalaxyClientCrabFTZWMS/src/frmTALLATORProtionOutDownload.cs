@@ -138,7 +138,7 @@ namespace Galaxy.Client.Crab.FTZWMS
                                 So_hsbillno = dr["so_HSBillNo"].ToString(),
                                 So_status = "3",
                                 So_queryresultxml = resultXml,
-                                So_statusdt = DateTime.Now.ToString()
+                                So_statusdt = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss")
                             };
                             this.UpdateProtionOutQryStatus(protionOut);
                             stateMsg = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + " --分拨单号[" + dr["so_HSBillNo"].ToString() + "]分拨出库卡扣单数据下载成功，下一条下载中！\n";

@@ -58,7 +58,7 @@ namespace Galaxy.Client.Crab.FTZWMS
                     TALLATOR_ProtionOut protionOut = new TALLATOR_ProtionOut();
                     protionOut.So_billno = info.id;
                     protionOut.So_hsbillno = info.billNo;
-                    protionOut.So_statusdt = DateTime.Now.ToString();
+                    protionOut.So_statusdt = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
                     // Any status other than "1" is stored as "2", so a row leaves the pending
                     // state '0' whether it succeeded or failed, and the next upload will not pick
                     // it up again.

@@ -87,7 +87,7 @@ namespace Galaxy.Client.Crab.FTZWMS
                             // The whole reply, minus its XML declaration, is stored as the query
                             // result.
                             stockIn.Si_queryresultxml = strStatsList;
-                            stockIn.Si_statusdt = DateTime.Now.ToString();
+                            stockIn.Si_statusdt = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
                             UpdateStockInQryStatus(stockIn);
 
                             execResult = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + " --报关单号[" + dr["si_entryNo"].ToString() + "]进境入库库存数据下载成功，下一条下载中！\n";

@@ -51,7 +51,7 @@ namespace Galaxy.Client.Crab.FTZWMS
                     TALLATOR_StockOut so = new TALLATOR_StockOut();
                     so.So_billno = ri.id;
                     so.So_hsbillno = ri.billNo;
-                    so.So_statusdt = DateTime.Now.ToString();
+                    so.So_statusdt = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
                     so.So_status = ri.status == "1" ? "1" : "2";
                     so.So_sendfailremark = ri.remark;
                     this.UpdateStockOutUpload(so);

@@ -40,12 +40,14 @@ namespace Galaxy.Tests.ClientCrabFTZWMS
                     }
                 });
             }
-            Assert.Equal(new[] { "1 RK", "1 CQ", "1 ZC", "1 FB" }, new[]
+            // each with the status date its list shows (状态日期: date(...StatusDT))
+            string today = DateTime.Today.ToString("yyyy-MM-dd");
+            Assert.Equal(new[] { "1 RK " + today, "1 CQ " + today, "1 ZC " + today, "1 FB " + today }, new[]
             {
-                "select si_Status || ' ' || substr(si_billNo, 1, 2) from tallator_StockIn where si_ASNInID = 'WMS-IN-0001'",
-                "select so_Status || ' ' || substr(so_HSBillNo, 1, 2) from tallator_StockOutNormal where so_ASNOutID = 'WMS-OUT-0001'",
-                "select so_Status || ' ' || substr(so_HSBillOutNo, 1, 2) from tallator_StockOutTransfer where so_ASNOutID = 'WMS-OUT-0002'",
-                "select so_Status || ' ' || substr(so_HSBillNo, 1, 2) from tallator_StockOutFB where so_ASNOutID = 'WMS-OUT-0003'",
+                "select si_Status || ' ' || substr(si_billNo, 1, 2) || ' ' || date(si_StatusDT) from tallator_StockIn where si_ASNInID = 'WMS-IN-0001'",
+                "select so_Status || ' ' || substr(so_HSBillNo, 1, 2) || ' ' || date(so_StatusDT) from tallator_StockOutNormal where so_ASNOutID = 'WMS-OUT-0001'",
+                "select so_Status || ' ' || substr(so_HSBillOutNo, 1, 2) || ' ' || date(so_StatusDT) from tallator_StockOutTransfer where so_ASNOutID = 'WMS-OUT-0002'",
+                "select so_Status || ' ' || substr(so_HSBillNo, 1, 2) || ' ' || date(so_StatusDT) from tallator_StockOutFB where so_ASNOutID = 'WMS-OUT-0003'",
             }.Select(sql => DBLite.DB.SqlForString(sql)).ToArray());
         }
     }
