@@ -60,7 +60,7 @@ namespace Infragistics.Win.UltraWinGrid
     public enum SummaryType { Average, Count, Maximum, Minimum, Sum }
     public enum UltraComboStyle { DropDown, DropDownList }
     public enum UpdateMode { OnRowChangeOrLostFocus, OnRowChange, OnUpdate, OnCellChange, OnCellChangeOrLostFocus }
-    public enum ViewStyle { SingleBand }
+    public enum ViewStyle { MultiBand, SingleBand }
     public enum ViewStyleBand { Vertical, Horizontal, OutlookGroupBy, ExplorerBar, ExcelXP }
     public enum TipStyle { Default, Hide }
     public enum MergedCellStyle { Default, Always }
@@ -412,7 +412,20 @@ namespace Infragistics.Win.UltraWinGrid
         public TipStyle TipStyleCell { get; set; }
         public MergedCellStyle MergedCellStyle { get; set; }
         public DefaultableBoolean SupportDataErrorInfo { get; set; }
-        public Component EditorComponent { get; set; }
+        /// <summary>A drop-down editor for the cells: an UltraCombo lists its rows' DisplayMember and stores their ValueMember.</summary>
+        public Component EditorComponent { get => _editor; set { _editor = value; Changed(); } }
+        Component _editor;
+
+        /// <summary>The column's list: its value list, or the combo of its editor.</summary>
+        internal bool HasList => ValueList is ValueList || _editor is UltraCombo;
+        internal string ListText(object value) => ValueList is ValueList vl ? vl.GetText(value) : ((UltraCombo)_editor).TextOf(value);
+        internal bool ListValue(string text, out object value)
+        {
+            int index = -1;
+            if (ValueList is ValueList vl) { value = vl.GetValue(text, ref index); return index >= 0; }
+            return ((UltraCombo)_editor).ValueOf(text, out value);
+        }
+        internal IEnumerable<string> ListTexts() => ValueList is ValueList vl ? vl.ValueListItems.Select(i => i.DisplayText) : ((UltraCombo)_editor).Texts();
         public void PerformAutoResize(PerformAutoSizeType type, bool includeHeader)
         {
             var view = (Band?.Grid as UltraGrid)?.View;
@@ -424,7 +437,7 @@ namespace Infragistics.Win.UltraWinGrid
         internal string FormatValue(object value)
         {
             if (value == null || value == DBNull.Value) return NullText ?? "";
-            if (ValueList is ValueList vl) return vl.GetText(value);
+            if (HasList) return ListText(value);
             if (!string.IsNullOrEmpty(_format) && value is IFormattable f) return f.ToString(_format, CultureInfo.CurrentCulture);
             return value.ToString();
         }
@@ -567,11 +580,10 @@ namespace Infragistics.Win.UltraWinGrid
                 for (int i = 0; i < list.Count; i++)
                 {
                     var item = list[i];
-                    // The add-new row that the view holds while the template row is edited is no row of the grid yet.
-                    if (item is DataRowView pending && pending.IsNew) continue;
                     object key = item is DataRowView drv ? drv.Row : item;
                     if (key == null || cache.ContainsKey(key)) key = new object();
-                    if (!_cache.TryGetValue(key, out var row)) { row = new UltraGridRow(_grid, this); created.Add(row); }
+                    // the template row the user starts editing is the row of the item then added
+                    if (!_cache.TryGetValue(key, out var row)) { row = _parentRow == null ? _grid.TakeAdoptedTemplate() ?? new UltraGridRow(_grid, this) : new UltraGridRow(_grid, this); created.Add(row); }
                     row.ListObject = item;
                     row.IndexInternal = i;
                     rows.Add(row);
@@ -581,6 +593,8 @@ namespace Infragistics.Win.UltraWinGrid
             _cache = cache;
             foreach (var r in created) _grid.FireInitializeRow(r);
         }
+
+        internal void Reset() => _version = -1;
 
         internal UltraGridRow RowFor(object item)
         {
@@ -624,6 +638,8 @@ namespace Infragistics.Win.UltraWinGrid
         internal RowsCollection ParentCollection { get; }
         internal UltraGridBase Grid { get; }
         internal int IndexInternal;
+        /// <summary>Template: the template add-row (no item yet); Added: an item the grid added; Dirty: changed since the row was last committed.</summary>
+        internal bool Template, Added, Dirty;
         internal object ListObject { get; set; }
         public int Index => IndexInternal;
         public UltraGridBand Band => ParentCollection.Band;
@@ -631,7 +647,7 @@ namespace Infragistics.Win.UltraWinGrid
         public CellsCollection Cells => _cells ?? (_cells = new CellsCollection(this));
         public ChildBandsCollection ChildBands => _childBands ?? (_childBands = new ChildBandsCollection(this));
         public bool HasChild() => ChildBands.Count > 0;
-        public bool IsDataRow => true;
+        public bool IsDataRow => !Template;
         public bool IsAddRow => ListObject is DataRowView drv && drv.IsNew;
         public Appearance Appearance { get; set; } = new Appearance();
         public Appearance CellAppearance { get; set; } = new Appearance();
@@ -701,7 +717,8 @@ namespace Infragistics.Win.UltraWinGrid
             get
             {
                 if (Column.Property != null && Row.ListObject != null) return Column.Property.GetValue(Row.ListObject);
-                return Row.UnboundValues.TryGetValue(Column, out var v) ? v : Column.DefaultCellValue;
+                if (Row.UnboundValues.TryGetValue(Column, out var v)) return v;
+                return Column.DefaultCellValue ?? (Row.Template && Column.Property?.ComponentType == typeof(DataRowView) ? DBNull.Value : null);
             }
             set => Row.Grid.SetCellValue(this, value, true);
         }
@@ -869,20 +886,29 @@ namespace Infragistics.Win.UltraWinGrid
             var root = bands.Raw.Count > 0 ? bands.Raw[0] : null;
             if (root == null) { root = new UltraGridBand(key); bands.Add(root); }
             FillBand(root, props, (list as DataView)?.Table);
-            // one level of child bands, from the relations of a DataTable
+            // the child bands, from the relations of a DataTable, and theirs in turn
             var keep = new List<UltraGridBand> { root };
-            foreach (PropertyDescriptor p in props)
-            {
-                if (!typeof(IBindingList).IsAssignableFrom(p.PropertyType) || !(list is ITypedList typed)) continue;
-                var child = bands.Raw.Find(b => b.Key == p.Name && b != root) ?? new UltraGridBand(p.Name, 0);
-                child.ParentIndex = 0;
-                child.RelationProperty = p;
-                var childTable = (list as DataView)?.Table.ChildRelations.Contains(p.Name) == true ? ((DataView)list).Table.ChildRelations[p.Name].ChildTable : null;
-                FillBand(child, typed.GetItemProperties(new[] { p }), childTable);
-                keep.Add(child);
-            }
+            if (list is ITypedList typed) AddChildBands(root, props, typed, new PropertyDescriptor[0], (list as DataView)?.Table, keep);
             bands.Clear();
             foreach (var b in keep) bands.Add(b);
+        }
+
+        void AddChildBands(UltraGridBand parent, PropertyDescriptorCollection props, ITypedList typed, PropertyDescriptor[] path, DataTable table, List<UltraGridBand> keep)
+        {
+            foreach (PropertyDescriptor p in props)
+            {
+                // a relation of a table to itself is followed once
+                if (!typeof(IBindingList).IsAssignableFrom(p.PropertyType) || path.Any(x => x.Name == p.Name)) continue;
+                var child = DisplayLayout.Bands.Raw.Find(b => b.Key == p.Name && !keep.Contains(b)) ?? new UltraGridBand(p.Name, 0);
+                child.ParentIndex = keep.IndexOf(parent);
+                child.RelationProperty = p;
+                var childTable = table?.ChildRelations.Contains(p.Name) == true ? table.ChildRelations[p.Name].ChildTable : null;
+                var childPath = path.Concat(new[] { p }).ToArray();
+                var childProps = typed.GetItemProperties(childPath);
+                FillBand(child, childProps, childTable);
+                keep.Add(child);
+                AddChildBands(child, childProps, typed, childPath, childTable, keep);
+            }
         }
 
         static void FillBand(UltraGridBand band, PropertyDescriptorCollection props, DataTable table)
@@ -915,16 +941,15 @@ namespace Infragistics.Win.UltraWinGrid
                 }
                 return;
             }
+            // a column added to the bound table is in the band at once (015 reads it right after adding it)
             if (e.ListChangedType == ListChangedType.PropertyDescriptorAdded || e.ListChangedType == ListChangedType.PropertyDescriptorDeleted || e.ListChangedType == ListChangedType.PropertyDescriptorChanged)
             {
-                BeginInvokeSafe(() => Bind(false));
+                Bind(false);
                 return;
             }
             ListVersion++;
             OnRowsChanged();
         }
-
-        void BeginInvokeSafe(Action a) { if (IsHandleCreated) BeginInvoke(a); else a(); }
 
         internal void FireInitializeRow(UltraGridRow row)
         {
@@ -939,7 +964,7 @@ namespace Infragistics.Win.UltraWinGrid
             get
             {
                 var r = ActiveRowInternal;
-                if (r != null && Rows.RowFor(r.ListObject) != r && r.ParentRow == null) ActiveRowInternal = r = null;
+                if (r != null && !r.Template && r.ParentRow == null && Rows.RowFor(r.ListObject) != r) ActiveRowInternal = r = null;
                 return r;
             }
             set => SetActiveRow(value);
@@ -947,7 +972,7 @@ namespace Infragistics.Win.UltraWinGrid
 
         internal virtual void SetActiveRow(UltraGridRow row)
         {
-            if (ActiveRowInternal == row) return;
+            if (ActiveRowInternal == row || !CommitRow(ActiveRowInternal)) return;
             ActiveRowInternal = row;
             if (row != null && Manager != null && row.ParentRow == null && row.Index < Manager.Count) Manager.Position = row.Index;
             // Infragistics raises AfterRowActivate for a row activated, not when the active row is cleared
@@ -962,14 +987,79 @@ namespace Infragistics.Win.UltraWinGrid
 
         public virtual void UpdateData()
         {
-            // the add-new row the view holds while the template row is untouched is dropped, not committed as an empty row
+            CommitRow(ActiveRowInternal);
+            // a row the grid added that no one has filled in is dropped, not committed as an empty row
             if (Manager?.List != null)
-                foreach (DataRowView pending in Manager.List.OfType<DataRowView>().Where(r => r.IsNew && r.Row.Table.Columns.Cast<DataColumn>().All(c => Equals(r.Row[c], c.DefaultValue))).ToList())
-                {
-                    if (Manager.Position >= 0 && Manager.Position < Manager.Count && Manager.Current == pending) { Manager.CancelCurrentEdit(); return; }
-                    pending.CancelEdit();
-                }
+                foreach (DataRowView pending in Manager.List.OfType<DataRowView>().Where(r => r.IsNew).ToList())
+                    if (Rows.RowFor(pending) is UltraGridRow row && row.Added && !row.Dirty) pending.CancelEdit();
             Manager?.EndCurrentEdit();
+        }
+
+        /// <summary>Ends the edit of a row as Infragistics does when the row is left or updated: a row changed by the user or by
+        /// code raises BeforeRowUpdate (a cancel drops the change, or keeps the row current) and AfterRowUpdate; an added row
+        /// no one has filled in is dropped.</summary>
+        internal bool CommitRow(UltraGridRow row)
+        {
+            if (row == null || row.Template || row.ListObject == null || _committing) return true;
+            var item = row.ListObject as IEditableObject;
+            if (!row.Dirty)
+            {
+                if (row.Added && row.ListObject is DataRowView drv && drv.IsNew) drv.CancelEdit();
+                return true;
+            }
+            _committing = true;
+            try
+            {
+                var e = new CancelableRowEventArgs(row);
+                OnBeforeRowUpdate(e);
+                if (e.Cancel)
+                {
+                    if (RetainRowOnCancel) return false;
+                    row.Dirty = false;
+                    item?.CancelEdit();
+                    return true;
+                }
+                try { item?.EndEdit(); }
+                catch (Exception ex) when (ex is DataException || ex is ArgumentException || ex is InvalidCastException || ex is FormatException)
+                {
+                    MessageBox.Show(FindForm(), ex.Message, "Data Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return false;
+                }
+                row.Dirty = false;
+                OnAfterRowUpdate(new RowEventArgs(row));
+                return true;
+            }
+            finally { _committing = false; }
+        }
+        bool _committing;
+        internal virtual bool RetainRowOnCancel => false;
+
+        /// <summary>The template row the user starts editing becomes the row of the item then added to the list (Rows.Ensure
+        /// takes it), with the values code gave the template; AfterRowInsert is raised for it.</summary>
+        internal bool AddTemplateRow(UltraGridRow template)
+        {
+            if (!template.Template) return true;
+            if (Manager == null || !CommitRow(ActiveRowInternal == template ? null : ActiveRowInternal) || !OnBeforeRowInsert(RootBand)) return false;
+            var values = template.UnboundValues.Where(kv => kv.Key.IsBound).ToList();
+            _adopting = template;
+            try { Manager.AddNew(); Rows.Ensure(); }
+            finally { _adopting = null; }
+            if (template.Template) return false;
+            template.Added = true;
+            foreach (var col in RootBand.Columns) if (col.DefaultCellValue != null && col.IsBound) template.Cells[col].StoreValue(col.DefaultCellValue);
+            foreach (var kv in values) { template.UnboundValues.Remove(kv.Key); template.Cells[kv.Key].StoreValue(kv.Value); }
+            ActiveRowInternal = template;
+            OnAfterRowInsert(new RowEventArgs(template));
+            // an AfterRowInsert handler may delete the row again (GXSetNewRowFunction)
+            return Rows.RowFor(template.ListObject) == template;
+        }
+        UltraGridRow _adopting;
+        internal UltraGridRow TakeAdoptedTemplate()
+        {
+            var row = _adopting;
+            _adopting = null;
+            if (row != null) row.Template = false;
+            return row;
         }
 
         internal bool SetCellValue(UltraGridCell cell, object value, bool fireEvents)
@@ -981,6 +1071,7 @@ namespace Infragistics.Win.UltraWinGrid
                 if (before.Cancel) return false;
             }
             cell.StoreValue(value);
+            if (!cell.Row.Template) cell.Row.Dirty = true;
             OnCellStored(cell);
             if (fireEvents) OnAfterCellUpdate(new CellEventArgs(cell));
             return true;
@@ -1011,14 +1102,18 @@ namespace Infragistics.Win.UltraWinGrid
         {
             EnsureBound();
             if (Manager == null || band != RootBand) return null;
-            if (!OnBeforeRowInsert(band)) return null;
+            // the active row is committed first, as the grid does when a row is added
+            if (!CommitRow(ActiveRowInternal) || !OnBeforeRowInsert(band)) return null;
             Manager.AddNew();
             var item = Manager.Current;
             var row = Rows.RowFor(item);
-            if (row != null) { foreach (var col in band.Columns) if (col.DefaultCellValue != null) row.Cells[col].StoreValue(col.DefaultCellValue); SetActiveRow(row); }
+            if (row != null) { row.Added = true; foreach (var col in band.Columns) if (col.DefaultCellValue != null) row.Cells[col].StoreValue(col.DefaultCellValue); SetActiveRow(row); }
             return row;
         }
         internal virtual bool OnBeforeRowInsert(UltraGridBand band) => true;
+        internal virtual void OnAfterRowInsert(RowEventArgs e) { }
+        internal virtual void OnBeforeRowUpdate(CancelableRowEventArgs e) { }
+        internal virtual void OnAfterRowUpdate(RowEventArgs e) { }
 
         public bool DeleteSelectedRows(bool displayPrompt) { SyncSelection(); return DeleteRows(Selected.Rows.List.ToArray(), displayPrompt); }
 
@@ -1049,167 +1144,173 @@ namespace Infragistics.Win.UltraWinGrid
     #endregion
 
     #region UltraGrid
-    /// <summary>Mono's DataGridView entering its new row adds the list's item, and the position change of that AddNew moves the
-    /// current cell back onto the new row, adding again (the first committed as a blank row); ending a cell's edit in the new row
-    /// it moves on to a fresh new row. Here the item is added once per entry and the edited row stays current, as in .NET.</summary>
+    /// <summary>The grid's view: a virtual DataGridView whose rows are the grid's rows (and the template add-row), read and
+    /// written through their cells. Leaving a row for another first ends the left row's edit (RowLeaving), as the grid commits
+    /// a row when another is activated.</summary>
     class AddRowView : DataGridView
     {
-        bool _adding, _newRowCellEnded;
-        protected override void OnUserAddedRow(DataGridViewRowEventArgs e)
-        {
-            if (_adding) return;
-            _adding = true;
-            try { base.OnUserAddedRow(e); } finally { _adding = false; }
-        }
-        protected override void OnCellEndEdit(DataGridViewCellEventArgs e)
-        {
-            _newRowCellEnded = AllowUserToAddRows && e.RowIndex == NewRowIndex;
-            base.OnCellEndEdit(e);
-        }
+        internal Func<int, bool> RowLeaving;
+        bool _leaving;
         protected override bool SetCurrentCellAddressCore(int columnIndex, int rowIndex, bool setAnchorCellAddress, bool validateCurrentCell, bool throughMouseClick)
         {
-            if (_newRowCellEnded) { _newRowCellEnded = false; return false; }
+            int from = CurrentCellAddress.Y;
+            if (from >= 0 && rowIndex != from && RowLeaving != null && !_leaving)
+            {
+                if (IsCurrentCellInEditMode && !EndEdit()) return false;
+                int count = RowCount;
+                _leaving = true;
+                try { if (!RowLeaving(from)) return false; }
+                finally { _leaving = false; }
+                // the row left may have been an added row dropped unfilled
+                if (RowCount < count && rowIndex > from) rowIndex -= count - RowCount;
+                if (rowIndex >= RowCount) return false;
+            }
             return base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick);
         }
     }
 
-    /// <summary>The grid: a DataGridView showing band 0 of the bound list, raising the Infragistics grid events.</summary>
+    /// <summary>The grid: a view of band 0's rows with a template add-row at the bottom when rows may be added, and below it
+    /// a view for each child band showing the child rows of the row active above; the views raise the Infragistics grid events.</summary>
     public class UltraGrid : UltraGridBase
     {
-        readonly DataGridView _view;
-        bool _syncingSelection, _rowDirty;
+        readonly AddRowView _view;
+        readonly List<AddRowView> _childViews = new List<AddRowView>();
+        readonly List<RowsCollection> _childRows = new List<RowsCollection>();
+        AddRowView _activeView;
+        bool _syncingSelection, _showTemplate;
         Control _editingControl;
         UltraGridCell _afterUpdateCell;
+        UltraGridRow _template;
 
         public UltraGrid()
         {
-            _view = new AddRowView
-            {
-                Dock = DockStyle.Fill, AutoGenerateColumns = false, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-                RowHeadersWidth = 24, BackgroundColor = SystemColors.Window, VirtualMode = true, SelectionMode = DataGridViewSelectionMode.RowHeaderSelect,
-                EditMode = DataGridViewEditMode.EditOnKeystrokeOrF2,
-            };
+            _view = NewView();
+            _view.Dock = DockStyle.Fill;
+            _activeView = _view;
             Controls.Add(_view);
-            _view.CellValueNeeded += (s, e) => { var c = CellAt(e.RowIndex, e.ColumnIndex); if (c != null && !c.Column.IsBound) e.Value = c.Value; };
-            _view.CellValuePushed += (s, e) => { var c = CellAt(e.RowIndex, e.ColumnIndex); if (c != null && !c.Column.IsBound) c.StoreValue(e.Value); };
-            _view.CellFormatting += View_CellFormatting;
-            _view.CellParsing += View_CellParsing;
-            _view.DataError += (s, e) => { e.ThrowException = false; };
-            _view.CellClick += (s, e) => { var c = CellAt(e.RowIndex, e.ColumnIndex); if (c != null) ClickCell?.Invoke(this, new ClickCellEventArgs(c)); };
-            _view.CellContentClick += (s, e) =>
-            {
-                var c = CellAt(e.RowIndex, e.ColumnIndex);
-                if (c == null) return;
-                if (_view.Columns[e.ColumnIndex] is DataGridViewButtonColumn) ClickCellButton?.Invoke(this, new CellEventArgs(c));
-            };
-            _view.CellDoubleClick += (s, e) =>
-            {
-                if (e.RowIndex < 0 || e.RowIndex >= Rows.Count) return;
-                var c = CellAt(e.RowIndex, e.ColumnIndex);
-                if (c != null) DoubleClickCell?.Invoke(this, new DoubleClickCellEventArgs(c));
-                DoubleClickRow?.Invoke(this, new DoubleClickRowEventArgs(Rows[e.RowIndex]));
-            };
-            _view.CurrentCellChanged += (s, e) =>
-            {
-                var cc = _view.CurrentCell;
-                var row = cc != null && cc.RowIndex >= 0 && cc.RowIndex < Rows.Count ? Rows[cc.RowIndex] : null;
-                if (row != ActiveRowInternal) { ActiveRowInternal = row; if (row != null && Manager != null && Manager.Position != row.Index && row.Index < Manager.Count) Manager.Position = row.Index; if (row != null) OnAfterRowActivate(); }
-                if (cc != null) AfterCellActivate?.Invoke(this, EventArgs.Empty);
-            };
-            _view.CellBeginEdit += (s, e) =>
-            {
-                var c = CellAt(e.RowIndex, e.ColumnIndex);
-                if (c == null) return;
-                if (c.Activation != Activation.AllowEdit || EffectiveOverride(o => o.AllowUpdate) == DefaultableBoolean.False) { e.Cancel = true; return; }
-                var ca = new CancelableCellEventArgs(c);
-                BeforeCellActivate?.Invoke(this, ca);
-                if (ca.Cancel) { e.Cancel = true; return; }
-            };
-            _view.CellValidating += (s, e) =>
-            {
-                if (!_view.IsCurrentCellDirty) return;
-                var c = CellAt(e.RowIndex, e.ColumnIndex);
-                if (c == null) return;
-                var bu = new BeforeCellUpdateEventArgs(c, e.FormattedValue);
-                BeforeCellUpdate?.Invoke(this, bu);
-                if (bu.Cancel) _view.CancelEdit();
-            };
-            _view.CellValueChanged += (s, e) =>
-            {
-                var c = CellAt(e.RowIndex, e.ColumnIndex);
-                if (c == null || c == _afterUpdateCell) return;
-                _rowDirty = true;
-                AfterCellUpdate?.Invoke(this, new CellEventArgs(c));
-            };
-            _view.CurrentCellDirtyStateChanged += (s, e) =>
-            {
-                if (!_view.IsCurrentCellDirty) return;
-                if (_view.CurrentCell is DataGridViewCheckBoxCell) _view.CommitEdit(DataGridViewDataErrorContexts.Commit);
-            };
-            _view.EditingControlShowing += (s, e) =>
-            {
-                if (_editingControl != null) _editingControl.KeyDown -= ForwardKeyDown;
-                _editingControl = e.Control;
-                _editingControl.KeyDown += ForwardKeyDown;
-                if (e.Control is ComboBox cb) { cb.SelectedIndexChanged -= EditingListSelect; cb.SelectedIndexChanged += EditingListSelect; }
-            };
             _view.SelectionChanged += (s, e) =>
             {
                 if (_syncingSelection) return;
                 SyncSelectionFromView();
                 AfterSelectChange?.Invoke(this, new AfterSelectChangeEventArgs());
             };
-            _view.UserDeletingRow += (s, e) =>
-            {
-                e.Cancel = true;
-                SyncSelection();
-                var rows = Selected.Rows.List.Count > 0 ? Selected.Rows.List.ToArray() : (e.Row.Index < Rows.Count ? new[] { Rows[e.Row.Index] } : new UltraGridRow[0]);
-                BeginInvoke((Action)(() => DeleteRows(rows, true)));
-            };
-            _view.UserAddedRow += (s, e) =>
-            {
-                // the added item is pending (no row of Rows yet): the event's row writes to it
-                var row = ActiveRow ?? (Manager?.Current is DataRowView added && added.IsNew ? new UltraGridRow(this, Rows) { ListObject = added, IndexInternal = Manager.Position } : null);
-                if (row == null) return;
-                foreach (var col in row.Band.Columns) if (col.DefaultCellValue != null && col.IsBound) col.Property.SetValue(row.ListObject, col.DefaultCellValue);
-                AfterRowInsert?.Invoke(this, new RowEventArgs(row));
-            };
-            _view.RowValidating += (s, e) =>
-            {
-                if (!_rowDirty || e.RowIndex >= Rows.Count) return;
-                var ce = new CancelableRowEventArgs(Rows[e.RowIndex]);
-                BeforeRowUpdate?.Invoke(this, ce);
-                e.Cancel = ce.Cancel;
-            };
-            _view.RowValidated += (s, e) =>
-            {
-                if (!_rowDirty || e.RowIndex >= Rows.Count) return;
-                _rowDirty = false;
-                AfterRowUpdate?.Invoke(this, new RowEventArgs(Rows[e.RowIndex]));
-            };
-            _view.ColumnHeaderMouseClick += (s, e) =>
-            {
-                if (e.ColumnIndex < 0) return;
-                var col = _view.Columns[e.ColumnIndex].Tag as UltraGridColumn;
-                if (col != null && col.Header.CheckBoxVisibility == HeaderCheckBoxVisibility.Always) ToggleHeaderCheck(col);
-            };
-            _view.DefaultValuesNeeded += (s, e) =>
-            {
-                var row = e.Row.Index < Rows.Count ? Rows[e.Row.Index] : null;
-                if (row != null) InitializeTemplateAddRow?.Invoke(this, new InitializeTemplateAddRowEventArgs(row));
-            };
+            // the Delete key deletes the selected rows where rows may be deleted
+            _view.KeyDown += (s, e) => { if (e.KeyCode == Keys.Delete && !_view.IsCurrentCellInEditMode && EffectiveOverride(o => o.AllowDelete) == DefaultableBoolean.True && _view.SelectedRows.Count > 0) { e.Handled = true; DeleteSelectedRows(true); } };
             // the grid losing focus commits the row being edited (an added row too), as its default UpdateMode does
             _view.Leave += (s, e) => { if (UpdateMode == UpdateMode.OnRowChangeOrLostFocus || UpdateMode == UpdateMode.OnCellChangeOrLostFocus) UpdateData(); };
-            _view.KeyDown += ForwardKeyDown;
-            _view.KeyUp += (s, e) => OnKeyUp(e);
-            _view.KeyPress += (s, e) => OnKeyPress(e);
-            _view.MouseClick += (s, e) => OnMouseClick(e);
-            _view.MouseDown += (s, e) => OnMouseDown(e);
-            _view.MouseUp += (s, e) => OnMouseUp(e);
-            _view.MouseMove += (s, e) => OnMouseMove(e);
-            _view.MouseDoubleClick += (s, e) => OnMouseDoubleClick(e);
-            _view.Click += (s, e) => OnClick(e);
-            _view.DoubleClick += (s, e) => OnDoubleClick(e);
+        }
+
+        /// <summary>A view with the grid's handlers; its rows are those RowAt gives for it.</summary>
+        AddRowView NewView()
+        {
+            var view = new AddRowView
+            {
+                AutoGenerateColumns = false, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
+                RowHeadersWidth = 24, BackgroundColor = SystemColors.Window, VirtualMode = true, SelectionMode = DataGridViewSelectionMode.RowHeaderSelect,
+                EditMode = DataGridViewEditMode.EditOnKeystrokeOrF2,
+            };
+            view.RowLeaving = i => CommitRow(RowAt(view, i));
+            view.CellValueNeeded += (s, e) => { var c = CellAt(view, e.RowIndex, e.ColumnIndex); if (c != null) e.Value = c.Value; };
+            view.CellValuePushed += (s, e) =>
+            {
+                var c = CellAt(view, e.RowIndex, e.ColumnIndex);
+                if (c == null || (c.Row.Template && !AddTemplateRow(c.Row))) return;
+                // a list cell's editor hands on the text picked (its parsing raises no CellParsing): its item's value is stored
+                c.StoreValue(c.Column.HasList && e.Value is string text && c.Column.ListValue(text, out var v) ? v : e.Value);
+                c.Row.Dirty = true;
+            };
+            view.CellFormatting += View_CellFormatting;
+            view.CellParsing += View_CellParsing;
+            view.DataError += (s, e) => { e.ThrowException = false; };
+            view.CellClick += (s, e) => { var c = CellAt(view, e.RowIndex, e.ColumnIndex); if (c != null) ClickCell?.Invoke(this, new ClickCellEventArgs(c)); };
+            view.CellContentClick += (s, e) =>
+            {
+                var c = CellAt(view, e.RowIndex, e.ColumnIndex);
+                if (c == null || !(view.Columns[e.ColumnIndex] is DataGridViewButtonColumn)) return;
+                // a cell button of the template row starts the row, as editing its cell does
+                if (c.Row.Template && !AddTemplateRow(c.Row)) return;
+                ClickCellButton?.Invoke(this, new CellEventArgs(c));
+            };
+            view.CellDoubleClick += (s, e) =>
+            {
+                var row = RowAt(view, e.RowIndex);
+                if (row == null || row.Template) return;
+                var c = CellAt(view, e.RowIndex, e.ColumnIndex);
+                if (c != null) DoubleClickCell?.Invoke(this, new DoubleClickCellEventArgs(c));
+                DoubleClickRow?.Invoke(this, new DoubleClickRowEventArgs(row));
+            };
+            view.CurrentCellChanged += (s, e) =>
+            {
+                var cc = view.CurrentCell;
+                var row = cc == null ? null : RowAt(view, cc.RowIndex);
+                if (cc != null) _activeView = view;
+                if (row != ActiveRowInternal && (row != null || view == _activeView))
+                {
+                    ActiveRowInternal = row;
+                    if (row != null && row.ParentRow == null && Manager != null && Manager.Position != row.Index && row.Index < Manager.Count) Manager.Position = row.Index;
+                    if (row != null) OnAfterRowActivate();
+                }
+                ShowChildRows(view);
+                if (cc != null) AfterCellActivate?.Invoke(this, EventArgs.Empty);
+            };
+            view.CellBeginEdit += (s, e) =>
+            {
+                var c = CellAt(view, e.RowIndex, e.ColumnIndex);
+                if (c == null) return;
+                if (c.Activation != Activation.AllowEdit || EffectiveOverride(o => o.AllowUpdate) == DefaultableBoolean.False) { e.Cancel = true; return; }
+                var ca = new CancelableCellEventArgs(c);
+                BeforeCellActivate?.Invoke(this, ca);
+                if (ca.Cancel) { e.Cancel = true; return; }
+                // the template row becomes a row when the user starts editing it
+                if (c.Row.Template && !AddTemplateRow(c.Row)) e.Cancel = true;
+                if (IsList(c.Column) && view.Columns[e.ColumnIndex] is DataGridViewComboBoxColumn cb) FillList(cb, c.Column);
+            };
+            view.CellValidating += (s, e) =>
+            {
+                if (!view.IsCurrentCellDirty) return;
+                var c = CellAt(view, e.RowIndex, e.ColumnIndex);
+                if (c == null) return;
+                var bu = new BeforeCellUpdateEventArgs(c, e.FormattedValue);
+                BeforeCellUpdate?.Invoke(this, bu);
+                if (bu.Cancel) view.CancelEdit();
+            };
+            view.CellValueChanged += (s, e) =>
+            {
+                var c = CellAt(view, e.RowIndex, e.ColumnIndex);
+                if (c == null || c == _afterUpdateCell) return;
+                AfterCellUpdate?.Invoke(this, new CellEventArgs(c));
+            };
+            view.CurrentCellDirtyStateChanged += (s, e) =>
+            {
+                if (!view.IsCurrentCellDirty) return;
+                if (view.CurrentCell is DataGridViewCheckBoxCell) view.CommitEdit(DataGridViewDataErrorContexts.Commit);
+            };
+            view.EditingControlShowing += (s, e) =>
+            {
+                if (_editingControl != null) _editingControl.KeyDown -= ForwardKeyDown;
+                _editingControl = e.Control;
+                _editingControl.KeyDown += ForwardKeyDown;
+                if (e.Control is ComboBox cb) { cb.SelectedIndexChanged -= EditingListSelect; cb.SelectedIndexChanged += EditingListSelect; }
+            };
+            view.ColumnHeaderMouseClick += (s, e) =>
+            {
+                if (e.ColumnIndex < 0) return;
+                var vc = view.Columns[e.ColumnIndex];
+                var col = vc.Tag as UltraGridColumn;
+                if (col != null && col.Header.CheckBoxVisibility == HeaderCheckBoxVisibility.Always) ToggleHeaderCheck(col);
+                else if (col != null && vc.SortMode == DataGridViewColumnSortMode.Programmatic && view == _view) SortBy(vc, col);
+            };
+            view.KeyDown += ForwardKeyDown;
+            view.KeyUp += (s, e) => OnKeyUp(e);
+            view.KeyPress += (s, e) => OnKeyPress(e);
+            view.MouseClick += (s, e) => OnMouseClick(e);
+            view.MouseDown += (s, e) => OnMouseDown(e);
+            view.MouseUp += (s, e) => OnMouseUp(e);
+            view.MouseMove += (s, e) => OnMouseMove(e);
+            view.MouseDoubleClick += (s, e) => OnMouseDoubleClick(e);
+            view.Click += (s, e) => OnClick(e);
+            view.DoubleClick += (s, e) => OnDoubleClick(e);
+            return view;
         }
 
         internal DataGridView View => _view;
@@ -1222,6 +1323,17 @@ namespace Infragistics.Win.UltraWinGrid
             foreach (var r in Rows) r.Cells[col].StoreValue(!all);
             _view.Invalidate();
             AfterHeaderCheckStateChanged?.Invoke(this, new AfterHeaderCheckStateChangedEventArgs(col));
+        }
+
+        /// <summary>A header click sorts the rows by the column, ascending then descending (the bound list sorts them).</summary>
+        void SortBy(DataGridViewColumn vc, UltraGridColumn col)
+        {
+            if (!col.IsBound || !(Manager?.List is IBindingList bl) || !bl.SupportsSorting) return;
+            UpdateData();
+            var dir = vc.HeaderCell.SortGlyphDirection == SortOrder.Ascending ? ListSortDirection.Descending : ListSortDirection.Ascending;
+            bl.ApplySort(col.Property, dir);
+            foreach (DataGridViewColumn c in _view.Columns) c.HeaderCell.SortGlyphDirection = SortOrder.None;
+            vc.HeaderCell.SortGlyphDirection = dir == ListSortDirection.Ascending ? SortOrder.Ascending : SortOrder.Descending;
         }
 
         public event CellEventHandler AfterCellUpdate;
@@ -1249,16 +1361,46 @@ namespace Infragistics.Win.UltraWinGrid
         public new bool Focus() => _view.Focus();
 
         void ForwardKeyDown(object sender, KeyEventArgs e) => OnKeyDown(e);
-        void EditingListSelect(object sender, EventArgs e) { var c = ActiveCell; if (c != null && _view.IsCurrentCellInEditMode) CellListSelect?.Invoke(this, new CellEventArgs(c)); }
+        void EditingListSelect(object sender, EventArgs e) { var c = ActiveCell; if (c != null && _activeView.IsCurrentCellInEditMode) CellListSelect?.Invoke(this, new CellEventArgs(c)); }
 
-        UltraGridCell CellAt(int rowIndex, int columnIndex)
+        /// <summary>The template add-row: values code gives it are kept until the user starts it as a row.</summary>
+        UltraGridRow TemplateRow
         {
-            if (rowIndex < 0 || columnIndex < 0 || columnIndex >= _view.Columns.Count) return null;
-            var band = RootBand;
-            if (band == null || rowIndex >= Rows.Count) return null;
-            var col = _view.Columns[columnIndex].Tag as UltraGridColumn;
-            return col == null ? null : Rows[rowIndex].Cells[col];
+            get
+            {
+                if (_template == null || !_template.Template)
+                {
+                    _template = new UltraGridRow(this, Rows) { Template = true, IndexInternal = Rows.Count };
+                    InitializeTemplateAddRow?.Invoke(this, new InitializeTemplateAddRowEventArgs(_template));
+                }
+                return _template;
+            }
         }
+
+        /// <summary>The row a view shows at an index: band 0's rows and the template row below them, or a child view's rows.</summary>
+        UltraGridRow RowAt(DataGridView view, int index)
+        {
+            if (index < 0) return null;
+            if (view == _view)
+            {
+                if (Manager == null || RootBand == null) return null;
+                if (index < Rows.Count) return Rows[index];
+                return _showTemplate && index == Rows.Count ? TemplateRow : null;
+            }
+            int k = _childViews.IndexOf((AddRowView)view);
+            var rows = k >= 0 ? _childRows[k] : null;
+            return rows != null && index < rows.Count ? rows[index] : null;
+        }
+
+        UltraGridCell CellAt(DataGridView view, int rowIndex, int columnIndex)
+        {
+            if (columnIndex < 0 || columnIndex >= view.Columns.Count) return null;
+            var row = RowAt(view, rowIndex);
+            var col = view.Columns[columnIndex].Tag as UltraGridColumn;
+            return row == null || col == null ? null : row.Cells[col];
+        }
+
+        UltraGridCell CellAt(int rowIndex, int columnIndex) => CellAt(_view, rowIndex, columnIndex);
 
         T EffectiveOverride<T>(Func<UltraGridOverride, T> get)
         {
@@ -1267,17 +1409,17 @@ namespace Infragistics.Win.UltraWinGrid
             return get(DisplayLayout.Override);
         }
 
-        internal override bool IsInEditMode => _view.IsCurrentCellInEditMode;
-        internal override string EditText => _view.IsCurrentCellInEditMode ? _view.EditingControl?.Text : null;
+        internal override bool IsInEditMode => _activeView.IsCurrentCellInEditMode;
+        internal override string EditText => _activeView.IsCurrentCellInEditMode ? _activeView.EditingControl?.Text : null;
 
         public override UltraGridCell ActiveCell
         {
-            get { var cc = _view.CurrentCell; return cc == null ? null : CellAt(cc.RowIndex, cc.ColumnIndex); }
+            get { var cc = _activeView.CurrentCell; return cc == null ? null : CellAt(_activeView, cc.RowIndex, cc.ColumnIndex); }
             set
             {
                 if (value == null) { try { _view.CurrentCell = null; } catch (InvalidOperationException) { } return; }
                 var vc = ViewColumn(value.Column);
-                if (vc != null && value.Row.ParentRow == null && value.Row.Index < _view.Rows.Count && vc.Visible) { try { _view.CurrentCell = _view.Rows[value.Row.Index].Cells[vc.Index]; } catch (InvalidOperationException) { } }
+                if (vc != null && value.Row.ParentRow == null && !value.Row.Template && value.Row.Index < _view.Rows.Count && vc.Visible) { try { _view.CurrentCell = _view.Rows[value.Row.Index].Cells[vc.Index]; } catch (InvalidOperationException) { } }
                 else ActiveRow = value.Row;
             }
         }
@@ -1317,20 +1459,23 @@ namespace Infragistics.Win.UltraWinGrid
             BeforeRowInsert?.Invoke(this, e);
             return !e.Cancel;
         }
+        internal override void OnAfterRowInsert(RowEventArgs e) => AfterRowInsert?.Invoke(this, e);
+        internal override void OnBeforeRowUpdate(CancelableRowEventArgs e) => BeforeRowUpdate?.Invoke(this, e);
+        internal override void OnAfterRowUpdate(RowEventArgs e) => AfterRowUpdate?.Invoke(this, e);
+        internal override bool RetainRowOnCancel => RowUpdateCancelAction == RowUpdateCancelAction.RetainDataAndActivation;
 
         internal override void OnCellStored(UltraGridCell cell)
         {
             if (cell.Row.ParentRow == null && cell.Row.Index < _view.Rows.Count) _view.InvalidateRow(cell.Row.Index);
+            else foreach (var v in _childViews) v.Invalidate();
         }
 
-        internal override void CancelCellEdit(UltraGridCell cell) { if (_view.IsCurrentCellInEditMode) _view.CancelEdit(); }
+        internal override void CancelCellEdit(UltraGridCell cell) { if (_activeView.IsCurrentCellInEditMode) _activeView.CancelEdit(); }
 
         public override void UpdateData()
         {
-            if (_view.IsCurrentCellInEditMode) _view.EndEdit();
+            if (_activeView.IsCurrentCellInEditMode) _activeView.EndEdit();
             base.UpdateData();
-            // Mono's view adds a committed added item once more as a row: its rows are then read again from the list
-            if (Manager != null && _view.Rows.Count > Manager.Count + (_view.AllowUserToAddRows ? 1 : 0)) Manager.Refresh();
         }
 
         public bool PerformAction(UltraGridAction action) => PerformAction(action, false, false);
@@ -1373,26 +1518,99 @@ namespace Infragistics.Win.UltraWinGrid
         #region view sync
         protected override void OnDataBound()
         {
-            _view.DataSource = null;
+            if (_view.Columns.Count > 0) _view.RowCount = 0;
             _view.Columns.Clear();
+            _template = null;
+            foreach (var v in _childViews) { Controls.Remove(v); v.Dispose(); }
+            foreach (var sp in Controls.OfType<Splitter>().ToList()) { Controls.Remove(sp); sp.Dispose(); }
+            _childViews.Clear();
+            _childRows.Clear();
+            _activeView = _view;
             if (Manager == null) return;
             foreach (var col in RootBand.Columns) _view.Columns.Add(MakeViewColumn(col));
-            try { _view.DataMember = EffectiveMember ?? ""; _view.DataSource = DataSource; }
-            catch (ArgumentException) { _view.DataSource = null; }
-            ApplyColumnOrder();
+            ApplyColumnOrder(_view, RootBand);
+            // each child band under its parent band's view (the first child band of each), as a band's rows expand under a row
+            for (var band = ChildBand(RootBand); band != null && DisplayLayout.ViewStyle != ViewStyle.SingleBand; band = ChildBand(band))
+            {
+                var v = NewView();
+                v.Dock = DockStyle.Bottom;
+                v.Height = Math.Max(80, Height / 3);
+                v.Tag = band;
+                foreach (var col in band.Columns) v.Columns.Add(MakeViewColumn(col));
+                ApplyColumnOrder(v, band);
+                Controls.Add(new Splitter { Dock = DockStyle.Bottom });
+                Controls.Add(v);
+                _childViews.Add(v);
+                _childRows.Add(null);
+            }
+            SyncViewRows();
+        }
+
+        UltraGridBand ChildBand(UltraGridBand band) => DisplayLayout.Bands.Raw.Find(b => b.ParentIndex == band.Index && b.RelationProperty != null && b != band);
+
+        /// <summary>The view's rows follow the grid's: their count, the template row, hidden rows and the active row.</summary>
+        void SyncViewRows()
+        {
+            if (_view.Columns.Count == 0) return;
+            int n = Manager == null ? 0 : Rows.Count + (_showTemplate ? 1 : 0);
+            if (_view.RowCount != n) { try { _view.RowCount = n; } catch (InvalidOperationException) { } }
+            if (_template != null && _template.Template) _template.IndexInternal = Rows.Count;
+            for (int i = 0; i < n && i < Rows.Count; i++)
+            {
+                var vr = _view.Rows[i];
+                if (vr.Visible == Rows[i].Hidden) { try { vr.Visible = !Rows[i].Hidden; } catch (InvalidOperationException) { } }
+            }
+            var active = ActiveRowInternal;
+            var cc = _view.CurrentCell;
+            if (active != null && active.ParentRow == null && cc != null && cc.RowIndex != active.Index && active.Index < n && _view.Rows[active.Index].Visible)
+                try { _view.CurrentCell = _view.Rows[active.Index].Cells[cc.ColumnIndex]; } catch (InvalidOperationException) { }
+            _view.Invalidate();
+            ShowChildRows(_view);
+        }
+
+        /// <summary>The views below a view show the child rows of its current row.</summary>
+        void ShowChildRows(DataGridView above)
+        {
+            int k = above == _view ? 0 : _childViews.IndexOf((AddRowView)above) + 1;
+            if (k <= 0 && above != _view) return;
+            for (; k < _childViews.Count; k++)
+            {
+                var parentView = k == 0 ? _view : _childViews[k - 1];
+                var parent = parentView.CurrentCell == null ? null : RowAt(parentView, parentView.CurrentCell.RowIndex);
+                var band = (UltraGridBand)_childViews[k].Tag;
+                RowsCollection rows = null;
+                if (parent != null && !parent.Template) foreach (UltraGridChildBand cb in parent.ChildBands) if (cb.Band == band) rows = cb.Rows;
+                rows?.Reset();
+                _childRows[k] = rows;
+                var v = _childViews[k];
+                int n = rows?.Count ?? 0;
+                if (v.Columns.Count > 0 && v.RowCount != n) { try { v.RowCount = n; } catch (InvalidOperationException) { } }
+                v.Invalidate();
+            }
         }
 
         internal int ViewColumnWidth(UltraGridColumn col) => ViewColumn(col)?.Width ?? 0;
 
+        DataGridView ViewOf(UltraGridBand band) => band == RootBand ? _view : _childViews.Find(v => v.Tag == band);
+
         DataGridViewColumn ViewColumn(UltraGridColumn col)
         {
-            foreach (DataGridViewColumn c in _view.Columns) if (c.Tag == col) return c;
+            var view = col.Band == null ? _view : ViewOf(col.Band);
+            if (view != null) foreach (DataGridViewColumn c in view.Columns) if (c.Tag == col) return c;
             return null;
         }
 
         static bool IsButton(UltraGridColumn c) => c.Style == ColumnStyle.Button || c.Style == ColumnStyle.EditButton || c.Style == ColumnStyle.TextButton || c.Style == ColumnStyle.WindowsButton;
-        static bool IsCheck(UltraGridColumn c) => c.Style == ColumnStyle.CheckBox || c.Style == ColumnStyle.TriStateCheckBox || (c.Style == ColumnStyle.Default && c.DataType == typeof(bool) && !(c.ValueList is ValueList));
-        static bool IsList(UltraGridColumn c) => c.ValueList is ValueList && !IsButton(c);
+        static bool IsCheck(UltraGridColumn c) => c.Style == ColumnStyle.CheckBox || c.Style == ColumnStyle.TriStateCheckBox || (c.Style == ColumnStyle.Default && c.DataType == typeof(bool) && !c.HasList);
+        static bool IsList(UltraGridColumn c) => c.HasList && !IsButton(c);
+
+        static void FillList(DataGridViewComboBoxColumn cb, UltraGridColumn col)
+        {
+            var texts = col.ListTexts().Distinct().ToList();
+            if (texts.SequenceEqual(cb.Items.Cast<object>().Select(i => i.ToString()))) return;
+            cb.Items.Clear();
+            foreach (var t in texts) cb.Items.Add(t);
+        }
 
         DataGridViewColumn MakeViewColumn(UltraGridColumn col)
         {
@@ -1402,13 +1620,12 @@ namespace Infragistics.Win.UltraWinGrid
             else if (IsList(col))
             {
                 var cb = new DataGridViewComboBoxColumn { DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing, FlatStyle = FlatStyle.Flat };
-                foreach (var i in ((ValueList)col.ValueList).ValueListItems) if (!cb.Items.Contains(i.DisplayText)) cb.Items.Add(i.DisplayText);
+                FillList(cb, col);
                 vc = cb;
             }
             else vc = new DataGridViewTextBoxColumn();
             vc.Name = col.Key;
             vc.Tag = col;
-            if (col.IsBound) vc.DataPropertyName = col.Property.Name;
             vc.ValueType = System.Nullable.GetUnderlyingType(col.DataType) ?? col.DataType;
             ApplyColumn(vc, col);
             return vc;
@@ -1419,87 +1636,98 @@ namespace Infragistics.Win.UltraWinGrid
             vc.HeaderText = col.Header.Caption;
             if (col.Width > 0) vc.Width = col.Width;
             try { vc.Visible = !col.Hidden; } catch (InvalidOperationException) { }
-            vc.ReadOnly = col.CellActivation != Activation.AllowEdit && !IsButton(col);
+            // a read-only field limits the user, not the code
+            vc.ReadOnly = (col.CellActivation != Activation.AllowEdit || col.Property?.IsReadOnly == true) && !IsButton(col);
             vc.DefaultCellStyle.Format = col.Format ?? "";
-            vc.SortMode = EffectiveOverride(o => o.HeaderClickAction) == HeaderClickAction.Select || IsButton(col) || col.Header.CheckBoxVisibility == HeaderCheckBoxVisibility.Always ? DataGridViewColumnSortMode.NotSortable : DataGridViewColumnSortMode.Automatic;
+            vc.SortMode = EffectiveOverride(o => o.HeaderClickAction) == HeaderClickAction.Select || IsButton(col) || col.Header.CheckBoxVisibility == HeaderCheckBoxVisibility.Always ? DataGridViewColumnSortMode.NotSortable : DataGridViewColumnSortMode.Programmatic;
         }
 
-        /// <summary>Puts the view's columns in VisiblePosition order (by position in the collection, which both
+        /// <summary>Puts a view's columns in VisiblePosition order (by position in the collection, which both
         /// runtimes honour, rather than by DisplayIndex).</summary>
-        void ApplyColumnOrder()
+        void ApplyColumnOrder(DataGridView view, UltraGridBand band)
         {
-            var band = RootBand;
-            if (band == null) return;
+            if (band == null || view == null) return;
             var wanted = band.Columns.OrderBy(c => c.Header.VisiblePosition).ThenBy(c => c.Index).Select(ViewColumn).Where(c => c != null).ToList();
-            var current = _view.Columns.Cast<DataGridViewColumn>().ToList();
+            var current = view.Columns.Cast<DataGridViewColumn>().ToList();
             if (wanted.SequenceEqual(current)) return;
-            var cc = _view.CurrentCell;
+            var cc = view.CurrentCell;
             int row = cc?.RowIndex ?? -1; var col = cc?.OwningColumn;
-            if (_view.IsCurrentCellInEditMode) _view.EndEdit();
-            _view.Columns.Clear();
-            _view.Columns.AddRange(wanted.Concat(current.Except(wanted)).ToArray());
-            if (row >= 0 && col != null && col.Visible && row < _view.Rows.Count) { try { _view.CurrentCell = _view.Rows[row].Cells[col.Index]; } catch (InvalidOperationException) { } }
+            if (view.IsCurrentCellInEditMode) view.EndEdit();
+            int count = view.RowCount;
+            if (count > 0) view.RowCount = 0;
+            view.Columns.Clear();
+            view.Columns.AddRange(wanted.Concat(current.Except(wanted)).ToArray());
+            if (count > 0) view.RowCount = count;
+            if (row >= 0 && col != null && col.Visible && row < view.Rows.Count) { try { view.CurrentCell = view.Rows[row].Cells[col.Index]; } catch (InvalidOperationException) { } }
         }
 
         internal override void OnColumnChanged(UltraGridColumn column)
         {
-            if (column.Band != RootBand || Manager == null) return;
+            var view = column.Band == null ? null : ViewOf(column.Band);
+            if (view == null || Manager == null) return;
             var vc = ViewColumn(column);
             if (vc == null) return;
             bool kindOk = IsButton(column) ? vc is DataGridViewButtonColumn : IsCheck(column) ? vc is DataGridViewCheckBoxColumn : IsList(column) ? vc is DataGridViewComboBoxColumn : vc is DataGridViewTextBoxColumn;
             if (!kindOk)
             {
                 int index = vc.Index;
-                if (_view.IsCurrentCellInEditMode) _view.EndEdit();
-                _view.Columns.RemoveAt(index);
+                if (view.IsCurrentCellInEditMode) view.EndEdit();
+                view.Columns.RemoveAt(index);
                 vc = MakeViewColumn(column);
-                _view.Columns.Insert(index, vc);
+                view.Columns.Insert(index, vc);
             }
             else ApplyColumn(vc, column);
-            if (column.Header.VisiblePositionSet) ApplyColumnOrder();
+            if (column.Header.VisiblePositionSet) ApplyColumnOrder(view, column.Band);
+            if (view == _view) SyncViewRows();
         }
 
         internal override void OnColumnsChanged(UltraGridBand band)
         {
-            if (band != RootBand || Manager == null) return;
+            var view = ViewOf(band);
+            if (view == null || Manager == null) return;
             var wanted = band.Columns.ToList();
-            foreach (var vc in _view.Columns.Cast<DataGridViewColumn>().ToList()) if (!wanted.Contains(vc.Tag as UltraGridColumn)) _view.Columns.Remove(vc);
-            foreach (var col in wanted) if (ViewColumn(col) == null) _view.Columns.Insert(Math.Min(col.Index, _view.Columns.Count), MakeViewColumn(col));
-            ApplyColumnOrder();
+            foreach (var vc in view.Columns.Cast<DataGridViewColumn>().ToList()) if (!wanted.Contains(vc.Tag as UltraGridColumn)) view.Columns.Remove(vc);
+            foreach (var col in wanted) if (ViewColumn(col) == null) view.Columns.Insert(Math.Min(col.Index, view.Columns.Count), MakeViewColumn(col));
+            ApplyColumnOrder(view, band);
+            if (view == _view) SyncViewRows();
         }
 
         internal override void OnLayoutChanged()
         {
             var addNew = EffectiveOverride(o => o.AllowAddNew);
-            _view.AllowUserToAddRows = addNew != AllowAddNew.Default && addNew != AllowAddNew.No && Manager != null && Manager.List is IBindingList bl && bl.AllowNew;
-            _view.AllowUserToDeleteRows = EffectiveOverride(o => o.AllowDelete) == DefaultableBoolean.True;
-            _view.ReadOnly = EffectiveOverride(o => o.AllowUpdate) == DefaultableBoolean.False;
+            bool template = addNew != AllowAddNew.Default && addNew != AllowAddNew.No && Manager != null && Manager.List is IBindingList bl && bl.AllowNew;
+            var readOnly = EffectiveOverride(o => o.AllowUpdate) == DefaultableBoolean.False;
             var click = EffectiveOverride(o => o.CellClickAction);
             var selRow = EffectiveOverride(o => o.SelectTypeRow);
             var selCell = EffectiveOverride(o => o.SelectTypeCell);
             var mode = click == CellClickAction.RowSelect ? DataGridViewSelectionMode.FullRowSelect : click == CellClickAction.CellSelect ? DataGridViewSelectionMode.CellSelect : DataGridViewSelectionMode.RowHeaderSelect;
-            if (_view.SelectionMode != mode) { try { _view.SelectionMode = mode; } catch (InvalidOperationException) { } }
-            _view.MultiSelect = mode == DataGridViewSelectionMode.CellSelect ? selCell != SelectType.Single && selCell != SelectType.None : selRow != SelectType.Single && selRow != SelectType.SingleAutoDrag && selRow != SelectType.None;
-            _view.RowHeadersVisible = EffectiveOverride(o => o.RowSelectors) != DefaultableBoolean.False;
             var h = EffectiveOverride(o => o.DefaultRowHeight);
-            if (h > 0) _view.RowTemplate.Height = h;
             var sizing = EffectiveOverride(o => o.AllowColSizing);
-            _view.AllowUserToResizeColumns = sizing != AllowColSizing.None;
-            foreach (DataGridViewColumn vc in _view.Columns) if (vc.Tag is UltraGridColumn col) ApplyColumn(vc, col);
+            foreach (var view in _childViews.Prepend(_view))
+            {
+                view.ReadOnly = readOnly;
+                if (view.SelectionMode != mode) { try { view.SelectionMode = mode; } catch (InvalidOperationException) { } }
+                view.MultiSelect = mode == DataGridViewSelectionMode.CellSelect ? selCell != SelectType.Single && selCell != SelectType.None : selRow != SelectType.Single && selRow != SelectType.SingleAutoDrag && selRow != SelectType.None;
+                view.RowHeadersVisible = EffectiveOverride(o => o.RowSelectors) != DefaultableBoolean.False;
+                if (h > 0) view.RowTemplate.Height = h;
+                view.AllowUserToResizeColumns = sizing != AllowColSizing.None;
+                foreach (DataGridViewColumn vc in view.Columns) if (vc.Tag is UltraGridColumn col) ApplyColumn(vc, col);
+            }
+            if (template != _showTemplate) { _showTemplate = template; SyncViewRows(); }
         }
 
-        internal override void OnRowsChanged() => _view.Invalidate();
+        internal override void OnRowsChanged() => SyncViewRows();
 
         internal override void OnRowHiddenChanged(UltraGridRow row)
         {
-            if (row.ParentRow != null || row.Index >= _view.Rows.Count) return;
+            if (row.ParentRow != null || row.Template || row.Index >= _view.Rows.Count) return;
             try { if (row.Hidden && _view.CurrentCell?.RowIndex == row.Index) _view.CurrentCell = null; _view.Rows[row.Index].Visible = !row.Hidden; } catch (InvalidOperationException) { }
         }
 
         internal override void OnRowSelectedChanged(UltraGridRow row)
         {
             base.OnRowSelectedChanged(row);
-            if (row.ParentRow != null || row.Index >= _view.Rows.Count) return;
+            if (row.ParentRow != null || row.Template || row.Index >= _view.Rows.Count) return;
             _syncingSelection = true;
             try { _view.Rows[row.Index].Selected = row.Selected; } catch (InvalidOperationException) { }
             finally { _syncingSelection = false; }
@@ -1529,7 +1757,7 @@ namespace Infragistics.Win.UltraWinGrid
         internal override List<UltraGridCell> SelectedCellList()
         {
             var cells = new List<UltraGridCell>();
-            foreach (DataGridViewCell vc in _view.SelectedCells) { var c = CellAt(vc.RowIndex, vc.ColumnIndex); if (c != null) cells.Add(c); }
+            foreach (DataGridViewCell vc in _view.SelectedCells) { var c = CellAt(vc.RowIndex, vc.ColumnIndex); if (c != null && !c.Row.Template) cells.Add(c); }
             return cells.OrderBy(c => c.Row.Index).ThenBy(c => c.Column.Index).ToList();
         }
 
@@ -1548,12 +1776,13 @@ namespace Infragistics.Win.UltraWinGrid
 
         void View_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
-            var cell = CellAt(e.RowIndex, e.ColumnIndex);
+            var view = (DataGridView)sender;
+            var cell = CellAt(view, e.RowIndex, e.ColumnIndex);
             if (cell == null) return;
             var col = cell.Column;
-            if (col.ValueList is ValueList vl && !(_view.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn))
+            if (col.HasList && !(view.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn))
             {
-                e.Value = vl.GetText(e.Value);
+                e.Value = col.ListText(e.Value);
                 e.FormattingApplied = true;
             }
             var row = cell.Row;
@@ -1570,12 +1799,10 @@ namespace Infragistics.Win.UltraWinGrid
 
         void View_CellParsing(object sender, DataGridViewCellParsingEventArgs e)
         {
-            var cell = CellAt(e.RowIndex, e.ColumnIndex);
-            if (cell?.Column.ValueList is ValueList vl && e.Value is string text)
+            var cell = CellAt((DataGridView)sender, e.RowIndex, e.ColumnIndex);
+            if (cell != null && cell.Column.HasList && e.Value is string text)
             {
-                int index = -1;
-                var v = vl.GetValue(text, ref index);
-                if (index < 0) return;
+                if (!cell.Column.ListValue(text, out var v)) return;
                 var type = System.Nullable.GetUnderlyingType(e.DesiredType) ?? e.DesiredType;
                 e.Value = v == null || type.IsInstanceOfType(v) || !(v is IConvertible) ? v : Convert.ChangeType(v, type, CultureInfo.CurrentCulture);
                 e.ParsingApplied = true;
@@ -1672,6 +1899,20 @@ namespace Infragistics.Win.UltraWinGrid
 
         protected override void OnDataBound() => Fill();
         internal override void OnRowsChanged() { if (IsHandleCreated) BeginInvoke((Action)Fill); else Fill(); }
+
+        // as a grid column's editor: the text of a value, the value of a text, the texts listed
+        internal string TextOf(object value)
+        {
+            foreach (var r in Rows) { var v = Field(r, _valueMember); if (Equals(v, value) || (v != null && value != null && v.ToString() == value.ToString())) return Convert.ToString(Field(r, _displayMember)); }
+            return value == null || value == DBNull.Value ? "" : value.ToString();
+        }
+        internal bool ValueOf(string text, out object value)
+        {
+            foreach (var r in Rows) if (Convert.ToString(Field(r, _displayMember)) == text) { value = Field(r, _valueMember); return true; }
+            value = null;
+            return false;
+        }
+        internal IEnumerable<string> Texts() => Rows.Select(r => Convert.ToString(Field(r, _displayMember))).ToList();
     }
 
     /// <summary>Lists the columns of SourceGrid's first band with check boxes; unchecking hides a column.</summary>

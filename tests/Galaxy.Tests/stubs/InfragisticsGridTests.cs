@@ -12,6 +12,29 @@ namespace Galaxy.Tests.Stubs
     /// table with a serialized band, 011 ultGridHelper makes it an edit grid; the user edits a cell.</summary>
     public class InfragisticsGridTests
     {
+        /// <summary>The grid's view of band 0 (a child band's view: the grid's later views).</summary>
+        public static DataGridView View(UltraGrid grid, int band = 0) => (DataGridView)grid.Controls.OfType<DataGridView>().ElementAt(band);
+
+        /// <summary>The user types into a cell of a row of the view (the last row: the template add-row) and leaves the cell.</summary>
+        public static void Type(DataGridView view, int row, string column, string text)
+        {
+            view.CurrentCell = view.Rows[row].Cells[column];
+            Assert.True(view.BeginEdit(true));
+            view.EditingControl.Text = text;
+            view.NotifyCurrentCellDirty(true);
+            Assert.True(view.EndEdit());
+            Application.DoEvents();
+        }
+
+        /// <summary>The user clicks a cell's button.</summary>
+        public static void ClickButton(DataGridView view, int row, string column)
+        {
+            view.CurrentCell = view.Rows[row].Cells[column];
+            typeof(DataGridView).GetMethod("OnCellContentClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                .Invoke(view, new object[] { new DataGridViewCellEventArgs(view.Columns[column].Index, row) });
+            Application.DoEvents();
+        }
+
         [Fact]
         public void DesignerBoundEditGridShowsTheTableAndAnEditedCellReachesIt()
         {
@@ -45,7 +68,7 @@ namespace Galaxy.Tests.Stubs
 
                 var view = (DataGridView)grid.Controls[0];
                 Assert.Equal(2, grid.Rows.Count);
-                Assert.Equal(2, view.Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow));
+                Assert.Equal(3, view.Rows.Count); // and the template add-row
                 Assert.Equal("名称", view.Columns["Name"].HeaderText);
                 Assert.Equal("nut", view.Rows[1].Cells["Name"].FormattedValue);
                 Assert.Equal("nut", grid.Rows[1].Cells["Name"].Text);
