@@ -1177,7 +1177,7 @@ namespace Infragistics.Win.UltraWinGrid
         readonly List<AddRowView> _childViews = new List<AddRowView>();
         readonly List<RowsCollection> _childRows = new List<RowsCollection>();
         AddRowView _activeView;
-        bool _syncingSelection, _showTemplate;
+        bool _syncingSelection, _showTemplate, _cellCommitting;
         Control _editingControl;
         UltraGridCell _afterUpdateCell;
         UltraGridRow _template;
@@ -1210,12 +1210,13 @@ namespace Infragistics.Win.UltraWinGrid
                 EditMode = DataGridViewEditMode.EditOnKeystrokeOrF2,
             };
             view.RowLeaving = i => CommitRow(RowAt(view, i));
-            view.CellValueNeeded += (s, e) => { var c = CellAt(view, e.RowIndex, e.ColumnIndex); if (c != null) e.Value = c.Value; };
+            // a list cell's editor works with its items' texts (its value's converter would parse the text picked)
+            view.CellValueNeeded += (s, e) => { var c = CellAt(view, e.RowIndex, e.ColumnIndex); if (c != null) e.Value = view.Columns[e.ColumnIndex] is DataGridViewComboBoxColumn ? c.Column.ListText(c.Value) : c.Value; };
             view.CellValuePushed += (s, e) =>
             {
                 var c = CellAt(view, e.RowIndex, e.ColumnIndex);
                 if (c == null || (c.Row.Template && !AddTemplateRow(c.Row))) return;
-                // a list cell's editor hands on the text picked (its parsing raises no CellParsing): its item's value is stored
+                // the text picked in a list cell stands for its item's value
                 c.StoreValue(c.Column.HasList && e.Value is string text && c.Column.ListValue(text, out var v) ? v : e.Value);
                 c.Row.Dirty = true;
             };
@@ -1278,7 +1279,10 @@ namespace Infragistics.Win.UltraWinGrid
             {
                 var c = CellAt(view, e.RowIndex, e.ColumnIndex);
                 if (c == null || c == _afterUpdateCell) return;
-                AfterCellUpdate?.Invoke(this, new CellEventArgs(c));
+                // raised while the view commits the cell's edit: a handler's UpdateData does not commit it again
+                _cellCommitting = true;
+                try { AfterCellUpdate?.Invoke(this, new CellEventArgs(c)); }
+                finally { _cellCommitting = false; }
             };
             view.CurrentCellDirtyStateChanged += (s, e) =>
             {
@@ -1474,7 +1478,7 @@ namespace Infragistics.Win.UltraWinGrid
 
         public override void UpdateData()
         {
-            if (_activeView.IsCurrentCellInEditMode) _activeView.EndEdit();
+            if (_activeView.IsCurrentCellInEditMode && !_cellCommitting) _activeView.EndEdit();
             base.UpdateData();
         }
 
@@ -1626,7 +1630,7 @@ namespace Infragistics.Win.UltraWinGrid
             else vc = new DataGridViewTextBoxColumn();
             vc.Name = col.Key;
             vc.Tag = col;
-            vc.ValueType = System.Nullable.GetUnderlyingType(col.DataType) ?? col.DataType;
+            vc.ValueType = vc is DataGridViewComboBoxColumn ? typeof(string) : System.Nullable.GetUnderlyingType(col.DataType) ?? col.DataType;
             ApplyColumn(vc, col);
             return vc;
         }
@@ -1780,7 +1784,7 @@ namespace Infragistics.Win.UltraWinGrid
             var cell = CellAt(view, e.RowIndex, e.ColumnIndex);
             if (cell == null) return;
             var col = cell.Column;
-            if (col.HasList && !(view.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn))
+            if (col.HasList && !(view.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn) && !(view.Columns[e.ColumnIndex] is DataGridViewComboBoxColumn))
             {
                 e.Value = col.ListText(e.Value);
                 e.FormattingApplied = true;
