@@ -734,7 +734,11 @@ namespace Infragistics.Win.UltraWinGrid
                 if (value == null || (value is string s && s.Length == 0 && type != typeof(string))) value = Row.ListObject is DataRowView ? DBNull.Value : null;
                 else if (value != DBNull.Value && !type.IsInstanceOfType(value) && value is IConvertible && typeof(IConvertible).IsAssignableFrom(type))
                     value = Convert.ChangeType(value, type, CultureInfo.CurrentCulture);
-                Column.Property.SetValue(Row.ListObject, value);
+                // a read-only field limits the user, not the code (004 writes the customer looked up into its read-only column)
+                var readOnly = Row.ListObject is DataRowView drv && drv.Row.Table.Columns.Contains(Column.Property.Name) && drv.Row.Table.Columns[Column.Property.Name].ReadOnly ? drv.Row.Table.Columns[Column.Property.Name] : null;
+                if (readOnly != null) readOnly.ReadOnly = false;
+                try { Column.Property.SetValue(Row.ListObject, value); }
+                finally { if (readOnly != null) readOnly.ReadOnly = true; }
             }
             else Row.UnboundValues[Column] = value;
         }
@@ -1176,6 +1180,8 @@ namespace Infragistics.Win.UltraWinGrid
         readonly AddRowView _view;
         readonly List<AddRowView> _childViews = new List<AddRowView>();
         readonly List<RowsCollection> _childRows = new List<RowsCollection>();
+        readonly List<IBindingList> _childLists = new List<IBindingList>();
+        bool _childRowsPending;
         AddRowView _activeView;
         bool _syncingSelection, _showTemplate, _cellCommitting;
         Control _editingControl;
@@ -1278,8 +1284,9 @@ namespace Infragistics.Win.UltraWinGrid
             view.CellValueChanged += (s, e) =>
             {
                 var c = CellAt(view, e.RowIndex, e.ColumnIndex);
-                if (c == null || c == _afterUpdateCell) return;
-                // raised while the view commits the cell's edit: a handler's UpdateData does not commit it again
+                // raised while the view commits the cell's edit: a handler's UpdateData or ActiveCell, which has Mono's view
+                // commit the edit once more, raises no second AfterCellUpdate
+                if (c == null || c == _afterUpdateCell || _cellCommitting) return;
                 _cellCommitting = true;
                 try { AfterCellUpdate?.Invoke(this, new CellEventArgs(c)); }
                 finally { _cellCommitting = false; }
@@ -1527,8 +1534,10 @@ namespace Infragistics.Win.UltraWinGrid
             _template = null;
             foreach (var v in _childViews) { Controls.Remove(v); v.Dispose(); }
             foreach (var sp in Controls.OfType<Splitter>().ToList()) { Controls.Remove(sp); sp.Dispose(); }
+            foreach (var l in _childLists) if (l != null) l.ListChanged -= OnChildListChanged;
             _childViews.Clear();
             _childRows.Clear();
+            _childLists.Clear();
             _activeView = _view;
             if (Manager == null) return;
             foreach (var col in RootBand.Columns) _view.Columns.Add(MakeViewColumn(col));
@@ -1546,6 +1555,7 @@ namespace Infragistics.Win.UltraWinGrid
                 Controls.Add(v);
                 _childViews.Add(v);
                 _childRows.Add(null);
+                _childLists.Add(null);
             }
             SyncViewRows();
         }
@@ -1566,7 +1576,7 @@ namespace Infragistics.Win.UltraWinGrid
             }
             var active = ActiveRowInternal;
             var cc = _view.CurrentCell;
-            if (active != null && active.ParentRow == null && cc != null && cc.RowIndex != active.Index && active.Index < n && _view.Rows[active.Index].Visible)
+            if (active != null && active.ParentRow == null && cc != null && cc.RowIndex != active.Index && active.Index < n && _view.Rows[active.Index].Visible && !_view.IsCurrentCellInEditMode)
                 try { _view.CurrentCell = _view.Rows[active.Index].Cells[cc.ColumnIndex]; } catch (InvalidOperationException) { }
             _view.Invalidate();
             ShowChildRows(_view);
@@ -1586,11 +1596,23 @@ namespace Infragistics.Win.UltraWinGrid
                 if (parent != null && !parent.Template) foreach (UltraGridChildBand cb in parent.ChildBands) if (cb.Band == band) rows = cb.Rows;
                 rows?.Reset();
                 _childRows[k] = rows;
+                // the child rows shown follow their list (a DataSet's child table read after its parent rows)
+                if (_childLists[k] != null) _childLists[k].ListChanged -= OnChildListChanged;
+                _childLists[k] = rows == null ? null : band.RelationProperty.GetValue(parent.ListObject) as IBindingList;
+                if (_childLists[k] != null) _childLists[k].ListChanged += OnChildListChanged;
                 var v = _childViews[k];
                 int n = rows?.Count ?? 0;
                 if (v.Columns.Count > 0 && v.RowCount != n) { try { v.RowCount = n; } catch (InvalidOperationException) { } }
                 v.Invalidate();
             }
+        }
+
+        void OnChildListChanged(object sender, ListChangedEventArgs e)
+        {
+            if (_childRowsPending) return;
+            _childRowsPending = true;
+            Action show = () => { _childRowsPending = false; ShowChildRows(_view); };
+            if (IsHandleCreated) BeginInvoke(show); else show();
         }
 
         internal int ViewColumnWidth(UltraGridColumn col) => ViewColumn(col)?.Width ?? 0;
@@ -1639,10 +1661,12 @@ namespace Infragistics.Win.UltraWinGrid
         {
             vc.HeaderText = col.Header.Caption;
             if (col.Width > 0) vc.Width = col.Width;
-            try { vc.Visible = !col.Hidden; } catch (InvalidOperationException) { }
+            // a designer's column for a child band is the band's rows, shown below, not a cell
+            try { vc.Visible = !col.Hidden && !DisplayLayout.Bands.Raw.Any(b => b.Key == col.Key && b.RelationProperty != null && b.ParentIndex == col.Band?.Index); } catch (InvalidOperationException) { }
             // a read-only field limits the user, not the code
             vc.ReadOnly = (col.CellActivation != Activation.AllowEdit || col.Property?.IsReadOnly == true) && !IsButton(col);
             vc.DefaultCellStyle.Format = col.Format ?? "";
+            if (col.NullText != null) vc.DefaultCellStyle.NullValue = col.NullText;
             vc.SortMode = EffectiveOverride(o => o.HeaderClickAction) == HeaderClickAction.Select || IsButton(col) || col.Header.CheckBoxVisibility == HeaderCheckBoxVisibility.Always ? DataGridViewColumnSortMode.NotSortable : DataGridViewColumnSortMode.Programmatic;
         }
 

@@ -12,8 +12,8 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 
 namespace Galaxy.Tests.ClientAries
 {
-    /// <summary>004 会员交易额: lines added with the customer found by its tax number, or picked with the 客户名称 button, into
-    /// the read-only 客户名称 column, are saved.</summary>
+    /// <summary>004 会员交易额: lines whose customer the code writes into the read-only 客户名称 column, found by the tax number
+    /// (typed wrong first) or picked with the 客户名称 button, are saved.</summary>
     [Collection("011 environment")]
     public class GridAddRowTests : IClassFixture<AdministrationEnvironment>
     {
@@ -26,7 +26,9 @@ namespace Galaxy.Tests.ClientAries
                 Field<UltraComboEditor>(form, "infoYear").Value = 2009;
                 Field<UltraComboEditor>(form, "infoMonth").Value = 12;
                 DataGridView view = InfragisticsGridTests.View(Field<UltraGrid>(form, "ultGrid"));
-                InfragisticsGridTests.Type(view, view.RowCount - 1, "税号", "913100001234567890");
+                // a tax number mistyped first: no customer, the line is kept
+                Answering(DialogResult.OK, () => InfragisticsGridTests.Type(view, view.RowCount - 1, "税号", "91310000123"));
+                InfragisticsGridTests.Type(view, 0, "税号", "913100001234567890");
                 InfragisticsGridTests.Type(view, 0, "增票金额", "100");
                 Answering(picker =>
                 {
