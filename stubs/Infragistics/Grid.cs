@@ -1171,6 +1171,14 @@ namespace Infragistics.Win.UltraWinGrid
             }
             return base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick);
         }
+
+        // a click gives the grid the keyboard, also when a dialog shown from it has left its form without a focused
+        // control (Mono then only marks the view active)
+        protected override void OnMouseDown(MouseEventArgs e)
+        {
+            if (!ContainsFocus) Focus();
+            base.OnMouseDown(e);
+        }
     }
 
     /// <summary>The grid: a view of band 0's rows with a template add-row at the bottom when rows may be added, and below it

@@ -63,6 +63,30 @@ namespace Galaxy.Tests.ClientHRPlus
                 Field<dsTask>(info, "dsTaskInfo").xv_Task_Distribute.Rows.Cast<DataRow>().Select(r => r["AccepterName"] + ":" + r["Description"]).OrderBy(s => s.Substring(s.IndexOf(':'))));
         }
 
+        [Fact]
+        public void AClickOnTheGridAfterTheAccepterPickerGivesItTheKeyboard()
+        {
+            frmTaskDevelopmentQuery query = new frmTaskDevelopmentQuery();
+            Call(query, "QueryData", "");
+            string taskID = Field<dsTask>(query, "dsTaskQuery").xv_Task_Main.Rows[0]["TaskID"].ToString();
+            using (frmTaskDistribute form = new frmTaskDistribute(taskID))
+            {
+                form.Show();
+                DataGridView view = InfragisticsGridTests.View(Field<UltraGrid>(form, "ultGrid"));
+                view.Focus();
+                Application.DoEvents();
+                Assert.True(view.Focused);
+                Answering(picker => Call(picker, "ClickOK", Employees(Field<TreeView>(picker, "trvEmployee").Nodes).First()),
+                    () => InfragisticsGridTests.ClickButton(view, view.RowCount - 1, "Accepter"));
+                // the user clicks the 描述 cell (the message Mono's X11 driver sends for it) to type there
+                System.Drawing.Rectangle cell = view.GetCellDisplayRectangle(view.Columns["Description"].Index, 0, false);
+                Message down = Message.Create(view.Handle, 0x0201, (IntPtr)1, (IntPtr)(((cell.Y + 5) << 16) | (cell.X + 10)));
+                typeof(Control).GetMethod("WndProc", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(view, new object[] { down });
+                Application.DoEvents();
+                Assert.True(view.ContainsFocus);
+            }
+        }
+
         private static System.Collections.Generic.IEnumerable<TreeNode> Employees(TreeNodeCollection nodes)
         {
             foreach (TreeNode node in nodes)
