@@ -1555,7 +1555,6 @@ namespace Infragistics.Win.UltraWinGrid
             {
                 var v = NewView();
                 v.Dock = DockStyle.Bottom;
-                v.Height = Math.Max(80, Height / 3);
                 v.Tag = band;
                 foreach (var col in band.Columns) v.Columns.Add(MakeViewColumn(col));
                 ApplyColumnOrder(v, band);
@@ -1565,7 +1564,17 @@ namespace Infragistics.Win.UltraWinGrid
                 _childRows.Add(null);
                 _childLists.Add(null);
             }
+            ShareHeight();
             SyncViewRows();
+        }
+
+        // the views of the bands share the grid's height
+        void ShareHeight() { foreach (var v in _childViews) v.Height = Math.Max(40, Height / (_childViews.Count + 1)); }
+
+        protected override void OnResize(EventArgs e)
+        {
+            base.OnResize(e);
+            ShareHeight();
         }
 
         UltraGridBand ChildBand(UltraGridBand band) => DisplayLayout.Bands.Raw.Find(b => b.ParentIndex == band.Index && b.RelationProperty != null && b != band);

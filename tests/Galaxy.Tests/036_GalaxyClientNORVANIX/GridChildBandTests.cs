@@ -54,6 +54,8 @@ namespace Galaxy.Tests.ClientNORVANIX
                 documents.CurrentCell = documents.Rows[grid.Rows.Single(r => r.Cells["供应商"].Text == strSup).Index].Cells["供应商"];
                 Application.DoEvents();
                 Assert.Equal(1, declarations.RowCount);
+                // the documents keep their room above the three child bands' views
+                Assert.True(documents.DisplayedRowCount(false) >= 1);
                 Answering(box =>
                 {
                     Field<TextBox>(box, "txtValue").Text = barCode;
