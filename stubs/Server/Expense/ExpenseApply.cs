@@ -180,7 +180,7 @@ namespace Galaxy.Server.Expense
                 dh.InitSchema(vhPara);
                 dh.Query("v_Group_Projects", "select p.ProjectID,p.ProjectCode,p.ProjectCaption,p.BudgetYear,p.ProjectType,p.pGroupID,p.CompanyName,o.OrgProjectID " +
                     "from t_Project p left join t_Budget_OrgProject o on o.ProjectID=p.ProjectID where p.CompanyID=@p0 and p.BudgetYear=@p1 order by p.ProjectCode",
-                    vhPara.GetValue("CompanyID", Guid.Empty), vhPara.GetValue("BudgetYear", DateTime.Today.Year.ToString()));
+                    vhPara.GetValue("CompanyID", Guid.Empty), ExpenseHelper.BudgetYear(vhPara));
                 return dh.ToResponseDataset();
             });
         }
@@ -212,7 +212,7 @@ namespace Galaxy.Server.Expense
             {
                 dh.InitSchema(vhPara);
                 dh.Query("v_Budget_Organization", "select OrganizationID,OrganizationCaption,BudgetYear,FullPath,CompanyName from t_Budget_Organization " +
-                    "where CompanyID=@p0 and BudgetYear=@p1 order by FullPath", vhPara.GetValue("CompanyID", Guid.Empty), vhPara.GetValue("BudgetYear", DateTime.Today.Year.ToString()));
+                    "where CompanyID=@p0 and BudgetYear=@p1 order by FullPath", vhPara.GetValue("CompanyID", Guid.Empty), ExpenseHelper.BudgetYear(vhPara));
                 return dh.ToResponseDataset();
             });
         }

@@ -177,6 +177,13 @@ namespace Galaxy.Server.Expense
             return string.IsNullOrEmpty(strValue) ? 0m : decimal.Parse(strValue, CultureInfo.InvariantCulture);
         }
 
+        /// <summary>The budget year asked for, this year when the client names none (ValueHelper gives "" for a missing name).</summary>
+        internal static string BudgetYear(ValueHelper vhPara)
+        {
+            string strYear = vhPara.GetValue("BudgetYear", "");
+            return strYear == "" ? DateTime.Today.Year.ToString() : strYear;
+        }
+
         /// <summary>A user's name in the Environment catalog, "" for none.</summary>
         internal static string UserName(object objUserID)
         {

@@ -32,32 +32,21 @@ namespace Galaxy.Tests.ClientExpense
                 Field<UltraCombo>(form, "ultComboAssessor").Value = UserManagement.CurrentUser.UserId;
                 form.Show();
                 Answering(DialogResult.OK, () => Field<Button>(form, "btnNext").PerformClick());
-                // the company's budget units, as GetDepartments reads them (the Expense server stand-in answers it with none here)
                 dsExpense ds = Field<dsExpense>(form, "dsApply");
-                if (ds.v_Budget_Organization.Rows.Count == 0)
-                {
-                    foreach (var unit in new[] { new[] { "5b0d6e3a-7c21-4d8e-9f10-2a6b00001001", "行政部" }, new[] { "5e1a0000-0000-4000-8000-000000000101", "综合部" } })
-                    {
-                        DataRow r = ds.v_Budget_Organization.NewRow();
-                        r["OrganizationID"] = new Guid(unit[0]);
-                        r["OrganizationCaption"] = unit[1];
-                        ds.v_Budget_Organization.Rows.Add(r);
-                    }
-                }
                 DataGridView view = InfragisticsGridTests.View(Field<UltraGrid>(form, "ultGrid"));
-                foreach (var line in new[] { new[] { "出租车", "30", "行政部" }, new[] { "快递", "20", "综合部" } })
+                foreach (var line in new[] { new[] { "出租车", "30", "行政部" }, new[] { "快递", "20", "后勤组" } })
                 {
                     int row = view.RowCount - 1;
                     InfragisticsGridTests.Type(view, row, "Content", line[0]);
                     InfragisticsGridTests.Type(view, row, "Money", line[1]);
                     InfragisticsGridTests.Type(view, row, "DepartmentID", line[2]);
                 }
-                Assert.Equal("综合部", view.Rows[1].Cells["DepartmentID"].FormattedValue);
+                Assert.Equal("后勤组", view.Rows[1].Cells["DepartmentID"].FormattedValue);
                 bool picker = false;
                 Answering(f => { picker = f is frmProjectSelect; f.DialogResult = DialogResult.Cancel; }, () => InfragisticsGridTests.ClickButton(view, 1, "ProjectID"));
                 Assert.True(picker);
                 Field<UltraGrid>(form, "ultGrid").UpdateData();
-                Assert.Equal(new[] { "出租车:5b0d6e3a-7c21-4d8e-9f10-2a6b00001001", "快递:5e1a0000-0000-4000-8000-000000000101" },
+                Assert.Equal(new[] { "出租车:5b0d6e3a-7c21-4d8e-9f10-2a6b00001001", "快递:5b0d6e3a-7c21-4d8e-9f10-2a6b00001002" },
                     ds.t_Expense_ApplyDetail.Rows.Cast<DataRow>().Select(r => r["Content"] + ":" + r["DepartmentID"]));
                 Answering(DialogResult.OK, () => Assert.True((bool)Call(form, "SubmitData")));
             }
