@@ -499,7 +499,8 @@ namespace Galaxy.Stubs.SqlServer
             {
                 switch (BaseType(type))
                 {
-                    case "int": case "bigint": case "smallint": case "tinyint": return Values.ToLong(v);
+                    // '' (or blanks) is 0, as SQL Server converts it to an integer (to decimal it is an error)
+                    case "int": case "bigint": case "smallint": case "tinyint": return v is string s && s.Trim() == "" ? 0L : Values.ToLong(v);
                     case "bit": return Values.ToLong(v) != 0 ? 1L : 0L;
                     case "float": case "real": case "decimal": case "numeric": case "money": case "smallmoney": return Values.ToDouble(v);
                     case "uniqueidentifier": return Values.ToGuid(v).ToString();
