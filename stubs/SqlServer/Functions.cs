@@ -24,6 +24,8 @@ namespace Galaxy.Stubs.SqlServer
             db.CreateFunction<string, object, object>("TSQL_CONVERT", (t, v) => Convert(t, v, null));
             db.CreateFunction<string, object, object, object>("TSQL_CONVERT", (t, v, style) => Convert(t, v, style));
             db.CreateFunction<object, object, object>("TSQL_ADD", Add);
+            db.CreateFunction<object, string, object>("TSQL_DATETIME_AS", (other, s) => other is string d && Values.LooksLikeDate(d)
+                && DateTime.TryParse(s, CultureInfo.InvariantCulture, DateTimeStyles.None, out DateTime t) ? Format(t) : s);
             db.CreateFunction<object, string, object>("TSQL_XML_VALUE", XmlValue);
             db.CreateFunction<object, string, object>("TSQL_XML_NODES", XmlNodes);
             db.CreateFunction<object, string, object>("TSQL_XML_NODE_VALUE", XmlNodeValue);

@@ -180,6 +180,7 @@ namespace Galaxy.Stubs.SqlServer
             string triggers = t.Count > 5 && t[0].Is("ALTER") && t[1].Is("TABLE") && t[3].Is("ADD") && DateTimeTypes.Contains(t[5].Text) ? ";" + DateTimeTriggers(t[2], t[4]) : "";
             XmlNodes(t);
             DateLiterals(t);
+            DateComparisons(t);
             Functions(t);
             t = NestedJoins(t);
             t = Top(t);
@@ -205,6 +206,44 @@ namespace Galaxy.Stubs.SqlServer
                 if (time.Length > 0 && time.IndexOf(':') == time.LastIndexOf(':')) time += ":00";
                 if (time.Length == 7) time = "0" + time;
                 t[i] = new Tok(K.Str, $"{m.Groups["y"].Value}-{int.Parse(m.Groups["m"].Value):00}-{int.Parse(m.Groups["d"].Value):00}" + (time.Length > 0 ? " " + time : ""));
+            }
+        }
+
+        static readonly System.Text.RegularExpressions.Regex IsoDate = new System.Text.RegularExpressions.Regex(@"^\d{4}-\d{1,2}-\d{1,2}(?: |$)");
+
+        /// <summary>
+        /// A date literal compared (=, &lt;&gt;, &lt;, &gt;, &lt;=, &gt;=, BETWEEN) with a column, variable or call: SQL Server converts it
+        /// to the datetime the other side is. The stand-in knows that side's type only by its value, so TSQL_DATETIME_AS(other,
+        /// 'text') gives the text as the stand-in keeps datetimes when the other side holds one, else as written.
+        /// </summary>
+        static void DateComparisons(List<Tok> t)
+        {
+            for (int i = 1; i + 1 < t.Count; i++)
+            {
+                bool between = t[i].Is("BETWEEN");
+                if (!between && !(t[i].Kind == K.Op && new[] { "=", "<>", "!=", "<", ">", "<=", ">=" }.Contains(t[i].Text))) continue;
+                int start = i - 1;
+                if (t[start].Kind == K.RP)
+                {
+                    for (int depth = 0; start >= 0; start--)
+                        if (t[start].Kind == K.RP) depth++; else if (t[start].Kind == K.LP && --depth == 0) break;
+                    if (start > 0 && t[start - 1].Kind == K.Word && IsOperand(t[start - 1])) start--;
+                }
+                else if (t[start].Kind == K.Var || t[start].Kind == K.Quoted || (IsOperand(t[start]) && t[start].Kind == K.Word && !t[start].Is("END")))
+                    while (start > 1 && t[start - 1].Kind == K.Dot) start -= 2;
+                else continue;
+                // SET col = ..., col2 = ...: an assignment, no comparison
+                if (start < 0 || (start > 0 && (t[start - 1].Is("SET") || t[start - 1].Kind == K.Comma))) continue;
+                var operand = t.GetRange(start, i - start);
+                foreach (int at in between ? new[] { i + 3, i + 1 } : new[] { i + 1 })
+                {
+                    if (at >= t.Count || t[at].Kind != K.Str || !IsoDate.IsMatch(t[at].Text) || (at == i + 3 && !t[i + 2].Is("AND"))) continue;
+                    var repl = new List<Tok> { new Tok(K.Word, "TSQL_DATETIME_AS"), new Tok(K.LP, "(") };
+                    repl.AddRange(operand);
+                    repl.AddRange(new[] { new Tok(K.Comma, ","), t[at], new Tok(K.RP, ")") });
+                    t.RemoveAt(at);
+                    t.InsertRange(at, repl);
+                }
             }
         }
 

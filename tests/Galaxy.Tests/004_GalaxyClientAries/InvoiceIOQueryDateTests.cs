@@ -1,0 +1,34 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using Galaxy.Client.Aries.Market.InvoiceIO;
+using Galaxy.Client.Smart;
+using Galaxy.Tests.ClientUserManagement;
+using Xunit;
+using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
+
+namespace Galaxy.Tests.ClientAries
+{
+    /// <summary>004's 发票本出入库查询 over whole days, as the administrator of company 1.</summary>
+    [Collection("011 environment")]
+    public class InvoiceIOQueryDateTests : IClassFixture<AdministrationEnvironment>
+    {
+        [Fact]
+        public void ARequestApprovedEarlyOnTheFirstDayIsListed()
+        {
+            int customer = 400000 + new Random().Next(500000);
+            DBPisces.DB.SqlForNonQuery(string.Format("INSERT INTO Customer (cm_CustomerID, cm_FullName) VALUES ({0}, N'出入库客户{0}');" +
+                "INSERT INTO CustomerInfoMarket (im_customerid, im_DossierNo) VALUES ({0}, N'G{0}');" +
+                "INSERT INTO MarketInvoiceIOLog (io_CustomerID, io_CompanyID, io_A1UserID, io_A1DT, io_InDT) VALUES ({0}, 1, 1, '{1:yyyy-MM-dd} 08:30:00', GETDATE())", customer, DateTime.Today));
+            using (frmInvoiceIO_Query query = new frmInvoiceIO_Query())
+            {
+                Field<Infragistics.Win.UltraWinEditors.UltraDateTimeEditor>(query, "infoDate1").Value = DateTime.Today;
+                Field<Infragistics.Win.UltraWinEditors.UltraDateTimeEditor>(query, "infoDate2").Value = DateTime.Today;
+                Answering(DialogResult.OK, () => Call(query, "QueryData"));
+                // 一审时间 between 'yyyy-MM-dd 0:0:0' and 'yyyy-MM-dd 23:59:59' compares datetimes, as SQL Server converts the texts.
+                Assert.Single(Field<DataSet>(query, "ds").Tables["InvoiceIOLog"].Rows.Cast<DataRow>(), r => r["归档号"].ToString() == "G" + customer);
+            }
+        }
+    }
+}
