@@ -2,6 +2,7 @@
 // The calc manager computes the formulas set on controls (SetCalcSettings): a reference [//name] is the Value (or the
 // Text) of the control so named among those it was given or those of its ContainingControl, with numbers and + - * /;
 // the control's property takes the result when its manager's initialisation ends and again whenever a control changes.
+// A grid's column Formula ([key] the cells of the row) is worked out by the grid that has a calc manager.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -83,13 +84,12 @@ namespace Infragistics.Win.UltraWinCalcManager
                     {
                         Watch(s.Key);
                         if (string.IsNullOrEmpty(s.Value.Formula)) continue;
-                        decimal result = new Formula(s.Value.Formula, name =>
+                        decimal result = Evaluate(s.Value.Formula, name =>
                         {
                             Control source = Find(name);
                             Watch(source);
-                            object v = source == null ? null : Get(source);
-                            return v == null || v == DBNull.Value || v.ToString().Trim() == "" ? 0m : Convert.ToDecimal(v, CultureInfo.CurrentCulture);
-                        }).Value();
+                            return source == null ? null : Get(source);
+                        });
                         var property = s.Key.GetType().GetProperties().First(p => p.Name == (s.Value.PropertyName ?? "Value"));
                         property.SetValue(s.Key, property.PropertyType == typeof(string) ? (object)result.ToString(CultureInfo.CurrentCulture) : result, null);
                     }
@@ -97,6 +97,14 @@ namespace Infragistics.Win.UltraWinCalcManager
             }
             finally { _calculating = false; }
         }
+
+        /// <summary>A formula's value, each reference read as the number its value gives (an empty one 0); a grid's column
+        /// formula reads the cells of its row so.</summary>
+        internal static decimal Evaluate(string formula, Func<string, object> reference) => new Formula(formula, name =>
+        {
+            object v = reference(name);
+            return v == null || v == DBNull.Value || v.ToString().Trim() == "" ? 0m : Convert.ToDecimal(v, CultureInfo.CurrentCulture);
+        }).Value();
 
         /// <summary>A formula read left to right: sums of products of numbers and [//name] references.</summary>
         class Formula

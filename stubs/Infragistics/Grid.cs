@@ -214,12 +214,19 @@ namespace Infragistics.Win.UltraWinGrid
         public EmptyRowStyle Style { get; set; }
     }
 
-    /// <summary>Designer helper: Add puts the serialized band into the layout.</summary>
+    /// <summary>Designer helper: Add puts the serialized band into the layout; a child band's column in its parent band is
+    /// the band's rows, no cell, also where the data has no such relation.</summary>
     public class BandsSerializer
     {
         readonly UltraGridLayout _layout;
         internal BandsSerializer(UltraGridLayout layout) { _layout = layout; }
-        public void Add(object band) => _layout.Bands.Add((UltraGridBand)band);
+        public void Add(object band)
+        {
+            var b = (UltraGridBand)band;
+            var parent = _layout.Bands.Raw.ElementAtOrDefault(b.ParentIndex);
+            if (parent != null && parent.Columns.Exists(b.Key)) parent.Columns[b.Key].Chapter = true;
+            _layout.Bands.Add(b);
+        }
         public void AddRange(UltraGridBand[] bands) { foreach (var b in bands) Add(b); }
     }
 
@@ -370,7 +377,7 @@ namespace Infragistics.Win.UltraWinGrid
         public UltraGridColumn(string key, int index, object valueList, int sortIndex, SortIndicator sortIndicator, bool hidden) : this(key) { _valueList = valueList as ValueList; _hidden = hidden; }
         internal PropertyDescriptor Property;
         internal bool Unbound;
-        internal bool FromDesigner;
+        internal bool FromDesigner, Chapter;
         internal string DefaultCaption;
         internal void Changed() => Band?.Grid?.OnColumnChanged(this);
         public UltraGridBand Band { get; internal set; }
@@ -407,7 +414,9 @@ namespace Infragistics.Win.UltraWinGrid
         public CellDisplayStyle CellDisplayStyle { get; set; }
         public Appearance CellAppearance { get; set; } = new Appearance();
         public Appearance CellButtonAppearance { get; set; } = new Appearance();
-        public string Formula { get; set; }
+        /// <summary>With the grid's calc manager, each row's cell takes the formula worked out from the row's cells.</summary>
+        public string Formula { get => _formula; set { _formula = value; if (Band?.Grid is UltraGridBase g && Band == g.RootBand) foreach (var r in g.Rows) g.Calculate(r); } }
+        string _formula;
         public Infragistics.Win.AutoCompleteMode AutoCompleteMode { get; set; }
         public TipStyle TipStyleCell { get; set; }
         public MergedCellStyle MergedCellStyle { get; set; }
@@ -959,8 +968,23 @@ namespace Infragistics.Win.UltraWinGrid
         {
             if (_inInitRow) return;
             _inInitRow = true;
-            try { InitializeRow?.Invoke(this, new InitializeRowEventArgs(row)); }
+            try { Calculate(row); InitializeRow?.Invoke(this, new InitializeRowEventArgs(row)); }
             finally { _inInitRow = false; }
+        }
+
+        /// <summary>The column formulas of a row, where the grid has a calc manager: a reference [key] is the row's cell of
+        /// that key, read as the calc manager reads its references; a cell that changes is stored and shown.</summary>
+        internal void Calculate(UltraGridRow row)
+        {
+            if (CalcManager == null || row.Template) return;
+            foreach (var col in row.Band.Columns.Where(c => !string.IsNullOrWhiteSpace(c.Formula)).ToList())
+            {
+                var cell = row.Cells[col];
+                decimal value = Infragistics.Win.UltraWinCalcManager.UltraCalcManager.Evaluate(col.Formula, key => row.Cells[key].Value);
+                if (decimal.TryParse(Convert.ToString(cell.Value, CultureInfo.InvariantCulture), NumberStyles.Any, CultureInfo.InvariantCulture, out var old) && old == value) continue;
+                cell.StoreValue(value);
+                OnCellStored(cell);
+            }
         }
 
         public UltraGridRow ActiveRow
@@ -1076,6 +1100,7 @@ namespace Infragistics.Win.UltraWinGrid
             }
             cell.StoreValue(value);
             if (!cell.Row.Template) cell.Row.Dirty = true;
+            Calculate(cell.Row);
             OnCellStored(cell);
             if (fireEvents) OnAfterCellUpdate(new CellEventArgs(cell));
             return true;
@@ -1172,11 +1197,24 @@ namespace Infragistics.Win.UltraWinGrid
             return base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick);
         }
 
+        /// <summary>Scrolls back to the first column while the columns are there: Mono's view keeps the index of the column it
+        /// was scrolled to, and paints columns up to it, also when they are gone.</summary>
+        internal void ScrollHome()
+        {
+            foreach (var bar in Controls.OfType<HScrollBar>()) bar.Value = bar.Minimum;
+            OnResize(EventArgs.Empty);
+        }
+
         // a click gives the grid the keyboard, also when a dialog shown from it has left its form without a focused
         // control (Mono then only marks the view active)
         protected override void OnMouseDown(MouseEventArgs e)
         {
             if (!ContainsFocus) Focus();
+            // a click on a row selector makes its row the active row, as on a cell (Mono's view only selects it)
+            var hit = HitTest(e.X, e.Y);
+            int col = CurrentCell?.ColumnIndex ?? Columns.Cast<DataGridViewColumn>().FirstOrDefault(c => c.Visible)?.Index ?? -1;
+            if (hit.Type == DataGridViewHitTestType.RowHeader && hit.RowIndex != CurrentCellAddress.Y && col >= 0 && Rows[hit.RowIndex].Visible
+                && !SetCurrentCellAddressCore(col, hit.RowIndex, true, false, true)) return;
             base.OnMouseDown(e);
         }
     }
@@ -1233,6 +1271,7 @@ namespace Infragistics.Win.UltraWinGrid
                 // the text picked in a list cell stands for its item's value
                 c.StoreValue(c.Column.HasList && e.Value is string text && c.Column.ListValue(text, out var v) ? v : e.Value);
                 c.Row.Dirty = true;
+                Calculate(c.Row);
             };
             view.CellFormatting += View_CellFormatting;
             view.CellParsing += View_CellParsing;
@@ -1537,7 +1576,7 @@ namespace Infragistics.Win.UltraWinGrid
         #region view sync
         protected override void OnDataBound()
         {
-            if (_view.Columns.Count > 0) _view.RowCount = 0;
+            if (_view.Columns.Count > 0) { _view.RowCount = 0; _view.ScrollHome(); }
             _view.Columns.Clear();
             _template = null;
             foreach (var v in _childViews) { Controls.Remove(v); v.Dispose(); }
@@ -1584,7 +1623,13 @@ namespace Infragistics.Win.UltraWinGrid
         {
             if (_view.Columns.Count == 0) return;
             int n = Manager == null ? 0 : Rows.Count + (_showTemplate ? 1 : 0);
-            if (_view.RowCount != n) { try { _view.RowCount = n; } catch (InvalidOperationException) { } }
+            if (_view.RowCount != n)
+            {
+                // the row the view selects when rows appear is no selection: the grid's rows are selected by the user or the code
+                _syncingSelection = _view.RowCount == 0;
+                try { _view.RowCount = n; if (_syncingSelection) _view.ClearSelection(); } catch (InvalidOperationException) { }
+                finally { _syncingSelection = false; }
+            }
             if (_template != null && _template.Template) _template.IndexInternal = Rows.Count;
             for (int i = 0; i < n && i < Rows.Count; i++)
             {
@@ -1679,7 +1724,7 @@ namespace Infragistics.Win.UltraWinGrid
             vc.HeaderText = col.Header.Caption;
             if (col.Width > 0) vc.Width = col.Width;
             // a designer's column for a child band is the band's rows, shown below, not a cell
-            try { vc.Visible = !col.Hidden && !DisplayLayout.Bands.Raw.Any(b => b.Key == col.Key && b.RelationProperty != null && b.ParentIndex == col.Band?.Index); } catch (InvalidOperationException) { }
+            try { vc.Visible = !col.Hidden && !col.Chapter && !DisplayLayout.Bands.Raw.Any(b => b.Key == col.Key && b.RelationProperty != null && b.ParentIndex == col.Band?.Index); } catch (InvalidOperationException) { }
             // a read-only field limits the user, not the code
             vc.ReadOnly = (col.CellActivation != Activation.AllowEdit || col.Property?.IsReadOnly == true) && !IsButton(col);
             vc.DefaultCellStyle.Format = col.Format ?? "";
@@ -1745,7 +1790,10 @@ namespace Infragistics.Win.UltraWinGrid
             var click = EffectiveOverride(o => o.CellClickAction);
             var selRow = EffectiveOverride(o => o.SelectTypeRow);
             var selCell = EffectiveOverride(o => o.SelectTypeCell);
-            var mode = click == CellClickAction.RowSelect ? DataGridViewSelectionMode.FullRowSelect : click == CellClickAction.CellSelect ? DataGridViewSelectionMode.CellSelect : DataGridViewSelectionMode.RowHeaderSelect;
+            var rowSelectors = EffectiveOverride(o => o.RowSelectors);
+            // rows that may be selected but show no row selectors are selected by a click on their cells, unless cells may be
+            var rowsByCells = rowSelectors == DefaultableBoolean.False && (selRow == SelectType.Single || selRow == SelectType.Extended) && selCell != SelectType.Single && selCell != SelectType.Extended;
+            var mode = click == CellClickAction.RowSelect || rowsByCells ? DataGridViewSelectionMode.FullRowSelect : click == CellClickAction.CellSelect ? DataGridViewSelectionMode.CellSelect : DataGridViewSelectionMode.RowHeaderSelect;
             var h = EffectiveOverride(o => o.DefaultRowHeight);
             var sizing = EffectiveOverride(o => o.AllowColSizing);
             foreach (var view in _childViews.Prepend(_view))
@@ -1753,7 +1801,7 @@ namespace Infragistics.Win.UltraWinGrid
                 view.ReadOnly = readOnly;
                 if (view.SelectionMode != mode) { try { view.SelectionMode = mode; } catch (InvalidOperationException) { } }
                 view.MultiSelect = mode == DataGridViewSelectionMode.CellSelect ? selCell != SelectType.Single && selCell != SelectType.None : selRow != SelectType.Single && selRow != SelectType.SingleAutoDrag && selRow != SelectType.None;
-                view.RowHeadersVisible = EffectiveOverride(o => o.RowSelectors) != DefaultableBoolean.False;
+                view.RowHeadersVisible = rowSelectors != DefaultableBoolean.False;
                 if (h > 0) view.RowTemplate.Height = h;
                 view.AllowUserToResizeColumns = sizing != AllowColSizing.None;
                 foreach (DataGridViewColumn vc in view.Columns) if (vc.Tag is UltraGridColumn col) ApplyColumn(vc, col);

@@ -35,6 +35,16 @@ namespace Galaxy.Tests.Stubs
             Application.DoEvents();
         }
 
+        /// <summary>The user clicks with the mouse a row's cell, or its row selector (no column named).</summary>
+        public static void Click(DataGridView view, int row, string column = null)
+        {
+            var cell = view.GetCellDisplayRectangle(column == null ? view.Columns.Cast<DataGridViewColumn>().First(c => c.Visible).Index : view.Columns[column].Index, row, false);
+            var e = new MouseEventArgs(MouseButtons.Left, 1, column == null ? view.RowHeadersWidth / 2 : cell.X + cell.Width / 2, cell.Y + cell.Height / 2, 0);
+            foreach (string m in new[] { "OnMouseDown", "OnMouseUp", "OnMouseClick" })
+                typeof(DataGridView).GetMethod(m, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(view, new object[] { e });
+            Application.DoEvents();
+        }
+
         [Fact]
         public void DesignerBoundEditGridShowsTheTableAndAnEditedCellReachesIt()
         {

@@ -1,0 +1,52 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Galaxy.Client.BRIDEVO;
+using Galaxy.Tests.ClientUserManagement;
+using Galaxy.Tests.Stubs;
+using Infragistics.Win.UltraWinGrid;
+using Xunit;
+using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
+
+namespace Galaxy.Tests.ClientBRIDEVO
+{
+    /// <summary>029's grids as the user meets them: the DISCUS list (cell select, no row selectors, rows selectable) selects
+    /// the row of a clicked cell, so 导亿通 writes its bill; the batch import shows no column for its child band.</summary>
+    [Collection("011 environment")]
+    public class GridSelectionTests : IClassFixture<AdministrationEnvironment>
+    {
+        [Fact]
+        public void 导亿通WritesTheBillOfTheDISCUSFileClickedInTheList()
+        {
+            string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), System.IO.Path.GetRandomFileName());
+            System.IO.Directory.CreateDirectory(folder);
+            Form_Invoice form = null;
+            Answering(DialogResult.OK, () => { form = new Form_Invoice(); form.Show(); });
+            typeof(Galaxy.Client.Environment.Common.frmQueryFormBase).GetField("_strQueryCondition", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, "<Conditions></Conditions>");
+            typeof(Form_Invoice).GetMethod("QueryData", BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null).Invoke(form, null);
+            // the folder chosen before
+            typeof(Form_Invoice).GetField("SavePath", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, folder);
+            UltraGrid grid = Field<UltraGrid>(form, "ultGrid");
+            InfragisticsGridTests.Click(InfragisticsGridTests.View(grid), grid.Rows.Single(r => r.Cells["发票号码"].Text == "INV0001").Index, "发票号码");
+            Answering(DialogResult.OK, () => Call(form, "ToYT", null, EventArgs.Empty));
+            form.Close();
+            System.Xml.XmlDocument bill = new System.Xml.XmlDocument();
+            bill.Load(System.IO.Directory.GetFiles(folder).Single());
+            System.IO.Directory.Delete(folder, true);
+            Assert.Equal("BI0001", bill.SelectSingleNode("//WBOOK_NO").InnerText);
+        }
+
+        [Fact]
+        public void TheBatchImportShowsItsMergeNumbersColumnsOnly()
+        {
+            using (Form_ItemBatch form = new Form_ItemBatch())
+            {
+                form.Show();
+                DataGridView view = InfragisticsGridTests.View(Field<UltraGrid>(form, "ultraGrid1"));
+                Assert.Equal(new[] { "归并号", "HSCode1", "HSCode2", "归并品名", "规格", "法检", "商检", "商检项目" },
+                    view.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).Select(c => c.HeaderText));
+            }
+        }
+    }
+}
