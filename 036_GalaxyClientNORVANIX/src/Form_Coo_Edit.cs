@@ -223,6 +223,8 @@ namespace Galaxy.Client.NORVANIX
             try
             {
                 DataGridView dgv = sender as DataGridView;
+                // Mono ends the edit of the new row before the row takes the value typed: the check runs once it is a row
+                if (e.RowIndex == dgv.NewRowIndex) { this.BeginInvoke((MethodInvoker)delegate { Grid_CellEndEdit(sender, e); }); return; }
                 if (dgv[e.ColumnIndex, e.RowIndex].OwningColumn.Name == "Article")
                 {
                     string Article = dgv[e.ColumnIndex, e.RowIndex].Value.ToString();

@@ -219,6 +219,8 @@ namespace Galaxy.Client.UserManagement.ConditionManagement
             valueHelper.SetValue("ConditionType", txtConditionType.Text.Trim());
             valueHelper.SetValue("Description", txtDescription.Text.Trim());
             valueHelper.SetValue("FormNameSpace", txtFormNameSpace.Text.Trim());
+            // Mono's NumericUpDown takes no note of a one-key edit after setting the text it shows: written again, the text is validated as typed
+            string strIndex = numConditionIndex.Text; numConditionIndex.Text = ""; numConditionIndex.Text = strIndex;
             valueHelper.SetValue("ConditionIndex", numConditionIndex.Value);
             // Sends the whole grid dataset, columns and value lists, with the header fields.
             valueHelper.SetValue("DsXML", dsConditionInfo.GetXml());
