@@ -829,8 +829,9 @@ BEGIN
 END
 GO
 
--- 导出联系人 (frmContactExport): <root><item> a sheet row (自动编号, 客户名称, 联系人类别); answers with the contacts of
--- each named customer in that category, or the row with why none was found (导出结果)
+-- 导出联系人 (frmContactExport): <root><item> a sheet row (自动编号, 客户名称, 联系人类别) and <category><category/> each
+-- 联系人分类 picked on the screen, which a row naming no category takes; answers with the contacts of each named customer
+-- in that category, or the row with why none was found (导出结果)
 CREATE PROCEDURE p_Contact_Export
     @xmldata xml,
     @userid int,
@@ -851,6 +852,18 @@ BEGIN
         SET @i = @i + 1
         SET @path = '/root/item[' + CAST(@i AS nvarchar(10)) + ']'
     END
+    SET @i = 1
+    SET @path = '/root/category[1]/category'
+    WHILE @xmldata.value(@path, 'nvarchar(50)') IS NOT NULL
+    BEGIN
+        INSERT INTO ContactExportRun (ce_Run, 自动编号, 客户名称, 联系人类别)
+        SELECT ce_Run, 自动编号, 客户名称, @xmldata.value(@path, 'nvarchar(50)') FROM ContactExportRun
+        WHERE ce_Run = @run AND ISNULL(联系人类别, N'') = N''
+        SET @i = @i + 1
+        SET @path = '/root/category[' + CAST(@i AS nvarchar(10)) + ']/category'
+    END
+    IF @i > 1
+        DELETE FROM ContactExportRun WHERE ce_Run = @run AND ISNULL(联系人类别, N'') = N''
     SELECT r.自动编号, CASE WHEN t.ct_ContactID IS NULL THEN N'无此类联系人' ELSE N'已导出' END AS 导出结果, r.客户名称, c.cm_Code AS 统一码,
            r.联系人类别, t.ct_FullName AS 姓名, t.ct_Title AS 职务, t.ct_MobilePhone AS 移动电话, t.ct_OfficePhone AS 办公电话,
            t.ct_OfficeAddress AS 办公地址, t.ct_Email AS 邮箱地址, t.ct_Postcode AS 邮政编码, t.ct_Department AS 部门, t.ct_Remark AS 备注,

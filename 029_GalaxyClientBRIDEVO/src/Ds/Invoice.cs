@@ -42,6 +42,7 @@ namespace Galaxy.Client.BRIDEVO.Ds
         {
             public v_DISCUSDataTable() : base("v_DISCUS")
             {
+                Columns.Add("DISCUS编号", typeof(int));
                 Columns.Add("发票日期", typeof(DateTime));
                 Columns.Add("ReceiverNo", typeof(string));
                 Columns.Add("InvFrom", typeof(string));
@@ -60,7 +61,6 @@ namespace Galaxy.Client.BRIDEVO.Ds
                 Columns.Add("CSMID", typeof(string));
                 Columns.Add("Amount", typeof(decimal));
                 Columns.Add("GW", typeof(decimal));
-                Columns.Add("DISCUS编号", typeof(int));
                 PrimaryKey = new DataColumn[] { Columns["DISCUS编号"] };
             }
 

@@ -37,7 +37,7 @@ namespace Galaxy.Client.BRIDEVO.Properties
 
         internal static byte[] 原产地证进口5100 { get { return new byte[0]; } }
 
-        internal static byte[] 作业单 { get { return new byte[0]; } }
+        internal static byte[] 作业单 { get { return GetBytes("作业单.xls"); } }
 
         private static byte[] GetBytes(string strName)
         {

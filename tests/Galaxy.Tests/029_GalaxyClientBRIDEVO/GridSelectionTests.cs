@@ -38,6 +38,36 @@ namespace Galaxy.Tests.ClientBRIDEVO
         }
 
         [Fact]
+        public void TheJobSheetAndTheDeleteTakeTheDISCUSFileClickedInTheList()
+        {
+            using (Form main = new Form())
+            {
+                StatusStrip status = new StatusStrip();
+                status.Items.Add(new ToolStripStatusLabel { Name = "lblStatus" });
+                main.Controls.Add(status);
+                main.Show();
+                Form_Invoice form = null;
+                Answering(DialogResult.OK, () => { form = new Form_Invoice(); form.Show(); });
+                typeof(Galaxy.Client.Environment.Common.frmQueryFormBase).GetField("_strQueryCondition", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, "<Conditions></Conditions>");
+                typeof(Form_Invoice).GetMethod("QueryData", BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null).Invoke(form, null);
+                UltraGrid grid = Field<UltraGrid>(form, "ultGrid");
+                UltraGridRow row = grid.Rows.Single(r => r.Cells["发票号码"].Text == "INV0001");
+                InfragisticsGridTests.Click(InfragisticsGridTests.View(grid), row.Index, "发票号码");
+                // 删除 names the file's DISCUS编号 (answered No)
+                string question = null;
+                Answering(f => { question = (string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(f); f.DialogResult = DialogResult.No; },
+                    () => Call(form, "DeleteButton_Click", null, EventArgs.Empty));
+                Assert.Equal("ID:" + row.Cells["DISCUS编号"].Text + "将被删除!", question);
+                Call(form, "ToJob", null, EventArgs.Empty);
+                string file = status.Items["lblStatus"].Text.Substring("Excel: ".Length);
+                form.Close();
+                using (System.IO.FileStream stream = System.IO.File.OpenRead(file))
+                    Assert.Equal("CONT0001", NPOI.SS.UserModel.WorkbookFactory.Create(stream).GetSheet("作业单1").GetRow(2).GetCell(2).StringCellValue);
+                System.IO.File.Delete(file);
+            }
+        }
+
+        [Fact]
         public void TheBatchImportShowsItsMergeNumbersColumnsOnly()
         {
             using (Form_ItemBatch form = new Form_ItemBatch())
