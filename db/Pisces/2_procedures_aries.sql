@@ -521,13 +521,14 @@ BEGIN
 END
 GO
 
--- 来款单 with what is written off of them (PayRec.frmIncomeHXHelper): the receipts the screen's condition @con selects
+-- 来款单 with what is written off of them (PayRec.frmIncomeHXHelper): the receipts the screen's condition @con selects, with
+-- 应收余额, what the agreement customer's receivables of the company have open (frmIncomeHX lists them; none, no write-off)
 CREATE PROCEDURE p_Income_GetFullInfo
     @con nvarchar(4000)
 AS
 BEGIN
     DECLARE @sql nvarchar(4000)
-    SET @sql = N'SELECT * FROM v_Income'
+    SET @sql = N'SELECT * FROM (SELECT i.*, (SELECT SUM(r.未核销金额) FROM v_Receivables r WHERE r.审核人ID IS NULL AND r.客户ID = i.协议客户ID AND r.所属公司ID = i.所属公司ID) AS 应收余额 FROM v_Income i) t'
     IF @con IS NOT NULL AND @con <> N''
         SET @sql = @sql + N' WHERE ' + @con
     EXEC (@sql + N' ORDER BY 到款日期, 来款单ID')
