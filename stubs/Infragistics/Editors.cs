@@ -332,6 +332,8 @@ namespace Infragistics.Win.UltraWinEditors
 
         protected override void OnMouseDown(MouseEventArgs e)
         {
+            // a click gives the editor the keyboard, also when a dialog shown from its form left it without a focused control
+            if (!Focused) Focus();
             Today();
             base.OnMouseDown(e);
         }
