@@ -892,13 +892,16 @@ BEGIN
     DECLARE @receivers nvarchar(max)
     DECLARE @i int
     DECLARE @path nvarchar(100)
+    DECLARE @n int
     SELECT TOP 1 @sender = pd_FieldValue, @sendername = pd_FieldText FROM v_Param WHERE pa_ParamCode = N'邮件发送账号' ORDER BY pd_DisplayOrder
     SET @receivers = N''
+    -- a contact without a mail address is an <item/> with no <email>: every item is read
+    SELECT @n = COUNT(*) FROM @xmldata.nodes('/root/item') AS T(c)
     SET @i = 1
     SET @path = '/root/item[1]/email'
-    WHILE @xmldata.value(@path, 'nvarchar(200)') IS NOT NULL
+    WHILE @i <= @n
     BEGIN
-        IF @xmldata.value(@path, 'nvarchar(200)') <> N''
+        IF ISNULL(@xmldata.value(@path, 'nvarchar(200)'), N'') <> N''
             SET @receivers = @receivers + N'<d><r>' + @xmldata.value(@path, 'nvarchar(200)') + N'</r></d>'
         SET @i = @i + 1
         SET @path = '/root/item[' + CAST(@i AS nvarchar(10)) + ']/email'

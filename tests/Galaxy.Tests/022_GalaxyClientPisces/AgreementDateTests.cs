@@ -39,5 +39,28 @@ namespace Galaxy.Tests.ClientPisces
 
             Assert.Equal(new DateTime(2099, 12, 31), Field<UltraDateTimeEditor>(Open(edit.outID), "infoEndDate").Value);
         }
+
+        [Fact]
+        public void AClickGivesTheStartDateTheKeysTypedOverItsDate()
+        {
+            frmAgreementConsultEdit edit = Open("");
+            Field<UltraTextEditor>(edit, "infoCustomer").GXSetValue("布拉雷维测试客户", "8001");
+            Field<UltraTextEditor>(edit, "infoCompany").GXSetValue("示例甲公司", "1");
+            UltraDateTimeEditor start = Field<UltraDateTimeEditor>(edit, "infoBeginDate"), end = Field<UltraDateTimeEditor>(edit, "infoEndDate");
+            end.Value = new DateTime(2099, 12, 31);
+            edit.Show();
+            Field<UltraTextEditor>(edit, "infoCustomerNo").Focus();
+            Application.DoEvents();
+            // the click on the year, as the mouse gives it
+            typeof(Control).GetMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(start, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 8, start.Height / 2, 0) });
+            Application.DoEvents();
+            Assert.True(start.Focused);
+            foreach (char key in "20270301")
+                typeof(Control).GetMethod("OnKeyPress", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(start, new object[] { new KeyPressEventArgs(key) });
+            Answering(DialogResult.OK, () => Call(edit, "btnSave"));
+            edit.Close();
+
+            Assert.Equal(new DateTime(2027, 3, 1), Field<UltraDateTimeEditor>(Open(edit.outID), "infoBeginDate").Value);
+        }
     }
 }

@@ -390,9 +390,10 @@ namespace Galaxy.Tests.ClientPisces
         {
             using (frmContactExport export = new frmContactExport())
             {
-                // the sheet's customers, one of them unknown, and the category asked for; 读取 answers with the contacts
+                // the sheet's customers, the first unknown (its line has no mail address), and the category asked for; 读取
+                // answers with the contacts
                 DataTable sheet = Field<System.Data.DataSet>(export, "ds").Tables[0];
-                foreach (string customer in new[] { "布拉雷维测试客户", "无此客户" })
+                foreach (string customer in new[] { "无此客户", "布拉雷维测试客户" })
                 {
                     DataRow row = sheet.NewRow();
                     row["自动编号"] = sheet.Rows.Count + 1;
