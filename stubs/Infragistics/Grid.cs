@@ -554,6 +554,8 @@ namespace Infragistics.Win.UltraWinGrid
         Dictionary<object, UltraGridRow> _cache = new Dictionary<object, UltraGridRow>();
         int _version = -1;
         UltraGridBand _band;
+        IBindingList _added;
+        object _addedOf;
 
         internal RowsCollection(UltraGridBase grid, UltraGridRow parentRow, UltraGridBand band) { _grid = grid; _parentRow = parentRow; _band = band; }
 
@@ -567,12 +569,23 @@ namespace Infragistics.Win.UltraWinGrid
         public void ExpandAll(bool recursive) { }
         public SummaryValuesCollection SummaryValues { get { Ensure(); return new SummaryValuesCollection(this); } }
 
-        IList CurrentList()
+        internal IList CurrentList()
         {
             if (_parentRow == null) return _grid.Manager?.List;
             var drv = _parentRow.ListObject as DataRowView;
             if (drv == null || _band?.RelationProperty == null) return null;
+            // the child list a row was added to is kept while that row is pending (another list would not hold it)
+            if (_added is DataView dv && _addedOf == drv.Row && dv.Count > 0 && dv[dv.Count - 1].IsNew) return dv;
             return _band.RelationProperty.GetValue(drv) as IList;
+        }
+
+        /// <summary>Adds an item to a parent row's child list.</summary>
+        internal bool AddNew()
+        {
+            _added = CurrentList() as IBindingList;
+            _addedOf = (_parentRow?.ListObject as DataRowView)?.Row;
+            _added?.AddNew();
+            return _added != null;
         }
 
         internal void Ensure()
@@ -592,7 +605,7 @@ namespace Infragistics.Win.UltraWinGrid
                     object key = item is DataRowView drv ? drv.Row : item;
                     if (key == null || cache.ContainsKey(key)) key = new object();
                     // the template row the user starts editing is the row of the item then added
-                    if (!_cache.TryGetValue(key, out var row)) { row = _parentRow == null ? _grid.TakeAdoptedTemplate() ?? new UltraGridRow(_grid, this) : new UltraGridRow(_grid, this); created.Add(row); }
+                    if (!_cache.TryGetValue(key, out var row)) { row = _grid.TakeAdoptedTemplate(this) ?? new UltraGridRow(_grid, this); created.Add(row); }
                     row.ListObject = item;
                     row.IndexInternal = i;
                     rows.Add(row);
@@ -1067,24 +1080,27 @@ namespace Infragistics.Win.UltraWinGrid
         internal bool AddTemplateRow(UltraGridRow template)
         {
             if (!template.Template) return true;
-            if (Manager == null || !CommitRow(ActiveRowInternal == template ? null : ActiveRowInternal) || !OnBeforeRowInsert(RootBand)) return false;
+            var rows = template.ParentCollection;
+            if (Manager == null || !CommitRow(ActiveRowInternal == template ? null : ActiveRowInternal) || !CommitRow(template.ParentRow) || !OnBeforeRowInsert(template.Band)) return false;
             var values = template.UnboundValues.Where(kv => kv.Key.IsBound).ToList();
             _adopting = template;
-            try { Manager.AddNew(); Rows.Ensure(); }
+            // a child band's add-row adds to its parent row's child list
+            try { if (template.ParentRow == null) Manager.AddNew(); else if (rows.AddNew()) OnRowsChanged(); rows.Reset(); rows.Ensure(); }
             finally { _adopting = null; }
             if (template.Template) return false;
             template.Added = true;
-            foreach (var col in RootBand.Columns) if (col.DefaultCellValue != null && col.IsBound) template.Cells[col].StoreValue(col.DefaultCellValue);
+            foreach (var col in template.Band.Columns) if (col.DefaultCellValue != null && col.IsBound) template.Cells[col].StoreValue(col.DefaultCellValue);
             foreach (var kv in values) { template.UnboundValues.Remove(kv.Key); template.Cells[kv.Key].StoreValue(kv.Value); }
             ActiveRowInternal = template;
             OnAfterRowInsert(new RowEventArgs(template));
             // an AfterRowInsert handler may delete the row again (GXSetNewRowFunction)
-            return Rows.RowFor(template.ListObject) == template;
+            return rows.RowFor(template.ListObject) == template;
         }
         UltraGridRow _adopting;
-        internal UltraGridRow TakeAdoptedTemplate()
+        internal UltraGridRow TakeAdoptedTemplate(RowsCollection rows)
         {
             var row = _adopting;
+            if (row == null || row.ParentCollection != rows) return null;
             _adopting = null;
             if (row != null) row.Template = false;
             return row;
@@ -1227,6 +1243,7 @@ namespace Infragistics.Win.UltraWinGrid
         readonly List<AddRowView> _childViews = new List<AddRowView>();
         readonly List<RowsCollection> _childRows = new List<RowsCollection>();
         readonly List<IBindingList> _childLists = new List<IBindingList>();
+        readonly List<UltraGridRow> _childTemplates = new List<UltraGridRow>();
         bool _childRowsPending;
         AddRowView _activeView;
         bool _syncingSelection, _showTemplate, _cellCommitting;
@@ -1447,7 +1464,20 @@ namespace Infragistics.Win.UltraWinGrid
             }
             int k = _childViews.IndexOf((AddRowView)view);
             var rows = k >= 0 ? _childRows[k] : null;
-            return rows != null && index < rows.Count ? rows[index] : null;
+            if (rows == null || index > rows.Count || (index == rows.Count && !ChildAddsRows(k))) return null;
+            if (index < rows.Count) return rows[index];
+            // the child rows' own template add-row
+            if (_childTemplates[k] == null || !_childTemplates[k].Template || _childTemplates[k].ParentCollection != rows) _childTemplates[k] = new UltraGridRow(this, rows) { Template = true };
+            _childTemplates[k].IndexInternal = rows.Count;
+            return _childTemplates[k];
+        }
+
+        /// <summary>A child band's rows have an add-row where the band may add rows (its override, else the layout's).</summary>
+        bool ChildAddsRows(int k)
+        {
+            var band = (UltraGridBand)_childViews[k].Tag;
+            var addNew = band.Override.AllowAddNew != AllowAddNew.Default ? band.Override.AllowAddNew : DisplayLayout.Override.AllowAddNew;
+            return addNew != AllowAddNew.Default && addNew != AllowAddNew.No && _childLists[k] != null && _childLists[k].AllowNew;
         }
 
         UltraGridCell CellAt(DataGridView view, int rowIndex, int columnIndex)
@@ -1585,6 +1615,7 @@ namespace Infragistics.Win.UltraWinGrid
             _childViews.Clear();
             _childRows.Clear();
             _childLists.Clear();
+            _childTemplates.Clear();
             _activeView = _view;
             if (Manager == null) return;
             foreach (var col in RootBand.Columns) _view.Columns.Add(MakeViewColumn(col));
@@ -1602,6 +1633,7 @@ namespace Infragistics.Win.UltraWinGrid
                 _childViews.Add(v);
                 _childRows.Add(null);
                 _childLists.Add(null);
+                _childTemplates.Add(null);
             }
             ShareHeight();
             SyncViewRows();
@@ -1660,10 +1692,10 @@ namespace Infragistics.Win.UltraWinGrid
                 _childRows[k] = rows;
                 // the child rows shown follow their list (a DataSet's child table read after its parent rows)
                 if (_childLists[k] != null) _childLists[k].ListChanged -= OnChildListChanged;
-                _childLists[k] = rows == null ? null : band.RelationProperty.GetValue(parent.ListObject) as IBindingList;
+                _childLists[k] = rows?.CurrentList() as IBindingList;
                 if (_childLists[k] != null) _childLists[k].ListChanged += OnChildListChanged;
                 var v = _childViews[k];
-                int n = rows?.Count ?? 0;
+                int n = rows == null ? 0 : rows.Count + (ChildAddsRows(k) ? 1 : 0);
                 if (v.Columns.Count > 0 && v.RowCount != n) { try { v.RowCount = n; } catch (InvalidOperationException) { } }
                 v.Invalidate();
             }
