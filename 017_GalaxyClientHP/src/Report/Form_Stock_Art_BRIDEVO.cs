@@ -87,7 +87,7 @@ namespace Galaxy.Client.HP.Report
             // Mono has no OleDb provider for Excel: the client reads the sheet (named by Excel itself) into the table that
             // the query " SELECT * FROM [name$]" on connectionString gave.
             DataSet ds = new DataSet();
-            ds.Tables.Add(Galaxy.Client.Environment.ToolsManagement.GetXlsFileToDatatable(this.textBox1.Text, this.GetSheetName(1), true, ""));
+            ds.Tables.Add(Galaxy.Client.Environment.ToolsManagement.GetXlsFileToDatatable(this.textBox1.Text, this.GetSheetName(1), true, "").Copy());
             // Each load replaces the previous table contents rather than appending to them.
             this.dt.Clear();
             this.ultraGrid1.DataSource = dt;

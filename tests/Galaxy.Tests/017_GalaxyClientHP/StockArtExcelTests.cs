@@ -1,0 +1,45 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Galaxy.Client.HP.Report;
+using Galaxy.Tests.ClientUserManagement;
+using NPOI.HSSF.UserModel;
+using NPOI.SS.UserModel;
+using Xunit;
+using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
+
+namespace Galaxy.Tests.ClientHP
+{
+    [Collection("011 environment")]
+    public class StockArtExcelTests : IClassFixture<AdministrationEnvironment>
+    {
+        /// <summary>两仓库存导亿通: the stock file chosen is loaded into the list (the sheet's table was added to a second set).</summary>
+        [Fact]
+        public void AStockFilesLinesAreListedForExport()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "stock-" + Guid.NewGuid().ToString("N") + ".xls");
+            HSSFWorkbook book = new HSSFWorkbook();
+            ISheet sheet = book.CreateSheet("库存");
+            object[][] rows = { new object[] { "料号", "仓库", "库位", "入库时间", "来源", "数量" },
+                new object[] { "ART-1", "WH1", "A-01", "2026-11-02 10:00:00", "294", 120.0 }, new object[] { "ART-2", "WH2", "B-07", "2026-11-03 09:30:00", "101", 45.0 } };
+            for (int r = 0; r < rows.Length; r++)
+            {
+                IRow row = sheet.CreateRow(r);
+                for (int c = 0; c < 6; c++)
+                    if (rows[r][c] is double) row.CreateCell(c).SetCellValue((double)rows[r][c]); else row.CreateCell(c).SetCellValue((string)rows[r][c]);
+            }
+            using (FileStream stream = File.Create(file)) book.Write(stream);
+
+            using (Form_Stock_Art_BRIDEVO form = new Form_Stock_Art_BRIDEVO())
+            {
+                Answering(DialogResult.OK, () => Field<TextBox>(form, "textBox1").Text = file);
+                File.Delete(file);
+                DataRow[] listed = Field<DataTable>(form, "dt").Rows.Cast<DataRow>().ToArray();
+                Assert.Equal(new object[] { "ART-1", "WH1*A-01", "1", 120.0 }, new[] { listed[0]["COP_G_NO"], listed[0]["WH_LOC"], listed[0]["G_Category"], listed[0]["G_QTY"] });
+                Assert.Equal(new object[] { "ART-2", "0", DBNull.Value }, new[] { listed[1]["COP_G_NO"], listed[1]["G_Category"], listed[1]["G_F_TIME"] });
+            }
+        }
+    }
+}
