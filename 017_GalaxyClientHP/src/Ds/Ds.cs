@@ -466,8 +466,8 @@ namespace Galaxy.Client.HP.Ds
             {
                 DataColumn colBill_ID = Columns.Add("Bill_ID", typeof(int));
                 colBill_ID.AutoIncrement = true;
-                colBill_ID.AutoIncrementSeed = -1;
-                colBill_ID.AutoIncrementStep = -1;
+                colBill_ID.AutoIncrementSeed = 0;
+                colBill_ID.AutoIncrementStep = 1;
                 Columns.Add("InvID", typeof(int));
                 Columns.Add("Bill_No", typeof(string));
                 Columns.Add("OrderNO", typeof(int));
@@ -536,8 +536,8 @@ namespace Galaxy.Client.HP.Ds
             {
                 DataColumn colIODetail_ID = Columns.Add("IODetail_ID", typeof(int));
                 colIODetail_ID.AutoIncrement = true;
-                colIODetail_ID.AutoIncrementSeed = -1;
-                colIODetail_ID.AutoIncrementStep = -1;
+                colIODetail_ID.AutoIncrementSeed = 0;
+                colIODetail_ID.AutoIncrementStep = 1;
                 Columns.Add("Bill_ID", typeof(int));
                 Columns.Add("ItemID", typeof(int));
                 Columns.Add("CONTR_ITEM", typeof(int));
