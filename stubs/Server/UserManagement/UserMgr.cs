@@ -144,6 +144,15 @@ namespace Galaxy.Server.UserManagement
                 cmd.Parameters.Add("@CompanyID", SqlDbType.UniqueIdentifier).Value = RequestValues.Id(vhPara.GetValue("CompanyID", ""));
                 cmd.Parameters.Add("@DeptID", SqlDbType.UniqueIdentifier).Value = RequestValues.Id(vhPara.GetValue("DeptID", ""));
                 cmd.Parameters.Add("@IsLock", SqlDbType.Bit).Value = vhPara.GetValue("IsLock", false);
+                // one user a login name: the login looks the user up by it
+                SqlCommand check = dh.CreateCommand();
+                check.CommandText = "select count(*) from t_User_BaseInfo where IsDelete=0 and LoginName=@LoginName and UserID<>@UserID";
+                check.Parameters.Add("@LoginName", SqlDbType.NVarChar).Value = vhPara.GetValue("LoginName", "");
+                check.Parameters.Add("@UserID", SqlDbType.UniqueIdentifier).Value = UserID;
+                if (Convert.ToInt32(check.ExecuteScalar()) > 0)
+                {
+                    throw new Exception("登录名已存在！");
+                }
                 cmd.ExecuteNonQuery();
 
                 RequestHelper.OkEnd(dh);

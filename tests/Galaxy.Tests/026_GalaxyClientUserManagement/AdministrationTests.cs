@@ -68,6 +68,14 @@ namespace Galaxy.Tests.ClientUserManagement
             frmUserQuery list = new frmUserQuery();
             Call(list, "QueryData", "");
             Assert.Contains(Field<dsUser>(list, "dsUserList").v_UserInfo.Rows.Cast<DataRow>(), r => (string)r["UserCode"] == code);
+
+            // a second user under the same login name is refused
+            frmAddUser again = new frmAddUser();
+            Field<TextBox>(again, "txtUserCode").Text = code + "B";
+            Field<TextBox>(again, "txtLoginName").Text = code;
+            Field<TextBox>(again, "txtUserName").Text = "用户" + code;
+            Field<TextBox>(again, "txtPassword").Text = "pw";
+            Assert.NotEqual(DialogResult.OK, Save(again));
         }
 
         [Fact]
