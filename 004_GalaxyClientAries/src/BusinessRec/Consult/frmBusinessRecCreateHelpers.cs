@@ -1,3 +1,5 @@
+using Galaxy.Client.Smart;
+
 namespace Galaxy.Client.Aries.BusinessRec.Consult
 {
     /// <summary>
@@ -35,14 +37,53 @@ namespace Galaxy.Client.Aries.BusinessRec.Consult
     }
 
     /// <summary>
-    /// Pre-classification settlement 手工录入: a settlement entered by hand, as the other consulting fees are.
+    /// Pre-classification settlement 手工录入: one settlement of category 15 entered by hand (customer, company,
+    /// department, amount and invoice text), saved by p_BusinessRec_Insert as the market's other-service fee is
+    /// (Market.frmBusinessRecEdit saves category 19 only).
     /// </summary>
-    public class frmBusinessRecYuguileiCreateHelperC : Market.frmBusinessRecEdit
+    public class frmBusinessRecYuguileiCreateHelperC : Galaxy.Client.Pisces.Common.frmFieldEdit
     {
         public frmBusinessRecYuguileiCreateHelperC()
-            : base(15, "")
         {
             this.Text = "预归类结算(手工录入)";
+            AddField("CustomerID", "客户名称").GXToCustomer(true, false);
+            AddField("CompanyID", "所属公司").GXToCompany(true, "财务");
+            AddField("DeptID", "所属部门").GXToDepartment(true, false);
+            AddField("Amount", "金额");
+            AddField("Desc", "开票内容");
+            AddButton("保存", Save);
+        }
+
+        private void Save()
+        {
+            try
+            {
+                RequireField("CustomerID", "客户");
+                RequireField("CompanyID", "所属公司");
+                RequireField("DeptID", "所属部门");
+                decimal amount;
+                if (!decimal.TryParse(Fields["Amount"].Text, out amount) || amount <= 0M)
+                    throw new System.Exception("金额无效!");
+                RequireField("Desc", "开票内容");
+                xmlHelper helper = new xmlHelper();
+                helper.Start();
+                helper.ElementStart("BusinessRec");
+                helper.WriteElementString("BusinessCategoryID", "15");
+                helper.WriteElementString("CompanyID", Fields["CompanyID"].Tag.ToString());
+                helper.WriteElementString("CustomerID", Fields["CustomerID"].Tag.ToString());
+                helper.WriteElementString("DeptID", Fields["DeptID"].Tag.ToString());
+                helper.WriteElementString("Amount", amount.ToString());
+                helper.WriteElementString("Desc", Fields["Desc"].Text.Trim());
+                helper.ElementFinish();
+                helper.Finish();
+                App.HasPermissionWithException("Aries.BusinessRec.海关预归类");
+                SQL.ExecProc2("p_BusinessRec_Insert", "", helper.GetXml());
+                this.DialogResult = System.Windows.Forms.DialogResult.OK;
+            }
+            catch (System.Exception ex)
+            {
+                Galaxy.Client.Smart.Base.ShowError(ex.Message);
+            }
         }
     }
 }
