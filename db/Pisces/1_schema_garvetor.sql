@@ -782,6 +782,36 @@ FROM jck.NeimaoGoodsOutOrder o
     INNER JOIN jck.v_Contract v ON v.合同ID = o.no_ContractID
     LEFT JOIN Users u ON u.us_UserID = o.no_CreateUserID
 
+-- 内贸合同's goods (frmContractNeimaoEdit's grid, 选择商品 picks them from the products jck.v_Product)
+CREATE TABLE jck.Product (
+    pd_ID int NOT NULL PRIMARY KEY,
+    pd_Name nvarchar(200) NOT NULL,
+    pd_Description nvarchar(500) NULL,
+    pd_Unit nvarchar(20) NULL
+)
+
+CREATE VIEW jck.v_Product AS
+SELECT pd_ID AS 产品ID, pd_Name AS 货物名称, pd_Description AS 货物描述, pd_Unit AS 单位 FROM jck.Product
+
+CREATE TABLE jck.NeimaoGoodsIn (
+    ng_ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ng_ContractID int NOT NULL,
+    ng_ProductID int NULL,
+    ng_Qty decimal(18,4) NULL,
+    ng_RemainQty decimal(18,4) NULL,
+    ng_Price decimal(18,4) NULL,
+    ng_Amount decimal(18,4) NULL,
+    ng_Remark nvarchar(500) NULL
+)
+
+CREATE VIEW jck.v_NeimaoGoodsIn AS
+SELECT v.客户名称, v.客户助记码 AS 客户拼音, CAST(g.ng_ID AS nvarchar(20)) AS 编号, g.ng_ContractID AS 合同ID, v.客户ID, g.ng_ProductID AS 产品ID,
+    g.ng_Qty AS 数量, g.ng_RemainQty AS 剩余数量, g.ng_Price AS 单价, g.ng_Amount AS 总价, g.ng_Remark AS 备注, p.pd_Name AS 货物名称,
+    p.pd_Description AS 货物描述, p.pd_Unit AS 单位, v.公司合同号, v.客户合同号
+FROM jck.NeimaoGoodsIn g
+    INNER JOIN jck.v_Contract v ON v.合同ID = g.ng_ContractID
+    LEFT JOIN jck.Product p ON p.pd_ID = g.ng_ProductID
+
 -- 购汇申请 (frmPayToForeign) and 购汇水单 (frmAppPayToFBill): an import's FX purchase, applied for on its contracts (and, for a
 -- payment on goods arrived, on their declarations), requested for payment and, once paid out, bought at the bank
 CREATE TABLE jck.AppPayToFCategory (

@@ -1223,6 +1223,7 @@ CREATE PROCEDURE jck.p_ContractNeimao_Insert
 AS
 BEGIN
     EXEC jck.p_ContractImport_Insert @id, @xmldata, @outid OUTPUT, @userid, @companyid
+    EXEC jck.p_NeimaoGoodsIn_Save @outid, @xmldata
 END
 GO
 
@@ -1234,6 +1235,25 @@ CREATE PROCEDURE jck.p_ContractNeimao_Update
 AS
 BEGIN
     EXEC jck.p_ContractImport_Update @id, @xmldata, @userid, @companyid
+    EXEC jck.p_NeimaoGoodsIn_Save @id, @xmldata
+END
+GO
+
+-- a domestic-trade contract's goods (<Goods><Good> 产品id, 数量, 剩余数量, 单价, 总价, 备注) are written again from its grid
+CREATE PROCEDURE jck.p_NeimaoGoodsIn_Save
+    @id int,
+    @xmldata xml
+AS
+BEGIN
+    DELETE FROM jck.ContractImportGoods WHERE cg_ContractID = @id
+    DELETE FROM jck.NeimaoGoodsIn WHERE ng_ContractID = @id
+    INSERT INTO jck.NeimaoGoodsIn (ng_ContractID, ng_ProductID, ng_Qty, ng_RemainQty, ng_Price, ng_Amount, ng_Remark)
+    SELECT @id, CAST(NULLIF(T.c.value('(产品id)[1]', 'nvarchar(20)'), N'') AS int),
+        CAST(NULLIF(T.c.value('(数量)[1]', 'nvarchar(30)'), N'') AS decimal(18,4)),
+        CAST(NULLIF(T.c.value('(剩余数量)[1]', 'nvarchar(30)'), N'') AS decimal(18,4)),
+        CAST(NULLIF(T.c.value('(单价)[1]', 'nvarchar(30)'), N'') AS decimal(18,4)),
+        CAST(NULLIF(T.c.value('(总价)[1]', 'nvarchar(30)'), N'') AS decimal(18,4)), T.c.value('(备注)[1]', 'nvarchar(500)')
+    FROM @xmldata.nodes('/root/Contract/Goods/Good') AS T(c)
 END
 GO
 

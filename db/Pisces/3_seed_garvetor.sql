@@ -14,6 +14,10 @@ INSERT INTO jck.Measure (mt_ID, mt_CHUnit) VALUES (2, N'件')
 INSERT INTO jck.Measure (mt_ID, mt_CHUnit) VALUES (3, N'千克')
 INSERT INTO jck.Measure (mt_ID, mt_CHUnit) VALUES (4, N'台')
 
+-- the products a domestic-trade contract's goods are picked from (jck.v_Product)
+INSERT INTO jck.Product (pd_ID, pd_Name, pd_Description, pd_Unit) VALUES (1, N'不锈钢管', N'304 Φ25mm', N'千克')
+INSERT INTO jck.Product (pd_ID, pd_Name, pd_Description, pd_Unit) VALUES (2, N'电动机', N'3kW 380V', N'台')
+
 -- 付款类型 and the trade business's pay items (category 进出口物流, as the payment-request editors list them)
 INSERT INTO BusinessPayCategory (pc_ID, pc_BPCategory) VALUES (1, N'正常付款')
 INSERT INTO BusinessPayCategory (pc_ID, pc_BPCategory) VALUES (2, N'授信垫款')

@@ -290,8 +290,9 @@ public partial class frmSelectContract : Galaxy.Client.Smart.FormBase.frmEdit
             foreach (DataColumn dc in this._dtReturn.Columns)
             {
                 // Copies by column name, so every column of v_Contract must exist in the grid
-                // band. Values pass through their string form.
-                dr[dc] = this.ultGrid.ActiveRow.Cells[dc.ColumnName].Value.ToString();
+                // band. Values pass through their string form; an empty cell (a logistics contract's 协议ID) stays empty.
+                object value = this.ultGrid.ActiveRow.Cells[dc.ColumnName].Value;
+                dr[dc] = value is DBNull ? value : value.ToString();
             }
             this._dtReturn.Rows.Add(dr);
         }
