@@ -31,7 +31,7 @@ namespace Galaxy.Client.Garvetor.Common
             ch.Add("剩余金额>0");
             ch.Add("客户名称", CustomerName);
             ch.Add("所属公司ID", CompanyID);
-            DataTable dt = new DataSet().Tables.Add("v_CustomFormImport");
+            DataTable dt = new dsCommon().v_CustomFormImport;
             SQL.QueryData(dt, "jck.v_CustomFormImportAmount", ch.ConditionString, "报关单ID desc", true);
             return dt;
         }

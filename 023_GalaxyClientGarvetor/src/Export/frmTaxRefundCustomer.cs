@@ -181,21 +181,29 @@ namespace Galaxy.Client.Garvetor.Export
                     });
                     AddButton("到帐确认", () =>
                     {
+                        try
+                        {
                         Smart.App.HasPermissionWithException("Garvetor.Export.退税.退税款分配");
                         // Action "1" confirms receipt and "2" undoes it, both through the same
                         // procedure; setting DialogResult to OK closes the dialog so the caller
-                        // can refresh.
+                        // can refresh. A refusal (no amounts imported yet) is shown and the dialog stays.
                         DBPisces.DB.ProcForNonQueryWithUserIDCompanyID("[jck].[p_ExpTaxRefund_IncomeConfirm]", new string[] { "@id", "@action" }, new string[] { _trid, "1" });
                         DialogResult = DialogResult.OK;
+                        }
+                        catch (Exception ex) { Base.ShowError(ex); }
                     });
                 }
                 else
                 {
                     AddButton("撤销到帐确认", () =>
                     {
+                        try
+                        {
                         Smart.App.HasPermissionWithException("Garvetor.Export.退税.退税款分配");
                         DBPisces.DB.ProcForNonQueryWithUserIDCompanyID("[jck].[p_ExpTaxRefund_IncomeConfirm]", new string[] { "@id", "@action" }, new string[] { _trid, "2" });
                         DialogResult = DialogResult.OK;
+                        }
+                        catch (Exception ex) { Base.ShowError(ex); }
                     });
                 }
                 return true;

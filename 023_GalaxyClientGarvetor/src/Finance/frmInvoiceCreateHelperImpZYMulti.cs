@@ -34,7 +34,7 @@ namespace Galaxy.Client.Garvetor.Finance
                 ch.Add("开票申请ID is null");
                 ch.Add("所属公司ID", this["所属公司ID"]);
                 ch.Add("客户ID", this["客户ID"]);
-                DataTable dt = new DataSet().Tables.Add("v_ImpStorageIn");
+                DataTable dt = new DataTable("v_ImpStorageIn");
                 SQL.QueryData(dt, "jck.v_ImpStorageIn", ch.ConditionString, "入库单ID", true);
                 using (Galaxy.Client.Smart.frmSelect.frmSelect frm = new Galaxy.Client.Smart.frmSelect.frmSelect("选择入库单", dt, true, "入库单ID"))
                 {

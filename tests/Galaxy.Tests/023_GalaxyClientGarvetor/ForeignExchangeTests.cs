@@ -81,6 +81,7 @@ namespace Galaxy.Tests.ClientGarvetor
             }
             string request = SQL.GetValue("SELECT af_BusinessPayID FROM jck.AppPayToF WHERE af_ID = " + id);
             Assert.NotEqual("", request);
+            Assert.Equal("货款购付汇", SQL.GetValue("SELECT 支付项目 FROM jck.v_BusinessPay WHERE 付款申请ID = " + request));
             Assert.Equal(Convert.ToDecimal(SQL.GetValue("SELECT ROUND(1500 * jck.f_ExchangeRateToCNY('USD', GETDATE()) / 100, 2)")),
                 Convert.ToDecimal(SQL.GetValue("SELECT bp_AmountCNY FROM BusinessPay WHERE bp_BusinessPayID = " + request)));
             // An application with its request is not deleted

@@ -118,6 +118,10 @@ namespace Galaxy.Tests.ClientGarvetor
                 Assert.Empty(LocalEnvironment.RunClosingMessageBoxes(() => Call(form, "SaveData")));
             }
 
+            // the declaration picker of 货到付款's add-row offers it
+            using (Galaxy.Client.Garvetor.Common.frmSelectCustomForm picker = new Galaxy.Client.Garvetor.Common.frmSelectCustomForm(true, "示例客户", "1"))
+                Assert.Contains(Field<UltraGrid>(picker, "ultGrid").Rows.Cast<UltraGridRow>(), r => r.Cells["海关编号"].Text == "220120261000123456");
+
             using (frmQueryByContract view = new frmQueryByContract())
             {
                 DataRow row = Row(Field<UltraGrid>(view, "ultGrid").DataSource, "ContractID", id);

@@ -75,8 +75,13 @@ namespace Galaxy.Tests.ClientGarvetor
             }
 
             // Not confirmed before the refund's amounts come in; then confirmed on them (导入退税到帐金额, 到帐确认).
-            Assert.Contains("还未导入", Assert.ThrowsAny<Exception>(() => DBPisces.DB.ProcForNonQueryWithUserIDCompanyID("[jck].[p_ExpTaxRefund_IncomeConfirm]",
-                new[] { "@id", "@action" }, new[] { tr, "1" })).Message);
+            using (frmTaxRefundCustomer form = new frmTaxRefundCustomer())
+            {
+                typeof(frmTaxRefundCustomer).GetField("_trid", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(form, tr);
+                Assert.True((bool)Call(form, "LoadData"));
+                System.Windows.Forms.ToolStripItem confirm = Field<System.Windows.Forms.ToolStrip>(form, "tspMain").Items["到帐确认"];
+                Assert.Contains(LocalEnvironment.RunClosingMessageBoxes(() => confirm.PerformClick()), m => m.Contains("还未导入"));
+            }
             SQL.ExecProc2("[jck].[p_ExpTaxRefund_UpdateAmount]", tr, "<root><list><hsno>310120260000000777</hsno><amt>640</amt></list></root>");
             DBPisces.DB.ProcForNonQueryWithUserIDCompanyID("[jck].[p_ExpTaxRefund_IncomeConfirm]", new[] { "@id", "@action" }, new[] { tr, "1" });
 
