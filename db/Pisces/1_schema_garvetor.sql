@@ -997,3 +997,4 @@ SELECT v.合同ID, v.所属公司ID, v.所属公司, v.客户ID, v.客户名称,
     v.部门, v.录入时间
 FROM jck.v_ContractImport v
     LEFT JOIN jck.ContractAgentFee f ON f.af_ContractID = v.合同ID
+WHERE v.业务类型ID IN (5, 6)

@@ -24,6 +24,8 @@ namespace Galaxy.Tests.ClientGarvetor
             string contract;
             Assert.Empty(ImportContractTests.NewContract(4000m, out contract));
             decimal rate100 = Convert.ToDecimal(SQL.GetValue("SELECT jck.f_ContractImport_GetAgentFeeExchangeRate(" + contract + ")"));
+            DBPisces.DB.SqlForNonQuery("INSERT INTO jck.Contract (ct_Type, ct_CustomerID, ct_CompanyID, ct_BusinessCategoryID, ct_ContractDT, ct_Currency, ct_Amount, ct_UserID, ct_CreateDT) VALUES (1, 1201, 1, 25, GETDATE(), 'CNY', 900, 1, GETDATE())");
+            DBPisces.DB.SqlForNonQuery("INSERT INTO jck.ContractImport (ci_ContractID) SELECT MAX(ct_ID) FROM jck.Contract");
 
             using (frmAgentFeeEdit form = new frmAgentFeeEdit())
             {
@@ -40,6 +42,8 @@ namespace Galaxy.Tests.ClientGarvetor
                 UltraGridRow row = Field<UltraGrid>(list, "ultGrid").Rows.Cast<UltraGridRow>().Single(r => r.Cells["合同ID"].Text == contract);
                 Assert.Equal(Math.Round(4000m * rate100 / 100 * 1.5m / 100, 2), Convert.ToDecimal(row.Cells["代理费金额"].Value));
             }
+            // only import contracts are settled (a domestic-trade contract of the customer is not)
+            Assert.Equal("", SQL.GetValue("SELECT af_ID FROM jck.ContractAgentFee WHERE af_ContractID = (SELECT MAX(ct_ID) FROM jck.Contract WHERE ct_BusinessCategoryID = 25)"));
 
             // 代理费最终金额 adjusted with its reason; a contract not settled has none to adjust
             SQL.ExecDDL("exec [jck].[p_ContractImport_UpdateAgentFee] @userid=1, @contractid=" + contract + ", @amount=500, @reason='议价'");
