@@ -8,7 +8,7 @@ namespace Galaxy.Client.Garvetor.Finance
 {
     /// <summary>
     /// 进口自营VAT发票（多张入库单）：新增时选择客户在所属公司下未开票的进口入库单（jck.v_ImpStorageIn），
-    /// 按其金额开一张增值税发票（jck.p_IssueInvoice_Insert_ImpZY）；ShowForm(开票申请ID) 查看已开的发票与明细。
+    /// 按其金额开一张增值税发票（jck.p_IssueInvoice_Insert_ImpZY）；ShowForm(发票ID) 查看已开的发票与明细。
     /// </summary>
     public class frmInvoiceCreateHelperImpZYMulti : frmRecordEdit
     {
@@ -16,12 +16,12 @@ namespace Galaxy.Client.Garvetor.Finance
         {
             Text = "进口自营VAT发票";
             _view = "jck.v_IssueInvoice";
-            _key = "开票申请ID";
+            _key = "发票ID";
             _proc = "jck.p_IssueInvoice_Insert_ImpZY";
             _element = "开票申请";
             _permission = "Garvetor.Fin.开票管理.新建开票申请";
-            _fields = new string[] { "开票申请ID!", "所属公司ID*", "客户ID*", "税率*", "备注" };
-            _detailSql = "select * from dbo.v_IssueInvoiceDetail where 开票申请ID={0}";
+            _fields = new string[] { "发票ID!", "所属公司ID*", "客户ID*", "税率*", "备注" };
+            _detailSql = "select * from dbo.v_IssueInvoiceDetail where 发票ID={0}";
         }
 
         protected override void AfterLoad()
@@ -34,8 +34,7 @@ namespace Galaxy.Client.Garvetor.Finance
                 ch.Add("开票申请ID is null");
                 ch.Add("所属公司ID", this["所属公司ID"]);
                 ch.Add("客户ID", this["客户ID"]);
-                DataTable dt = new DataTable("v_ImpStorageIn");
-                SQL.QueryData(dt, "jck.v_ImpStorageIn", ch.ConditionString, "入库单ID", true);
+                DataTable dt = SQL.GetDataTable("select 入库单ID, 合同ID, 公司合同号, 货币, 金额, 汇率, 金额CNY, 关税, 增值税, 消费税 from jck.v_ImpStorageIn where " + ch.ConditionString + " order by 入库单ID");
                 using (Galaxy.Client.Smart.frmSelect.frmSelect frm = new Galaxy.Client.Smart.frmSelect.frmSelect("选择入库单", dt, true, "入库单ID"))
                 {
                     if (frm.ShowDialog() != DialogResult.OK) return;
