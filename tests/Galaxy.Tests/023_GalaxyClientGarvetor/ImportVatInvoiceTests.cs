@@ -19,7 +19,7 @@ namespace Galaxy.Tests.ClientGarvetor
         public void AStorageInPickedBecomesAnImportVatInvoice()
         {
             DBPisces.DB.SqlForNonQuery("INSERT INTO jck.Contract (ct_Type, ct_CustomerID, ct_CompanyID, ct_BusinessCategoryID, ct_ContractDT, ct_CompanyContractNo, ct_Currency, ct_Amount, ct_UserID, ct_ConfirmUserID, ct_CreateDT) " +
-                "VALUES (1, 1201, 1, 5, GETDATE(), 'JK-VAT-1', 'USD', 1000, 1, 1, GETDATE())");
+                "VALUES (1, 1201, 1, 6, GETDATE(), 'JK-VAT-1', 'USD', 1000, 1, 1, GETDATE())");
             DBPisces.DB.SqlForNonQuery("INSERT INTO jck.ImpStorageIn (si_ContractID, si_CMDuty, si_CMVAT, si_Currency, si_Amount, si_Rate100, si_AmountCNY, si_InputUserID, si_InputDT) " +
                 "SELECT ct_ID, 500, 1000, 'USD', 1000, 710, 7100, 1, GETDATE() FROM jck.Contract WHERE ct_CompanyContractNo = 'JK-VAT-1'");
             string si = SQL.GetValue("SELECT MAX(si_ID) FROM jck.ImpStorageIn");
