@@ -529,16 +529,39 @@ namespace Infragistics.Win.UltraWinEditors
         {
             foreach (var r in _radios) { Controls.Remove(r); r.Dispose(); }
             _radios.Clear();
-            int x = 0;
             for (int i = 0; i < Items.Count; i++)
             {
                 int index = i;
-                var r = new RadioButton { Text = Items[i].DisplayText, AutoSize = true, Left = x, Top = 0, Checked = i == _checked };
+                var r = new RadioButton { Text = Items[i].DisplayText, Checked = i == _checked };
                 r.CheckedChanged += (s, e) => { if (r.Checked) CheckedIndex = index; };
                 Controls.Add(r);
                 _radios.Add(r);
-                x += r.PreferredSize.Width + 8 + ItemSpacingHorizontal;
             }
+            Arrange();
+        }
+        /// <summary>Lays the items out left to right in the set's font, going on in the next row where the width ends.</summary>
+        void Arrange()
+        {
+            int x = 0, y = 0, height = 0;
+            foreach (var r in _radios)
+            {
+                // the circle and the text measured in the set's font (Mono's sizing of a radio button draws wider than it measures)
+                Size text = TextRenderer.MeasureText(r.Text, Font);
+                Size size = new Size(text.Width + 22, Math.Max(text.Height, 16) + 2);
+                r.Size = size;
+                if (x > 0 && x + size.Width > Width) { x = 0; y += height + ItemSpacingVertical; height = 0; }
+                r.Location = new Point(x, y);
+                x += size.Width + 8 + ItemSpacingHorizontal;
+                height = Math.Max(height, size.Height);
+            }
+        }
+        bool _arranging;
+        protected override void OnLayout(LayoutEventArgs e)
+        {
+            base.OnLayout(e);
+            if (_arranging) return;
+            _arranging = true;
+            try { Arrange(); } finally { _arranging = false; }
         }
     }
 }
