@@ -281,7 +281,7 @@ FROM In_Out_Bill
 -- a goods line carries its bill (出入库单流水号), the account-book item of its warehouse (CONTR_ITEM, the 项号归并号) with
 -- that item's material id and declared unit, and the certificate-of-origin line it uses (FORM_E_DT_ID)
 CREATE VIEW v_DISCUS_In_Out_Detail AS
-SELECT d.IODetail_ID AS 明细流水号, b.InvID AS DISCUS编号, b.Bill_ID AS 出入库单流水号, d.Article, d.SupplierID, d.HSCode, d.HSCode AS HSCode2,
+SELECT d.IODetail_ID AS 明细流水号, b.InvID AS DISCUS编号, b.Bill_ID AS 出入库单流水号, d.Article, d.SupplierID, SUBSTRING(d.HSCode, 1, 8) AS HSCode, LEFT(SUBSTRING(d.HSCode, 9, 2) + '00', 2) AS HSCode2,
     d.CountryofOrigin, d.CountryofOrigin AS COUNTRY_CO, d.CountryofOrigin AS COUNTRY_NA, d.Qty, d.OriginalGW, d.GW, d.NW, d.Amount, d.Price,
     d.CONTR_ITEM, d.EN_Name, d.Art_Name, d.NAMEOWN, d.G_NAME, d.Spec, d.Scale, d.Ctens, d.VOL,
     k.MATERIAL_ID, k.G_UNIT, k.G_UNIT_Code, (SELECT MAX(l.FORM_E_DT_ID) FROM Coo_DT_Log l WHERE l.IODetail_ID = d.IODetail_ID) AS FORM_E_DT_ID
@@ -430,8 +430,8 @@ CREATE TABLE LD (
 
 -- a container's goods (Form_ContainerReport), by the business of its file
 CREATE VIEW vi_ContainerReport AS
-SELECT i.ContainerNo AS 集装箱号, i.JobNo, d.CONTR_ITEM AS K项号, d.SupplierID AS SupplierNo, d.Article AS ArticleNo, d.HSCode,
-    d.HSCode AS HSCode2, d.EN_Name AS 英文品名, d.G_NAME AS 中文品名, d.Spec AS 规格型号, d.CountryofOrigin AS 原产国, d.Qty AS 数量,
+SELECT i.ContainerNo AS 集装箱号, i.JobNo, d.CONTR_ITEM AS K项号, d.SupplierID AS SupplierNo, d.Article AS ArticleNo, SUBSTRING(d.HSCode, 1, 8) AS HSCode,
+    LEFT(SUBSTRING(d.HSCode, 9, 2) + '00', 2) AS HSCode2, d.EN_Name AS 英文品名, d.G_NAME AS 中文品名, d.Spec AS 规格型号, d.CountryofOrigin AS 原产国, d.Qty AS 数量,
     d.NW AS 净重, d.Price AS 单价, d.Amount AS 金额, CAST(NULL AS nvarchar(20)) AS 检验检疫, i.BusinessCategory AS 业务
 FROM Invoice i INNER JOIN In_Out_Bill b ON i.InvID = b.InvID INNER JOIN In_Out_Detail d ON b.Bill_ID = d.Bill_ID
 WHERE i.DeluserID IS NULL
@@ -470,7 +470,7 @@ WHERE i.BusinessCategory = N'内销' AND i.DeluserID IS NULL AND NOT EXISTS (SEL
 -- has a value, as the import reads each (a column empty in every row would be missing from the answer)
 CREATE VIEW v_Book2Item2Art AS
 SELECT a.料号 AS COP_G_NO, CAST(i.项号归并号 AS nvarchar(20)) AS CONTR_ITEM, ISNULL(i.帐册代码, '') AS book_code, i.项号编号 AS itemid,
-    ISNULL(SUBSTRING(i.商品编码, 1, 8), '') AS CODE_T, ISNULL(SUBSTRING(i.商品编码, 9, 2), '') AS CODE_S, ISNULL(i.归并品名, '') AS G_NAME,
+    ISNULL(SUBSTRING(i.商品编码, 1, 8), '') AS CODE_T, ISNULL(NULLIF(SUBSTRING(i.商品编码, 9, 2), ''), ISNULL(i.附加编码, '')) AS CODE_S, ISNULL(i.归并品名, '') AS G_NAME,
     ISNULL(i.归并品名, '') AS NAMEOWN, ISNULL(i.归并品名, '') AS C_NAMEOWN, ISNULL(a.英文品名, '') AS Art_Name, ISNULL(a.英文品名, '') AS Inv_Name,
     ISNULL(ISNULL(a.料号级规格, i.规格型号), '') AS Spec, ISNULL(i.单位转换系数, 1) AS scale, ISNULL(i.商检监管条件, '') AS CIQ1,
     ISNULL(i.商检, '') AS CIQ2, '' AS 原产国, i.仓库 AS warehouse
@@ -497,8 +497,8 @@ WHERE i.有效性 = 1
 -- certificate dialogs take the lines a certificate covers: of an ASEAN origin (Form E), and of goods with a
 -- least-developed countries' rate (LD)
 CREATE VIEW v_东盟进口_CSMID_Qty AS
-SELECT i.ContainerNo, d.Article, d.Qty, i.InvID, d.CountryofOrigin, d.SupplierID, d.HSCode, SUBSTRING(d.HSCode, 1, 8) AS HSCode8,
-    d.IODetail_ID, d.HSCode AS HSCode2, s.In_Out_Detail_CSMID_ID, s.CSMID,
+SELECT i.ContainerNo, d.Article, d.Qty, i.InvID, d.CountryofOrigin, d.SupplierID, SUBSTRING(d.HSCode, 1, 6) AS HSCode, SUBSTRING(d.HSCode, 1, 8) AS HSCode8,
+    d.IODetail_ID, LEFT(SUBSTRING(d.HSCode, 9, 2) + '00', 2) AS HSCode2, s.In_Out_Detail_CSMID_ID, s.CSMID,
     CAST(CAST(ROUND(s.Qty * 100, 0) AS int) / 100 AS nvarchar(20)) + '.' + RIGHT('0' + CAST(CAST(ROUND(s.Qty * 100, 0) AS int) % 100 AS nvarchar(2)), 2) AS CSM_Qty
 FROM Invoice i INNER JOIN In_Out_Bill b ON i.InvID = b.InvID INNER JOIN In_Out_Detail d ON b.Bill_ID = d.Bill_ID
     INNER JOIN In_Out_Detail_CSMID s ON d.IODetail_ID = s.IODetail_ID
@@ -506,8 +506,8 @@ WHERE i.BusinessCategory = N'进口' AND i.DeluserID IS NULL
     AND d.CountryofOrigin IN ('BN', 'KH', 'ID', 'LA', 'MY', 'MM', 'PH', 'SG', 'TH', 'VN')
 
 CREATE VIEW v_最不发达国家进口_CSMID_Qty AS
-SELECT i.ContainerNo, d.Article, d.Qty, i.InvID, d.CountryofOrigin, d.SupplierID, d.HSCode, SUBSTRING(d.HSCode, 1, 8) AS HSCode8,
-    d.IODetail_ID, d.HSCode AS HSCode2, s.In_Out_Detail_CSMID_ID, s.CSMID,
+SELECT i.ContainerNo, d.Article, d.Qty, i.InvID, d.CountryofOrigin, d.SupplierID, SUBSTRING(d.HSCode, 1, 6) AS HSCode, SUBSTRING(d.HSCode, 1, 8) AS HSCode8,
+    d.IODetail_ID, LEFT(SUBSTRING(d.HSCode, 9, 2) + '00', 2) AS HSCode2, s.In_Out_Detail_CSMID_ID, s.CSMID,
     CAST(CAST(ROUND(s.Qty * 100, 0) AS int) / 100 AS nvarchar(20)) + '.' + RIGHT('0' + CAST(CAST(ROUND(s.Qty * 100, 0) AS int) % 100 AS nvarchar(2)), 2) AS CSM_Qty
 FROM Invoice i INNER JOIN In_Out_Bill b ON i.InvID = b.InvID INNER JOIN In_Out_Detail d ON b.Bill_ID = d.Bill_ID
     INNER JOIN In_Out_Detail_CSMID s ON d.IODetail_ID = s.IODetail_ID
@@ -587,7 +587,7 @@ FROM t_BookItemArt a INNER JOIN t_BookItem i ON a.项号编号 = i.项号编号
 CREATE VIEW vi_进出明细 AS
 SELECT v.InvID AS 编号, v.InvoiceNo AS 发票号, ISNULL(v.InvDate, v.AddTime) AS 发票日期, c.CSMID AS CSM, v.Currency AS 币种, v.ContainerNo, v.ShipmentID,
     v.BusinessCategory AS 业务, v.JobNo, b.Bill_No AS 出入库单据号, b.建议书编号, d.CONTR_ITEM, d.Article, d.G_NAME AS 品名,
-    CASE WHEN v.BusinessCategory = N'进口' THEN d.Qty ELSE -d.Qty END AS 数量, d.Amount AS 金额, d.HSCode, d.HSCode AS HSCode2,
+    CASE WHEN v.BusinessCategory = N'进口' THEN d.Qty ELSE -d.Qty END AS 数量, d.Amount AS 金额, SUBSTRING(d.HSCode, 1, 8) AS HSCode, LEFT(SUBSTRING(d.HSCode, 9, 2) + '00', 2) AS HSCode2,
     c.Bar18 AS 海关条码, c.CustomCheckTime AS 海关确认时间, c.IKEAWHCheckTime AS 仓库确认时间, CAST(NULL AS decimal(18, 4)) AS 仓库结余,
     CAST(NULL AS decimal(18, 4)) AS 海关结余, d.IODetail_ID, d.Coo_Order AS 序号, c.Bar18A AS 内销进口海关条码,
     (SELECT MAX(t.商检) FROM t_BookItemArt a INNER JOIN t_BookItem t ON a.项号编号 = t.项号编号 WHERE a.料号 = d.Article AND t.仓库 = v.warehouse) AS 商检,

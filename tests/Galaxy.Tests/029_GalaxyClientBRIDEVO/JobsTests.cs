@@ -179,6 +179,9 @@ namespace Galaxy.Tests.ClientBRIDEVO
             Assert.Equal("BI0001", bill.SelectSingleNode("//WBOOK_NO").InnerText);
             Assert.Equal("+", bill.SelectSingleNode("//ACTION_DIR").InnerText);
             Assert.Equal(new[] { "10000001", "10000003" }, bill.SelectNodes("//COP_G_NO").Cast<System.Xml.XmlNode>().Select(n => n.InnerText).OrderBy(a => a));
+            // the lines' 8-digit code and additional code are found in COMPLEX (its legal unit written, no "需要更新HS库了")
+            Assert.Equal(new[] { "7013370000007", "9401690000007" }, bill.SelectNodes("//CODE_T").Cast<System.Xml.XmlNode>()
+                .Select(n => n.InnerText + n.ParentNode.SelectSingleNode("CODE_S").InnerText + n.ParentNode.SelectSingleNode("UNIT_1").InnerText).OrderBy(a => a));
         }
     }
 }
