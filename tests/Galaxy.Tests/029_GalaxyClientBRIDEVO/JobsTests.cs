@@ -92,6 +92,26 @@ namespace Galaxy.Tests.ClientBRIDEVO
         }
 
         [Fact]
+        public void AnASEANCertificateLineTakesTheSixDigitHSCodeOfItsArticle()
+        {
+            using (Form_Coo_Edit form = new Form_Coo_Edit("0", null))
+            {
+                form.Show();
+                Field<TextBox>(form, "txt_csm").Text = "CSM0005";
+                Answering(DialogResult.OK, () => Call(form, "button1_Click", null, EventArgs.Empty));
+                Field<ComboBox>(form, "comboBox1").SelectedItem = "20001-VN";
+                DataGridView grid = Field<DataGridView>(form, "Grid");
+                grid.Rows.Add("10000006", "940169");
+                string message = null;
+                Answering(f => { message = f.Text + f.Controls.Cast<Control>().Aggregate("", (t, c) => t + c.Text); f.Close(); },
+                    () => Call(form, "Grid_CellEndEdit", grid, new DataGridViewCellEventArgs(1, 0)));
+                Assert.Null(message);
+                Assert.Equal("940169", grid.Rows[0].Cells["HSCode"].Value);
+                form.Close();
+            }
+        }
+
+        [Fact]
         public void TheContainerReportListsTheGoodsOfEachContainerEnteredOfTheChosenBusiness()
         {
             using (Form_ContainerReport form = new Form_ContainerReport())
