@@ -532,7 +532,7 @@ namespace Infragistics.Win.UltraWinEditors
             for (int i = 0; i < Items.Count; i++)
             {
                 int index = i;
-                var r = new RadioButton { Text = Items[i].DisplayText, Checked = i == _checked };
+                var r = new RadioButton { Checked = i == _checked };
                 r.CheckedChanged += (s, e) => { if (r.Checked) CheckedIndex = index; };
                 Controls.Add(r);
                 _radios.Add(r);

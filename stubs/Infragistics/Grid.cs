@@ -1102,7 +1102,7 @@ namespace Infragistics.Win.UltraWinGrid
             var row = _adopting;
             if (row == null || row.ParentCollection != rows) return null;
             _adopting = null;
-            if (row != null) row.Template = false;
+            row.Template = false;
             return row;
         }
 
