@@ -94,5 +94,64 @@ namespace Galaxy.Tests.ClientRingHP
                 System.IO.File.Delete(file);
             }
         }
+
+        [Fact]
+        public void AnImportOrdersHeaderFieldsAreSavedAndPreFillTheNextOrder()
+        {
+            // 口岸进口: the header fields picked on the form and a line's 发票日期 are stored; the next order takes the codes
+            string file = CtmFile(new[] { "1", "HP-NB-01", "8471300000", "笔记本电脑", "品牌:HP", "台", "2", "USD", "1000", "5", "CHN", "2", "", "", "", "Notebook", "INV-9", "2026-03-15", "", "", "", "照章征税" });
+            object prefilled = null;
+            List<string> messages = new List<string>();
+            try
+            {
+                foreach (string step in new[] { "save", "next order" })
+                {
+                    frmCTMHelper helper = new frmCTMHelper();
+                    HashSet<Form> handled = new HashSet<Form>();
+                    Answering(form =>
+                    {
+                        if (!handled.Add(form)) return;
+                        if (form == helper)
+                            form.BeginInvoke(new MethodInvoker(() =>
+                            {
+                                if (step == "save")
+                                {
+                                    Field<UltraTextEditor>(form, "infoShipmentNo").Value = "HP-CTM-0041";
+                                    Field<UltraComboEditor>(form, "infoYunShuFangShi").Value = "2";
+                                    Field<UltraTextEditor>(form, "infoYunShuGongJu").Value = "COSCO 041";
+                                    Field<UltraComboEditor>(form, "infoChengJiaoFangShi").Value = "1";
+                                    Field<UltraComboEditor>(form, "infoMaoYiGuo").Value = "142";
+                                    Field<UltraTextEditor>(form, "infoCusDef1").Value = "PO-41";
+                                    Field<UltraDateTimeEditor>(form, "infoETD").Value = new System.DateTime(2026, 3, 20);
+                                    Field<UltraComboEditor>(form, "infoDeclCurrency").Value = "502";
+                                    Field<ToolStrip>(form, "tbrDetails").Items["btnImportDetailsCTM"].PerformClick();
+                                    Call(form, "SaveData");
+                                }
+                                else prefilled = Field<UltraComboEditor>(form, "infoYunShuFangShi").Value;
+                                if (form.DialogResult != DialogResult.OK) form.DialogResult = DialogResult.Cancel;
+                            }));
+                        else if (form.Controls.OfType<Button>().Any(b => b.Text == "Open"))
+                        {
+                            form.Controls.OfType<ComboBox>().Single(c => c.GetType() == typeof(ComboBox) && c.Text == "").Text = file;
+                            form.Controls.OfType<Button>().Single(b => b.Text == "Open").PerformClick();
+                        }
+                        else { messages.Add(Field<string>(form, "msgbox_text")); form.DialogResult = DialogResult.OK; }
+                    }, () => helper.ShowForm("1"));
+                    helper.Dispose();
+                }
+                Assert.Empty(messages);
+                DataRow order = DBNebula.GetDataTable("select * from neb.Shipment where sp_ShipmentNo = 'HP-CTM-0041'").Rows.Cast<DataRow>().Single();
+                Assert.Equal(new[] { "2", "水路运输", "COSCO 041", "1", "142", "PO-41", "2026-03-20", "USD" },
+                    new[] { "sp_TrafModeCode", "sp_TrafMode", "sp_TrafName", "sp_TransModeCode", "sp_TradeCountryCode", "sp_CustomDefine1", "sp_ETD", "sp_DeclCurrency" }
+                        .Select(c => order[c] is System.DateTime ? ((System.DateTime)order[c]).ToString("yyyy-MM-dd") : order[c].ToString()).ToArray());
+                DataRow line = DBNebula.GetDataTable("select sd_InvoiceDT from neb.ShipmentDetail where sd_ShipmentID = " + order["sp_ShipmentID"]).Rows.Cast<DataRow>().Single();
+                Assert.Equal(new System.DateTime(2026, 3, 15), line["sd_InvoiceDT"]);
+                Assert.Equal("2", prefilled);
+            }
+            finally
+            {
+                System.IO.File.Delete(file);
+            }
+        }
     }
 }
