@@ -389,8 +389,8 @@ FROM cus.PayToForeignBill b INNER JOIN bas.Customer c ON b.pb_CustomerID = c.cm_
      LEFT OUTER JOIN bas.Customer a ON b.pb_AgentID = a.cm_CustomerID
      LEFT OUTER JOIN cus.PayToForeignBillType t ON b.pb_TypeID = t.pt_ID
 
--- 进口报关单待付汇 (Report.frmHSDecFormPayToForeign): the import declarations with the amount not yet covered by
--- applications to pay foreign suppliers and the days left to the deadline
+-- 进口报关单待付汇 (Report.frmHSDecFormPayToForeign): the import declarations with a pay-to-foreign deadline, with the
+-- amount not yet covered by applications to pay foreign suppliers and the days left to the deadline
 
 CREATE VIEW neb.v_Report_HSDecForm_PayToForeign AS
 SELECT h.hf_HSDecFormID AS 海关报关单ID, h.hf_CustomerID AS 客户ID, c.cm_FullName AS 客户名称, c.cm_Pinyin AS 客户助记码,
@@ -400,7 +400,7 @@ SELECT h.hf_HSDecFormID AS 海关报关单ID, h.hf_CustomerID AS 客户ID, c.cm_
        h.hf_Amount - ISNULL((SELECT SUM(b.pb_Amount) FROM cus.PayToForeignBill b WHERE b.pb_HSDecFormID = h.hf_HSDecFormID), 0) AS 剩余金额
 FROM cus.HSDecForm h INNER JOIN bas.Customer c ON h.hf_CustomerID = c.cm_CustomerID
      INNER JOIN hst.IEFlag f ON h.hf_IEFlagID = f.fg_ID
-WHERE f.fg_Type = 1
+WHERE f.fg_Type = 1 AND h.hf_PayToForeignDeadline IS NOT NULL
 
 -- 报关申请单 (wms.frmHSIQForm): the customs advice notes with their shipment and the state of the declaration message
 

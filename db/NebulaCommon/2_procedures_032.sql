@@ -59,6 +59,7 @@ BEGIN
         hf_IEDate = @xmldata.value('(/root/hf_IEDate)[1]', 'datetime'),
         hf_DeclareDate = @xmldata.value('(/root/hf_DeclareDate)[1]', 'datetime'),
         hf_ReleaseDT = @xmldata.value('(/root/hf_ReleaseDT)[1]', 'datetime'),
+        hf_PayToForeignDeadline = @xmldata.value('(/root/hf_PayToForeignDeadline)[1]', 'datetime'),
         hf_BLNo = @xmldata.value('(/root/hf_BLNo)[1]', 'nvarchar(50)'),
         hf_TrafModeCode = @xmldata.value('(/root/hf_TrafModeCode)[1]', 'nvarchar(10)'),
         hf_OwnerCode = @xmldata.value('(/root/hf_OwnerCode)[1]', 'nvarchar(20)'),
