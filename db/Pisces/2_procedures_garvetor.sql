@@ -635,6 +635,41 @@ BEGIN
 END
 GO
 
+-- 应付票据 of a bill of expenses (frmPayList's 应付票据: frmPayListInputInvoiceVAT, frmPayListInputInvoiceNotVAT; <root>费用清单ID,
+-- 所属公司ID, 应付票据类型ID, 收款人ID, 收款帐号ID, 票据号码, 票据摘要, 支付方式ID, 金额, 税额, 税率, 收到票据日期, 希望支付日期, 备注): the
+-- invoice (in CNY, as the bill's lines are) is recorded and the bill refers to it (pl_PayInvoiceID); a bill has one invoice
+CREATE PROCEDURE jck.p_Paylist_InputInvoice
+    @id int,
+    @xmldata xml,
+    @outid int OUTPUT,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    DECLARE @pl int
+    SET @pl = @xmldata.value('(/root/费用清单ID)[1]', 'int')
+    IF EXISTS (SELECT 1 FROM jck.PayList WHERE pl_ID = @pl AND pl_PayInvoiceID IS NOT NULL)
+    BEGIN
+        RAISERROR(N'费用清单已录入应付票据!', 16, 1)
+        RETURN
+    END
+    INSERT INTO PayInvoice (pi_CompanyID, pi_InvoiceCategoryID, pi_BillNo, pi_Description, pi_PayeeID, pi_PayeeBankAccountID, pi_Currency, pi_Amount,
+        pi_AmountCNY, pi_Tax, pi_TaxRate, pi_PaymentTermID, pi_ReceiveDT, pi_ExpectPayDT, pi_Remark, pi_UpdateUserID, pi_UpdateDT)
+    VALUES (@xmldata.value('(/root/所属公司ID)[1]', 'int'), @xmldata.value('(/root/应付票据类型ID)[1]', 'int'),
+        @xmldata.value('(/root/票据号码)[1]', 'nvarchar(50)'), @xmldata.value('(/root/票据摘要)[1]', 'nvarchar(200)'),
+        @xmldata.value('(/root/收款人ID)[1]', 'int'), CAST(NULLIF(@xmldata.value('(/root/收款帐号ID)[1]', 'nvarchar(20)'), N'') AS int), N'CNY',
+        @xmldata.value('(/root/金额)[1]', 'decimal(18,2)'), @xmldata.value('(/root/金额)[1]', 'decimal(18,2)'),
+        CAST(NULLIF(@xmldata.value('(/root/税额)[1]', 'nvarchar(30)'), N'') AS decimal(18,2)),
+        CAST(NULLIF(@xmldata.value('(/root/税率)[1]', 'nvarchar(30)'), N'') AS decimal(6,2)),
+        CAST(NULLIF(@xmldata.value('(/root/支付方式ID)[1]', 'nvarchar(20)'), N'') AS int),
+        CAST(NULLIF(@xmldata.value('(/root/收到票据日期)[1]', 'nvarchar(30)'), N'') AS datetime),
+        CAST(NULLIF(@xmldata.value('(/root/希望支付日期)[1]', 'nvarchar(30)'), N'') AS datetime),
+        @xmldata.value('(/root/备注)[1]', 'nvarchar(500)'), @userid, GETDATE())
+    SET @outid = SCOPE_IDENTITY()
+    UPDATE jck.PayList SET pl_PayInvoiceID = @outid WHERE pl_ID = @pl
+END
+GO
+
 -- 合同费收确认 (<root><合同支出确认>合同支出ID, 支付金额, 默认应收金额, 实际应收金额, 收支类型ID): each unconfirmed expense of the
 -- contract is confirmed with what the customer is charged, which becomes the contract's receivable of the month
 CREATE PROCEDURE jck.p_Contract_ConfirmPayRec
@@ -1254,6 +1289,45 @@ BEGIN
         CAST(NULLIF(T.c.value('(单价)[1]', 'nvarchar(30)'), N'') AS decimal(18,4)),
         CAST(NULLIF(T.c.value('(总价)[1]', 'nvarchar(30)'), N'') AS decimal(18,4)), T.c.value('(备注)[1]', 'nvarchar(500)')
     FROM @xmldata.nodes('/root/Contract/Goods/Good') AS T(c)
+END
+GO
+
+-- 内贸销售 (frmContractNeimao's 销售, frmContractNeimaoOrderEdit; <root><销售订单>合同ID, 销售日期, 备注): a sale order of a domestic-trade
+-- contract; frmContractNeimaoOrder's 删除 drops one
+CREATE PROCEDURE jck.p_NeimaoGoodsOutOrder_Save
+    @id int,
+    @xmldata xml,
+    @outid int OUTPUT,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    DECLARE @ct int
+    SET @ct = @xmldata.value('(/root/销售订单/合同ID)[1]', 'int')
+    IF NOT EXISTS (SELECT 1 FROM jck.Contract WHERE ct_ID = @ct AND ct_BusinessCategoryID = 25)
+    BEGIN
+        RAISERROR(N'内贸合同不存在!', 16, 1)
+        RETURN
+    END
+    IF ISNULL(@id, 0) = 0
+    BEGIN
+        INSERT INTO jck.NeimaoGoodsOutOrder (no_ContractID, no_CreateUserID, no_CreateDT) VALUES (@ct, @userid, GETDATE())
+        SET @id = SCOPE_IDENTITY()
+    END
+    SET @outid = @id
+    UPDATE jck.NeimaoGoodsOutOrder SET no_ContractID = @ct, no_SaleDT = @xmldata.value('(/root/销售订单/销售日期)[1]', 'datetime'),
+        no_Remark = @xmldata.value('(/root/销售订单/备注)[1]', 'nvarchar(500)')
+    WHERE no_ID = @id
+END
+GO
+
+CREATE PROCEDURE jck.p_NeimaoGoodsOutOrder_Delete
+    @id int,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    DELETE FROM jck.NeimaoGoodsOutOrder WHERE no_ID = @id
 END
 GO
 

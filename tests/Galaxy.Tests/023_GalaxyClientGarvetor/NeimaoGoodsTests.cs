@@ -1,6 +1,8 @@
 using System;
 using System.Data;
 using System.Linq;
+using System.Windows.Forms;
+using Galaxy.Client.Environment.Common;
 using Galaxy.Client.Garvetor.Common;
 using Galaxy.Client.Garvetor.Others;
 using Galaxy.Client.Smart;
@@ -13,8 +15,9 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 
 namespace Galaxy.Tests.ClientGarvetor
 {
-    /// <summary>023's domestic-trade contract with a goods line picked by 选择商品 and saved, shown again in its editor; a logistics
-    /// contract (no agreement) picked in the single contract picker.</summary>
+    /// <summary>023's domestic-trade contract with a goods line picked by 选择商品 and saved, shown again in its editor, each pick a
+    /// line of its own; a sale order (销售) of a domestic-trade contract saved, listed and deleted; a logistics contract (no
+    /// agreement) picked in the single contract picker.</summary>
     [Collection("011 environment")]
     public class NeimaoGoodsTests : IClassFixture<AdministrationEnvironment>
     {
@@ -67,6 +70,50 @@ namespace Galaxy.Tests.ClientGarvetor
                 Assert.Equal("电动机", line.Cells["货物名称"].Text);
                 Assert.Equal(10m, Convert.ToDecimal(line.Cells["数量"].Value));
             }
+        }
+
+        [Fact]
+        public void EachPickAddsItsGoodsAsALine()
+        {
+            using (frmContractNeimaoEdit form = new frmContractNeimaoEdit())
+            {
+                Call(form, "InitEvent");
+                Call(form, "InitForm");
+                Assert.True((bool)Call(form, "LoadData", ""));
+                foreach (string name in new[] { "不锈钢管", "电动机" })
+                    Answering(f =>
+                    {
+                        UltraGrid grid = Field<UltraGrid>(f, "ultGrid");
+                        grid.ActiveRow = grid.Rows.Cast<UltraGridRow>().Single(r => r.Cells["货物名称"].Text == name);
+                        Call(f, "btnOK_Click");
+                    }, () => Field<ToolStrip>(form, "tspMain").Items["选择商品"].PerformClick());
+                Assert.Equal(new[] { "不锈钢管", "电动机" },
+                    Field<DataSet>(form, "ds1").Tables["v_NeimaoGoodsIn"].Rows.Cast<DataRow>().Select(r => r["货物名称"].ToString()));
+            }
+        }
+
+        [Fact]
+        public void ASaleOrderIsSavedListedAndDeleted()
+        {
+            DBPisces.DB.SqlForNonQuery("INSERT INTO jck.Contract (ct_Type, ct_CustomerID, ct_CompanyID, ct_BusinessCategoryID, ct_ContractDT, ct_CompanyContractNo, ct_Currency, ct_Amount, ct_UserID, ct_CreateDT) " +
+                "VALUES (1, 1201, 1, 25, GETDATE(), 'NM-SALE-1', 'CNY', 800, 1, GETDATE())");
+            string contract = SQL.GetValue("SELECT MAX(ct_ID) FROM jck.Contract WHERE ct_CompanyContractNo = 'NM-SALE-1'");
+            using (frmContractNeimaoOrderEdit form = new frmContractNeimaoOrderEdit())
+            {
+                Assert.True((bool)Call(form, "Prepare", new object[] { new[] { "", contract } }));
+                ImportContractTests.Editor(form, "销售日期").Text = DateTime.Today.ToString("yyyy-MM-dd");
+                ImportContractTests.Editor(form, "备注").Text = "首批";
+                var saved = LocalEnvironment.RunClosingMessageBoxes(() => Call(form, "SaveData"));
+                Assert.True(saved.Count == 0, string.Join(" | ", saved));
+            }
+            using (frmContractNeimaoOrder list = new frmContractNeimaoOrder())
+            {
+                UltraGrid grid = Field<UltraGrid>(list, "ultGrid");
+                grid.ActiveRow = grid.Rows.Cast<UltraGridRow>().Single(r => r.Cells["公司合同号"].Text == "NM-SALE-1");
+                Assert.Equal("首批", grid.ActiveRow.Cells["备注"].Text);
+                Answering(DialogResult.Yes, () => Field<FormFX>(list, "_formFX").MenuDeleteButton.PerformClick());
+            }
+            Assert.Equal("0", SQL.GetValue("SELECT COUNT(*) FROM jck.NeimaoGoodsOutOrder WHERE no_ContractID = " + contract));
         }
 
         [Fact]
