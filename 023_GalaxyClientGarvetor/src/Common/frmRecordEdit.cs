@@ -10,8 +10,8 @@ namespace Galaxy.Client.Garvetor.Common
     /// <summary>
     /// 023's small edit and view dialogs share this form: ShowForm(id) reads one row of a jck view by its key and shows
     /// the named fields (a field name ending in * must be filled in, one ending in ! is shown read-only), an optional
-    /// grid lists the record's detail rows, and "保存" sends the fields as one XML element to the save procedure
-    /// (@id, @xmldata, @outid, as SQL.ExecProc2). A dialog without a save procedure only shows the record.
+    /// grid lists the record's detail rows, and "保存" sends the fields as one XML element (at the root when _element is
+    /// null) to the save procedure (@id, @xmldata, @outid, as SQL.ExecProc2). A dialog without a save procedure only shows the record.
     /// </summary>
     public class frmRecordEdit : Galaxy.Client.Smart.FormBase.frmEdit
     {
@@ -165,9 +165,9 @@ namespace Galaxy.Client.Garvetor.Common
                 VerifyData();
                 xmlHelper xml = new xmlHelper();
                 xml.Start();
-                xml.ElementStart(_element);
+                if (_element != null) xml.ElementStart(_element);
                 WriteXml(xml);
-                xml.ElementFinish();
+                if (_element != null) xml.ElementFinish();
                 xml.Finish();
                 string newID = "";
                 SQL.ExecProc2(_proc, _id, xml.GetXml(), ref newID);

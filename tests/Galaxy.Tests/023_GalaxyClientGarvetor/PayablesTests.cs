@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Windows.Forms;
 using Galaxy.Client.Garvetor.RecPay;
 using Galaxy.Client.Smart;
 using Galaxy.Tests.ClientEnvironment;
@@ -12,7 +13,8 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 namespace Galaxy.Tests.ClientGarvetor
 {
     /// <summary>023's payables: a forwarder's bill of expenses entered in its editor and listed, and a payee's VAT invoice entered,
-    /// requested for payment and the request withdrawn, as the administrator.</summary>
+    /// requested for payment and the request withdrawn, and the invoices (VAT and not) of bills of expenses (应付票据), as the
+    /// administrator.</summary>
     [Collection("011 environment")]
     public class PayablesTests : IClassFixture<AdministrationEnvironment>
     {
@@ -82,6 +84,40 @@ namespace Galaxy.Tests.ClientGarvetor
                 grid.ActiveRow = grid.Rows.Cast<UltraGridRow>().Single(r => r.Cells["应付票据ID"].Text == id);
                 Assert.Empty(LocalEnvironment.RunClosingMessageBoxes(() => Call(list, "UnPay")));
                 Assert.Equal("0", SQL.GetValue("SELECT COUNT(*) FROM BusinessPay WHERE bp_BusinessPayID = " + request));
+            }
+        }
+
+        [Fact]
+        public void ABillsVatAndOtherInvoicesAreRecordedOnIt()
+        {
+            DBPisces.DB.SqlForNonQuery("INSERT INTO jck.PayList (pl_CompanyID, pl_PayeeID, pl_Description, pl_Amount, pl_CreateUserID, pl_CreateDT) VALUES (1, 1201, N'报关费', 339, 1, GETDATE())");
+            DBPisces.DB.SqlForNonQuery("INSERT INTO jck.PayList (pl_CompanyID, pl_PayeeID, pl_Description, pl_Amount, pl_CreateUserID, pl_CreateDT) VALUES (1, 1201, N'查验费', 150, 1, GETDATE())");
+            string vat = SQL.GetValue("SELECT MAX(pl_ID) - 1 FROM jck.PayList"), other = SQL.GetValue("SELECT MAX(pl_ID) FROM jck.PayList");
+            using (frmPayListInputInvoiceVAT form = new frmPayListInputInvoiceVAT())
+            {
+                Assert.True((bool)Call(form, "Prepare", new object[] { new[] { vat, "1", "增值税专用发票" } }));
+                foreach (var f in new[] { new[] { "票据号码", "FP-PL-1" }, new[] { "收到票据日期", DateTime.Today.ToString("yyyy-MM-dd") }, new[] { "税率", "13" }, new[] { "税额", "39" } })
+                    ImportContractTests.Editor(form, f[0]).Text = f[1];
+                Assert.Empty(LocalEnvironment.RunClosingMessageBoxes(() => Call(form, "SaveData")));
+            }
+            bool saving = false;
+            Answering(f =>
+            {
+                if (!(f is frmPayListInputInvoiceNotVAT)) { f.DialogResult = DialogResult.OK; return; }
+                if (saving) return;
+                saving = true;
+                Field<UltraComboEditor>(f, "infoPaymentTerm").Value = 3;
+                Field<UltraTextEditor>(f, "infoInvoiceNo").Text = "PT-PL-1";
+                Field<UltraDateTimeEditor>(f, "infoRecInvoiceDT").Value = DateTime.Today;
+                Call(f, "SaveData");
+            }, () => new frmPayListInputInvoiceNotVAT().ShowForm(other, "3", "服务业统一发票"));
+            foreach (var bill in new[] { new[] { vat, "FP-PL-1", "1", "339", "39" }, new[] { other, "PT-PL-1", "3", "150", "0" } })
+            {
+                string invoice = SQL.GetValue("SELECT pl_PayInvoiceID FROM jck.PayList WHERE pl_ID = " + bill[0]);
+                Assert.Equal(bill[1], SQL.GetValue("SELECT pi_BillNo FROM PayInvoice WHERE pi_ID = " + invoice));
+                Assert.Equal(bill[2], SQL.GetValue("SELECT pi_InvoiceCategoryID FROM PayInvoice WHERE pi_ID = " + invoice));
+                Assert.Equal(decimal.Parse(bill[3]), Convert.ToDecimal(SQL.GetValue("SELECT pi_AmountCNY FROM PayInvoice WHERE pi_ID = " + invoice)));
+                Assert.Equal(decimal.Parse(bill[4]), Convert.ToDecimal(SQL.GetValue("SELECT pi_Tax FROM PayInvoice WHERE pi_ID = " + invoice)));
             }
         }
     }
