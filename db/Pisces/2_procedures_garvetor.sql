@@ -637,7 +637,7 @@ GO
 
 -- 应付票据 of a bill of expenses (frmPayList's 应付票据: frmPayListInputInvoiceVAT, frmPayListInputInvoiceNotVAT; <root>费用清单ID,
 -- 所属公司ID, 应付票据类型ID, 收款人ID, 收款帐号ID, 票据号码, 票据摘要, 支付方式ID, 金额, 税额, 税率, 收到票据日期, 希望支付日期, 备注): the
--- invoice (in CNY, as the bill's lines are) is recorded and the bill refers to it (pl_PayInvoiceID); a bill has one invoice
+-- invoice (in CNY, as the bill's lines are) is recorded and the bill refers to it (pl_PayInvoiceID)
 CREATE PROCEDURE jck.p_Paylist_InputInvoice
     @id int,
     @xmldata xml,
@@ -648,11 +648,6 @@ AS
 BEGIN
     DECLARE @pl int
     SET @pl = @xmldata.value('(/root/费用清单ID)[1]', 'int')
-    IF EXISTS (SELECT 1 FROM jck.PayList WHERE pl_ID = @pl AND pl_PayInvoiceID IS NOT NULL)
-    BEGIN
-        RAISERROR(N'费用清单已录入应付票据!', 16, 1)
-        RETURN
-    END
     INSERT INTO PayInvoice (pi_CompanyID, pi_InvoiceCategoryID, pi_BillNo, pi_Description, pi_PayeeID, pi_PayeeBankAccountID, pi_Currency, pi_Amount,
         pi_AmountCNY, pi_Tax, pi_TaxRate, pi_PaymentTermID, pi_ReceiveDT, pi_ExpectPayDT, pi_Remark, pi_UpdateUserID, pi_UpdateDT)
     VALUES (@xmldata.value('(/root/所属公司ID)[1]', 'int'), @xmldata.value('(/root/应付票据类型ID)[1]', 'int'),
@@ -1304,11 +1299,6 @@ AS
 BEGIN
     DECLARE @ct int
     SET @ct = @xmldata.value('(/root/销售订单/合同ID)[1]', 'int')
-    IF NOT EXISTS (SELECT 1 FROM jck.Contract WHERE ct_ID = @ct AND ct_BusinessCategoryID = 25)
-    BEGIN
-        RAISERROR(N'内贸合同不存在!', 16, 1)
-        RETURN
-    END
     IF ISNULL(@id, 0) = 0
     BEGIN
         INSERT INTO jck.NeimaoGoodsOutOrder (no_ContractID, no_CreateUserID, no_CreateDT) VALUES (@ct, @userid, GETDATE())
