@@ -388,6 +388,7 @@ namespace Galaxy.Client.Expense
                     TaxDetailRow.SubjectCode = Detailrow.TaxSubjectCode;
                     TaxDetailRow.UserName = Detailrow.UserName;
                     TaxDetailRow.CustomerCode = Detailrow.CustomerCode;
+                    TaxDetailRow.CustomerCaption = Detailrow.CustomerCaption;
                 }
 
                 if (_bIsCashInCard)

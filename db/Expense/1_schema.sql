@@ -166,12 +166,14 @@ SELECT a.ApplyID, a.ExpenseCode, a.ApplyCaption, a.ApplyDate, a.BillCount, a.Tot
        a.iState, a.PayDate, a.IsBill, a.IsConfirm, a.IsExported, a.PaymentID
 FROM t_Expense_Apply a
 
+-- a claim line with its codes; a line without a budget unit or Boke customer has the code 'null', which the Boke export
+-- (frmMakeBokeXML) reads as none
 CREATE VIEW v_Expense_ApplyDetail AS
 SELECT d.ApplyDetailID, d.ApplyID, d.ExpenseDate_S, d.ExpenseDate_E, d.ExpenseAddress, d.Attendee, d.Content, d.Money, d.Tax,
        d.DepartmentID, d.ProjectID, d.OrgProjectID, d.SubjectID, d.TaxSubjectID, d.BokeResume, d.BokeCustomerCode,
        ISNULL(p.ProjectCode, '') AS ProjectCode, ISNULL(p.ProjectCaption, '') AS ProjectCaption, ISNULL(s.SubjectCode, '') AS SubjectCode,
-       ISNULL(s.SubjectCaption, '') AS SubjectCaption, ISNULL(o.OrganizationCode, '') AS DepartmentCode, ISNULL(o.OrganizationCaption, '') AS DepartmentCaption,
-       ISNULL(t.SubjectCode, '') AS TaxSubjectCode, ISNULL(t.SubjectCaption, '') AS TaxSubjectCaption, ISNULL(c.CustomerCode, '') AS CustomerCode,
+       ISNULL(s.SubjectCaption, '') AS SubjectCaption, ISNULL(o.OrganizationCode, 'null') AS DepartmentCode, ISNULL(o.OrganizationCaption, '') AS DepartmentCaption,
+       ISNULL(t.SubjectCode, '') AS TaxSubjectCode, ISNULL(t.SubjectCaption, '') AS TaxSubjectCaption, ISNULL(c.CustomerCode, 'null') AS CustomerCode,
        ISNULL(c.CustomerCaption, '') AS CustomerCaption
 FROM t_Expense_ApplyDetail d
 LEFT JOIN t_Project p ON d.ProjectID = p.ProjectID

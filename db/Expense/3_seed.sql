@@ -65,3 +65,19 @@ VALUES ('5e1a0000-0000-4000-8000-000000000602', '2026-12-06', 450, '5e1a0000-000
 
 INSERT INTO t_Expense_Apply (ApplyID, ExpenseCode, ApplyCaption, ApplyDate, BillCount, TotalMoney, Proposer, ProposerID, BeneficialCompany, BankAccount, BankName, PaymentType, CompanyID, CompanyName, Remark, iState, IsBill, PaymentID, PayDate)
 VALUES ('5e1a0000-0000-4000-8000-000000006001', 'FY20260006', N'展位费', '2026-12-04', 1, 450, N'Administrator', '7d1c3e2a-0c55-4f0b-9a51-3b1f6f0c3001', N'示例展览公司', '6222000000000088', N'招商银行', N'电汇', '7d1c3e2a-0c55-4f0b-9a51-3b1f6f0c1001', N'Galaxy', N'展位费', 210, 1, '5e1a0000-0000-4000-8000-000000000602', '2026-12-06')
+
+-- a paid claim with taxed lines (进项税 on the subject 6602), one without a Boke customer and one with, not yet exported
+INSERT INTO t_Payment (PaymentID, PayDate, TotalPay, AccountID, PayerID)
+VALUES ('5e1a0000-0000-4000-8000-000000000603', '2026-12-08', 1130, '5e1a0000-0000-4000-8000-000000000401', '7d1c3e2a-0c55-4f0b-9a51-3b1f6f0c3001')
+
+INSERT INTO t_Expense_Apply (ApplyID, ExpenseCode, ApplyCaption, ApplyDate, BillCount, TotalMoney, Beneficiary, BeneficiaryID, Proposer, ProposerID, PaymentType, CompanyID, CompanyName, iState, IsBill, PaymentID, PayDate)
+VALUES ('5e1a0000-0000-4000-8000-000000007001', 'FY20260007', N'办公设备', '2026-12-07', 2, 1130, N'Administrator', '7d1c3e2a-0c55-4f0b-9a51-3b1f6f0c3001', N'Administrator', '7d1c3e2a-0c55-4f0b-9a51-3b1f6f0c3001', N'现金', '7d1c3e2a-0c55-4f0b-9a51-3b1f6f0c1001', N'Galaxy', 210, 1, '5e1a0000-0000-4000-8000-000000000603', '2026-12-08')
+
+INSERT INTO t_Expense_ApplyDetail (ApplyDetailID, ApplyID, ExpenseDate_S, ExpenseDate_E, ExpenseAddress, Content, Money, Tax, DepartmentID, ProjectID, OrgProjectID, SubjectID, TaxSubjectID, BokeResume, BokeCustomerCode)
+VALUES ('5e1a0000-0000-4000-8000-000000007101', '5e1a0000-0000-4000-8000-000000007001', '2026-12-07', '2026-12-07', N'上海', N'打印机', 565, 65, '5e1a0000-0000-4000-8000-000000000101', '5e1a0000-0000-4000-8000-000000000201', '5e1a0000-0000-4000-8000-000000000301', '5b0d6e3a-7c21-4d8e-9f10-2a6b00005001', '5b0d6e3a-7c21-4d8e-9f10-2a6b00005001', N'打印机', '0')
+
+INSERT INTO t_Expense_ApplyDetail (ApplyDetailID, ApplyID, ExpenseDate_S, ExpenseDate_E, ExpenseAddress, Content, Money, Tax, DepartmentID, ProjectID, OrgProjectID, SubjectID, TaxSubjectID, BokeResume, BokeCustomerCode)
+VALUES ('5e1a0000-0000-4000-8000-000000007102', '5e1a0000-0000-4000-8000-000000007001', '2026-12-07', '2026-12-07', N'上海', N'投影仪', 565, 65, '5e1a0000-0000-4000-8000-000000000101', '5e1a0000-0000-4000-8000-000000000201', '5e1a0000-0000-4000-8000-000000000301', '5b0d6e3a-7c21-4d8e-9f10-2a6b00005001', '5b0d6e3a-7c21-4d8e-9f10-2a6b00005001', N'投影仪', 'C001')
+
+INSERT INTO t_Expense_Audit (AuditID, ApplyID, AssessorID, UserName, AuditDate, AuditOpinion, Result, Inputtime)
+VALUES ('5e1a0000-0000-4000-8000-000000007201', '5e1a0000-0000-4000-8000-000000007001', '7d1c3e2a-0c55-4f0b-9a51-3b1f6f0c3001', N'Administrator', '2026-12-07', N'同意', 100, '2026-12-07')

@@ -269,5 +269,25 @@ namespace Galaxy.Tests.ClientExpense
             Call(form, "Query", "");
             Assert.Empty(Rows(Field<dsExpense>(form, "dsExport").v_Export_Apply, "ExpenseCode", "FY20260003"));
         }
+
+        [Fact]
+        public void APaidClaimWithTaxedLinesIsExportedWithTheirTaxLines()
+        {
+            frmExportBokeXML form = new frmExportBokeXML();
+            Call(form, "Query", "");
+            DataRow claim = Rows(Field<dsExpense>(form, "dsExport").v_Export_Apply, "ExpenseCode", "FY20260007").Single();
+
+            // 导出 with the voucher start numbers and a file: its lines and their tax lines, the customer's with its name
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".xml");
+            frmMakeBokeXML export = new frmMakeBokeXML(claim["ApplyID"].ToString());
+            foreach (string number in new[] { "ultNumber01", "ultNumber02", "ultNumber03" }) Field<UltraNumericEditor>(export, number).Value = 1;
+            Field<TextBox>(export, "txtXMLPath").Text = file;
+            Answering(DialogResult.OK, () => Call(export, "btnOK_Click", null, EventArgs.Empty));
+            System.Xml.XmlDocument voucher = new System.Xml.XmlDocument();
+            voucher.Load(file);
+            System.IO.File.Delete(file);
+            Assert.Equal(2, voucher.SelectNodes("//VoucherDtl[contains(Resume/@Value, '进项税金')]").Count);
+            Assert.Equal(2, voucher.SelectNodes("//DealerID[@Name='示例客户']").Count);
+        }
     }
 }
