@@ -89,6 +89,28 @@ namespace Galaxy.Tests.ClientConnection
         }
 
         [Fact]
+        public void TheSeededParsedMessageIsSentTo3MWithItsSender()
+        {
+            using (Galaxy.Tests.JobsProvidersMsg.FtpPeer ftp = new Galaxy.Tests.JobsProvidersMsg.FtpPeer())
+            {
+                string imp = ftp.Dir("imp");
+                EnvironmentManagement.RuntimeValue.SetValue("connection.3m.ftp.url2", "ftp://127.0.0.1:" + ftp.Port + "/imp/");
+                EnvironmentManagement.RuntimeValue.SetValue("connection.3m.ftp.user", "galaxy");
+                EnvironmentManagement.RuntimeValue.SetValue("connection.3m.ftp.password", "galaxy");
+                Form_3M list = Open(() => new Form_3M());
+                UltraGrid grid = Field<UltraGrid>(list, "ultGrid");
+                // 发送人 of the seeded message 2, parsed into its head MMM2026-000: the declaration uploaded, the sender shown
+                UltraGridRow row = grid.Rows.Cast<UltraGridRow>().Single(r => r.Cells["ID"].Text == "2");
+                grid.ActiveRow = row;
+                List<string> said = new List<string>();
+                Answering(box => { said.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(box)); box.DialogResult = DialogResult.OK; }, () => Call(list, "ultGrid_ClickCellButton", grid, CellArgs(row.Cells["发送人"])));
+                Assert.Equal(new[] { "保存完毕!" }, said);
+                Assert.Equal(UserManagement.CurrentUser.UserName, row.Cells["发送人"].Text);
+                Assert.Contains("<ex_source>SRC</ex_source>", System.IO.File.ReadAllText(System.IO.Path.Combine(imp, "MMM2026-000-0.xml")));
+            }
+        }
+
+        [Fact]
         public void TheDeclarationListShowsTheHeadsWithTheirGoods()
         {
             Form_swift list = Open(() => new Form_swift());
