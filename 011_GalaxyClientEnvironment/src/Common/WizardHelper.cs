@@ -39,6 +39,8 @@ namespace Galaxy.Client.Environment.Common
             _btnPrev.Click += new EventHandler(btnPrev_Click);
             _btnNext.Click += new EventHandler(btnNext_Click);
             _btnClose.Click += new EventHandler(btnClose_Click);
+            // A wizard shows no tab headers: its pages are changed with its buttons only.
+            _tabControl.Style = UltraTabControlStyle.Wizard;
             _tabControl.SelectedTab = _tabControl.Tabs[0];
             SetButtons();
         }

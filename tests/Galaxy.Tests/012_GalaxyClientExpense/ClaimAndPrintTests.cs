@@ -64,6 +64,29 @@ namespace Galaxy.Tests.ClientExpense
         }
 
         [Fact]
+        public void TheLinesPageShowsItsOffsetBoxTotalAndHintWithinReach()
+        {
+            using (frmExpenseApply form = new frmExpenseApply())
+            {
+                form.Show();
+                Field<TextBox>(form, "txtApplyCaption").Text = "T" + Guid.NewGuid().ToString("N").Substring(0, 8);
+                Field<ComboBox>(form, "cboPaymentType").Text = "现金不入卡";
+                Field<Infragistics.Win.UltraWinEditors.UltraNumericEditor>(form, "ultBillCount").Value = 1;
+                List<string> said = new List<string>();
+                Answering(box => { said.Add(Message(box)); box.DialogResult = DialogResult.OK; }, () => Field<Button>(form, "btnNext").PerformClick());
+                Application.DoEvents();
+                Assert.Empty(said);
+                Assert.Equal(1, Field<Infragistics.Win.UltraWinTabControl.UltraTabControl>(form, "tabMain").SelectedTab.Index);
+                // 抵充备用金或预付款, 合计 and 按 [下一步]… at the foot of the lines page: a click at their middle reaches them
+                foreach (string name in new[] { "chkRefund", "ultMoney", "label5" })
+                {
+                    Control control = Field<Control>(form, name);
+                    Assert.True(control.Top + control.Height / 2 < control.Parent.ClientSize.Height, name + " " + control.Bounds + " in " + control.Parent.ClientSize);
+                }
+            }
+        }
+
+        [Fact]
         public void PrintingAListThatReachesPastTheScreensEdgeGoesOnToTheListsOwnPrint()
         {
             using (frmExpensePrintList list = new frmExpensePrintList { StartPosition = FormStartPosition.Manual })
