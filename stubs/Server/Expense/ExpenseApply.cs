@@ -185,21 +185,24 @@ namespace Galaxy.Server.Expense
             });
         }
 
-        /// <summary>The projects budgeted for one budget unit (DepartmentID), or for the company's units (CompanyID).</summary>
+        /// <summary>
+        /// The expense projects (费用) budgeted for one budget unit (DepartmentID), or for the company's units (CompanyID): the
+        /// projects a claim's expense line may take.
+        /// </summary>
         public string GetOrganizationProjects(string strRequestKey, string strRequestData)
         {
             return ExpenseHelper.Run(strRequestKey, strRequestData, delegate (ExpenseHelper dh, ValueHelper vhPara)
             {
                 dh.InitSchema(vhPara);
                 string strSelect = "select p.ProjectID,p.ProjectCode,p.ProjectCaption,p.BudgetYear,p.ProjectType,p.pGroupID,p.CompanyName,o.OrgProjectID " +
-                    "from t_Budget_OrgProject o inner join t_Project p on o.ProjectID=p.ProjectID ";
+                    "from t_Budget_OrgProject o inner join t_Project p on o.ProjectID=p.ProjectID where p.ProjectType=N'费用' ";
                 if (vhPara.GetValue("DepartmentID", "") != "")
                 {
-                    dh.Query("v_Group_Projects", strSelect + "where o.OrganizationID=@p0 order by p.ProjectCode", vhPara.GetValue("DepartmentID", Guid.Empty));
+                    dh.Query("v_Group_Projects", strSelect + "and o.OrganizationID=@p0 order by p.ProjectCode", vhPara.GetValue("DepartmentID", Guid.Empty));
                 }
                 else
                 {
-                    dh.Query("v_Group_Projects", strSelect + "where p.CompanyID=@p0 order by p.ProjectCode", vhPara.GetValue("CompanyID", Guid.Empty));
+                    dh.Query("v_Group_Projects", strSelect + "and p.CompanyID=@p0 order by p.ProjectCode", vhPara.GetValue("CompanyID", Guid.Empty));
                 }
                 return dh.ToResponseDataset();
             });

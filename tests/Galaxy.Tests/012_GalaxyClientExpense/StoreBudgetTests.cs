@@ -35,6 +35,21 @@ namespace Galaxy.Tests.ClientExpense
             form.GetType().GetProperty(strName, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
 
         [Fact]
+        public void AClaimLinesProjectPickerOffersTheUnitsExpenseProjectsOnly()
+        {
+            // 行政部 of the Budget seed has budgets on 差旅费 (an expense project) and 服务收入 (an income project)
+            ProjectPicker picker = new ProjectPicker("5b0d6e3a-7c21-4d8e-9f10-2a6b00001001");
+            UltraGridRow[] rows = null;
+            Answering((System.Windows.Forms.Form form) =>
+            {
+                rows = Field<UltraGrid>(form, "ultGrid").Rows.Cast<UltraGridRow>().ToArray();
+                form.DialogResult = DialogResult.Cancel;
+            }, () => Call(picker, "ShowForm"));
+            Assert.Contains(rows, r => r.Cells["ProjectCode"].Text == "P001");
+            Assert.All(rows, r => Assert.Equal("费用", r.Cells["ProjectType"].Text));
+        }
+
+        [Fact]
         public void AClaimOnABudgetSavedIn006IsInItsExpenseReport()
         {
             // 006: a unit and its expense budget on 办公费
