@@ -321,26 +321,29 @@ BEGIN
 END
 GO
 
--- 设置发票号码 / 开票日期 (<root><发票><发票号码/></发票></root>, <root><发票><开票日期/></发票></root>)
+-- 设置发票号码 / 开票日期, given as @xmldata (增值税专用发票: <root><发票><发票号码/></发票></root>, <root><发票><开票日期/></发票></root>)
+-- or as @InvoiceNo / @InvoiceDT (服务业娱乐业统一发票, its edit form, 市场业务开票's invoices); an empty date clears it
 CREATE PROCEDURE p_IssueInvoice_Update_InvoiceNo
-    @xmldata xml,
+    @xmldata xml = NULL,
+    @InvoiceNo nvarchar(20) = NULL,
     @id bigint,
     @userid int,
     @companyid int
 AS
 BEGIN
-    UPDATE IssueInvoice SET ii_InvoiceNo = @xmldata.value('(/root/*/发票号码)[1]', 'nvarchar(20)') WHERE ii_IssueInvoiceID = @id
+    UPDATE IssueInvoice SET ii_InvoiceNo = ISNULL(@InvoiceNo, @xmldata.value('(/root/*/发票号码)[1]', 'nvarchar(20)')) WHERE ii_IssueInvoiceID = @id
 END
 GO
 
 CREATE PROCEDURE p_IssueInvoice_Update_InvoiceDT
-    @xmldata xml,
+    @xmldata xml = NULL,
+    @InvoiceDT nvarchar(20) = NULL,
     @id bigint,
     @userid int,
     @companyid int
 AS
 BEGIN
-    UPDATE IssueInvoice SET ii_InvoiceDT = @xmldata.value('(/root/*/开票日期)[1]', 'datetime') WHERE ii_IssueInvoiceID = @id
+    UPDATE IssueInvoice SET ii_InvoiceDT = ISNULL(CAST(NULLIF(@InvoiceDT, '') AS datetime), @xmldata.value('(/root/*/开票日期)[1]', 'datetime')) WHERE ii_IssueInvoiceID = @id
 END
 GO
 
