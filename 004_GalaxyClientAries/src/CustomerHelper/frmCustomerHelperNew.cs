@@ -121,12 +121,11 @@ namespace Galaxy.Client.Aries.CustomerHelper
             // The button in this cell raises ClickCellButton, which runs the adjustment dialog in
             // ultGrid_ClickCellButton.
             Grid.SetColumnButtonBig(this.ultGrid, "调整后金额");
-            int[] value = new int[] { 
-                0x7d9, 0x7da, 0x7db, 0x7dc, 0x7dd, 0x7de, 0x7df, 0x7e0, 0x7e1, 0x7e2, 0x7e3
-             };
+            // From 2009 to next year, so that the months the settlement wizard settles (last year to
+            // next year) can be picked.
+            int[] value = System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Range(0x7d9, DateTime.Now.Year - 0x7d7));
             int[] numArray2 = new int[] { 1, 2, 3, 4, 5, 6, 7, 8, 9, 10, 11, 12 };
-            // The year list is fixed. A year outside it cannot be picked, because the editor uses
-            // DropDownList style.
+            // A year outside the list cannot be picked, because the editor uses DropDownList style.
             this.infoYear.DataSource = value;
             this.infoMonth.DataSource = numArray2;
             int month = DateTime.Now.Month;

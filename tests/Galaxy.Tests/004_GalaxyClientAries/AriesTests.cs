@@ -504,7 +504,7 @@ namespace Galaxy.Tests.ClientAries
             }
             Assert.Equal(280000m, Convert.ToDecimal(Table("select td_PPAmount from MarketTradeData where td_CustomerID=" + customer).Rows.Cast<DataRow>().Single()[0]));
 
-            // The newer billing screen (its years end in 2019) settles a quarterly extension service in December.
+            // The newer billing screen settles a quarterly extension service in December.
             DBPisces.DB.SqlForNonQuery(string.Format("INSERT INTO Agreement (ag_CustomerID, ag_CompanyID, ag_BusinessCategoryID, ag_StartDT, ag_EndDT, ag_ConfirmDT, 服务费, 结算周期) " +
                 "VALUES ({0}, 1, 4, '2019-01-01', '2019-12-31', GETDATE(), 900, N'季')", customer));
             using (Galaxy.Client.Aries.CustomerHelper.frmCustomerHelperNew billing = new Galaxy.Client.Aries.CustomerHelper.frmCustomerHelperNew())
@@ -732,6 +732,69 @@ namespace Galaxy.Tests.ClientAries
                 result = (DataTable)Field<UltraGrid>(statistics, "ultGrid").DataSource;
                 Assert.DoesNotContain(result.Rows.Cast<DataRow>(), r => r["客户ID"].ToString() == customer.ToString());
             }
+        }
+
+        [Fact]
+        public void TheServiceInvoiceRegisterSetsTheInvoicesNumberAndDate()
+        {
+            int customer = NewCustomer();
+            TradeAgreement(customer, 0.001m);
+            DBPisces.DB.SqlForNonQuery(string.Format("INSERT INTO MarketTradeData (td_CustomerID, td_CompanyID, td_YYYYMM, td_PPAmount) VALUES ({0}, 1, {1}, 1060000)", customer, ThisMonth));
+            Assert.Empty(SettleTrade(customer));
+            Assert.Empty(InvoiceAll(customer));
+            using (MenuHost host = new MenuHost())
+            using (frmInvoiceFWY register = new frmInvoiceFWY())
+            {
+                Call(register, "QueryData", "");
+                UltraGrid grid = Field<UltraGrid>(register, "ultGrid");
+                grid.ActiveRow = grid.Rows.Cast<UltraGridRow>().Single(r => r.Cells["客户ID"].Text == customer.ToString());
+                // The cell buttons 发票号码 and 开票日期 (today, the date box's default for an empty cell).
+                foreach (string column in new[] { "发票号码", "开票日期" })
+                {
+                    grid.ActiveCell = grid.ActiveRow.Cells[column];
+                    Answering(form =>
+                    {
+                        if (form is Galaxy.Client.Environment.InputBox.frmStringBox) Field<TextBox>(form, "txtValue").Text = "FW" + customer;
+                        if (form.GetType().Namespace == "Galaxy.Client.Environment.InputBox") Call(form, "btnOK_Click", null, EventArgs.Empty);
+                        else form.DialogResult = DialogResult.OK;
+                    }, () => Call(register, column == "发票号码" ? "Invoice_UpdateInvoiceNo" : "Invoice_UpdateInvoiceDT", grid.ActiveRow.Cells["发票ID"].Text));
+                }
+            }
+            DataRow invoice = Table("select 发票号码, 开票日期 from v_IssueInvoice where 客户ID=" + customer).Rows[0];
+            Assert.Equal("FW" + customer, invoice["发票号码"]);
+            Assert.Equal(DateTime.Today, Convert.ToDateTime(invoice["开票日期"]));
+        }
+
+        [Fact]
+        public void ThisMonthsTradingAmountIsEnteredAndSettledOnTheNewerScreens()
+        {
+            int member = NewCustomer(), customer = NewCustomer();
+            TradeAgreement(member, 0.001m);
+            TradeAgreement(customer, 0.001m);
+            DBPisces.DB.SqlForNonQuery(string.Format("INSERT INTO CustomerInfo (ci_CustomerID, ci_TaxNo) VALUES ({0}, N'9131ARS{0}')", member));
+            // 会员交易额录入 keeps this month's amount, which 费用结算向导 settles.
+            using (Galaxy.Client.Aries.Market.TradeData.frmTradeDataNewHelper entry = new Galaxy.Client.Aries.Market.TradeData.frmTradeDataNewHelper())
+            {
+                entry.Show();
+                Field<UltraComboEditor>(entry, "infoYear").Value = DateTime.Now.Year;
+                Field<UltraComboEditor>(entry, "infoMonth").Value = DateTime.Now.Month;
+                DataGridView view = Galaxy.Tests.Stubs.InfragisticsGridTests.View(Field<UltraGrid>(entry, "ultGrid"));
+                Galaxy.Tests.Stubs.InfragisticsGridTests.Type(view, 0, "税号", "9131ARS" + member);
+                Galaxy.Tests.Stubs.InfragisticsGridTests.Type(view, 0, "普票金额", "400000");
+                Answering(DialogResult.OK, () => Call(entry, "SaveData"));
+            }
+            Assert.Empty(SettleTrade(member));
+            Assert.Equal(400m, Convert.ToDecimal(Table("select 结算金额 from v_BusinessRec_Base where 客户ID=" + member + " and 所属月份=" + ThisMonth).Rows[0][0]));
+            // 市场业务开票(新) keeps and settles this month's amount at once.
+            using (Galaxy.Client.Aries.CustomerHelper.frmCustomerHelperNew billing = new Galaxy.Client.Aries.CustomerHelper.frmCustomerHelperNew())
+            {
+                Field<UltraTextEditor>(billing, "infoCustomer").GXSetValue("阿瑞斯客户" + customer, customer.ToString());
+                Field<UltraNumericEditor>(billing, "infoAmountTotalPP").Value = 300000m;
+                Field<UltraComboEditor>(billing, "infoYear").Value = DateTime.Now.Year;
+                Field<UltraComboEditor>(billing, "infoMonth").Value = DateTime.Now.Month;
+                Answering(DialogResult.OK, () => Call(billing, "btnTrade_BRCreate_Click", null, EventArgs.Empty));
+            }
+            Assert.Equal(300m, Convert.ToDecimal(Table("select 结算金额 from v_BusinessRec_Base where 客户ID=" + customer + " and 所属月份=" + ThisMonth).Rows[0][0]));
         }
 
         [Fact]

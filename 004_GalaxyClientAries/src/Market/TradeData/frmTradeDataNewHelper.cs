@@ -426,8 +426,8 @@ namespace Galaxy.Client.Aries.Market.TradeData
             ultTextEditorHelper.GXSetPrimaryCompany(this.infoCompany, "综合市场");
             this.infoCompany.ReadOnly = true;
 
-            //设置年月的下拉列表
-            int[] iYears = new int[] { 2009, 2010, 2011, 2012, 2013, 2014, 2015, 2016, 2017, 2018, 2019 };
+            //设置年月的下拉列表 (2009 to next year, as the settlement wizard settles last year to next year)
+            int[] iYears = System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Range(2009, DateTime.Now.Year - 2007));
             int[] iMonths = new int[] { 1, 2, 3, 4, 5, 6, 7, 8, 9, 10, 11, 12 };
             this.infoYear.DataSource = iYears;
             this.infoMonth.DataSource = iMonths;
