@@ -198,7 +198,10 @@ CREATE TABLE IssueInvoice (
     ii_RedOfID int NULL,
     ii_VoucherDone bit NOT NULL DEFAULT 0,
     ii_VoucherUserID int NULL,
-    ii_VoucherDT datetime NULL
+    ii_VoucherDT datetime NULL,
+    -- as Invoice.frmInvoiceEdit reads an invoice's kind
+    iv_IssueInvoiceID AS (ii_IssueInvoiceID),
+    iv_InvoiceCategoryID AS (ii_InvoiceName)
 )
 
 CREATE TABLE IssueInvoiceDetail (

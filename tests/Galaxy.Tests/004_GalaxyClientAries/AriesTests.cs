@@ -735,32 +735,37 @@ namespace Galaxy.Tests.ClientAries
         }
 
         [Fact]
-        public void TheServiceInvoiceRegisterSetsTheInvoicesNumberAndDate()
+        public void TheServiceInvoiceRegisterAndItsEditFormSetTheInvoicesNumberAndDate()
         {
             int customer = NewCustomer();
             TradeAgreement(customer, 0.001m);
             DBPisces.DB.SqlForNonQuery(string.Format("INSERT INTO MarketTradeData (td_CustomerID, td_CompanyID, td_YYYYMM, td_PPAmount) VALUES ({0}, 1, {1}, 1060000)", customer, ThisMonth));
             Assert.Empty(SettleTrade(customer));
             Assert.Empty(InvoiceAll(customer));
+            string id = Table("select 发票ID from v_IssueInvoice where 客户ID=" + customer).Rows[0][0].ToString();
+            // The number through the register's 发票号码 cell, the date (today, the date box's default) through the edit form.
+            Action<Form> typing = form =>
+            {
+                if (form is Galaxy.Client.Environment.InputBox.frmStringBox) Field<TextBox>(form, "txtValue").Text = "FW" + customer;
+                if (form.GetType().Namespace == "Galaxy.Client.Environment.InputBox") Call(form, "btnOK_Click", null, EventArgs.Empty);
+                else form.DialogResult = DialogResult.OK;
+            };
             using (MenuHost host = new MenuHost())
             using (frmInvoiceFWY register = new frmInvoiceFWY())
+            using (frmInvoiceEdit edit = new frmInvoiceEdit())
             {
                 Call(register, "QueryData", "");
                 UltraGrid grid = Field<UltraGrid>(register, "ultGrid");
-                grid.ActiveRow = grid.Rows.Cast<UltraGridRow>().Single(r => r.Cells["客户ID"].Text == customer.ToString());
-                // The cell buttons 发票号码 and 开票日期 (today, the date box's default for an empty cell).
-                foreach (string column in new[] { "发票号码", "开票日期" })
-                {
-                    grid.ActiveCell = grid.ActiveRow.Cells[column];
-                    Answering(form =>
-                    {
-                        if (form is Galaxy.Client.Environment.InputBox.frmStringBox) Field<TextBox>(form, "txtValue").Text = "FW" + customer;
-                        if (form.GetType().Namespace == "Galaxy.Client.Environment.InputBox") Call(form, "btnOK_Click", null, EventArgs.Empty);
-                        else form.DialogResult = DialogResult.OK;
-                    }, () => Call(register, column == "发票号码" ? "Invoice_UpdateInvoiceNo" : "Invoice_UpdateInvoiceDT", grid.ActiveRow.Cells["发票ID"].Text));
-                }
+                grid.ActiveRow = grid.Rows.Cast<UltraGridRow>().Single(r => r.Cells["发票ID"].Text == id);
+                grid.ActiveCell = grid.ActiveRow.Cells["发票号码"];
+                Answering(typing, () => Call(register, "Invoice_UpdateInvoiceNo", id));
+                Set(edit, "InvoiceID", id);
+                bool loaded = false;
+                Answering(typing, () => loaded = (bool)Call(edit, "LoadData"));
+                Assert.True(loaded);
+                Answering(typing, () => Call(edit, "btnUpdateInvoiceDT"));
             }
-            DataRow invoice = Table("select 发票号码, 开票日期 from v_IssueInvoice where 客户ID=" + customer).Rows[0];
+            DataRow invoice = Table("select 发票号码, 开票日期 from v_IssueInvoice where 发票ID=" + id).Rows[0];
             Assert.Equal("FW" + customer, invoice["发票号码"]);
             Assert.Equal(DateTime.Today, Convert.ToDateTime(invoice["开票日期"]));
         }
