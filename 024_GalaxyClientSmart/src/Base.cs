@@ -66,13 +66,18 @@ namespace Galaxy.Client.Smart
 
         #region 输入框
 
-        /// <returns>The text entered, or null when the box was cancelled.</returns>
+        /// <summary>
+        /// What the input boxes give back when the box was cancelled: the callers test the text for it.
+        /// </summary>
+        public const string InputCancel = "Select.Cancel";
+
+        /// <returns>The text entered, or InputCancel when the box was cancelled.</returns>
         public static string GetInput(string Prompt, string Default, bool Password = false)
         {
             InputBoxResult<string> ibr = string.IsNullOrEmpty(Default)
                 ? InputBoxCollection.ShowStringBox(Prompt, false, Password)
                 : InputBoxCollection.ShowStringBox(Prompt, false, Default, Password);
-            return ibr.OK ? ibr.GetValue(0) : null;
+            return ibr.OK ? ibr.GetValue(0) : InputCancel;
         }
 
         public static string GetInputMulti(string Prompt, string Default)
@@ -80,16 +85,16 @@ namespace Galaxy.Client.Smart
             InputBoxResult<string> ibr = string.IsNullOrEmpty(Default)
                 ? InputBoxCollection.ShowStringBox(Prompt, true, false)
                 : InputBoxCollection.ShowStringBox(Prompt, true, Default, false);
-            return ibr.OK ? ibr.GetValue(0) : null;
+            return ibr.OK ? ibr.GetValue(0) : InputCancel;
         }
 
-        /// <returns>yyyy-MM-dd, "" for an accepted empty value, null when cancelled.</returns>
+        /// <returns>yyyy-MM-dd, "" for an accepted empty value, InputCancel when cancelled.</returns>
         public static string GetInputDate(string Prompt, string Default, bool AllowNull = false)
         {
             return GetInputDateTime(Prompt, Default, AllowNull, DateTimeBoxType.Date, "yyyy-MM-dd");
         }
 
-        /// <returns>yyyy-MM-dd HH:mm, "" for an accepted empty value, null when cancelled.</returns>
+        /// <returns>yyyy-MM-dd HH:mm, "" for an accepted empty value, InputCancel when cancelled.</returns>
         public static string GetInputDateTime(string Prompt, string Default, bool AllowNull = false)
         {
             return GetInputDateTime(Prompt, Default, AllowNull, DateTimeBoxType.DateTime, "yyyy-MM-dd HH:mm");
@@ -100,15 +105,15 @@ namespace Galaxy.Client.Smart
             InputBoxResult<DateTime> ibr = string.IsNullOrEmpty(Default)
                 ? InputBoxCollection.ShowDateTimeBox(Prompt, BoxType, AllowNull)
                 : InputBoxCollection.ShowDateTimeBox(Prompt, BoxType, DateTime.Parse(Default), AllowNull);
-            if (!ibr.OK) return null;
+            if (!ibr.OK) return InputCancel;
             return ibr.IsNullValue(0) ? "" : ibr.GetValue(0).ToString(Format);
         }
 
-        /// <returns>The number as text, "" for an accepted empty value, null when cancelled.</returns>
+        /// <returns>The number as text, "" for an accepted empty value, InputCancel when cancelled.</returns>
         public static string GetInputNumeric(string Prompt, double Default)
         {
             InputBoxResult<decimal> ibr = InputBoxCollection.ShowDecimalBox(Prompt, Convert.ToDecimal(Default), 2, true);
-            if (!ibr.OK) return null;
+            if (!ibr.OK) return InputCancel;
             return ibr.IsNullValue(0) ? "" : ibr.GetValue(0).ToString();
         }
 

@@ -23,7 +23,7 @@ namespace Galaxy.Client.Garvetor.Base
             AddButton("加入客户", delegate()
             {
                 string customerID = Galaxy.Client.Smart.Base.GetInputNumeric("请输入客户ID", 0);
-                if (string.IsNullOrEmpty(customerID)) return;
+                if (string.IsNullOrEmpty(customerID) || customerID == Galaxy.Client.Smart.Base.InputCancel) return;
                 Action("jck.p_AgreementRelatedCustomer_Insert", customerID);
             });
             AddButton("确认", delegate()
