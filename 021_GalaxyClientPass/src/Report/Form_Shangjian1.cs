@@ -91,13 +91,13 @@ namespace Galaxy.Client.Pass.Report
                         strWhere += " and  kakou.v_商检查验报表1.被查单位 ='" + EscapeSql(txt_Company.Text.Trim()) + "' ";
                     }
                 }
-                // The place condition is always appended because cb_Entrance starts at index 0, so
-                // the where clause is never empty.
-                if (strWhere == string.Empty)
+                // The place condition is added unless the place is 全部 (the first item of
+                // SetComboBox's list), as in 海关报表2.
+                if (strWhere == string.Empty && cb_Entrance.Text != "全部")
                 {
                     strWhere = " kakou.v_商检查验报表1.查验地点 ='" + EscapeSql(cb_Entrance.Text) + "' ";
                 }
-                else
+                else if (cb_Entrance.Text != "全部")
                 {
                     strWhere += " and  kakou.v_商检查验报表1.查验地点 ='" + EscapeSql(cb_Entrance.Text) + "' ";
                 }

@@ -96,6 +96,9 @@ namespace Galaxy.Tests.ClientPass
             Form_Shangjian1 report1 = new Form_Shangjian1();
             Choose(report1, "cb_Entrance", "港建路");
             Assert.Contains(Query(report1, Field<DataSet>(report1, "dS_ShangjianRpt1").Tables[0]), r => (string)r["查验号码"] == "CIQ2026-0001" && (string)r["查验人"] == "王强");
+            // With 全部 (the first item, as the screen opens) no place filters.
+            report1 = new Form_Shangjian1();
+            Assert.Contains(Query(report1, Field<DataSet>(report1, "dS_ShangjianRpt1").Tables[0]), r => (string)r["查验号码"] == "CIQ2026-0001");
 
             Form_Shangjian3 report3 = new Form_Shangjian3();
             Assert.Contains(Query(report3, Field<DataSet>(report3, "dS_Shangjian2").Tables[0]), r => (string)r["查验号码"] == "CIQ2026-0001");
