@@ -21,11 +21,10 @@ CREATE TABLE t_WH2User (
     WareHouse nvarchar(50) NOT NULL
 )
 
--- the users' names as the confirmations show them
-CREATE TABLE t_UserInfo (
-    UserID nvarchar(50) NOT NULL PRIMARY KEY,
-    UserName nvarchar(50) NOT NULL
-)
+-- the users' names as the confirmations show them: the users of the one store, the Environment catalog (dbGalaxy_Main)
+-- that 026 maintains
+CREATE VIEW t_UserInfo AS
+SELECT UserID, UserName FROM [dbGalaxy_Main].dbo.t_User_BaseInfo
 
 -- settings (Form_Audit's 自动审单) and the yearly USD rate the ESW documents are made with
 CREATE TABLE Setting (
@@ -609,7 +608,8 @@ CREATE TABLE t_LoadingList (
     BigWH nvarchar(50) NOT NULL,
     BusinessCategory nvarchar(10) NULL,
     AddUserID nvarchar(50) NULL,
-    AddTime datetime NULL
+    AddTime datetime NULL,
+    DelUserID nvarchar(50) NULL
 )
 
 CREATE TABLE t_LoadingList_Detail (
@@ -630,6 +630,7 @@ SELECT l.ID, l.ShipmentID, l.ContainerNo, l.SealNo, l.CSMID, l.BigWH AS 仓库, 
     (SELECT SUM(d.GW) FROM t_LoadingList_Detail d WHERE d.ID = l.ID) AS GW, (SELECT SUM(d.NW) FROM t_LoadingList_Detail d WHERE d.ID = l.ID) AS NW,
     (SELECT SUM(d.CTENS) FROM t_LoadingList_Detail d WHERE d.ID = l.ID) AS CTENS, ISNULL(u.UserName, l.AddUserID) AS 导入人, l.AddUserID, l.AddTime
 FROM t_LoadingList l LEFT JOIN t_UserInfo u ON l.AddUserID = u.UserID
+WHERE l.DelUserID IS NULL
 
 -- the JobNo report (Form_JobNo): each invoice's lines of a book (帐册) with their amount, the month and the number of
 -- declaration items (a book item, or an article without one, on a declaration); the invoice files' dates are text, so
