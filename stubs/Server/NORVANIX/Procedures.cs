@@ -154,7 +154,7 @@ namespace Galaxy.Server.NORVANIX
         /// <summary>
         /// An export invoice read from an Excel invoice file (Form_FinExportExcel): its header and lines are saved as an
         /// export invoice of the warehouse with a customs declaration for each page of lines, once per file (FN): a file
-        /// imported before is refused.
+        /// imported before is refused. The file's name is the invoice's link number (关联号(文件名)).
         /// </summary>
         private static string FinExportManu(NORVANIXHelper dh, XmlDocument doc, ValueHelper vh)
         {
@@ -169,8 +169,8 @@ namespace Galaxy.Server.NORVANIX
             {
                 return "文件" + strFN + "没有明细。";
             }
-            dh.Execute("insert into t_NORVANIX_Invoice (InvoiceNO, InvDate, CSMID, InvFrom, InvTo, ContainerNo, ShipmentID, Currency, Warehouse, BusinessCategory, FN, AddUserID, AddTime)"
-                + " values (@I, @D, @CSM, @F, @T, @C, @S, @CUR, @W, @BC, @FN, @U, GETDATE())",
+            dh.Execute("insert into t_NORVANIX_Invoice (InvoiceNO, InvDate, CSMID, InvFrom, InvTo, ContainerNo, ShipmentID, Currency, Warehouse, BusinessCategory, FN, LinkNo, AddUserID, AddTime)"
+                + " values (@I, @D, @CSM, @F, @T, @C, @S, @CUR, @W, @BC, @FN, @FN, @U, GETDATE())",
                 "@I", NORVANIXHelper.Get(a, "InvoiceNO"), "@D", NORVANIXHelper.Get(a, "InvDate"), "@CSM", NORVANIXHelper.Get(a, "CSMID"),
                 "@F", NORVANIXHelper.Get(a, "InvFrom"), "@T", NORVANIXHelper.Get(a, "InvTo"), "@C", NORVANIXHelper.Get(a, "ContainerNo"),
                 "@S", NORVANIXHelper.Get(a, "ShipmentID"), "@CUR", a.ContainsKey("Currency") ? NORVANIXHelper.Get(a, "Currency") : "USD",

@@ -91,7 +91,10 @@ namespace Galaxy.Tests.ClientNORVANIX
             });
         }
 
-        /// <summary>An export invoice file in the layout of Form_FinExportExcel's fourth format, with two lines.</summary>
+        /// <summary>
+        /// An export invoice file in the layout of Form_FinExportExcel's fourth format, with two lines, named by its link
+        /// number (关联号(文件名), a number): the invoice number's digits.
+        /// </summary>
         private static string MakeInvoiceFile(string strFolder, string strInvoiceNo)
         {
             var book = new NPOI.HSSF.UserModel.HSSFWorkbook();
@@ -111,7 +114,7 @@ namespace Galaxy.Tests.ClientNORVANIX
             {
                 for (int c = 0; c < lines[i].Length; c++) cell(22 + i, c + 1, lines[i][c]);
             }
-            string strFile = Path.Combine(strFolder, strInvoiceNo + ".xls");
+            string strFile = Path.Combine(strFolder, strInvoiceNo.Substring(2) + ".xls");
             using (FileStream fs = File.Create(strFile)) book.Write(fs);
             return strFile;
         }
