@@ -388,11 +388,14 @@ SELECT c.CustomBill_ID, c.业务类别, c.ContractNo, c.关联号, c.CSMID, c.Co
 FROM CustomBill c
 WHERE c.CustomCheck IS NOT NULL
 
--- the IKEA audit screen (Form_Audit): each DISCUS file with its first (初审) and second (复审) approval
+-- the IKEA audit screen (Form_Audit): each DISCUS file with its first (初审) and second (复审) approval, by the names of
+-- the users (the one store, the Environment catalog dbGalaxy_Main)
 CREATE VIEW vi_宜家审核 AS
-SELECT InvID AS 流水号, InvDate AS 发票日期, BusinessCategory AS 业务, JobNo, Confirm1User AS 初审, Confirm1Date AS 初审日期,
-    Confirm2User AS 复审, Confirm2Date AS 复审日期, ContainerNo AS 箱号, BLNo AS 运单号, warehouse AS 仓库
-FROM Invoice WHERE DeluserID IS NULL
+SELECT InvID AS 流水号, InvDate AS 发票日期, BusinessCategory AS 业务, JobNo, ISNULL(u1.UserName, Confirm1User) AS 初审, Confirm1Date AS 初审日期,
+    ISNULL(u2.UserName, Confirm2User) AS 复审, Confirm2Date AS 复审日期, ContainerNo AS 箱号, BLNo AS 运单号, warehouse AS 仓库
+FROM Invoice LEFT JOIN [dbGalaxy_Main].dbo.t_User_BaseInfo u1 ON Confirm1User = u1.UserID
+    LEFT JOIN [dbGalaxy_Main].dbo.t_User_BaseInfo u2 ON Confirm2User = u2.UserID
+WHERE DeluserID IS NULL
 
 -- the articles that need fumigation (PHYTO0718) and the countries of the receiving stores that ask for it
 CREATE TABLE PHYTO0718 (
