@@ -426,6 +426,7 @@ namespace Galaxy.Client.Environment
                 //Do Dialog Request
                 RequestForm request = new RequestForm(requestTask);
                 request.ShowDialog();
+                request.Dispose();
             }
             else
             {
@@ -574,6 +575,7 @@ namespace Galaxy.Client.Environment
                 System.Threading.SynchronizationContext context = System.Threading.SynchronizationContext.Current;
                 Request2Form request = new Request2Form(requestTask);
                 request.ShowDialog();
+                request.Dispose();
                 if (System.Threading.Thread.CurrentThread.IsThreadPoolThread) System.Threading.SynchronizationContext.SetSynchronizationContext(context);
             }
             else
@@ -593,6 +595,7 @@ namespace Galaxy.Client.Environment
                 //Do Dialog Request
                 FileRequestForm request = new FileRequestForm(requestTask);
                 request.ShowDialog();
+                request.Dispose();
             }
             else
             {

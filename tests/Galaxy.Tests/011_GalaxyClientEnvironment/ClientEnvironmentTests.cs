@@ -183,11 +183,15 @@ namespace Galaxy.Tests.ClientEnvironment
         {
             public bool Shown { get; private set; }
 
+            /// <summary>The last request window shown.</summary>
+            public Form Window { get; private set; }
+
             public RequestWindowWatch() { Application.AddMessageFilter(this); }
 
             public bool PreFilterMessage(ref Message m)
             {
                 Shown |= Control.FromHandle(m.HWnd) is RequestForm;
+                if (Control.FromHandle(m.HWnd) is Form form && IsRequestWindow(form)) Window = form;
                 return false;
             }
 
@@ -287,6 +291,17 @@ namespace Galaxy.Tests.ClientEnvironment
 
             Assert.False(RequestManagement.SendRequest(out response, "test", "Galaxy.Server.Environment.EnvironmentInitialize.NoSuchMethod", "", false));
             Assert.StartsWith("Server cann't support method", response);
+        }
+
+        [Fact]
+        public void ADialogRequestDisposesItsWaitWindow()
+        {
+            // A wait window left to the collector was finalized, and Mono laid its owner out again on its freed image.
+            using (LocalEnvironment.RequestWindowWatch watch = new LocalEnvironment.RequestWindowWatch())
+            {
+                Assert.True(RequestManagement.SendRequest(out string response, "test", "Galaxy.Server.Environment.EnvironmentInitialize.GetServerDatetime", "", true), response);
+                Assert.True(watch.Window.IsDisposed);
+            }
         }
 
         [Fact]
