@@ -60,6 +60,9 @@ namespace Galaxy.Client
                 UserManagement.Logout(false);
                 return;
             }
+            // The server's time: EnvironmentManagement.ServerDatetime goes on from it while the client runs.
+            string strServerDatetime;
+            if (RequestManagement.SendRequest(out strServerDatetime, "获取服务器时间", "Galaxy.Server.Environment.EnvironmentInitialize.GetServerDatetime", "", false)) EnvironmentManagement.ServerDatetime = DateTime.Parse(strServerDatetime);
             DialogResult = DialogResult.OK;
         }
     }

@@ -26,7 +26,7 @@ namespace Galaxy.Client.Environment
 
         private static string _ProductCaption = "Galaxy";
         private static ComputerInfo _ComputerInfo;
-        private static DateTime _ServerDatetime = DateTime.Now;
+        private static TimeSpan _ServerDatetimeOffset = TimeSpan.Zero;
         private static string _serverCredentialID = "";
         private static string _serverCaption = "";
         private static string _serverAddress = "";
@@ -641,11 +641,11 @@ namespace Galaxy.Client.Environment
         {
             get
             {
-                return _ServerDatetime;
+                return DateTime.Now + _ServerDatetimeOffset;
             }
             set
             {
-                _ServerDatetime = value;
+                _ServerDatetimeOffset = value - DateTime.Now;
             }
         }
 

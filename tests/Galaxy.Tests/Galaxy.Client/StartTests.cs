@@ -30,6 +30,23 @@ namespace Galaxy.Tests.Start
         }
 
         [Fact]
+        public void LoginReadsTheServersTimeAndServerDatetimeGoesOnFromIt()
+        {
+            // As if the client had started an hour ago.
+            EnvironmentManagement.ServerDatetime = System.DateTime.Now.AddHours(-1);
+            using (frmLogin login = new frmLogin())
+            {
+                login.txtUserName.Text = "admin";
+                login.txtPassword.Text = "admin";
+                login.btnLogin_Click(null, null);
+            }
+            System.DateTime read = EnvironmentManagement.ServerDatetime;
+            Assert.InRange(System.DateTime.Now - read, System.TimeSpan.Zero, System.TimeSpan.FromSeconds(3));
+            System.Threading.Thread.Sleep(1100);
+            Assert.True(EnvironmentManagement.ServerDatetime - read >= System.TimeSpan.FromSeconds(1));
+        }
+
+        [Fact]
         public void AdministratorLogsInToTheMainWindowWithTheAddinMenusAndExitEndsIt()
         {
             using (frmLogin login = new frmLogin())
