@@ -191,7 +191,8 @@ namespace Galaxy.Tests.ClientEnvironment
             public bool PreFilterMessage(ref Message m)
             {
                 Shown |= Control.FromHandle(m.HWnd) is RequestForm;
-                if (Control.FromHandle(m.HWnd) is Form form && IsRequestWindow(form)) Window = form;
+                // Any message of its loop: a quick request's window may end before one of its own comes.
+                foreach (Form form in FormsOpen()) if (IsRequestWindow(form)) Window = form;
                 return false;
             }
 
