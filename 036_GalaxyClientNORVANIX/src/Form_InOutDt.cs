@@ -211,8 +211,8 @@ namespace Galaxy.Client.NORVANIX
             {
                 // The date filter runs after balances are computed over the full history, so a row
                 // shown in the range still carries its true running balance.
-                string strfilter = "(海关库存确认时间>='" + dT1.Value.Date.ToString() + "' and 海关库存确认时间<='" + dT2.Value.Date.ToString() + "')";
-                strfilter += "  or (IKEA库存确认时间>='" + dT1.Value.Date.ToString() + "' and IKEA库存确认时间<='" + dT2.Value.Date.ToString() + "')";
+                string strfilter = "(海关库存确认时间>='" + dT1.Value.Date.ToString() + "' and 海关库存确认时间<='" + dT2.Value.ToString() + "')";
+                strfilter += "  or (IKEA库存确认时间>='" + dT1.Value.Date.ToString() + "' and IKEA库存确认时间<='" + dT2.Value.ToString() + "')";
                 dS_InOutDetail.vi_进出明细.Rows.Clear();
                 DataRow[] rows = DS.vi_进出明细.Select(strfilter);
                 foreach (DataRow row in rows)

@@ -186,7 +186,10 @@ CREATE TABLE t_NORVANIX_Invoice_CustomBar (
     BRIDEVOConfirmTime datetime NULL,
     EDI发送 nvarchar(50) NULL,
     EDI发送Time datetime NULL,
-    memo nvarchar(2000) NULL
+    memo nvarchar(2000) NULL,
+    关税 decimal(18,2) NOT NULL DEFAULT (0),
+    增税 decimal(18,2) NOT NULL DEFAULT (0),
+    完税金额 decimal(18,2) NOT NULL DEFAULT (0)
 )
 
 -- the invoice screen (Form_Invoice, Form_CheckBill_New)
@@ -315,10 +318,12 @@ SELECT b.eswBarID AS 报关单流水号, b.eswID AS esw流水号, b.TradeCategor
     (SELECT SUM(d.c_Qty) FROM t_ESW_BarBill_Detail d WHERE d.eswBarID = b.eswBarID) AS 件数, b.shipmentORctn
 FROM t_ESW_BarBill b
 
+-- a declaration's lines with their document's direction (categoryValue: Form_ESW_Art_history offers an article's inbound
+-- descriptions)
 CREATE VIEW vi_ESW_BarBill_Detail AS
-SELECT eswBarDtID AS 报关明细ID, eswBarID AS 报关单流水号, ArticleNo, supplier, g_name, g_modal, Price, Qty, amount, GW, NW, Vol,
-    hs, c_Qty, Unit, essential
-FROM t_ESW_BarBill_Detail
+SELECT d.eswBarDtID AS 报关明细ID, d.eswBarID AS 报关单流水号, d.ArticleNo, d.supplier, d.g_name, d.g_modal, d.Price, d.Qty, d.amount, d.GW, d.NW, d.Vol,
+    d.hs, d.c_Qty, d.Unit, d.essential, e.categoryValue
+FROM t_ESW_BarBill_Detail d INNER JOIN t_ESW_BarBill b ON d.eswBarID = b.eswBarID INNER JOIN t_ESW e ON b.eswID = e.eswID
 
 CREATE VIEW vi_ESW_BarBill_Detail_From AS
 SELECT f.esw_BarBill_Dt_FormID, f.eswBarDtID, f.supplier, f.ArticleNo, f.Qty, f.c_Qty, f.CSMID, f.in_dt_from_id, f.in_WHConfirmTime,
@@ -705,7 +710,7 @@ SELECT i.ID AS 发票ID, b.BarID AS 条码ID, i.LinkNo AS 关联号, i.Container
     d.HSCode AS 商品代码, d.QTY AS 数量, CAST(NULL AS nvarchar(20)) AS 发票代码, CAST(NULL AS nvarchar(20)) AS 发票号码, i.VATNo AS 进货凭证号,
     i.VATDate AS 发票开票日期, d.Amount * i.Bookingrate AS 计税金额, CAST(NULL AS decimal(18,4)) AS 税额, CAST(NULL AS decimal(18,4)) AS 税价合计,
     i.Bookingrate, (SELECT MAX(r.DrawbackTax) FROM vi_当日有效的出口退税率表 r WHERE r.HSCode = d.HSCode) AS 退税率, b.ShowID,
-    CAST(i.LinkNo AS int) AS 关联号Int, i.Warehouse AS 仓库
+    CAST(i.LinkNo AS int) AS 关联号Int, i.Warehouse AS 仓库, d.ArticleNo
 FROM t_NORVANIX_Invoice_Detail d INNER JOIN t_NORVANIX_Invoice i ON d.ID = i.ID
     INNER JOIN t_NORVANIX_Invoice_CustomBar b ON b.InvoiceID = d.ID AND b.ShowID = d.Page
     LEFT JOIN t_NORVANIX_LinkNo2BillNo l ON l.LinkNo = i.LinkNo
@@ -719,15 +724,16 @@ FROM vi_Fin_Result4
 WHERE 关联号 IS NOT NULL
 GROUP BY 关联号
 
--- the domestic sales' taxes (Form_FinPayTax): each declaration of a domestic-sale invoice with its amount, the customs
--- desk's EDI release and tax confirmation and the finance's payment JobNo
+-- the domestic sales' taxes (Form_FinPayTax): each declaration of a domestic-sale invoice with its amount, its duties
+-- (关税, 增税, 完税金额 of the customs' tax bill: no screen enters them, they come from outside the client and are 0 until
+-- then), the customs desk's EDI release and tax confirmation and the finance's payment JobNo
 CREATE VIEW v_报关单税1 AS
 SELECT b.BarID, b.CustomBarCode AS 内销进口报关单, CAST(NULL AS nvarchar(18)) AS 内销出口报关单,
     (SELECT SUM(d.Amount) FROM t_NORVANIX_Invoice_Detail d WHERE d.ID = i.ID AND d.Page = b.ShowID) AS 金额,
-    CAST(NULL AS decimal(18,4)) AS 关税, CAST(NULL AS decimal(18,4)) AS 增税, b.EDI发送 AS 内贸进口EDI放行, b.EDI发送Time AS 内贸进口EDI放行时间,
+    b.关税, b.增税, b.EDI发送 AS 内贸进口EDI放行, b.EDI发送Time AS 内贸进口EDI放行时间,
     ISNULL(u.UserName, b.BRIDEVOConfirm) AS 关务付税确认, b.BRIDEVOConfirmTime AS 关务付税确认时间, b.FinPayTaxJobNo AS 财务付税JobNo,
     b.FinPayTaxJobNoTime AS 财务付税日期, i.BusinessCategory AS 业务类别, i.Warehouse AS 仓库, b.CustomCheckTime AS 内销出口海关确认,
-    CAST(NULL AS decimal(18,4)) AS 完税金额, i.CSMID, b.memo, CAST(NULL AS nvarchar(50)) AS 经营单位,
+    b.完税金额, i.CSMID, b.memo, CAST(NULL AS nvarchar(50)) AS 经营单位,
     (SELECT COUNT(*) FROM t_NORVANIX_Invoice_CustomBar c WHERE c.InvoiceID = i.ID AND c.CustomBarCode IS NOT NULL) AS 条码数2,
     CAST(NULL AS nvarchar(50)) AS 商检通关单号
 FROM t_NORVANIX_Invoice_CustomBar b INNER JOIN t_NORVANIX_Invoice i ON b.InvoiceID = i.ID LEFT JOIN t_UserInfo u ON b.BRIDEVOConfirm = u.UserID

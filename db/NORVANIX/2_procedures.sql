@@ -304,6 +304,23 @@ BEGIN
 END
 GO
 
+-- sp_InvFinYearMonthFix (Form_FinBills' 查询, first): the year-months of the export invoices' finance are fixed, i.e. each
+-- month (yyyy-MM) of an export invoice's purchase voucher date (发票开票日期) has its purchase rate in its currency
+-- (Form_FinBookingrate); else it is refused and the screen says 年月份没有固定.
+CREATE PROCEDURE sp_InvFinYearMonthFix
+    @XML xml
+AS
+BEGIN
+    IF EXISTS (SELECT 1 FROM t_NORVANIX_Invoice i WHERE i.BusinessCategory = N'出口' AND i.DelUserID IS NULL AND ISNULL(i.VATDate, '') <> ''
+        AND NOT EXISTS (SELECT 1 FROM t_Bookingrate r WHERE r.Month = LEFT(i.VATDate, 7) AND r.Currency = i.Currency))
+    BEGIN
+        RAISERROR(N'年月份没有固定！', 16, 1)
+        RETURN
+    END
+    SELECT 'True'
+END
+GO
+
 -- sp_HSCode_Drawback (Form_HS_Drawback_Run, a row of the refund-rate file): the refund rate of an HS code for a period;
 -- the HS code's rate of the same start is replaced.
 CREATE PROCEDURE sp_HSCode_Drawback

@@ -55,6 +55,7 @@ namespace Galaxy.Client.NORVANIX
                 Columns.Add("退税率", typeof(short));
                 Columns.Add("ShowID", typeof(string));
                 Columns.Add("关联号Int", typeof(string));
+                Columns.Add("ArticleNo", typeof(string));
             }
 
             public int Count { get { return Rows.Count; } }

@@ -14,7 +14,7 @@ namespace Galaxy.Tests.ClientNORVANIX
 {
     /// <summary>036's Excel reports, which load their templates from 037 beside the program and show Excel.</summary>
     [Collection("011 environment")]
-    public class ExcelReportTests : IClassFixture<AdministrationEnvironment>
+    public partial class ExcelReportTests : IClassFixture<AdministrationEnvironment>
     {
         private static readonly Type ClsNORVANIX = typeof(MainAddin).Assembly.GetType("Galaxy.Client.NORVANIX.ClsNORVANIX", true);
 

@@ -416,8 +416,7 @@ namespace Galaxy.Tests.ClientNORVANIX
                 Assert.Equal(new[] { "期初", "进口" }, rows.Select(r => r.业务类别));
                 Assert.Equal(new[] { "5", "15" }, rows.Select(r => decimal.Parse(r.海关帐册数量).ToString("0")));
                 Assert.Equal(new[] { "4", "4" }, rows.Select(r => decimal.Parse(r.IKEA库存数量).ToString("0")));
-                // 查询 shows the rows confirmed between the dates chosen (2008 up to tomorrow); 导出 writes them.
-                Field<DateTimePicker>(form, "dT2").Value = DateTime.Today.AddDays(1);
+                // 查询 shows the rows confirmed between the dates chosen (by default from 2008 to the end of today); 导出 writes them.
                 Call(form, "button1_Click", null, EventArgs.Empty);
                 Assert.Equal(new[] { "期初", "进口" }, Field<DS_InOutDetail>(form, "dS_InOutDetail").vi_进出明细.Select(r => r.业务类别));
                 string strFile = Path.Combine(Path.GetTempPath(), "inout-" + Guid.NewGuid().ToString("N") + ".xls");
