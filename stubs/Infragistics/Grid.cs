@@ -963,7 +963,7 @@ namespace Infragistics.Win.UltraWinGrid
                 if (list != null && e.NewIndex >= 0 && e.NewIndex < list.Count && !_inInitRow)
                 {
                     var row = Rows.RowFor(list[e.NewIndex]);
-                    if (row != null) FireInitializeRow(row);
+                    if (row != null) { FireInitializeRow(row); OnRowChanged(row); }
                 }
                 return;
             }
@@ -1175,6 +1175,7 @@ namespace Infragistics.Win.UltraWinGrid
         }
         internal virtual void OnRowHiddenChanged(UltraGridRow row) { }
         internal virtual void OnCellStored(UltraGridCell cell) { }
+        internal virtual void OnRowChanged(UltraGridRow row) { }
         internal virtual void SyncSelection() { }
         internal virtual List<UltraGridCell> SelectedCellList() => new List<UltraGridCell>();
         internal virtual bool IsCellSelected(UltraGridCell cell) => false;
@@ -1557,6 +1558,9 @@ namespace Infragistics.Win.UltraWinGrid
             if (cell.Row.ParentRow == null && cell.Row.Index < _view.Rows.Count) _view.InvalidateRow(cell.Row.Index);
             else foreach (var v in _childViews) v.Invalidate();
         }
+
+        // a row whose values the code changed is shown again
+        internal override void OnRowChanged(UltraGridRow row) { if (row.Index < _view.Rows.Count) _view.InvalidateRow(row.Index); }
 
         internal override void CancelCellEdit(UltraGridCell cell) { if (_activeView.IsCurrentCellInEditMode) _activeView.CancelEdit(); }
 

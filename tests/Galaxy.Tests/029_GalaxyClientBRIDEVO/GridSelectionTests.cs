@@ -68,6 +68,27 @@ namespace Galaxy.Tests.ClientBRIDEVO
         }
 
         [Fact]
+        public void TheStockListShowsTheQuantitiesItsQuerySetsOnItsRows()
+        {
+            using (Galaxy.Tests.Start.MenuHost host = new Galaxy.Tests.Start.MenuHost())
+            {
+                host.Main.Show();
+                Galaxy.Client.Environment.ApplicationManagement.ExecuteCommand(host.Main, "cmd://Application/OpenForm?formname=Galaxy.Client.BRIDEVO.Report.Form_Stock_Art");
+                Form form = host.Main.MdiChildren.Single();
+                UltraGrid grid = Field<UltraGrid>(form, "ultGrid");
+                DataGridView view = InfragisticsGridTests.View(grid);
+                // what the view shows: the value it last asked for, by row and column (it shows the rows while the stock is read)
+                var shown = new System.Collections.Generic.Dictionary<string, object>();
+                view.CellValueNeeded += (s, e) => shown[e.RowIndex + view.Columns[e.ColumnIndex].Name] = e.Value;
+                // 查询 opens the condition dialog; its own 查询 button, with no field filled, runs the query
+                Answering(f => f.AcceptButton.PerformClick(), () => Call(form, "QueryButton_Click", null, EventArgs.Empty));
+                for (int i = 0; i < 10; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
+                int chair = grid.Rows.Single(r => r.Cells["料号"].Text == "10000001").Index;
+                Assert.Equal(new object[] { 100d, 95d }, new[] { shown[chair + "海关数量"], shown[chair + "宜家数量"] });
+            }
+        }
+
+        [Fact]
         public void TheBatchImportShowsItsMergeNumbersColumnsOnly()
         {
             using (Form_ItemBatch form = new Form_ItemBatch())
