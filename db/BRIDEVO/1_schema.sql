@@ -98,9 +98,18 @@ CREATE TABLE Coo_DT_Log (
     ChinaMC nvarchar(50) NULL
 )
 
--- the Form E domestic-sale records screen (Form_FORM_E_Balance)
+-- the Form E domestic-sale records screen (Form_FORM_E_Balance): each certificate's lines, each with the goods lines of
+-- later bills that used it (Coo_DT_Log): their quantity, file and declaration (报关单1 the bonded outbound barcode, 报关单2
+-- the domestic import one), beside the price of the import line the certificate covers
 CREATE VIEW vi_流动证明申请记录 AS
-SELECT FORM_E_ID, FORM_E_No AS 原产地证号, 进口单位, 仓库 FROM Coo WHERE DelUser IS NULL
+SELECT c.FORM_E_ID, c.FORM_E_No AS 原产地证号, c.FORM_E_Date AS 原产地证签发日期, c.Supplier AS 供应商号, c.Origin AS 原产国, t.Article AS 货号,
+    c.进口单位, l.Qty AS 数量, cb.Bar18 AS 报关单1, ISNULL(i.InvDate, i.AddTime) AS 装箱日期, i.ContainerNo AS 集装箱, i.InvTo AS 收货人商场,
+    i.InvFrom AS 出口分拨中心, cb.Bar18A AS 报关单2, i.InvID AS 发票ID, d.Price AS 内销单价, m.Price AS 进口单价, c.仓库
+FROM Coo c LEFT JOIN Coo_DT t ON t.FORM_E_ID = c.FORM_E_ID LEFT JOIN In_Out_Detail m ON m.IODetail_ID = t.IODetail_ID
+    LEFT JOIN Coo_DT_Log l ON l.FORM_E_DT_ID = t.FORM_E_DT_ID LEFT JOIN In_Out_Detail d ON d.IODetail_ID = l.IODetail_ID
+    LEFT JOIN In_Out_Bill b ON b.Bill_ID = d.Bill_ID LEFT JOIN Invoice i ON i.InvID = b.InvID
+    LEFT JOIN CustomBill2IOBill x ON x.IOBill_ID = b.Bill_ID LEFT JOIN CustomBill cb ON cb.CustomBill_ID = x.CustomBill_ID
+WHERE c.DelUser IS NULL
 
 -- the account book: its items (项号) per warehouse, and the part numbers (料号) merged into each item
 CREATE TABLE t_BookItem (
@@ -169,14 +178,16 @@ SELECT m.FORM_E_ID, c.FORM_E_No, c.FORM_E_Date, c.Supplier, c.Origin, c.备案�
     m.换单数量, m.海关条码, m.MC编号
 FROM t_MC_Log m INNER JOIN Coo c ON m.FORM_E_ID = c.FORM_E_ID
 
--- the certificates-of-origin screen (Form_Coo), with the DISCUS file (InvID) of the import lines a certificate covers and
--- its category (东盟 or another), by which the screen opens its editor
+-- the certificates-of-origin screens (029 and 017 Form_Coo): each certificate's lines (article, HS code, the quantity of
+-- the import line it covers), with the DISCUS file (InvID) of the import lines a certificate covers and its category (东盟
+-- or another), by which the screen opens its editor
 CREATE VIEW vi_Coo_Report AS
-SELECT FORM_E_ID, FORM_E_No AS 原产地证号, 进口单位, 备案单位, 备案数量, 已用数量, 有效期, 仓库, FORM_E_Date AS 原产地证签发日期,
+SELECT Coo.FORM_E_ID, FORM_E_No AS 原产地证号, 进口单位, 备案单位, 备案数量, 已用数量, 有效期, 仓库, FORM_E_Date AS 原产地证签发日期,
     confirmUser AS 可用确认人, closeUser AS 核销, closeTime AS 核销时间, NORVANIXRev AS IKEA正本FormE收到, ZZ_Rev AS 报关行正本FormE收到,
     (SELECT MAX(b.InvID) FROM Coo_DT t INNER JOIN In_Out_Detail d ON t.IODetail_ID = d.IODetail_ID INNER JOIN In_Out_Bill b ON d.Bill_ID = b.Bill_ID
-        WHERE t.FORM_E_ID = Coo.FORM_E_ID) AS InvID, Category AS 证类别
-FROM Coo WHERE DelUser IS NULL
+        WHERE t.FORM_E_ID = Coo.FORM_E_ID) AS InvID, Category AS 证类别, Supplier AS 供应商号, Origin AS 原产国, CSM, Container,
+    l.FORM_E_DT_ID, l.Article AS 货号, l.HSCode AS HScode, l.Qty2 AS 进口数量
+FROM Coo LEFT JOIN Coo_DT l ON l.FORM_E_ID = Coo.FORM_E_ID WHERE DelUser IS NULL
 
 -- the DISCUS files (invoices) of a warehouse, their in/out bills and goods lines
 CREATE TABLE Invoice (
@@ -290,14 +301,14 @@ FROM In_Out_Detail d INNER JOIN In_Out_Bill b ON d.Bill_ID = b.Bill_ID INNER JOI
         FROM t_BookItem GROUP BY 仓库, 项号归并号) k ON k.仓库 = i.warehouse AND k.项号归并号 = d.CONTR_ITEM
 
 -- the declared goods lines, each with its bill (IOBill_ID), its line number and its account-book item's inspection
--- conditions (CIQ1 监管条件, CIQ2 检验检疫类别, CIQ_Condition 法检; blank when none)
+-- conditions (CIQ1 商检, CIQ2 法检, as CIQ_Level pairs them, CIQ_Condition 商检监管条件; blank when none)
 CREATE VIEW v_报关单一线Detail AS
 SELECT b.InvID AS DISCUS编号, b.Bill_ID AS IOBill_ID, d.IODetail_ID AS 报关单明细号, d.Article AS G_NAME, SUBSTRING(d.HSCode, 1, 8) AS CODE_T,
     SUBSTRING(d.HSCode, 9, 2) AS CODE_S, d.CONTR_ITEM, d.Qty, d.NW, d.GW, d.Spec AS 报关用规格, d.Spec AS Specification, d.CountryofOrigin,
     d.Price AS price, d.Amount, d.Ctens, d.VOL, d.Scale, COALESCE(k.CIQ1, '') AS CIQ1, COALESCE(k.CIQ2, '') AS CIQ2,
     COALESCE(k.CIQ_Condition, '') AS CIQ_Condition
 FROM In_Out_Detail d INNER JOIN In_Out_Bill b ON d.Bill_ID = b.Bill_ID INNER JOIN Invoice i ON b.InvID = i.InvID
-    LEFT JOIN (SELECT 仓库, 项号归并号, MAX(商检监管条件) AS CIQ1, MAX(商检) AS CIQ2, MAX(法检) AS CIQ_Condition
+    LEFT JOIN (SELECT 仓库, 项号归并号, MAX(商检) AS CIQ1, MAX(法检) AS CIQ2, MAX(商检监管条件) AS CIQ_Condition
         FROM t_BookItem GROUP BY 仓库, 项号归并号) k ON k.仓库 = i.warehouse AND k.项号归并号 = d.CONTR_ITEM
 WHERE d.报关 = 1
 
@@ -353,7 +364,19 @@ CREATE TABLE CustomBill_Detail (
     GW decimal(18, 4) NULL,
     NW decimal(18, 4) NULL,
     VOL decimal(18, 4) NULL,
-    Ctens decimal(18, 4) NULL
+    Ctens decimal(18, 4) NULL,
+    完税金额 decimal(18, 2) NOT NULL DEFAULT (0),
+    关税 decimal(18, 2) NOT NULL DEFAULT (0),
+    增税 decimal(18, 2) NOT NULL DEFAULT (0),
+    消费税 decimal(18, 2) NOT NULL DEFAULT (0),
+    关税税率 decimal(9, 4) NULL,
+    增值税率 decimal(9, 4) NULL,
+    正常关税税率 decimal(9, 4) NULL,
+    正常关税 decimal(18, 2) NOT NULL DEFAULT (0),
+    正常增税 decimal(18, 2) NOT NULL DEFAULT (0),
+    东盟关税税率 decimal(9, 4) NULL,
+    东盟关税 decimal(18, 2) NOT NULL DEFAULT (0),
+    东盟增税 decimal(18, 2) NOT NULL DEFAULT (0)
 )
 
 CREATE TABLE CustomBill2IOBill (
@@ -374,8 +397,15 @@ SELECT c.CustomBill_ID, c.业务类别, c.CSMID, c.关联号, c.ContractNo, c.Co
 FROM CustomBill c
 WHERE c.仓库 <> ''
 
+-- a line with its item's declared unit and inspection conditions (as v_报关单一线Detail) from its warehouse's book; its duties
+-- (customs' figures: 完税金额, the duty and VAT paid, their rates, and what the general and the ASEAN rate give) come from outside
 CREATE VIEW v_报关单Detail AS
-SELECT CustomBillDTID AS 报关单明细号, CustomBill_ID, G_NAME, CODE_T, CODE_S, Qty, Amount, GW, NW, VOL, Ctens FROM CustomBill_Detail
+SELECT d.CustomBillDTID AS 报关单明细号, d.CustomBill_ID, d.CONTR_ITEM, d.C_NAMEOWN AS NAMEOWN, d.G_NAME, d.CODE_T, d.CODE_S, k.G_UNIT, d.GW, d.NW,
+    d.price, d.Qty, d.Amount, d.CountryofOrigin, COALESCE(k.CIQ1, '') AS CIQ1, COALESCE(k.CIQ2, '') AS CIQ2, COALESCE(k.CIQ_Condition, '') AS CIQ_Condition,
+    d.VOL, d.Ctens, d.完税金额, d.关税, d.增税, d.关税税率, d.增值税率, d.正常关税税率, d.正常关税, d.正常增税, d.东盟关税税率, d.东盟关税, d.东盟增税, d.消费税
+FROM CustomBill_Detail d INNER JOIN CustomBill c ON d.CustomBill_ID = c.CustomBill_ID
+    LEFT JOIN (SELECT 仓库, 项号归并号, MAX(申报计量单位) AS G_UNIT, MAX(商检) AS CIQ1, MAX(法检) AS CIQ2, MAX(商检监管条件) AS CIQ_Condition
+        FROM t_BookItem GROUP BY 仓库, 项号归并号) k ON k.仓库 = c.仓库 AND k.项号归并号 = d.CONTR_ITEM
 
 -- the monthly summary of the finance desk (Form_MonthlySummary1): each declaration with its amount beside its DISCUS
 -- file's whole amount and the number of declarations of that file
@@ -472,8 +502,8 @@ CREATE VIEW v_Book2Item2Art AS
 SELECT a.料号 AS COP_G_NO, CAST(i.项号归并号 AS nvarchar(20)) AS CONTR_ITEM, ISNULL(i.帐册代码, '') AS book_code, i.项号编号 AS itemid,
     ISNULL(SUBSTRING(i.商品编码, 1, 8), '') AS CODE_T, ISNULL(NULLIF(SUBSTRING(i.商品编码, 9, 2), ''), ISNULL(i.附加编码, '')) AS CODE_S, ISNULL(i.归并品名, '') AS G_NAME,
     ISNULL(i.归并品名, '') AS NAMEOWN, ISNULL(i.归并品名, '') AS C_NAMEOWN, ISNULL(a.英文品名, '') AS Art_Name, ISNULL(a.英文品名, '') AS Inv_Name,
-    ISNULL(ISNULL(a.料号级规格, i.规格型号), '') AS Spec, ISNULL(i.单位转换系数, 1) AS scale, ISNULL(i.商检监管条件, '') AS CIQ1,
-    ISNULL(i.商检, '') AS CIQ2, '' AS 原产国, i.仓库 AS warehouse
+    ISNULL(ISNULL(a.料号级规格, i.规格型号), '') AS Spec, ISNULL(i.单位转换系数, 1) AS scale, ISNULL(i.商检, '') AS CIQ1,
+    ISNULL(i.法检, '') AS CIQ2, '' AS 原产国, i.仓库 AS warehouse
 FROM t_BookItemArt a INNER JOIN t_BookItem i ON a.项号编号 = i.项号编号
 WHERE i.有效性 = 1
 
@@ -516,7 +546,7 @@ WHERE i.BusinessCategory = N'进口' AND i.DeluserID IS NULL
 
 -- the Form E domestic-sale screen's batch query (批量查询 by FORM_E_No): the list's rows
 CREATE VIEW v_FORM_M_Balance AS
-SELECT FORM_E_ID, FORM_E_No, FORM_E_No AS 原产地证号, 进口单位, 仓库 FROM Coo WHERE DelUser IS NULL
+SELECT *, 原产地证号 AS FORM_E_No FROM vi_流动证明申请记录
 
 -- other trade records (其它贸易记录): declaration lines of trade outside the account book, as imported
 CREATE TABLE OtherTrade (

@@ -103,7 +103,12 @@ namespace Galaxy.Client.HP.Ds
                 Columns.Add("备案数量", typeof(decimal));
                 Columns.Add("已用数量", typeof(decimal));
                 Columns.Add("结余数量", typeof(decimal));
-                PrimaryKey = new DataColumn[] { Columns["FORM_E_ID"] };
+                Columns.Add("原产地证签发日期", typeof(DateTime));
+                Columns.Add("供应商号", typeof(string));
+                Columns.Add("原产国", typeof(string));
+                Columns.Add("货号", typeof(string));
+                Columns.Add("进口数量", typeof(decimal));
+                Columns.Add("FORM_E_DT_ID", typeof(int));
             }
 
             public int Count { get { return Rows.Count; } }
@@ -129,8 +134,6 @@ namespace Galaxy.Client.HP.Ds
                 Rows.Add(row);
                 return row;
             }
-
-            public vi_Coo_ReportRow FindByFORM_E_ID(int FORM_E_ID) { return (vi_Coo_ReportRow)Rows.Find(FORM_E_ID); }
 
             protected override DataTable CreateInstance() { return new vi_Coo_ReportDataTable(); }
 

@@ -45,6 +45,14 @@ namespace Galaxy.Client.BRIDEVO.Ds
                 Columns.Add("FORM_E_ID", typeof(int));
                 Columns.Add("InvID", typeof(int));
                 Columns.Add("证类别", typeof(string));
+                Columns.Add("供应商号", typeof(string));
+                Columns.Add("原产国", typeof(string));
+                Columns.Add("CSM", typeof(string));
+                Columns.Add("Container", typeof(string));
+                Columns.Add("FORM_E_DT_ID", typeof(int));
+                Columns.Add("货号", typeof(string));
+                Columns.Add("HScode", typeof(string));
+                Columns.Add("进口数量", typeof(decimal));
             }
 
             public int Count { get { return Rows.Count; } }

@@ -191,6 +191,35 @@ namespace Galaxy.Client.BRIDEVO.Ds
             {
                 Columns.Add("报关单明细号", typeof(int));
                 Columns.Add("CustomBill_ID", typeof(string));
+                Columns.Add("CONTR_ITEM", typeof(string));
+                Columns.Add("NAMEOWN", typeof(string));
+                Columns.Add("G_NAME", typeof(string));
+                Columns.Add("CODE_T", typeof(string));
+                Columns.Add("CODE_S", typeof(string));
+                Columns.Add("G_UNIT", typeof(string));
+                Columns.Add("GW", typeof(decimal));
+                Columns.Add("NW", typeof(decimal));
+                Columns.Add("price", typeof(decimal));
+                Columns.Add("Qty", typeof(decimal));
+                Columns.Add("Amount", typeof(decimal));
+                Columns.Add("CountryofOrigin", typeof(string));
+                Columns.Add("CIQ1", typeof(string));
+                Columns.Add("CIQ2", typeof(string));
+                Columns.Add("CIQ_Condition", typeof(string));
+                Columns.Add("VOL", typeof(decimal));
+                Columns.Add("Ctens", typeof(decimal));
+                Columns.Add("完税金额", typeof(decimal));
+                Columns.Add("关税", typeof(decimal));
+                Columns.Add("增税", typeof(decimal));
+                Columns.Add("关税税率", typeof(decimal));
+                Columns.Add("增值税率", typeof(decimal));
+                Columns.Add("正常关税税率", typeof(decimal));
+                Columns.Add("正常关税", typeof(decimal));
+                Columns.Add("正常增税", typeof(decimal));
+                Columns.Add("东盟关税税率", typeof(decimal));
+                Columns.Add("东盟关税", typeof(decimal));
+                Columns.Add("东盟增税", typeof(decimal));
+                Columns.Add("消费税", typeof(decimal));
             }
 
             public int Count { get { return Rows.Count; } }

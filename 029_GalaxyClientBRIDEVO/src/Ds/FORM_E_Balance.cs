@@ -26,6 +26,21 @@ namespace Galaxy.Client.BRIDEVO.Ds
             {
                 Columns.Add("原产地证号", typeof(string));
                 Columns.Add("进口单位", typeof(string));
+                Columns.Add("FORM_E_ID", typeof(int));
+                Columns.Add("原产地证签发日期", typeof(DateTime));
+                Columns.Add("供应商号", typeof(string));
+                Columns.Add("原产国", typeof(string));
+                Columns.Add("货号", typeof(string));
+                Columns.Add("数量", typeof(decimal));
+                Columns.Add("报关单1", typeof(string));
+                Columns.Add("装箱日期", typeof(DateTime));
+                Columns.Add("集装箱", typeof(string));
+                Columns.Add("收货人商场", typeof(string));
+                Columns.Add("出口分拨中心", typeof(string));
+                Columns.Add("报关单2", typeof(string));
+                Columns.Add("发票ID", typeof(int));
+                Columns.Add("内销单价", typeof(decimal));
+                Columns.Add("进口单价", typeof(decimal));
             }
 
             public int Count { get { return Rows.Count; } }

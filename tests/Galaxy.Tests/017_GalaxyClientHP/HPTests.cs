@@ -60,6 +60,24 @@ namespace Galaxy.Tests.ClientHP
         }
 
         [Fact]
+        public void TheCertificatesListShowsEachLineOfACertificateWithItsDateSupplierAndArticle()
+        {
+            Galaxy.Client.Environment.EnvironmentManagement.RuntimeValue.SetValue("LoginWH", "HP仓");
+            try
+            {
+                using (Form_Coo form = new Form_Coo())
+                {
+                    typeof(Galaxy.Client.Environment.Common.frmQueryFormBase).GetField("_strQueryCondition", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, "<Conditions></Conditions>");
+                    Call(form, "QueryData");
+                    System.Data.DataRow[] lines = Field<Galaxy.Client.HP.Ds.Coo>(form, "coo").vi_Coo_Report.Select("", "货号");
+                    Assert.Equal(new[] { "10234567", "10234568" }, lines.Select(r => (string)r["货号"]));
+                    Assert.Equal(new object[] { new System.DateTime(2026, 9, 1), "30001", "TH", 20m }, new[] { lines[0]["原产地证签发日期"], lines[0]["供应商号"], lines[0]["原产国"], lines[0]["进口数量"] });
+                }
+            }
+            finally { Galaxy.Client.Environment.EnvironmentManagement.RuntimeValue.SetValue("LoginWH", "奉贤保仓"); }
+        }
+
+        [Fact]
         public void TheYitongBatchQueryListsAnArticlesLinesWithTheirFileAndDeclaration()
         {
             using (Galaxy.Client.HP.Report.Form_YiTong_InOutDT form = new Galaxy.Client.HP.Report.Form_YiTong_InOutDT())

@@ -82,6 +82,21 @@ namespace Galaxy.Tests.ClientBRIDEVO
         }
 
         [Fact]
+        public void TheFormERecordsShowEachCertificateLineWithTheDeclaredGoodsThatUsedIt()
+        {
+            InOtherWarehouse(() =>
+            {
+                Form_FORM_E_Balance form = new Form_FORM_E_Balance();
+                QueryAll(form);
+                DataRow use = Field<Galaxy.Client.BRIDEVO.Ds.FORM_E_Balance>(form, "fORM_E_Balance").vi_流动证明申请记录.Rows.Cast<DataRow>().Single(r => (string)r["原产地证号"] == "E123456780004");
+                // certificate 4's chair, imported at 30: 4 went out in CONT0020 (file 20), declared under 220120260000000020
+                Assert.Equal(new object[] { "10000006", 4m, "CONT0020", 20, "220120260000000020", 30m },
+                    new[] { use["货号"], use["数量"], use["集装箱"], use["发票ID"], use["报关单1"], use["进口单价"] });
+                form.Dispose();
+            });
+        }
+
+        [Fact]
         public void TheCertificatesListShowsTheBalanceOfEachCertificateOfTheLoginWarehouse()
         {
             Form_Coo form = new Form_Coo();
@@ -91,6 +106,9 @@ namespace Galaxy.Tests.ClientBRIDEVO
             Galaxy.Client.BRIDEVO.Ds.Coo.vi_Coo_ReportRow used = list.Single(r => r.原产地证号 == "E123456780001");
             Assert.Equal(380m, used.结余数量);
             Assert.Equal("上海报关行", used.备案单位);
+            // with its line: the chair of CSM0001 (CONT0001) from supplier 20001 in Vietnam
+            Assert.Equal(new object[] { "20001", "VN", "940169", "10000001", "CSM0001", "CONT0001", 100m },
+                new[] { used["供应商号"], used["原产国"], used["HScode"], used["货号"], used["CSM"], used["Container"], used["进口数量"] });
             // Nothing used yet counts as 0; an expired certificate shows 0 days left.
             Galaxy.Client.BRIDEVO.Ds.Coo.vi_Coo_ReportRow unused = list.Single(r => r.原产地证号 == "E123456780002");
             Assert.Equal(300m, unused.结余数量);
@@ -136,6 +154,9 @@ namespace Galaxy.Tests.ClientBRIDEVO
             Galaxy.Client.BRIDEVO.Ds.CustomBill bills = Field<Galaxy.Client.BRIDEVO.Ds.CustomBill>(form, "customBill");
             Assert.Equal(new[] { "CSM0001", "CSM0003", "CSM0004" }, bills.v_报关单Head.Select(r => r.CSMID).OrderBy(c => c));
             Assert.Equal(new[] { 1, 2 }, bills.v_报关单Detail.Select(r => (int)r["报关单明细号"]).OrderBy(i => i));
+            // a line shows its customs name, its item's unit and inspection (商检, 法检) and the duties customs reckoned
+            DataRow glass = bills.v_报关单Detail.Single(r => (int)r["报关单明细号"] == 2);
+            Assert.Equal(new object[] { "玻璃制杯", "个", "A", "M", 20m }, new[] { glass["NAMEOWN"], glass["G_UNIT"], glass["CIQ1"], glass["CIQ2"], glass["关税"] });
         }
 
         [Fact]
@@ -539,6 +560,8 @@ namespace Galaxy.Tests.ClientBRIDEVO
             Assert.Equal("CSM0007", row["CSMID"]);
             Assert.Equal(12m, System.Convert.ToDecimal(row["CSMQty"]));
             Assert.Equal("奉贤保仓", row["warehouse"]);
+            // the glass's item is inspected (商检 A, 法检 M): graded as CIQ_Level pairs them for imports
+            Assert.Equal("2", Sql("SELECT d.Grade FROM Invoice i INNER JOIN In_Out_Bill b ON i.InvID = b.InvID INNER JOIN In_Out_Detail d ON b.Bill_ID = d.Bill_ID WHERE i.InvoiceNo = 'INV0007'").Rows[0][0]);
         }
 
         [Fact]

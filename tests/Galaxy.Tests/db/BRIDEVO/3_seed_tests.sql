@@ -2,14 +2,14 @@
 -- DISCUS files, bills, declarations)
 
 -- certificates of origin: two of the login warehouse 奉贤保仓 (1, an ASEAN one, partly used; 2 unused and expired, 有效期 below 0), one of
--- another warehouse; the registered unit carries trailing blanks, as entered
-INSERT INTO Coo (FORM_E_ID, FORM_E_No, FORM_E_Date, Supplier, Origin, 进口单位, 仓库, 备案单位, 备案数量, 已用数量, 有效期, Category) VALUES (1, 'E123456780001', '2026-10-08', '20001', 'VN', N'宜家贸易(中国)有限公司', N'奉贤保仓', N'上海报关行  ', 500, 120, 30, N'东盟')
+-- another warehouse; the registered unit carries trailing blanks, as entered; 1 was filed on declaration CSM0001 of CONT0001
+INSERT INTO Coo (FORM_E_ID, FORM_E_No, FORM_E_Date, Supplier, Origin, CSM, Container, 进口单位, 仓库, 备案单位, 备案数量, 已用数量, 有效期, Category) VALUES (1, 'E123456780001', '2026-10-08', '20001', 'VN', 'CSM0001', 'CONT0001', N'宜家贸易(中国)有限公司', N'奉贤保仓', N'上海报关行  ', 500, 120, 30, N'东盟')
 INSERT INTO Coo (FORM_E_ID, FORM_E_No, FORM_E_Date, Supplier, Origin, 进口单位, 仓库, 备案单位, 备案数量, 已用数量, 有效期) VALUES (2, 'E123456780002', '2026-06-02', '20001', 'VN', N'宜家贸易(中国)有限公司', N'奉贤保仓', N'上海报关行', 300, NULL, -5)
 INSERT INTO Coo (FORM_E_ID, FORM_E_No, FORM_E_Date, Supplier, Origin, 进口单位, 仓库, 备案单位, 备案数量, 已用数量, 有效期) VALUES (3, 'E123456780003', '2026-11-01', '20002', 'TH', N'宜家贸易(中国)有限公司', N'外高桥仓', N'上海报关行', 100, 0, 10)
 
--- account-book items: 1 and 2 of 奉贤保仓 (item 1 merges two part numbers), 3 of another warehouse
+-- account-book items: 1 and 2 of 奉贤保仓 (item 1 merges two part numbers; 2 is inspected: 商检 A, 法检 M), 3 of another warehouse
 INSERT INTO t_BookItem (项号编号, 项号归并号, 料号, 归并品名, 商品编码, 申报计量单位代码, 仓库) VALUES (1, 1, '10000001', N'木制椅子', '9401690000', '011', N'奉贤保仓')
-INSERT INTO t_BookItem (项号编号, 项号归并号, 料号, 归并品名, 商品编码, 申报计量单位代码, 仓库) VALUES (2, 2, '10000003', N'玻璃杯', '7013370000', '011', N'奉贤保仓')
+INSERT INTO t_BookItem (项号编号, 项号归并号, 料号, 归并品名, 商品编码, 申报计量单位代码, 申报计量单位, 商检, 法检, 仓库) VALUES (2, 2, '10000003', N'玻璃杯', '7013370000', '011', N'个', 'A', 'M', N'奉贤保仓')
 INSERT INTO t_BookItem (项号编号, 项号归并号, 料号, 归并品名, 商品编码, 仓库) VALUES (3, 3, '10000004', N'棉质毛巾', '6302910000', N'外高桥仓')
 INSERT INTO t_BookItemArt (序号, 项号编号, 料号, 英文品名) VALUES (1, 1, '10000001', 'CHAIR')
 INSERT INTO t_BookItemArt (序号, 项号编号, 料号, 英文品名) VALUES (2, 1, '10000002', 'CHAIR PAD')
@@ -44,7 +44,8 @@ INSERT INTO CustomBill (CustomBill_ID, 业务类别, CSMID, ContractNo, Containe
 INSERT INTO CustomBill (CustomBill_ID, 业务类别, CSMID, Bar18, 仓库) VALUES (3, N'出口', 'CSM0003', '220120110000000003', N'奉贤保仓')
 INSERT INTO CustomBill (CustomBill_ID, 业务类别, CSMID, Bar18, 仓库) VALUES (4, N'出口', 'CSM0004', '220120110000000004', N'奉贤保仓')
 INSERT INTO CustomBill_Detail (CustomBillDTID, CustomBill_ID, G_NAME, CONTR_ITEM, Amount) VALUES (1, 1, N'木制椅子', '1', 1000)
-INSERT INTO CustomBill_Detail (CustomBillDTID, CustomBill_ID, G_NAME, CONTR_ITEM, Amount) VALUES (2, 1, N'玻璃杯', '2', 200)
+-- the glass line with its customs name and the duties customs reckoned
+INSERT INTO CustomBill_Detail (CustomBillDTID, CustomBill_ID, G_NAME, CONTR_ITEM, C_NAMEOWN, Amount, 完税金额, 关税, 增税) VALUES (2, 1, N'玻璃杯', '2', N'玻璃制杯', 200, 200, 20, 28.6)
 -- the other warehouse's declaration line has lost its amount
 INSERT INTO CustomBill_Detail (CustomBillDTID, CustomBill_ID, G_NAME, CONTR_ITEM) VALUES (3, 2, N'棉质毛巾', '3')
 INSERT INTO CustomBill2IOBill (CustomBill_ID, IOBill_ID) VALUES (1, 1)
@@ -53,14 +54,14 @@ INSERT INTO CustomBill2IOBill (CustomBill_ID, IOBill_ID) VALUES (2, 2)
 -- the chair from Vietnam of DISCUS file 1 as declared on CSM0001, which a certificate of origin can cover
 INSERT INTO In_Out_Detail_CSMID (IODetail_ID, CSMID, Qty) VALUES (1, 'CSM0001', 100)
 -- certificate 1 covers that line of the declared file 1
-INSERT INTO Coo_DT (FORM_E_ID, IODetail_ID, Article, Qty2, Qty) VALUES (1, 1, '10000001', 100, 100)
+INSERT INTO Coo_DT (FORM_E_ID, IODetail_ID, Article, HSCode, Qty2, Qty) VALUES (1, 1, '10000001', '940169', 100, 100)
 
 -- DISCUS file 5, an import of the other warehouse declared on CSM0005 and not yet on a declaration: a towel from Thailand
 -- and a chair from Vietnam in one bill; certificate 4 covers the chair
 INSERT INTO Invoice (InvID, InvoiceNo, JobNo, BusinessCategory, ContainerNo, InvTo, warehouse, AddTime) VALUES (5, 'INV0005', 'JOB0005', N'进口', 'CONT0005', N'宜家贸易(中国)有限公司', N'外高桥仓', '2026-11-01')
 INSERT INTO In_Out_Bill (Bill_ID, InvID, Bill_No) VALUES (5, 5, 'BI0005')
 INSERT INTO In_Out_Detail (IODetail_ID, Bill_ID, Article, SupplierID, CONTR_ITEM, HSCode, CountryofOrigin, Qty, Amount) VALUES (6, 5, '10000004', '20002', '3', '6302910000', 'TH', 20, 100)
-INSERT INTO In_Out_Detail (IODetail_ID, Bill_ID, Article, SupplierID, CONTR_ITEM, HSCode, CountryofOrigin, Qty, Amount) VALUES (7, 5, '10000006', '20001', '4', '9401690000', 'VN', 10, 300)
+INSERT INTO In_Out_Detail (IODetail_ID, Bill_ID, Article, SupplierID, CONTR_ITEM, HSCode, CountryofOrigin, Qty, Price, Amount) VALUES (7, 5, '10000006', '20001', '4', '9401690000', 'VN', 10, 30, 300)
 INSERT INTO In_Out_Detail_CSMID (IODetail_ID, CSMID, Qty) VALUES (6, 'CSM0005', 20)
 INSERT INTO In_Out_Detail_CSMID (IODetail_ID, CSMID, Qty) VALUES (7, 'CSM0005', 10)
 INSERT INTO Coo (FORM_E_ID, FORM_E_No, FORM_E_Date, Supplier, Origin, 进口单位, 仓库, 备案单位, 备案数量, 有效期) VALUES (4, 'E123456780004', '2026-11-15', '20001', 'VN', N'宜家贸易(中国)有限公司', N'外高桥仓', N'件', 10, 300)
@@ -81,3 +82,8 @@ INSERT INTO Coo_DT_Log (FORM_E_DT_ID, IODetail_ID, Qty) VALUES (2, 20, 4)
 INSERT INTO CustomBill (CustomBill_ID, 业务类别, CSMID, InvID, Bar18, 仓库) VALUES (20, N'出口', 'CSM0020', 20, '220120260000000020', N'MC仓')
 INSERT INTO CustomBill_Detail (CustomBillDTID, CustomBill_ID, G_NAME, CODE_T, CONTR_ITEM, CountryofOrigin, C_NAMEOWN, Qty, price, Amount, NW) VALUES (20, 20, N'木制椅子', '94016900', '4', 'VN', N'木框架坐具', 4, 30, 120, 8)
 INSERT INTO CustomBill2IOBill (CustomBill_ID, IOBill_ID) VALUES (20, 20)
+
+-- a certificate of origin of HP仓 (017's 原产地证) with two lines, after the lines above (whose numbers the uses name)
+INSERT INTO Coo (FORM_E_ID, FORM_E_No, FORM_E_Date, Supplier, Origin, 进口单位, 仓库, 备案单位, 备案数量, 有效期, Category) VALUES (10, 'E123456780010', '2026-09-01', '30001', 'TH', N'惠普贸易(上海)有限公司', N'HP仓', N'台', 30, 100, N'东盟')
+INSERT INTO Coo_DT (FORM_E_ID, Article, HSCode, Qty2, Qty) VALUES (10, '10234567', '847130', 20, 20)
+INSERT INTO Coo_DT (FORM_E_ID, Article, HSCode, Qty2, Qty) VALUES (10, '10234568', '847130', 10, 10)
