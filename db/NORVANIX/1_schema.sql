@@ -174,6 +174,8 @@ CREATE TABLE t_NORVANIX_Invoice_CustomBar (
     ShowID int NOT NULL,
     CustomBarCode nvarchar(18) NULL,
     CustomBarCodeTime datetime NULL,
+    CustomBarCode1 nvarchar(18) NULL,
+    CIQBar nvarchar(50) NULL,
     CustomCheck nvarchar(50) NULL,
     CustomCheckTime datetime NULL,
     IKEAWHCheck nvarchar(50) NULL,
@@ -482,7 +484,7 @@ SELECT i.ID AS 发票ID, b.CustomBarCode AS 海关条码, d.ArticleNo AS 料号,
     CASE WHEN i.BusinessCategory = N'进口' THEN b.IKEAWHCheckTime ELSE b.CustomCheckTime END AS IKEA库存确认时间, d.KBookID AS 帐册项号,
     i.BusinessCategory AS 业务类别, CAST(NULL AS nvarchar(20)) AS 海关帐册数量, CAST(NULL AS nvarchar(20)) AS IKEA库存数量, i.ContainerNo, i.CSMID,
     b.CustomCheckTime, d.AboutBook AS 帐册, d.DetailID AS ID, it.Condition1 AS 商检, it.Condition3 AS 法检, it.CIQ13,
-    CAST(NULL AS nvarchar(50)) AS CIQBar, CAST(NULL AS nvarchar(18)) AS 内销海关条码, d.ZZ1 AS 品名, i.BLNo AS 运单号
+    b.CIQBar, b.CustomBarCode1 AS 内销海关条码, d.ZZ1 AS 品名, i.BLNo AS 运单号
 FROM t_NORVANIX_Invoice_Detail d INNER JOIN t_NORVANIX_Invoice i ON d.ID = i.ID
     INNER JOIN t_NORVANIX_Invoice_CustomBar b ON b.InvoiceID = d.ID AND b.ShowID = d.Page
     LEFT JOIN t_NORVANIX_Item it ON it.KBookID = d.KBookID AND it.Warehouse = d.AboutBook
@@ -729,14 +731,14 @@ GROUP BY 关联号
 -- (关税, 增税, 完税金额 of the customs' tax bill: no screen enters them, they come from outside the client and are 0 until
 -- then), the customs desk's EDI release and tax confirmation and the finance's payment JobNo
 CREATE VIEW v_报关单税1 AS
-SELECT b.BarID, b.CustomBarCode AS 内销进口报关单, CAST(NULL AS nvarchar(18)) AS 内销出口报关单,
+SELECT b.BarID, b.CustomBarCode1 AS 内销进口报关单, b.CustomBarCode AS 内销出口报关单,
     (SELECT SUM(d.Amount) FROM t_NORVANIX_Invoice_Detail d WHERE d.ID = i.ID AND d.Page = b.ShowID) AS 金额,
     b.关税, b.增税, b.EDI发送 AS 内贸进口EDI放行, b.EDI发送Time AS 内贸进口EDI放行时间,
     ISNULL(u.UserName, b.BRIDEVOConfirm) AS 关务付税确认, b.BRIDEVOConfirmTime AS 关务付税确认时间, b.FinPayTaxJobNo AS 财务付税JobNo,
     b.FinPayTaxJobNoTime AS 财务付税日期, i.BusinessCategory AS 业务类别, i.Warehouse AS 仓库, b.CustomCheckTime AS 内销出口海关确认,
     b.完税金额, i.CSMID, b.memo, CAST(NULL AS nvarchar(50)) AS 经营单位,
     (SELECT COUNT(*) FROM t_NORVANIX_Invoice_CustomBar c WHERE c.InvoiceID = i.ID AND c.CustomBarCode IS NOT NULL) AS 条码数2,
-    CAST(NULL AS nvarchar(50)) AS 商检通关单号
+    b.CIQBar AS 商检通关单号
 FROM t_NORVANIX_Invoice_CustomBar b INNER JOIN t_NORVANIX_Invoice i ON b.InvoiceID = i.ID LEFT JOIN t_UserInfo u ON b.BRIDEVOConfirm = u.UserID
 WHERE i.DelUserID IS NULL AND i.BusinessCategory = N'内贸'
 
@@ -854,7 +856,7 @@ SELECT b.BarID, b.InvoiceID,
     (SELECT MIN(d.ZZ1) FROM t_NORVANIX_Invoice_Detail d WHERE d.ID = b.InvoiceID AND d.Page = b.ShowID) AS Deseription_CH,
     b.CustomBarCode AS 海关条码, b.CustomBarCodeTime AS 条码录入时间, b.CustomCheck, b.IKEAWHCheck,
     (SELECT SUM(d.Amount) FROM t_NORVANIX_Invoice_Detail d WHERE d.ID = b.InvoiceID AND d.Page = b.ShowID) AS 报关金额,
-    CAST(NULL AS nvarchar(18)) AS 内销进口海关条码, CAST(NULL AS nvarchar(50)) AS 商检通关单号
+    b.CustomBarCode1 AS 内销进口海关条码, b.CIQBar AS 商检通关单号
 FROM t_NORVANIX_Invoice_CustomBar b
 
 -- the CSMs whose cartons an outbound ESW document may take (Form_ESW_Out): all received into the warehouse, none out yet

@@ -70,7 +70,7 @@ namespace Galaxy.Tests.ClientNORVANIX
             // A domestic-sale declaration with the duties of its tax bill (customs data, from outside the client).
             string strBar = "2201" + DateTime.Now.ToString("HHmmssfff").PadLeft(14, '3');
             Sql("INSERT INTO t_NORVANIX_Invoice (InvoiceNO, BusinessCategory, Warehouse) VALUES ('T" + strBar + "', N'内贸', N'松江仓库');"
-                + " INSERT INTO t_NORVANIX_Invoice_CustomBar (InvoiceID, ShowID, CustomBarCode, 关税, 增税, 完税金额)"
+                + " INSERT INTO t_NORVANIX_Invoice_CustomBar (InvoiceID, ShowID, CustomBarCode1, 关税, 增税, 完税金额)"
                 + " SELECT MAX(ID), 1, '" + strBar + "', 120.5, 30, 980 FROM t_NORVANIX_Invoice; SELECT 1 AS Done");
             using (Form_FinPayTax form = new Form_FinPayTax())
             {
