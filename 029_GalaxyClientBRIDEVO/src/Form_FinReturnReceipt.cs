@@ -1,11 +1,12 @@
+using System;
 using System.Data;
 using System.Windows.Forms;
 
 namespace Galaxy.Client.BRIDEVO
 {
     /// <summary>
-    /// Takes the returned tax receipts: one domestic-sale import bar code (内销进口海关条码) a line. On OK, Dt holds
-    /// them, one a row in its first column.
+    /// Takes the returned tax receipts: one domestic-sale import bar code (内销进口海关条码) a line, then, after a tab or
+    /// spaces, its finance JobNo (财务付税JobNo; as pasted from the receipt's sheet). On OK, Dt holds them, one a row.
     /// </summary>
     public class Form_FinReturnReceipt : Form
     {
@@ -34,10 +35,12 @@ namespace Galaxy.Client.BRIDEVO
             {
                 DataTable dt = new DataTable();
                 dt.Columns.Add("内销进口海关条码", typeof(string));
+                dt.Columns.Add("财务付税JobNo", typeof(string));
                 foreach (string s in txtCodes.Lines)
                 {
-                    if (s.Trim() != string.Empty)
-                        dt.Rows.Add(s.Trim());
+                    string[] p = s.Trim().Split((char[])null, 2, StringSplitOptions.RemoveEmptyEntries);
+                    if (p.Length > 0)
+                        dt.Rows.Add(p[0], p.Length > 1 ? p[1].Trim() : string.Empty);
                 }
                 return dt;
             }
