@@ -181,9 +181,11 @@ namespace Microsoft.Office.Interop.Excel
             return values;
         }
 
-        /// <summary>An array is laid over the range from its top-left cell; any other value goes into every cell.</summary>
+        /// <summary>An array is laid over the range from its top-left cell; any other value goes into every cell; a Range gives its value.</summary>
         private void Write(object value)
         {
+            if (value is Range source)
+                value = source.Value;
             if (value is Array array && array.Rank == 2)
             {
                 int r0 = array.GetLowerBound(0), c0 = array.GetLowerBound(1);
