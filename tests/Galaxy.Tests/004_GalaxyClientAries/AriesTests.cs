@@ -770,6 +770,32 @@ namespace Galaxy.Tests.ClientAries
             Assert.Equal(DateTime.Today, Convert.ToDateTime(invoice["开票日期"]));
         }
 
+        /// <summary>A plain VAT invoice request of a new customer, numbered, with its request remark; returns its id.</summary>
+        private static string NumberedInvoice(int customer)
+        {
+            DBPisces.DB.SqlForNonQuery(string.Format("INSERT INTO IssueInvoice (ii_CompanyID, ii_CustomerID, ii_InvoiceName, ii_TaxRate, ii_InvoiceNo, ii_Remark, ii_ApplyUserID, ii_ApplyDT) " +
+                "VALUES (1, {0}, 2, 6, 'FW{0}', N'申请备注', 1, GETDATE())", customer));
+            return Table("select 发票ID from v_IssueInvoice where 客户ID=" + customer).Rows[0][0].ToString();
+        }
+
+        /// <summary>服务业娱乐业统一发票's 发票号码 button with its prompt cancelled (取消): the invoice keeps its number.</summary>
+        [Fact]
+        public void ACancelledNumberPromptOfTheServiceInvoiceRegisterLeavesTheInvoicesNumber()
+        {
+            int customer = NewCustomer();
+            string id = NumberedInvoice(customer);
+            using (MenuHost host = new MenuHost())
+            using (frmInvoiceFWY register = new frmInvoiceFWY())
+            {
+                Call(register, "QueryData", "");
+                UltraGrid grid = Field<UltraGrid>(register, "ultGrid");
+                grid.ActiveRow = grid.Rows.Cast<UltraGridRow>().Single(r => r.Cells["发票ID"].Text == id);
+                grid.ActiveCell = grid.ActiveRow.Cells["发票号码"];
+                Answering(form => Call(form, "btnCancel_Click", null, EventArgs.Empty), () => Call(register, "Invoice_UpdateInvoiceNo", id));
+            }
+            Assert.Equal("FW" + customer, Table("select 发票号码 from v_IssueInvoice where 发票ID=" + id).Rows[0][0]);
+        }
+
         [Fact]
         public void ThisMonthsTradingAmountIsEnteredAndSettledOnTheNewerScreens()
         {
