@@ -199,6 +199,8 @@ CREATE TABLE IssueInvoice (
     ii_VoucherDone bit NOT NULL DEFAULT 0,
     ii_VoucherUserID int NULL,
     ii_VoucherDT datetime NULL,
+    -- the remark printed on the invoice (发票备注), set by Invoice.frmInvoiceEdit's remark button
+    iv_InvoiceRemark nvarchar(500) NULL,
     -- as Invoice.frmInvoiceEdit reads an invoice's kind
     iv_IssueInvoiceID AS (ii_IssueInvoiceID),
     iv_InvoiceCategoryID AS (ii_InvoiceName)
@@ -219,11 +221,12 @@ CREATE TABLE IssueInvoiceDetail (
 )
 
 CREATE VIEW v_IssueInvoice AS
-SELECT i.ii_IssueInvoiceID AS 发票ID, i.ii_CompanyID AS 所属公司ID, cp.cp_ShortName AS 所属公司简称, i.ii_CustomerID AS 客户ID,
+SELECT i.ii_IssueInvoiceID AS 发票ID, i.ii_CompanyID AS 所属公司ID, cp.cp_ShortName AS 所属公司简称, cp.cp_ShortName AS 所属公司, i.ii_CustomerID AS 客户ID,
        c.cm_Code AS 客户编码, c.cm_FullName AS 客户名称, c.cm_Pinyin AS 客户助记码,
        CASE i.ii_InvoiceName WHEN 1 THEN N'增值税专用发票' WHEN 2 THEN N'增值税普通发票' ELSE N'服务业统一发票' END AS 发票种类,
+       CASE i.ii_InvoiceName WHEN 1 THEN N'增值税专用发票' WHEN 2 THEN N'增值税普通发票' ELSE N'服务业统一发票' END AS 发票类型,
        i.ii_InvoiceName AS 发票种类ID, i.ii_TaxRate AS 税率, i.ii_Amount AS 金额, i.ii_Tax AS 税额, i.ii_Amount + i.ii_Tax AS 价税合计,
-       i.ii_Amount + i.ii_Tax AS 发票金额, i.ii_InvoiceNo AS 发票号码, i.ii_InvoiceDT AS 开票日期, i.ii_Remark AS 备注, i.ii_Remark AS 发票备注,
+       i.ii_Amount + i.ii_Tax AS 发票金额, i.ii_InvoiceNo AS 发票号码, i.ii_InvoiceDT AS 开票日期, i.ii_Remark AS 备注, ISNULL(i.iv_InvoiceRemark, i.ii_Remark) AS 发票备注,
        CAST(NULL AS int) AS 附言, i.ii_ApplyUserID AS 申请人ID, au.us_FullName AS 申请人, i.ii_ApplyDT AS 申请日期, d.dp_Department AS 部门,
        i.ii_ConfirmUserID AS 审核人ID, cu.us_FullName AS 审核人, i.ii_ConfirmDT AS 审核日期,
        (SELECT MAX(r.re_ReceivableID) FROM Receivables r WHERE r.re_IssueInvoiceID = i.ii_IssueInvoiceID) AS 应收ID,

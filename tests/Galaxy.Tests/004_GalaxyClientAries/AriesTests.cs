@@ -796,6 +796,30 @@ namespace Galaxy.Tests.ClientAries
             Assert.Equal("FW" + customer, Table("select 发票号码 from v_IssueInvoice where 发票ID=" + id).Rows[0][0]);
         }
 
+        /// <summary>发票编辑 of a VAT invoice: its company and kind shown, and the remark to print on it set by its remark button.</summary>
+        [Fact]
+        public void TheInvoiceEditFormShowsTheInvoicesCompanyAndKindAndSetsItsPrintedRemark()
+        {
+            string id = NumberedInvoice(NewCustomer());
+            using (MenuHost host = new MenuHost())
+            using (frmInvoiceEdit edit = new frmInvoiceEdit())
+            {
+                Set(edit, "InvoiceID", id);
+                Assert.True((bool)Call(edit, "LoadData"));
+                Assert.Equal(Table("select cp_ShortName from Company where cp_CompanyID=1").Rows[0][0], Field<UltraTextEditor>(edit, "infoCompany").Text);
+                Assert.Equal("增值税普通发票", Field<UltraTextEditor>(edit, "infoInvCategory").Text);
+                Assert.Equal("申请备注", Field<UltraTextEditor>(edit, "infoInvoiceRemark").Text);
+                Answering(form =>
+                {
+                    Field<TextBox>(form, "txtValue").Text = "打印备注";
+                    Call(form, "btnOK_Click", null, EventArgs.Empty);
+                }, () => Call(edit, "infoInvoiceRemark_EditorButtonClick", null, null));
+                Assert.True((bool)Call(edit, "LoadData"));
+                Assert.Equal("打印备注", Field<UltraTextEditor>(edit, "infoInvoiceRemark").Text);
+            }
+            Assert.Equal("申请备注", Table("select 备注 from v_IssueInvoice where 发票ID=" + id).Rows[0][0]);
+        }
+
         [Fact]
         public void ThisMonthsTradingAmountIsEnteredAndSettledOnTheNewerScreens()
         {
