@@ -199,11 +199,14 @@ CREATE TABLE IssueInvoice (
     ii_VoucherDone bit NOT NULL DEFAULT 0,
     ii_VoucherUserID int NULL,
     ii_VoucherDT datetime NULL,
+    -- the buyer (the customer's full name, as the invoicing procedures store it), by which 023's 生成金税文件 finds its tax data
+    iv_Payer nvarchar(100) NULL,
     -- the remark printed on the invoice (发票备注), set by Invoice.frmInvoiceEdit's remark button
     iv_InvoiceRemark nvarchar(500) NULL,
-    -- as Invoice.frmInvoiceEdit reads an invoice's kind
+    -- as Invoice.frmInvoiceEdit reads an invoice's kind, and 023's import VAT voucher its customer
     iv_IssueInvoiceID AS (ii_IssueInvoiceID),
-    iv_InvoiceCategoryID AS (ii_InvoiceName)
+    iv_InvoiceCategoryID AS (ii_InvoiceName),
+    iv_CustomerID AS (ii_CustomerID)
 )
 
 CREATE TABLE IssueInvoiceDetail (

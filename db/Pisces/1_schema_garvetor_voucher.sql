@@ -17,3 +17,8 @@ ALTER TABLE jck.IssueInvoiceImpVAT ADD ii_CMVAT decimal(18,2) NOT NULL DEFAULT 0
 ALTER TABLE jck.IssueInvoiceImpVAT ADD ii_InvAmount decimal(18,2) NULL
 ALTER TABLE jck.IssueInvoiceImpVAT ADD ii_InvTax decimal(18,2) NULL
 ALTER TABLE jck.IssueInvoiceImpVAT ADD ii_InvTotalAmount decimal(18,2) NULL
+-- a customer's import goods code (the 进口销售 voucher's 主营业务收入 line, VoucherHelper_ImpVAT)
+CREATE TABLE CustomerProperty (
+    cp_CustomerID int NOT NULL PRIMARY KEY,
+    cp_ImportProductHSNo nvarchar(20) NULL
+)

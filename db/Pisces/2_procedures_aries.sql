@@ -245,8 +245,8 @@ BEGIN
                        ON T.c.value('(ItemID)[1]', 'int') = b.br_BusinessRecID)
     WHILE @CustomerID IS NOT NULL
     BEGIN
-        INSERT INTO IssueInvoice (ii_CompanyID, ii_CustomerID, ii_InvoiceName, ii_TaxRate, ii_ApplyUserID, ii_ApplyDT)
-        VALUES (@CompanyID, @CustomerID, @InvName, @InvTax, @UserID, GETDATE())
+        INSERT INTO IssueInvoice (ii_CompanyID, ii_CustomerID, ii_InvoiceName, ii_TaxRate, ii_ApplyUserID, ii_ApplyDT, iv_Payer)
+        VALUES (@CompanyID, @CustomerID, @InvName, @InvTax, @UserID, GETDATE(), (SELECT cm_FullName FROM Customer WHERE cm_CustomerID = @CustomerID))
         SET @InvoiceID = SCOPE_IDENTITY()
         INSERT INTO IssueInvoiceDetail (id_IssueInvoiceID, id_BusinessRecID, id_Description, id_Qty, id_UnitPrice, id_Amount, id_100TaxRate, id_Tax)
         SELECT @InvoiceID, b.br_BusinessRecID, ISNULL(b.br_IssueInvoiceItem, N'服务费'), 1,
@@ -659,8 +659,8 @@ BEGIN
         RAISERROR (N'发票已红冲或为红票!', 16, 1)
         RETURN
     END
-    INSERT INTO IssueInvoice (ii_CompanyID, ii_CustomerID, ii_InvoiceName, ii_TaxRate, ii_Amount, ii_Tax, ii_Remark, ii_ApplyUserID, ii_ApplyDT, ii_RedOfID)
-    SELECT ii_CompanyID, ii_CustomerID, ii_InvoiceName, ii_TaxRate, -ii_Amount, -ii_Tax, ii_Remark, @userid, GETDATE(), ii_IssueInvoiceID
+    INSERT INTO IssueInvoice (ii_CompanyID, ii_CustomerID, ii_InvoiceName, ii_TaxRate, ii_Amount, ii_Tax, ii_Remark, ii_ApplyUserID, ii_ApplyDT, ii_RedOfID, iv_Payer)
+    SELECT ii_CompanyID, ii_CustomerID, ii_InvoiceName, ii_TaxRate, -ii_Amount, -ii_Tax, ii_Remark, @userid, GETDATE(), ii_IssueInvoiceID, iv_Payer
     FROM IssueInvoice WHERE ii_IssueInvoiceID = @id
     SET @RedID = SCOPE_IDENTITY()
     INSERT INTO IssueInvoiceDetail (id_IssueInvoiceID, id_BusinessRecID, id_Description, id_Specification, id_Measure, id_Qty, id_UnitPrice, id_Amount, id_100TaxRate, id_Tax)

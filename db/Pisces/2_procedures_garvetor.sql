@@ -1145,10 +1145,11 @@ BEGIN
         RAISERROR(N'开票金额超出合同未开票的应收!', 16, 1)
         RETURN
     END
-    INSERT INTO IssueInvoice (ii_CompanyID, ii_CustomerID, ii_InvoiceName, ii_TaxRate, ii_Amount, ii_Tax, ii_Remark, ii_ApplyUserID, ii_ApplyDT)
+    INSERT INTO IssueInvoice (ii_CompanyID, ii_CustomerID, ii_InvoiceName, ii_TaxRate, ii_Amount, ii_Tax, ii_Remark, ii_ApplyUserID, ii_ApplyDT, iv_Payer)
     VALUES (@xmldata.value('(/root/开票申请/所属公司ID)[1]', 'int'), @xmldata.value('(/root/开票申请/客户ID)[1]', 'int'),
         @xmldata.value('(/root/开票申请/发票类型ID)[1]', 'int'), @rate, ROUND(@total * 100 / (100 + @rate), 2),
-        @total - ROUND(@total * 100 / (100 + @rate), 2), @xmldata.value('(/root/开票申请/备注)[1]', 'nvarchar(500)'), @userid, GETDATE())
+        @total - ROUND(@total * 100 / (100 + @rate), 2), @xmldata.value('(/root/开票申请/备注)[1]', 'nvarchar(500)'), @userid, GETDATE(),
+        (SELECT cm_FullName FROM Customer WHERE cm_CustomerID = @xmldata.value('(/root/开票申请/客户ID)[1]', 'int')))
     SET @outid = SCOPE_IDENTITY()
     SET @left = @total
     WHILE @left > 0
@@ -1156,8 +1157,8 @@ BEGIN
         SET @br = (SELECT MIN(br_BusinessRecID) FROM BusinessRec WHERE br_BusinessID = @contract AND br_FinalAmount - br_IssuedAmount > 0)
         SET @part = (SELECT br_FinalAmount - br_IssuedAmount FROM BusinessRec WHERE br_BusinessRecID = @br)
         IF @part > @left SET @part = @left
-        INSERT INTO IssueInvoiceDetail (id_IssueInvoiceID, id_BusinessRecID, id_Description, id_Amount, id_100TaxRate, id_Tax, id_ContractID)
-        SELECT @outid, @br, rp_Item, ROUND(@part * 100 / (100 + @rate), 2), @rate, @part - ROUND(@part * 100 / (100 + @rate), 2), @contract
+        INSERT INTO IssueInvoiceDetail (id_IssueInvoiceID, id_BusinessRecID, id_Description, id_Qty, id_Amount, id_100TaxRate, id_Tax, id_ContractID)
+        SELECT @outid, @br, rp_Item, 1, ROUND(@part * 100 / (100 + @rate), 2), @rate, @part - ROUND(@part * 100 / (100 + @rate), 2), @contract
         FROM BusinessRec LEFT JOIN RecPayItem ON rp_ItemID = br_RecPayItemID WHERE br_BusinessRecID = @br
         UPDATE BusinessRec SET br_IssuedAmount = br_IssuedAmount + @part WHERE br_BusinessRecID = @br
         SET @left = @left - @part

@@ -23,12 +23,13 @@ BEGIN
     END
     SET @amount = (SELECT SUM(si_AmountCNY + si_CMDuty + si_CMExciseDuty) FROM jck.ImpStorageIn
         WHERE si_ID IN (SELECT T.c.value('(入库单ID)[1]', 'int') FROM @xmldata.nodes('/root/开票申请/入库单') AS T(c)))
-    INSERT INTO IssueInvoice (ii_CompanyID, ii_CustomerID, ii_InvoiceName, ii_TaxRate, ii_Amount, ii_Tax, ii_Remark, ii_ApplyUserID, ii_ApplyDT)
+    INSERT INTO IssueInvoice (ii_CompanyID, ii_CustomerID, ii_InvoiceName, ii_TaxRate, ii_Amount, ii_Tax, ii_Remark, ii_ApplyUserID, ii_ApplyDT, iv_Payer)
     VALUES (@xmldata.value('(/root/开票申请/所属公司ID)[1]', 'int'), @xmldata.value('(/root/开票申请/客户ID)[1]', 'int'), 1, @rate,
-        @amount, ROUND(@amount * @rate / 100, 2), @xmldata.value('(/root/开票申请/备注)[1]', 'nvarchar(500)'), @userid, GETDATE())
+        @amount, ROUND(@amount * @rate / 100, 2), @xmldata.value('(/root/开票申请/备注)[1]', 'nvarchar(500)'), @userid, GETDATE(),
+        (SELECT cm_FullName FROM Customer WHERE cm_CustomerID = @xmldata.value('(/root/开票申请/客户ID)[1]', 'int')))
     SET @outid = SCOPE_IDENTITY()
-    INSERT INTO IssueInvoiceDetail (id_IssueInvoiceID, id_Description, id_Amount, id_100TaxRate, id_Tax, id_ContractID)
-    SELECT @outid, N'进口货物 ' + v.公司合同号, v.金额CNY + v.关税 + v.消费税, @rate, ROUND((v.金额CNY + v.关税 + v.消费税) * @rate / 100, 2), v.合同ID
+    INSERT INTO IssueInvoiceDetail (id_IssueInvoiceID, id_Description, id_Qty, id_Amount, id_100TaxRate, id_Tax, id_ContractID)
+    SELECT @outid, N'进口货物 ' + v.公司合同号, 1, v.金额CNY + v.关税 + v.消费税, @rate, ROUND((v.金额CNY + v.关税 + v.消费税) * @rate / 100, 2), v.合同ID
     FROM jck.v_ImpStorageIn v
     WHERE v.入库单ID IN (SELECT T.c.value('(入库单ID)[1]', 'int') FROM @xmldata.nodes('/root/开票申请/入库单') AS T(c))
     INSERT INTO jck.IssueInvoiceImpVAT (ii_IssueInvoiceID, ii_ContractID, ii_Amount, ii_Currency, ii_Rate100, ii_AmountCNY, ii_CMDuty,

@@ -14,7 +14,8 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 namespace Galaxy.Tests.ClientGarvetor
 {
     /// <summary>023's printouts on its embedded Excel templates: the purchase contract (导出采购合同), the import contract
-    /// (打印合同) and the invoice request (打印开票申请), as the administrator.</summary>
+    /// (打印合同) and the invoice request (打印开票申请), and the invoice requests' file for the tax software (生成金税文件), as the
+    /// administrator.</summary>
     [Collection("011 environment")]
     public class PrintTemplateTests : IClassFixture<AdministrationEnvironment>
     {
@@ -125,6 +126,33 @@ namespace Galaxy.Tests.ClientGarvetor
                 }, () => Call(list, "PrintInvioceRec"));
                 Assert.True(asked);
             }
+        }
+
+        /// <summary>生成金税文件 of a VAT invoice request: a line of the buyer's name and tax data (found by the invoice's buyer), then its goods.</summary>
+        [Fact]
+        public void AnInvoiceRequestIsWrittenForTheTaxSoftwareWithItsBuyersTaxData()
+        {
+            ImportContractTests.ConfirmedAgreement("XY-IMP-JS");
+            string contract, invoice = "";
+            Assert.Empty(ImportContractTests.NewContract(2000m, out contract));
+            DBPisces.DB.SqlForNonQuery("INSERT INTO BusinessRec (br_CompanyID, br_CustomerID, br_BusinessCategoryID, br_YYYYMM, br_Amount, br_FinalAmount, br_BusinessID) "
+                + "VALUES (1, 1201, 7, 202601, 106, 106, " + contract + ")");
+            SQL.ExecProc2("jck.p_IssueInvoice_Insert", "", "<root><开票申请><所属公司ID>1</所属公司ID><客户ID>1201</客户ID><合同ID>" + contract
+                + "</合同ID><发票类型ID>1</发票类型ID><金额>106</金额><税率>6</税率></开票申请></root>", ref invoice);
+            DBPisces.DB.SqlForNonQuery("UPDATE CustomerInfo SET ci_VATAddTel = N'上海路1号 021-1234', ci_VATBankAccount = N'工行 6222' WHERE ci_CustomerID = 1201");
+
+            string folder = Path.Combine("c:", "金税发票");
+            using (Galaxy.Client.Garvetor.Finance.frmInvoice list = new Galaxy.Client.Garvetor.Finance.frmInvoice())
+            {
+                UltraGrid grid = Field<UltraGrid>(list, "ultGrid");
+                grid.ActiveRow = grid.Rows.Cast<UltraGridRow>().Single(r => r.Cells["发票ID"].Text == invoice);
+                Assert.Empty(LocalEnvironment.RunClosingMessageBoxes(() => Call(list, "CreateVATInvoiceFile")));
+            }
+            string file = Directory.GetFiles(folder).Single();
+            string[] lines = File.ReadAllLines(file, System.Text.Encoding.Default);
+            Directory.Delete(folder, true);
+            Assert.Equal(invoice + "~~1~~示例客户~~913100001234567890~~上海路1号 021-1234~~工行 6222~~~~~~", lines[3]);
+            Assert.StartsWith(SQL.GetValue("SELECT id_Description FROM IssueInvoiceDetail WHERE id_IssueInvoiceID = " + invoice) + "~~", lines[4]);
         }
     }
 }

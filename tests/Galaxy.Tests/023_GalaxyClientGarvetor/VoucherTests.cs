@@ -113,7 +113,8 @@ namespace Galaxy.Tests.ClientGarvetor
         }
 
         /// <summary>发票管理's 凭证编号 button on an import VAT invoice (进口自营): 10,000 + 13% VAT on a self-run import contract's
-        /// goods of 1,000 USD at 7.10, with 100 of duty and 936 of import VAT paid at the customs.</summary>
+        /// goods of 1,000 USD at 7.10, with 100 of duty and 936 of import VAT paid at the customs; the sale is booked on the
+        /// customer's import goods code.</summary>
         [Fact]
         public void AnImportVATInvoiceBecomesALedgerVoucher()
         {
@@ -126,6 +127,8 @@ namespace Galaxy.Tests.ClientGarvetor
             DBPisces.DB.SqlForNonQuery("INSERT INTO IssueInvoiceDetail (id_IssueInvoiceID, id_Description, id_Amount, id_100TaxRate, id_Tax, id_ContractID) VALUES (" + invoice + ", N'货款', 10000, 13, 1300, " + contract + ")");
             DBPisces.DB.SqlForNonQuery("INSERT INTO jck.IssueInvoiceImpVAT (ii_IssueInvoiceID, ii_ContractID, ii_Amount, ii_Currency, ii_Rate100, ii_AmountCNY, ii_CMDuty, ii_CMVAT, ii_InvAmount, ii_InvTax, ii_InvTotalAmount) "
                 + "VALUES (" + invoice + ", " + contract + ", 1000, 'USD', 710, 7100, 100, 936, 10000, 1300, 11300)");
+            if (SQL.GetValue("SELECT COUNT(*) FROM CustomerProperty WHERE cp_CustomerID = 1201") == "0")
+                DBPisces.DB.SqlForNonQuery("INSERT INTO CustomerProperty (cp_CustomerID, cp_ImportProductHSNo) VALUES (1201, '8501109990')");
             Func<bool> make = () => (bool)typeof(VoucherHelper_IssueInvoice).Assembly.GetType("Galaxy.Client.Garvetor.Voucher.VoucherHelper_ImpVAT").GetMethod("CreateVoucher").Invoke(null, new object[] { invoice });
 
             Assert.Contains("凭证写入完成", Assert.Single(Writing(make)));
@@ -133,6 +136,7 @@ namespace Galaxy.Tests.ClientGarvetor
             Assert.Equal(11300m, Convert.ToDecimal(Ledger("rmb", VoucherCategoryID.IssueInvoice, invoice, "213101")));
             Assert.Equal(7200m, Convert.ToDecimal(Ledger("rmb", VoucherCategoryID.IssueInvoice, invoice, "124302")));
             Assert.Equal(47.32m, Convert.ToDecimal(Ledger("rmb", VoucherCategoryID.IssueInvoice, invoice, "540202")));
+            Assert.Equal("8501109990", Ledger("gcode", VoucherCategoryID.IssueInvoice, invoice, "510102"));
         }
     }
 }
