@@ -770,6 +770,56 @@ namespace Galaxy.Tests.ClientAries
             Assert.Equal(DateTime.Today, Convert.ToDateTime(invoice["开票日期"]));
         }
 
+        /// <summary>A plain VAT invoice request of a new customer, numbered, with its request remark; returns its id.</summary>
+        private static string NumberedInvoice(int customer)
+        {
+            DBPisces.DB.SqlForNonQuery(string.Format("INSERT INTO IssueInvoice (ii_CompanyID, ii_CustomerID, ii_InvoiceName, ii_TaxRate, ii_InvoiceNo, ii_Remark, ii_ApplyUserID, ii_ApplyDT) " +
+                "VALUES (1, {0}, 2, 6, 'FW{0}', N'申请备注', 1, GETDATE())", customer));
+            return Table("select 发票ID from v_IssueInvoice where 客户ID=" + customer).Rows[0][0].ToString();
+        }
+
+        /// <summary>服务业娱乐业统一发票's 发票号码 button with its prompt cancelled (取消): the invoice keeps its number.</summary>
+        [Fact]
+        public void ACancelledNumberPromptOfTheServiceInvoiceRegisterLeavesTheInvoicesNumber()
+        {
+            int customer = NewCustomer();
+            string id = NumberedInvoice(customer);
+            using (MenuHost host = new MenuHost())
+            using (frmInvoiceFWY register = new frmInvoiceFWY())
+            {
+                Call(register, "QueryData", "");
+                UltraGrid grid = Field<UltraGrid>(register, "ultGrid");
+                grid.ActiveRow = grid.Rows.Cast<UltraGridRow>().Single(r => r.Cells["发票ID"].Text == id);
+                grid.ActiveCell = grid.ActiveRow.Cells["发票号码"];
+                Answering(form => Call(form, "btnCancel_Click", null, EventArgs.Empty), () => Call(register, "Invoice_UpdateInvoiceNo", id));
+            }
+            Assert.Equal("FW" + customer, Table("select 发票号码 from v_IssueInvoice where 发票ID=" + id).Rows[0][0]);
+        }
+
+        /// <summary>发票编辑 of a VAT invoice: its company and kind shown, and the remark to print on it set by its remark button.</summary>
+        [Fact]
+        public void TheInvoiceEditFormShowsTheInvoicesCompanyAndKindAndSetsItsPrintedRemark()
+        {
+            string id = NumberedInvoice(NewCustomer());
+            using (MenuHost host = new MenuHost())
+            using (frmInvoiceEdit edit = new frmInvoiceEdit())
+            {
+                Set(edit, "InvoiceID", id);
+                Assert.True((bool)Call(edit, "LoadData"));
+                Assert.Equal(Table("select cp_ShortName from Company where cp_CompanyID=1").Rows[0][0], Field<UltraTextEditor>(edit, "infoCompany").Text);
+                Assert.Equal("增值税普通发票", Field<UltraTextEditor>(edit, "infoInvCategory").Text);
+                Assert.Equal("申请备注", Field<UltraTextEditor>(edit, "infoInvoiceRemark").Text);
+                Answering(form =>
+                {
+                    Field<TextBox>(form, "txtValue").Text = "打印备注";
+                    Call(form, "btnOK_Click", null, EventArgs.Empty);
+                }, () => Call(edit, "infoInvoiceRemark_EditorButtonClick", null, null));
+                Assert.True((bool)Call(edit, "LoadData"));
+                Assert.Equal("打印备注", Field<UltraTextEditor>(edit, "infoInvoiceRemark").Text);
+            }
+            Assert.Equal("申请备注", Table("select 备注 from v_IssueInvoice where 发票ID=" + id).Rows[0][0]);
+        }
+
         [Fact]
         public void ThisMonthsTradingAmountIsEnteredAndSettledOnTheNewerScreens()
         {
