@@ -733,13 +733,14 @@ GROUP BY 关联号
 CREATE VIEW v_报关单税1 AS
 SELECT b.BarID, b.CustomBarCode1 AS 内销进口报关单, b.CustomBarCode AS 内销出口报关单,
     (SELECT SUM(d.Amount) FROM t_NORVANIX_Invoice_Detail d WHERE d.ID = i.ID AND d.Page = b.ShowID) AS 金额,
-    b.关税, b.增税, b.EDI发送 AS 内贸进口EDI放行, b.EDI发送Time AS 内贸进口EDI放行时间,
+    b.关税, b.增税, ISNULL(e.UserName, b.EDI发送) AS 内贸进口EDI放行, b.EDI发送Time AS 内贸进口EDI放行时间,
     ISNULL(u.UserName, b.BRIDEVOConfirm) AS 关务付税确认, b.BRIDEVOConfirmTime AS 关务付税确认时间, b.FinPayTaxJobNo AS 财务付税JobNo,
     b.FinPayTaxJobNoTime AS 财务付税日期, i.BusinessCategory AS 业务类别, i.Warehouse AS 仓库, b.CustomCheckTime AS 内销出口海关确认,
     b.完税金额, i.CSMID, b.memo, CAST(NULL AS nvarchar(50)) AS 经营单位,
     (SELECT COUNT(*) FROM t_NORVANIX_Invoice_CustomBar c WHERE c.InvoiceID = i.ID AND c.CustomBarCode IS NOT NULL) AS 条码数2,
     b.CIQBar AS 商检通关单号
 FROM t_NORVANIX_Invoice_CustomBar b INNER JOIN t_NORVANIX_Invoice i ON b.InvoiceID = i.ID LEFT JOIN t_UserInfo u ON b.BRIDEVOConfirm = u.UserID
+    LEFT JOIN t_UserInfo e ON b.EDI发送 = e.UserID
 WHERE i.DelUserID IS NULL AND i.BusinessCategory = N'内贸'
 
 -- the invoices' audit (Form_Audit): each invoice with its first (初审) and second (复审) check

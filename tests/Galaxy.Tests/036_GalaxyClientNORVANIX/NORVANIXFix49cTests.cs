@@ -40,8 +40,8 @@ namespace Galaxy.Tests.ClientNORVANIX
         {
             string strBar = "2201" + DateTime.Now.ToString("HHmmssfff").PadLeft(14, '7');
             Sql("INSERT INTO t_NORVANIX_Invoice (InvoiceNO, BusinessCategory, Warehouse) VALUES ('R" + strBar + "', N'内贸', N'松江仓库');"
-                + " INSERT INTO t_NORVANIX_Invoice_CustomBar (InvoiceID, ShowID, CustomBarCode1, 关税, 增税, BRIDEVOConfirm, BRIDEVOConfirmTime)"
-                + " SELECT MAX(ID), 1, '" + strBar + "', 120, 80, 'admin', GETDATE() FROM t_NORVANIX_Invoice; SELECT 1 AS Done");
+                + " INSERT INTO t_NORVANIX_Invoice_CustomBar (InvoiceID, ShowID, CustomBarCode1, 关税, 增税, EDI发送, BRIDEVOConfirm, BRIDEVOConfirmTime)"
+                + " SELECT MAX(ID), 1, '" + strBar + "', 120, 80, '7d1c3e2a-0c55-4f0b-9a51-3b1f6f0c3001', 'admin', GETDATE() FROM t_NORVANIX_Invoice; SELECT 1 AS Done");
             using (Form_FinPayTax form = new Form_FinPayTax())
             {
                 form.Show();
@@ -53,6 +53,8 @@ namespace Galaxy.Tests.ClientNORVANIX
                 }, () => Call(form, "FinConfirm", null, EventArgs.Empty));
             }
             Assert.Equal("J" + strBar, Sql("SELECT FinPayTaxJobNo FROM t_NORVANIX_Invoice_CustomBar WHERE CustomBarCode1 = '" + strBar + "'").Rows[0][0]);
+            // the EDI release shows who made it, as the duty confirmation does
+            Assert.Equal("Administrator", Sql("SELECT 内贸进口EDI放行 FROM v_报关单税1 WHERE 内销进口报关单 = '" + strBar + "'").Rows[0][0]);
         }
     }
 
