@@ -99,6 +99,7 @@ namespace Infragistics.Win.UltraWinTabControl
             }
         }
         public DefaultableBoolean ShowTabListButton { get; set; }
+        public override Rectangle DisplayRectangle => _style == UltraTabControlStyle.Wizard ? ClientRectangle : base.DisplayRectangle;
 
         public UltraTab SelectedTab
         {

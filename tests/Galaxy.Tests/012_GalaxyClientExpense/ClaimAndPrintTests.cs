@@ -77,11 +77,11 @@ namespace Galaxy.Tests.ClientExpense
                 Application.DoEvents();
                 Assert.Empty(said);
                 Assert.Equal(1, Field<Infragistics.Win.UltraWinTabControl.UltraTabControl>(form, "tabMain").SelectedTab.Index);
-                // 抵充备用金或预付款, 合计 and 按 [下一步]… at the foot of the lines page: a click at their middle reaches them
+                // 抵充备用金或预付款, 合计 and 按 [下一步]… at the foot of the lines page are shown whole
                 foreach (string name in new[] { "chkRefund", "ultMoney", "label5" })
                 {
                     Control control = Field<Control>(form, name);
-                    Assert.True(control.Top + control.Height / 2 < control.Parent.ClientSize.Height, name + " " + control.Bounds + " in " + control.Parent.ClientSize);
+                    Assert.True(control.Bottom <= control.Parent.ClientSize.Height, name + " " + control.Bounds + " in " + control.Parent.ClientSize);
                 }
             }
         }
