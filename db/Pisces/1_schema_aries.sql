@@ -183,7 +183,8 @@ CREATE VIEW v_BusinessRecConsult_Yuguilei AS SELECT * FROM v_BusinessRec_Base WH
 CREATE TABLE IssueInvoice (
     ii_IssueInvoiceID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     ii_CompanyID int NOT NULL,
-    ii_CustomerID int NOT NULL,
+    -- the customer, by the name the code reads and 发票编辑's 客户 button writes
+    iv_CustomerID int NOT NULL,
     ii_InvoiceName int NOT NULL,
     ii_TaxRate decimal(6,2) NOT NULL DEFAULT 0,
     ii_Amount decimal(14,2) NOT NULL DEFAULT 0,
@@ -203,10 +204,10 @@ CREATE TABLE IssueInvoice (
     iv_Payer nvarchar(100) NULL,
     -- the remark printed on the invoice (发票备注), set by Invoice.frmInvoiceEdit's remark button
     iv_InvoiceRemark nvarchar(500) NULL,
-    -- as Invoice.frmInvoiceEdit reads an invoice's kind, and 023's import VAT voucher its customer
+    -- as Invoice.frmInvoiceEdit reads an invoice's kind and, changing its customer, whether it is confirmed (开票人: 审核)
     iv_IssueInvoiceID AS (ii_IssueInvoiceID),
     iv_InvoiceCategoryID AS (ii_InvoiceName),
-    iv_CustomerID AS (ii_CustomerID)
+    iv_IssueUserID AS (ii_ConfirmUserID)
 )
 
 CREATE TABLE IssueInvoiceDetail (
@@ -224,7 +225,7 @@ CREATE TABLE IssueInvoiceDetail (
 )
 
 CREATE VIEW v_IssueInvoice AS
-SELECT i.ii_IssueInvoiceID AS 发票ID, i.ii_CompanyID AS 所属公司ID, cp.cp_ShortName AS 所属公司简称, cp.cp_ShortName AS 所属公司, i.ii_CustomerID AS 客户ID,
+SELECT i.ii_IssueInvoiceID AS 发票ID, i.ii_CompanyID AS 所属公司ID, cp.cp_ShortName AS 所属公司简称, cp.cp_ShortName AS 所属公司, i.iv_CustomerID AS 客户ID,
        c.cm_Code AS 客户编码, c.cm_FullName AS 客户名称, c.cm_Pinyin AS 客户助记码,
        CASE i.ii_InvoiceName WHEN 1 THEN N'增值税专用发票' WHEN 2 THEN N'增值税普通发票' ELSE N'服务业统一发票' END AS 发票种类,
        CASE i.ii_InvoiceName WHEN 1 THEN N'增值税专用发票' WHEN 2 THEN N'增值税普通发票' ELSE N'服务业统一发票' END AS 发票类型,
@@ -240,7 +241,7 @@ SELECT i.ii_IssueInvoiceID AS 发票ID, i.ii_CompanyID AS 所属公司ID, cp.cp_
        (SELECT nc.nc_Code FROM NC_Customer nc WHERE nc.nc_CustomerName = c.cm_FullName) AS NC客户,
        (SELECT nd.nc_Code FROM NC_Department nd WHERE nd.nc_DepartmentID = au.us_DepartmentID) AS NC部门
 FROM IssueInvoice i
-LEFT JOIN Customer c ON c.cm_CustomerID = i.ii_CustomerID
+LEFT JOIN Customer c ON c.cm_CustomerID = i.iv_CustomerID
 LEFT JOIN Company cp ON cp.cp_CompanyID = i.ii_CompanyID
 LEFT JOIN Users au ON au.us_UserID = i.ii_ApplyUserID
 LEFT JOIN Department d ON d.dp_DepartmentID = au.us_DepartmentID

@@ -721,7 +721,7 @@ CREATE TABLE jck.IssueInvoiceImpVAT (
 -- 发票管理 (frmInvoice): the invoice requests of the trade business (004's IssueInvoice, detail lines on the contracts' receivables)
 CREATE VIEW jck.v_IssueInvoice AS
 SELECT i.ii_IssueInvoiceID AS 发票ID, i.ii_CompanyID AS 所属公司ID, cp.cp_ShortName AS 所属公司, cp.cp_ShortName AS 所属公司简称,
-    i.ii_CustomerID AS 客户ID, c.cm_FullName AS 客户名称, c.cm_Pinyin AS 客户助记码, c.cm_FullName AS 购货单位,
+    i.iv_CustomerID AS 客户ID, c.cm_FullName AS 客户名称, c.cm_Pinyin AS 客户助记码, c.cm_FullName AS 购货单位,
     i.ii_InvoiceName AS 发票类型ID, ic.ic_InvoiceCategory AS 发票类型, i.ii_TaxRate AS 税率, i.ii_Amount AS 金额, i.ii_Tax AS 税额,
     i.ii_Amount + i.ii_Tax AS 价税合计, i.ii_InvoiceNo AS 发票号码, i.ii_InvoiceDT AS 开票日期, i.ii_Remark AS 备注, ISNULL(i.iv_InvoiceRemark, i.ii_Remark) AS 发票备注,
     i.ii_ApplyUserID AS 申请人ID, au.us_FullName AS 申请人, i.ii_ApplyDT AS 申请日期, d.dp_Department AS 部门,
@@ -736,7 +736,7 @@ SELECT i.ii_IssueInvoiceID AS 发票ID, i.ii_CompanyID AS 所属公司ID, cp.cp_
     (SELECT COUNT(*) FROM Remark r INNER JOIN RemarkCategory rc ON rc.rc_RemarkCategoryID = r.rm_RemarkCategoryID
         WHERE rc.rc_RemarkCategory = N'发票' AND r.rm_KeyValue = CAST(i.ii_IssueInvoiceID AS nvarchar(50))) AS 附言
 FROM IssueInvoice i
-    LEFT JOIN Customer c ON c.cm_CustomerID = i.ii_CustomerID
+    LEFT JOIN Customer c ON c.cm_CustomerID = i.iv_CustomerID
     LEFT JOIN Company cp ON cp.cp_CompanyID = i.ii_CompanyID
     LEFT JOIN InvoiceCategory ic ON ic.ic_InvoiceCategoryID = i.ii_InvoiceName
     LEFT JOIN Users au ON au.us_UserID = i.ii_ApplyUserID

@@ -245,7 +245,7 @@ BEGIN
                        ON T.c.value('(ItemID)[1]', 'int') = b.br_BusinessRecID)
     WHILE @CustomerID IS NOT NULL
     BEGIN
-        INSERT INTO IssueInvoice (ii_CompanyID, ii_CustomerID, ii_InvoiceName, ii_TaxRate, ii_ApplyUserID, ii_ApplyDT, iv_Payer)
+        INSERT INTO IssueInvoice (ii_CompanyID, iv_CustomerID, ii_InvoiceName, ii_TaxRate, ii_ApplyUserID, ii_ApplyDT, iv_Payer)
         VALUES (@CompanyID, @CustomerID, @InvName, @InvTax, @UserID, GETDATE(), (SELECT cm_FullName FROM Customer WHERE cm_CustomerID = @CustomerID))
         SET @InvoiceID = SCOPE_IDENTITY()
         INSERT INTO IssueInvoiceDetail (id_IssueInvoiceID, id_BusinessRecID, id_Description, id_Qty, id_UnitPrice, id_Amount, id_100TaxRate, id_Tax)
@@ -280,7 +280,7 @@ BEGIN
     END
     UPDATE IssueInvoice SET ii_ConfirmUserID = @userid, ii_ConfirmDT = GETDATE() WHERE ii_IssueInvoiceID = @id
     INSERT INTO Receivables (re_CompanyID, re_CustomerID, re_IssueInvoiceID, re_RecPayItemID, re_Amount, re_Date, re_CreateUserID)
-    SELECT ii_CompanyID, ii_CustomerID, ii_IssueInvoiceID, 1, ii_Amount + ii_Tax, ISNULL(ii_InvoiceDT, GETDATE()), @userid
+    SELECT ii_CompanyID, iv_CustomerID, ii_IssueInvoiceID, 1, ii_Amount + ii_Tax, ISNULL(ii_InvoiceDT, GETDATE()), @userid
     FROM IssueInvoice WHERE ii_IssueInvoiceID = @id
 END
 GO
@@ -659,8 +659,8 @@ BEGIN
         RAISERROR (N'发票已红冲或为红票!', 16, 1)
         RETURN
     END
-    INSERT INTO IssueInvoice (ii_CompanyID, ii_CustomerID, ii_InvoiceName, ii_TaxRate, ii_Amount, ii_Tax, ii_Remark, ii_ApplyUserID, ii_ApplyDT, ii_RedOfID, iv_Payer)
-    SELECT ii_CompanyID, ii_CustomerID, ii_InvoiceName, ii_TaxRate, -ii_Amount, -ii_Tax, ii_Remark, @userid, GETDATE(), ii_IssueInvoiceID, iv_Payer
+    INSERT INTO IssueInvoice (ii_CompanyID, iv_CustomerID, ii_InvoiceName, ii_TaxRate, ii_Amount, ii_Tax, ii_Remark, ii_ApplyUserID, ii_ApplyDT, ii_RedOfID, iv_Payer)
+    SELECT ii_CompanyID, iv_CustomerID, ii_InvoiceName, ii_TaxRate, -ii_Amount, -ii_Tax, ii_Remark, @userid, GETDATE(), ii_IssueInvoiceID, iv_Payer
     FROM IssueInvoice WHERE ii_IssueInvoiceID = @id
     SET @RedID = SCOPE_IDENTITY()
     INSERT INTO IssueInvoiceDetail (id_IssueInvoiceID, id_BusinessRecID, id_Description, id_Specification, id_Measure, id_Qty, id_UnitPrice, id_Amount, id_100TaxRate, id_Tax)
@@ -1594,7 +1594,7 @@ BEGIN
         @xmldata.value('(/root/condition/remark)[1]', 'nvarchar(200)'), @userid, GETDATE())
     IF ISNULL(@xmldata.value('(/root/condition/savetradedata)[1]', 'int'), 0) = 1
         RETURN
-    INSERT INTO IssueInvoice (ii_CompanyID, ii_CustomerID, ii_InvoiceName, ii_TaxRate, ii_InvoiceNo, ii_InvoiceDT, ii_Remark, ii_ApplyUserID, ii_ApplyDT)
+    INSERT INTO IssueInvoice (ii_CompanyID, iv_CustomerID, ii_InvoiceName, ii_TaxRate, ii_InvoiceNo, ii_InvoiceDT, ii_Remark, ii_ApplyUserID, ii_ApplyDT)
     VALUES (@CompanyID, @CustomerID, 3, 0, @InvoiceNo, @xmldata.value('(/root/condition/dtinvoice)[1]', 'datetime'),
         @xmldata.value('(/root/condition/iv_remark)[1]', 'nvarchar(500)'), @userid, GETDATE())
     SET @InvoiceID = SCOPE_IDENTITY()

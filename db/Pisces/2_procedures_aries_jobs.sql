@@ -215,7 +215,7 @@ BEGIN
                        ON T.c.value('(ItemID)[1]', 'int') = b.br_BusinessRecID)
     WHILE @CustomerID IS NOT NULL
     BEGIN
-        INSERT INTO IssueInvoice (ii_CompanyID, ii_CustomerID, ii_InvoiceName, ii_TaxRate, ii_ApplyUserID, ii_ApplyDT, iv_Payer)
+        INSERT INTO IssueInvoice (ii_CompanyID, iv_CustomerID, ii_InvoiceName, ii_TaxRate, ii_ApplyUserID, ii_ApplyDT, iv_Payer)
         VALUES (@CompanyID, @CustomerID, @InvName, @InvTax, @UserID, GETDATE(), (SELECT cm_FullName FROM Customer WHERE cm_CustomerID = @CustomerID))
         SET @InvoiceID = SCOPE_IDENTITY()
         INSERT INTO IssueInvoiceDetail (id_IssueInvoiceID, id_BusinessRecID, id_Description, id_Qty, id_UnitPrice, id_Amount, id_100TaxRate, id_Tax)
@@ -248,7 +248,7 @@ BEGIN
     SELECT c.cm_CustomerID AS 客户ID, c.cm_Code AS 客户编码, c.cm_FullName AS 客户名称, ISNULL(NULLIF(c.cm_ShortName, N''), c.cm_FullName) AS 客户简称,
         m.im_Postcode AS 邮编, m.im_Address AS 地址, ISNULL(m.im_InvoiceMailRemark, N'') AS 发票寄送备注, CAST(0 AS bit) AS 选择
     FROM Customer c LEFT JOIN CustomerInfoMarket m ON m.im_customerid = c.cm_CustomerID
-    WHERE c.cm_CustomerID IN (SELECT i.ii_CustomerID FROM IssueInvoice i WHERE i.ii_CompanyID = @CompanyID
+    WHERE c.cm_CustomerID IN (SELECT i.iv_CustomerID FROM IssueInvoice i WHERE i.ii_CompanyID = @CompanyID
                               AND dbo.f_GetYYYYMMDD(ISNULL(i.ii_InvoiceDT, i.ii_ApplyDT)) BETWEEN @yyyymmdd1 AND @yyyymmdd2)
     ORDER BY c.cm_FullName
 END

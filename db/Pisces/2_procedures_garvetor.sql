@@ -1145,7 +1145,7 @@ BEGIN
         RAISERROR(N'开票金额超出合同未开票的应收!', 16, 1)
         RETURN
     END
-    INSERT INTO IssueInvoice (ii_CompanyID, ii_CustomerID, ii_InvoiceName, ii_TaxRate, ii_Amount, ii_Tax, ii_Remark, ii_ApplyUserID, ii_ApplyDT, iv_Payer)
+    INSERT INTO IssueInvoice (ii_CompanyID, iv_CustomerID, ii_InvoiceName, ii_TaxRate, ii_Amount, ii_Tax, ii_Remark, ii_ApplyUserID, ii_ApplyDT, iv_Payer)
     VALUES (@xmldata.value('(/root/开票申请/所属公司ID)[1]', 'int'), @xmldata.value('(/root/开票申请/客户ID)[1]', 'int'),
         @xmldata.value('(/root/开票申请/发票类型ID)[1]', 'int'), @rate, ROUND(@total * 100 / (100 + @rate), 2),
         @total - ROUND(@total * 100 / (100 + @rate), 2), @xmldata.value('(/root/开票申请/备注)[1]', 'nvarchar(500)'), @userid, GETDATE(),

@@ -23,7 +23,7 @@ BEGIN
     END
     SET @amount = (SELECT SUM(si_AmountCNY + si_CMDuty + si_CMExciseDuty) FROM jck.ImpStorageIn
         WHERE si_ID IN (SELECT T.c.value('(入库单ID)[1]', 'int') FROM @xmldata.nodes('/root/开票申请/入库单') AS T(c)))
-    INSERT INTO IssueInvoice (ii_CompanyID, ii_CustomerID, ii_InvoiceName, ii_TaxRate, ii_Amount, ii_Tax, ii_Remark, ii_ApplyUserID, ii_ApplyDT, iv_Payer)
+    INSERT INTO IssueInvoice (ii_CompanyID, iv_CustomerID, ii_InvoiceName, ii_TaxRate, ii_Amount, ii_Tax, ii_Remark, ii_ApplyUserID, ii_ApplyDT, iv_Payer)
     VALUES (@xmldata.value('(/root/开票申请/所属公司ID)[1]', 'int'), @xmldata.value('(/root/开票申请/客户ID)[1]', 'int'), 1, @rate,
         @amount, ROUND(@amount * @rate / 100, 2), @xmldata.value('(/root/开票申请/备注)[1]', 'nvarchar(500)'), @userid, GETDATE(),
         (SELECT cm_FullName FROM Customer WHERE cm_CustomerID = @xmldata.value('(/root/开票申请/客户ID)[1]', 'int')))

@@ -227,7 +227,7 @@ namespace Galaxy.Tests.ClientAries
             int customer = NewCustomer();
             Sql("INSERT INTO CustomerInfoMarket (im_customerid, im_Postcode, im_Address) VALUES ({0}, N'200120', N'上海市浦东新区世纪大道8号')", customer);
             foreach (int company in new[] { 1, 17 })
-                Sql("INSERT INTO IssueInvoice (ii_CompanyID, ii_CustomerID, ii_InvoiceName, ii_TaxRate, ii_Amount, ii_Tax, ii_ApplyUserID, ii_ApplyDT, ii_InvoiceDT) VALUES ({1}, {0}, 1, 6, 100, 6, 1, GETDATE(), GETDATE())", customer, company);
+                Sql("INSERT INTO IssueInvoice (ii_CompanyID, iv_CustomerID, ii_InvoiceName, ii_TaxRate, ii_Amount, ii_Tax, ii_ApplyUserID, ii_ApplyDT, ii_InvoiceDT) VALUES ({1}, {0}, 1, 6, 100, 6, 1, GETDATE(), GETDATE())", customer, company);
             using (Galaxy.Client.Aries.Invoice.frmInvoiceVAT_ZY register = new Galaxy.Client.Aries.Invoice.frmInvoiceVAT_ZY())
             {
                 Field<UltraDateTimeEditor>(register, "infoDT2").Value = DateTime.Today;
@@ -357,8 +357,8 @@ namespace Galaxy.Tests.ClientAries
             Assert.Equal("专家费", saved["付款摘要"]);
 
             // 综合套餐: a certificate line and a tax line of one invoice, written off in full.
-            Sql("INSERT INTO IssueInvoice (ii_CompanyID, ii_CustomerID, ii_InvoiceName, ii_Amount, ii_Tax) VALUES (1, {0}, 3, 1000, 0)", customer);
-            int invoice = Convert.ToInt32(Table("select max(ii_IssueInvoiceID) from IssueInvoice where ii_CustomerID={0}", customer).Rows[0][0]);
+            Sql("INSERT INTO IssueInvoice (ii_CompanyID, iv_CustomerID, ii_InvoiceName, ii_Amount, ii_Tax) VALUES (1, {0}, 3, 1000, 0)", customer);
+            int invoice = Convert.ToInt32(Table("select max(ii_IssueInvoiceID) from IssueInvoice where iv_CustomerID={0}", customer).Rows[0][0]);
             foreach (string item in new[] { "证照代办", "税务申报" })
             {
                 Sql("INSERT INTO BusinessRec (br_CompanyID, br_CustomerID, br_BusinessCategoryID, br_YYYYMM, br_Amount, br_FinalAmount, br_IssuedAmount, br_IssueInvoiceItem) VALUES (1, {0}, 16, {1}, 500, 500, 500, N'{2}')", customer, ThisMonth, item);
@@ -401,8 +401,8 @@ namespace Galaxy.Tests.ClientAries
             // Another customer's code is refused.
             Assert.Contains(save("0100020001"), m => m.Contains("NC代码已被其他客户使用"));
 
-            Sql("INSERT INTO IssueInvoice (ii_CompanyID, ii_CustomerID, ii_InvoiceName, ii_Amount, ii_Tax, ii_InvoiceNo, ii_ApplyUserID, ii_ConfirmUserID) VALUES (1, {0}, 3, 750, 0, N'{0}', 1, 1)", customer);
-            string income = WrittenOff(customer, 750, Convert.ToInt32(Table("select max(ii_IssueInvoiceID) from IssueInvoice where ii_CustomerID={0}", customer).Rows[0][0]));
+            Sql("INSERT INTO IssueInvoice (ii_CompanyID, iv_CustomerID, ii_InvoiceName, ii_Amount, ii_Tax, ii_InvoiceNo, ii_ApplyUserID, ii_ConfirmUserID) VALUES (1, {0}, 3, 750, 0, N'{0}', 1, 1)", customer);
+            string income = WrittenOff(customer, 750, Convert.ToInt32(Table("select max(ii_IssueInvoiceID) from IssueInvoice where iv_CustomerID={0}", customer).Rows[0][0]));
             using (StandIn nc = new StandIn("NCXChange", StandIn.FolderArgument))
             using (Galaxy.Client.Aries.PayRec.frmIncomeVoucherHelper wizard = new Galaxy.Client.Aries.PayRec.frmIncomeVoucherHelper())
             {

@@ -773,7 +773,7 @@ namespace Galaxy.Tests.ClientAries
         /// <summary>A plain VAT invoice request of a new customer, numbered, with its request remark; returns its id.</summary>
         private static string NumberedInvoice(int customer)
         {
-            DBPisces.DB.SqlForNonQuery(string.Format("INSERT INTO IssueInvoice (ii_CompanyID, ii_CustomerID, ii_InvoiceName, ii_TaxRate, ii_InvoiceNo, ii_Remark, ii_ApplyUserID, ii_ApplyDT) " +
+            DBPisces.DB.SqlForNonQuery(string.Format("INSERT INTO IssueInvoice (ii_CompanyID, iv_CustomerID, ii_InvoiceName, ii_TaxRate, ii_InvoiceNo, ii_Remark, ii_ApplyUserID, ii_ApplyDT) " +
                 "VALUES (1, {0}, 2, 6, 'FW{0}', N'申请备注', 1, GETDATE())", customer));
             return Table("select 发票ID from v_IssueInvoice where 客户ID=" + customer).Rows[0][0].ToString();
         }
@@ -818,6 +818,31 @@ namespace Galaxy.Tests.ClientAries
                 Assert.Equal("打印备注", Field<UltraTextEditor>(edit, "infoInvoiceRemark").Text);
             }
             Assert.Equal("申请备注", Table("select 备注 from v_IssueInvoice where 发票ID=" + id).Rows[0][0]);
+        }
+
+        /// <summary>发票编辑's 客户 button on an unconfirmed invoice: the customer picked becomes the invoice's customer.</summary>
+        [Fact]
+        public void TheInvoiceEditFormsCustomerButtonGivesAnUnconfirmedInvoiceTheCustomerPicked()
+        {
+            int other = NewCustomer();
+            string id = NumberedInvoice(NewCustomer());
+            string shown = "";
+            using (MenuHost host = new MenuHost())
+            using (frmInvoiceEdit edit = new frmInvoiceEdit())
+            {
+                Set(edit, "InvoiceID", id);
+                Assert.True((bool)Call(edit, "LoadData"));
+                shown = Logged(() => Answering(form =>
+                {
+                    if (!(form is Galaxy.Client.Smart.frmSelect.frmSelectCustomer)) { form.DialogResult = DialogResult.OK; return; }
+                    UltraGrid grid = Field<UltraGrid>(form, "ultGrid");
+                    grid.ActiveRow = grid.Rows.Cast<UltraGridRow>().Single(r => r.Cells["客户ID"].Text == other.ToString());
+                    Call(form, "btnOK_Click");
+                }, () => Call(edit, "ChangeCustomer")));
+                Assert.Equal("阿瑞斯客户" + other, Field<UltraTextEditor>(edit, "infoCustomer").Text);
+            }
+            Assert.Equal("", shown);
+            Assert.Equal(other, Convert.ToInt32(Table("select 客户ID from v_IssueInvoice where 发票ID=" + id).Rows[0][0]));
         }
 
         [Fact]

@@ -121,7 +121,7 @@ namespace Galaxy.Tests.ClientGarvetor
             string contract = ExportContract("310120260000000604");
             DBPisces.DB.SqlForNonQuery("UPDATE Agreement SET ag_BusinessCategoryID = 6 WHERE ag_AgreementID = (SELECT ct_AgreementID FROM jck.Contract WHERE ct_ID = " + contract + ")");
             DBPisces.DB.SqlForNonQuery("UPDATE jck.Contract SET ct_Type = 1, ct_BusinessCategoryID = 6 WHERE ct_ID = " + contract);
-            DBPisces.DB.SqlForNonQuery("INSERT INTO IssueInvoice (ii_CompanyID, ii_CustomerID, ii_InvoiceName, ii_TaxRate, ii_Amount, ii_Tax, ii_InvoiceNo, ii_InvoiceDT, ii_ApplyUserID, ii_ApplyDT, ii_ConfirmUserID, ii_ConfirmDT) "
+            DBPisces.DB.SqlForNonQuery("INSERT INTO IssueInvoice (ii_CompanyID, iv_CustomerID, ii_InvoiceName, ii_TaxRate, ii_Amount, ii_Tax, ii_InvoiceNo, ii_InvoiceDT, ii_ApplyUserID, ii_ApplyDT, ii_ConfirmUserID, ii_ConfirmDT) "
                 + "VALUES (1, 1201, 1, 13, 10000, 1300, 'FP-604', GETDATE(), 1, GETDATE(), 1, GETDATE())");
             string invoice = SQL.GetValue("SELECT MAX(ii_IssueInvoiceID) FROM IssueInvoice");
             DBPisces.DB.SqlForNonQuery("INSERT INTO IssueInvoiceDetail (id_IssueInvoiceID, id_Description, id_Amount, id_100TaxRate, id_Tax, id_ContractID) VALUES (" + invoice + ", N'货款', 10000, 13, 1300, " + contract + ")");
