@@ -1166,6 +1166,48 @@ BEGIN
 END
 GO
 
+-- 发票管理's 编辑 (frmInvoiceEdit's 保存, <root>所属公司ID, 客户ID, 发票号码, 开票日期, 备注, 发票备注, <detail>描述, 合同ID, 规格型号, 单位, 数量,
+-- 金额 (net), 税率, 税额</detail>...</root>): an unconfirmed invoice's number, date and remarks, and its lines written again from the
+-- list; a line keeps the receivable its contract's lines were invoiced on, which carries what the new lines invoice
+CREATE PROCEDURE jck.p_IssueInvoice_Update
+    @id int,
+    @xmldata xml,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    DECLARE @last int
+    IF (SELECT ii_ConfirmUserID FROM IssueInvoice WHERE ii_IssueInvoiceID = @id) IS NOT NULL
+    BEGIN
+        RAISERROR(N'发票已经审核, 不能修改!', 16, 1)
+        RETURN
+    END
+    UPDATE IssueInvoice SET ii_InvoiceNo = @xmldata.value('(/root/发票号码)[1]', 'nvarchar(20)'),
+        ii_InvoiceDT = @xmldata.value('(/root/开票日期)[1]', 'datetime'), ii_Remark = @xmldata.value('(/root/备注)[1]', 'nvarchar(500)'),
+        iv_InvoiceRemark = @xmldata.value('(/root/发票备注)[1]', 'nvarchar(500)')
+    WHERE ii_IssueInvoiceID = @id
+    UPDATE BusinessRec SET br_IssuedAmount = br_IssuedAmount - (SELECT SUM(id_Amount + id_Tax) FROM IssueInvoiceDetail
+        WHERE id_IssueInvoiceID = @id AND id_BusinessRecID = br_BusinessRecID)
+    WHERE br_BusinessRecID IN (SELECT id_BusinessRecID FROM IssueInvoiceDetail WHERE id_IssueInvoiceID = @id)
+    SET @last = (SELECT MAX(id_ID) FROM IssueInvoiceDetail WHERE id_IssueInvoiceID = @id)
+    INSERT INTO IssueInvoiceDetail (id_IssueInvoiceID, id_BusinessRecID, id_Description, id_Specification, id_Measure, id_Qty, id_UnitPrice,
+        id_Amount, id_100TaxRate, id_Tax, id_ContractID)
+    SELECT @id, (SELECT MIN(o.id_BusinessRecID) FROM IssueInvoiceDetail o WHERE o.id_IssueInvoiceID = @id AND o.id_ContractID = T.c.value('(合同ID)[1]', 'int')),
+        T.c.value('(描述)[1]', 'nvarchar(200)'), T.c.value('(规格型号)[1]', 'nvarchar(100)'), T.c.value('(单位)[1]', 'nvarchar(20)'),
+        T.c.value('(数量)[1]', 'decimal(14,4)'), T.c.value('(金额)[1]', 'decimal(14,2)') / NULLIF(T.c.value('(数量)[1]', 'decimal(14,4)'), 0),
+        T.c.value('(金额)[1]', 'decimal(14,2)'), ISNULL(T.c.value('(税率)[1]', 'decimal(6,2)'), 0), ISNULL(T.c.value('(税额)[1]', 'decimal(14,2)'), 0),
+        T.c.value('(合同ID)[1]', 'int')
+    FROM @xmldata.nodes('/root/detail') AS T(c)
+    DELETE FROM IssueInvoiceDetail WHERE id_IssueInvoiceID = @id AND id_ID <= @last
+    UPDATE BusinessRec SET br_IssuedAmount = br_IssuedAmount + (SELECT SUM(id_Amount + id_Tax) FROM IssueInvoiceDetail
+        WHERE id_IssueInvoiceID = @id AND id_BusinessRecID = br_BusinessRecID)
+    WHERE br_BusinessRecID IN (SELECT id_BusinessRecID FROM IssueInvoiceDetail WHERE id_IssueInvoiceID = @id)
+    UPDATE IssueInvoice SET ii_Amount = (SELECT SUM(id_Amount) FROM IssueInvoiceDetail WHERE id_IssueInvoiceID = @id),
+        ii_Tax = (SELECT SUM(id_Tax) FROM IssueInvoiceDetail WHERE id_IssueInvoiceID = @id)
+    WHERE ii_IssueInvoiceID = @id
+END
+GO
+
 -- the ledger's codes that 023's vouchers carry on 022's tables (made by 1_schema_pisces.sql, which runs after this part's
 -- schema): a customer's 南北 code and an agreement's 利润中心
 ALTER TABLE CustomerSystemCode ADD cs_PDFinPDCode nvarchar(20) NULL
