@@ -686,7 +686,7 @@ SELECT b.br_BusinessRecID AS 业务应收ID, b.br_CustomerID AS 客户ID, c.cm_F
     ct.ct_CompanyContractNo AS 公司合同号, b.br_RecPayItemID AS 收入项目ID, ri.rp_Item AS 收入项目, b.br_Currency AS 货币, b.br_Amount AS 金额,
     b.br_FinalAmount AS 最终金额, b.br_AdjustReason AS 调整原因, b.br_IssuedAmount AS 已开票金额, b.br_UpdateUserID AS 更新人ID,
     u.us_FullName AS 更新人, b.br_UpdateDT AS 更新时间, b.br_DepartmentID AS 部门ID, d.dp_Department AS 部门, b.br_ContractPayID AS 合同支出ID,
-    ct.ct_UserID AS 业务员ID
+    ct.ct_UserID AS 业务员ID, ct.ct_AgreementID AS 协议ID, b.br_IssueInvoiceItem AS 开票项目
 FROM BusinessRec b
     INNER JOIN jck.Contract ct ON ct.ct_ID = b.br_BusinessID
     LEFT JOIN Customer c ON c.cm_CustomerID = b.br_CustomerID

@@ -1208,6 +1208,67 @@ BEGIN
 END
 GO
 
+-- 新增: 代理费发票(通过海关编号) (frmInvoiceCreateHelperByHSNo's 匹配): the receivable of the customer on the contract of the customs
+-- declaration whose number begins with the nine characters given, the oldest one left to invoice; 0 when there is none
+CREATE FUNCTION jck.f_PDIE_GetBRIDFromHSNo (@customerid int, @hsno nvarchar(50))
+RETURNS int
+AS
+BEGIN
+    RETURN ISNULL((SELECT MIN(br_BusinessRecID) FROM BusinessRec INNER JOIN jck.CustomForm ON cf_ContractID = br_BusinessID
+        WHERE br_CustomerID = @customerid AND LEFT(cf_HSNo, 9) = @hsno AND br_FinalAmount > br_IssuedAmount), 0)
+END
+GO
+
+-- ... and its 生成发票 (exec jck.p_IssueInvoice_Insert_CreateHelper company, user, N'<root><Row><RowID/></Row>...</root>', kind[, VAT
+-- rate]): one invoice a customer of the receivables chosen (合并; 不合并 calls it for each), one line a receivable for what is left to
+-- invoice of it, under its 开票项目 (else its income item), the tax taken out at the rate, as 004's p_IssueInvoice_Insert_CreateHelper
+CREATE PROCEDURE jck.p_IssueInvoice_Insert_CreateHelper
+    @CompanyID int,
+    @UserID int,
+    @xmlData xml,
+    @InvoiceCategoryID int,
+    @VATTaxRate decimal(6,2) = 0
+AS
+BEGIN
+    DECLARE @CustomerID int
+    DECLARE @InvoiceID int
+    IF NOT EXISTS (SELECT 1 FROM @xmlData.nodes('/root/Row') AS T(c))
+    BEGIN
+        RAISERROR (N'请选择需要开票的记录!', 16, 1)
+        RETURN
+    END
+    IF EXISTS (SELECT 1 FROM BusinessRec b JOIN @xmlData.nodes('/root/Row') AS T(c) ON T.c.value('(RowID)[1]', 'int') = b.br_BusinessRecID
+               WHERE b.br_FinalAmount <= b.br_IssuedAmount)
+    BEGIN
+        RAISERROR (N'所选业务应收已开票!', 16, 1)
+        RETURN
+    END
+    SET @CustomerID = (SELECT MIN(b.br_CustomerID) FROM BusinessRec b JOIN @xmlData.nodes('/root/Row') AS T(c)
+                       ON T.c.value('(RowID)[1]', 'int') = b.br_BusinessRecID)
+    WHILE @CustomerID IS NOT NULL
+    BEGIN
+        INSERT INTO IssueInvoice (ii_CompanyID, iv_CustomerID, ii_InvoiceName, ii_TaxRate, ii_ApplyUserID, ii_ApplyDT, iv_Payer)
+        VALUES (@CompanyID, @CustomerID, @InvoiceCategoryID, @VATTaxRate, @UserID, GETDATE(), (SELECT cm_FullName FROM Customer WHERE cm_CustomerID = @CustomerID))
+        SET @InvoiceID = SCOPE_IDENTITY()
+        INSERT INTO IssueInvoiceDetail (id_IssueInvoiceID, id_BusinessRecID, id_Description, id_Qty, id_UnitPrice, id_Amount, id_100TaxRate, id_Tax, id_ContractID)
+        SELECT @InvoiceID, b.br_BusinessRecID, ISNULL(b.br_IssueInvoiceItem, r.rp_Item), 1,
+            ROUND((b.br_FinalAmount - b.br_IssuedAmount) / (1 + @VATTaxRate / 100), 2),
+            ROUND((b.br_FinalAmount - b.br_IssuedAmount) / (1 + @VATTaxRate / 100), 2), @VATTaxRate,
+            (b.br_FinalAmount - b.br_IssuedAmount) - ROUND((b.br_FinalAmount - b.br_IssuedAmount) / (1 + @VATTaxRate / 100), 2), b.br_BusinessID
+        FROM BusinessRec b JOIN @xmlData.nodes('/root/Row') AS T(c) ON T.c.value('(RowID)[1]', 'int') = b.br_BusinessRecID
+            LEFT JOIN RecPayItem r ON r.rp_ItemID = b.br_RecPayItemID
+        WHERE b.br_CustomerID = @CustomerID
+        UPDATE IssueInvoice SET ii_Amount = (SELECT SUM(id_Amount) FROM IssueInvoiceDetail WHERE id_IssueInvoiceID = @InvoiceID),
+            ii_Tax = (SELECT SUM(id_Tax) FROM IssueInvoiceDetail WHERE id_IssueInvoiceID = @InvoiceID)
+        WHERE ii_IssueInvoiceID = @InvoiceID
+        UPDATE BusinessRec SET br_IssuedAmount = br_FinalAmount
+        WHERE br_BusinessRecID IN (SELECT id_BusinessRecID FROM IssueInvoiceDetail WHERE id_IssueInvoiceID = @InvoiceID)
+        SET @CustomerID = (SELECT MIN(b.br_CustomerID) FROM BusinessRec b JOIN @xmlData.nodes('/root/Row') AS T(c)
+                           ON T.c.value('(RowID)[1]', 'int') = b.br_BusinessRecID WHERE b.br_CustomerID > @CustomerID)
+    END
+END
+GO
+
 -- the ledger's codes that 023's vouchers carry on 022's tables (made by 1_schema_pisces.sql, which runs after this part's
 -- schema): a customer's 南北 code and an agreement's 利润中心
 ALTER TABLE CustomerSystemCode ADD cs_PDFinPDCode nvarchar(20) NULL

@@ -32,6 +32,8 @@ INSERT INTO Customer (cm_CustomerID, cm_FullName, cm_Pinyin) VALUES (9001, N'Gal
 INSERT INTO InvoiceCategory (ic_InvoiceCategoryID, ic_InvoiceCategory) VALUES (1, N'增值税专用发票')
 INSERT INTO InvoiceCategory (ic_InvoiceCategoryID, ic_InvoiceCategory) VALUES (2, N'增值税普通发票')
 INSERT INTO InvoiceCategory (ic_InvoiceCategoryID, ic_InvoiceCategory) VALUES (3, N'服务业统一发票')
+-- the default of 代理费发票(通过海关编号) (frmInvoiceCreateHelperByHSNo)
+INSERT INTO InvoiceCategory (ic_InvoiceCategoryID, ic_InvoiceCategory) VALUES (5, N'普通发票')
 
 -- 购汇类别
 INSERT INTO jck.AppPayToFCategory (fc_ID, fc_Category) VALUES (1, N'货到付款')

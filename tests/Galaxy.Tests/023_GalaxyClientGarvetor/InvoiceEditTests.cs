@@ -66,5 +66,31 @@ namespace Galaxy.Tests.ClientGarvetor
             Assert.Equal("FP-" + customer + "|100|6|进口代理费|项|" + contract + "|106",
                 Invoiced(customer, "ii_InvoiceNo, ii_Amount, ii_Tax, id_Description, id_Measure, id_ContractID, br_IssuedAmount"));
         }
+
+        /// <summary>代理费发票(通过海关编号): the declaration's number matched to its contract's receivable (匹配) and invoiced at 6 %
+        /// VAT (生成发票(合并)).</summary>
+        [Fact]
+        public void ADeclarationsNumberIsMatchedToItsReceivableAndInvoiced()
+        {
+            string contract, hsNo = "D04" + Rnd.Next(100000, 999999);
+            int customer = Receivable(hsNo, out contract);
+            using (frmInvoiceCreateHelperByHSNo form = new frmInvoiceCreateHelperByHSNo())
+            {
+                Call(form, "InitEvent");
+                Call(form, "InitForm");
+                UltraTextEditor who = Field<UltraTextEditor>(form, "infoCustomer");
+                who.Tag = customer;
+                who.Text = "加维客户" + customer;
+                Field<UltraComboEditor>(form, "infoCompany").Value = 1;
+                Field<UltraComboEditor>(form, "infoInvoiceCategory").Value = 1;
+                Field<UltraComboEditor>(form, "infoVATTaxRate").Value = "6%";
+                DataTable rows = Field<DataSet>(form, "ds").Tables[0];
+                rows.Rows.Add(hsNo, 106);
+                Assert.Empty(LocalEnvironment.RunClosingMessageBoxes(() => Call(form, "PiPei")));
+                Assert.Empty(LocalEnvironment.RunClosingMessageBoxes(() => Call(form, "CreateInvoice")));
+            }
+            Assert.Equal("1|100|6|代理费|" + contract + "|106",
+                Invoiced(customer, "ii_InvoiceName, ii_Amount, ii_Tax, id_Description, id_ContractID, br_IssuedAmount"));
+        }
     }
 }
