@@ -1145,7 +1145,7 @@ BEGIN
         RAISERROR(N'开票金额超出合同未开票的应收!', 16, 1)
         RETURN
     END
-    INSERT INTO IssueInvoice (ii_CompanyID, ii_CustomerID, ii_InvoiceName, ii_TaxRate, ii_Amount, ii_Tax, ii_Remark, ii_ApplyUserID, ii_ApplyDT, iv_Payer)
+    INSERT INTO IssueInvoice (ii_CompanyID, iv_CustomerID, ii_InvoiceName, ii_TaxRate, ii_Amount, ii_Tax, ii_Remark, ii_ApplyUserID, ii_ApplyDT, iv_Payer)
     VALUES (@xmldata.value('(/root/开票申请/所属公司ID)[1]', 'int'), @xmldata.value('(/root/开票申请/客户ID)[1]', 'int'),
         @xmldata.value('(/root/开票申请/发票类型ID)[1]', 'int'), @rate, ROUND(@total * 100 / (100 + @rate), 2),
         @total - ROUND(@total * 100 / (100 + @rate), 2), @xmldata.value('(/root/开票申请/备注)[1]', 'nvarchar(500)'), @userid, GETDATE(),
@@ -1162,6 +1162,109 @@ BEGIN
         FROM BusinessRec LEFT JOIN RecPayItem ON rp_ItemID = br_RecPayItemID WHERE br_BusinessRecID = @br
         UPDATE BusinessRec SET br_IssuedAmount = br_IssuedAmount + @part WHERE br_BusinessRecID = @br
         SET @left = @left - @part
+    END
+END
+GO
+
+-- 发票管理's 编辑 (frmInvoiceEdit's 保存, <root>所属公司ID, 客户ID, 发票号码, 开票日期, 备注, 发票备注, <detail>描述, 合同ID, 规格型号, 单位, 数量,
+-- 金额 (net), 税率, 税额</detail>...</root>): an unconfirmed invoice's number, date and remarks, and its lines written again from the
+-- list; a line keeps the receivable its contract's lines were invoiced on, which carries what the new lines invoice
+CREATE PROCEDURE jck.p_IssueInvoice_Update
+    @id int,
+    @xmldata xml,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    DECLARE @last int
+    IF (SELECT ii_ConfirmUserID FROM IssueInvoice WHERE ii_IssueInvoiceID = @id) IS NOT NULL
+    BEGIN
+        RAISERROR(N'发票已经审核, 不能修改!', 16, 1)
+        RETURN
+    END
+    UPDATE IssueInvoice SET ii_InvoiceNo = @xmldata.value('(/root/发票号码)[1]', 'nvarchar(20)'),
+        ii_InvoiceDT = @xmldata.value('(/root/开票日期)[1]', 'datetime'), ii_Remark = @xmldata.value('(/root/备注)[1]', 'nvarchar(500)'),
+        iv_InvoiceRemark = @xmldata.value('(/root/发票备注)[1]', 'nvarchar(500)')
+    WHERE ii_IssueInvoiceID = @id
+    UPDATE BusinessRec SET br_IssuedAmount = br_IssuedAmount - (SELECT SUM(id_Amount + id_Tax) FROM IssueInvoiceDetail
+        WHERE id_IssueInvoiceID = @id AND id_BusinessRecID = br_BusinessRecID)
+    WHERE br_BusinessRecID IN (SELECT id_BusinessRecID FROM IssueInvoiceDetail WHERE id_IssueInvoiceID = @id)
+    SET @last = (SELECT MAX(id_ID) FROM IssueInvoiceDetail WHERE id_IssueInvoiceID = @id)
+    INSERT INTO IssueInvoiceDetail (id_IssueInvoiceID, id_BusinessRecID, id_Description, id_Specification, id_Measure, id_Qty, id_UnitPrice,
+        id_Amount, id_100TaxRate, id_Tax, id_ContractID)
+    SELECT @id, (SELECT MIN(o.id_BusinessRecID) FROM IssueInvoiceDetail o WHERE o.id_IssueInvoiceID = @id AND o.id_ContractID = T.c.value('(合同ID)[1]', 'int')),
+        T.c.value('(描述)[1]', 'nvarchar(200)'), T.c.value('(规格型号)[1]', 'nvarchar(100)'), T.c.value('(单位)[1]', 'nvarchar(20)'),
+        T.c.value('(数量)[1]', 'decimal(14,4)'), T.c.value('(金额)[1]', 'decimal(14,2)') / NULLIF(T.c.value('(数量)[1]', 'decimal(14,4)'), 0),
+        T.c.value('(金额)[1]', 'decimal(14,2)'), ISNULL(T.c.value('(税率)[1]', 'decimal(6,2)'), 0), ISNULL(T.c.value('(税额)[1]', 'decimal(14,2)'), 0),
+        T.c.value('(合同ID)[1]', 'int')
+    FROM @xmldata.nodes('/root/detail') AS T(c)
+    DELETE FROM IssueInvoiceDetail WHERE id_IssueInvoiceID = @id AND id_ID <= @last
+    UPDATE BusinessRec SET br_IssuedAmount = br_IssuedAmount + (SELECT SUM(id_Amount + id_Tax) FROM IssueInvoiceDetail
+        WHERE id_IssueInvoiceID = @id AND id_BusinessRecID = br_BusinessRecID)
+    WHERE br_BusinessRecID IN (SELECT id_BusinessRecID FROM IssueInvoiceDetail WHERE id_IssueInvoiceID = @id)
+    UPDATE IssueInvoice SET ii_Amount = (SELECT SUM(id_Amount) FROM IssueInvoiceDetail WHERE id_IssueInvoiceID = @id),
+        ii_Tax = (SELECT SUM(id_Tax) FROM IssueInvoiceDetail WHERE id_IssueInvoiceID = @id)
+    WHERE ii_IssueInvoiceID = @id
+END
+GO
+
+-- 新增: 代理费发票(通过海关编号) (frmInvoiceCreateHelperByHSNo's 匹配): the receivable of the customer on the contract of the customs
+-- declaration whose number begins with the nine characters given, the oldest one left to invoice; 0 when there is none
+CREATE FUNCTION jck.f_PDIE_GetBRIDFromHSNo (@customerid int, @hsno nvarchar(50))
+RETURNS int
+AS
+BEGIN
+    RETURN ISNULL((SELECT MIN(br_BusinessRecID) FROM BusinessRec INNER JOIN jck.CustomForm ON cf_ContractID = br_BusinessID
+        WHERE br_CustomerID = @customerid AND LEFT(cf_HSNo, 9) = @hsno AND br_FinalAmount > br_IssuedAmount), 0)
+END
+GO
+
+-- ... and its 生成发票 (exec jck.p_IssueInvoice_Insert_CreateHelper company, user, N'<root><Row><RowID/></Row>...</root>', kind[, VAT
+-- rate]): one invoice a customer of the receivables chosen (合并; 不合并 calls it for each), one line a receivable for what is left to
+-- invoice of it, under its 开票项目 (else its income item), the tax taken out at the rate, as 004's p_IssueInvoice_Insert_CreateHelper
+CREATE PROCEDURE jck.p_IssueInvoice_Insert_CreateHelper
+    @CompanyID int,
+    @UserID int,
+    @xmlData xml,
+    @InvoiceCategoryID int,
+    @VATTaxRate decimal(6,2) = 0
+AS
+BEGIN
+    DECLARE @CustomerID int
+    DECLARE @InvoiceID int
+    IF NOT EXISTS (SELECT 1 FROM @xmlData.nodes('/root/Row') AS T(c))
+    BEGIN
+        RAISERROR (N'请选择需要开票的记录!', 16, 1)
+        RETURN
+    END
+    IF EXISTS (SELECT 1 FROM BusinessRec b JOIN @xmlData.nodes('/root/Row') AS T(c) ON T.c.value('(RowID)[1]', 'int') = b.br_BusinessRecID
+               WHERE b.br_FinalAmount <= b.br_IssuedAmount)
+    BEGIN
+        RAISERROR (N'所选业务应收已开票!', 16, 1)
+        RETURN
+    END
+    SET @CustomerID = (SELECT MIN(b.br_CustomerID) FROM BusinessRec b JOIN @xmlData.nodes('/root/Row') AS T(c)
+                       ON T.c.value('(RowID)[1]', 'int') = b.br_BusinessRecID)
+    WHILE @CustomerID IS NOT NULL
+    BEGIN
+        INSERT INTO IssueInvoice (ii_CompanyID, iv_CustomerID, ii_InvoiceName, ii_TaxRate, ii_ApplyUserID, ii_ApplyDT, iv_Payer)
+        VALUES (@CompanyID, @CustomerID, @InvoiceCategoryID, @VATTaxRate, @UserID, GETDATE(), (SELECT cm_FullName FROM Customer WHERE cm_CustomerID = @CustomerID))
+        SET @InvoiceID = SCOPE_IDENTITY()
+        INSERT INTO IssueInvoiceDetail (id_IssueInvoiceID, id_BusinessRecID, id_Description, id_Qty, id_UnitPrice, id_Amount, id_100TaxRate, id_Tax, id_ContractID)
+        SELECT @InvoiceID, b.br_BusinessRecID, ISNULL(b.br_IssueInvoiceItem, r.rp_Item), 1,
+            ROUND((b.br_FinalAmount - b.br_IssuedAmount) / (1 + @VATTaxRate / 100), 2),
+            ROUND((b.br_FinalAmount - b.br_IssuedAmount) / (1 + @VATTaxRate / 100), 2), @VATTaxRate,
+            (b.br_FinalAmount - b.br_IssuedAmount) - ROUND((b.br_FinalAmount - b.br_IssuedAmount) / (1 + @VATTaxRate / 100), 2), b.br_BusinessID
+        FROM BusinessRec b JOIN @xmlData.nodes('/root/Row') AS T(c) ON T.c.value('(RowID)[1]', 'int') = b.br_BusinessRecID
+            LEFT JOIN RecPayItem r ON r.rp_ItemID = b.br_RecPayItemID
+        WHERE b.br_CustomerID = @CustomerID
+        UPDATE IssueInvoice SET ii_Amount = (SELECT SUM(id_Amount) FROM IssueInvoiceDetail WHERE id_IssueInvoiceID = @InvoiceID),
+            ii_Tax = (SELECT SUM(id_Tax) FROM IssueInvoiceDetail WHERE id_IssueInvoiceID = @InvoiceID)
+        WHERE ii_IssueInvoiceID = @InvoiceID
+        UPDATE BusinessRec SET br_IssuedAmount = br_FinalAmount
+        WHERE br_BusinessRecID IN (SELECT id_BusinessRecID FROM IssueInvoiceDetail WHERE id_IssueInvoiceID = @InvoiceID)
+        SET @CustomerID = (SELECT MIN(b.br_CustomerID) FROM BusinessRec b JOIN @xmlData.nodes('/root/Row') AS T(c)
+                           ON T.c.value('(RowID)[1]', 'int') = b.br_BusinessRecID WHERE b.br_CustomerID > @CustomerID)
     END
 END
 GO
