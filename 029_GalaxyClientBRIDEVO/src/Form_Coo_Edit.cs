@@ -481,7 +481,7 @@ namespace Galaxy.Client.BRIDEVO
                     if (SR.Length < 1)
                     {
                         MessageBox.Show("Art不在录入范围内");
-                        DWG.Rows.RemoveAt(e.RowIndex);
+                        DWG.BeginInvoke((MethodInvoker)delegate { DWG.CurrentCell = null; DWG.Rows.RemoveAt(e.RowIndex); });
                     }
 
                 }
@@ -506,13 +506,13 @@ namespace Galaxy.Client.BRIDEVO
                             if (dr[0][comboBox1.Text.Split('-')[1]].ToString() == String.Empty)
                             {
                                 MessageBox.Show("该货号的HSCODE不在东盟优惠关税表中！");
-                                DWG.Rows.RemoveAt(e.RowIndex);
+                                DWG.BeginInvoke((MethodInvoker)delegate { DWG.CurrentCell = null; DWG.Rows.RemoveAt(e.RowIndex); });
                             }
                         }
                         else
                         {
                             MessageBox.Show("该货号的HSCODE不在东盟优惠关税表中！");
-                            DWG.Rows.RemoveAt(e.RowIndex);
+                            DWG.BeginInvoke((MethodInvoker)delegate { DWG.CurrentCell = null; DWG.Rows.RemoveAt(e.RowIndex); });
                         }
                     }
                     else
@@ -521,7 +521,9 @@ namespace Galaxy.Client.BRIDEVO
                     }
                 }
                 // Both unit columns are reset to "件" after every edit, including edits of the unit
-                // column itself; after a row removal this throws and the empty catch swallows it.
+                // column itself. A refused row goes once the edit is over, the current cell cleared first:
+                // Mono's grid fails when the row goes within CellEndEdit (the Tab then enters a row no
+                // longer there) and keeps a removed row's current cell.
                 DWG[3, e.RowIndex].Value = "件";
                 DWG[5, e.RowIndex].Value = "件";
             }

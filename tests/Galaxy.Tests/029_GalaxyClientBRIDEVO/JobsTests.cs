@@ -112,6 +112,33 @@ namespace Galaxy.Tests.ClientBRIDEVO
         }
 
         [Fact]
+        public void AnArticleWhoseHSCodeTheASEANTableLacksIsTakenOffAndTheGridTakesTypingOn()
+        {
+            Form_Coo_Edit form = new Form_Coo_Edit("0", null);
+            form.Show();
+            Field<TextBox>(form, "txt_csm").Text = "CSM0005";
+            Answering(DialogResult.OK, () => Call(form, "button1_Click", null, EventArgs.Empty));
+            Field<ComboBox>(form, "comboBox1").SelectedItem = "20002-TH";
+            DataGridView grid = Field<DataGridView>(form, "Grid");
+            MethodInfo key = typeof(DataGridView).GetMethod("ProcessDialogKey", BindingFlags.NonPublic | BindingFlags.Instance);
+            string said = null;
+            // the Thai towel typed into the new line, its HS code (no ASEAN rate) and Tab each, then a quantity and Tab
+            Answering(f => { said = (string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f); f.DialogResult = DialogResult.OK; }, () =>
+            {
+                grid.CurrentCell = grid[0, 0];
+                foreach (string typed in new[] { "10000004", "630291", "20" })
+                {
+                    if (grid.BeginEdit(true)) grid.EditingControl.Text = typed;
+                    key.Invoke(grid, new object[] { Keys.Tab });
+                    Application.DoEvents();
+                }
+            });
+            Assert.Equal("该货号的HSCODE不在东盟优惠关税表中！", said);
+            Assert.Equal(0, grid.Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow));
+            form.Close();
+        }
+
+        [Fact]
         public void TheContainerReportListsTheGoodsOfEachContainerEnteredOfTheChosenBusiness()
         {
             using (Form_ContainerReport form = new Form_ContainerReport())
