@@ -184,6 +184,7 @@ namespace Galaxy.Client.HP.Ds
             this.Tables.Add(_v_报关单Head);
             _v_报关单Detail = new v_报关单DetailDataTable();
             this.Tables.Add(_v_报关单Detail);
+            this.Relations.Add(new DataRelation("v_报关单Head_v_报关单Detail", _v_报关单Head.Columns["CustomBill_ID"], _v_报关单Detail.Columns["CustomBill_ID"], false));
         }
 
         public v_报关单HeadDataTable v_报关单Head { get { return _v_报关单Head; } }
@@ -300,7 +301,30 @@ namespace Galaxy.Client.HP.Ds
         {
             public v_报关单DetailDataTable() : base("v_报关单Detail")
             {
+                Columns.Add("报关单明细号", typeof(int));
                 Columns.Add("CustomBill_ID", typeof(int));
+                Columns.Add("CONTR_ITEM", typeof(string));
+                Columns.Add("NAMEOWN", typeof(string));
+                Columns.Add("G_NAME", typeof(string));
+                Columns.Add("CODE_T", typeof(string));
+                Columns.Add("CODE_S", typeof(string));
+                Columns.Add("G_UNIT", typeof(string));
+                Columns.Add("GW", typeof(decimal));
+                Columns.Add("NW", typeof(decimal));
+                Columns.Add("price", typeof(decimal));
+                Columns.Add("Qty", typeof(decimal));
+                Columns.Add("Amount", typeof(decimal));
+                Columns.Add("CountryofOrigin", typeof(string));
+                Columns.Add("CIQ1", typeof(string));
+                Columns.Add("CIQ2", typeof(string));
+                Columns.Add("CIQ_Condition", typeof(string));
+                Columns.Add("VOL", typeof(decimal));
+                Columns.Add("Ctens", typeof(decimal));
+                Columns.Add("完税金额", typeof(decimal));
+                Columns.Add("关税", typeof(decimal));
+                Columns.Add("增税", typeof(decimal));
+                Columns.Add("关税税率", typeof(decimal));
+                Columns.Add("增值税率", typeof(decimal));
             }
 
             public int Count { get { return Rows.Count; } }

@@ -166,6 +166,19 @@ namespace Galaxy.Tests.ClientHP
         }
 
         [Fact]
+        public void TheDeclarationsListShowsEachDeclarationsLinesInItsBand()
+        {
+            using (Form_CustomBill form = new Form_CustomBill())
+            {
+                QueryAll(form);
+                UltraGridRow bill = Field<UltraGrid>(form, "ultGrid").Rows.Cast<UltraGridRow>().Single(r => r.Cells["CSMID"].Text == "CSM0001");
+                UltraGridRow glass = bill.ChildBands[0].Rows.Cast<UltraGridRow>().Single(r => r.Cells["报关单明细号"].Text == "2");
+                Assert.Equal(new[] { "玻璃制杯", "个", "A", "M" }, new[] { "NAMEOWN", "G_UNIT", "CIQ1", "CIQ2" }.Select(c => glass.Cells[c].Text));
+                Assert.Equal(20m, glass.Cells["关税"].Value);
+            }
+        }
+
+        [Fact]
         public void TheInboundBatchConfirmationSetsTheWarehouseConfirmationOfThePastedDeclarations()
         {
             using (Form_CBill_Confirm confirm = new Form_CBill_Confirm())
