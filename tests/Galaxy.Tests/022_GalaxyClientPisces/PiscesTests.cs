@@ -31,7 +31,8 @@ namespace Galaxy.Tests.ClientPisces
 
         /// <summary>
         /// Runs show (an editor's ShowForm) and, once its dialog of type T is up, fill on it; the message boxes it opens
-        /// are answered OK, and a dialog that fill leaves open is cancelled.
+        /// are answered OK (not the wait windows of its requests, which close themselves), and a dialog that fill leaves open
+        /// is cancelled.
         /// </summary>
         private static DialogResult Showing<T>(Func<DialogResult> show, Action<T> fill) where T : Form
         {
@@ -49,7 +50,7 @@ namespace Galaxy.Tests.ClientPisces
                             Answering(DialogResult.OK, () => fill((T)form));
                             if (form.DialogResult == DialogResult.None) form.DialogResult = DialogResult.Cancel;
                         }
-                        else if (form.Modal && !(form is T) && !(form is RequestForm))
+                        else if (form.Modal && !(form is T) && !Galaxy.Tests.ClientEnvironment.LocalEnvironment.IsRequestWindow(form))
                         {
                             form.DialogResult = DialogResult.OK;
                         }
