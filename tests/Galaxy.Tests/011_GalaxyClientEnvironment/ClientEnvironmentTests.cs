@@ -119,10 +119,19 @@ namespace Galaxy.Tests.ClientEnvironment
             return errors;
         }
 
-        /// <summary>The wait windows of a request close themselves when it ends; closing one early fails the request.</summary>
+        /// <summary>
+        /// The wait windows of a request, and a progress window while its work runs, close themselves when it ends; closing
+        /// one early fails the request, or lets the test go on while the work still runs.
+        /// </summary>
         public static bool IsRequestWindow(Form form)
         {
-            return form is RequestForm || form is Request2Form || form is FileRequestForm;
+            return form is RequestForm || form is Request2Form || form is FileRequestForm
+                || form is Galaxy.Client.Environment.Common.frmProgressBarForm && !ProgressEnded(form, "_isFinished") && !ProgressEnded(form, "_isError");
+        }
+
+        private static bool ProgressEnded(Form form, string strField)
+        {
+            return (bool)typeof(Galaxy.Client.Environment.Common.frmProgressBarForm).GetField(strField, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
         }
 
         /// <summary>

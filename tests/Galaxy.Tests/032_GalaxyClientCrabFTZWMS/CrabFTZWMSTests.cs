@@ -23,13 +23,13 @@ namespace Galaxy.Tests.ClientCrabFTZWMS
         public void ADeclarationOpensInTheEditorOfItsKind()
         {
             // 7001 is a PortImport declaration (IEFlag type 1), so NebulaCommon picks the import editor by name.
+            // the editor is taken as the answering timer closes it (a timer of the test's own could miss it)
             Form shown = null;
-            using (Timer timer = new Timer { Interval = 50 })
+            Answering(form =>
             {
-                timer.Tick += delegate { shown = shown ?? Application.OpenForms.OfType<frmHSDecFormEditBase>().FirstOrDefault(); };
-                timer.Start();
-                Answering(DialogResult.OK, () => Forms.ShowHSDecForm("7001"));
-            }
+                if (form is frmHSDecFormEditBase) shown = shown ?? form;
+                form.DialogResult = DialogResult.OK;
+            }, () => Forms.ShowHSDecForm("7001"));
             Assert.IsType<frmHSDecFormImportEdit>(shown);
             DataTable head = (DataTable)Field<UltraGrid>(shown, "ultGridHead").DataSource;
             Assert.Equal("220120241000000001", head.Rows.Cast<DataRow>().Single()["hf_HSNo"]);
