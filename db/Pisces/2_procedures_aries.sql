@@ -347,6 +347,30 @@ BEGIN
 END
 GO
 
+-- 税额 (Invoice.frmInvoiceEdit's cell button: exec p_IssueInvoiceDetail_Update_AmountTax @id=发票明细ID, @tax, @userid): the line
+-- keeps its 价税合计 (what its settlement was invoiced), its amount (and unit price) the rest; the invoice's totals follow
+CREATE PROCEDURE p_IssueInvoiceDetail_Update_AmountTax
+    @id int,
+    @tax decimal(14,2),
+    @userid int
+AS
+BEGIN
+    DECLARE @InvoiceID int
+    SET @InvoiceID = (SELECT id_IssueInvoiceID FROM IssueInvoiceDetail WHERE id_ID = @id)
+    IF (SELECT ii_ConfirmUserID FROM IssueInvoice WHERE ii_IssueInvoiceID = @InvoiceID) IS NOT NULL
+    BEGIN
+        RAISERROR (N'发票已经审核, 不能修改税额!', 16, 1)
+        RETURN
+    END
+    UPDATE IssueInvoiceDetail SET id_Amount = id_Amount + id_Tax - @tax, id_Tax = @tax,
+        id_UnitPrice = CASE WHEN ISNULL(id_Qty, 0) = 0 THEN id_UnitPrice ELSE ROUND((id_Amount + id_Tax - @tax) / id_Qty, 4) END
+    WHERE id_ID = @id
+    UPDATE IssueInvoice SET ii_Amount = (SELECT SUM(id_Amount) FROM IssueInvoiceDetail WHERE id_IssueInvoiceID = @InvoiceID),
+        ii_Tax = (SELECT SUM(id_Tax) FROM IssueInvoiceDetail WHERE id_IssueInvoiceID = @InvoiceID)
+    WHERE ii_IssueInvoiceID = @InvoiceID
+END
+GO
+
 -- 来款核销 (PayRec.frmIncomeHX, <root><来款核销><IncomeID/><Rec><RecID/><Amount/><hxDate/></Rec>...</来款核销></root>): a receipt
 -- is set against receivables of its customer, never beyond what is left open on either side
 CREATE PROCEDURE p_Income_HX

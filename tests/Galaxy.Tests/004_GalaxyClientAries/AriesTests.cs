@@ -845,6 +845,41 @@ namespace Galaxy.Tests.ClientAries
             Assert.Equal(other, Convert.ToInt32(Table("select 客户ID from v_IssueInvoice where 发票ID=" + id).Rows[0][0]));
         }
 
+        /// <summary>发票编辑's 税额 cell button on an invoiced settlement of 1060 (6%): the line keeps its total, and so does the invoice.</summary>
+        [Fact]
+        public void TheInvoiceEditFormsTaxButtonSetsALinesTaxWithinItsTotal()
+        {
+            int customer = NewCustomer();
+            TradeAgreement(customer, 0.001m);
+            DBPisces.DB.SqlForNonQuery(string.Format("INSERT INTO MarketTradeData (td_CustomerID, td_CompanyID, td_YYYYMM, td_PPAmount) VALUES ({0}, 1, {1}, 1060000)", customer, ThisMonth));
+            Assert.Empty(SettleTrade(customer));
+            Assert.Empty(InvoiceAll(customer));
+            string id = Table("select 发票ID from v_IssueInvoice where 客户ID=" + customer).Rows[0][0].ToString();
+            string shown;
+            using (MenuHost host = new MenuHost())
+            using (frmInvoiceEdit edit = new frmInvoiceEdit())
+            {
+                Set(edit, "InvoiceID", id);
+                Call(edit, "InitEvent");
+                Call(edit, "InitForm");
+                Assert.True((bool)Call(edit, "LoadData"));
+                UltraGrid grid = Field<UltraGrid>(edit, "ultGrid");
+                grid.ActiveRow = grid.Rows[0];
+                Delegate click = (Delegate)typeof(UltraGrid).GetField("ClickCellButton", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(grid);
+                CellEventArgs args = (CellEventArgs)Activator.CreateInstance(typeof(CellEventArgs), System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new object[] { grid.ActiveRow.Cells["税额"] }, null);
+                shown = Logged(() => Answering(box =>
+                {
+                    if (!(box is Galaxy.Client.Environment.InputBox.frmNumericBox)) { box.DialogResult = DialogResult.OK; return; }
+                    Field<UltraNumericEditor>(box, "num_S").Value = 50m;
+                    Call(box, "btnOK_Click", box, EventArgs.Empty);
+                }, () => click.DynamicInvoke(grid, args)));
+                Assert.Equal(1010m, Convert.ToDecimal(grid.Rows[0].Cells["金额"].Value));
+            }
+            Assert.Equal("", shown);
+            DataRow invoice = Table("select 金额, 税额, 价税合计 from v_IssueInvoice where 发票ID=" + id).Rows[0];
+            Assert.Equal(new[] { 1010m, 50m, 1060m }, new[] { Convert.ToDecimal(invoice["金额"]), Convert.ToDecimal(invoice["税额"]), Convert.ToDecimal(invoice["价税合计"]) });
+        }
+
         [Fact]
         public void ThisMonthsTradingAmountIsEnteredAndSettledOnTheNewerScreens()
         {
