@@ -13,7 +13,7 @@ namespace Galaxy.Client.BRIDEVO
     {
         private Ds.Item _item;
         private DataGridView gridItem;
-        private DataGridView gridArt;
+        private Infragistics.Win.UltraWinGrid.UltraGrid gridArt;
 
         public Form_Item(Ds.Item item)
         {
@@ -23,7 +23,8 @@ namespace Galaxy.Client.BRIDEVO
             this.Width = 900;
             this.Height = 560;
             gridItem = new DataGridView { Dock = DockStyle.Top, Height = 200, AllowUserToAddRows = false, DataSource = item.v_帐册 };
-            gridArt = new DataGridView { Dock = DockStyle.Fill, DataSource = item.v_帐册料号明细 };
+            gridArt = new Infragistics.Win.UltraWinGrid.UltraGrid { Dock = DockStyle.Fill, DataSource = item.v_帐册料号明细 };
+            gridArt.DisplayLayout.Override.AllowAddNew = Infragistics.Win.UltraWinGrid.AllowAddNew.TemplateOnBottom;
             Panel pnlBottom = new Panel { Dock = DockStyle.Bottom, Height = 36 };
             Button btnSave = new Button { Text = "保存", Left = 700, Top = 6 };
             Button btnCancel = new Button { Text = "取消", Left = 785, Top = 6, DialogResult = DialogResult.Cancel };
@@ -40,6 +41,7 @@ namespace Galaxy.Client.BRIDEVO
         private void btnSave_Click(object sender, EventArgs e)
         {
             this.Validate();
+            gridArt.UpdateData();
             _item.AcceptChanges();
             string strReturn;
             if (AK.ExecuteSP(out strReturn, "sp_item", AK.CreateSql2008XmlByRst(_item)))

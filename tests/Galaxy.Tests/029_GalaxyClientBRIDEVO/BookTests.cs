@@ -72,6 +72,34 @@ namespace Galaxy.Tests.ClientBRIDEVO
         }
 
         [Fact]
+        public void 新增项SavesThePartNumberLinesTypedIntoTheNewLineAndNoBlankOne()
+        {
+            Form_Book book = new Form_Book();
+            bool typed = false;
+            Answering(f =>
+            {
+                if (!(f is Form_Item) || typed) { f.DialogResult = DialogResult.OK; return; }
+                typed = true;
+                Control art = Field<Control>(f, "gridArt");
+                DataGridView view = art as DataGridView ?? Galaxy.Tests.Stubs.InfragisticsGridTests.View((Infragistics.Win.UltraWinGrid.UltraGrid)art);
+                // the user types 序号 and 料号 into the new line, and so into the next
+                foreach (string[] line in new[] { new[] { "1", "30000001" }, new[] { "2", "30000002" } })
+                {
+                    Galaxy.Tests.Stubs.InfragisticsGridTests.Type(view, view.Rows.Count - 1, "序号", line[0]);
+                    Galaxy.Tests.Stubs.InfragisticsGridTests.Type(view, view.CurrentCell.RowIndex, "料号", line[1]);
+                }
+                Call(f, "btnSave_Click", null, EventArgs.Empty);
+                if (f.DialogResult != DialogResult.OK) f.DialogResult = DialogResult.Cancel;
+            }, () => Call(book, "EditButton_Click", null, EventArgs.Empty));
+            typeof(Galaxy.Client.Environment.Common.frmQueryFormBase).GetField("_strQueryCondition", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(book, "<Conditions></Conditions>");
+            Call(book, "QueryData");
+            Galaxy.Client.BRIDEVO.Ds.Item item = Field<Galaxy.Client.BRIDEVO.Ds.Item>(book, "item");
+            int id = (int)item.v_帐册料号明细.Rows.Cast<DataRow>().Single(r => (string)r["料号"] == "30000001")["项号编号"];
+            Assert.Equal(new[] { "30000001", "30000002" }, item.v_帐册料号明细.Select("项号编号=" + id, "序号").Select(r => r["料号"].ToString()));
+            book.Dispose();
+        }
+
+        [Fact]
         public void TheDISCUSImportInAWarehouseWithoutABookSaysThereIsNoMergeRelation()
         {
             EnvironmentManagement.RuntimeValue.SetValue("LoginWH", "空仓");
