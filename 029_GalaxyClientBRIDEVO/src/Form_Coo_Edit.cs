@@ -472,6 +472,8 @@ namespace Galaxy.Client.BRIDEVO
             try
             {
                 DataGridView DWG = sender as DataGridView;
+                // Mono ends the edit of the new row before the row takes the value typed: the check runs once it is a row
+                if (e.RowIndex == DWG.NewRowIndex) { this.BeginInvoke((MethodInvoker)delegate { Grid_CellEndEdit(sender, e); }); return; }
                 if (DWG[e.ColumnIndex, e.RowIndex].OwningColumn.Name == "Article")
                 {
                     String Art = DWG[e.ColumnIndex, e.RowIndex].Value.ToString();

@@ -139,6 +139,28 @@ namespace Galaxy.Tests.ClientBRIDEVO
         }
 
         [Fact]
+        public void AnArticleOutsideTheRangeTypedIntoTheNewLineIsRefusedAndTakenOff()
+        {
+            Form_Coo_Edit form = new Form_Coo_Edit("0", null);
+            form.Show();
+            Field<TextBox>(form, "txt_csm").Text = "CSM0005";
+            Answering(DialogResult.OK, () => Call(form, "button1_Click", null, EventArgs.Empty));
+            Field<ComboBox>(form, "comboBox1").SelectedItem = "20002-TH";
+            DataGridView grid = Field<DataGridView>(form, "Grid");
+            string said = null;
+            Answering(f => { said = (string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f); f.DialogResult = DialogResult.OK; }, () =>
+            {
+                grid.CurrentCell = grid[0, 0];
+                if (grid.BeginEdit(true)) grid.EditingControl.Text = "99999999";
+                typeof(DataGridView).GetMethod("ProcessDialogKey", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { Keys.Tab });
+                Application.DoEvents();
+            });
+            Assert.Equal("Art不在录入范围内", said);
+            Assert.Equal(0, grid.Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow));
+            form.Close();
+        }
+
+        [Fact]
         public void TheContainerReportListsTheGoodsOfEachContainerEnteredOfTheChosenBusiness()
         {
             using (Form_ContainerReport form = new Form_ContainerReport())
