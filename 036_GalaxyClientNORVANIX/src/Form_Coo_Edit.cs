@@ -290,10 +290,11 @@ namespace Galaxy.Client.NORVANIX
             }
         }
         // Mono's DataGridView fails when the row being edited goes within its CellEndEdit (the Tab that ended the edit
-        // then moves in a row no longer there): the row is taken off once the edit is over.
+        // then moves in a row no longer there): the row is taken off once the edit is over, off the current cell (Mono's
+        // grid keeps a removed row's current cell, and the next Tab threw).
         private void RemoveRowLater(DataGridView dgv, int row)
         {
-            this.BeginInvoke((MethodInvoker)delegate { dgv.Rows.RemoveAt(row); });
+            this.BeginInvoke((MethodInvoker)delegate { dgv.CurrentCell = null; dgv.Rows.RemoveAt(row); });
         }
         private void Grid_DataError(object sender, DataGridViewDataErrorEventArgs e)
         {

@@ -112,5 +112,37 @@ namespace Galaxy.Tests.ClientNORVANIX
                 Assert.Equal(0, grid.Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow));
             }
         }
+
+        [Fact]
+        public void AnArticleNotBookedTypedIntoTheNewLineIsTakenOffAndTheGridTakesTypingOn()
+        {
+            int kBookID;
+            string strInvoiceNo = "IR" + DateTime.Now.ToString("HHmmssfff");
+            Assert.Equal("导入!|操作完成！", ImportInvoices(strInvoiceNo, BookedArticle(out kBookID))[0]);
+            using (Form_Coo_Edit form = new Form_Coo_Edit("0", (id, del) => { }))
+            {
+                form.Show();
+                // the CSM's import lines: the grid offers its new line
+                Field<TextBox>(form, "txt_csm").Text = "CSM" + strInvoiceNo;
+                Answering(DialogResult.OK, () => Call(form, "button1_Click", null, EventArgs.Empty));
+                DataGridView grid = Field<DataGridView>(form, "Grid");
+                MethodInfo key = typeof(DataGridView).GetMethod("ProcessDialogKey", BindingFlags.NonPublic | BindingFlags.Instance);
+                grid.Focus();
+                System.Collections.Generic.List<string> said = new System.Collections.Generic.List<string>();
+                // the article typed into the new line and Tab, then (no click) an HS code and Tab
+                Answering(f => { said.Add(Said(f)); f.DialogResult = DialogResult.OK; }, () =>
+                {
+                    grid.CurrentCell = grid[0, 0];
+                    foreach (string typed in new[] { "49999999", "940169" })
+                    {
+                        if (grid.CurrentCell != null && grid.BeginEdit(true)) grid.EditingControl.Text = typed;
+                        key.Invoke(grid, new object[] { Keys.Tab });
+                        Application.DoEvents();
+                    }
+                });
+                Assert.Equal(new[] { "请注意此料号尚未备案！" }, said);
+                Assert.Equal(0, grid.Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow));
+            }
+        }
     }
 }
