@@ -473,7 +473,7 @@ namespace Galaxy.Client.BRIDEVO
             {
                 DataGridView DWG = sender as DataGridView;
                 // Mono ends the edit of the new row before the row takes the value typed: the check runs once it is a row
-                if (e.RowIndex == DWG.NewRowIndex) { this.BeginInvoke((MethodInvoker)delegate { Grid_CellEndEdit(sender, e); }); return; }
+                if (e.RowIndex == DWG.NewRowIndex) { this.BeginInvoke((MethodInvoker)delegate { if (e.RowIndex != DWG.NewRowIndex) Grid_CellEndEdit(sender, e); }); return; }
                 if (DWG[e.ColumnIndex, e.RowIndex].OwningColumn.Name == "Article")
                 {
                     String Art = DWG[e.ColumnIndex, e.RowIndex].Value.ToString();

@@ -224,7 +224,7 @@ namespace Galaxy.Client.NORVANIX
             {
                 DataGridView dgv = sender as DataGridView;
                 // Mono ends the edit of the new row before the row takes the value typed: the check runs once it is a row
-                if (e.RowIndex == dgv.NewRowIndex) { this.BeginInvoke((MethodInvoker)delegate { Grid_CellEndEdit(sender, e); }); return; }
+                if (e.RowIndex == dgv.NewRowIndex) { this.BeginInvoke((MethodInvoker)delegate { if (e.RowIndex != dgv.NewRowIndex) Grid_CellEndEdit(sender, e); }); return; }
                 if (dgv[e.ColumnIndex, e.RowIndex].OwningColumn.Name == "Article")
                 {
                     string Article = dgv[e.ColumnIndex, e.RowIndex].Value.ToString();
