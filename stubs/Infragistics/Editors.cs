@@ -152,7 +152,8 @@ namespace Infragistics.Win.UltraWinEditors
         protected override void OnTextChanged(EventArgs e) { base.OnTextChanged(e); OnValueChanged(e); }
     }
 
-    /// <summary>Numeric editor: Value is int, double or decimal after NumericType; empty is DBNull when Nullable, else 0.</summary>
+    /// <summary>Numeric editor: Value is int, double or decimal after NumericType; empty is null when Nullable (a binding
+    /// writes DBNull into its row), else 0.</summary>
     public abstract class UltraNumericEditorBase : TextEditorControlBase
     {
         NumericType _type = NumericType.Integer;
@@ -191,7 +192,7 @@ namespace Infragistics.Win.UltraWinEditors
                 var t = Text.Replace(",", "").Replace(PromptChar.ToString(), "").Trim();
                 if (t == "" || !decimal.TryParse(t, NumberStyles.Any, CultureInfo.CurrentCulture, out decimal d))
                 {
-                    if (Nullable) return DBNull.Value;
+                    if (Nullable) return null;
                     d = 0;
                 }
                 return Convert(d);
