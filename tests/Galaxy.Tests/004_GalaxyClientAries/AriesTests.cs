@@ -89,7 +89,7 @@ namespace Galaxy.Tests.ClientAries
                             fill((T)form);
                             if (form.DialogResult == DialogResult.None) form.DialogResult = DialogResult.Cancel;
                         }
-                        else if (form.Modal && !(form is T) && !(form is RequestForm))
+                        else if (form.Modal && !(form is T) && !Galaxy.Tests.ClientEnvironment.LocalEnvironment.IsRequestWindow(form))
                         {
                             form.DialogResult = DialogResult.OK;
                         }
