@@ -152,12 +152,13 @@ namespace Infragistics.Win.UltraWinEditors
         protected override void OnTextChanged(EventArgs e) { base.OnTextChanged(e); OnValueChanged(e); }
     }
 
-    /// <summary>Numeric editor: Value is int, double or decimal after NumericType; empty is null when Nullable (a binding
-    /// writes DBNull into its row), else 0.</summary>
+    /// <summary>Numeric editor: Value is int, double or decimal after NumericType; empty is 0 unless Nullable, then null,
+    /// or DBNull while the DBNull set by code or a binding is not edited (a binding writes DBNull into its row for null).</summary>
     public abstract class UltraNumericEditorBase : TextEditorControlBase
     {
         NumericType _type = NumericType.Integer;
         string _mask;
+        object _empty;
         protected UltraNumericEditorBase() : base(new TextBox { TextAlign = HorizontalAlignment.Right }) { Nullable = false; }
         TextBox Box => (TextBox)Inner;
         public override bool ReadOnly { get => Box.ReadOnly; set => Box.ReadOnly = value; }
@@ -192,14 +193,14 @@ namespace Infragistics.Win.UltraWinEditors
                 var t = Text.Replace(",", "").Replace(PromptChar.ToString(), "").Trim();
                 if (t == "" || !decimal.TryParse(t, NumberStyles.Any, CultureInfo.CurrentCulture, out decimal d))
                 {
-                    if (Nullable) return null;
+                    if (Nullable) return _empty;
                     d = 0;
                 }
                 return Convert(d);
             }
             set
             {
-                if (value == null || value == DBNull.Value || (value is string s && s.Trim() == "")) { Text = ""; return; }
+                if (value == null || value == DBNull.Value || (value is string s && s.Trim() == "")) { _empty = value == DBNull.Value ? value : null; Text = ""; return; }
                 decimal d = System.Convert.ToDecimal(value, CultureInfo.CurrentCulture);
                 int dec = Decimals;
                 Text = dec < 0 ? Convert(d).ToString() : d.ToString("F" + dec, CultureInfo.CurrentCulture);
@@ -216,7 +217,7 @@ namespace Infragistics.Win.UltraWinEditors
             }
         }
 
-        protected override void OnTextChanged(EventArgs e) { base.OnTextChanged(e); OnValueChanged(e); }
+        protected override void OnTextChanged(EventArgs e) { if (Text.Trim() != "") _empty = null; base.OnTextChanged(e); OnValueChanged(e); }
     }
 
     public class UltraNumericEditor : UltraNumericEditorBase
