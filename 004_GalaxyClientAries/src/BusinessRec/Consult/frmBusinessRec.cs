@@ -6,7 +6,6 @@ using Infragistics.Win.UltraWinGrid;
 
 using Galaxy.Client.Smart;
 using Galaxy.Client.Smart.FormBase;
-using frmBusinessRecEdit = Galaxy.Client.Aries.BusinessRec.Market.frmBusinessRecEdit;
 using System.Collections.Generic;
 
 namespace Galaxy.Client.Aries.BusinessRec.Consult

@@ -37,15 +37,30 @@ namespace Galaxy.Client.Aries.BusinessRec.Consult
     }
 
     /// <summary>
-    /// Pre-classification settlement 手工录入: one settlement of category 15 entered by hand (customer, company,
-    /// department, amount and invoice text), saved by p_BusinessRec_Insert as the market's other-service fee is
-    /// (Market.frmBusinessRecEdit saves category 19 only).
+    /// Pre-classification settlement 手工录入: one settlement of category 15 entered by hand.
     /// </summary>
-    public class frmBusinessRecYuguileiCreateHelperC : Galaxy.Client.Pisces.Common.frmFieldEdit
+    public class frmBusinessRecYuguileiCreateHelperC : frmBusinessRecEdit
     {
         public frmBusinessRecYuguileiCreateHelperC()
+            : base(15, "")
         {
             this.Text = "预归类结算(手工录入)";
+        }
+    }
+
+    /// <summary>
+    /// A consulting settlement entered by hand (customer, company, department, amount and invoice text) for the
+    /// category of the list that opens it, saved by p_BusinessRec_Insert as the market's other-service fee is
+    /// (Market.frmBusinessRecEdit saves category 19 only).
+    /// </summary>
+    public class frmBusinessRecEdit : Galaxy.Client.Pisces.Common.frmFieldEdit
+    {
+        private int BusinessCategoryID;
+
+        public frmBusinessRecEdit(int BusinessCategoryID, string BRID)
+        {
+            this.BusinessCategoryID = BusinessCategoryID;
+            this.Text = "新增咨询服务结算记录";
             AddField("CustomerID", "客户名称").GXToCustomer(true, false);
             AddField("CompanyID", "所属公司").GXToCompany(true, "财务");
             AddField("DeptID", "所属部门").GXToDepartment(true, false);
@@ -68,7 +83,7 @@ namespace Galaxy.Client.Aries.BusinessRec.Consult
                 xmlHelper helper = new xmlHelper();
                 helper.Start();
                 helper.ElementStart("BusinessRec");
-                helper.WriteElementString("BusinessCategoryID", "15");
+                helper.WriteElementString("BusinessCategoryID", BusinessCategoryID.ToString());
                 helper.WriteElementString("CompanyID", Fields["CompanyID"].Tag.ToString());
                 helper.WriteElementString("CustomerID", Fields["CustomerID"].Tag.ToString());
                 helper.WriteElementString("DeptID", Fields["DeptID"].Tag.ToString());
@@ -76,7 +91,9 @@ namespace Galaxy.Client.Aries.BusinessRec.Consult
                 helper.WriteElementString("Desc", Fields["Desc"].Text.Trim());
                 helper.ElementFinish();
                 helper.Finish();
-                App.HasPermissionWithException("Aries.BusinessRec.海关预归类");
+                // The permission of the category's list (frmBusinessRec.INITFORM).
+                App.HasPermissionWithException(BusinessCategoryID == 15 ? "Aries.BusinessRec.海关预归类"
+                    : "Aries.BusinessRec.Consult." + (BusinessCategoryID == 10 ? "综合咨询" : BusinessCategoryID == 11 ? "财税咨询" : "其他"));
                 SQL.ExecProc2("p_BusinessRec_Insert", "", helper.GetXml());
                 this.DialogResult = System.Windows.Forms.DialogResult.OK;
             }
