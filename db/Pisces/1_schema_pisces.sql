@@ -478,6 +478,21 @@ LEFT JOIN Customer c ON c.cm_CustomerID = l.li_CustomerID
 LEFT JOIN Company p ON p.cp_CompanyID = l.li_CompanyID
 LEFT JOIN Users uc ON uc.us_UserID = l.li_CreateUserID
 
+-- the rows of one import run and what became of each (esc.p_License_Import answers with them)
+CREATE TABLE esc.LicenseImport (
+    li_Run nvarchar(50) NOT NULL,
+    自动编号 int NOT NULL,
+    客户名称 nvarchar(100) NULL,
+    证照类别 nvarchar(50) NULL,
+    许可证号 nvarchar(50) NULL,
+    发证日期 nvarchar(50) NULL,
+    有效日期 nvarchar(50) NULL,
+    备案证号 nvarchar(50) NULL,
+    备案日期 nvarchar(50) NULL,
+    备注 nvarchar(500) NULL,
+    导入结果 nvarchar(200) NULL
+)
+
 -- 客户需求跟踪 (frmTask, frmEditTask): a customer's need, accepted, completed and audited by the user it is assigned to;
 -- 跟踪状态 -1 撤销, 1 新建, 2 已受理, 3 已完成, 6 审核通过, 7 审核未通过
 CREATE TABLE CustomerTaskCategory (

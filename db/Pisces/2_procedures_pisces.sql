@@ -612,6 +612,54 @@ BEGIN
 END
 GO
 
+-- frmLicenseImport: <root><isverify> and an <item> a sheet row (自动编号, 客户名称, 证照类别, 许可证号, 发证日期, 有效日期,
+-- 备案证号, 备案日期, 备注); a row needs a known customer; with isverify 1 the rows are only checked. Answers with the rows
+-- and their 导入结果; the licences belong to the user's company.
+CREATE PROCEDURE esc.p_License_Import
+    @xmldata xml,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    DECLARE @run nvarchar(50)
+    DECLARE @i int
+    DECLARE @path nvarchar(100)
+    DECLARE @verify nvarchar(1)
+    SET @run = NEWID()
+    SET @verify = ISNULL(@xmldata.value('(/root/isverify)[1]', 'nvarchar(1)'), '1')
+    SET @i = 1
+    SET @path = '/root/item[1]'
+    WHILE @xmldata.value(@path + '/自动编号', 'int') IS NOT NULL
+    BEGIN
+        INSERT INTO esc.LicenseImport (li_Run, 自动编号, 客户名称, 证照类别, 许可证号, 发证日期, 有效日期, 备案证号, 备案日期, 备注)
+        VALUES (@run, @xmldata.value(@path + '/自动编号', 'int'), @xmldata.value(@path + '/客户名称', 'nvarchar(100)'),
+            @xmldata.value(@path + '/证照类别', 'nvarchar(50)'), @xmldata.value(@path + '/许可证号', 'nvarchar(50)'),
+            @xmldata.value(@path + '/发证日期', 'nvarchar(50)'), @xmldata.value(@path + '/有效日期', 'nvarchar(50)'),
+            @xmldata.value(@path + '/备案证号', 'nvarchar(50)'), @xmldata.value(@path + '/备案日期', 'nvarchar(50)'),
+            @xmldata.value(@path + '/备注', 'nvarchar(500)'))
+        SET @i = @i + 1
+        SET @path = '/root/item[' + CAST(@i AS nvarchar(10)) + ']'
+    END
+    UPDATE esc.LicenseImport SET 导入结果 = N'客户名称不能为空' WHERE li_Run = @run AND ISNULL(客户名称, '') = ''
+    UPDATE esc.LicenseImport SET 导入结果 = N'客户不存在' WHERE li_Run = @run AND 导入结果 IS NULL
+        AND 客户名称 NOT IN (SELECT cm_FullName FROM Customer)
+    IF @verify = '0'
+    BEGIN
+        INSERT INTO esc.License (li_CustomerID, li_Category, li_LicenseNo, li_LicenseDT, li_ValidDT, li_RegisterNo, li_RegisterDT, li_Remark,
+            li_CompanyID, li_CreateUserID, li_CreateDT)
+        SELECT (SELECT MAX(cm_CustomerID) FROM Customer WHERE cm_FullName = i.客户名称), i.证照类别, i.许可证号,
+            CAST(NULLIF(i.发证日期, '') AS datetime), CAST(NULLIF(i.有效日期, '') AS datetime), i.备案证号,
+            CAST(NULLIF(i.备案日期, '') AS datetime), i.备注, @companyid, @userid, GETDATE()
+        FROM esc.LicenseImport i WHERE i.li_Run = @run AND i.导入结果 IS NULL
+        UPDATE esc.LicenseImport SET 导入结果 = N'已导入' WHERE li_Run = @run AND 导入结果 IS NULL
+    END
+    UPDATE esc.LicenseImport SET 导入结果 = N'校验通过' WHERE li_Run = @run AND 导入结果 IS NULL
+    SELECT 自动编号, 客户名称, 证照类别, 许可证号, 发证日期, 有效日期, 备案证号, 备案日期, 备注, 导入结果
+    FROM esc.LicenseImport WHERE li_Run = @run ORDER BY 自动编号
+    DELETE FROM esc.LicenseImport WHERE li_Run = @run
+END
+GO
+
 -- 客户需求跟踪 (frmEditTask): <root><客户需求跟踪>
 CREATE PROCEDURE p_CustomerTask_Insert
     @id int,

@@ -470,6 +470,28 @@ namespace Galaxy.Tests.ClientPisces
         }
 
         [Fact]
+        public void LicencesImportedFromTheSheetAreListed()
+        {
+            string no = NewCode();
+            using (frmLicenseImport import = new frmLicenseImport())
+            {
+                // the sheet as frmBaseImport reads it (as the member import's): 客户名称, 证照类别, 许可证号, 发证日期, 有效日期, 备案证号, 备案日期, 备注
+                Field<List<string[]>>(import, "lines").AddRange(new[] { new[] { "No", "Col001", "Col002", "Col003", "Col004", "Col005", "Col006", "Col007", "Col008" },
+                    new[] { "1", "客户名称", "证照类别", "许可证号", "发证日期", "有效日期", "备案证号", "备案日期", "备注" },
+                    new[] { "2", "布拉雷维测试客户", "海关注册登记", no, "2026-01-05", "", "", "", "" }, new[] { "3", "无此客户", "", no, "", "", "", "", "" } });
+                Call(import, "FillGrid");
+                System.Reflection.MethodInfo run = typeof(Galaxy.Client.Pisces.Common.frmSheetImport).GetMethod("Import", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new[] { typeof(bool) }, null);
+                Answering(DialogResult.OK, () => run.Invoke(import, new object[] { false }));
+                Assert.Equal(new[] { "已导入", "客户不存在" }, Field<DataSet>(import, "ds").Tables["Import"].Rows.Cast<DataRow>().Select(r => (string)r["导入结果"]));
+            }
+            using (frmLicense list = new frmLicense())
+            {
+                DataRow row = Query(list, "v_License").Single(r => (string)r["许可证号"] == no);
+                Assert.Equal(new DateTime(2026, 1, 5), (DateTime)row["发证日期"]);
+            }
+        }
+
+        [Fact]
         public void ACustomerTaskIsAcceptedCompletedAndAudited()
         {
             string need = NewCode();
