@@ -468,7 +468,7 @@ CREATE TABLE esc.License (
 )
 
 CREATE VIEW esc.v_License AS
-SELECT l.li_ID AS 自动编号, l.li_CustomerID AS 客户ID, c.cm_Code AS 客户编码, c.cm_FullName AS 客户名称, c.cm_Code AS 统一码,
+SELECT l.li_ID AS 自动编号, l.li_CustomerID AS 客户ID, c.cm_Code AS 客户编码, c.cm_FullName AS 客户名称, c.cm_Pinyin AS 客户拼音, c.cm_Code AS 统一码,
        l.li_CompanyID AS 所属公司ID, p.cp_Company AS 所属公司, p.cp_ShortName AS 所属公司简称, uc.us_FullName AS 责任人,
        l.li_Category AS 证照类别, l.li_LicenseNo AS 许可证号, l.li_LicenseDT AS 发证日期, l.li_ValidDT AS 有效日期,
        l.li_RegisterNo AS 备案证号, l.li_RegisterDT AS 备案日期, l.li_Remark AS 备注,

@@ -463,6 +463,8 @@ namespace Galaxy.Tests.ClientPisces
             }));
             using (frmLicense list = new frmLicense())
             {
+                // looked for by the customer's mnemonic typed into 客户
+                Field<TextBox>(list, "infoCustomer").Text = "BLLW";
                 DataRow row = Query(list, "v_License").Single(r => (string)r["许可证号"] == no);
                 Assert.Equal("海关注册登记", row["证照类别"]);
                 Assert.Equal(Convert.ToInt32(UserManagement.CurrentUser.UserCompanyIntID), Convert.ToInt32(row["所属公司ID"]));
