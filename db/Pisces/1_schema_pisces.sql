@@ -331,7 +331,7 @@ CREATE TABLE RoomResource (
 )
 
 CREATE VIEW v_RoomResource AS
-SELECT r.rr_ID, r.rr_RoomBaseInfoID, b.rb_Building, r.rr_RoomNo, r.rr_Orientation, r.rr_Floorage,
+SELECT r.rr_ID, r.rr_RoomBaseInfoID, b.rb_Building, b.rb_OwnerShip, b.rb_Category, r.rr_RoomNo, r.rr_Orientation, r.rr_Floorage,
        r.rr_AllowRealRent, r.rr_AllowVirtualRent, r.rr_AllowCentreRegistRent,
        (SELECT MAX(a.ag_AgreementID) FROM Agreement a WHERE a.实际使用房源ID = r.rr_ID AND a.ag_CancelDT IS NULL) AS rr_RealRentID,
        (SELECT MAX(a.ag_AgreementID) FROM Agreement a WHERE a.注册用房源ID = r.rr_ID AND a.ag_CancelDT IS NULL) AS rr_VirtualRentID,

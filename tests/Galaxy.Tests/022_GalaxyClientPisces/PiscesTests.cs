@@ -312,6 +312,9 @@ namespace Galaxy.Tests.ClientPisces
             Assert.Equal(6000.0, Field<DataSet>(Open(new frmAgreementRoomRentEdit(), "AgreementID", rent.outID), "ds").Tables["收支明细"].Rows.Cast<DataRow>().Sum(r => (double)r["金额"]));
             using (frmRoomResource rooms = new frmRoomResource())
             {
+                // looked for by its building's 产权关系 and 物业性质
+                Field<UltraComboEditor>(rooms, "infoOwnership").Text = "租赁";
+                Field<UltraComboEditor>(rooms, "infoCategory").Text = "办公";
                 DataRow row = Query(rooms, "RoomResource").Single(r => r["rr_ID"].ToString() == room.outID);
                 Assert.Equal(rent.outID, row["rr_RealRentID"].ToString());
                 Assert.Equal("王经理", row["rr_RealRentPerson"]);
