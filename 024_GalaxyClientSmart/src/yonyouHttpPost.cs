@@ -67,10 +67,12 @@ namespace Galaxy.Client.Smart
             Stream stream = req.GetRequestStream();
             stream.Write(dataArray, 0, dataArray.Length);
             stream.Close();
-            WebResponse response = req.GetResponse();
-            Stream respStream = response.GetResponseStream();
-            StreamReader reader = new StreamReader(respStream, Encoding.UTF8);
-            return reader.ReadToEnd();
+            // The response is closed, which hands its connection back (two kept ones stopped the third post).
+            using (WebResponse response = req.GetResponse())
+            {
+                StreamReader reader = new StreamReader(response.GetResponseStream(), Encoding.UTF8);
+                return reader.ReadToEnd();
+            }
         }
 
         public static string SendFile(string url, string filePath)

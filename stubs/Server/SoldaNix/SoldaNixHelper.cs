@@ -43,7 +43,7 @@ namespace Galaxy.Server.SoldaNix
                 theHelper.OpenRequestKey(strRequestKey);
 
                 ValueHelper vhPara = new ValueHelper();
-                vhPara.LoadXml(strRequestData ?? "");
+                if (!string.IsNullOrEmpty(strRequestData)) vhPara.LoadXml(strRequestData);
 
                 string strSchema = vhPara.GetValue("dsXML", "");
                 if (strSchema != "")

@@ -28,7 +28,15 @@ namespace Galaxy.Tests.ClientSoldaNix
         public void ChoosingBrandSeriesYearModelAndVariantListsTheVariant()
         {
             frmSelectModel form = new frmSelectModel();
-            Field<UltraTextEditor>(form, "ultBrand").Text = "大众";
+            // The brand button's picker (its request carries no data).
+            Answering(picker =>
+            {
+                if (!(picker is Galaxy.Client.Smart.frmSelect.frmSelect)) return;
+                Infragistics.Win.UltraWinGrid.UltraGrid grid = Field<Infragistics.Win.UltraWinGrid.UltraGrid>(picker, "ultGrid");
+                grid.ActiveRow = grid.Rows.Cast<Infragistics.Win.UltraWinGrid.UltraGridRow>().First(r => r.Cells["厂牌"].Text == "大众");
+                Call(picker, "btnOK_Click");
+            }, () => Call(form, "GetBrand"));
+            Assert.Equal("大众", Field<UltraTextEditor>(form, "ultBrand").Text);
             Field<UltraComboEditor>(form, "ultSeries").Value = "朗逸";
             Field<UltraComboEditor>(form, "ultModelYear").Value = "2015";
             Field<UltraComboEditor>(form, "ultModelName").Value = "朗逸 1.6L";

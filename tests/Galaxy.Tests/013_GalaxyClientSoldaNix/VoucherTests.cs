@@ -62,9 +62,13 @@ namespace Galaxy.Tests.ClientSoldaNix
                 v.body.EntryList.Add(new yonyouNCVoucher.Entry { entry_id = "1", account_code = "112201", primary_debit_amount = "10.00", primary_credit_amount = "0" });
                 v.body.EntryList.Add(new yonyouNCVoucher.Entry { entry_id = "2", account_code = "6001071002", primary_debit_amount = "0", primary_credit_amount = "9.00" });
                 unbalanced.VoucherList.Add(v);
-                string description;
-                Assert.False(yonyouHttpPost.SendDocument(unbalanced, out description));
-                Assert.Contains("借贷不平", description);
+                // Sent twice, a third post in all: each post hands its connection back.
+                for (int i = 0; i < 2; i++)
+                {
+                    string description;
+                    Assert.False(yonyouHttpPost.SendDocument(unbalanced, out description));
+                    Assert.Contains("借贷不平", description);
+                }
                 Assert.Single(Directory.GetFiles(Path.Combine(nc.Folder, "0401")));
             }
         }
