@@ -236,6 +236,7 @@ SELECT i.ii_IssueInvoiceID AS 发票ID, i.ii_CompanyID AS 所属公司ID, cp.cp_
        (SELECT MAX(r.re_ReceivableID) FROM Receivables r WHERE r.re_IssueInvoiceID = i.ii_IssueInvoiceID) AS 应收ID,
        (SELECT MIN(bc.bc_BusinessCategory) FROM IssueInvoiceDetail x JOIN BusinessRec b ON b.br_BusinessRecID = x.id_BusinessRecID
            JOIN BusinessCategory bc ON bc.bc_BusinessCategoryID = b.br_BusinessCategoryID WHERE x.id_IssueInvoiceID = i.ii_IssueInvoiceID) AS 业务类型,
+       (SELECT MIN(b.br_BusinessCategoryID) FROM IssueInvoiceDetail x JOIN BusinessRec b ON b.br_BusinessRecID = x.id_BusinessRecID WHERE x.id_IssueInvoiceID = i.ii_IssueInvoiceID) AS 业务类型ID,
        N'CNY' AS 币种, i.ii_VoucherDone AS 凭证已做, i.ii_VoucherUserID AS 凭证导出人ID, i.ii_VoucherDT AS 凭证导出时间,
        c.cm_ShortName AS 客户简称, i.ii_InvoiceName AS 发票类型ID, au.us_DepartmentID AS 部门ID,
        (SELECT nc.nc_Code FROM NC_Customer nc WHERE nc.nc_CustomerName = c.cm_FullName) AS NC客户,

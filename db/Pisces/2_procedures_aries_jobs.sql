@@ -357,6 +357,34 @@ BEGIN
 END
 GO
 
+-- 发票凭证向导 (Invoice.frmInvoiceVoucherHelper): the invoice's NC voucher is made
+CREATE PROCEDURE p_IssueInvoice_Update_VoucherDone
+    @id int,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    UPDATE IssueInvoice SET ii_VoucherDone = 1, ii_VoucherUserID = @userid, ii_VoucherDT = GETDATE() WHERE ii_IssueInvoiceID = @id
+END
+GO
+
+-- the subjects of its entries (NCVoucher.InvocieToVoucherEntry): income 6001, output tax 2221
+CREATE FUNCTION dbo.NC_发票收入科目 (@invoiceid int)
+RETURNS nvarchar(20)
+AS
+BEGIN
+    RETURN N'6001'
+END
+GO
+
+CREATE FUNCTION dbo.NC_发票税金科目 (@invoiceid int)
+RETURNS nvarchar(20)
+AS
+BEGIN
+    RETURN N'2221'
+END
+GO
+
 -- 综合套餐汇总 (PayRec.frmBusinessRecSum, <root><condition>...</condition></root>): a row a customer and company, what receipts
 -- wrote off of its comprehensive-service (综合服务, category 16) invoices in each of the two periods (…1: dt1 to dt2, …2: dt11
 -- to dt22, by the receipt's date when datetype is 1, else by the write-off's; any date when isdate is 0), a write-off shared

@@ -423,6 +423,29 @@ namespace Galaxy.Tests.ClientAries
             Assert.True(Convert.ToBoolean(Table("select 凭证已做 from v_Income where 来款单ID={0}", income).Rows[0][0]));
         }
 
+        /// <summary>发票凭证向导: a confirmed invoice's NC voucher is posted and the invoice leaves the list.</summary>
+        [Fact]
+        public void AConfirmedInvoiceReachesNCAsAVoucherAndIsMarkedDone()
+        {
+            int customer = NewCustomer();
+            Sql("INSERT INTO NC_Customer (nc_CustomerName, nc_Code) VALUES (N'作业客户{0}', N'NC{0}')", customer);
+            Sql("INSERT INTO IssueInvoice (ii_CompanyID, iv_CustomerID, ii_InvoiceName, ii_Amount, ii_Tax, ii_InvoiceNo, ii_ApplyUserID, ii_ConfirmUserID) VALUES (1, {0}, 3, 530, 0, N'{0}', 1, 1)", customer);
+            string invoice = Table("select max(ii_IssueInvoiceID) from IssueInvoice where iv_CustomerID={0}", customer).Rows[0][0].ToString();
+            using (StandIn nc = new StandIn("NCXChange", StandIn.FolderArgument))
+            using (Galaxy.Client.Aries.Invoice.frmInvoiceVoucherHelper wizard = new Galaxy.Client.Aries.Invoice.frmInvoiceVoucherHelper())
+            {
+                EnvironmentManagement.RuntimeValue.SetValue("yonyou.nc.url", "http://127.0.0.1:" + nc.Port + "/service/XChangeServlet?account=04&receiver={0}");
+                Field<UltraComboEditor>(wizard, "infoCompany").Value = 1;
+                Call(wizard, "QueryData");
+                UltraGrid grid = Field<UltraGrid>(wizard, "ultGrid");
+                grid.Rows.Cast<UltraGridRow>().Single(r => r.Cells["发票ID"].Text == invoice).Cells["选择"].Value = true;
+                grid.UpdateData();
+                Assert.Contains(Shown(DialogResult.Yes, () => Call(wizard, "CreateVoucherUF_xml")), m => m.Contains("共有 1 张发票生成了 1 张凭证"));
+                Assert.Contains("<account_code>6001</account_code>", File.ReadAllText(Directory.GetFiles(Path.Combine(nc.Folder, "0401")).Single()));
+                Assert.DoesNotContain(grid.Rows.Cast<UltraGridRow>(), r => r.Cells["发票ID"].Text == invoice);
+            }
+        }
+
         [Fact]
         public void TheSellersRedInvoicesAreFoundByTheirCustomersConfirmation()
         {
