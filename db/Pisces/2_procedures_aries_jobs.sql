@@ -494,3 +494,18 @@ BEGIN
                              AND DATEDIFF(day, re_Date, GETDATE()) > 90) THEN 1 ELSE 0 END
 END
 GO
+
+-- 市场业务开票's 客户欠款通知单 (CustomerHelper.frmCustomerHelper, <root><PayNotice>...</PayNotice></root>): the notice is
+-- recorded for the customer, listed by 催款记录 (v_PayNotice)
+CREATE PROCEDURE p_PayNotice_Insert
+    @id bigint,
+    @xmldata xml,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    INSERT INTO PayNotice (pn_CustomerID, pn_CompanyID, pn_Amount, pn_UserID, pn_DT)
+    VALUES (@xmldata.value('(/root/PayNotice/客户ID)[1]', 'int'), @xmldata.value('(/root/PayNotice/所属公司ID)[1]', 'int'),
+            @xmldata.value('(/root/PayNotice/催款金额)[1]', 'decimal(14,2)'), @userid, GETDATE())
+END
+GO

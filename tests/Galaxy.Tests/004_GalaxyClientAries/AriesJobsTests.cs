@@ -423,6 +423,24 @@ namespace Galaxy.Tests.ClientAries
             Assert.True(Convert.ToBoolean(Table("select 凭证已做 from v_Income where 来款单ID={0}", income).Rows[0][0]));
         }
 
+        /// <summary>市场业务开票's 打印催款单: the notice written is recorded for 催款记录.</summary>
+        [Fact]
+        public void ThePrintedPayNoticeIsRecorded()
+        {
+            int customer = NewCustomer();
+            Sql("INSERT INTO BusinessRec (br_CompanyID, br_CustomerID, br_BusinessCategoryID, br_YYYYMM, br_RecPayItemID, br_Amount, br_FinalAmount) VALUES (26, {0}, 19, {1}, 1, 880, 880)", customer, ThisMonth);
+            using (Galaxy.Client.Aries.CustomerHelper.frmCustomerHelper billing = new Galaxy.Client.Aries.CustomerHelper.frmCustomerHelper())
+            {
+                billing.Show();
+                UltraTextEditor who = Field<UltraTextEditor>(billing, "infoCustomer");
+                who.Tag = customer.ToString();
+                who.Text = "作业客户" + customer;
+                Field<UltraGrid>(billing, "ultGrid").Rows.Single().Cells["选择"].Value = true;
+                Shown(DialogResult.OK, () => Call(billing, "btnPrintPayNotice_Click", null, EventArgs.Empty));
+            }
+            Assert.Equal(880m, Convert.ToDecimal(Table("select 欠款金额 from v_PayNotice where 客户ID={0}", customer).Rows.Cast<DataRow>().Single()[0]));
+        }
+
         /// <summary>发票凭证向导: a confirmed invoice's NC voucher is posted and the invoice leaves the list.</summary>
         [Fact]
         public void AConfirmedInvoiceReachesNCAsAVoucherAndIsMarkedDone()
