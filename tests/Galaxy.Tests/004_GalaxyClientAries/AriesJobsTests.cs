@@ -423,6 +423,47 @@ namespace Galaxy.Tests.ClientAries
             Assert.True(Convert.ToBoolean(Table("select 凭证已做 from v_Income where 来款单ID={0}", income).Rows[0][0]));
         }
 
+        /// <summary>市场业务开票's 打印催款单: the notice written is recorded for 催款记录.</summary>
+        [Fact]
+        public void ThePrintedPayNoticeIsRecorded()
+        {
+            int customer = NewCustomer();
+            Sql("INSERT INTO BusinessRec (br_CompanyID, br_CustomerID, br_BusinessCategoryID, br_YYYYMM, br_RecPayItemID, br_Amount, br_FinalAmount) VALUES (26, {0}, 19, {1}, 1, 880, 880)", customer, ThisMonth);
+            using (Galaxy.Client.Aries.CustomerHelper.frmCustomerHelper billing = new Galaxy.Client.Aries.CustomerHelper.frmCustomerHelper())
+            {
+                billing.Show();
+                UltraTextEditor who = Field<UltraTextEditor>(billing, "infoCustomer");
+                who.Tag = customer.ToString();
+                who.Text = "作业客户" + customer;
+                Field<UltraGrid>(billing, "ultGrid").Rows.Single().Cells["选择"].Value = true;
+                Shown(DialogResult.OK, () => Call(billing, "btnPrintPayNotice_Click", null, EventArgs.Empty));
+            }
+            Assert.Equal(880m, Convert.ToDecimal(Table("select 欠款金额 from v_PayNotice where 客户ID={0}", customer).Rows.Cast<DataRow>().Single()[0]));
+        }
+
+        /// <summary>发票凭证向导: a confirmed invoice's NC voucher is posted and the invoice leaves the list.</summary>
+        [Fact]
+        public void AConfirmedInvoiceReachesNCAsAVoucherAndIsMarkedDone()
+        {
+            int customer = NewCustomer();
+            Sql("INSERT INTO NC_Customer (nc_CustomerName, nc_Code) VALUES (N'作业客户{0}', N'NC{0}')", customer);
+            Sql("INSERT INTO IssueInvoice (ii_CompanyID, iv_CustomerID, ii_InvoiceName, ii_Amount, ii_Tax, ii_InvoiceNo, ii_ApplyUserID, ii_ConfirmUserID) VALUES (1, {0}, 3, 530, 0, N'{0}', 1, 1)", customer);
+            string invoice = Table("select max(ii_IssueInvoiceID) from IssueInvoice where iv_CustomerID={0}", customer).Rows[0][0].ToString();
+            using (StandIn nc = new StandIn("NCXChange", StandIn.FolderArgument))
+            using (Galaxy.Client.Aries.Invoice.frmInvoiceVoucherHelper wizard = new Galaxy.Client.Aries.Invoice.frmInvoiceVoucherHelper())
+            {
+                EnvironmentManagement.RuntimeValue.SetValue("yonyou.nc.url", "http://127.0.0.1:" + nc.Port + "/service/XChangeServlet?account=04&receiver={0}");
+                Field<UltraComboEditor>(wizard, "infoCompany").Value = 1;
+                Call(wizard, "QueryData");
+                UltraGrid grid = Field<UltraGrid>(wizard, "ultGrid");
+                grid.Rows.Cast<UltraGridRow>().Single(r => r.Cells["发票ID"].Text == invoice).Cells["选择"].Value = true;
+                grid.UpdateData();
+                Assert.Contains(Shown(DialogResult.Yes, () => Call(wizard, "CreateVoucherUF_xml")), m => m.Contains("共有 1 张发票生成了 1 张凭证"));
+                Assert.Contains("<account_code>6001</account_code>", File.ReadAllText(Directory.GetFiles(Path.Combine(nc.Folder, "0401")).Single()));
+                Assert.DoesNotContain(grid.Rows.Cast<UltraGridRow>(), r => r.Cells["发票ID"].Text == invoice);
+            }
+        }
+
         [Fact]
         public void TheSellersRedInvoicesAreFoundByTheirCustomersConfirmation()
         {
