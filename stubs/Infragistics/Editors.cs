@@ -280,6 +280,10 @@ namespace Infragistics.Win.UltraWinEditors
         string _format = "yyyy-MM-dd";
         void ApplyFormat(string f) { _format = f; CustomFormat = _null ? " " : f; }
 
+        /// <summary>The date as shown, also before the editor has been on screen (Mono's picker gives "" until then:
+        /// an editor on a tab not yet opened counted as empty).</summary>
+        public override string Text { get => _null ? string.Empty : base.Value.ToString(_format); set => base.Text = value; }
+
         [Bindable(true)]
         public new object Value
         {
