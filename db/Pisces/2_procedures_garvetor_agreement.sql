@@ -155,6 +155,33 @@ FROM Agreement a
 WHERE a.ag_BusinessCategoryID = 25
 GO
 
+-- 物流协议 (Others.frmAgreementLogisticsEdit, the 协议ID of a logistics contract): 022's Agreement row of business 26 with its
+-- terms (al_ fields, as the editor names them), as the editor loads them
+CREATE TABLE jck.AgreementLogistics (
+    al_AgreementID int NOT NULL PRIMARY KEY,
+    al_Commision bit NOT NULL DEFAULT 0,
+    al_OthersChargeCategoryID int NULL
+)
+
+CREATE VIEW jck.v_AgreementLogistics AS
+SELECT a.ag_AgreementID AS 协议ID, a.ag_CompanyAgreementNo AS 公司协议号, a.ag_CustomerAgreementNo AS 客户协议号, a.ag_CompanyID AS 所属公司ID,
+    p.cp_ShortName AS 所属公司, a.ag_CustomerID AS 客户ID, c.cm_FullName AS 客户名称, a.ag_BusinessCategoryID AS 业务类型ID,
+    a.ag_ProfitCenter AS 利润中心, a.ag_StartDT AS 起始日期, a.ag_EndDT AS 结束日期,
+    a.ag_OperatorUserID AS 操作人ID, uo.us_FullName AS 操作人, a.ag_OperatorDepartmentID AS 操作部门ID, d.dp_Department AS 操作部门,
+    al.al_Commision AS 佣金, al.al_OthersChargeCategoryID AS 其它费用结算方式ID, a.ag_Remark AS 备注,
+    a.ag_UpdateUserID AS 更新人ID, uu.us_FullName AS 更新人, a.ag_UpdateDT AS 更新时间,
+    a.ag_ConfirmUserID AS 确认人ID, u.us_FullName AS 确认人, a.ag_ConfirmDT AS 确认时间, a.ag_CancelDT AS 中止日期, a.ag_CancelReason AS 中止原因
+FROM Agreement a
+    LEFT JOIN jck.AgreementLogistics al ON al.al_AgreementID = a.ag_AgreementID
+    LEFT JOIN Customer c ON c.cm_CustomerID = a.ag_CustomerID
+    LEFT JOIN Company p ON p.cp_CompanyID = a.ag_CompanyID
+    LEFT JOIN Users uo ON uo.us_UserID = a.ag_OperatorUserID
+    LEFT JOIN Department d ON d.dp_DepartmentID = a.ag_OperatorDepartmentID
+    LEFT JOIN Users uu ON uu.us_UserID = a.ag_UpdateUserID
+    LEFT JOIN Users u ON u.us_UserID = a.ag_ConfirmUserID
+WHERE a.ag_BusinessCategoryID = 26
+GO
+
 CREATE VIEW jck.v_AgreementRecOthers AS
 SELECT * FROM jck.v_AgreementRec
 GO

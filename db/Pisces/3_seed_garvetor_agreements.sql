@@ -3,7 +3,7 @@
 -- logistics contracts can be made from the start (no screen of 023 or 022 creates these). Their terms are those the editors
 -- and settlements read: the import agreements' 代理费率 (jck.AgreementImport, % of the contract's amount in CNY), the export
 -- agreements' settlement (jck.AgreementExport: 结算方式 2, CNY per 100 units of the contract's currency, USD or CNY, with a
--- minimum, other charges settled as 2), the domestic-trade agreement's (jck.AgreementNeimao) and every agreement's 利润中心 (the
+-- minimum, other charges settled as 2), the domestic-trade and logistics agreements' (jck.AgreementNeimao, jck.AgreementLogistics) and every agreement's 利润中心 (the
 -- vouchers' profit centre).
 INSERT INTO Agreement (ag_CustomerID, ag_CompanyID, ag_BusinessCategoryID, ag_CustomerAgreementNo, ag_CompanyAgreementNo, ag_StartDT, ag_EndDT,
     ag_OperatorUserID, ag_ProfitCenter, ag_ConfirmUserID, ag_ConfirmDT, ag_CreateUserID, ag_CreateDT)
@@ -44,3 +44,7 @@ SELECT ag_AgreementID, 0, N'USD', 0, 0, 2, N'USD', 3, N'CNY', 0.5, 100, 2 FROM A
 -- 内贸: no commission, other charges settled as 2
 INSERT INTO jck.AgreementNeimao (an_AgreementID, an_Commision, an_OthersChargeCategoryID)
 SELECT ag_AgreementID, 0, 2 FROM Agreement WHERE ag_CompanyAgreementNo = N'NM-2026-001'
+
+-- 物流: no commission, other charges settled as 2
+INSERT INTO jck.AgreementLogistics (al_AgreementID, al_Commision, al_OthersChargeCategoryID)
+SELECT ag_AgreementID, 0, 2 FROM Agreement WHERE ag_CompanyAgreementNo = N'WL-2026-001'

@@ -102,5 +102,23 @@ namespace Galaxy.Tests.ClientGarvetor
                 Assert.False(Field<ToolStrip>(form, "tspMain").Items["保存"].Enabled);
             }
         }
+
+        [Fact]
+        public void TheSeededLogisticsAgreementOpensWithItsTerms()
+        {
+            // a logistics contract's 协议ID opens its agreement (app.ShowAgreement, business 26)
+            string agreement = Seeded("WL-2026-001");
+            using (frmAgreementLogisticsEdit form = new frmAgreementLogisticsEdit())
+            {
+                typeof(frmAgreementLogisticsEdit).GetField("AgreementID", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(form, agreement);
+                Call(form, "InitEvent");
+                Call(form, "InitForm");
+                bool loaded = false;
+                var said = LocalEnvironment.RunClosingMessageBoxes(() => loaded = (bool)Call(form, "LoadData"));
+                Assert.True(loaded, string.Join(" | ", said));
+                Assert.Equal("WL-2026-001", Field<UltraTextEditor>(form, "infoCompanyNo").Text);
+                Assert.True(Field<RadioButton>(form, "infoOtherCharge2").Checked);
+            }
+        }
     }
 }
