@@ -214,7 +214,7 @@ namespace Galaxy.Client.Dalvolio.Base
                 xml.WriteElementString("compdetail", infoCompDetail);
 
                 xml.WriteElementString("declarationelements", infoDeclarationElements);
-                xml.WriteElementString("customcontrolcode", infoDeclarationElements);
+                xml.WriteElementString("customcontrolcode", infoCMControlCode);
                 xml.WriteElementString("ciqcontrolcode", infoCIQControlCode);
                 xml.WriteElementString("ciqcontrolitem", infoCIQControlItem);
 

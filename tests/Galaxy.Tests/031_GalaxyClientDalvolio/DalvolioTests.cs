@@ -49,6 +49,23 @@ namespace Galaxy.Tests.ClientDalvolio
         }
 
         [Fact]
+        public void AnOthersProductKeepsTheCustomsControlCodeOfItsHSCode()
+        {
+            frmProductOthersEdit form = new frmProductOthersEdit();
+            Assert.Empty(LocalEnvironment.RunClosingMessageBoxes(() => { Call(form, "InitForm"); Call(form, "LoadData"); }));
+            Field<UltraTextEditor>(form, "infoItemCode").Value = "OT-0001";
+            Field<UltraTextEditor>(form, "infoDescriptionCH").Value = "杂项";
+            Field<UltraTextEditor>(form, "infoHSCode").Value = "61061000";
+            Assert.Empty(LocalEnvironment.RunClosingMessageBoxes(() => { Call(form, "AA"); Call(form, "SaveData"); }));
+            Assert.Equal(DialogResult.OK, form.DialogResult);
+
+            frmProductOthersEdit saved = new frmProductOthersEdit();
+            typeof(frmProductOthersEdit).GetField("id", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(saved, form.outID);
+            Assert.Empty(LocalEnvironment.RunClosingMessageBoxes(() => { Call(saved, "InitForm"); Call(saved, "LoadData"); }));
+            Assert.Equal("A", Field<UltraTextEditor>(saved, "infoCMControlCode").Text);
+        }
+
+        [Fact]
         public void APriceWithoutItsCurrencyIsRefused()
         {
             frmProductFAEdit form = OpenFA("1");
