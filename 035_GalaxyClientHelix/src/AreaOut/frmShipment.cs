@@ -234,11 +234,11 @@ namespace Galaxy.Client.Helix.AreaOut
 
             if (this.infoHSIQForm.Text == "已生成")
             {
-                _ConditionList.Add("关务建议书创建时间 is null");
+                _ConditionList.Add("关务建议书创建时间 is not null");
             }
             else if (this.infoHSIQForm.Text == "未生成")
             {
-                _ConditionList.Add("关务建议书创建时间 is not null");
+                _ConditionList.Add("关务建议书创建时间 is null");
             }
 
             //用户客户权限

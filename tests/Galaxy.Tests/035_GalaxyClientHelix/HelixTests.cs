@@ -108,6 +108,17 @@ namespace Galaxy.Tests.ClientHelix
         }
 
         [Fact]
+        public void AnOrderWhoseProposalIsMadeIsListedUnder已生成()
+        {
+            frmShipment list = null;
+            Answering(DialogResult.OK, () => list = new frmShipment());
+            Field<Infragistics.Win.UltraWinEditors.UltraComboEditor>(list, "infoHSIQForm").Text = "已生成";
+            Assert.Contains(Query(list, "v_Shipment_AreaOut_CustomsBroker"), r => r["委托单ID"].ToString() == "3002");
+            Field<Infragistics.Win.UltraWinEditors.UltraComboEditor>(list, "infoHSIQForm").Text = "未生成";
+            Assert.DoesNotContain(Query(list, "v_Shipment_AreaOut_CustomsBroker"), r => r["委托单ID"].ToString() == "3002");
+        }
+
+        [Fact]
         public void TheListsEditShowsAShipmentOrderAndSavesItsHead()
         {
             frmShipment list = null;
