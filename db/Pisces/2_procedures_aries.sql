@@ -1102,7 +1102,8 @@ GO
 
 -- 发票出入库 一审 (Market.InvoiceIO.frmInvoiceIO_Approve1, <root><发票出入库><客户ID/><专票开票份数/><普票开票份数/>
 -- (<抵扣数量/> | <应抵税额/><毛利率/>)</发票出入库></root>): a customer's request for blank invoices, approved by the user;
--- @outid is the new 流水号. A request is deleted only before its second approval.
+-- @outid is the new 流水号; a kind left blank is kept as 0 copies (二审's 自动填写 reads both counts). A request is deleted
+-- only before its second approval.
 CREATE PROCEDURE p_MarketInvoiceIOLog_Insert
     @id bigint,
     @xmldata xml,
@@ -1118,7 +1119,7 @@ BEGIN
     END
     INSERT INTO MarketInvoiceIOLog (io_CustomerID, io_CompanyID, io_A1UserID, io_A1DT, io_A1ZPQty, io_A1PPQty, io_A1DeductQty, io_A1TaxAmount, io_A1Rate)
     VALUES (@xmldata.value('(/root/发票出入库/客户ID)[1]', 'int'), @companyid, @userid, GETDATE(),
-        @xmldata.value('(/root/发票出入库/专票开票份数)[1]', 'int'), @xmldata.value('(/root/发票出入库/普票开票份数)[1]', 'int'),
+        ISNULL(@xmldata.value('(/root/发票出入库/专票开票份数)[1]', 'int'), 0), ISNULL(@xmldata.value('(/root/发票出入库/普票开票份数)[1]', 'int'), 0),
         @xmldata.value('(/root/发票出入库/抵扣数量)[1]', 'int'), @xmldata.value('(/root/发票出入库/应抵税额)[1]', 'decimal(14,2)'),
         @xmldata.value('(/root/发票出入库/毛利率)[1]', 'decimal(8,4)'))
     SET @outid = SCOPE_IDENTITY()

@@ -481,6 +481,49 @@ namespace Galaxy.Tests.ClientAries
         }
 
         [Fact]
+        public void ARequestForSpecialInvoicesOnlyIsFilledInAtTheSecondApproval()
+        {
+            int customer = NewCustomer();
+            DBPisces.DB.SqlForNonQuery(string.Format("INSERT INTO MarketInvoiceBook (ib_CustomerID, ib_CompanyID, ib_CategoryID, ib_InvoiceCode, ib_StartNo, ib_EndNo, ib_BuyDT, ib_AvailableQty, ib_AvailableStartNo) " +
+                "VALUES ({0}, 1, 1, N'3100112130', N'00002001', N'00002025', GETDATE(), 25, N'00002001')", customer));
+            using (Galaxy.Client.Aries.Market.InvoiceIO.frmInvoiceIO_Approve1 approve = new Galaxy.Client.Aries.Market.InvoiceIO.frmInvoiceIO_Approve1())
+            {
+                TextBox who = Field<TextBox>(approve, "infoCustomer");
+                who.Text = "阿瑞斯客户" + customer;
+                who.Tag = customer;
+                Field<UltraNumericEditor>(approve, "infoUseableQtyZY").Value = 25;
+                Field<UltraNumericEditor>(approve, "infoUseableQtyPT").Value = 0;
+                Field<RadioButton>(approve, "rbNum").Checked = true;
+                Field<UltraNumericEditor>(approve, "infoA1Qty").Value = 2;
+                // 普票开票数 left blank.
+                Field<UltraNumericEditor>(approve, "infoKaiPiaoQtyZY").Value = 3;
+                Assert.Empty(Errors(DialogResult.OK, () => Call(approve, "SaveData")));
+            }
+            string log = Table("select 流水号 from v_MarketInvoiceIOLog where 客户ID=" + customer).Rows[0][0].ToString();
+            using (Galaxy.Client.Aries.Market.InvoiceIO.frmInvoiceIO_Out output = new Galaxy.Client.Aries.Market.InvoiceIO.frmInvoiceIO_Out())
+            {
+                UltraGrid grid = Field<UltraGrid>(output, "ultGrid");
+                grid.ActiveRow = grid.Rows.Cast<UltraGridRow>().Single(r => r.Cells["流水号"].Text == log);
+                Call(output, "QueryDataDetail", "");
+                Assert.Empty(Errors(DialogResult.OK, () => Call(output, "btnOutAuto_Click", null, EventArgs.Empty)));
+                Assert.Empty(Errors(DialogResult.OK, () => Call(output, "btnConfirm_Click", null, EventArgs.Empty)));
+            }
+            using (Galaxy.Client.Aries.Market.InvoiceIO.frmInvoiceIO_Approve2 approve = new Galaxy.Client.Aries.Market.InvoiceIO.frmInvoiceIO_Approve2())
+            {
+                UltraGrid grid = Field<UltraGrid>(approve, "ultGrid");
+                grid.ActiveRow = grid.Rows.Cast<UltraGridRow>().Single(r => r.Cells["流水号"].Text == log);
+                Call(approve, "QueryDetail");
+                // 自动填写 offers the first approval's 3 copies; they end the book's used numbers.
+                Answering(form =>
+                {
+                    if (form.GetType().Namespace == "Galaxy.Client.Environment.InputBox") Call(form, "btnOK_Click", null, EventArgs.Empty);
+                    else form.DialogResult = DialogResult.OK;
+                }, () => Call(approve, "btnAutoFillit_Click", null, EventArgs.Empty));
+                Assert.Equal("00002003", Field<UltraGrid>(approve, "ultGridDetail").Rows.Single().Cells["已用发票末尾号"].Text);
+            }
+        }
+
+        [Fact]
         public void TheMarketBillingScreenKeepsTheMonthsTradingAmountAndSettlesItsFeeOnce()
         {
             int customer = NewCustomer();
