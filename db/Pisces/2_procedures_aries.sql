@@ -1100,6 +1100,47 @@ BEGIN
 END
 GO
 
+-- 付款申请 of a consulting agreement's cost line (Consult.frmBusinessPayCreateHelper, @id the line, <root><BusinessPay><支付方式/>
+-- <收款人银行/><希望支付日期/><支付摘要/><备注/></BusinessPay></root>): a request to the line's payee for its amount, which the line
+-- then names
+CREATE PROCEDURE p_BusinessPay_Insert_Consult
+    @id bigint,
+    @xmldata xml,
+    @outid bigint OUTPUT,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    IF (SELECT ap_BusinessPayID FROM AgreementConsultPay WHERE ap_ID = @id) IS NOT NULL
+    BEGIN
+        RAISERROR (N'支出明细已生成付款申请!', 16, 1)
+        RETURN
+    END
+    INSERT INTO BusinessPay (bp_CompanyID, bp_CustomerID, bp_PayeeID, bp_Amount, bp_Currency, bp_Remark, bp_PaymentTermID, bp_PayeeBankAccountID,
+        bp_ExpectPayDT, bp_PayBillRemark, bp_CreateUserID, bp_CreateDT)
+    SELECT a.ag_CompanyID, a.ag_CustomerID, p.ap_CustomerID, p.ap_Amount, p.ap_Currency, @xmldata.value('(/root/BusinessPay/备注)[1]', 'nvarchar(500)'),
+        CAST(NULLIF(@xmldata.value('(/root/BusinessPay/支付方式)[1]', 'nvarchar(20)'), N'') AS int),
+        CAST(NULLIF(@xmldata.value('(/root/BusinessPay/收款人银行)[1]', 'nvarchar(20)'), N'') AS int),
+        CAST(NULLIF(@xmldata.value('(/root/BusinessPay/希望支付日期)[1]', 'nvarchar(30)'), N'') AS datetime),
+        @xmldata.value('(/root/BusinessPay/支付摘要)[1]', 'nvarchar(200)'), @userid, GETDATE()
+    FROM AgreementConsultPay p JOIN Agreement a ON a.ag_AgreementID = p.ap_AgreementID
+    WHERE p.ap_ID = @id
+    SET @outid = SCOPE_IDENTITY()
+    UPDATE AgreementConsultPay SET ap_BusinessPayID = @outid WHERE ap_ID = @id
+END
+GO
+
+-- 一审 of a payment request (PayRec.frmBusinessPayEdit), which 生成付款单 (p_BusinessPay_CreatePayout) asks for
+CREATE PROCEDURE p_BusinessPay_A1
+    @id bigint,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    UPDATE BusinessPay SET bp_ConfirmUserID = @userid, bp_ConfirmDT = GETDATE() WHERE bp_BusinessPayID = @id AND bp_ConfirmUserID IS NULL
+END
+GO
+
 -- 发票出入库 一审 (Market.InvoiceIO.frmInvoiceIO_Approve1, <root><发票出入库><客户ID/><专票开票份数/><普票开票份数/>
 -- (<抵扣数量/> | <应抵税额/><毛利率/>)</发票出入库></root>): a customer's request for blank invoices, approved by the user;
 -- @outid is the new 流水号; a kind left blank is kept as 0 copies (二审's 自动填写 reads both counts). A request is deleted

@@ -387,6 +387,30 @@ namespace Galaxy.Tests.ClientAries
         }
 
         [Fact]
+        public void AConsultingCostLineBecomesAPaymentRequestAndOnceAuditedAPayout()
+        {
+            int customer = NewCustomer(), payee = NewCustomer();
+            DBPisces.DB.SqlForNonQuery(string.Format("INSERT INTO Agreement (ag_CustomerID, ag_CompanyID, ag_BusinessCategoryID, ag_StartDT, ag_EndDT) " +
+                "VALUES ({0}, 1, 10, '{1}-01-01', '{1}-12-31')", customer, DateTime.Now.Year));
+            // A cost line as frmPayDetailEdit saves it, paid to payee.
+            DBPisces.DB.SqlForNonQuery(string.Format("INSERT INTO AgreementConsultPay (ap_AgreementID, ap_PayItem, ap_CustomerID, ap_Amount, ap_DT) " +
+                "SELECT MAX(ag_AgreementID), N'专家费', {1}, 1200, GETDATE() FROM Agreement WHERE ag_CustomerID = {0}", customer, payee));
+            string line = Table("select 协议支出ID from v_AgreementPay where 客户ID=" + payee).Rows[0][0].ToString();
+            // frmConsultEdit's 付款 button on a line without a request.
+            using (Galaxy.Client.Aries.Consult.frmBusinessPayCreateHelper helper = new Galaxy.Client.Aries.Consult.frmBusinessPayCreateHelper(line, payee.ToString()))
+            {
+                Field<UltraComboEditor>(helper, "infoPaymentTerm").SelectedIndex = 0;
+                Assert.Empty(Errors(DialogResult.OK, () => Call(helper, "btnOK_Click", null, EventArgs.Empty)));
+                Assert.Equal(DialogResult.OK, helper.DialogResult);
+            }
+            string request = Table("select 业务支出ID from v_AgreementPay where 协议支出ID=" + line).Rows[0][0].ToString();
+            // frmBusinessPayEdit's 一审 and 生成付款单.
+            Answering(DialogResult.Yes, () => Assert.True(SQL.doc.ExecProc(request, "审核付款申请, 是否继续?", "p_BusinessPay_A1", "Aries.PayRec.付款申请.一审")));
+            Answering(DialogResult.Yes, () => Assert.True(SQL.doc.ExecProc(request, "生成付款单, 是否继续?", "p_BusinessPay_CreatePayout", "Aries.PayRec.付款申请.生成付款单")));
+            Assert.Equal(1200m, Convert.ToDecimal(Table("select 金额 from v_Payout where 收款人ID=" + payee).Rows[0][0]));
+        }
+
+        [Fact]
         public void AnExtensionServiceFeeIsSettledInTheMonthsItsAgreementBills()
         {
             int customer = NewCustomer();
