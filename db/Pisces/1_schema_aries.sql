@@ -476,14 +476,26 @@ LEFT JOIN Customer c ON c.cm_CustomerID = p.po_PayeeID
 LEFT JOIN Users cu ON cu.us_UserID = p.po_CreateUserID
 LEFT JOIN Users au ON au.us_UserID = p.po_ConfirmUserID
 
+-- (the bp_ columns after bp_CreateDT are added by 1_schema_garvetor.sql; a consulting request's 协议ID is its cost line's)
 CREATE VIEW v_BusinessPay AS
 SELECT b.bp_BusinessPayID AS 付款申请ID, b.bp_CompanyID AS 所属公司ID, b.bp_CustomerID AS 客户ID, c.cm_FullName AS 客户名称,
        b.bp_PayeeID AS 收款人ID, pc.cm_FullName AS 收款人, b.bp_Amount AS 金额, b.bp_Remark AS 备注, b.bp_PayoutID AS 付款单ID,
-       u.us_FullName AS 申请人, b.bp_CreateDT AS 申请日期
+       u.us_FullName AS 申请人, b.bp_CreateDT AS 申请日期,
+       (SELECT MAX(ap.ap_AgreementID) FROM AgreementConsultPay ap WHERE ap.ap_BusinessPayID = b.bp_BusinessPayID) AS 协议ID,
+       b.bp_RPCategoryID AS 应付类别ID, rc.rp_RecPayCategory AS 应付类别, b.bp_RecPayItemID AS 费收项目ID, ri.rp_Item AS 费收项目,
+       b.bp_PaymentTermID AS 支付方式ID, pt.pr_PaymentTerm AS 支付方式, pc.cm_FullName AS 收款人名称, ba.ba_BankName AS 收款银行,
+       ba.ba_AccountNumber AS 收款帐号, b.bp_PayeeBankAccountID AS 收款帐号ID, b.bp_Currency AS 币种, b.bp_100ToCNYRate AS 汇率,
+       b.bp_AmountCNY AS 金额CNY, b.bp_ExpectPayDT AS 希望支付日期, b.bp_PayBillRemark AS 支付摘要, a1.us_FullName AS 一审,
+       b.bp_ConfirmDT AS 一审日期
 FROM BusinessPay b
 LEFT JOIN Customer c ON c.cm_CustomerID = b.bp_CustomerID
 LEFT JOIN Customer pc ON pc.cm_CustomerID = b.bp_PayeeID
 LEFT JOIN Users u ON u.us_UserID = b.bp_CreateUserID
+LEFT JOIN Users a1 ON a1.us_UserID = b.bp_ConfirmUserID
+LEFT JOIN RecPayCategory rc ON rc.rp_RecPayCategoryID = b.bp_RPCategoryID
+LEFT JOIN RecPayItem ri ON ri.rp_ItemID = b.bp_RecPayItemID
+LEFT JOIN PaymentTerm pt ON pt.pr_PaymentTermID = b.bp_PaymentTermID
+LEFT JOIN BankAccount ba ON ba.ba_BankAccountID = b.bp_PayeeBankAccountID
 
 -- 催款记录
 CREATE TABLE PayNotice (

@@ -1101,8 +1101,8 @@ END
 GO
 
 -- 付款申请 of a consulting agreement's cost line (Consult.frmBusinessPayCreateHelper, @id the line, <root><BusinessPay><支付方式/>
--- <收款人银行/><希望支付日期/><支付摘要/><备注/></BusinessPay></root>): a request to the line's payee for its amount, which the line
--- then names
+-- <收款人银行/><希望支付日期/><支付摘要/><备注/></BusinessPay></root>): a request to the line's payee for its amount, of the line's
+-- 支出类别 我司承担费用 (RecPayCategory 2, RecPayItem 3), which the line then names
 CREATE PROCEDURE p_BusinessPay_Insert_Consult
     @id bigint,
     @xmldata xml,
@@ -1116,9 +1116,9 @@ BEGIN
         RAISERROR (N'支出明细已生成付款申请!', 16, 1)
         RETURN
     END
-    INSERT INTO BusinessPay (bp_CompanyID, bp_CustomerID, bp_PayeeID, bp_Amount, bp_Currency, bp_Remark, bp_PaymentTermID, bp_PayeeBankAccountID,
-        bp_ExpectPayDT, bp_PayBillRemark, bp_CreateUserID, bp_CreateDT)
-    SELECT a.ag_CompanyID, a.ag_CustomerID, p.ap_CustomerID, p.ap_Amount, p.ap_Currency, @xmldata.value('(/root/BusinessPay/备注)[1]', 'nvarchar(500)'),
+    INSERT INTO BusinessPay (bp_CompanyID, bp_CustomerID, bp_PayeeID, bp_Amount, bp_Currency, bp_100ToCNYRate, bp_AmountCNY, bp_RPCategoryID, bp_RecPayItemID,
+        bp_Remark, bp_PaymentTermID, bp_PayeeBankAccountID, bp_ExpectPayDT, bp_PayBillRemark, bp_CreateUserID, bp_CreateDT)
+    SELECT a.ag_CompanyID, a.ag_CustomerID, p.ap_CustomerID, p.ap_Amount, p.ap_Currency, 100, p.ap_Amount, 2, 3, @xmldata.value('(/root/BusinessPay/备注)[1]', 'nvarchar(500)'),
         CAST(NULLIF(@xmldata.value('(/root/BusinessPay/支付方式)[1]', 'nvarchar(20)'), N'') AS int),
         CAST(NULLIF(@xmldata.value('(/root/BusinessPay/收款人银行)[1]', 'nvarchar(20)'), N'') AS int),
         CAST(NULLIF(@xmldata.value('(/root/BusinessPay/希望支付日期)[1]', 'nvarchar(30)'), N'') AS datetime),

@@ -404,9 +404,14 @@ namespace Galaxy.Tests.ClientAries
                 Assert.Equal(DialogResult.OK, helper.DialogResult);
             }
             string request = Table("select 业务支出ID from v_AgreementPay where 协议支出ID=" + line).Rows[0][0].ToString();
-            // frmBusinessPayEdit's 一审 and 生成付款单.
-            Answering(DialogResult.Yes, () => Assert.True(SQL.doc.ExecProc(request, "审核付款申请, 是否继续?", "p_BusinessPay_A1", "Aries.PayRec.付款申请.一审")));
-            Answering(DialogResult.Yes, () => Assert.True(SQL.doc.ExecProc(request, "生成付款单, 是否继续?", "p_BusinessPay_CreatePayout", "Aries.PayRec.付款申请.生成付款单")));
+            // The line's 业务支出ID button opens the request (frmBusinessPayEdit.ShowForm), audited (一审) and paid (生成付款单).
+            using (frmBusinessPayEdit edit = new frmBusinessPayEdit())
+            {
+                Set(edit, "BPID", request);
+                Assert.True((bool)Call(edit, "LoadData"));
+                Assert.Empty(Errors(DialogResult.Yes, () => Call(edit, "btnA1_Click")));
+                Assert.Empty(Errors(DialogResult.Yes, () => Call(edit, "btnCreatePayout_Click")));
+            }
             Assert.Equal(1200m, Convert.ToDecimal(Table("select 金额 from v_Payout where 收款人ID=" + payee).Rows[0][0]));
         }
 
