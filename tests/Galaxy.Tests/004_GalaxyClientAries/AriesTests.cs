@@ -387,6 +387,35 @@ namespace Galaxy.Tests.ClientAries
         }
 
         [Fact]
+        public void AConsultingCostLineBecomesAPaymentRequestAndOnceAuditedAPayout()
+        {
+            int customer = NewCustomer(), payee = NewCustomer();
+            DBPisces.DB.SqlForNonQuery(string.Format("INSERT INTO Agreement (ag_CustomerID, ag_CompanyID, ag_BusinessCategoryID, ag_StartDT, ag_EndDT) " +
+                "VALUES ({0}, 1, 10, '{1}-01-01', '{1}-12-31')", customer, DateTime.Now.Year));
+            // A cost line as frmPayDetailEdit saves it, paid to payee.
+            DBPisces.DB.SqlForNonQuery(string.Format("INSERT INTO AgreementConsultPay (ap_AgreementID, ap_PayItem, ap_CustomerID, ap_Amount, ap_DT) " +
+                "SELECT MAX(ag_AgreementID), N'专家费', {1}, 1200, GETDATE() FROM Agreement WHERE ag_CustomerID = {0}", customer, payee));
+            string line = Table("select 协议支出ID from v_AgreementPay where 客户ID=" + payee).Rows[0][0].ToString();
+            // frmConsultEdit's 付款 button on a line without a request.
+            using (Galaxy.Client.Aries.Consult.frmBusinessPayCreateHelper helper = new Galaxy.Client.Aries.Consult.frmBusinessPayCreateHelper(line, payee.ToString()))
+            {
+                Field<UltraComboEditor>(helper, "infoPaymentTerm").SelectedIndex = 0;
+                Assert.Empty(Errors(DialogResult.OK, () => Call(helper, "btnOK_Click", null, EventArgs.Empty)));
+                Assert.Equal(DialogResult.OK, helper.DialogResult);
+            }
+            string request = Table("select 业务支出ID from v_AgreementPay where 协议支出ID=" + line).Rows[0][0].ToString();
+            // The line's 业务支出ID button opens the request (frmBusinessPayEdit.ShowForm), audited (一审) and paid (生成付款单).
+            using (frmBusinessPayEdit edit = new frmBusinessPayEdit())
+            {
+                Set(edit, "BPID", request);
+                Assert.True((bool)Call(edit, "LoadData"));
+                Assert.Empty(Errors(DialogResult.Yes, () => Call(edit, "btnA1_Click")));
+                Assert.Empty(Errors(DialogResult.Yes, () => Call(edit, "btnCreatePayout_Click")));
+            }
+            Assert.Equal(1200m, Convert.ToDecimal(Table("select 金额 from v_Payout where 收款人ID=" + payee).Rows[0][0]));
+        }
+
+        [Fact]
         public void AnExtensionServiceFeeIsSettledInTheMonthsItsAgreementBills()
         {
             int customer = NewCustomer();
@@ -478,6 +507,49 @@ namespace Galaxy.Tests.ClientAries
             Assert.Equal(22, Convert.ToInt32(left["可用份数"]));
             Assert.Equal("00001004", left["可用发票起始号"]);
             Assert.True(left["锁定"] is DBNull);
+        }
+
+        [Fact]
+        public void ARequestForSpecialInvoicesOnlyIsFilledInAtTheSecondApproval()
+        {
+            int customer = NewCustomer();
+            DBPisces.DB.SqlForNonQuery(string.Format("INSERT INTO MarketInvoiceBook (ib_CustomerID, ib_CompanyID, ib_CategoryID, ib_InvoiceCode, ib_StartNo, ib_EndNo, ib_BuyDT, ib_AvailableQty, ib_AvailableStartNo) " +
+                "VALUES ({0}, 1, 1, N'3100112130', N'00002001', N'00002025', GETDATE(), 25, N'00002001')", customer));
+            using (Galaxy.Client.Aries.Market.InvoiceIO.frmInvoiceIO_Approve1 approve = new Galaxy.Client.Aries.Market.InvoiceIO.frmInvoiceIO_Approve1())
+            {
+                TextBox who = Field<TextBox>(approve, "infoCustomer");
+                who.Text = "阿瑞斯客户" + customer;
+                who.Tag = customer;
+                Field<UltraNumericEditor>(approve, "infoUseableQtyZY").Value = 25;
+                Field<UltraNumericEditor>(approve, "infoUseableQtyPT").Value = 0;
+                Field<RadioButton>(approve, "rbNum").Checked = true;
+                Field<UltraNumericEditor>(approve, "infoA1Qty").Value = 2;
+                // 普票开票数 left blank.
+                Field<UltraNumericEditor>(approve, "infoKaiPiaoQtyZY").Value = 3;
+                Assert.Empty(Errors(DialogResult.OK, () => Call(approve, "SaveData")));
+            }
+            string log = Table("select 流水号 from v_MarketInvoiceIOLog where 客户ID=" + customer).Rows[0][0].ToString();
+            using (Galaxy.Client.Aries.Market.InvoiceIO.frmInvoiceIO_Out output = new Galaxy.Client.Aries.Market.InvoiceIO.frmInvoiceIO_Out())
+            {
+                UltraGrid grid = Field<UltraGrid>(output, "ultGrid");
+                grid.ActiveRow = grid.Rows.Cast<UltraGridRow>().Single(r => r.Cells["流水号"].Text == log);
+                Call(output, "QueryDataDetail", "");
+                Assert.Empty(Errors(DialogResult.OK, () => Call(output, "btnOutAuto_Click", null, EventArgs.Empty)));
+                Assert.Empty(Errors(DialogResult.OK, () => Call(output, "btnConfirm_Click", null, EventArgs.Empty)));
+            }
+            using (Galaxy.Client.Aries.Market.InvoiceIO.frmInvoiceIO_Approve2 approve = new Galaxy.Client.Aries.Market.InvoiceIO.frmInvoiceIO_Approve2())
+            {
+                UltraGrid grid = Field<UltraGrid>(approve, "ultGrid");
+                grid.ActiveRow = grid.Rows.Cast<UltraGridRow>().Single(r => r.Cells["流水号"].Text == log);
+                Call(approve, "QueryDetail");
+                // 自动填写 offers the first approval's 3 copies; they end the book's used numbers.
+                Answering(form =>
+                {
+                    if (form.GetType().Namespace == "Galaxy.Client.Environment.InputBox") Call(form, "btnOK_Click", null, EventArgs.Empty);
+                    else form.DialogResult = DialogResult.OK;
+                }, () => Call(approve, "btnAutoFillit_Click", null, EventArgs.Empty));
+                Assert.Equal("00002003", Field<UltraGrid>(approve, "ultGridDetail").Rows.Single().Cells["已用发票末尾号"].Text);
+            }
         }
 
         [Fact]
