@@ -550,6 +550,9 @@ namespace Galaxy.Tests.ClientAries
                 }, () => Call(approve, "btnAutoFillit_Click", null, EventArgs.Empty));
                 Assert.Equal("00002003", Field<UltraGrid>(approve, "ultGridDetail").Rows.Single().Cells["已用发票末尾号"].Text);
             }
+            // 操作次数统计 counts them for its default month (last month) of this year's list.
+            using (Galaxy.Client.Aries.Market.InvoiceIO.frmInvoiceIO_QueryD stats = new Galaxy.Client.Aries.Market.InvoiceIO.frmInvoiceIO_QueryD())
+                Assert.Empty(Errors(DialogResult.OK, () => Call(stats, "RefreshButton_Click", null, EventArgs.Empty)));
         }
 
         [Fact]

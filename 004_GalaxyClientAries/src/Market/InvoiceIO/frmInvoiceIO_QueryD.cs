@@ -40,7 +40,8 @@ namespace Galaxy.Client.Aries.Market.InvoiceIO
             base._formFX.MenuDeleteButton.Visible = false;
             ultGridHelper.GXSetGridNormalStyle(base.ultGrid, true, true);
             ultGridHelper.GXSetColumnSummary(base.ultGrid, true, "CountA1,CountOut,CountA2,CountIN");
-            int[] items = new int[] { 0x7d9, 0x7da, 0x7db, 0x7dc, 0x7dd, 0x7de, 0x7df, 0x7e0, 0x7e1, 0x7e2, 0x7e3, 0x7e4 };
+            // From 2009 to this year, which the default month below falls in.
+            int[] items = System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Range(0x7d9, DateTime.Now.Year - 0x7d8));
             int[] numArray2 = new int[] { 1, 2, 3, 4, 5, 6, 7, 8, 9, 10, 11, 12 };
             this.infoYear.DataSource = items;
             this.infoMonth.DataSource = numArray2;
