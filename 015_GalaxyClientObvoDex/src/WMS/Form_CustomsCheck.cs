@@ -184,7 +184,8 @@ namespace Galaxy.Client.ObvoDex.WMS
                 string str = "SELECT  TransferBill_ID, 日期, FromStore, ToStore, 数量, 净重, 金额 FROM obvodex.vi_WMS海关审查分拨展出";
                 str = str + " where " + _dthelper.getSQL("obvodex.vi_WMS海关审查分拨展出.日期");
                 str = str + " and  obvodex.vi_WMS海关审查分拨展出.币种='" + currency + "'";
-                str = str + " and  obvodex.vi_WMS海关审查分拨展出.ToStore='" + store + "'";
+                // 全部店铺 (the last store of the list) adds no store filter.
+                if (store != "全部店铺") str = str + " and  obvodex.vi_WMS海关审查分拨展出.ToStore='" + store + "'";
                 DataTable dt = SQL.GetDataTable(str);
                 foreach (DS_CustomsReport.ReportRow row in dS_CustomsReport.Report.Rows)
                 {
@@ -214,7 +215,7 @@ namespace Galaxy.Client.ObvoDex.WMS
                 str = "SELECT TransferBill_ID, 日期, FromStore, ToStore, 数量, 净重, 币种, 金额 FROM obvodex.vi_WMS海关审查展出回区";
                 str = str + " where " + _dthelper.getSQL("obvodex.vi_WMS海关审查展出回区.日期");
                 str = str + " and  obvodex.vi_WMS海关审查展出回区.币种='" + currency + "'";
-                str = str + " and  obvodex.vi_WMS海关审查展出回区.ToStore='" + store + "'";
+                if (store != "全部店铺") str = str + " and  obvodex.vi_WMS海关审查展出回区.ToStore='" + store + "'";
                 dt = SQL.GetDataTable(str);
                 foreach (DS_CustomsReport.ReportRow row in dS_CustomsReport.Report.Rows)
                 {
@@ -242,7 +243,7 @@ namespace Galaxy.Client.ObvoDex.WMS
                 str = str + " where " + _dthelper.getSQL("obvodex.vi_WMS海关审查销售.日期");
                 // Sales are filtered by FromStore and have no currency filter, unlike the two
                 // queries above which use ToStore and 币种.
-                str = str + " and  obvodex.vi_WMS海关审查销售.FromStore='" + store + "'";
+                if (store != "全部店铺") str = str + " and  obvodex.vi_WMS海关审查销售.FromStore='" + store + "'";
                 dt = SQL.GetDataTable(str);
                 foreach (DS_CustomsReport.ReportRow row in dS_CustomsReport.Report.Rows)
                 {

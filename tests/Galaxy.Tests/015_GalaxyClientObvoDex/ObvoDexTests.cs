@@ -167,13 +167,17 @@ namespace Galaxy.Tests.ClientObvoDex
         [Fact]
         public void TheCustomsReviewCountsTheTransferBillsOfEachDay()
         {
-            Form_CustomsCheck form = new Form_CustomsCheck();
-            Field<ComboBox>(form, "cb_Store").Text = "展厅";
-            Dates(form, new DateTime(2026, 1, 5), new DateTime(2026, 1, 6));
-            Answering(DialogResult.OK, () => Call(form, "QueryData", ""));
-            DataRow day = Field<DS_CustomsReport>(form, "dS_CustomsReport").Report.Rows[0];
-            Assert.Equal(1, day["分拨展出票数"]);
-            Assert.Equal(5000m, day["分拨展出金额"]);
+            // the showroom's bill, also under 全部店铺
+            foreach (string store in new[] { "展厅", "全部店铺" })
+            {
+                Form_CustomsCheck form = new Form_CustomsCheck();
+                Field<ComboBox>(form, "cb_Store").Text = store;
+                Dates(form, new DateTime(2026, 1, 5), new DateTime(2026, 1, 6));
+                Answering(DialogResult.OK, () => Call(form, "QueryData", ""));
+                DataRow day = Field<DS_CustomsReport>(form, "dS_CustomsReport").Report.Rows[0];
+                Assert.Equal(1, day["分拨展出票数"]);
+                Assert.Equal(5000m, day["分拨展出金额"]);
+            }
         }
 
         [Fact]
