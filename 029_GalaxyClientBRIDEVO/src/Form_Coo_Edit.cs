@@ -483,7 +483,7 @@ namespace Galaxy.Client.BRIDEVO
                     if (SR.Length < 1)
                     {
                         MessageBox.Show("Art不在录入范围内");
-                        DWG.BeginInvoke((MethodInvoker)delegate { DWG.CurrentCell = null; DWG.Rows.RemoveAt(e.RowIndex); });
+                        RemoveRowLater(DWG, e.RowIndex);
                     }
 
                 }
@@ -508,13 +508,13 @@ namespace Galaxy.Client.BRIDEVO
                             if (dr[0][comboBox1.Text.Split('-')[1]].ToString() == String.Empty)
                             {
                                 MessageBox.Show("该货号的HSCODE不在东盟优惠关税表中！");
-                                DWG.BeginInvoke((MethodInvoker)delegate { DWG.CurrentCell = null; DWG.Rows.RemoveAt(e.RowIndex); });
+                                RemoveRowLater(DWG, e.RowIndex);
                             }
                         }
                         else
                         {
                             MessageBox.Show("该货号的HSCODE不在东盟优惠关税表中！");
-                            DWG.BeginInvoke((MethodInvoker)delegate { DWG.CurrentCell = null; DWG.Rows.RemoveAt(e.RowIndex); });
+                            RemoveRowLater(DWG, e.RowIndex);
                         }
                     }
                     else
@@ -523,13 +523,18 @@ namespace Galaxy.Client.BRIDEVO
                     }
                 }
                 // Both unit columns are reset to "件" after every edit, including edits of the unit
-                // column itself. A refused row goes once the edit is over, the current cell cleared first:
-                // Mono's grid fails when the row goes within CellEndEdit (the Tab then enters a row no
-                // longer there) and keeps a removed row's current cell.
+                // column itself.
                 DWG[3, e.RowIndex].Value = "件";
                 DWG[5, e.RowIndex].Value = "件";
             }
             catch { }
+        }
+        // Mono's DataGridView fails when the row being edited goes within its CellEndEdit (the Tab that ended the edit
+        // then moves in a row no longer there): the row is taken off once the edit is over, off the current cell (Mono's
+        // grid keeps a removed row's current cell, and the next Tab threw).
+        private void RemoveRowLater(DataGridView dgv, int row)
+        {
+            dgv.BeginInvoke((MethodInvoker)delegate { dgv.CurrentCell = null; dgv.Rows.RemoveAt(row); });
         }
         private void Grid_DataError(object sender, DataGridViewDataErrorEventArgs e)
         {
