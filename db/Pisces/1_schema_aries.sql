@@ -81,9 +81,10 @@ CREATE TABLE CustomerInfoMarketComp (
     ik_No nvarchar(50) NOT NULL
 )
 
+-- a customer's market record (004's frmCustomerInfo, 022's visit export, whose 主管税务所 im_TaxManager is kept nowhere, so empty)
 CREATE VIEW v_CustomerInfomarket AS
 SELECT c.cm_CustomerID AS im_customerid, c.cm_FullName AS cm_fullname, c.cm_Code, c.cm_Pinyin, m.im_computeNo, ci.ci_TaxNo,
-       m.im_Grade, m.im_JoinDT, m.im_Address, m.im_Tel, m.im_assignuser
+       m.im_Grade, m.im_JoinDT, m.im_Address, m.im_Tel, m.im_assignuser, m.im_TaxDept, CAST(NULL AS nvarchar(50)) AS im_TaxManager
 FROM Customer c LEFT JOIN CustomerInfoMarket m ON m.im_customerid = c.cm_CustomerID LEFT JOIN CustomerInfo ci ON ci.ci_CustomerID = c.cm_CustomerID
 
 -- 会员交易额: one row a customer and month, amounts by invoice kind (special/plain, 6% lines apart)

@@ -17,9 +17,14 @@ CREATE TABLE CustomerSystemCode (
     cs_Market2No nvarchar(50) NULL
 )
 
+-- 客户资料 (frmEditCustomer) and the visit export's customer (公司全称 is the customer's full name); the region, entity and
+-- enterprise kinds, products, the other business modes and yearly sales are kept nowhere, so empty
 CREATE VIEW v_customer AS
 SELECT c.cm_CustomerID, c.cm_Code, c.cm_FullName, c.cm_ShortName, c.cm_Pinyin, c.cm_isactive,
-       c.cp_BT_JK, c.cp_BT_CK, c.cp_BT_ZK
+       c.cp_BT_JK, c.cp_BT_CK, c.cp_BT_ZK, c.cm_FullName AS co_Name, CAST(NULL AS nvarchar(50)) AS ci_OfficeAddressPart1,
+       CAST(NULL AS nvarchar(50)) AS cp_EntityCategory, CAST(NULL AS nvarchar(200)) AS cp_PrincipalProduct,
+       CAST(NULL AS nvarchar(50)) AS cp_EnterpriseCategory, CAST(NULL AS bit) AS cp_BT_NGNX, CAST(NULL AS bit) AS cp_BT_fw,
+       CAST(NULL AS bit) AS cp_BT_QNMY, CAST(NULL AS decimal(14,2)) AS cp_yearsales
 FROM Customer c
 
 -- 附言: remarks by category and key (024's frmRemark); the lists count them (RemarkCount, 附言)

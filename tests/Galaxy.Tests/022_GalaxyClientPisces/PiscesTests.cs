@@ -432,6 +432,26 @@ namespace Galaxy.Tests.ClientPisces
         }
 
         [Fact]
+        public void AVisitIsExportedOnTheVisitSheetWithItsCustomer()
+        {
+            // 导出访问记录 of customer 8001's visit: the sheet's date, company names, summary and business modes (none kept)
+            int id = (int)SQL.GetDataTable("select 访问ID from v_customerevent where 客户ID=8001 order by 访问ID").Rows[0][0];
+            using (frmEditEvent visit = new frmEditEvent(3, id))
+            {
+                // (the sheet is then opened with the program for .xls files, which a machine without one refuses: Access denied)
+                List<string> errors = Errors(DialogResult.OK, () => Field<ToolStrip>(visit, "tspMain").Items["导出访问记录"].PerformClick());
+                Assert.DoesNotContain(errors, e => e.Contains("does not belong"));
+            }
+            using (System.IO.FileStream stream = System.IO.File.OpenRead(EnvironmentManagement.TempPath + "\\tmpcustomervisit.xls"))
+            {
+                NPOI.SS.UserModel.ISheet sheet = NPOI.SS.UserModel.WorkbookFactory.Create(stream).GetSheetAt(0);
+                string name = SQL.GetDataTable("select cm_FullName from Customer where cm_CustomerID=8001").Rows[0][0].ToString();
+                Assert.Equal(new[] { name, name, "客户对开票服务满意", " 年度销售额(万元): " },
+                    new[] { sheet.GetRow(3).GetCell(2), sheet.GetRow(4).GetCell(2), sheet.GetRow(12).GetCell(2), sheet.GetRow(7).GetCell(2) }.Select(c => c.ToString()));
+            }
+        }
+
+        [Fact]
         public void ACustomerIsSavedAndReopened()
         {
             string name = "客户" + NewCode();
