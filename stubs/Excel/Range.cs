@@ -5,7 +5,9 @@
 using System;
 using System.Collections.Generic;
 using System.Globalization;
+using System.Linq;
 using System.Runtime.InteropServices;
+using System.Text.RegularExpressions;
 
 namespace Microsoft.Office.Interop.Excel
 {
@@ -210,8 +212,24 @@ namespace Microsoft.Office.Interop.Excel
             else
             {
                 cell.Formula = null;
-                cell.Value = value == Type.Missing || value is DBNull ? null : value;
+                cell.Value = value == Type.Missing || value is DBNull ? null : value is string typed && !Sheet.IsText(row, column) ? Typed(typed) : value;
             }
+        }
+
+        private static readonly Regex NumberText = new Regex(@"^\s*[-+]?(0|[1-9][0-9]{0,10})(\.[0-9]+)?\s*$");
+
+        /// <summary>
+        /// A text as Excel takes it typed into a cell not formatted as text: a number where it reads as one, without the ' that
+        /// marks text; dates and other text stay text, and so do codes whose digits a number would not show back (leading
+        /// zeros, more than 11 before the point or 15 in all).
+        /// </summary>
+        private static object Typed(string text)
+        {
+            if (text.StartsWith("'"))
+                return text.Substring(1);
+            if (NumberText.IsMatch(text) && text.Count(char.IsDigit) <= 15)
+                return double.Parse(text, NumberStyles.Float, CultureInfo.InvariantCulture);
+            return text;
         }
 
         private IEnumerable<(int Row, int Column)> CellKeys()
@@ -221,9 +239,10 @@ namespace Microsoft.Office.Interop.Excel
                     yield return (row, column);
         }
 
-        // Formats: kept as the code sets them.
-        public dynamic NumberFormat { get; set; }
-        public dynamic NumberFormatLocal { get; set; }
+        // Formats: kept as the code sets them; the sheet keeps which cells a number format makes text ("@").
+        private object _numberFormat, _numberFormatLocal;
+        public dynamic NumberFormat { get => _numberFormat; set => Sheet.NumberFormats.Add((Row1, Column1, Row2, Column2, (_numberFormat = value) as string == "@")); }
+        public dynamic NumberFormatLocal { get => _numberFormatLocal; set => Sheet.NumberFormats.Add((Row1, Column1, Row2, Column2, (_numberFormatLocal = value) as string == "@")); }
         public dynamic HorizontalAlignment { get; set; }
         public dynamic VerticalAlignment { get; set; }
         public dynamic WrapText { get; set; }

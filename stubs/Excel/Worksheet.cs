@@ -1,5 +1,5 @@
 // Stand-in for Microsoft.Office.Interop.Excel (Excel automation): a worksheet that keeps the cells written to
-// it (value, formula, display text) and its merged areas.
+// it (value, formula, display text), its merged areas and where a number format makes cells text.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -15,6 +15,8 @@ namespace Microsoft.Office.Interop.Excel
         /// <summary>Cells by row and column (both 1-based).</summary>
         internal readonly SortedDictionary<(int Row, int Column), Cell> CellStore = new SortedDictionary<(int Row, int Column), Cell>();
         internal readonly List<(int Row1, int Column1, int Row2, int Column2)> MergedAreas = new List<(int, int, int, int)>();
+        /// <summary>The areas given a number format, in order; Text when it was text ("@").</summary>
+        internal readonly List<(int Row1, int Column1, int Row2, int Column2, bool Text)> NumberFormats = new List<(int, int, int, int, bool)>();
 
         internal _Worksheet(Workbook book, string name)
         {
@@ -71,6 +73,7 @@ namespace Microsoft.Office.Interop.Excel
             foreach (var entry in CellStore)
                 copy.CellStore[entry.Key] = new Cell { Value = entry.Value.Value, Formula = entry.Value.Formula, Text = entry.Value.Text };
             copy.MergedAreas.AddRange(MergedAreas);
+            copy.NumberFormats.AddRange(NumberFormats);
             int at = Before is Worksheet b ? sheets.List.IndexOf(b) : After is Worksheet a ? sheets.List.IndexOf(a) + 1 : sheets.List.Count;
             sheets.List.Insert(at, copy);
             sheets.Active = copy;
@@ -114,6 +117,18 @@ namespace Microsoft.Office.Interop.Excel
             [Optional] object ActivePrinter, [Optional] object PrintToFile, [Optional] object Collate, [Optional] object PrToFileName,
             [Optional] object IgnorePrintAreas)
         {
+        }
+
+        /// <summary>Whether the number format last given to the cell is text ("@").</summary>
+        internal bool IsText(int row, int column)
+        {
+            for (int i = NumberFormats.Count - 1; i >= 0; i--)
+            {
+                var f = NumberFormats[i];
+                if (f.Row1 <= row && f.Row2 >= row && f.Column1 <= column && f.Column2 >= column)
+                    return f.Text;
+            }
+            return false;
         }
 
         internal Cell GetCell(int row, int column)

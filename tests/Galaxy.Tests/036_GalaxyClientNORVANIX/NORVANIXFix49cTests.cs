@@ -60,14 +60,15 @@ namespace Galaxy.Tests.ClientNORVANIX
 
     public partial class ExcelReportTests
     {
-        /// <summary>最终结果 Excel报表: a link's subtotal row repeats its link number in column 1 and sums its lines.</summary>
+        /// <summary>最终结果 Excel报表: a link's subtotal row repeats its link number in column 1 and sums its lines (written as text, Excel takes them as numbers).</summary>
         [Fact]
-        public void TheFinalResultsSubtotalRowNamesItsLink()
+        public void TheFinalResultsSubtotalRowNamesItsLinkAndSumsItsLines()
         {
             string strBar = "2201" + DateTime.Now.ToString("HHmmssfff").PadLeft(14, '8'), strLink = new Random().Next(100, 999).ToString();
             ClsNORVANIX.GetMethod("ExecuteSql").Invoke(null, new object[] {
                 "INSERT INTO t_NORVANIX_Invoice (InvoiceNO, LinkNo, CSMID, ContainerNo, Bookingrate, BusinessCategory, Warehouse) VALUES ('S" + strBar + "', '" + strLink + "', 'CSMS', 'CONTS', 6.5, N'出口', N'松江仓库');"
-                + " INSERT INTO t_NORVANIX_Invoice_Detail (ID, ShowID, Page, KBookID, ArticleNo, HSCode, ZZ1, QTY, Amount) SELECT MAX(ID), 1, 1, 1, '70000002', '9401690000', N'椅子', 10, 125 FROM t_NORVANIX_Invoice;"
+                + " INSERT INTO t_NORVANIX_Invoice_Detail (ID, ShowID, Page, KBookID, ArticleNo, HSCode, ZZ1, QTY, Amount) SELECT MAX(ID), 1, 1, 1, '70000002', '9401690000', N'椅子', 10, 30.0 FROM t_NORVANIX_Invoice;"
+                + " INSERT INTO t_NORVANIX_Invoice_Detail (ID, ShowID, Page, KBookID, ArticleNo, HSCode, ZZ1, QTY, Amount) SELECT MAX(ID), 2, 1, 2, '70000003', '9401690000', N'椅子', 4, 102.5 FROM t_NORVANIX_Invoice;"
                 + " INSERT INTO t_NORVANIX_Invoice_CustomBar (InvoiceID, ShowID, CustomBarCode, CustomCheckTime) SELECT MAX(ID), 1, '" + strBar + "', GETDATE() FROM t_NORVANIX_Invoice; SELECT 1 AS Done", false });
             List<string> status = new List<string>();
             using (Form_FinResult form = new Form_FinResult())
@@ -75,8 +76,11 @@ namespace Galaxy.Tests.ClientNORVANIX
                 Call(form, "QueryData", "<Conditions><Condition Name=\"报关单号\" Type=\"VarChar\" Value1=\"" + strBar + "\" Value2=\"\" IsRange=\"False\" IsBlur=\"False\" /></Conditions>");
                 Assert.Empty(Run(() => Call(form, "FinalResult2Excel"), status));
             }
-            IRow subtotal = Shown(status).GetRow(4);
-            Assert.Equal(new[] { strLink, "SUM(L4:L4)" }, new[] { subtotal.GetCell(0).ToString(), subtotal.GetCell(11).CellFormula });
+            IRow subtotal = Shown(status).GetRow(5);
+            Assert.Equal(new[] { strLink, "SUM(L4:L5)" }, new[] { subtotal.GetCell(0).ToString(), subtotal.GetCell(11).CellFormula });
+            // 美元离岸价 30 + 102.5 and 计税金额 at the rate 6.5, as the lines' numbers sum
+            Assert.Equal(new[] { 132.5, 861.25 }, new[] { subtotal.GetCell(11).NumericCellValue, subtotal.GetCell(18).NumericCellValue });
+            Assert.Equal(CellType.Numeric, subtotal.Sheet.GetRow(3).GetCell(11).CellType);
         }
     }
 }
