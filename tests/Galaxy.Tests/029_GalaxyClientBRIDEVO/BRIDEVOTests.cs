@@ -389,7 +389,8 @@ namespace Galaxy.Tests.ClientBRIDEVO
             using (System.IO.FileStream stream = System.IO.File.OpenRead(merged))
                 result = NPOI.SS.UserModel.WorkbookFactory.Create(stream).GetSheetAt(0);
             System.IO.Directory.Delete(folder, true);
-            Assert.Equal(new[] { "ART_NO", "10000001", "10000002" }, Enumerable.Range(0, 3).Select(r => result.GetRow(r).GetCell(0).StringCellValue));
+            // the article numbers written as their text, which Excel takes as numbers
+            Assert.Equal(new[] { "ART_NO", "10000001", "10000002" }, Enumerable.Range(0, 3).Select(r => result.GetRow(r).GetCell(0).ToString()));
             Assert.Null(result.GetRow(3));
         }
 

@@ -270,8 +270,8 @@ namespace Galaxy.Tests.ClientRingFenlevio
             });
             // the note's line on the invoice: part number, name, quantity, origin, tariff, amount
             Assert.Equal(new[] { "RX-NB-01", "笔记本电脑", "2", "中国", "8471300000", "1000" }, Cells(book.GetSheet("发票"), 10, 1, 2, 3, 6, 7, 8));
-            // the declaration's item on the list, with the product's CIQ code's last three digits
-            Assert.Equal(new[] { "8471300000", "便携式自动数据处理设备", "美元", "照章征税", "'999" }, Cells(book.GetSheet("清单"), 1, 3, 4, 15, 16, 24));
+            // the declaration's item on the list, with the product's CIQ code's last three digits (as text: the ' is Excel's mark)
+            Assert.Equal(new[] { "8471300000", "便携式自动数据处理设备", "美元", "照章征税", "999" }, Cells(book.GetSheet("清单"), 1, 3, 4, 15, 16, 24));
         }
 
         [Fact]
