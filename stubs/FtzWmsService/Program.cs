@@ -8,6 +8,7 @@
 //                                     each bill is checked; an accepted one gets its bill number and is kept, a stock-in bill's
 //                                     lines becoming stock that the outbound bills' lines (inDetailId, qty) take from; the answer
 //                                     is <ReturnInfos><ReturnInfo><id/><billNo/><status>1|0</status><remark/><replyNote/>...
+//                                     (a 集中报关申请单, portionmout, is the client's own form: its lines carry its billNo)
 //   POST stockin/externaldatalist/<token>, portionout/externaldatalist/<token>
 //                                     a <QueryParam>: the kept stock-in lines (<StockInDetails>) or portion-out lines
 //                                     (<ProtionOutODetails>) that match it, with their count, one page of rows
@@ -174,6 +175,7 @@ namespace Galaxy.Stubs.FtzWmsService
             if (kind != "stockin" && Text(head, "inNo") != _warehouseNo) return $"仓库号[{Text(head, "inNo")}]不是本账号的仓库";
             if (kind == "stockin" && Text(head, "inDate") == "") return id + " 缺少入库日期";
             if (kind == "insideoutn" && Text(head, "receiverInNo") == "") return id + " 缺少收货仓库号";
+            if (kind == "portionmout" && Text(head, "receiveUnitCode") == "") return id + " 缺少收货单位代码";
             foreach (XElement line in lines)
             {
                 if (kind == "stockin")
@@ -184,9 +186,11 @@ namespace Galaxy.Stubs.FtzWmsService
                 }
                 else if (kind == "portionmout")
                 {
-                    XElement bill = _stores["portionout"].Elements().FirstOrDefault(b => (string)b.Attribute("hsBillNo") == Text(line, "billNo"));
-                    if (bill == null) return $"分拨单[{Text(line, "billNo")}]不存在";
-                    if (!bill.Elements().Any(l => (string)l.Attribute("id") == Text(line, "billDetailId"))) return $"分拨单明细[{Text(line, "billDetailId")}]不存在";
+                    // A 集中报关申请单's lines are its own: each names the form (billNo), its goods line (billDetailId) and price.
+                    if (Text(line, "billNo") != id) return $"表体单号[{Text(line, "billNo")}]不是申请单[{id}]的";
+                    if (Text(line, "billDetailId") == "") return id + " 表体缺少 billDetailId";
+                    if (lines.Count(l => Text(l, "billDetailId") == Text(line, "billDetailId")) > 1) return $"表体明细[{Text(line, "billDetailId")}]重复";
+                    if (!(Number(Text(line, "money")) > 0)) return id + " 表体成交价有误";
                 }
                 else
                 {
