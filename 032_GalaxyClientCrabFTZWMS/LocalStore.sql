@@ -3,7 +3,9 @@
 -- tallator_FBDeclForm), so MainAddin puts these in at login when the store lacks them; the uploads and downloads then
 -- change them as they change any bill. One bill each:
 -- 进境入库 (tallator_StockIn, two lines of new stock), 出区备案 (tallator_StockOutNormal), 区内转出 (tallator_StockOutTransfer)
--- and 分拨出库 (tallator_StockOutFB), the outbound lines taking from the warehouse's stock-in lines RK202601050001001/002.
+-- and 分拨出库 (tallator_StockOutFB), the outbound lines taking from the warehouse's stock-in lines RK202601050001001/002;
+-- and for 区内转出's 库存下载 a second transfer bill, one the warehouse has taken in (so_Status 4, its stock-in RK202601050001 in
+-- so_HSBillInNo).
 INSERT OR IGNORE INTO tallator_StockIn (si_ASNInID, si_entryNo, si_inDate, si_ieDate, si_CreateDT, si_Status)
 VALUES ('WMS-IN-0001', '220120261000000101', '2026-01-10', '2026-01-08', '2026-01-10 09:00:00', '0');
 INSERT INTO tallator_StockInDetail (id_ASNInID, id_SerailNo, id_orgCargoId, id_hsCode, id_gName, id_model, id_unit, id_qty, id_nWeight,
@@ -30,6 +32,10 @@ INSERT INTO tallator_StockOutTransferDetail (od_ASNOutID, od_SerialNo, od_inDeta
     od_money, od_curr, od_country, od_tag)
 SELECT 'WMS-OUT-0002', '1', 'RK202601050001002', '50', '50', '035', '50', '60', '1000', '502', '142', ''
 WHERE NOT EXISTS (SELECT 1 FROM tallator_StockOutTransferDetail WHERE od_ASNOutID = 'WMS-OUT-0002');
+INSERT OR IGNORE INTO tallator_StockOutTransfer (so_ASNOutID, so_billNo, so_receiveUnitCode, so_receiveUnitName, so_receiverInNo,
+    so_contractNo, so_outDate, so_HSBillOutNo, so_HSBillInNo, so_Status, so_StatusDT)
+VALUES ('WMS-OUT-0004', 'ZC-WMS-0004', '3122460043', 'fenletec', 'WGQ002', 'CT-WMS-0004', '2026-01-04', 'ZC202601040001', 'RK202601050001',
+    '4', '2026-01-05 10:00:00');
 
 INSERT OR IGNORE INTO tallator_StockOutFB (so_ASNOutID, so_billNo, so_carrierCode, so_carrierName, so_contractNo, so_destination, so_voucherNo,
     so_needSeal, so_sealNo, so_marks, so_remark, so_orgNo, so_guaranteeNo, so_Status)

@@ -11,7 +11,8 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 namespace Galaxy.Tests.ClientCrabFTZWMS
 {
     /// <summary>032's uploads of the WMS documents that the add-in puts in the local store (LocalStore.sql): 进境入库, 出区备案,
-    /// 区内转出 and 分拨出库 each send theirs to the FTZ warehouse service's stand-in, whose shipped stock the outbound lines take.</summary>
+    /// 区内转出 and 分拨出库 each send theirs to the FTZ warehouse service's stand-in, whose shipped stock the outbound lines take;
+    /// 区内转出's 库存下载 fetches the stock of the transfer bill the warehouse has taken in.</summary>
     [Collection("011 environment")]
     public class LocalStoreUploadTests : IClassFixture<AdministrationEnvironment>
     {
@@ -49,6 +50,35 @@ namespace Galaxy.Tests.ClientCrabFTZWMS
                 "select so_Status || ' ' || substr(so_HSBillOutNo, 1, 2) || ' ' || date(so_StatusDT) from tallator_StockOutTransfer where so_ASNOutID = 'WMS-OUT-0002'",
                 "select so_Status || ' ' || substr(so_HSBillNo, 1, 2) || ' ' || date(so_StatusDT) from tallator_StockOutFB where so_ASNOutID = 'WMS-OUT-0003'",
             }.Select(sql => DBLite.DB.SqlForString(sql)).ToArray());
+        }
+
+        [Fact]
+        public void TheTransferBillTakenInHasItsStockDownloaded()
+        {
+            // the bill as the add-in puts it in, at login: the warehouse took it in as RK202601050001 (two lines)
+            DBLite.DB.SqlForNonQuery("delete from tallator_StockOutTransfer where so_ASNOutID = 'WMS-OUT-0004'");
+            new MainAddin().PrepareDataEnvironment();
+            MenuManagement.UnRegisterMenu(MainAddin.MenuName);
+
+            using (StandIn service = new StandIn("FtzWmsService", StandIn.FolderArgument, "galaxy", "galaxy", "3122440001", "WGQ001"))
+            {
+                WarehouseServiceTests.PointedAt(service.Port, () =>
+                {
+                    Assert.Null(WarehouseServiceTests.LogIn("galaxy", "galaxy"));
+                    frmTALLATORInsideOutDownload download = null;
+                    Answering(DialogResult.OK, () => download = new frmTALLATORInsideOutDownload());
+                    using (download)
+                    {
+                        Call(download, "DownloadInsideOutData");
+                        Assert.Contains("转入单号[RK202601050001]区内转入库存数据下载成功", Field<TextBox>(download, "txtResult").Text);
+                    }
+                });
+            }
+            Assert.Equal("5", DBLite.DB.SqlForString("select so_Status from tallator_StockOutTransfer where so_ASNOutID = 'WMS-OUT-0004'"));
+            string stock = DBLite.DB.SqlForString("select so_QueryResultXml from tallator_StockOutTransfer where so_ASNOutID = 'WMS-OUT-0004'");
+            Assert.Contains("<count>2</count>", stock);
+            Assert.Contains("<id>RK202601050001001</id>", stock);
+            Assert.Contains("<id>RK202601050001002</id>", stock);
         }
     }
 }
