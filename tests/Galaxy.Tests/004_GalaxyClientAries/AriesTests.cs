@@ -1043,5 +1043,45 @@ namespace Galaxy.Tests.ClientAries
             DataRow line = SQL.GetDataTable("select 金额, 税额 from v_IssueInvoiceDetail where 发票ID=" + id).Rows[0];
             Assert.Equal(new[] { 100m, 0m }, new[] { Convert.ToDecimal(line["金额"]), Convert.ToDecimal(line["税额"]) });
         }
+
+        /// <summary>付款单's 打印凭单 of two payouts, one paid to the payee's bank account, one in cash: both print (no error), with the
+        /// company, the department and the payee's bank and account lines the voucher takes.</summary>
+        [Fact]
+        public void TwoPayoutsArePrintedWithTheirCompanyDepartmentAndThePayeesBankLines()
+        {
+            int payee = NewCustomer();
+            DBPisces.DB.SqlForNonQuery(string.Format("INSERT INTO BankAccount (ba_CustomerID, ba_CompanyID, ba_Currency, ba_BankName, ba_AccountNumber) VALUES ({0}, 1, N'CNY', N'工商银行浦东支行', N'6222-{0}')", payee));
+            string[] payouts = new string[2];
+            for (int i = 0; i < 2; i++)
+            {
+                DBPisces.DB.SqlForNonQuery(string.Format("INSERT INTO Payout (po_CompanyID, po_PayeeID, po_Currency, po_Amount, po_PaymentTermID, po_CreateUserID, po_CreateDT) VALUES (1, {0}, N'CNY', {1}, 1, 1, GETDATE())", payee, 300 + i));
+                payouts[i] = Table("select max(po_PayoutID) from Payout where po_PayeeID=" + payee).Rows[0][0].ToString();
+                // the first is paid to the account its request names, the second in cash
+                DBPisces.DB.SqlForNonQuery(string.Format("INSERT INTO BusinessPay (bp_CompanyID, bp_PayeeID, bp_Amount, bp_PayoutID, bp_PayeeBankAccountID) SELECT 1, {0}, {1}, {2}, {3}",
+                    payee, 300 + i, payouts[i], i == 0 ? "(SELECT MAX(ba_BankAccountID) FROM BankAccount WHERE ba_CustomerID=" + payee + ")" : "NULL"));
+            }
+            bool asked = false;
+            string shown;
+            using (frmPayout list = new frmPayout())
+            {
+                Call(list, "QueryData", "");
+                UltraGrid grid = Field<UltraGrid>(list, "ultGrid");
+                grid.Selected.Rows.Clear();
+                foreach (UltraGridRow row in grid.Rows.Cast<UltraGridRow>().Where(r => payouts.Contains(r.Cells["付款单ID"].Text))) grid.Selected.Rows.Add(row);
+                Assert.Equal(2, grid.Selected.Rows.Count);
+                shown = Logged(() => Answering(form =>
+                {
+                    asked |= form.GetType().GetField("owner", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)?.GetValue(form) is PrintDialog;
+                    form.DialogResult = DialogResult.OK;
+                }, () => Call(list, "PayoutPrint")));
+            }
+            Assert.True(asked);
+            Assert.Equal("", shown);
+            // what the voucher's cells take (company 1 and the administrator's department), by the screen's own SQL
+            Assert.Equal("Galaxy", SQL.GetValue("select dbo.f_GetCompanyName(1)"));
+            Assert.Equal("Administration", SQL.GetValue("select dbo.f_GetUserDeptName(1)"));
+            Assert.Equal("工商银行浦东支行newline6222-" + payee, SQL.GetValue("select dbo.f_GetPayoutInfo(" + payouts[0] + ")"));
+            Assert.Equal("", SQL.GetValue("select dbo.f_GetPayoutInfo(" + payouts[1] + ")"));
+        }
     }
 }
