@@ -28,3 +28,18 @@ BEGIN
                        (SELECT MIN(bp_BusinessPayID) FROM BusinessPay WHERE bp_PayoutID = @payoutid AND bp_PayeeBankAccountID IS NOT NULL))), N'')
 END
 GO
+
+-- 市场业务开票's 说明 button (BRCommon.AdjustIssueInvoiceItem): the settlement's text for the invoice, which its invoice line
+-- carries (p_IssueInvoice_Insert_CreateHelper) and its 说明 shows, with who set it and when
+CREATE PROCEDURE p_BusinessRec_AdjustIssueInvoiceItem
+    @CompanyID int,
+    @UserID int,
+    @ID int,
+    @IssueInvoiceItem nvarchar(200)
+AS
+BEGIN
+    UPDATE BusinessRec SET br_IssueInvoiceItem = @IssueInvoiceItem, br_Description = @IssueInvoiceItem, br_UpdateUserID = @UserID,
+        br_UpdateDT = GETDATE()
+    WHERE br_BusinessRecID = @ID
+END
+GO

@@ -1044,6 +1044,15 @@ namespace Galaxy.Tests.ClientAries
             Assert.Equal(new[] { 100m, 0m }, new[] { Convert.ToDecimal(line["金额"]), Convert.ToDecimal(line["税额"]) });
         }
 
+        /// <summary>A grid's cell button clicked, as the grid raises ClickCellButton.</summary>
+        private static void ClickCellButton(UltraGrid grid, UltraGridCell cell)
+        {
+            grid.ActiveRow = cell.Row;
+            grid.ActiveCell = cell;
+            Delegate click = (Delegate)typeof(UltraGrid).GetField("ClickCellButton", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(grid);
+            click.DynamicInvoke(grid, Activator.CreateInstance(typeof(CellEventArgs), System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new object[] { cell }, null));
+        }
+
         /// <summary>付款单's 打印凭单 of two payouts, one paid to the payee's bank account, one in cash: both print (no error), with the
         /// company, the department and the payee's bank and account lines the voucher takes.</summary>
         [Fact]
@@ -1082,6 +1091,50 @@ namespace Galaxy.Tests.ClientAries
             Assert.Equal("Administration", SQL.GetValue("select dbo.f_GetUserDeptName(1)"));
             Assert.Equal("工商银行浦东支行newline6222-" + payee, SQL.GetValue("select dbo.f_GetPayoutInfo(" + payouts[0] + ")"));
             Assert.Equal("", SQL.GetValue("select dbo.f_GetPayoutInfo(" + payouts[1] + ")"));
+        }
+
+        /// <summary>市场业务开票's 说明 button on two settlements: the text typed becomes each one's invoice text, shown in its 说明 and
+        /// carried by its invoice line; an empty text is refused and a cancelled prompt changes nothing.</summary>
+        [Fact]
+        public void TheBillingScreensDescriptionButtonSetsTheSettlementsInvoiceText()
+        {
+            int customer = NewCustomer();
+            for (int i = 1; i <= 2; i++)
+                DBPisces.DB.SqlForNonQuery(string.Format("INSERT INTO BusinessRec (br_CompanyID, br_CustomerID, br_BusinessCategoryID, br_YYYYMM, br_RecPayItemID, br_Amount, br_FinalAmount, br_IssueInvoiceItem, br_Description) " +
+                    "VALUES (1, {0}, 19, {1}, 1, {2}, {2}, N'服务费', N'{2}元')", customer, ThisMonth, 100 * i));
+            string[] ids = Table("select 结算ID from v_BusinessRec_Base where 客户ID=" + customer + " order by 结算ID").Rows.Cast<DataRow>().Select(r => r[0].ToString()).ToArray();
+            Func<string, Action<Form>> typing = text => form =>
+            {
+                if (!(form is Galaxy.Client.Environment.InputBox.frmStringBox)) { form.DialogResult = DialogResult.OK; return; }
+                if (text == null) { Call(form, "btnCancel_Click", null, EventArgs.Empty); return; }
+                Field<TextBox>(form, "txtValue").Text = text;
+                Call(form, "btnOK_Click", null, EventArgs.Empty);
+            };
+            using (MenuHost host = new MenuHost())
+            using (Galaxy.Client.Aries.CustomerHelper.frmCustomerHelper billing = new Galaxy.Client.Aries.CustomerHelper.frmCustomerHelper())
+            {
+                billing.Show();
+                UltraTextEditor who = Field<UltraTextEditor>(billing, "infoCustomer");
+                who.Tag = customer.ToString();
+                who.Text = "阿瑞斯客户" + customer;
+                UltraGrid grid = Field<UltraGrid>(billing, "ultGrid");
+                Func<string, UltraGridCell> note = id => grid.Rows.Cast<UltraGridRow>().Single(r => r.Cells["结算ID"].Text == id).Cells["说明"];
+                Assert.Equal("", Logged(() => Answering(typing("3月会议室租金"), () => ClickCellButton(grid, note(ids[0])))));
+                Assert.Equal("", Logged(() => Answering(typing("3月打印服务费"), () => ClickCellButton(grid, note(ids[1])))));
+                Assert.Equal("3月会议室租金", note(ids[0]).Text);
+                Assert.Equal("3月打印服务费", note(ids[1]).Text);
+                // an empty text is refused, a cancelled prompt says nothing; neither changes the text
+                Assert.Contains("开票说明不能为空", Logged(() => Answering(typing(""), () => ClickCellButton(grid, note(ids[1])))));
+                Assert.Equal("", Logged(() => Answering(typing(null), () => ClickCellButton(grid, note(ids[1])))));
+                Assert.Equal("3月打印服务费", note(ids[1]).Text);
+            }
+            DataRow set = Table("select br_IssueInvoiceItem, br_UpdateUserID, br_UpdateDT from BusinessRec where br_BusinessRecID=" + ids[1]).Rows[0];
+            Assert.Equal("3月打印服务费", set["br_IssueInvoiceItem"]);
+            Assert.Equal(1, Convert.ToInt32(set["br_UpdateUserID"]));
+            Assert.False(set["br_UpdateDT"] is DBNull);
+            // the invoice made of the two settlements carries each text as its line
+            SQL.ExecDDL(string.Format("exec p_IssueInvoice_Insert_CreateHelper 1, 1, N'<root><SelectedItem><ItemID>{0}</ItemID></SelectedItem><SelectedItem><ItemID>{1}</ItemID></SelectedItem></root>', 3", ids[0], ids[1]));
+            Assert.Equal(new[] { "3月会议室租金", "3月打印服务费" }, Table("select 描述 from v_IssueInvoiceDetail where 结算ID in (" + ids[0] + "," + ids[1] + ") order by 结算ID").Rows.Cast<DataRow>().Select(r => r[0].ToString()).ToArray());
         }
     }
 }
