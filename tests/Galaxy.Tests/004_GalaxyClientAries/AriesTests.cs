@@ -1136,5 +1136,60 @@ namespace Galaxy.Tests.ClientAries
             SQL.ExecDDL(string.Format("exec p_IssueInvoice_Insert_CreateHelper 1, 1, N'<root><SelectedItem><ItemID>{0}</ItemID></SelectedItem><SelectedItem><ItemID>{1}</ItemID></SelectedItem></root>', 3", ids[0], ids[1]));
             Assert.Equal(new[] { "3月会议室租金", "3月打印服务费" }, Table("select 描述 from v_IssueInvoiceDetail where 结算ID in (" + ids[0] + "," + ids[1] + ") order by 结算ID").Rows.Cast<DataRow>().Select(r => r[0].ToString()).ToArray());
         }
+
+        /// <summary>专用发票's 生成财务开票文件 of two invoices: the tax software's file holds each after its //发票n, a line of it and its
+        /// buyer's tax data, then its goods; an invoice whose buyer has no tax data makes no file.</summary>
+        [Fact]
+        public void TwoSpecialInvoicesAreWrittenToTheTaxSoftwaresFileWithTheirBuyersTaxData()
+        {
+            int customer = NewCustomer(), untaxed = NewCustomer();
+            DBPisces.DB.SqlForNonQuery(string.Format("INSERT INTO CustomerInfo (ci_CustomerID, ci_TaxNo, ci_VATAddTel, ci_VATBankAccount) VALUES ({0}, N'91310000{0}', N'上海路1号 021-1234', N'工行 6222')", customer));
+            Func<int, int, string> invoice = (who, amount) =>
+            {
+                DBPisces.DB.SqlForNonQuery(string.Format("INSERT INTO IssueInvoice (ii_CompanyID, iv_CustomerID, ii_InvoiceName, ii_TaxRate, ii_Amount, ii_Tax, ii_ApplyUserID, ii_ApplyDT, iv_Payer) " +
+                    "VALUES (1, {0}, 1, 6, {1}, {2}, 1, GETDATE(), N'阿瑞斯客户{0}')", who, amount, amount * 6 / 100));
+                string id = Table("select max(ii_IssueInvoiceID) from IssueInvoice where iv_CustomerID=" + who).Rows[0][0].ToString();
+                DBPisces.DB.SqlForNonQuery(string.Format("INSERT INTO IssueInvoiceDetail (id_IssueInvoiceID, id_Description, id_Qty, id_UnitPrice, id_Amount, id_100TaxRate, id_Tax) VALUES ({0}, N'交易服务费', 1, {1}, {1}, 6, {2})", id, amount, amount * 6 / 100));
+                return id;
+            };
+            string[] ids = { invoice(customer, 1000), invoice(customer, 2000) };
+            string wrong = invoice(untaxed, 500);
+            string folder = System.IO.Path.Combine("C:", "BOKE");
+            if (System.IO.Directory.Exists(folder)) System.IO.Directory.Delete(folder, true);
+            string shown;
+            using (frmInvoiceVAT_ZY register = new frmInvoiceVAT_ZY())
+            {
+                Field<UltraDateTimeEditor>(register, "infoDT2").Value = DateTime.Today;
+                Call(register, "QueryData");
+                UltraGrid grid = Field<UltraGrid>(register, "ultGrid");
+                Action<string[]> pick = picked =>
+                {
+                    grid.ActiveRow = null;
+                    grid.Selected.Rows.Clear();
+                    foreach (UltraGridRow row in grid.Rows.Cast<UltraGridRow>().Where(r => picked.Contains(r.Cells["发票ID"].Text))) grid.Selected.Rows.Add(row);
+                };
+                pick(new[] { wrong });
+                shown = Logged(() => Answering(DialogResult.OK, () => Call(register, "CreateInvoiceFileButton_Click", null, EventArgs.Empty)));
+                Assert.Contains("发票" + wrong + "出错: 查询购货单位信息失败", shown);
+                Assert.Empty(System.IO.Directory.GetFiles(folder));
+                pick(ids);
+                shown = Logged(() => Answering(DialogResult.OK, () => Call(register, "CreateInvoiceFileButton_Click", null, EventArgs.Empty)));
+            }
+            Assert.Equal("", shown);
+            string file = System.IO.Directory.GetFiles(folder).Single();
+            string[] lines = System.IO.File.ReadAllLines(file, System.Text.Encoding.Default);
+            System.IO.Directory.Delete(folder, true);
+            Assert.Equal("SJJK0101~~销售单据传入", lines[0]);
+            for (int i = 0; i < 2; i++)
+            {
+                Assert.Equal("//发票" + (i + 1), lines[1 + 3 * i]);
+                Assert.Equal(ids[i] + "~~1~~阿瑞斯客户" + customer + "~~91310000" + customer + "~~上海路1号 021-1234~~工行 6222~~~~~~", lines[2 + 3 * i]);
+                string[] goods = lines[3 + 3 * i].Split(new[] { "~~" }, StringSplitOptions.None);
+                Assert.Equal(new[] { "交易服务费", "", "" }, goods.Take(3).ToArray());
+                Assert.Equal(new[] { 1m, 1060m * (i + 1), 0.06m }, goods.Skip(3).Take(3).Select(v => decimal.Parse(v, System.Globalization.CultureInfo.InvariantCulture)).ToArray());
+                Assert.Equal("4001", goods[6]);
+                Assert.Equal("1", goods.Last());
+            }
+        }
     }
 }
