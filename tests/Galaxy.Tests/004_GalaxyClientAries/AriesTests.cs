@@ -1043,5 +1043,153 @@ namespace Galaxy.Tests.ClientAries
             DataRow line = SQL.GetDataTable("select 金额, 税额 from v_IssueInvoiceDetail where 发票ID=" + id).Rows[0];
             Assert.Equal(new[] { 100m, 0m }, new[] { Convert.ToDecimal(line["金额"]), Convert.ToDecimal(line["税额"]) });
         }
+
+        /// <summary>A grid's cell button clicked, as the grid raises ClickCellButton.</summary>
+        private static void ClickCellButton(UltraGrid grid, UltraGridCell cell)
+        {
+            grid.ActiveRow = cell.Row;
+            grid.ActiveCell = cell;
+            Delegate click = (Delegate)typeof(UltraGrid).GetField("ClickCellButton", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(grid);
+            click.DynamicInvoke(grid, Activator.CreateInstance(typeof(CellEventArgs), System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new object[] { cell }, null));
+        }
+
+        /// <summary>付款单's 打印凭单 of two payouts, one paid to the payee's bank account, one in cash: both print (no error), with the
+        /// company, the department and the payee's bank and account lines the voucher takes.</summary>
+        [Fact]
+        public void TwoPayoutsArePrintedWithTheirCompanyDepartmentAndThePayeesBankLines()
+        {
+            int payee = NewCustomer();
+            DBPisces.DB.SqlForNonQuery(string.Format("INSERT INTO BankAccount (ba_CustomerID, ba_CompanyID, ba_Currency, ba_BankName, ba_AccountNumber) VALUES ({0}, 1, N'CNY', N'工商银行浦东支行', N'6222-{0}')", payee));
+            string[] payouts = new string[2];
+            for (int i = 0; i < 2; i++)
+            {
+                DBPisces.DB.SqlForNonQuery(string.Format("INSERT INTO Payout (po_CompanyID, po_PayeeID, po_Currency, po_Amount, po_PaymentTermID, po_CreateUserID, po_CreateDT) VALUES (1, {0}, N'CNY', {1}, 1, 1, GETDATE())", payee, 300 + i));
+                payouts[i] = Table("select max(po_PayoutID) from Payout where po_PayeeID=" + payee).Rows[0][0].ToString();
+                // the first is paid to the account its request names, the second in cash
+                DBPisces.DB.SqlForNonQuery(string.Format("INSERT INTO BusinessPay (bp_CompanyID, bp_PayeeID, bp_Amount, bp_PayoutID, bp_PayeeBankAccountID) SELECT 1, {0}, {1}, {2}, {3}",
+                    payee, 300 + i, payouts[i], i == 0 ? "(SELECT MAX(ba_BankAccountID) FROM BankAccount WHERE ba_CustomerID=" + payee + ")" : "NULL"));
+            }
+            bool asked = false;
+            string shown;
+            using (frmPayout list = new frmPayout())
+            {
+                Call(list, "QueryData", "");
+                UltraGrid grid = Field<UltraGrid>(list, "ultGrid");
+                grid.Selected.Rows.Clear();
+                foreach (UltraGridRow row in grid.Rows.Cast<UltraGridRow>().Where(r => payouts.Contains(r.Cells["付款单ID"].Text))) grid.Selected.Rows.Add(row);
+                Assert.Equal(2, grid.Selected.Rows.Count);
+                shown = Logged(() => Answering(form =>
+                {
+                    asked |= form.GetType().GetField("owner", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)?.GetValue(form) is PrintDialog;
+                    form.DialogResult = DialogResult.OK;
+                }, () => Call(list, "PayoutPrint")));
+            }
+            Assert.True(asked);
+            Assert.Equal("", shown);
+            // what the voucher's cells take (company 1 and the administrator's department), by the screen's own SQL
+            Assert.Equal("Galaxy", SQL.GetValue("select dbo.f_GetCompanyName(1)"));
+            Assert.Equal("Administration", SQL.GetValue("select dbo.f_GetUserDeptName(1)"));
+            Assert.Equal("工商银行浦东支行newline6222-" + payee, SQL.GetValue("select dbo.f_GetPayoutInfo(" + payouts[0] + ")"));
+            Assert.Equal("", SQL.GetValue("select dbo.f_GetPayoutInfo(" + payouts[1] + ")"));
+        }
+
+        /// <summary>市场业务开票's 说明 button on two settlements: the text typed becomes each one's invoice text, shown in its 说明 and
+        /// carried by its invoice line; an empty text is refused and a cancelled prompt changes nothing.</summary>
+        [Fact]
+        public void TheBillingScreensDescriptionButtonSetsTheSettlementsInvoiceText()
+        {
+            int customer = NewCustomer();
+            for (int i = 1; i <= 2; i++)
+                DBPisces.DB.SqlForNonQuery(string.Format("INSERT INTO BusinessRec (br_CompanyID, br_CustomerID, br_BusinessCategoryID, br_YYYYMM, br_RecPayItemID, br_Amount, br_FinalAmount, br_IssueInvoiceItem, br_Description) " +
+                    "VALUES (1, {0}, 19, {1}, 1, {2}, {2}, N'服务费', N'{2}元')", customer, ThisMonth, 100 * i));
+            string[] ids = Table("select 结算ID from v_BusinessRec_Base where 客户ID=" + customer + " order by 结算ID").Rows.Cast<DataRow>().Select(r => r[0].ToString()).ToArray();
+            Func<string, Action<Form>> typing = text => form =>
+            {
+                if (!(form is Galaxy.Client.Environment.InputBox.frmStringBox)) { form.DialogResult = DialogResult.OK; return; }
+                if (text == null) { Call(form, "btnCancel_Click", null, EventArgs.Empty); return; }
+                Field<TextBox>(form, "txtValue").Text = text;
+                Call(form, "btnOK_Click", null, EventArgs.Empty);
+            };
+            using (MenuHost host = new MenuHost())
+            using (Galaxy.Client.Aries.CustomerHelper.frmCustomerHelper billing = new Galaxy.Client.Aries.CustomerHelper.frmCustomerHelper())
+            {
+                billing.Show();
+                UltraTextEditor who = Field<UltraTextEditor>(billing, "infoCustomer");
+                who.Tag = customer.ToString();
+                who.Text = "阿瑞斯客户" + customer;
+                UltraGrid grid = Field<UltraGrid>(billing, "ultGrid");
+                Func<string, UltraGridCell> note = id => grid.Rows.Cast<UltraGridRow>().Single(r => r.Cells["结算ID"].Text == id).Cells["说明"];
+                Assert.Equal("", Logged(() => Answering(typing("3月会议室租金"), () => ClickCellButton(grid, note(ids[0])))));
+                Assert.Equal("", Logged(() => Answering(typing("3月打印服务费"), () => ClickCellButton(grid, note(ids[1])))));
+                Assert.Equal("3月会议室租金", note(ids[0]).Text);
+                Assert.Equal("3月打印服务费", note(ids[1]).Text);
+                // an empty text is refused, a cancelled prompt says nothing; neither changes the text
+                Assert.Contains("开票说明不能为空", Logged(() => Answering(typing(""), () => ClickCellButton(grid, note(ids[1])))));
+                Assert.Equal("", Logged(() => Answering(typing(null), () => ClickCellButton(grid, note(ids[1])))));
+                Assert.Equal("3月打印服务费", note(ids[1]).Text);
+            }
+            DataRow set = Table("select br_IssueInvoiceItem, br_UpdateUserID, br_UpdateDT from BusinessRec where br_BusinessRecID=" + ids[1]).Rows[0];
+            Assert.Equal("3月打印服务费", set["br_IssueInvoiceItem"]);
+            Assert.Equal(1, Convert.ToInt32(set["br_UpdateUserID"]));
+            Assert.False(set["br_UpdateDT"] is DBNull);
+            // the invoice made of the two settlements carries each text as its line
+            SQL.ExecDDL(string.Format("exec p_IssueInvoice_Insert_CreateHelper 1, 1, N'<root><SelectedItem><ItemID>{0}</ItemID></SelectedItem><SelectedItem><ItemID>{1}</ItemID></SelectedItem></root>', 3", ids[0], ids[1]));
+            Assert.Equal(new[] { "3月会议室租金", "3月打印服务费" }, Table("select 描述 from v_IssueInvoiceDetail where 结算ID in (" + ids[0] + "," + ids[1] + ") order by 结算ID").Rows.Cast<DataRow>().Select(r => r[0].ToString()).ToArray());
+        }
+
+        /// <summary>专用发票's 生成财务开票文件 of two invoices: the tax software's file holds each after its //发票n, a line of it and its
+        /// buyer's tax data, then its goods; an invoice whose buyer has no tax data makes no file.</summary>
+        [Fact]
+        public void TwoSpecialInvoicesAreWrittenToTheTaxSoftwaresFileWithTheirBuyersTaxData()
+        {
+            int customer = NewCustomer(), untaxed = NewCustomer();
+            DBPisces.DB.SqlForNonQuery(string.Format("INSERT INTO CustomerInfo (ci_CustomerID, ci_TaxNo, ci_VATAddTel, ci_VATBankAccount) VALUES ({0}, N'91310000{0}', N'上海路1号 021-1234', N'工行 6222')", customer));
+            Func<int, int, string> invoice = (who, amount) =>
+            {
+                DBPisces.DB.SqlForNonQuery(string.Format("INSERT INTO IssueInvoice (ii_CompanyID, iv_CustomerID, ii_InvoiceName, ii_TaxRate, ii_Amount, ii_Tax, ii_ApplyUserID, ii_ApplyDT, iv_Payer) " +
+                    "VALUES (1, {0}, 1, 6, {1}, {2}, 1, GETDATE(), N'阿瑞斯客户{0}')", who, amount, amount * 6 / 100));
+                string id = Table("select max(ii_IssueInvoiceID) from IssueInvoice where iv_CustomerID=" + who).Rows[0][0].ToString();
+                DBPisces.DB.SqlForNonQuery(string.Format("INSERT INTO IssueInvoiceDetail (id_IssueInvoiceID, id_Description, id_Qty, id_UnitPrice, id_Amount, id_100TaxRate, id_Tax) VALUES ({0}, N'交易服务费', 1, {1}, {1}, 6, {2})", id, amount, amount * 6 / 100));
+                return id;
+            };
+            string[] ids = { invoice(customer, 1000), invoice(customer, 2000) };
+            string wrong = invoice(untaxed, 500);
+            string folder = System.IO.Path.Combine("C:", "BOKE");
+            if (System.IO.Directory.Exists(folder)) System.IO.Directory.Delete(folder, true);
+            string shown;
+            using (frmInvoiceVAT_ZY register = new frmInvoiceVAT_ZY())
+            {
+                Field<UltraDateTimeEditor>(register, "infoDT2").Value = DateTime.Today;
+                Call(register, "QueryData");
+                UltraGrid grid = Field<UltraGrid>(register, "ultGrid");
+                Action<string[]> pick = picked =>
+                {
+                    grid.ActiveRow = null;
+                    grid.Selected.Rows.Clear();
+                    foreach (UltraGridRow row in grid.Rows.Cast<UltraGridRow>().Where(r => picked.Contains(r.Cells["发票ID"].Text))) grid.Selected.Rows.Add(row);
+                };
+                pick(new[] { wrong });
+                shown = Logged(() => Answering(DialogResult.OK, () => Call(register, "CreateInvoiceFileButton_Click", null, EventArgs.Empty)));
+                Assert.Contains("发票" + wrong + "出错: 查询购货单位信息失败", shown);
+                Assert.Empty(System.IO.Directory.GetFiles(folder));
+                pick(ids);
+                shown = Logged(() => Answering(DialogResult.OK, () => Call(register, "CreateInvoiceFileButton_Click", null, EventArgs.Empty)));
+            }
+            Assert.Equal("", shown);
+            string file = System.IO.Directory.GetFiles(folder).Single();
+            string[] lines = System.IO.File.ReadAllLines(file, System.Text.Encoding.Default);
+            System.IO.Directory.Delete(folder, true);
+            Assert.Equal("SJJK0101~~销售单据传入", lines[0]);
+            for (int i = 0; i < 2; i++)
+            {
+                Assert.Equal("//发票" + (i + 1), lines[1 + 3 * i]);
+                Assert.Equal(ids[i] + "~~1~~阿瑞斯客户" + customer + "~~91310000" + customer + "~~上海路1号 021-1234~~工行 6222~~~~~~", lines[2 + 3 * i]);
+                string[] goods = lines[3 + 3 * i].Split(new[] { "~~" }, StringSplitOptions.None);
+                Assert.Equal(new[] { "交易服务费", "", "" }, goods.Take(3).ToArray());
+                Assert.Equal(new[] { 1m, 1060m * (i + 1), 0.06m }, goods.Skip(3).Take(3).Select(v => decimal.Parse(v, System.Globalization.CultureInfo.InvariantCulture)).ToArray());
+                Assert.Equal("4001", goods[6]);
+                Assert.Equal("1", goods.Last());
+            }
+        }
     }
 }
