@@ -63,7 +63,7 @@ FROM jck.PaymentLC lc
 -- (jck.BusinessPayIncome) and the L/C margins still frozen on it
 CREATE VIEW jck.v_Income AS
 SELECT n.in_IncomeID AS 来款单ID, n.in_CompanyID AS 所属公司ID, cp.cp_ShortName AS 所属公司, n.in_CustomerID AS 客户ID, c.cm_FullName AS 客户名称,
-    n.in_PayerName AS 来款客户名称, n.in_Date AS 来款日期, n.in_Currency AS 货币, n.in_Amount AS 金额, n.in_Amount AS 金额CNY,
+    n.in_PayerName AS 来款客户名称, n.in_Date AS 来款日期, n.in_Currency AS 货币, n.in_Currency AS 币种, n.in_Amount AS 金额, n.in_Amount AS 金额CNY,
     n.in_BankAccountID AS 收款银行ID, n.in_ConfirmUserID AS 确认人ID, n.in_Remark AS 备注,
     n.in_Amount - ISNULL((SELECT SUM(bi_AmountCNY) FROM jck.BusinessPayIncome WHERE bi_IncomeID = n.in_IncomeID), 0)
         - ISNULL((SELECT SUM(未解冻保证金CNY) FROM jck.v_PaymentLC WHERE 保证金来款ID = n.in_IncomeID), 0) AS 代收代付可用,

@@ -668,6 +668,13 @@ namespace Galaxy.Client.Garvetor.Import
         {
             public rp_BusinessPay_IncomeDataTable() : base("rp_BusinessPay_Income")
             {
+                Columns.Add("付款申请ID", typeof(int));
+                Columns.Add("来款单ID", typeof(int));
+                Columns.Add("协议客户名称", typeof(string));
+                Columns.Add("来款日期", typeof(DateTime));
+                Columns.Add("来款金额CNY", typeof(decimal));
+                Columns.Add("本次使用金额", typeof(decimal));
+                Columns.Add("剩余金额CNY", typeof(decimal));
             }
 
             public rp_BusinessPay_IncomeRow this[int index] { get { return (rp_BusinessPay_IncomeRow)Rows[index]; } }
