@@ -136,6 +136,29 @@ namespace Galaxy.Tests.ClientGarvetor
             Assert.Equal(2, ((DataTable)sources.Single(s => s.Name == "rpBusinessPay_Contract").Value).Rows.Count);
         }
 
+        /// <summary>付款单's 凭证 button on the payout made of an audited customs-tax request: the customs-tax voucher, a line a
+        /// tax on 预付进口税费 (213101) and, paid by way 6, a credit of the paying account a tax (cash flow 009).</summary>
+        [Fact]
+        public void ThePayoutOfTheRequestIsBookedAsCustomsTax()
+        {
+            string income, contract = Contract("XY-IMP-TAX-3", out income), id;
+            Assert.Equal(2, Request(contract, null, 600, 900, 0, out id).Count);
+            DBPisces.DB.ProcForNonQueryWithUserIDCompanyID("jck.p_BusinessPay_Confirm", new[] { "@Action", "@id" }, new[] { "1", id });
+            DBPisces.DB.ProcForNonQueryWithUserIDCompanyID("p_BusinessPay_CreatePayout", new[] { "@id" }, new[] { id });
+            string payout = SQL.GetValue("SELECT bp_PayoutID FROM BusinessPay WHERE bp_BusinessPayID = " + id);
+            DBPisces.DB.SqlForNonQuery("UPDATE Payout SET po_ConfirmUserID = 1, po_ConfirmDT = GETDATE() WHERE po_PayoutID = " + payout);
+            DBPisces.DB.SqlForNonQuery("UPDATE Agreement SET ag_ProfitCenter = '1106' WHERE ag_AgreementID = (SELECT ct_AgreementID FROM jck.Contract WHERE ct_ID = " + contract + ")");
+            if (SQL.GetValue("SELECT COUNT(*) FROM CustomerSystemCode WHERE cs_CustomerID = 1201") == "0")
+                DBPisces.DB.SqlForNonQuery("INSERT INTO CustomerSystemCode (cs_CustomerID, cs_PDFinPDCode) VALUES (1201, 'C1201')");
+
+            Assert.Contains("凭证写入完成", Assert.Single(VoucherTests.Writing(() => Galaxy.Client.Garvetor.Voucher.VoucherHelper_Payout.CreateVoucher(payout))));
+            string lines = "FROM ivoucher INNER JOIN hvoucher ON hvoucher.id = ivoucher.hid WHERE hvoucher.innercode = '" + payout + "' AND hvoucher.gentype = "
+                + (Galaxy.Client.Garvetor.Voucher.NorlaTec_Voucher.GalaxyMark + Galaxy.Client.Garvetor.Voucher.VoucherCategoryID.Payout);
+            Assert.Equal("预付进口税费", DBPDSN.DB.SqlForString("SELECT MAX(ivoucher.expl) " + lines + " AND acode = '213101'"));
+            Assert.Equal(1500m, Convert.ToDecimal(DBPDSN.DB.SqlForString("SELECT SUM(rmb) " + lines + " AND acode = '213101'")));
+            Assert.Equal("2", DBPDSN.DB.SqlForString("SELECT COUNT(*) " + lines + " AND vdc = -1 AND rcode = '009'"));
+        }
+
         /// <summary>打印付款申请单 of the request: the report's data sources, as its window holds them (an error shown fails).</summary>
         private static ReportDataSourceCollection Print(string id)
         {

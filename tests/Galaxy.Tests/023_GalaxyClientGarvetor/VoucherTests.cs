@@ -26,7 +26,7 @@ namespace Galaxy.Tests.ClientGarvetor
         }
 
         /// <summary>The voucher made and its preview's 凭证写入 clicked; returns whatever else was shown.</summary>
-        private static List<string> Writing(Func<bool> make, bool expected = true)
+        internal static List<string> Writing(Func<bool> make, bool expected = true)
         {
             bool made = false, written = false;
             var shown = new List<string>();
