@@ -44,8 +44,9 @@ CREATE TABLE jck.Measure (
     mt_CHUnit nvarchar(20) NOT NULL
 )
 
--- 合同: the head of every contract (ct_Type 1 goods contract with import terms: import, logistics and domestic trade by its
--- business; 2 export sale, 3 export purchase, 6 export project, the contract its sale and purchase contracts belong to),
+-- 合同: the head of every contract (ct_Type 1 goods contract: with import terms the import, logistics and domestic trade ones by
+-- their business, and the export sale contract (business 7, 8); 2 export project, the contract its sale and purchase contracts
+-- belong to; 3 export purchase),
 -- under its agreement (dbo.Agreement, business categories 5-9) and the agreement's customer and company
 CREATE TABLE jck.Contract (
     ct_ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
@@ -148,8 +149,7 @@ WHERE a.ag_BusinessCategoryID IN (5, 6)
 
 -- 合同 of every kind, as the pickers and vouchers read them
 CREATE VIEW jck.v_Contract AS
-SELECT ct.ct_ID AS 合同ID, ct.ct_Type AS 合同类型, CASE WHEN ct.ct_BusinessCategoryID = 25 THEN N'内贸' WHEN ct.ct_BusinessCategoryID = 26 THEN N'物流'
-        WHEN ct.ct_Type = 1 THEN N'进口' WHEN ct.ct_Type = 2 THEN N'出口' WHEN ct.ct_Type = 3 THEN N'采购' ELSE N'出口项目' END AS 类别,
+SELECT ct.ct_ID AS 合同ID, ct.ct_Type AS 合同类型, ct.ct_Type AS 类别,
     ct.ct_AgreementID AS 协议ID, ct.ct_CustomerID AS 客户ID, c.cm_FullName AS 客户名称, c.cm_Pinyin AS 客户助记码,
     ct.ct_CompanyID AS 所属公司ID, p.cp_ShortName AS 所属公司, ct.ct_BusinessCategoryID AS 业务类型ID, bc.bc_BusinessCategory AS 业务类型,
     ct.ct_ContractDT AS 合同日期, ct.ct_CompanyContractNo AS 公司合同号, ct.ct_CustomerContractNo AS 客户合同号,
@@ -207,7 +207,7 @@ SELECT cf.cf_ID AS 报关单ID, cf.cf_ContractID AS 合同ID, v.公司合同号,
 FROM jck.CustomForm cf
     INNER JOIN jck.v_Contract v ON v.合同ID = cf.cf_ContractID
     LEFT JOIN jck.CustomFormImport fi ON fi.ci_CFID = cf.cf_ID
-WHERE v.合同类型 = 1
+WHERE v.合同类型 = 1 AND v.业务类型ID NOT IN (7, 8)
 
 -- 协议收费明细: an agreement's charge lines (022's AgreementRecPayDetail)
 CREATE VIEW jck.v_AgreementRec AS
@@ -424,7 +424,7 @@ FROM Agreement a
     LEFT JOIN Users u ON u.us_UserID = a.ag_ConfirmUserID
 WHERE a.ag_BusinessCategoryID IN (7, 8)
 
--- 出口销售合同 and 采购合同 of an export project (their heads are jck.Contract rows of types 2 and 3), their goods, and the
+-- 出口销售合同 and 采购合同 of an export project (their heads are jck.Contract rows of types 1 and 3), their goods, and the
 -- sale contracts' invoices
 CREATE TABLE jck.ExpSaleContract (
     sl_ID int NOT NULL PRIMARY KEY,
@@ -476,7 +476,7 @@ SELECT v.合同ID AS 项目合同ID, v.协议ID, v.客户ID, v.客户名称, v.�
     (SELECT COUNT(*) FROM Remark r INNER JOIN RemarkCategory rc ON rc.rc_RemarkCategoryID = r.rm_RemarkCategoryID
         WHERE rc.rc_RemarkCategory = N'进出口合同' AND r.rm_KeyValue = CAST(v.合同ID AS nvarchar(50))) AS 附言
 FROM jck.v_Contract v
-WHERE v.合同类型 = 6
+WHERE v.合同类型 = 2
 
 -- 出口销售合同 (frmContractSaleEdit) with its project
 CREATE VIEW jck.v_ExpSaleContract_View AS
@@ -484,7 +484,7 @@ SELECT v.合同ID, v.协议ID, v.公司合同号, v.客户合同号, v.客户ID,
     v.合同日期, v.货币, v.金额, v.金额USD, v.金额CNY, v.业务员ID, v.业务员, v.录入时间, v.确认人ID, v.确认人, v.确认时间, v.备注,
     sl.sl_Buyer AS 买方, sl.sl_ExpProjectContactID AS 项目合同ID, sl.sl_SettleConfirmUserID AS 结算确认人ID, sl.sl_SettleConfirmDT AS 结算确认时间
 FROM jck.v_Contract v INNER JOIN jck.ExpSaleContract sl ON sl.sl_ID = v.合同ID
-WHERE v.合同类型 = 2
+WHERE v.合同类型 = 1
 
 CREATE VIEW jck.v_ExpSaleContractGoods AS
 SELECT eg_ID AS 货物ID, eg_ContractID AS 合同ID, eg_Name AS 品名, eg_Specification AS 规则型号, eg_Unit AS 单位, eg_Qty AS 数量, eg_Amount AS 金额
@@ -540,7 +540,7 @@ CREATE VIEW jck.v_CustomFormExport AS
 SELECT cf.cf_ID AS 报关单ID, cf.cf_ContractID AS 合同ID, v.公司合同号, cf.cf_HSNo AS 海关编号, cf.cf_Currency AS 货币, cf.cf_Amount AS 金额,
     cf.cf_IEDT AS 出口日期, cf.cf_ImportEPort AS EPort, v.客户ID, v.客户名称, v.所属公司ID, v.所属公司, v.业务类型ID, v.业务员ID, cf.cf_Remark AS 备注
 FROM jck.CustomForm cf INNER JOIN jck.v_Contract v ON v.合同ID = cf.cf_ContractID
-WHERE v.合同类型 = 2
+WHERE v.合同类型 = 1 AND v.业务类型ID IN (7, 8)
 
 -- 退税申报: a batch of export declarations filed for VAT refund (导入退税申报), split by customer (ExpTaxRefundCustomer, the
 -- refund the customer is due, paid from an income), one detail a declaration with its expected and received refund

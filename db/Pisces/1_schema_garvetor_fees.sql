@@ -48,7 +48,7 @@ SELECT v.合同ID, v.所属公司ID, v.所属公司, v.客户ID, v.客户名称,
     v.部门, v.录入时间
 FROM jck.v_Contract v
     LEFT JOIN jck.ContractAgentFee f ON f.af_ContractID = v.合同ID
-WHERE v.合同类型 = 2
+WHERE v.合同类型 = 1 AND v.业务类型ID IN (7, 8)
 
 -- 银行费用 (frmBankFeeEdit): a bank's fee on a bill (单证类别 53 购汇水单, 58 L/C, 59/60 D/P, 9999 付款单), paid from a bank
 -- account as a payment request (付款申请) on its contracts

@@ -249,7 +249,7 @@ BEGIN
     IF @id = 0
     BEGIN
         SET @contract = @xmldata.value('(/root/报关单/合同ID)[1]', 'int')
-        IF NOT EXISTS (SELECT 1 FROM jck.Contract WHERE ct_ID = @contract AND ct_Type = 1)
+        IF NOT EXISTS (SELECT 1 FROM jck.Contract WHERE ct_ID = @contract AND ct_Type = 1 AND ct_BusinessCategoryID NOT IN (7, 8))
         BEGIN
             RAISERROR(N'进口合同不存在!', 16, 1)
             RETURN
@@ -726,7 +726,7 @@ BEGIN
     SET @dt = @xmldata.value('(/root/合同日期)[1]', 'datetime')
     INSERT INTO jck.Contract (ct_Type, ct_AgreementID, ct_CustomerID, ct_CompanyID, ct_BusinessCategoryID, ct_ContractDT, ct_CompanyContractNo,
         ct_UserID, ct_CreateUserID, ct_CreateDT)
-    SELECT 6, ag_AgreementID, ag_CustomerID, ag_CompanyID, ag_BusinessCategoryID, @dt, jck.f_GetCompanyContractNo(@agreement, YEAR(@dt), @userid),
+    SELECT 2, ag_AgreementID, ag_CustomerID, ag_CompanyID, ag_BusinessCategoryID, @dt, jck.f_GetCompanyContractNo(@agreement, YEAR(@dt), @userid),
         @userid, @userid, GETDATE()
     FROM Agreement WHERE ag_AgreementID = @agreement
     SET @outid = SCOPE_IDENTITY()
@@ -775,7 +775,7 @@ BEGIN
         RAISERROR(N'出口协议不存在或未确认!', 16, 1)
         RETURN
     END
-    IF @project IS NOT NULL AND NOT EXISTS (SELECT 1 FROM jck.Contract WHERE ct_ID = @project AND ct_Type = 6)
+    IF @project IS NOT NULL AND NOT EXISTS (SELECT 1 FROM jck.Contract WHERE ct_ID = @project AND ct_Type = 2)
     BEGIN
         RAISERROR(N'出口项目不存在!', 16, 1)
         RETURN
@@ -784,7 +784,7 @@ BEGIN
     BEGIN
         INSERT INTO jck.Contract (ct_Type, ct_AgreementID, ct_CustomerID, ct_CompanyID, ct_BusinessCategoryID, ct_ContractDT, ct_CompanyContractNo,
             ct_UserID, ct_CreateUserID, ct_CreateDT)
-        SELECT CASE WHEN @purchase = 1 THEN 3 ELSE 2 END, ag_AgreementID, ag_CustomerID, ag_CompanyID, ag_BusinessCategoryID, @dt,
+        SELECT CASE WHEN @purchase = 1 THEN 3 ELSE 1 END, ag_AgreementID, ag_CustomerID, ag_CompanyID, ag_BusinessCategoryID, @dt,
             jck.f_GetCompanyContractNo(@agreement, YEAR(@dt), @userid), @userid, @userid, GETDATE()
         FROM Agreement WHERE ag_AgreementID = @agreement
         SET @id = SCOPE_IDENTITY()
@@ -821,7 +821,7 @@ AS
 BEGIN
     IF @id = 0
     BEGIN
-        IF NOT EXISTS (SELECT 1 FROM jck.Contract WHERE ct_ID = @xmldata.value('(/root/销售发票/销售合同ID)[1]', 'int') AND ct_Type = 2)
+        IF NOT EXISTS (SELECT 1 FROM jck.Contract WHERE ct_ID = @xmldata.value('(/root/销售发票/销售合同ID)[1]', 'int') AND ct_Type = 1 AND ct_BusinessCategoryID IN (7, 8))
         BEGIN
             RAISERROR(N'出口销售合同不存在!', 16, 1)
             RETURN

@@ -22,7 +22,7 @@ namespace Galaxy.Tests.ClientGarvetor
         private static string Contract(int customer, string agreement)
         {
             DBPisces.DB.SqlForNonQuery("INSERT INTO jck.Contract (ct_Type, ct_AgreementID, ct_CustomerID, ct_CompanyID, ct_BusinessCategoryID, ct_ContractDT, "
-                + "ct_Currency, ct_Amount, ct_UserID, ct_CreateUserID, ct_CreateDT) VALUES (2, " + agreement + ", " + customer + ", 1, 7, "
+                + "ct_Currency, ct_Amount, ct_UserID, ct_CreateUserID, ct_CreateDT) VALUES (1, " + agreement + ", " + customer + ", 1, 7, "
                 + "CONVERT(char(10), GETDATE(), 120), 'USD', 3000, 1, 1, GETDATE())");
             return SQL.GetValue("SELECT MAX(ct_ID) FROM jck.Contract");
         }

@@ -26,7 +26,7 @@ namespace Galaxy.Tests.ClientGarvetor
                 + "VALUES (1201, 1, 8, CAST('2020-01-01' AS datetime), CAST('2099-12-31' AS datetime), 'PC0108')");
             string agreement = SQL.GetValue("SELECT MAX(ag_AgreementID) FROM Agreement");
             DBPisces.DB.SqlForNonQuery("INSERT INTO jck.Contract (ct_Type, ct_AgreementID, ct_CustomerID, ct_CompanyID, ct_BusinessCategoryID, ct_ContractDT, ct_CompanyContractNo, ct_Currency, ct_Amount, ct_UserID) "
-                + "VALUES (2, " + agreement + ", 1201, 1, 8, GETDATE(), 'CK-TR-" + hsNo + "', 'USD', 5000, 1)");
+                + "VALUES (1, " + agreement + ", 1201, 1, 8, GETDATE(), 'CK-TR-" + hsNo + "', 'USD', 5000, 1)");
             string contract = SQL.GetValue("SELECT MAX(ct_ID) FROM jck.Contract");
             DBPisces.DB.SqlForNonQuery("INSERT INTO jck.ExpSaleContract (sl_ID) VALUES (" + contract + ")");
             DBPisces.DB.SqlForNonQuery("INSERT INTO jck.CustomForm (cf_ContractID, cf_HSNo, cf_Currency, cf_Amount) VALUES (" + contract + ", '" + hsNo + "', 'USD', 5000)");
