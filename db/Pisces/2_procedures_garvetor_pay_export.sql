@@ -15,6 +15,13 @@ BEGIN
 END
 GO
 
+-- the sale contracts with tax-refund credit left, as 新增's 使用退税额度 grid picks them (frmSelectContractTaxRefund)
+CREATE VIEW jck.v_ExpSaleContractTR AS
+SELECT v.合同ID, v.所属公司ID, v.所属公司, v.客户ID, v.客户名称, v.客户助记码, v.公司合同号, v.合同日期, v.业务员ID, v.业务员,
+    jck.f_GetContractRemainTaxRefund(v.合同ID) AS 可用退税额度
+FROM jck.v_Contract v INNER JOIN jck.ExpSaleContract sl ON sl.sl_ID = v.合同ID
+GO
+
 -- 佣金 (pay item 111) asked on an export sale contract: 1 allowed; 2 beyond 5 % of the contract's proceeds (its amount in CNY, no
 -- FX receipt being recorded here) with what was asked before; 3 its settlement not confirmed by finance; 4 not a sale contract
 CREATE FUNCTION jck.f_PDIE_ExpSaleContract_CommisionVerify (@contractid int, @amount decimal(18,2))

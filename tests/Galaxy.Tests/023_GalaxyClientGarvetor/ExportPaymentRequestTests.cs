@@ -139,8 +139,9 @@ namespace Galaxy.Tests.ClientGarvetor
             }
         }
 
-        /// <summary>出运合同请款 on a sale contract with 1,000 of expected refund offers that credit, and a request it covers is a
-        /// 退税垫款 whose line spends it; the credit is then gone, and a second request asking it again is refused.</summary>
+        /// <summary>出运合同请款 on a sale contract with 1,000 of expected refund offers that credit (also in the grid's picker), and a
+        /// request it covers is a 退税垫款 whose line spends it; the credit is then gone, and a second request asking it again is
+        /// refused.</summary>
         [Fact]
         public void ASaleContractRequestSpendsItsTaxRefundCredit()
         {
@@ -151,8 +152,15 @@ namespace Galaxy.Tests.ClientGarvetor
             DBPisces.DB.SqlForNonQuery("INSERT INTO jck.ExpTaxRefund (tr_CompanyID, tr_BatchNo) VALUES (1, 'TR" + customer + "')");
             DBPisces.DB.SqlForNonQuery("INSERT INTO jck.ExpTaxRefundDetail (td_TRID, td_CFID, td_Amount) SELECT MAX(tr_ID), (SELECT MAX(cf_ID) FROM jck.CustomForm WHERE cf_ContractID = "
                 + sale + "), 1000 FROM jck.ExpTaxRefund");
+            Func<List<string>> offered = () =>
+            {
+                using (frmSelectContractTaxRefund picker = new frmSelectContractTaxRefund(true, customer.ToString(), "1"))
+                    return Field<UltraGrid>(picker, "ultGrid").Rows.Cast<UltraGridRow>().Select(r => r.Cells["合同ID"].Text + "|" + Convert.ToDecimal(r.Cells["可用退税额度"].Value).ToString("0.##")).ToList();
+            };
+            Assert.Equal(new[] { sale + "|1000" }, offered());
             string request;
             Assert.Empty(Request(sale, 2, 1000m, out request));
+            Assert.Empty(offered());
             Assert.Equal("5", Value("SELECT bp_BPCategoryID FROM BusinessPay WHERE bp_BusinessPayID = " + request));
             Assert.Equal("1000|1000", Value("SELECT CAST(SUM(pd_Amount) AS int) FROM BusinessPayDetail WHERE pd_BusinessPayID = " + request) + "|"
                 + Value("SELECT CAST(SUM(pd_TaxRefundAmount) AS int) FROM BusinessPayDetail WHERE pd_BusinessPayID = " + request));
