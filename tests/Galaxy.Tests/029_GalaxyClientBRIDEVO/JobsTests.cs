@@ -157,6 +157,18 @@ namespace Galaxy.Tests.ClientBRIDEVO
             });
             Assert.Equal("Art不在录入范围内", said);
             Assert.Equal(0, grid.Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow));
+            // the grid has the focus back, so the Thai towel typed into the next line goes in, and stays
+            Assert.True(grid.Focused);
+            said = null;
+            Answering(f => { said = (string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f); f.DialogResult = DialogResult.OK; }, () =>
+            {
+                grid.CurrentCell = grid[0, grid.NewRowIndex];
+                if (grid.BeginEdit(true)) grid.EditingControl.Text = "10000004";
+                typeof(DataGridView).GetMethod("ProcessDialogKey", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { Keys.Tab });
+                Application.DoEvents();
+            });
+            Assert.Null(said);
+            Assert.Equal(new object[] { "10000004" }, grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => r.Cells["Article"].Value));
             form.Close();
         }
 

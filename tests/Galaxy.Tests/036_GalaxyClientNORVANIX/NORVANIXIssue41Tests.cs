@@ -118,7 +118,8 @@ namespace Galaxy.Tests.ClientNORVANIX
         {
             int kBookID;
             string strInvoiceNo = "IR" + DateTime.Now.ToString("HHmmssfff");
-            Assert.Equal("导入!|操作完成！", ImportInvoices(strInvoiceNo, BookedArticle(out kBookID))[0]);
+            string strArticle = BookedArticle(out kBookID);
+            Assert.Equal("导入!|操作完成！", ImportInvoices(strInvoiceNo, strArticle)[0]);
             using (Form_Coo_Edit form = new Form_Coo_Edit("0", (id, del) => { }))
             {
                 form.Show();
@@ -142,6 +143,18 @@ namespace Galaxy.Tests.ClientNORVANIX
                 });
                 Assert.Equal(new[] { "请注意此料号尚未备案！" }, said);
                 Assert.Equal(0, grid.Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow));
+                // the grid has the focus back, so the booked article typed into the next line goes in, and stays
+                Assert.True(grid.Focused);
+                said.Clear();
+                Answering(f => { said.Add(Said(f)); f.DialogResult = DialogResult.OK; }, () =>
+                {
+                    grid.CurrentCell = grid[0, grid.NewRowIndex];
+                    if (grid.BeginEdit(true)) grid.EditingControl.Text = strArticle;
+                    key.Invoke(grid, new object[] { Keys.Tab });
+                    Application.DoEvents();
+                });
+                Assert.Empty(said);
+                Assert.Equal(new object[] { strArticle }, grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => r.Cells[0].Value));
             }
         }
     }
