@@ -7,7 +7,6 @@ using Galaxy.Client.Smart;
 using Galaxy.Client.Smart.FormBase;
 namespace Galaxy.Client.Garvetor
 {
-    using Base = Galaxy.Client.Smart.Base;
 	/// <summary>
 	/// Summary description for frmEdit.
 	/// </summary>
@@ -114,7 +113,7 @@ namespace Galaxy.Client.Garvetor
             }
             catch (Exception ex)
             {
-                Base.ShowError(ex.Message);
+                Galaxy.Client.Smart.Base.ShowError(ex.Message);
                 return false;
             }
         }
@@ -150,14 +149,14 @@ namespace Galaxy.Client.Garvetor
                     SQL.ExecProc2("p_xxxx", this.id);
                 }
 
-                Base.ShowInfo("保存完毕!");
+                Galaxy.Client.Smart.Base.ShowInfo("保存完毕!");
                 // Setting DialogResult closes the modal dialog, so ShowForm returns OK only after
                 // a save succeeded.
                 this.DialogResult = DialogResult.OK;
             }
             catch (Exception ex)
             {
-                Base.ShowError(ex.Message);
+                Galaxy.Client.Smart.Base.ShowError(ex.Message);
             }
         }
 
