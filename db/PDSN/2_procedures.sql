@@ -28,6 +28,7 @@ BEGIN
         T.c.value('(rmb)[1]', 'decimal(18,2)'), T.c.value('(fcy)[1]', 'decimal(18,2)'), T.c.value('(usd)[1]', 'decimal(18,2)'),
         T.c.value('(rerate)[1]', 'decimal(18,6)'), T.c.value('(uerate)[1]', 'decimal(18,6)'), T.c.value('(innercode)[1]', 'nvarchar(50)')
     FROM @xmldata.nodes('/root/ivoucher') AS T(c)
+    UPDATE ivoucher SET year = @year, month = @month WHERE hid = @id
 END
 GO
 

@@ -482,7 +482,13 @@ WHERE v.合同类型 = 6
 CREATE VIEW jck.v_ExpSaleContract_View AS
 SELECT v.合同ID, v.协议ID, v.公司合同号, v.客户合同号, v.客户ID, v.客户名称, v.客户助记码, v.所属公司ID, v.所属公司, v.业务类型ID, v.业务类型,
     v.合同日期, v.货币, v.金额, v.金额USD, v.金额CNY, v.业务员ID, v.业务员, v.录入时间, v.确认人ID, v.确认人, v.确认时间, v.备注,
-    sl.sl_Buyer AS 买方, sl.sl_ExpProjectContactID AS 项目合同ID, sl.sl_SettleConfirmUserID AS 结算确认人ID, sl.sl_SettleConfirmDT AS 结算确认时间
+    sl.sl_Buyer AS 买方, sl.sl_ExpProjectContactID AS 项目合同ID, sl.sl_SettleConfirmUserID AS 结算确认人ID, sl.sl_SettleConfirmDT AS 结算确认时间,
+    sl.sl_ID AS 销售合同ID,
+    (SELECT 销售金额CNY FROM jck.v_ExpSaleContract_Amount a WHERE a.销售合同ID = sl.sl_ID) AS 销售金额CNY,
+    (SELECT 结汇金额CNY FROM jck.v_ExpSaleContract_Amount a WHERE a.销售合同ID = sl.sl_ID) AS 结汇金额CNY,
+    (SELECT 增票金额 FROM jck.v_ExpSaleContract_Amount a WHERE a.销售合同ID = sl.sl_ID) AS 增票金额,
+    (SELECT 货款支付金额 FROM jck.v_ExpSaleContract_Amount a WHERE a.销售合同ID = sl.sl_ID) AS 货款支付金额,
+    (SELECT 预估退税金额 FROM jck.v_ExpSaleContract_Amount a WHERE a.销售合同ID = sl.sl_ID) AS 预估退税金额
 FROM jck.v_Contract v INNER JOIN jck.ExpSaleContract sl ON sl.sl_ID = v.合同ID
 WHERE v.合同类型 = 2
 
