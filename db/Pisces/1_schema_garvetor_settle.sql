@@ -55,7 +55,10 @@ FROM jck.RecFromFBill rf
     LEFT JOIN Users uc ON uc.us_UserID = rf.rf_ConfirmUserID
     LEFT JOIN Users ug ON ug.us_UserID = rf.rf_ConfigUserID
 
--- a receipt's allotment to its contracts (frmRecFromFBillConfig's grid)
+-- a receipt's allotment to its contracts (frmRecFromFBillConfig's grid; a contract with a confirmed sale invoice, which it reads
+-- by si_ExpSaleContractID, or settled is locked)
+ALTER TABLE jck.ExpSaleInvoice ADD si_ExpSaleContractID int AS (si_ContractID)
+
 CREATE VIEW jck.v_RecFromFBillContract AS
 SELECT rc.rc_RFID AS 收汇水单ID, ct.ct_CustomerID AS 客户ID, c.cm_FullName AS 客户名称, rc.rc_ContractID AS 合同ID, ct.ct_CompanyContractNo AS 公司合同号,
     CAST(rc.rc_Amount AS float) AS 收汇金额, CAST(1 AS bit) AS AllowEdit

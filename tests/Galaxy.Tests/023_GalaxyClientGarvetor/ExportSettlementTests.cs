@@ -19,7 +19,16 @@ namespace Galaxy.Tests.ClientGarvetor
     [Collection("011 environment")]
     public class ExportSettlementTests : IClassFixture<AdministrationEnvironment>
     {
-        private const int Supplier = 5701;
+        // the settlements' customer (kept apart from 示例客户, whose 代理 contracts 出口代理费结算's test settles at its terms) and
+        // its goods' supplier
+        private const int Customer = 5702, Supplier = 5701;
+
+        private static string Agreement()
+        {
+            DBPisces.DB.SqlForNonQuery("INSERT INTO Customer (cm_CustomerID, cm_FullName, cm_Pinyin) SELECT " + Customer + ", N'结算客户', N'JSKH' "
+                + "WHERE NOT EXISTS (SELECT 1 FROM Customer WHERE cm_CustomerID = " + Customer + ")");
+            return ExportAgreementTests.ConfirmedAgreement(Customer, "USD", 3, 100, 20);
+        }
 
         private static string Save(string proc, string xml)
         {
@@ -30,7 +39,7 @@ namespace Galaxy.Tests.ClientGarvetor
         /// a receipt of 10,000 USD at 700 and a supplier's VAT invoice of 50,000 + 6,500 tax, 6,500 to be refunded.</summary>
         private static string Contract()
         {
-            string agreement = ExportAgreementTests.ConfirmedAgreement(1201, "USD", 3, 100, 20);
+            string agreement = Agreement();
             string today = DateTime.Today.ToString("yyyy-MM-dd");
             string contract = Save("jck.p_ContractExport_Save", "<root><合同><协议ID>" + agreement + "</协议ID><合同日期>" + today
                 + "</合同日期><货币>USD</货币><金额>10000</金额><买方>ACME</买方></合同></root>");
@@ -39,11 +48,11 @@ namespace Galaxy.Tests.ClientGarvetor
                 + "WHERE NOT EXISTS (SELECT 1 FROM Customer WHERE cm_CustomerID = " + Supplier + ")");
 
             DBPisces.DB.SqlForNonQuery("INSERT INTO jck.RecFromFBill (rf_CompanyID, rf_CustomerID, rf_DT, rf_Currency, rf_Amount, rf_Rate, rf_CreateUserID, "
-                + "rf_CreateDT, rf_ConfirmUserID, rf_ConfirmDT) VALUES (1, 1201, GETDATE(), 'USD', 10000, 700, 1, GETDATE(), 1, GETDATE())");
+                + "rf_CreateDT, rf_ConfirmUserID, rf_ConfirmDT) VALUES (1, " + Customer + ", GETDATE(), 'USD', 10000, 700, 1, GETDATE(), 1, GETDATE())");
             DBPisces.DB.SqlForNonQuery("INSERT INTO jck.RecFromFBillContract (rc_RFID, rc_ContractID, rc_Amount) SELECT MAX(rf_ID), " + contract
                 + ", 10000 FROM jck.RecFromFBill");
             DBPisces.DB.SqlForNonQuery("INSERT INTO jck.ExpVATInvoice (ev_CompanyID, ev_CustomerID, ev_SellerID, ev_InvoiceNo, ev_InvoiceDT, ev_CreateUserID, "
-                + "ev_CreateDT) VALUES (1, 1201, " + Supplier + ", 'VAT-57', GETDATE(), 1, GETDATE())");
+                + "ev_CreateDT) VALUES (1, " + Customer + ", " + Supplier + ", 'VAT-57', GETDATE(), 1, GETDATE())");
             DBPisces.DB.SqlForNonQuery("INSERT INTO jck.ExpVATInvoiceDetail (ed_EVID, ed_Name, ed_Qty, ed_Amount, ed_TaxRate, ed_Tax, ed_TaxRefundRate, "
                 + "ed_TaxRefundAmount) SELECT MAX(ev_ID), N'不锈钢管', 100, 50000, 13, 6500, 13, 6500 FROM jck.ExpVATInvoice");
             DBPisces.DB.SqlForNonQuery("INSERT INTO jck.ExpVATInvoiceContract (vc_EVID, vc_ContractID, vc_Amount, vc_Tax, vc_TaxRefund) SELECT MAX(ev_ID), "
@@ -54,7 +63,7 @@ namespace Galaxy.Tests.ClientGarvetor
         /// <summary>A payment request in CNY on the contract (jck.p_BusinessPay_Insert, as 普通请款 saves it).</summary>
         private static void Request(string contract, int payee, int item, decimal amount)
         {
-            Save("jck.p_BusinessPay_Insert", "<root><所属公司ID>1</所属公司ID><客户ID>1201</客户ID><收款人ID>" + payee + "</收款人ID><金额>" + amount
+            Save("jck.p_BusinessPay_Insert", "<root><所属公司ID>1</所属公司ID><客户ID>" + Customer + "</客户ID><收款人ID>" + payee + "</收款人ID><金额>" + amount
                 + "</金额><业务类型ID>" + SQL.GetValue("SELECT ct_BusinessCategoryID FROM jck.Contract WHERE ct_ID = " + contract)
                 + "</业务类型ID><支出类型>1</支出类型><付款类型ID>1</付款类型ID><支付方式ID>1</支付方式ID><支付项目ID>" + item + "</支付项目ID><合同><合同ID>"
                 + contract + "</合同ID><金额>" + amount + "</金额></合同></root>");
@@ -79,13 +88,27 @@ namespace Galaxy.Tests.ClientGarvetor
         }
 
         [Fact]
+        public void AnAgreementByRateTakesTheFirstRateFromTheContractsDateHeldAtItsMaximum()
+        {
+            string agreement = Agreement();
+            DBPisces.DB.SqlForNonQuery("UPDATE jck.AgreementExport SET ae_SettlementCategoryID = 1, ae_ExchangeRateCategoryID = 2, ae_SettlementRate100 = 0.5, "
+                + "ae_MaxAmount = 350 WHERE ae_AgreementID = " + agreement);
+            DBPisces.DB.SqlForNonQuery("INSERT INTO ExchangeRateDay (rd_Date, rd_Currency, rd_Rate100) VALUES ('2030-03-09', 'EUR', 690)");
+            DBPisces.DB.SqlForNonQuery("INSERT INTO ExchangeRateDay (rd_Date, rd_Currency, rd_Rate100) VALUES ('2030-03-12', 'EUR', 710)");
+            string contract = Save("jck.p_ContractExport_Save", "<root><合同><协议ID>" + agreement
+                + "</协议ID><合同日期>2030-03-10</合同日期><货币>EUR</货币><金额>10000</金额></合同></root>");
+            // 10,000 EUR at 710 (the first rate from the contract's date, not 690 before it) at 0.5 % is 355, held at 350, plus 20
+            Assert.Equal(370m, Convert.ToDecimal(SQL.GetValue("SELECT jck.f_ExpSaleContract_GetAgentFee(" + contract + ")")));
+        }
+
+        [Fact]
         public void AContractsSettlementIsDraftedSavedConfirmedUnconfirmedAndDeleted()
         {
             string contract = Contract();
             Request(contract, Supplier, 20, 56500m);
-            Request(contract, 1201, 113, 200m);
+            Request(contract, Customer, 113, 200m);
             // a commission paid out of the accrued expense is no line of the settlement
-            Request(contract, 1201, 111, 1000m);
+            Request(contract, Customer, 111, 1000m);
 
             using (frmSettlementBySCEdit form = new frmSettlementBySCEdit())
             {
@@ -124,6 +147,9 @@ namespace Galaxy.Tests.ClientGarvetor
                     .Single(r => r["ContractID"].ToString() == contract);
                 Assert.NotEqual(DBNull.Value, row["结算确认时间"]);
             }
+            // a confirmed settlement is not deleted
+            Assert.Contains("已确认", Assert.ThrowsAny<Exception>(() => DBPisces.DB.ProcForNonQueryWithUserIDCompanyID(
+                "jck.p_ExpSaleContract_Settle_Delete", new[] { "@id" }, new[] { contract })).Message);
 
             // confirmed: 撤销确认, then 删除结算
             using (frmSettlementBySCEdit form = new frmSettlementBySCEdit())
