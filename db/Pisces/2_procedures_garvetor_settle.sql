@@ -155,7 +155,7 @@ BEGIN
 END
 GO
 
--- 确认 (@action 1) of a saved settlement, 撤销确认 (2) of a confirmed one whose voucher is not made
+-- 确认 (@action 1) of a saved settlement, 撤销确认 (2) of a confirmed one
 CREATE PROCEDURE jck.p_ExpSaleContract_Settle_Action
     @id int,
     @action int,
@@ -174,13 +174,6 @@ BEGIN
         WHERE sl_ID = @id AND sl_SettleConfirmUserID IS NULL
     END
     IF @action = 2
-    BEGIN
-        IF EXISTS (SELECT 1 FROM jck.ExpSaleContract WHERE sl_ID = @id AND VoucherNo IS NOT NULL)
-        BEGIN
-            RAISERROR(N'结算已生成凭证, 不能撤销确认!', 16, 1)
-            RETURN
-        END
         UPDATE jck.ExpSaleContract SET sl_SettleConfirmUserID = NULL, sl_SettleConfirmDT = NULL WHERE sl_ID = @id
-    END
 END
 GO
