@@ -1302,7 +1302,8 @@ END
 GO
 
 -- 凭证信息回写: the ledger's voucher number (yyMM.type.no) of a voucher written from Galaxy, on the record it was made from
--- (the category of VoucherCategoryID and the record's id): a tax refund's income (54) or difference (53), a capital transfer (90)
+-- (the category of VoucherCategoryID and the record's id): a tax refund's income (54) or difference (53), a capital transfer (90),
+-- 付款申请's 转移凭证 (frmBusinessPay): an export request (100) or an import request's transfer line (120)
 CREATE PROCEDURE p_VoucherInfo_Update
     @categoryid int,
     @keyid int,
@@ -1320,6 +1321,8 @@ BEGIN
     IF @categoryid = 40 UPDATE jck.ExpSaleInvoice SET si_VoucherNo = @vno WHERE si_ID = @keyid
     IF @categoryid = 30 UPDATE Payout SET po_VoucherNo = @vno, po_VoucherDone = 1, po_VoucherUserID = @userid, po_VoucherDT = GETDATE()
         WHERE po_PayoutID = @keyid
+    IF @categoryid = 100 UPDATE BusinessPay SET VoucherNo = @vno WHERE bp_BusinessPayID = @keyid
+    IF @categoryid = 120 UPDATE BusinessPayDetail SET VoucherNo = @vno WHERE pd_BusinessPayDetailID = @keyid
 END
 GO
 

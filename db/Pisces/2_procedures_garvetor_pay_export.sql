@@ -77,7 +77,8 @@ GO
 -- 合同转移 of a prepayment request (<root>, one <合同> a contract: 合同ID, 金额): each amount becomes a line of the request on the
 -- contract (pay item of the request, pd_IsTransferContract 1), a goods contract of the request's customer and business (an
 -- export sale contract, or an import contract), and the request's line on its project (export) or on its placeholder contract
--- (customer contract number 预付款合同, import) is lowered by as much
+-- (customer contract number 预付款合同, import) is lowered by as much; an export request is marked 合同转移, which export's 转移凭证
+-- reads (import's reads the lines)
 CREATE PROCEDURE jck.p_BusinessPay_ProjectContractTransfer
     @id int,
     @xmldata xml,
@@ -137,7 +138,7 @@ BEGIN
         T.c.value('(金额)[1]', 'decimal(18,2)'), 1
     FROM @xmldata.nodes('/root/合同') AS T(c)
     UPDATE BusinessPayDetail SET pd_Amount = pd_Amount - @total WHERE pd_BusinessPayDetailID = @source
-    UPDATE BusinessPay SET bp_ContractTransfer = 1 WHERE bp_BusinessPayID = @id
+    UPDATE BusinessPay SET bp_ContractTransfer = 1 WHERE bp_BusinessPayID = @id AND bp_BusinessCategoryID IN (7, 8)
 END
 GO
 

@@ -172,6 +172,16 @@ namespace Galaxy.Tests.ClientGarvetor
                 + "</合同ID><金额>0</金额><使用退税额度>500</使用退税额度></合同><垫款金额>500</垫款金额><付款类型ID>5</付款类型ID></root>", ref request)).Message);
         }
 
+        /// <summary>合同转移's 撤销转移操作 on a request; returns the errors shown.</summary>
+        private static List<string> Cancel(string request)
+        {
+            using (frmProjectContractTransfer form = new frmProjectContractTransfer())
+            {
+                typeof(frmProjectContractTransfer).GetField("_BPID", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(form, request);
+                return LocalEnvironment.RunClosingMessageBoxes(() => Call(form, "CancelContractTransfer"));
+            }
+        }
+
         /// <summary>合同转移 of a paid project request as the dialog runs it: more than is left is refused, 15,000 of 20,000 go to
         /// the sale contract (the project's line keeps 5,000) and 撤销转移操作 brings them back; once its voucher number is written
         /// the transfer is not undone.</summary>
@@ -199,14 +209,7 @@ namespace Galaxy.Tests.ClientGarvetor
                     return LocalEnvironment.RunClosingMessageBoxes(() => Call(form, "SaveData"));
                 }
             };
-            Func<List<string>> cancel = () =>
-            {
-                using (frmProjectContractTransfer form = new frmProjectContractTransfer())
-                {
-                    typeof(frmProjectContractTransfer).GetField("_BPID", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(form, request);
-                    return LocalEnvironment.RunClosingMessageBoxes(() => Call(form, "CancelContractTransfer"));
-                }
-            };
+            Func<List<string>> cancel = () => Cancel(request);
             Func<string> lines = () => string.Join(",", SQL.GetDataTable("SELECT pd_BusinessID, pd_Amount, pd_IsTransferContract, pd_RecPayItemID FROM BusinessPayDetail WHERE pd_BusinessPayID = "
                 + request + " ORDER BY pd_BusinessPayDetailID").Rows.Cast<DataRow>().Select(r => string.Join("|", r.ItemArray.Select(v => Convert.ToDecimal(v).ToString("0.##")))));
 
@@ -226,10 +229,41 @@ namespace Galaxy.Tests.ClientGarvetor
             Shown("合同转移已做转移凭证, 不能撤销!", cancel());
             Assert.Equal(project + "|5000|0|61," + sale + "|15000|1|61", lines());
         }
-    
+
+        /// <summary>出口付款申请's 转移凭证 after 15,000 of a paid 20,000 project request went to its settled sale contract: the
+        /// voucher is written to the ledger and its number to the request, which the list shows as 凭证编号; a second 转移凭证 finds
+        /// nothing left and 撤销转移操作 is refused (the number was never written: p_VoucherInfo_Update had no category 100).</summary>
+        [Fact]
+        public void ATransferVoucherIsNumberedOnTheRequestAndStopsItsCancel()
+        {
+            int customer;
+            string agreement = Agreement(out customer);
+            DBPisces.DB.SqlForNonQuery("INSERT INTO CustomerSystemCode (cs_CustomerID, cs_PDFinPDCode) VALUES (" + customer + ", 'C" + customer + "')");
+            string project = Project(agreement, 50000m);
+            string sale = Sale(agreement, project, 30000m);
+            DBPisces.DB.SqlForNonQuery("UPDATE jck.ExpSaleContract SET sl_SettleConfirmUserID = 1, sl_SettleConfirmDT = GETDATE() WHERE sl_ID = " + sale);
+            string request;
+            Request(project, 1, 20000m, out request);
+            DBPisces.DB.ProcForNonQueryWithUserIDCompanyID("jck.p_BusinessPay_Confirm", new[] { "@Action", "@id" }, new[] { "1", request });
+            DBPisces.DB.ProcForNonQueryWithUserIDCompanyID("p_BusinessPay_CreatePayout", new[] { "@id" }, new[] { request });
+            SQL.ExecProc2("jck.p_BusinessPay_ProjectContractTransfer", request, "<root><合同><合同ID>" + sale + "</合同ID><金额>15000</金额></合同></root>");
+
+            using (frmBusinessPayExp list = new frmBusinessPayExp())
+            {
+                Assert.Contains("凭证写入完成", Assert.Single(VoucherTests.Writing(() => { Call(list, "CreateTransVoucher_Exp"); return true; })));
+                string number = Value("SELECT VoucherNo FROM BusinessPay WHERE bp_BusinessPayID = " + request);
+                Assert.Matches(@"^\d{4}\.\d+\.\d+$", number);
+                Assert.Equal(number, Field<UltraGrid>(list, "ultGrid").Rows.Cast<UltraGridRow>().Single(r => r.Cells["付款申请ID"].Text == request).Cells["凭证编号"].Text);
+                Assert.Equal(20000m, Convert.ToDecimal(DBPDSN.DB.SqlForString("SELECT rmb FROM ivoucher WHERE acode = '212103' AND expl = '无主款转合同 #" + request + "'")));
+                Assert.Contains("没有需要转移的合同", Assert.Single(VoucherTests.Writing(() => { Call(list, "CreateTransVoucher_Exp"); return true; })));
+            }
+            Shown("合同转移已做转移凭证, 不能撤销!", Cancel(request));
+        }
+
         /// <summary>进口 合同转移 (付款申请转合同) of a 货款购付汇 request paid on the customer's placeholder contract (客户合同号
         /// 预付款合同): a contract of another customer is refused, then 3,000 of 8,000 go to his import contract as a transfer line
-        /// and the placeholder's line keeps 5,000, the lines 转移凭证 reads (it failed: the procedure was missing).</summary>
+        /// and the placeholder's line keeps 5,000, the lines 转移凭证 reads (it failed: the procedure was missing); the request is not
+        /// marked 合同转移, which export's 转移凭证 takes (it was).</summary>
         [Fact]
         public void AnImportRequestIsTransferredFromItsPlaceholderContract()
         {
@@ -263,6 +297,7 @@ namespace Galaxy.Tests.ClientGarvetor
                 + "AND pd_BusinessPayID = " + request).Rows.Cast<DataRow>().Select(r => string.Join("|", r.ItemArray.Select(v => Convert.ToDecimal(v).ToString("0.##"))))));
             Assert.Equal(5000m, Convert.ToDecimal(Value("SELECT pd_Amount FROM BusinessPayDetail INNER JOIN jck.Contract ON pd_BusinessID = ct_ID WHERE pd_BusinessPayID = "
                 + request + " AND ct_CustomerContractNo = '预付款合同'")));
+            Assert.Equal("0", Value("SELECT CAST(bp_ContractTransfer AS int) FROM BusinessPay WHERE bp_BusinessPayID = " + request));
         }
     }
 }
