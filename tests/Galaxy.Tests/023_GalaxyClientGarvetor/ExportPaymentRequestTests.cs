@@ -260,26 +260,33 @@ namespace Galaxy.Tests.ClientGarvetor
             Shown("合同转移已做转移凭证, 不能撤销!", Cancel(request));
         }
 
-        /// <summary>进口 合同转移 (付款申请转合同) of a 货款购付汇 request paid on the customer's placeholder contract (客户合同号
+        /// <summary>进口 合同转移 (付款申请转合同) of a 货款购付汇 request of a 购汇申请 on the customer's placeholder contract (客户合同号
         /// 预付款合同): a contract of another customer is refused, then 3,000 of 8,000 go to his import contract as a transfer line
         /// and the placeholder's line keeps 5,000, the lines 转移凭证 reads (it failed: the procedure was missing); the request is not
-        /// marked 合同转移, which export's 转移凭证 takes (it was).</summary>
+        /// marked 合同转移, which export's 转移凭证 takes (it was). 进口付款申请's 转移凭证 then writes the line's voucher number, so a
+        /// second finds nothing left and the transfer is not undone (p_VoucherInfo_Update had no category 120).</summary>
         [Fact]
         public void AnImportRequestIsTransferredFromItsPlaceholderContract()
         {
             int customer = 600000 + Rnd.Next(300000);
             DBPisces.DB.SqlForNonQuery(string.Format("INSERT INTO Customer (cm_CustomerID, cm_FullName, cm_Pinyin, cm_ShortName) VALUES ({0}, N'进口客户{0}', N'JK{0}', N'进口{0}')", customer));
+            DBPisces.DB.SqlForNonQuery("INSERT INTO CustomerSystemCode (cs_CustomerID, cs_PDFinPDCode) VALUES (" + customer + ", 'C" + customer + "')");
+            DBPisces.DB.SqlForNonQuery(string.Format("INSERT INTO Agreement (ag_CustomerID, ag_CompanyID, ag_BusinessCategoryID, ag_StartDT, ag_EndDT, ag_ProfitCenter, ag_ConfirmUserID, ag_ConfirmDT) "
+                + "VALUES ({0}, 1, 6, CAST('2020-01-01' AS datetime), CAST('2099-12-31' AS datetime), 'PC0106', 1, GETDATE())", customer));
+            string agreement = Value("SELECT MAX(ag_AgreementID) FROM Agreement WHERE ag_CustomerID = " + customer);
             Func<int, string, string> contract = (owner, customerNo) =>
             {
-                DBPisces.DB.SqlForNonQuery(string.Format("INSERT INTO jck.Contract (ct_Type, ct_CustomerID, ct_CompanyID, ct_BusinessCategoryID, ct_ContractDT, ct_CompanyContractNo, ct_CustomerContractNo, "
-                    + "ct_Currency, ct_Amount, ct_UserID, ct_ConfirmUserID, ct_CreateDT) VALUES (1, {0}, 1, 6, GETDATE(), 'JK-{0}-{1}', N'{1}', 'USD', 10000, 1, 1, GETDATE())", owner, customerNo));
+                DBPisces.DB.SqlForNonQuery(string.Format("INSERT INTO jck.Contract (ct_Type, ct_AgreementID, ct_CustomerID, ct_CompanyID, ct_BusinessCategoryID, ct_ContractDT, ct_CompanyContractNo, ct_CustomerContractNo, "
+                    + "ct_Currency, ct_Amount, ct_UserID, ct_ConfirmUserID, ct_CreateDT) VALUES (1, {2}, {0}, 1, 6, GETDATE(), 'JK-{0}-{1}', N'{1}', 'USD', 10000, 1, 1, GETDATE())", owner, customerNo, agreement));
                 return Value("SELECT MAX(ct_ID) FROM jck.Contract");
             };
             string placeholder = contract(customer, "预付款合同"), import = contract(customer, "PO-1"), other = contract(1201, "PO-2");
-            string request = "";
-            SQL.ExecProc2("jck.p_BusinessPay_Insert", "", "<root><业务类型ID>6</业务类型ID><支出类型>2</支出类型><客户ID>" + customer + "</客户ID><所属公司ID>1</所属公司ID>"
-                + "<支付方式ID>1</支付方式ID><支付项目ID>52</支付项目ID><收款人ID>" + customer + "</收款人ID><金额>8000</金额><合同><合同ID>" + placeholder
-                + "</合同ID><金额>8000</金额></合同><垫款金额>0</垫款金额><付款类型ID>1</付款类型ID></root>", ref request);
+            string application = "", request = "";
+            SQL.ExecProc2("jck.p_AppPayToF_Insert", "", "<root><客户ID>" + customer + "</客户ID><所属公司ID>1</所属公司ID><购汇类别ID>2</购汇类别ID><收款人ID>" + customer
+                + "</收款人ID><货币>USD</货币><金额>8000</金额><合同><合同ID>" + placeholder + "</合同ID><金额>8000</金额></合同></root>", ref application);
+            SQL.ExecProc2("jck.p_BusinessPay_AppPayToForeign", "", "<root><付汇申请ID>" + application + "</付汇申请ID><业务类型ID>6</业务类型ID><客户ID>" + customer
+                + "</客户ID><所属公司ID>1</所属公司ID><支付方式ID>1</支付方式ID><货币>USD</货币><金额>8000</金额><汇率100>710</汇率100><金额CNY>56800</金额CNY><收款人ID>" + customer
+                + "</收款人ID><支付项目ID>52</支付项目ID><垫款金额CNY>0</垫款金额CNY><付款类型ID>1</付款类型ID></root>", ref request);
 
             Func<string, string, List<string>> transfer = (target, amount) =>
             {
@@ -298,6 +305,15 @@ namespace Galaxy.Tests.ClientGarvetor
             Assert.Equal(5000m, Convert.ToDecimal(Value("SELECT pd_Amount FROM BusinessPayDetail INNER JOIN jck.Contract ON pd_BusinessID = ct_ID WHERE pd_BusinessPayID = "
                 + request + " AND ct_CustomerContractNo = '预付款合同'")));
             Assert.Equal("0", Value("SELECT CAST(bp_ContractTransfer AS int) FROM BusinessPay WHERE bp_BusinessPayID = " + request));
+
+            using (frmBusinessPayImp list = new frmBusinessPayImp())
+            {
+                Assert.Contains("凭证写入完成", Assert.Single(VoucherTests.Writing(() => { Call(list, "CreateTransVoucher_Imp"); return true; })));
+                Assert.Contains("没有需要做财务转移凭证的记录", Assert.Single(VoucherTests.Writing(() => { Call(list, "CreateTransVoucher_Imp"); return true; })));
+            }
+            Assert.Matches(@"^\d{4}\.\d+\.\d+$", Value("SELECT VoucherNo FROM BusinessPayDetail WHERE pd_IsTransferContract = 1 AND pd_BusinessPayID = " + request));
+            Assert.Equal(3000m, Convert.ToDecimal(DBPDSN.DB.SqlForString("SELECT fcy FROM ivoucher WHERE acode = '212102' AND fcy > 0 AND expl = '无主款转合同 #" + request + "'")));
+            Shown("合同转移已做转移凭证, 不能撤销!", Cancel(request));
         }
     }
 }
