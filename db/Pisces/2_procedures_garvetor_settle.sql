@@ -177,3 +177,65 @@ BEGIN
         UPDATE jck.ExpSaleContract SET sl_SettleConfirmUserID = NULL, sl_SettleConfirmDT = NULL WHERE sl_ID = @id
 END
 GO
+
+-- 收汇水单 金额分配 (frmRecFromFBillConfig's 保存: <root>, one <合同> a contract with its 合同ID and 金额): the receipt's allotment
+-- becomes the list sent (what its 剩余未分配金额 and the settlements' 收汇 lines read), its allotter (收汇分配人, whom the allotment
+-- voucher names) the user
+CREATE PROCEDURE jck.p_RecFromFBill_Config
+    @id int,
+    @xmldata xml,
+    @outid int OUTPUT,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    IF NOT EXISTS (SELECT 1 FROM jck.RecFromFBill WHERE rf_ID = @id)
+    BEGIN
+        RAISERROR(N'收汇水单不存在!', 16, 1)
+        RETURN
+    END
+    DELETE FROM jck.RecFromFBillContract WHERE rc_RFID = @id
+    INSERT INTO jck.RecFromFBillContract (rc_RFID, rc_ContractID, rc_Amount)
+    SELECT @id, T.c.value('(合同ID)[1]', 'int'), T.c.value('(金额)[1]', 'decimal(18,2)')
+    FROM @xmldata.nodes('/root/合同') AS T(c)
+    UPDATE jck.RecFromFBill SET rf_ConfigUserID = @userid, rf_ConfigDT = GETDATE() WHERE rf_ID = @id
+    SET @outid = @id
+END
+GO
+
+-- 审核发票 (@action 1) of an export VAT invoice (frmVATInvoiceView): its auditor, whom its view shows and its voucher needs
+CREATE PROCEDURE jck.p_ExpVATInvoice_Confirm
+    @action int,
+    @id int,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    IF NOT EXISTS (SELECT 1 FROM jck.ExpVATInvoice WHERE ev_ID = @id)
+    BEGIN
+        RAISERROR(N'进项发票不存在!', 16, 1)
+        RETURN
+    END
+    IF @action = 1
+        UPDATE jck.ExpVATInvoice SET ev_ConfirmUserID = @userid, ev_ConfirmDT = GETDATE() WHERE ev_ID = @id AND ev_ConfirmUserID IS NULL
+END
+GO
+
+-- 增值税发票分配's 保存 (frmExpVatInvoiceConfig, <root><发票>): of the fields it shows only 备注 is typed in, the rest read-only
+CREATE PROCEDURE jck.p_ExpVATInvoice_Config
+    @id int,
+    @xmldata xml,
+    @outid int OUTPUT,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    IF NOT EXISTS (SELECT 1 FROM jck.ExpVATInvoice WHERE ev_ID = @id)
+    BEGIN
+        RAISERROR(N'进项发票不存在!', 16, 1)
+        RETURN
+    END
+    UPDATE jck.ExpVATInvoice SET ev_Remark = @xmldata.value('(/root/发票/备注)[1]', 'nvarchar(500)') WHERE ev_ID = @id
+    SET @outid = @id
+END
+GO

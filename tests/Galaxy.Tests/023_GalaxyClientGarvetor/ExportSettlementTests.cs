@@ -87,6 +87,63 @@ namespace Galaxy.Tests.ClientGarvetor
             return Convert.ToDecimal(Field<UltraNumericEditor>(form, editor).Value);
         }
 
+        /// <summary>From the settlement's lines: the 收汇 line's receipt allotted by 金额分配 across its contract and a second one
+        /// added by 添加合同 (too much refused first), and the 预估退税 line's VAT invoice audited (审核发票); the drafts show the split.</summary>
+        [Fact]
+        public void AReceiptIsAllottedAcrossTwoContractsAndAVatInvoiceAudited()
+        {
+            string first = Contract();
+            string second = Save("jck.p_ContractExport_Save", "<root><合同><协议ID>" + SQL.GetValue("SELECT ct_AgreementID FROM jck.Contract WHERE ct_ID = "
+                + first) + "</协议ID><合同日期>" + DateTime.Today.ToString("yyyy-MM-dd") + "</合同日期><货币>USD</货币><金额>5000</金额><买方>ACME</买方></合同></root>");
+            DBPisces.DB.SqlForNonQuery("UPDATE jck.Contract SET ct_ConfirmUserID = 1, ct_ConfirmDT = GETDATE() WHERE ct_ID = " + second);
+            string receipt = SQL.GetValue("SELECT rc_RFID FROM jck.RecFromFBillContract WHERE rc_ContractID = " + first);
+            string invoice = SQL.GetValue("SELECT vc_EVID FROM jck.ExpVATInvoiceContract WHERE vc_ContractID = " + first);
+
+            using (frmRecFromFBillConfig form = new frmRecFromFBillConfig())
+            {
+                typeof(frmRecFromFBillConfig).GetField("sdID", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, receipt);
+                Call(form, "InitEvent");
+                Call(form, "InitForm");
+                Assert.True((bool)Call(form, "LoadData"));
+                Answering(f =>
+                {
+                    // the user picks the contracts' 业务类型
+                    Field<Infragistics.Win.UltraWinEditors.UltraComboEditor>(f, "infoBusinessCategory").Value =
+                        int.Parse(SQL.GetValue("SELECT ct_BusinessCategoryID FROM jck.Contract WHERE ct_ID = " + second));
+                    var picker = Field<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "ultGrid");
+                    picker.Rows.Cast<Infragistics.Win.UltraWinGrid.UltraGridRow>().Single(r => r.Cells["合同ID"].Text == second).Cells["选择"].Value = true;
+                    Call(f, "btnOK_Click");
+                }, () => Call(form, "SelectSaleContracts"));
+                var grid = Field<Infragistics.Win.UltraWinGrid.UltraGrid>(form, "ultGrid");
+                Assert.Equal(new[] { first, second }, grid.Rows.Cast<Infragistics.Win.UltraWinGrid.UltraGridRow>().Select(r => r.Cells["合同ID"].Text).ToArray());
+                grid.Rows[1].Cells["收汇金额"].Value = 4000.0;
+                Assert.Contains("收汇分配金额不能大于收汇金额!", LocalEnvironment.RunClosingMessageBoxes(() => Call(form, "SaveData")));
+                grid.Rows[0].Cells["收汇金额"].Value = 6000.0;
+                Assert.Empty(LocalEnvironment.RunClosingMessageBoxes(() => Call(form, "SaveData")));
+                Assert.Equal(DialogResult.OK, form.DialogResult);
+            }
+            Assert.Equal("0", SQL.GetValue("SELECT CAST(剩余未分配金额 AS int) FROM jck.v_RecFromFBill WHERE 收汇水单ID = " + receipt));
+            Assert.Equal("1", SQL.GetValue("SELECT 收汇性质确认人ID FROM jck.v_RecFromFBill WHERE 收汇水单ID = " + receipt));
+
+            using (frmVATInvoiceView form = new frmVATInvoiceView())
+            {
+                typeof(frmVATInvoiceView).GetField("InvoiceID", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, invoice);
+                Call(form, "InitEvent");
+                Call(form, "InitForm");
+                Assert.True((bool)Call(form, "LoadData"));
+                Assert.Empty(LocalEnvironment.RunClosingMessageBoxes(() => Call(form, "Confirm")));
+            }
+            Assert.Equal("1", SQL.GetValue("SELECT 确认人ID FROM jck.v_ExpVATInvoice WHERE 进项发票ID = " + invoice));
+
+            // the drafts: 6,000 and 4,000 USD at 700; the invoice's refund stays on the first
+            foreach (var expected in new[] { Tuple.Create(first, new[] { 42000.0, 6500.0 }), Tuple.Create(second, new[] { 28000.0 }) })
+                using (frmSettlementBySCEdit form = new frmSettlementBySCEdit())
+                {
+                    Assert.Empty(Open(form, expected.Item1));
+                    Assert.Equal(expected.Item2, Field<DataSet>(form, "ds").Tables["Settle"].Rows.Cast<DataRow>().Select(r => (double)r["金额CNY"]).ToArray());
+                }
+        }
+
         [Fact]
         public void AnAgreementByRateTakesTheFirstRateFromTheContractsDateHeldAtItsMaximum()
         {
