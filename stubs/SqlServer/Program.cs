@@ -80,14 +80,17 @@ namespace Galaxy.Stubs.SqlServer
                     && File.ReadAllLines(Path.Combine(d, "names.txt")).Any(n => string.Equals(n.Trim(), name, StringComparison.OrdinalIgnoreCase))) : null);
         }
 
-        /// <summary>The catalog's database file, made first when missing (or the file being made, while it is).</summary>
+        /// <summary>
+        /// The catalog's database file, made first when missing or empty (as a look at it with sqlite3 before it is made
+        /// leaves it), or the file being made, while it is.
+        /// </summary>
         string FileOf(string folder)
         {
             string file = Path.Combine(_data, Path.GetFileName(folder) + ".db");
             lock (_lock)
             {
                 if (_making.TryGetValue(Path.GetFileName(folder), out string making)) return making;
-                if (!File.Exists(file)) Create(folder, file);
+                if (!File.Exists(file) || new FileInfo(file).Length == 0) Create(folder, file);
             }
             return file;
         }
@@ -173,7 +176,7 @@ namespace Galaxy.Stubs.SqlServer
                 }
             }
             finally { _making.Remove(Path.GetFileName(folder)); }
-            File.Move(temp, file);
+            File.Move(temp, file, true);
         }
 
         /// <summary>Splits a script at lines that hold only GO.</summary>
