@@ -478,7 +478,7 @@ namespace Galaxy.Stubs.SqlServer
         public static string BaseType(string type)
         {
             type = (type ?? "").Trim().ToLowerInvariant();
-            int p = type.IndexOf('(');
+            int p = type.IndexOfAny(new[] { '(', ' ' });
             return (p < 0 ? type : type.Substring(0, p)).Trim().Trim('[', ']', '"');
         }
 

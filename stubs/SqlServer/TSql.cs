@@ -178,6 +178,7 @@ namespace Galaxy.Stubs.SqlServer
             if (t.Count > 1 && t[0].Is("DELETE") && !t[1].Is("FROM")) t.Insert(1, new Tok(K.Word, "FROM"));
             if (t.Count > 2 && t[0].Is("CREATE") && t[1].Is("TABLE")) return CreateTable(t);
             string triggers = t.Count > 5 && t[0].Is("ALTER") && t[1].Is("TABLE") && t[3].Is("ADD") && DateTimeTypes.Contains(t[5].Text) ? ";" + DateTimeTriggers(t[2], t[4]) : "";
+            if (t.Count > 5 && t[0].Is("ALTER") && t[1].Is("TABLE") && t[3].Is("ADD") && DecimalTypes.Contains(t[5].Text)) t.Insert(6, new Tok(K.Raw, "real"));
             XmlNodes(t);
             DateLiterals(t);
             DateComparisons(t);
@@ -521,6 +522,10 @@ namespace Galaxy.Stubs.SqlServer
         static readonly HashSet<string> TextTypes = new HashSet<string>(StringComparer.OrdinalIgnoreCase)
             { "char", "varchar", "nchar", "nvarchar", "text", "ntext", "uniqueidentifier", "sysname" };
 
+        /// <summary>Exact numbers, declared as e.g. "decimal real(18,2)": REAL affinity keeps a whole value a real, as decimal
+        /// arithmetic is not integer arithmetic (710 / 100 is 7.1), while the stand-in reports the first word as the type.</summary>
+        static readonly HashSet<string> DecimalTypes = new HashSet<string>(StringComparer.OrdinalIgnoreCase) { "decimal", "numeric", "money", "smallmoney" };
+
         /// <summary>CREATE TABLE: T-SQL column types stay as declared (the stand-in reports them back); IDENTITY columns take
         /// the row id through a trigger; text and GUID columns compare case-insensitively, as under a _CI_ collation.</summary>
         static string CreateTable(List<Tok> t)
@@ -555,6 +560,7 @@ namespace Galaxy.Stubs.SqlServer
                 if (c.Count > 2 && c[2].Kind == K.LP) typeEnd = Matching(c, 2) + 1;
                 if (c.Count > 1 && TextTypes.Contains(c[1].Text)) c.Insert(typeEnd, new Tok(K.Raw, "COLLATE NOCASE"));
                 if (c.Count > 1 && DateTimeTypes.Contains(c[1].Text)) dates.Add(c[0]);
+                if (c.Count > 1 && DecimalTypes.Contains(c[1].Text)) c.Insert(2, new Tok(K.Raw, "real"));
                 Functions(c);
                 defs.Add(Join(c));
             }

@@ -264,7 +264,8 @@ namespace Galaxy.Tests.ClientGarvetor
         /// 预付款合同): a contract of another customer is refused, then 3,000 of 8,000 go to his import contract as a transfer line
         /// and the placeholder's line keeps 5,000, the lines 转移凭证 reads (it failed: the procedure was missing); the request is not
         /// marked 合同转移, which export's 转移凭证 takes (it was). 进口付款申请's 转移凭证 then writes the line's voucher number, so a
-        /// second finds nothing left and the transfer is not undone (p_VoucherInfo_Update had no category 120).</summary>
+        /// second finds nothing left and the transfer is not undone (p_VoucherInfo_Update had no category 120). The line's 3,000 USD at
+        /// 汇率100 710 is 21,300 CNY (it was 21,000: the stand-in divided the whole decimal rate as an integer, 710 / 100 as 7).</summary>
         [Fact]
         public void AnImportRequestIsTransferredFromItsPlaceholderContract()
         {
@@ -313,6 +314,7 @@ namespace Galaxy.Tests.ClientGarvetor
             }
             Assert.Matches(@"^\d{4}\.\d+\.\d+$", Value("SELECT VoucherNo FROM BusinessPayDetail WHERE pd_IsTransferContract = 1 AND pd_BusinessPayID = " + request));
             Assert.Equal(3000m, Convert.ToDecimal(DBPDSN.DB.SqlForString("SELECT fcy FROM ivoucher WHERE acode = '212102' AND fcy > 0 AND expl = '无主款转合同 #" + request + "'")));
+            Assert.Equal(21300m, Convert.ToDecimal(DBPDSN.DB.SqlForString("SELECT rmb FROM ivoucher WHERE acode = '212102' AND fcy > 0 AND expl = '无主款转合同 #" + request + "'")));
             Shown("合同转移已做转移凭证, 不能撤销!", Cancel(request));
         }
     }
