@@ -1179,6 +1179,8 @@ namespace Galaxy.Tests.ClientAries
             string file = System.IO.Directory.GetFiles(folder).Single();
             string[] lines = System.IO.File.ReadAllLines(file, System.Text.Encoding.Default);
             System.IO.Directory.Delete(folder, true);
+            // an empty C: beside the c: that other tests write into makes Mono's IOMAP put their c:\ files under backslash names
+            if (!System.IO.Directory.EnumerateFileSystemEntries("C:").Any()) System.IO.Directory.Delete("C:");
             Assert.Equal("SJJK0101~~销售单据传入", lines[0]);
             for (int i = 0; i < 2; i++)
             {
