@@ -24,16 +24,18 @@ namespace Galaxy.Tests.ClientAries
             {
                 EnvironmentManagement.RuntimeValue.SetValue("smtp.host", "127.0.0.1");
                 EnvironmentManagement.RuntimeValue.SetValue("smtp.port", smtp.Port);
-                frmIncomeImport form = new frmIncomeImport("17", "");
-                DataTable income = Field<DataSet>(form, "ds").Tables["Income"];
-                DataRow receipt = income.NewRow();
-                receipt["交易日期"] = 20260105;
-                receipt["金额"] = 1200m;
-                receipt["对方户名"] = "上海某某贸易有限公司";
-                income.Rows.Add(receipt);
-                Answering(DialogResult.Yes, () => Call(form, "btnEmail_Click", null, EventArgs.Empty));
-                string mail = File.ReadAllText(Directory.GetFiles(smtp.Folder).Single());
-                Assert.Contains("X-Envelope-To: finance@galaxy.local", mail);
+                using (frmIncomeImport form = new frmIncomeImport("17", ""))
+                {
+                    DataTable income = Field<DataSet>(form, "ds").Tables["Income"];
+                    DataRow receipt = income.NewRow();
+                    receipt["交易日期"] = 20260105;
+                    receipt["金额"] = 1200m;
+                    receipt["对方户名"] = "上海某某贸易有限公司";
+                    income.Rows.Add(receipt);
+                    Answering(DialogResult.Yes, () => Call(form, "btnEmail_Click", null, EventArgs.Empty));
+                    string mail = File.ReadAllText(Directory.GetFiles(smtp.Folder).Single());
+                    Assert.Contains("X-Envelope-To: finance@galaxy.local", mail);
+                }
             }
         }
     }

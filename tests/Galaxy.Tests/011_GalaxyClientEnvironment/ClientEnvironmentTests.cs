@@ -9,6 +9,8 @@ using Galaxy.Client.Environment;
 using Galaxy.Tests.ServerEnvironment;
 using Xunit;
 
+[assembly: Galaxy.Tests.ClientEnvironment.LocalEnvironment.FinalizeBetweenTests]
+
 namespace Galaxy.Tests.ClientEnvironment
 {
     /// <summary>
@@ -38,6 +40,55 @@ namespace Galaxy.Tests.ClientEnvironment
             // A modal window that no test answers would stall the whole run: after 20 seconds it is closed and its text
             // written out, so the test fails with the message instead.
             _watchdog = new System.Threading.Timer(delegate { CloseStalledModals(); }, null, 5000, 5000);
+        }
+
+        /// <summary>
+        /// Mono's finalizer thread frees what the collector finds (the fonts, images and graphics of forms left undisposed)
+        /// through GDI+, and GDI+ freeing beside a test's own drawing corrupted the heap ("double free or corruption").
+        /// So while a test runs the finalizer thread waits, and what it was given is finalized after the test, when no window draws.
+        /// </summary>
+        [AttributeUsage(AttributeTargets.Assembly)]
+        public sealed class FinalizeBetweenTestsAttribute : Xunit.Sdk.BeforeAfterTestAttribute
+        {
+            private static readonly System.Threading.ManualResetEvent _between = new System.Threading.ManualResetEvent(true);
+
+            public override void Before(MethodInfo methodUnderTest)
+            {
+                _between.Reset();
+                System.Threading.ManualResetEvent parked = new System.Threading.ManualResetEvent(false);
+                Park(parked);
+                DateTime start = DateTime.Now;
+                while (!parked.WaitOne(10) && DateTime.Now - start < TimeSpan.FromSeconds(5)) GC.Collect();
+            }
+
+            public override void After(MethodInfo methodUnderTest)
+            {
+                _between.Set();
+                // A finalized object lets go of the objects it held only at the next collection.
+                for (int i = 0; i < 3; i++)
+                {
+                    GC.Collect();
+                    GC.WaitForPendingFinalizers();
+                }
+            }
+
+            private static void Park(System.Threading.ManualResetEvent parked)
+            {
+                new FinalizerThreadPark(parked);
+            }
+
+            private sealed class FinalizerThreadPark
+            {
+                private readonly System.Threading.ManualResetEvent _parked;
+
+                public FinalizerThreadPark(System.Threading.ManualResetEvent parked) { _parked = parked; }
+
+                ~FinalizerThreadPark()
+                {
+                    _parked.Set();
+                    _between.WaitOne();
+                }
+            }
         }
 
         private void CloseStalledModals()
