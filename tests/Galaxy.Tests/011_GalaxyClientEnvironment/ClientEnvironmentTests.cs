@@ -46,6 +46,7 @@ namespace Galaxy.Tests.ClientEnvironment
         /// Mono's finalizer thread frees what the collector finds (the fonts, images and graphics of forms left undisposed)
         /// through GDI+, and GDI+ freeing beside a test's own drawing corrupted the heap ("double free or corruption").
         /// So while a test runs the finalizer thread waits, and what it was given is finalized after the test, when no window draws.
+        /// Work that waits on a finalizer (a web response left open holds its connection) goes on after 5 seconds.
         /// </summary>
         [AttributeUsage(AttributeTargets.Assembly)]
         public sealed class FinalizeBetweenTestsAttribute : Xunit.Sdk.BeforeAfterTestAttribute
@@ -86,7 +87,7 @@ namespace Galaxy.Tests.ClientEnvironment
                 ~FinalizerThreadPark()
                 {
                     _parked.Set();
-                    _between.WaitOne();
+                    _between.WaitOne(TimeSpan.FromSeconds(5));
                 }
             }
         }
