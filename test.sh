@@ -14,6 +14,8 @@ dotnet build Galaxy.sln -nologo -v q || exit 1
 [ "${1:-}" = "--build-only" ] && exit 0
 # The windows' tests run on Mono's WinForms under Xvfb; a test host that stalls all the same is stopped after 2 minutes.
 rm -rf TestResults
+# Mono's file dialogs open where the last run's closed; a run that left Desktop:// there stalls every dialog test after it.
+rm -f "$HOME/.mono/mwf_config"
 xvfb-run -a -s "-screen 0 1024x768x24" dotnet test Galaxy.sln --no-build -nologo --logger trx --results-directory TestResults \
   --blame-hang-timeout 2m --blame-hang-dump-type none
 rc=$?
