@@ -177,8 +177,9 @@ namespace Galaxy.Stubs.SqlServer
             if (t.Count > 1 && t[0].Is("INSERT") && !t[1].Is("INTO")) t.Insert(1, new Tok(K.Word, "INTO"));
             if (t.Count > 1 && t[0].Is("DELETE") && !t[1].Is("FROM")) t.Insert(1, new Tok(K.Word, "FROM"));
             if (t.Count > 2 && t[0].Is("CREATE") && t[1].Is("TABLE")) return CreateTable(t);
-            string triggers = t.Count > 5 && t[0].Is("ALTER") && t[1].Is("TABLE") && t[3].Is("ADD") && DateTimeTypes.Contains(t[5].Text) ? ";" + DateTimeTriggers(t[2], t[4]) : "";
-            if (t.Count > 5 && t[0].Is("ALTER") && t[1].Is("TABLE") && t[3].Is("ADD") && DecimalTypes.Contains(t[5].Text)) t.Insert(6, new Tok(K.Raw, "real"));
+            bool addColumn = t.Count > 5 && t[0].Is("ALTER") && t[1].Is("TABLE") && t[3].Is("ADD");
+            string triggers = addColumn && DateTimeTypes.Contains(t[5].Text) ? ";" + DateTimeTriggers(t[2], t[4]) : "";
+            if (addColumn && DecimalTypes.Contains(t[5].Text)) t.Insert(6, new Tok(K.Raw, "real"));
             XmlNodes(t);
             DateLiterals(t);
             DateComparisons(t);
