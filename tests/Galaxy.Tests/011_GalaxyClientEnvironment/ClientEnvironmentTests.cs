@@ -361,7 +361,9 @@ namespace Galaxy.Tests.ClientEnvironment
             // A wait window left to the collector was finalized, and Mono laid its owner out again on its freed image.
             using (LocalEnvironment.RequestWindowWatch watch = new LocalEnvironment.RequestWindowWatch())
             {
-                Assert.True(RequestManagement.SendRequest(out string response, "test", "Galaxy.Server.Environment.EnvironmentInitialize.GetServerDatetime", "", true), response);
+                // A request that ends before its window's loop passes a message on is not seen: it is sent again.
+                for (int i = 0; i < 5 && watch.Window == null; i++)
+                    Assert.True(RequestManagement.SendRequest(out string response, "test", "Galaxy.Server.Environment.EnvironmentInitialize.GetServerDatetime", "", true), response);
                 Assert.True(watch.Window.IsDisposed);
             }
         }
