@@ -291,11 +291,12 @@ namespace Galaxy.Client.NORVANIX
         }
         // Mono's DataGridView fails when the row being edited goes within its CellEndEdit (the Tab that ended the edit
         // then moves in a row no longer there): the row is taken off once the edit is over, off the current cell (Mono's
-        // grid keeps a removed row's current cell, and the next Tab threw). The grid then takes the focus back: Mono gives it
-        // to nothing when the refusal's message box closes, and the next line typed went nowhere.
+        // grid keeps a removed row's current cell, and the next Tab threw). The new line's first cell is then made current, as a
+        // click makes it, and the grid takes the focus back (Mono gives it to nothing when the refusal's message box closes):
+        // else the next line typed went nowhere.
         private void RemoveRowLater(DataGridView dgv, int row)
         {
-            this.BeginInvoke((MethodInvoker)delegate { dgv.CurrentCell = null; dgv.Rows.RemoveAt(row); dgv.Focus(); });
+            this.BeginInvoke((MethodInvoker)delegate { dgv.CurrentCell = null; dgv.Rows.RemoveAt(row); if (dgv.NewRowIndex >= 0) dgv.CurrentCell = dgv[0, dgv.NewRowIndex]; dgv.Focus(); });
         }
         private void Grid_DataError(object sender, DataGridViewDataErrorEventArgs e)
         {

@@ -122,11 +122,11 @@ namespace Galaxy.Tests.ClientBRIDEVO
             DataGridView grid = Field<DataGridView>(form, "Grid");
             MethodInfo key = typeof(DataGridView).GetMethod("ProcessDialogKey", BindingFlags.NonPublic | BindingFlags.Instance);
             string said = null;
-            // the Thai towel typed into the new line, its HS code (no ASEAN rate) and Tab each, then a quantity and Tab
+            // the Thai towel typed into the new line, its HS code (no ASEAN rate) and Tab each, then (no click) the towel again and Tab
             Answering(f => { said = (string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f); f.DialogResult = DialogResult.OK; }, () =>
             {
                 grid.CurrentCell = grid[0, 0];
-                foreach (string typed in new[] { "10000004", "630291", "20" })
+                foreach (string typed in new[] { "10000004", "630291", "10000004" })
                 {
                     if (grid.BeginEdit(true)) grid.EditingControl.Text = typed;
                     key.Invoke(grid, new object[] { Keys.Tab });
@@ -134,7 +134,7 @@ namespace Galaxy.Tests.ClientBRIDEVO
                 }
             });
             Assert.Equal("该货号的HSCODE不在东盟优惠关税表中！", said);
-            Assert.Equal(0, grid.Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow));
+            Assert.Equal(new object[] { "10000004" }, grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => r.Cells["Article"].Value));
             form.Close();
         }
 
@@ -157,12 +157,11 @@ namespace Galaxy.Tests.ClientBRIDEVO
             });
             Assert.Equal("Art不在录入范围内", said);
             Assert.Equal(0, grid.Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow));
-            // the grid has the focus back, so the Thai towel typed into the next line goes in, and stays
+            // the grid has the focus back and the new line's first cell current (as a click gives), so the Thai towel typed next goes in, and stays
             Assert.True(grid.Focused);
             said = null;
             Answering(f => { said = (string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f); f.DialogResult = DialogResult.OK; }, () =>
             {
-                grid.CurrentCell = grid[0, grid.NewRowIndex];
                 if (grid.BeginEdit(true)) grid.EditingControl.Text = "10000004";
                 typeof(DataGridView).GetMethod("ProcessDialogKey", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { Keys.Tab });
                 Application.DoEvents();

@@ -130,7 +130,7 @@ namespace Galaxy.Tests.ClientNORVANIX
                 MethodInfo key = typeof(DataGridView).GetMethod("ProcessDialogKey", BindingFlags.NonPublic | BindingFlags.Instance);
                 grid.Focus();
                 System.Collections.Generic.List<string> said = new System.Collections.Generic.List<string>();
-                // the article typed into the new line and Tab, then (no click) an HS code and Tab
+                // the article typed into the new line and Tab, then (no click) an HS code and Tab: it goes into the next line's article, refused too
                 Answering(f => { said.Add(Said(f)); f.DialogResult = DialogResult.OK; }, () =>
                 {
                     grid.CurrentCell = grid[0, 0];
@@ -141,14 +141,13 @@ namespace Galaxy.Tests.ClientNORVANIX
                         Application.DoEvents();
                     }
                 });
-                Assert.Equal(new[] { "请注意此料号尚未备案！" }, said);
+                Assert.Equal(new[] { "请注意此料号尚未备案！", "请注意此料号尚未备案！" }, said);
                 Assert.Equal(0, grid.Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow));
-                // the grid has the focus back, so the booked article typed into the next line goes in, and stays
+                // the grid has the focus back and the new line's first cell current (as a click gives), so the booked article typed next goes in, and stays
                 Assert.True(grid.Focused);
                 said.Clear();
                 Answering(f => { said.Add(Said(f)); f.DialogResult = DialogResult.OK; }, () =>
                 {
-                    grid.CurrentCell = grid[0, grid.NewRowIndex];
                     if (grid.BeginEdit(true)) grid.EditingControl.Text = strArticle;
                     key.Invoke(grid, new object[] { Keys.Tab });
                     Application.DoEvents();
