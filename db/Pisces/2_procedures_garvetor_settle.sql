@@ -221,7 +221,8 @@ BEGIN
 END
 GO
 
--- 增值税发票分配's 保存 (frmExpVatInvoiceConfig, <root><发票>): of the fields it shows only 备注 is typed in, the rest read-only
+-- 增值税发票分配's 保存 (frmExpVatInvoiceConfig: <root>, one <合同> a contract's share of a goods line with its 合同ID, 明细ID and 金额):
+-- the invoice's allotment (jck.v_ExpVATInvoiceConfig) becomes the list sent
 CREATE PROCEDURE jck.p_ExpVATInvoice_Config
     @id int,
     @xmldata xml,
@@ -235,7 +236,10 @@ BEGIN
         RAISERROR(N'进项发票不存在!', 16, 1)
         RETURN
     END
-    UPDATE jck.ExpVATInvoice SET ev_Remark = @xmldata.value('(/root/发票/备注)[1]', 'nvarchar(500)') WHERE ev_ID = @id
+    DELETE FROM jck.ExpVATInvoiceConfig WHERE ec_EVID = @id
+    INSERT INTO jck.ExpVATInvoiceConfig (ec_EVID, ec_ContractID, ec_EDID, ec_Amount)
+    SELECT @id, T.c.value('(合同ID)[1]', 'int'), T.c.value('(明细ID)[1]', 'int'), T.c.value('(金额)[1]', 'decimal(18,2)')
+    FROM @xmldata.nodes('/root/合同') AS T(c)
     SET @outid = @id
 END
 GO
