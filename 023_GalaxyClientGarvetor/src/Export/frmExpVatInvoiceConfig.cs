@@ -26,6 +26,7 @@ namespace Galaxy.Client.Garvetor.Export
 
         protected override void AfterLoad()
         {
+            Width = 800;
             ultGrid.GXSetGridEditStyle(false, false, "", false);
             ultGrid.GXSetColumnNumeric("发票金额,2,金额,2");
             ultGrid.GXSetColumnSummary(true, "金额");
