@@ -945,7 +945,8 @@ FROM PayInvoice i
     LEFT JOIN Users ub ON ub.us_UserID = bp.bp_CreateUserID
 
 -- 付款单 (frmPayout): 004's v_Payout (1_schema_aries.sql), its columns kept as they are, with the columns 023's payout list
--- reads besides (录入, 收款人名称, 付款确认, 凭证导出, 付款申请); 023 has no payout screens' procedures of its own yet
+-- reads besides (录入, 收款人名称, 付款确认, 凭证导出, 付款申请); 023 has no payout screens' procedures of its own yet. The payee's bank
+-- and account are those of the payout's first request that names one (as dbo.f_GetPayoutInfo), the payer's the payout's own
 DROP VIEW v_Payout
 
 CREATE VIEW v_Payout AS
@@ -954,11 +955,11 @@ SELECT p.po_PayoutID AS 付款单ID, p.po_CompanyID AS 所属公司ID, cp.cp_Sho
        p.po_CreateDT AS 制单日期, p.po_ConfirmUserID AS 审核人ID, au.us_FullName AS 审核人, p.po_ConfirmDT AS 审核日期,
        p.po_PayUserID AS 付款确认人ID, p.po_PayDT AS 付款日期, p.po_PaymentTermID AS 支付方式ID, p.po_RecPayItemID AS 费收项目ID, pt.pr_PaymentTerm AS 支付方式,
        p.po_VoucherDone AS 凭证已做, p.po_VoucherUserID AS 凭证导出人ID, p.po_VoucherDT AS 凭证导出时间,
-       c.cm_FullName AS 收款人名称, c.cm_Pinyin AS 收款人助记码, ri.rp_Item AS 费收项目, NULL AS 收款银行, NULL AS 收款帐号, NULL AS 付款银行,
-       NULL AS 付款帐号, CASE WHEN p.po_Currency = N'CNY' THEN p.po_Amount END AS 金额CNY, p.po_PayBillNo AS 付款凭证号, p.po_PayBillRemark AS 付款摘要,
+       c.cm_FullName AS 收款人名称, c.cm_Pinyin AS 收款人助记码, ri.rp_Item AS 费收项目, rb.ba_BankName AS 收款银行, rb.ba_AccountNumber AS 收款帐号, pb.ba_BankName AS 付款银行,
+       pb.ba_AccountNumber AS 付款帐号, CASE WHEN p.po_Currency = N'CNY' THEN p.po_Amount END AS 金额CNY, p.po_PayBillNo AS 付款凭证号, p.po_PayBillRemark AS 付款摘要,
        p.po_CreateUserID AS 录入人ID, cu.us_FullName AS 录入人, p.po_CreateDT AS 录入日期, vu.us_FullName AS 凭证导出人, p.po_VoucherDT AS 凭证导出日期,
        pu.us_FullName AS 付款确认人, p.po_PayDT AS 付款确认日期, (SELECT MAX(fb_ID) FROM jck.AppPayToFBill WHERE fb_PayoutID = p.po_PayoutID) AS 水单ID, p.po_VoucherNo AS 凭证编号,
-       p.po_PayBankAccountID AS 付款帐号ID, NULL AS 收款帐号ID, CASE WHEN p.po_Currency = N'CNY' THEN 100 ELSE (SELECT MAX(bp_100ToCNYRate) FROM BusinessPay WHERE bp_PayoutID = p.po_PayoutID) END AS 汇率,
+       p.po_PayBankAccountID AS 付款帐号ID, rb.ba_BankAccountID AS 收款帐号ID, CASE WHEN p.po_Currency = N'CNY' THEN 100 ELSE (SELECT MAX(bp_100ToCNYRate) FROM BusinessPay WHERE bp_PayoutID = p.po_PayoutID) END AS 汇率,
        (SELECT MIN(bp_BusinessPayID) FROM BusinessPay WHERE bp_PayoutID = p.po_PayoutID) AS 付款申请,
        (SELECT MIN(bp_CreateUserID) FROM BusinessPay WHERE bp_PayoutID = p.po_PayoutID) AS 申请人ID,
        (SELECT COUNT(*) FROM Remark r INNER JOIN RemarkCategory rc ON rc.rc_RemarkCategoryID = r.rm_RemarkCategoryID
@@ -972,6 +973,9 @@ LEFT JOIN Users au ON au.us_UserID = p.po_ConfirmUserID
 LEFT JOIN Users vu ON vu.us_UserID = p.po_VoucherUserID
 LEFT JOIN Users pu ON pu.us_UserID = p.po_PayUserID
 LEFT JOIN RecPayItem ri ON ri.rp_ItemID = p.po_RecPayItemID
+LEFT JOIN BankAccount pb ON pb.ba_BankAccountID = p.po_PayBankAccountID
+LEFT JOIN BankAccount rb ON rb.ba_BankAccountID = (SELECT bp_PayeeBankAccountID FROM BusinessPay WHERE bp_BusinessPayID =
+    (SELECT MIN(bp_BusinessPayID) FROM BusinessPay WHERE bp_PayoutID = p.po_PayoutID AND bp_PayeeBankAccountID IS NOT NULL))
 
 -- the ledger's codes of Galaxy's users (their department code) that 023's vouchers carry (pdVoucherHelper); those of the
 -- customers and agreements are columns of 022's tables, added in 2_procedures_garvetor.sql (after 1_schema_pisces.sql)

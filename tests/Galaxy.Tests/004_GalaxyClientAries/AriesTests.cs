@@ -1093,6 +1093,34 @@ namespace Galaxy.Tests.ClientAries
             Assert.Equal("", SQL.GetValue("select dbo.f_GetPayoutInfo(" + payouts[1] + ")"));
         }
 
+        /// <summary>付款单's list of three payouts: the two paid by wire show the payee's bank and account (their request's) and those
+        /// they are paid from (the payout's own); the one paid in cash shows neither.</summary>
+        [Fact]
+        public void ThePayoutListShowsTheBanksOfTheWirePayoutsAndNoneOfTheCashOne()
+        {
+            int payee = NewCustomer();
+            foreach (string bank in new[] { "工商银行", "农业银行", "建设银行" })
+                DBPisces.DB.SqlForNonQuery(string.Format("INSERT INTO BankAccount (ba_CustomerID, ba_CompanyID, ba_Currency, ba_BankName, ba_AccountNumber) VALUES ({0}, 1, N'CNY', N'{1}', N'{1}-{0}')", payee, bank));
+            string[] accounts = Table("select ba_BankAccountID from BankAccount where ba_CustomerID=" + payee + " order by ba_BankAccountID").Rows.Cast<DataRow>().Select(r => r[0].ToString()).ToArray();
+            string[] payouts = new string[3];
+            for (int i = 0; i < 3; i++)
+            {
+                // the first two by wire from the third account to the one their request names, the last in cash
+                DBPisces.DB.SqlForNonQuery(string.Format("INSERT INTO Payout (po_CompanyID, po_PayeeID, po_Currency, po_Amount, po_PaymentTermID, po_PayBankAccountID, po_CreateUserID, po_CreateDT) VALUES (1, {0}, N'CNY', {1}, {2}, {3}, 1, GETDATE())",
+                    payee, 700 + i, i < 2 ? 1 : 3, i < 2 ? accounts[2] : "NULL"));
+                payouts[i] = Table("select max(po_PayoutID) from Payout where po_PayeeID=" + payee).Rows[0][0].ToString();
+                DBPisces.DB.SqlForNonQuery(string.Format("INSERT INTO BusinessPay (bp_CompanyID, bp_PayeeID, bp_Amount, bp_PayoutID, bp_PayeeBankAccountID) VALUES (1, {0}, {1}, {2}, {3})",
+                    payee, 700 + i, payouts[i], i < 2 ? accounts[i] : "NULL"));
+            }
+            using (frmPayout list = new frmPayout())
+            {
+                Call(list, "QueryData", "");
+                Assert.Equal(new[] { "工商银行|工商银行-{0}|建设银行|建设银行-{0}", "农业银行|农业银行-{0}|建设银行|建设银行-{0}", "|||" }.Select(t => string.Format(t, payee)),
+                    payouts.Select(id => Field<UltraGrid>(list, "ultGrid").Rows.Cast<UltraGridRow>().Single(r => r.Cells["付款单ID"].Text == id))
+                        .Select(r => string.Join("|", new[] { "收款银行", "收款帐号", "付款银行", "付款帐号" }.Select(c => r.Cells[c].Text))));
+            }
+        }
+
         /// <summary>市场业务开票's 说明 button on two settlements: the text typed becomes each one's invoice text, shown in its 说明 and
         /// carried by its invoice line; an empty text is refused and a cancelled prompt changes nothing.</summary>
         [Fact]
