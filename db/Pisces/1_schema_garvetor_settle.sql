@@ -143,15 +143,16 @@ FROM jck.ExpVATInvoiceContract vc
     INNER JOIN jck.ExpVATInvoice ev ON ev.ev_ID = vc.vc_EVID
     INNER JOIN jck.Contract ct ON ct.ct_ID = vc.vc_ContractID
 
--- 增票 and 货款 of a contract by supplier (the settlement's VAT grid, frmExpVatInvoiceConfig): what each supplier invoiced on the
--- contract (IssueAmt, 价税合计) and what the contract's requests for 货款 (pay item 20) paid it (PayAmt, in CNY)
+-- 增票 and 货款 of a contract by supplier (the settlement's VAT grid): what each supplier invoiced on the contract (IssueAmt, 价税合计,
+-- all his invoices together) and what the contract's requests for 货款 (pay item 20) paid it (PayAmt, in CNY)
 CREATE VIEW jck.v_ExpVATInvoiceByContractPayee AS
-SELECT vc.vc_EVID AS 发票ID, vc.vc_ContractID AS ContractID, ev.ev_SellerID AS IssueCustomerID, s.cm_FullName AS 销货单位,
-    CAST(vc.vc_Amount + vc.vc_Tax AS float) AS IssueAmt, CAST(vc.vc_Amount AS float) AS 金额, CAST(vc.vc_Tax AS float) AS 税额,
-    CAST(vc.vc_TaxRefund AS float) AS 退税额
+SELECT vc.vc_ContractID AS ContractID, ev.ev_SellerID AS IssueCustomerID, s.cm_FullName AS 销货单位,
+    CAST(SUM(vc.vc_Amount + vc.vc_Tax) AS float) AS IssueAmt, CAST(SUM(vc.vc_Amount) AS float) AS 金额, CAST(SUM(vc.vc_Tax) AS float) AS 税额,
+    CAST(SUM(vc.vc_TaxRefund) AS float) AS 退税额
 FROM jck.ExpVATInvoiceContract vc
     INNER JOIN jck.ExpVATInvoice ev ON ev.ev_ID = vc.vc_EVID
     LEFT JOIN Customer s ON s.cm_CustomerID = ev.ev_SellerID
+GROUP BY vc.vc_ContractID, ev.ev_SellerID, s.cm_FullName
 
 CREATE VIEW jck.v_ExpVATInvoicePayByContractPayee AS
 SELECT pd.pd_BusinessID AS ContractID, bp.bp_PayeeID AS PayeeID,

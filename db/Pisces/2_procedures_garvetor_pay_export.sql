@@ -22,29 +22,32 @@ SELECT v.合同ID, v.所属公司ID, v.所属公司, v.客户ID, v.客户名称,
 FROM jck.v_Contract v INNER JOIN jck.ExpSaleContract sl ON sl.sl_ID = v.合同ID
 GO
 
--- 佣金 (pay item 111) asked on an export sale contract: 1 allowed; 2 beyond 5 % of the contract's proceeds (its amount in CNY, no
--- FX receipt being recorded here) with what was asked before; 3 its settlement not confirmed by finance; 4 not a sale contract
+-- 佣金 (pay item 111) asked on an export sale contract, @amount in CNY: 1 allowed; 2 beyond 5 % of its receipts (收汇: its confirmed
+-- receipts allotted to it, in CNY) with what was asked before (in CNY at each request's rate); 3 its settlement not confirmed by
+-- finance; 4 not a sale contract
 CREATE FUNCTION jck.f_PDIE_ExpSaleContract_CommisionVerify (@contractid int, @amount decimal(18,2))
 RETURNS int
 AS
 BEGIN
     IF NOT EXISTS (SELECT 1 FROM jck.ExpSaleContract WHERE sl_ID = @contractid) RETURN 4
     IF EXISTS (SELECT 1 FROM jck.ExpSaleContract WHERE sl_ID = @contractid AND sl_SettleConfirmUserID IS NULL) RETURN 3
-    IF ISNULL((SELECT SUM(pd_Amount) FROM BusinessPayDetail WHERE pd_BusinessID = @contractid AND pd_RecPayItemID = 111), 0) + @amount
-        > ISNULL((SELECT 金额CNY FROM jck.v_Contract WHERE 合同ID = @contractid), 0) * 0.05 RETURN 2
+    IF ISNULL((SELECT SUM(ROUND(pd_Amount * ISNULL(bp_100ToCNYRate, 100) / 100, 2)) FROM BusinessPayDetail
+            INNER JOIN BusinessPay ON bp_BusinessPayID = pd_BusinessPayID WHERE pd_BusinessID = @contractid AND pd_RecPayItemID = 111), 0) + @amount
+        > ISNULL((SELECT 结汇金额CNY FROM jck.v_ExpSaleContract_Amount WHERE 销售合同ID = @contractid), 0) * 0.05 RETURN 2
     RETURN 1
 END
 GO
 
--- 预提的佣金 not yet paid of a customer: 5 % of his settled export sale contracts' proceeds, less the commission asked on them
+-- 预提的佣金 not yet paid of a customer, as the settlement's 其他应付款余额 (LoadUnPay) has it: the accrued expense of his export
+-- sale contracts without a voucher, less his requests of items 54 and 111 (in CNY) whose payouts have none
 CREATE FUNCTION jck.f_GetCustomerUnPayCommission (@companyid int, @customerid int)
 RETURNS decimal(18,2)
 AS
 BEGIN
-    RETURN ISNULL((SELECT SUM(v.金额CNY) * 0.05 FROM jck.v_Contract v INNER JOIN jck.ExpSaleContract ON sl_ID = v.合同ID
-            WHERE v.所属公司ID = @companyid AND v.客户ID = @customerid AND sl_SettleConfirmUserID IS NOT NULL), 0)
-        - ISNULL((SELECT SUM(pd_Amount) FROM BusinessPayDetail INNER JOIN BusinessPay ON bp_BusinessPayID = pd_BusinessPayID
-            WHERE bp_CompanyID = @companyid AND bp_CustomerID = @customerid AND pd_RecPayItemID = 111), 0)
+    RETURN ISNULL((SELECT SUM(sl_AccruedExpense) FROM jck.ExpSaleContract INNER JOIN jck.Contract ON ct_ID = sl_ID
+            WHERE jck.ExpSaleContract.VoucherNo IS NULL AND ct_CompanyID = @companyid AND ct_CustomerID = @customerid), 0)
+        - ISNULL((SELECT SUM(bp_AmountCNY) FROM BusinessPay LEFT JOIN Payout ON po_PayoutID = bp_PayoutID
+            WHERE po_VoucherNo IS NULL AND bp_CompanyID = @companyid AND bp_CustomerID = @customerid AND bp_RecPayItemID IN (54, 111)), 0)
 END
 GO
 

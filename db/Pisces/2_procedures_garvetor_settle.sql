@@ -10,20 +10,22 @@ GO
 -- reckons it: 结算方式 1, the amount in CNY (at the first rate of the contract's month, 汇率类型 1, or the first on or after its
 -- date, 2) at the agreement's rate in %; 2, the CNY per 100 units of the contract's currency; either held between the minimum
 -- and the maximum, the extra charge added; any other 结算方式 keeps the fee settled before. NULL where that screen refuses (no
--- terms, no rate of the kind, no CNY per 100 units of the currency).
+-- terms, the contract's currency in none of the four 外币 slots, no rate of the kind, no CNY per 100 units of the currency).
 CREATE FUNCTION jck.f_ExpSaleContract_GetAgentFee (@contractid int)
 RETURNS decimal(18,2)
 AS
 BEGIN
     DECLARE @category int, @currency nvarchar(10), @amount decimal(18,2), @dt datetime, @rate decimal(18,4), @fee decimal(18,2)
-    DECLARE @min decimal(18,2), @max decimal(18,2), @extra decimal(18,2), @ratecategory int, @percent decimal(18,4)
+    DECLARE @min decimal(18,2), @max decimal(18,2), @extra decimal(18,2), @ratecategory int, @percent decimal(18,4), @slot int
     SELECT @category = ae.ae_SettlementCategoryID, @currency = ct.ct_Currency, @amount = ISNULL(ct.ct_Amount, 0), @dt = ct.ct_ContractDT,
         @min = ISNULL(ae.ae_MinAmount, 0), @max = ae.ae_MaxAmount, @extra = ISNULL(ae.ae_ExtraCharge, 0),
         @ratecategory = ae.ae_ExchangeRateCategoryID, @percent = ae.ae_SettlementRate100,
         @rate = CASE WHEN ae.ae_100UnitCurrency = ct.ct_Currency THEN ae.ae_100UnitCNY WHEN ae.ae_100UnitCurrency2 = ct.ct_Currency THEN ae.ae_100UnitCNY2
-            WHEN ae.ae_100UnitCurrency3 = ct.ct_Currency THEN ae.ae_100UnitCNY3 WHEN ae.ae_100UnitCurrency4 = ct.ct_Currency THEN ae.ae_100UnitCNY4 END
+            WHEN ae.ae_100UnitCurrency3 = ct.ct_Currency THEN ae.ae_100UnitCNY3 WHEN ae.ae_100UnitCurrency4 = ct.ct_Currency THEN ae.ae_100UnitCNY4 END,
+        @slot = CASE WHEN ct.ct_Currency IN (ae.ae_100UnitCurrency, ae.ae_100UnitCurrency2, ae.ae_100UnitCurrency3, ae.ae_100UnitCurrency4) THEN 1 END
     FROM jck.Contract ct INNER JOIN jck.AgreementExport ae ON ae.ae_AgreementID = ct.ct_AgreementID
     WHERE ct.ct_ID = @contractid
+    IF @slot IS NULL RETURN NULL
     IF @category = 2
     BEGIN
         IF @rate IS NULL RETURN NULL

@@ -172,6 +172,48 @@ namespace Galaxy.Tests.ClientGarvetor
                 + "</合同ID><金额>0</金额><使用退税额度>500</使用退税额度></合同><垫款金额>500</垫款金额><付款类型ID>5</付款类型ID></root>", ref request)).Message);
         }
 
+        /// <summary>佣金购付汇 (item 111) from a USD application on a settled sale contract of 100,000 CNY with 10,000 USD received at
+        /// 700: the commission is held to 5 % of the receipts (3,500 CNY; 600 USD is refused, which 5 % of the contract let pass), and
+        /// to the customer's accrual not yet paid, as the settlement reckons it (1,500 does not cover 400 USD, which 5 % of the
+        /// settled contract did; 10,000 does).</summary>
+        [Fact]
+        public void ACommissionIsHeldToItsContractsReceiptsAndTheCustomersAccrual()
+        {
+            ForeignExchangeTests.UsdRate();
+            int customer;
+            string agreement = Agreement(out customer);
+            string sale = Sale(agreement, Project(agreement, 100000m), 100000m);
+            // the errors shown; accepted, the advance's question answered yes
+            Func<decimal, bool, List<string>> commission = (usd, accept) =>
+            {
+                string application = "";
+                SQL.ExecProc2("jck.p_AppPayToF_Insert", "", "<root><客户ID>" + customer + "</客户ID><所属公司ID>1</所属公司ID><购汇类别ID>2</购汇类别ID><收款人ID>" + customer
+                    + "</收款人ID><货币>USD</货币><金额>" + usd + "</金额><合同><合同ID>" + sale + "</合同ID><金额>" + usd + "</金额></合同></root>", ref application);
+                using (var form = new Galaxy.Client.Garvetor.Import.frmAppPayToForeign())
+                {
+                    form.GetType().GetField("AppPayID", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(form, application);
+                    Call(form, "InitEvent");
+                    Call(form, "InitForm");
+                    Assert.True((bool)Call(form, "LoadData"));
+                    Field<UltraComboEditor>(form, "infoRecPayItem").Value = 111;
+                    Field<UltraComboEditor>(form, "infoPaymentTerm").Value = 3;
+                    Action save = () => Call(form, "SaveData");
+                    if (accept) Answering(DialogResult.Yes, save);
+                    return accept ? null : LocalEnvironment.RunClosingMessageBoxes(save);
+                }
+            };
+            DBPisces.DB.SqlForNonQuery("UPDATE jck.ExpSaleContract SET sl_SettleConfirmUserID = 1, sl_AccruedExpense = 1500 WHERE sl_ID = " + sale);
+            DBPisces.DB.SqlForNonQuery("INSERT INTO jck.RecFromFBill (rf_CompanyID, rf_CustomerID, rf_DT, rf_Currency, rf_Amount, rf_Rate, rf_ConfirmUserID) VALUES (1, "
+                + customer + ", GETDATE(), 'USD', 10000, 700, 1)");
+            DBPisces.DB.SqlForNonQuery("INSERT INTO jck.RecFromFBillContract (rc_RFID, rc_ContractID, rc_Amount) SELECT MAX(rf_ID), " + sale + ", 10000 FROM jck.RecFromFBill");
+
+            Shown("佣金请款超出收汇5%的限额!", commission(600m, false));
+            Shown("当前客户预提的佣金额度不够!", commission(400m, false));
+            DBPisces.DB.SqlForNonQuery("UPDATE jck.ExpSaleContract SET sl_AccruedExpense = 10000 WHERE sl_ID = " + sale);
+            commission(400m, true);
+            Assert.Equal("1", Value("SELECT COUNT(*) FROM BusinessPay WHERE bp_RecPayItemID = 111 AND bp_CustomerID = " + customer));
+        }
+
         /// <summary>合同转移's 撤销转移操作 on a request; returns the errors shown.</summary>
         private static List<string> Cancel(string request)
         {

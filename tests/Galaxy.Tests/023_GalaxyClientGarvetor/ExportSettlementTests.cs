@@ -51,13 +51,19 @@ namespace Galaxy.Tests.ClientGarvetor
                 + "rf_CreateDT, rf_ConfirmUserID, rf_ConfirmDT) VALUES (1, " + Customer + ", GETDATE(), 'USD', 10000, 700, 1, GETDATE(), 1, GETDATE())");
             DBPisces.DB.SqlForNonQuery("INSERT INTO jck.RecFromFBillContract (rc_RFID, rc_ContractID, rc_Amount) SELECT MAX(rf_ID), " + contract
                 + ", 10000 FROM jck.RecFromFBill");
+            Invoice(contract);
+            return contract;
+        }
+
+        /// <summary>The supplier's VAT invoice of 50,000 + 6,500 tax on the contract, 6,500 to be refunded.</summary>
+        private static void Invoice(string contract)
+        {
             DBPisces.DB.SqlForNonQuery("INSERT INTO jck.ExpVATInvoice (ev_CompanyID, ev_CustomerID, ev_SellerID, ev_InvoiceNo, ev_InvoiceDT, ev_CreateUserID, "
                 + "ev_CreateDT) VALUES (1, " + Customer + ", " + Supplier + ", 'VAT-57', GETDATE(), 1, GETDATE())");
             DBPisces.DB.SqlForNonQuery("INSERT INTO jck.ExpVATInvoiceDetail (ed_EVID, ed_Name, ed_Qty, ed_Amount, ed_TaxRate, ed_Tax, ed_TaxRefundRate, "
                 + "ed_TaxRefundAmount) SELECT MAX(ev_ID), N'不锈钢管', 100, 50000, 13, 6500, 13, 6500 FROM jck.ExpVATInvoice");
             DBPisces.DB.SqlForNonQuery("INSERT INTO jck.ExpVATInvoiceContract (vc_EVID, vc_ContractID, vc_Amount, vc_Tax, vc_TaxRefund) SELECT MAX(ev_ID), "
                 + contract + ", 50000, 6500, 6500 FROM jck.ExpVATInvoice");
-            return contract;
         }
 
         /// <summary>A payment request in CNY on the contract (jck.p_BusinessPay_Insert, as 普通请款 saves it).</summary>
@@ -70,14 +76,14 @@ namespace Galaxy.Tests.ClientGarvetor
         }
 
         /// <summary>The settlement as 出口按销售合同's double-click opens it (ShowForm without its dialog); returns the errors shown.</summary>
-        private static List<string> Open(frmSettlementBySCEdit form, string contract)
+        private static List<string> Open(frmSettlementBySCEdit form, string contract, bool loads = true)
         {
             typeof(frmSettlementBySCEdit).GetField("_ExpSaleContractID", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, int.Parse(contract));
             Call(form, "InitForm");
             Call(form, "InitEvent");
             bool loaded = false;
             List<string> errors = LocalEnvironment.RunClosingMessageBoxes(() => loaded = (bool)Call(form, "LoadData"));
-            Assert.True(loaded, string.Join(" | ", errors));
+            Assert.True(loaded == loads, string.Join(" | ", errors));
             // The Galaxy-side 销售收入..毛利 (jck.p_Contract_Settle_Finance) is not written: the screen shows its error and goes on.
             return errors.Where(e => !e.Contains("p_Contract_Settle_Finance")).ToList();
         }
@@ -144,6 +150,22 @@ namespace Galaxy.Tests.ClientGarvetor
                 }
         }
 
+        /// <summary>The settlement's 增票 grid sums a supplier's invoices on the contract: two equal ones of 56,500 are 113,000 (the
+        /// grid's UNION took them as one), 56,500 of it paid as 货款.</summary>
+        [Fact]
+        public void TwoEqualInvoicesOfASupplierAreSummedInTheVatGrid()
+        {
+            string contract = Contract();
+            Invoice(contract);
+            Request(contract, Supplier, 20, 56500m);
+            using (frmSettlementBySCEdit form = new frmSettlementBySCEdit())
+            {
+                Assert.Empty(Open(form, contract));
+                Assert.Equal(new[] { "宁波供货商|113000|56500|56500" }, Field<DataSet>(form, "ds").Tables["VATInvoicePay"].Rows.Cast<DataRow>()
+                    .Select(r => string.Join("|", r.ItemArray.Select(v => v is string ? v : Convert.ToDecimal(v).ToString("0.##")))).ToArray());
+            }
+        }
+
         [Fact]
         public void AnAgreementByRateTakesTheFirstRateFromTheContractsDateHeldAtItsMaximum()
         {
@@ -154,6 +176,15 @@ namespace Galaxy.Tests.ClientGarvetor
             DBPisces.DB.SqlForNonQuery("INSERT INTO ExchangeRateDay (rd_Date, rd_Currency, rd_Rate100) VALUES ('2030-03-12', 'EUR', 710)");
             string contract = Save("jck.p_ContractExport_Save", "<root><合同><协议ID>" + agreement
                 + "</协议ID><合同日期>2030-03-10</合同日期><货币>EUR</货币><金额>10000</金额></合同></root>");
+            // the agreement has no EUR among its 外币 slots (出口代理费结算 refuses it: 没有找到外币金额设置): no fee
+            // the agreement has no EUR among its 外币 slots (出口代理费结算 refuses it: 没有找到外币金额设置): no fee, and the settlement's
+            // draft, reckoning its final profit from the fee, stops at it
+            using (frmSettlementBySCEdit form = new frmSettlementBySCEdit())
+            {
+                Assert.Single(Open(form, contract, false));
+                Assert.Null(Field<UltraNumericEditor>(form, "infoProfitAmt").Value);
+            }
+            DBPisces.DB.SqlForNonQuery("UPDATE jck.AgreementExport SET ae_100UnitCurrency2 = 'EUR' WHERE ae_AgreementID = " + agreement);
             // 10,000 EUR at 710 (the first rate from the contract's date, not 690 before it) at 0.5 % is 355, held at 350, plus 20
             Assert.Equal(370m, Convert.ToDecimal(SQL.GetValue("SELECT jck.f_ExpSaleContract_GetAgentFee(" + contract + ")")));
         }
