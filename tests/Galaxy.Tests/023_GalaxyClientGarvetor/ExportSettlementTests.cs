@@ -176,7 +176,6 @@ namespace Galaxy.Tests.ClientGarvetor
             DBPisces.DB.SqlForNonQuery("INSERT INTO ExchangeRateDay (rd_Date, rd_Currency, rd_Rate100) VALUES ('2030-03-12', 'EUR', 710)");
             string contract = Save("jck.p_ContractExport_Save", "<root><合同><协议ID>" + agreement
                 + "</协议ID><合同日期>2030-03-10</合同日期><货币>EUR</货币><金额>10000</金额></合同></root>");
-            // the agreement has no EUR among its 外币 slots (出口代理费结算 refuses it: 没有找到外币金额设置): no fee
             // the agreement has no EUR among its 外币 slots (出口代理费结算 refuses it: 没有找到外币金额设置): no fee, and the settlement's
             // draft, reckoning its final profit from the fee, stops at it
             using (frmSettlementBySCEdit form = new frmSettlementBySCEdit())
