@@ -10,6 +10,7 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
 using Microsoft.Data.Sqlite;
+using SQLitePCL;
 
 namespace Galaxy.Stubs.SqlServer
 {
@@ -490,6 +491,13 @@ namespace Galaxy.Stubs.SqlServer
                 .Select(s => s.Trim().Equals("max", StringComparison.OrdinalIgnoreCase) ? -1L : long.Parse(s.Trim(), CultureInfo.InvariantCulture)).ToArray();
         }
 
+        /// <summary>The scale of a decimal, numeric or money type (money's is 4, a decimal's without one 0).</summary>
+        public static int DeclaredScale(string type)
+        {
+            var args = TypeArgs(type);
+            return BaseType(type).EndsWith("money") ? 4 : args.Length > 1 ? (int)args[1] : 0;
+        }
+
         /// <summary>A value as a variable or parameter of the given T-SQL type holds it (in SQLite's terms).</summary>
         public static object ToDeclared(object v, string type)
         {
@@ -502,7 +510,10 @@ namespace Galaxy.Stubs.SqlServer
                     // '' (or blanks) is 0, as SQL Server converts it to an integer (to decimal it is an error)
                     case "int": case "bigint": case "smallint": case "tinyint": return v is string s && s.Trim() == "" ? 0L : Values.ToLong(v);
                     case "bit": return Values.ToLong(v) != 0 ? 1L : 0L;
-                    case "float": case "real": case "decimal": case "numeric": case "money": case "smallmoney": return Values.ToDouble(v);
+                    case "float": case "real": return Values.ToDouble(v);
+                    // rounded to the declared scale, as SQL Server keeps an exact number
+                    case "decimal": case "numeric": case "money": case "smallmoney":
+                        return (double)Math.Round(Values.ToDecimal(Values.ToDouble(v)), DeclaredScale(type), MidpointRounding.AwayFromZero);
                     case "uniqueidentifier": return Values.ToGuid(v).ToString();
                     case "datetime": case "smalldatetime": case "datetime2": return Values.ToDateTime(v).ToString(Values.DateFormat, CultureInfo.InvariantCulture);
                     case "date": return Values.ToDateTime(v).ToString("yyyy-MM-dd", CultureInfo.InvariantCulture);
@@ -653,7 +664,7 @@ namespace Galaxy.Stubs.SqlServer
             {
                 if (reader.FieldCount > 0)
                 {
-                    int rows = WriteResult(reader);
+                    int rows = WriteResult(reader, toks, sql);
                     Out.WriteDone(done, (ushort)(TokenWriter.DoneMore | TokenWriter.DoneCount), TokenWriter.CmdSelect, rows);
                     wrote = true;
                 }
@@ -761,7 +772,7 @@ namespace Galaxy.Stubs.SqlServer
         }
 
         /// <summary>Writes a result set with the column types SqlClient reads; returns the number of rows.</summary>
-        int WriteResult(SqliteDataReader reader)
+        int WriteResult(SqliteDataReader reader, List<Tok> toks, string sql)
         {
             int n = reader.FieldCount;
             var rows = new List<object[]>();
@@ -777,8 +788,10 @@ namespace Galaxy.Stubs.SqlServer
             if (first) for (int c = 0; c < n; c++) declared[c] = DeclaredType(reader, c);
             var types = new TypeInfo[n];
             var names = new string[n];
+            var full = declared.Any(d => StorageClass(d) || IsDecimal(d)) ? FullTypes(toks, sql) : null;
             for (int c = 0; c < n; c++)
             {
+                if (full?.Length == n && (StorageClass(declared[c]) || IsDecimal(declared[c])) && IsDecimal(full[c])) declared[c] = full[c];
                 names[c] = reader.GetName(c);
                 types[c] = ColumnType(declared[c], rows.Select(r => r[c]).Where(v => v != null).ToList());
             }
@@ -791,6 +804,28 @@ namespace Galaxy.Stubs.SqlServer
             return rows.Count;
         }
 
+        static bool IsDecimal(string t) => BaseType(t) is "decimal" or "numeric" or "money" or "smallmoney";
+        static bool StorageClass(string t) => t == null || t == "" || t == "INTEGER" || t == "REAL" || t == "TEXT" || t == "BLOB";
+
+        /// <summary>The declared types of a query's columns with their precision and scale (which the reader's type names
+        /// leave out), a SUM, MIN or MAX of a column at the top of its select list read as that column; null if SQLite cannot
+        /// prepare it.</summary>
+        string[] FullTypes(List<Tok> toks, string sql)
+        {
+            var t = new List<Tok>(toks);
+            for (int i = 1, depth = 0; i + 2 < t.Count && t[0].Is("SELECT") && !(depth == 0 && t[i].Is("FROM")); i++)
+            {
+                if (TSql.Opens(t[i])) depth++; else if (TSql.Closes(t[i])) depth--;
+                if (depth != 0 || !(t[i].Is("SUM") || t[i].Is("MIN") || t[i].Is("MAX")) || t[i + 1].Kind != K.LP) continue;
+                int j = i + 2;
+                while (j < t.Count && (t[j].Kind == K.Word || t[j].Kind == K.Quoted || t[j].Kind == K.Dot)) j++;
+                if (j == i + 2 || j == t.Count || t[j].Kind != K.RP) continue;
+                t.RemoveAt(j); t.RemoveRange(i, 2); sql = null;
+            }
+            if (raw.sqlite3_prepare_v2(_db.Handle, sql ?? TSql.Translate(t, _schemas, _catalogs), out sqlite3_stmt stmt) != raw.SQLITE_OK) { stmt.Dispose(); return null; }
+            using (stmt) return Enumerable.Range(0, raw.sqlite3_column_count(stmt)).Select(c => raw.sqlite3_column_decltype(stmt, c).utf8_to_string()).ToArray();
+        }
+
         static string DeclaredType(SqliteDataReader reader, int c)
         {
             try { return reader.GetDataTypeName(c); } catch { return ""; }
@@ -799,7 +834,7 @@ namespace Galaxy.Stubs.SqlServer
         static TypeInfo ColumnType(string declared, List<object> values)
         {
             string t = declared ?? "";
-            bool storageClass = t == "" || t == "INTEGER" || t == "REAL" || t == "TEXT" || t == "BLOB";
+            bool storageClass = StorageClass(t);
             TypeInfo text = TypeInfo.Of(TypeInfo.NVarChar, 0xFFFF);
             if (storageClass)
             {
@@ -822,14 +857,9 @@ namespace Galaxy.Stubs.SqlServer
                 case "bigint": type = TypeInfo.Of(TypeInfo.IntN, 8); break;
                 case "decimal": case "numeric": case "money": case "smallmoney":
                 {
-                    int scale = 0;
-                    foreach (var v in values)
-                    {
-                        string s = Values.ToText(v);
-                        int dot = s.IndexOf('.');
-                        if (dot >= 0 && !s.Contains('E')) scale = Math.Max(scale, s.Length - dot - 1);
-                    }
-                    type = TypeInfo.Of(TypeInfo.DecimalN, 17, 38, (byte)Math.Min(scale, 10));
+                    // the declared precision and scale (money's 19, 4), so the decimals do not vary with the rows
+                    var args = TypeArgs(t);
+                    type = TypeInfo.Of(TypeInfo.DecimalN, 17, (byte)(t.Contains("money") ? 19 : args.Length > 0 ? args[0] : 18), (byte)DeclaredScale(t));
                     break;
                 }
                 case "float": case "real": case "double": type = TypeInfo.Of(TypeInfo.FltN, 8); break;

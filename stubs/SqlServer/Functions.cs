@@ -145,16 +145,9 @@ namespace Galaxy.Stubs.SqlServer
                     if (open > 0 && int.TryParse(type.Substring(open + 1).TrimEnd(')', ' '), out int len) && s.Length > len) s = s.Substring(0, len);
                     return s;
                 }
-                case "decimal": case "numeric": case "money":
-                {
-                    double d = Values.ToDouble(v);
-                    int comma = type.IndexOf(',');
-                    if (comma > 0 && int.TryParse(type.Substring(comma + 1).TrimEnd(')', ' '), out int scale)) d = Math.Round(d, scale, MidpointRounding.AwayFromZero);
-                    return d;
-                }
                 case "date": return Values.ToDateTime(v).ToString("yyyy-MM-dd", CultureInfo.InvariantCulture);
             }
-            return Engine.ToDeclared(v, baseType);
+            return Engine.ToDeclared(v, type);
         }
 
         static DateTime DateAdd(string part, long n, DateTime d) => Part(part) switch

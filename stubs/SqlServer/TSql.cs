@@ -179,6 +179,8 @@ namespace Galaxy.Stubs.SqlServer
             if (t.Count > 2 && t[0].Is("CREATE") && t[1].Is("TABLE")) return CreateTable(t);
             bool addColumn = t.Count > 5 && t[0].Is("ALTER") && t[1].Is("TABLE") && t[3].Is("ADD");
             string triggers = addColumn && DateTimeTypes.Contains(t[5].Text) ? ";" + DateTimeTriggers(t[2], t[4]) : "";
+            if (addColumn && DecimalTypes.Contains(t[5].Text) && !t.Any(x => x.Is("AS")))
+                triggers = ";" + DecimalTriggers(t[2], t[4], Join(t.GetRange(5, t.Count > 6 && t[6].Kind == K.LP ? Matching(t, 6) - 4 : 1)));
             if (addColumn && DecimalTypes.Contains(t[5].Text)) t.Insert(6, new Tok(K.Raw, "real"));
             XmlNodes(t);
             DateLiterals(t);
@@ -538,6 +540,7 @@ namespace Galaxy.Stubs.SqlServer
             var cols = SplitCommas(t, open + 1, close);
             var identity = new List<string>();
             var dates = new List<Tok>();
+            var decimals = new List<(Tok, string)>();
             var defs = new List<string>();
             foreach (var col in cols)
             {
@@ -561,6 +564,7 @@ namespace Galaxy.Stubs.SqlServer
                 if (c.Count > 2 && c[2].Kind == K.LP) typeEnd = Matching(c, 2) + 1;
                 if (c.Count > 1 && TextTypes.Contains(c[1].Text)) c.Insert(typeEnd, new Tok(K.Raw, "COLLATE NOCASE"));
                 if (c.Count > 1 && DateTimeTypes.Contains(c[1].Text)) dates.Add(c[0]);
+                if (c.Count > 1 && DecimalTypes.Contains(c[1].Text) && !c.Any(x => x.Is("AS"))) decimals.Add((c[0], Join(c.GetRange(1, typeEnd - 1))));
                 if (c.Count > 1 && DecimalTypes.Contains(c[1].Text)) c.Insert(2, new Tok(K.Raw, "real"));
                 Functions(c);
                 defs.Add(Join(c));
@@ -570,6 +574,7 @@ namespace Galaxy.Stubs.SqlServer
                 sb.Append($" CREATE TRIGGER \"identity_{t[open - 1].Text}_{col.Trim('"')}\" AFTER INSERT ON {table} FOR EACH ROW WHEN NEW.{col} IS NULL"
                     + $" BEGIN UPDATE {table} SET {col} = NEW.rowid WHERE rowid = NEW.rowid; END;");
             foreach (var col in dates) sb.Append(DateTimeTriggers(t[open - 1], col));
+            foreach (var (col, type) in decimals) sb.Append(DecimalTriggers(t[open - 1], col, type));
             return sb.ToString();
         }
 
@@ -577,11 +582,15 @@ namespace Galaxy.Stubs.SqlServer
 
         /// <summary>A datetime column keeps what is put into it (text too, as SQL Server converts it on the way in) as the
         /// stand-in keeps datetimes: triggers after its insert and update.</summary>
-        static string DateTimeTriggers(Tok table, Tok col)
+        static string DateTimeTriggers(Tok table, Tok col, string type = "datetime", string when = "")
         {
-            string value = $"TSQL_CONVERT('datetime', NEW.{col})";
-            return string.Concat(new[] { "INSERT", "UPDATE OF " + col }.Select(e => $" CREATE TRIGGER \"datetime_{e[0]}_{table.Text}_{col.Text}\" AFTER {e} ON {table}"
-                + $" FOR EACH ROW WHEN NEW.{col} IS NOT {value} BEGIN UPDATE {table} SET {col} = {value} WHERE rowid = NEW.rowid; END;"));
+            string value = $"TSQL_CONVERT('{type}', NEW.{col})";
+            return string.Concat(new[] { "INSERT", "UPDATE OF " + col }.Select(e => $" CREATE TRIGGER \"{Engine.BaseType(type)}_{e[0]}_{table.Text}_{col.Text}\" AFTER {e} ON {table}"
+                + $" FOR EACH ROW WHEN {when}NEW.{col} IS NOT {value} BEGIN UPDATE {table} SET {col} = {value} WHERE rowid = NEW.rowid; END;"));
         }
+
+        /// <summary>A decimal, numeric or money column keeps a number put into it rounded to its scale, as SQL Server does
+        /// (text that is no number stays as it is).</summary>
+        static string DecimalTriggers(Tok table, Tok col, string type) => DateTimeTriggers(table, col, type, $"typeof(NEW.{col}) = 'real' AND ");
     }
 }

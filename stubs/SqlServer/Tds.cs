@@ -338,7 +338,7 @@ namespace Galaxy.Stubs.SqlServer
                 }
                 case DecimalN: case NumericN:
                 {
-                    decimal d = Math.Round(Values.ToDecimal(v), Scale);
+                    decimal d = Math.Round(Values.ToDecimal(v), Scale, MidpointRounding.AwayFromZero);
                     var magnitude = new BigInteger(Math.Abs(d) * (decimal)BigInteger.Pow(10, Scale));
                     var bytes = new byte[16];
                     var mb = magnitude.ToByteArray(isUnsigned: true);

@@ -136,6 +136,20 @@ namespace Galaxy.Tests.ClientGarvetor
             Assert.Equal(2, ((DataTable)sources.Single(s => s.Name == "rpBusinessPay_Contract").Value).Rows.Count);
         }
 
+        /// <summary>Amounts as SQL Server keeps them: the taxes' sum is stored at its column's scale (decimal(18,2)), so an
+        /// advance of all of it equals it, and the column and its SUM come back with two decimals whatever the rows.</summary>
+        [Fact]
+        public void TheTaxesSumIsKeptAndSentAtItsColumnsScale()
+        {
+            string income, contract = Contract("XY-IMP-TAX-4", out income), first, second;
+            Assert.Equal(new[] { "保存完毕!" }, Request(contract, income, 1200.10, 3400.20, 35.05, out first));
+            Assert.Equal(2, Request(contract, null, 1500.10, 943.20, 0.05, out second).Count);
+            string ids = " FROM BusinessPay WHERE bp_BusinessPayID IN (" + first + "," + second + ")";
+            Assert.Equal("4635.35 2443.35", string.Join(" ", SQL.GetDataTable("SELECT bp_AmountCNY" + ids + " ORDER BY bp_BusinessPayID").Rows.Cast<DataRow>().Select(r => r[0])));
+            Assert.Equal("2443.35", SQL.GetValue("SELECT bp_AdvanceAmountCNY" + ids + " AND bp_AdvanceAmountCNY = bp_AmountCNY"));
+            Assert.Equal("7078.70", SQL.GetValue("SELECT SUM(bp_Amount) AS a" + ids));
+        }
+
         /// <summary>付款单's 凭证 button on the payout made of an audited customs-tax request: the customs-tax voucher, a line a
         /// tax on 预付进口税费 (213101) and, paid by way 6, a credit of the paying account a tax (cash flow 009).</summary>
         [Fact]
