@@ -86,7 +86,7 @@ namespace Galaxy.Tests.ClientCrabFTZWMS
                 DataRow row = saved.Rows.Cast<DataRow>().Single();
                 Assert.Equal("3", row["hf_IEFlagID"].ToString());
                 DataRow line = DBNebula.GetDataTable("SELECT * FROM cus.v_HSDecFormDetail WHERE 海关报关单ID = " + row["hf_HSDecFormID"]).Rows.Cast<DataRow>().Single();
-                Assert.Equal(new[] { "1", "84713000", "14英寸", "3", "007", "1500", "502" },
+                Assert.Equal(new[] { "1", "84713000", "14英寸", "3.0000", "007", "1500.00", "502" },
                     new[] { "序号", "海关编号T", "规格型号", "申报数量", "申报单位代码", "总价", "币制代码" }.Select(c => Convert.ToString(line[c], System.Globalization.CultureInfo.InvariantCulture)).ToArray());
             }
         }
