@@ -857,9 +857,16 @@ namespace Galaxy.Stubs.SqlServer
                 case "bigint": type = TypeInfo.Of(TypeInfo.IntN, 8); break;
                 case "decimal": case "numeric": case "money": case "smallmoney":
                 {
-                    // the declared precision and scale (money's 19, 4), so the decimals do not vary with the rows
+                    // the declared precision and scale (money's 19, 4), so the decimals do not vary with the rows; a type whose
+                    // arguments could not be read takes the scale its values show, up to 10
                     var args = TypeArgs(t);
-                    type = TypeInfo.Of(TypeInfo.DecimalN, 17, (byte)(t.Contains("money") ? 19 : args.Length > 0 ? args[0] : 18), (byte)DeclaredScale(t));
+                    if (args.Length > 0 || t.Contains("money"))
+                    {
+                        type = TypeInfo.Of(TypeInfo.DecimalN, 17, (byte)(t.Contains("money") ? 19 : args[0]), (byte)DeclaredScale(t));
+                        break;
+                    }
+                    int scale = values.Select(v => Values.ToText(v)).Where(v => v.Contains('.') && !v.Contains('E')).Select(v => v.Length - v.IndexOf('.') - 1).DefaultIfEmpty(0).Max();
+                    type = TypeInfo.Of(TypeInfo.DecimalN, 17, 38, (byte)Math.Min(scale, 10));
                     break;
                 }
                 case "float": case "real": case "double": type = TypeInfo.Of(TypeInfo.FltN, 8); break;

@@ -29,6 +29,7 @@ namespace Galaxy.Client.BRIDEVO.Ds
         {
             public vi_Coo_ReportDataTable() : base("vi_Coo_Report")
             {
+                Columns.Add("FORM_E_ID", typeof(int));
                 Columns.Add("结余数量", typeof(decimal));
                 Columns.Add("备案数量", typeof(decimal));
                 Columns.Add("已用数量", typeof(decimal));
@@ -42,7 +43,6 @@ namespace Galaxy.Client.BRIDEVO.Ds
                 Columns.Add("原产地证签发日期", typeof(DateTime));
                 Columns.Add("IKEA正本FormE收到", typeof(DateTime));
                 Columns.Add("报关行正本FormE收到", typeof(DateTime));
-                Columns.Add("FORM_E_ID", typeof(int));
                 Columns.Add("InvID", typeof(int));
                 Columns.Add("证类别", typeof(string));
                 Columns.Add("供应商号", typeof(string));
