@@ -303,7 +303,7 @@ SELECT b.bp_BusinessPayID AS 付款申请ID, b.bp_CompanyID AS 所属公司ID, p
     b.bp_RecPayItemID AS 支付项目ID, ri.rp_Item AS 支付项目, b.bp_PayeeID AS 收款人ID, pe.cm_FullName AS 收款人, pe.cm_Pinyin AS 收款人助记码,
     b.bp_PayeeBankAccountID AS 收款帐号ID, NULL AS 收款帐号, NULL AS 收款银行, b.bp_PayBillRemark AS 支付摘要, b.bp_ExpectPayDT AS 期望支付日期,
     ISNULL(b.bp_Currency, N'CNY') AS 币种, ISNULL(b.bp_100ToCNYRate, 100) AS 汇率, b.bp_Amount AS 金额, ISNULL(b.bp_AmountCNY, b.bp_Amount) AS 金额CNY,
-    b.bp_AdvanceAmountCNY AS 垫款金额CNY, CASE WHEN b.bp_PayoutID IS NULL THEN ISNULL(b.bp_AmountCNY, b.bp_Amount) ELSE 0 END AS 未支付金额CNY,
+    ISNULL(b.bp_AdvanceAmountCNY, 0) AS 垫款金额CNY, CASE WHEN b.bp_PayoutID IS NULL THEN ISNULL(b.bp_AmountCNY, b.bp_Amount) ELSE 0 END AS 未支付金额CNY,
     b.bp_CreateUserID AS 申请人ID, u.us_FullName AS 申请人, u.us_DepartmentID AS 申请部门ID, d.dp_Department AS 申请部门, b.bp_CreateDT AS 申请日期,
     b.bp_PayoutID AS 付款单ID, po.po_ConfirmUserID AS 付款单审核人ID, NULL AS 审核流转编号,
     b.bp_ConfirmUserID AS 一审ID, uc.us_FullName AS 一审, b.bp_ConfirmDT AS 一审日期,
@@ -945,8 +945,9 @@ FROM PayInvoice i
     LEFT JOIN Users ub ON ub.us_UserID = bp.bp_CreateUserID
 
 -- 付款单 (frmPayout): 004's v_Payout (1_schema_aries.sql), its columns kept as they are, with the columns 023's payout list
--- reads besides (录入, 收款人名称, 付款确认, 凭证导出, 付款申请); 023 has no payout screens' procedures of its own yet. The payee's bank
--- and account are those of the payout's first request that names one (as dbo.f_GetPayoutInfo), the payer's the payout's own
+-- reads besides (录入, 收款人名称, 付款确认, 凭证导出, 付款申请) and its editor (所属公司); 023 has no payout screens' procedures of its
+-- own yet. The payee's bank and account are those of the payout's first request that names one (as dbo.f_GetPayoutInfo), the
+-- payer's the payout's own
 DROP VIEW v_Payout
 
 CREATE VIEW v_Payout AS
@@ -963,7 +964,8 @@ SELECT p.po_PayoutID AS 付款单ID, p.po_CompanyID AS 所属公司ID, cp.cp_Sho
        (SELECT MIN(bp_BusinessPayID) FROM BusinessPay WHERE bp_PayoutID = p.po_PayoutID) AS 付款申请,
        (SELECT MIN(bp_CreateUserID) FROM BusinessPay WHERE bp_PayoutID = p.po_PayoutID) AS 申请人ID,
        (SELECT COUNT(*) FROM Remark r INNER JOIN RemarkCategory rc ON rc.rc_RemarkCategoryID = r.rm_RemarkCategoryID
-           WHERE rc.rc_RemarkCategory = N'付款单' AND r.rm_KeyValue = CAST(p.po_PayoutID AS nvarchar(50))) AS 附言
+           WHERE rc.rc_RemarkCategory = N'付款单' AND r.rm_KeyValue = CAST(p.po_PayoutID AS nvarchar(50))) AS 附言,
+       cp.cp_ShortName AS 所属公司
 FROM Payout p
 LEFT JOIN PaymentTerm pt ON pt.pr_PaymentTermID = p.po_PaymentTermID
 LEFT JOIN Company cp ON cp.cp_CompanyID = p.po_CompanyID
@@ -976,6 +978,9 @@ LEFT JOIN RecPayItem ri ON ri.rp_ItemID = p.po_RecPayItemID
 LEFT JOIN BankAccount pb ON pb.ba_BankAccountID = p.po_PayBankAccountID
 LEFT JOIN BankAccount rb ON rb.ba_BankAccountID = (SELECT bp_PayeeBankAccountID FROM BusinessPay WHERE bp_BusinessPayID =
     (SELECT MIN(bp_BusinessPayID) FROM BusinessPay WHERE bp_PayoutID = p.po_PayoutID AND bp_PayeeBankAccountID IS NOT NULL))
+
+-- a bank account's ID under the name 023's account picker and vouchers read it by
+ALTER TABLE BankAccount ADD ba_AccountID AS (ba_BankAccountID)
 
 -- the ledger's codes of Galaxy's users (their department code) that 023's vouchers carry (pdVoucherHelper); those of the
 -- customers and agreements are columns of 022's tables, added in 2_procedures_garvetor.sql (after 1_schema_pisces.sql)
