@@ -408,6 +408,8 @@ namespace Galaxy.Stubs.SqlServer
                 + " CREATE TABLE IF NOT EXISTS sqlserver_schemas (name TEXT PRIMARY KEY COLLATE NOCASE);"
                 + " CREATE TABLE IF NOT EXISTS sqlserver_links (name TEXT PRIMARY KEY COLLATE NOCASE, catalog TEXT);"
                 + " CREATE TABLE IF NOT EXISTS sqlserver_views (seq INTEGER PRIMARY KEY, name TEXT COLLATE NOCASE, sql TEXT);"
+                // the decimal types of a view's columns, its sums and differences of columns too (SQLite gives an expression none)
+                + " CREATE TABLE IF NOT EXISTS sqlserver_columns (view TEXT COLLATE NOCASE, name TEXT COLLATE NOCASE, type TEXT);"
                 // kept empty: its column's declared type is what CAST(... AS bit) reports (TSql.Functions)
                 + " CREATE TABLE IF NOT EXISTS sqlserver_bit (value bit)";
             cmd.ExecuteNonQuery();
@@ -685,6 +687,7 @@ namespace Galaxy.Stubs.SqlServer
             {
                 using var cmd = Command(toks, sql, f);
                 cmd.ExecuteNonQuery();
+                KeepViewTypes(toks, ViewName(sql));
                 cmd.CommandText = "SELECT COUNT(*) FROM temp.sqlite_master WHERE type = 'view'";
                 if ((long)cmd.ExecuteScalar() > 0) MoveReadingViews();
             }
@@ -788,11 +791,13 @@ namespace Galaxy.Stubs.SqlServer
             if (first) for (int c = 0; c < n; c++) declared[c] = DeclaredType(reader, c);
             var types = new TypeInfo[n];
             var names = new string[n];
-            var full = declared.Any(d => StorageClass(d) || IsDecimal(d)) ? FullTypes(toks, sql) : null;
+            var full = declared.Any(d => StorageClass(d) || IsDecimal(d)) ? Wider(FullTypes(toks, sql), FullTypes(toks, sql, true)) : null;
+            Dictionary<string, string> viewTypes = null;
             for (int c = 0; c < n; c++)
             {
-                if (full?.Length == n && (StorageClass(declared[c]) || IsDecimal(declared[c])) && IsDecimal(full[c])) declared[c] = full[c];
+                if (full?.Length == n && (StorageClass(declared[c]) || IsDecimal(declared[c])) && IsDecimal(full[c].Type)) declared[c] = full[c].Type;
                 names[c] = reader.GetName(c);
+                if (StorageClass(declared[c]) && (viewTypes ??= ViewTypes(toks)).TryGetValue(names[c], out string viewType)) declared[c] = viewType;
                 types[c] = ColumnType(declared[c], rows.Select(r => r[c]).Where(v => v != null).ToList());
             }
             Out.WriteColumns(types, names);
@@ -808,13 +813,22 @@ namespace Galaxy.Stubs.SqlServer
         static bool StorageClass(string t) => t == null || t == "" || t == "INTEGER" || t == "REAL" || t == "TEXT" || t == "BLOB";
 
         /// <summary>The declared types of a query's columns with their precision and scale (which the reader's type names
-        /// leave out), a SUM, MIN or MAX of a column at the top of its select list read as that column; null if SQLite cannot
-        /// prepare it.</summary>
-        string[] FullTypes(List<Tok> toks, string sql)
+        /// leave out), a SUM, MIN or MAX of a column at the top of its select list read as that column, and a sum or difference
+        /// of two columns as the first (the second with <paramref name="second"/>, null if there is none); null if SQLite
+        /// cannot prepare it.</summary>
+        (string Name, string Type)[] FullTypes(List<Tok> toks, string sql, bool second = false)
         {
             var t = new List<Tok>(toks);
+            bool sum = false;
             for (int i = 1, depth = 0; i + 2 < t.Count && t[0].Is("SELECT") && !(depth == 0 && t[i].Is("FROM")); i++)
             {
+                int a = depth == 0 && (t[i - 1].Kind == K.Comma || t[i - 1].Is("SELECT")) ? ColumnEnd(t, i) : i, b = ColumnEnd(t, a + 1);
+                if (a > i && a < t.Count && t[a].Kind == K.Op && (t[a].Text == "+" || t[a].Text == "-") && b > a + 1
+                    && (b == t.Count || t[b].Kind == K.Comma || t[b].Is("AS") || t[b].Is("FROM")))
+                {
+                    if (second) t.RemoveRange(i, a + 1 - i); else t.RemoveRange(a, b - a);
+                    sql = null; sum = true;
+                }
                 if (TSql.Opens(t[i])) depth++; else if (TSql.Closes(t[i])) depth--;
                 if (depth != 0 || !(t[i].Is("SUM") || t[i].Is("MIN") || t[i].Is("MAX")) || t[i + 1].Kind != K.LP) continue;
                 int j = i + 2;
@@ -822,8 +836,64 @@ namespace Galaxy.Stubs.SqlServer
                 if (j == i + 2 || j == t.Count || t[j].Kind != K.RP) continue;
                 t.RemoveAt(j); t.RemoveRange(i, 2); sql = null;
             }
+            if (second && !sum) return null;
             if (raw.sqlite3_prepare_v2(_db.Handle, sql ?? TSql.Translate(t, _schemas, _catalogs), out sqlite3_stmt stmt) != raw.SQLITE_OK) { stmt.Dispose(); return null; }
-            using (stmt) return Enumerable.Range(0, raw.sqlite3_column_count(stmt)).Select(c => raw.sqlite3_column_decltype(stmt, c).utf8_to_string()).ToArray();
+            using (stmt) return Enumerable.Range(0, raw.sqlite3_column_count(stmt))
+                .Select(c => (raw.sqlite3_column_name(stmt, c).utf8_to_string(), raw.sqlite3_column_decltype(stmt, c).utf8_to_string())).ToArray();
+        }
+
+        /// <summary>The end of a column name (a word, or words joined by dots) that starts at i; i if none does.</summary>
+        static int ColumnEnd(List<Tok> t, int i)
+        {
+            if (i >= t.Count || !(t[i].Kind == K.Word || t[i].Kind == K.Quoted) || t[i].Is("CASE") || t[i].Is("FROM")) return i;
+            while (i + 2 < t.Count && t[i + 1].Kind == K.Dot && (t[i + 2].Kind == K.Word || t[i + 2].Kind == K.Quoted)) i += 2;
+            return i + 1;
+        }
+
+        /// <summary>Each column's type of the two readings, the decimal of the larger scale where they differ (SQL Server gives
+        /// a sum or difference of decimals the larger scale).</summary>
+        static (string Name, string Type)[] Wider((string Name, string Type)[] first, (string Name, string Type)[] second) =>
+            first == null || second?.Length != first.Length ? first : first.Zip(second, (x, y) =>
+                IsDecimal(y.Type) && (!IsDecimal(x.Type) || DeclaredScale(y.Type) > DeclaredScale(x.Type)) ? (x.Name, y.Type) : x).ToArray();
+
+        /// <summary>Keeps the decimal types of a view's columns, for the queries that read them.</summary>
+        void KeepViewTypes(List<Tok> toks, string view)
+        {
+            _viewTypes = null;
+            int s = toks.FindIndex(x => x.Is("SELECT"));
+            var types = s < 0 ? null : Wider(FullTypes(toks.GetRange(s, toks.Count - s), null), FullTypes(toks.GetRange(s, toks.Count - s), null, true));
+            using var cmd = _db.CreateCommand();
+            cmd.CommandText = "DELETE FROM sqlserver_columns WHERE view = $view";
+            cmd.Parameters.AddWithValue("$view", view);
+            cmd.ExecuteNonQuery();
+            cmd.CommandText = "INSERT INTO sqlserver_columns (view, name, type) VALUES ($view, $name, $type)";
+            foreach (var (name, type) in types ?? new (string, string)[0])
+            {
+                if (!IsDecimal(type)) continue;
+                cmd.Parameters.Clear();
+                cmd.Parameters.AddWithValue("$view", view); cmd.Parameters.AddWithValue("$name", name); cmd.Parameters.AddWithValue("$type", type);
+                cmd.ExecuteNonQuery();
+            }
+        }
+
+        List<(string View, string Name, string Type)> _viewTypes;
+
+        /// <summary>The kept decimal types of the columns of the views a statement names (schema.view as schema_view).</summary>
+        Dictionary<string, string> ViewTypes(List<Tok> toks)
+        {
+            var names = toks.Select((x, i) => i > 1 && toks[i - 1].Kind == K.Dot ? toks[i - 2].Text + "_" + x.Text : x.Text).Concat(toks.Select(x => x.Text));
+            if (_viewTypes == null)
+            {
+                _viewTypes = new List<(string, string, string)>();
+                using var cmd = _db.CreateCommand();
+                cmd.CommandText = "SELECT view, name, type FROM sqlserver_columns";
+                using var r = cmd.ExecuteReader();
+                while (r.Read()) _viewTypes.Add((r.GetString(0), r.GetString(1), r.GetString(2)));
+            }
+            var views = new HashSet<string>(names, StringComparer.OrdinalIgnoreCase);
+            var found = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+            foreach (var (view, name, type) in _viewTypes) if (views.Contains(view)) found[name] = type;
+            return found;
         }
 
         static string DeclaredType(SqliteDataReader reader, int c)

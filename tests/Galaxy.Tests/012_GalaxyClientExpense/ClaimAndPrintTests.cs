@@ -54,7 +54,10 @@ namespace Galaxy.Tests.ClientExpense
             }
             frmExpenseAuditList list = new frmExpenseAuditList();
             Call(list, "QueryData", "");
-            Assert.Equal(200, Field<dsExpense>(list, "dsAudit").v_Expense_Apply.Rows.Cast<DataRow>().Single(r => r["ApplyID"].ToString() == applyID.ToString())["iState"]);
+            DataRow listed = Field<dsExpense>(list, "dsAudit").v_Expense_Apply.Rows.Cast<DataRow>().Single(r => r["ApplyID"].ToString() == applyID.ToString());
+            Assert.Equal(200, listed["iState"]);
+            // 费用总额 (TotalMoney - ImprestRefund) comes with its columns' two decimals, as 报销费用 does
+            Assert.Equal("120.00", listed["Money"].ToString());
 
             // the approved claim is a 普通费用 one for its print list
             frmExpensePrintList print = new frmExpensePrintList();
