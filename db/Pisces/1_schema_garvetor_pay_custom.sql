@@ -13,7 +13,7 @@ FROM jck.BusinessPayIncome bi
 -- the receivables not yet written off (an invoice's are 3) and what payment requests advanced for the customer beyond the
 -- incomes they spent, by the request's 支出类型
 CREATE VIEW v_CustomerReceivables AS
-SELECT r.CompanyID, r.CustomerID, r.RecPayCategoryID, SUM(r.Amount) AS UnRecAmt
+SELECT r.CompanyID, r.CustomerID, r.RecPayCategoryID, CAST(SUM(r.Amount) AS decimal(18,2)) AS UnRecAmt
 FROM (SELECT re_CompanyID AS CompanyID, re_CustomerID AS CustomerID, re_RecPayCategoryID AS RecPayCategoryID, re_Amount - re_HXAmount AS Amount
       FROM Receivables
       UNION ALL

@@ -861,13 +861,27 @@ namespace Galaxy.Stubs.SqlServer
         {
             _viewTypes = null;
             int s = toks.FindIndex(x => x.Is("SELECT"));
-            var types = s < 0 ? null : Wider(FullTypes(toks.GetRange(s, toks.Count - s), null), FullTypes(toks.GetRange(s, toks.Count - s), null, true));
+            var types = (s < 0 ? null : Wider(FullTypes(toks.GetRange(s, toks.Count - s), null), FullTypes(toks.GetRange(s, toks.Count - s), null, true)))?.ToList();
+            // a column CAST to a decimal type at the top of the select list has that type
+            for (int i = s + 1, depth = 0; s >= 0 && types != null && i < toks.Count && !(depth == 0 && toks[i].Is("FROM")); i++)
+            {
+                if (depth == 0 && toks[i].Is("CAST") && (toks[i - 1].Kind == K.Comma || toks[i - 1].Is("SELECT")))
+                {
+                    int close = i + 1, asAt = -1;
+                    for (int d = 0; close < toks.Count; close++)
+                        if (TSql.Opens(toks[close])) d++; else if (TSql.Closes(toks[close]) && --d == 0) break; else if (d == 1 && toks[close].Is("AS")) asAt = close;
+                    int alias = close + 1 < toks.Count && toks[close + 1].Is("AS") ? close + 2 : close + 1;
+                    if (asAt > 0 && alias < toks.Count && (toks[alias].Kind == K.Word || toks[alias].Kind == K.Quoted))
+                        types.Add((toks[alias].Text, string.Concat(toks.GetRange(asAt + 1, close - asAt - 1).Select(x => x.Text))));
+                }
+                if (TSql.Opens(toks[i])) depth++; else if (TSql.Closes(toks[i])) depth--;
+            }
             using var cmd = _db.CreateCommand();
             cmd.CommandText = "DELETE FROM sqlserver_columns WHERE view = $view";
             cmd.Parameters.AddWithValue("$view", view);
             cmd.ExecuteNonQuery();
             cmd.CommandText = "INSERT INTO sqlserver_columns (view, name, type) VALUES ($view, $name, $type)";
-            foreach (var (name, type) in types ?? new (string, string)[0])
+            foreach (var (name, type) in types ?? new List<(string Name, string Type)>())
             {
                 if (!IsDecimal(type)) continue;
                 cmd.Parameters.Clear();

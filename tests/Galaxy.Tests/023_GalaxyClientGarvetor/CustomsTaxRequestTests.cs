@@ -148,6 +148,10 @@ namespace Galaxy.Tests.ClientGarvetor
             Assert.Equal("4635.35 2443.35", string.Join(" ", SQL.GetDataTable("SELECT bp_AmountCNY" + ids + " ORDER BY bp_BusinessPayID").Rows.Cast<DataRow>().Select(r => r[0])));
             Assert.Equal("2443.35", SQL.GetValue("SELECT bp_AdvanceAmountCNY" + ids + " AND bp_AdvanceAmountCNY = bp_AmountCNY"));
             Assert.Equal("7078.70", SQL.GetValue("SELECT SUM(bp_Amount) AS a" + ids));
+            // the customer's receivables that 打印付款申请单 reads: a decimal of two places, as the view declares them
+            DataTable receivables = SQL.GetDataTable("SELECT UnRecAmt FROM v_CustomerReceivables WHERE CustomerID = (SELECT bp_CustomerID" + ids + " AND bp_BusinessPayID = " + second + ")");
+            Assert.NotEmpty(receivables.Rows);
+            Assert.All(receivables.Rows.Cast<DataRow>(), r => Assert.Equal(2, decimal.GetBits((decimal)r[0])[3] >> 16 & 0xFF));
         }
 
         /// <summary>付款单's 凭证 button on the payout made of an audited customs-tax request: the customs-tax voucher, a line a
