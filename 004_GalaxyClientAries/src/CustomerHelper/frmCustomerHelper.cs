@@ -2461,7 +2461,7 @@ namespace Galaxy.Client.Aries.CustomerHelper
                 {
                     case 4:
                         funName = "Aries.BusinessRec.延伸服务费";
-                        ultTextEditorHelper.GXCheckEmptyInput(infoESDesc, "请输入开票内容!");
+                        ultTextEditorHelper.GXCheckEmptyInput(infoESDesc, "请输入开票内容!", false);
                         ultNumericEdtiorHelper.GXCheckEmptyInput(infoESAmount, "金额无效!");
                         Amount = infoESAmount.Value;
                         Description = infoESDesc.Text;
@@ -2469,7 +2469,7 @@ namespace Galaxy.Client.Aries.CustomerHelper
                         break;
                     case 16:
                         funName = "Aries.BusinessRec.综合服务费";
-                        ultTextEditorHelper.GXCheckEmptyInput(infoZHDesc, "请输入开票内容!");
+                        ultTextEditorHelper.GXCheckEmptyInput(infoZHDesc, "请输入开票内容!", false);
                         ultNumericEdtiorHelper.GXCheckEmptyInput(infoZHAmount, "金额无效!");
                         Amount = infoZHAmount.Value;
                         Description = infoZHDesc.Text;

@@ -205,6 +205,25 @@ namespace Galaxy.Tests.ClientAries
         }
 
         [Fact]
+        public void TheBillingScreensManualSettlementTakesTheTypedInvoiceText()
+        {
+            int customer = NewCustomer();
+            using (Galaxy.Client.Aries.CustomerHelper.frmCustomerHelper billing = new Galaxy.Client.Aries.CustomerHelper.frmCustomerHelper())
+            {
+                billing.Show();
+                UltraTextEditor who = Field<UltraTextEditor>(billing, "infoCustomer");
+                who.Tag = customer.ToString();
+                who.Text = "作业客户" + customer;
+                // 延伸服务费 手工录入: a typed 劳务名称 (a text with no picker, so no Tag) and an amount
+                Field<UltraTextEditor>(billing, "infoESDesc").Text = "展位搭建";
+                Field<UltraNumericEditor>(billing, "infoESAmount").Value = 300m;
+                Assert.Contains("结算完成", Shown(DialogResult.OK, () => Call(billing, "btnES_CreateBR2_Click", null, EventArgs.Empty)));
+            }
+            DataRow settled = Table("select br_Amount, br_IssueInvoiceItem from BusinessRec where br_CustomerID={0} and br_BusinessCategoryID=4", customer).Rows.Cast<DataRow>().Single();
+            Assert.Equal(300m, Convert.ToDecimal(settled[0]));
+        }
+
+        [Fact]
         public void TheNewerBillingScreensServiceInvoiceTakesNoRate()
         {
             int customer = NewCustomer();
