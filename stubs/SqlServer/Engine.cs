@@ -831,8 +831,7 @@ namespace Galaxy.Stubs.SqlServer
                 }
                 if (TSql.Opens(t[i])) depth++; else if (TSql.Closes(t[i])) depth--;
                 if (depth != 0 || !(t[i].Is("SUM") || t[i].Is("MIN") || t[i].Is("MAX")) || t[i + 1].Kind != K.LP) continue;
-                int j = i + 2;
-                while (j < t.Count && (t[j].Kind == K.Word || t[j].Kind == K.Quoted || t[j].Kind == K.Dot)) j++;
+                int j = ColumnEnd(t, i + 2);
                 if (j == i + 2 || j == t.Count || t[j].Kind != K.RP) continue;
                 t.RemoveAt(j); t.RemoveRange(i, 2); sql = null;
             }
@@ -867,10 +866,7 @@ namespace Galaxy.Stubs.SqlServer
             {
                 if (depth == 0 && toks[i].Is("CAST") && (toks[i - 1].Kind == K.Comma || toks[i - 1].Is("SELECT")))
                 {
-                    int close = i + 1, asAt = -1;
-                    for (int d = 0; close < toks.Count; close++)
-                        if (TSql.Opens(toks[close])) d++; else if (TSql.Closes(toks[close]) && --d == 0) break; else if (d == 1 && toks[close].Is("AS")) asAt = close;
-                    int alias = close + 1 < toks.Count && toks[close + 1].Is("AS") ? close + 2 : close + 1;
+                    int asAt = TSql.CastAs(toks, i, out int close), alias = close + 1 < toks.Count && toks[close + 1].Is("AS") ? close + 2 : close + 1;
                     if (asAt > 0 && alias < toks.Count && (toks[alias].Kind == K.Word || toks[alias].Kind == K.Quoted))
                         types.Add((toks[alias].Text, string.Concat(toks.GetRange(asAt + 1, close - asAt - 1).Select(x => x.Text))));
                 }

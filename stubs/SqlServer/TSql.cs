@@ -117,6 +117,19 @@ namespace Galaxy.Stubs.SqlServer
         public static bool Closes(Tok t) => t.Kind == K.RP || t.Is("END");
 
         /// <summary>The index of the token that closes the level opened at <paramref name="open"/>.</summary>
+        /// <summary>The AS before the type of the CAST at i, -1 if it has none; close is the CAST's closing parenthesis.</summary>
+        public static int CastAs(List<Tok> t, int i, out int close)
+        {
+            close = Matching(t, i + 1);
+            int asAt = -1;
+            for (int j = i + 2, depth = 0; j < close; j++)
+            {
+                if (Opens(t[j])) depth++; else if (Closes(t[j])) depth--;
+                else if (depth == 0 && t[j].Is("AS")) asAt = j;
+            }
+            return asAt;
+        }
+
         public static int Matching(List<Tok> t, int open)
         {
             int depth = 0;
@@ -179,9 +192,11 @@ namespace Galaxy.Stubs.SqlServer
             if (t.Count > 2 && t[0].Is("CREATE") && t[1].Is("TABLE")) return CreateTable(t);
             bool addColumn = t.Count > 5 && t[0].Is("ALTER") && t[1].Is("TABLE") && t[3].Is("ADD");
             string triggers = addColumn && DateTimeTypes.Contains(t[5].Text) ? ";" + DateTimeTriggers(t[2], t[4]) : "";
-            if (addColumn && DecimalTypes.Contains(t[5].Text) && !t.Any(x => x.Is("AS")))
-                triggers = ";" + DecimalTriggers(t[2], t[4], Join(t.GetRange(5, t.Count > 6 && t[6].Kind == K.LP ? Matching(t, 6) - 4 : 1)));
-            if (addColumn && DecimalTypes.Contains(t[5].Text)) t.Insert(6, new Tok(K.Raw, "real"));
+            if (addColumn && DecimalTypes.Contains(t[5].Text))
+            {
+                if (!t.Any(x => x.Is("AS"))) triggers = ";" + DecimalTriggers(t[2], t[4], Join(t.GetRange(5, t.Count > 6 && t[6].Kind == K.LP ? Matching(t, 6) - 4 : 1)));
+                t.Insert(6, new Tok(K.Raw, "real"));
+            }
             XmlNodes(t);
             DateLiterals(t);
             DateComparisons(t);
@@ -340,12 +355,7 @@ namespace Galaxy.Stubs.SqlServer
                     }
                     case "CAST":
                     {
-                        int close = Matching(t, i + 1), depth = 0, asAt = -1;
-                        for (int j = i + 2; j < close; j++)
-                        {
-                            if (Opens(t[j])) depth++; else if (Closes(t[j])) depth--;
-                            else if (depth == 0 && t[j].Is("AS")) asAt = j;
-                        }
+                        int asAt = CastAs(t, i, out int close);
                         if (asAt < 0) break;
                         var type = t.GetRange(asAt + 1, close - asAt - 1);
                         var expr = t.GetRange(i + 2, asAt - i - 2);
