@@ -1130,6 +1130,33 @@ BEGIN
 END
 GO
 
+-- 保存 of a payment request in PayRec.frmBusinessPayEdit (@id the request, <root><BusinessPay>: its fields as the editor shows
+-- them; 协议ID is the cost line's and is not kept on the request)
+CREATE PROCEDURE p_BusinessPay_Update
+    @id bigint,
+    @xmldata xml,
+    @userid int,
+    @companyid int
+AS
+BEGIN
+    UPDATE BusinessPay SET bp_CompanyID = @xmldata.value('(/root/BusinessPay/所属公司ID)[1]', 'int'),
+        bp_CustomerID = @xmldata.value('(/root/BusinessPay/客户ID)[1]', 'int'),
+        bp_RPCategoryID = @xmldata.value('(/root/BusinessPay/应付类别)[1]', 'int'),
+        bp_RecPayItemID = @xmldata.value('(/root/BusinessPay/费收项目)[1]', 'int'),
+        bp_PaymentTermID = CAST(NULLIF(@xmldata.value('(/root/BusinessPay/支付方式)[1]', 'nvarchar(20)'), N'') AS int),
+        bp_PayeeID = @xmldata.value('(/root/BusinessPay/收款人)[1]', 'int'),
+        bp_PayeeBankAccountID = CAST(NULLIF(@xmldata.value('(/root/BusinessPay/收款人银行)[1]', 'nvarchar(20)'), N'') AS int),
+        bp_Currency = @xmldata.value('(/root/BusinessPay/币种)[1]', 'nvarchar(10)'),
+        bp_100ToCNYRate = @xmldata.value('(/root/BusinessPay/汇率)[1]', 'decimal(18,4)'),
+        bp_Amount = @xmldata.value('(/root/BusinessPay/金额)[1]', 'decimal(14,2)'),
+        bp_AmountCNY = @xmldata.value('(/root/BusinessPay/金额CNY)[1]', 'decimal(18,2)'),
+        bp_ExpectPayDT = CAST(NULLIF(@xmldata.value('(/root/BusinessPay/希望支付日期)[1]', 'nvarchar(30)'), N'') AS datetime),
+        bp_PayBillRemark = @xmldata.value('(/root/BusinessPay/支付摘要)[1]', 'nvarchar(200)'),
+        bp_Remark = @xmldata.value('(/root/BusinessPay/备注)[1]', 'nvarchar(500)')
+    WHERE bp_BusinessPayID = @id
+END
+GO
+
 -- 一审 of a payment request (PayRec.frmBusinessPayEdit), which 生成付款单 (p_BusinessPay_CreatePayout) asks for
 CREATE PROCEDURE p_BusinessPay_A1
     @id bigint,
