@@ -407,29 +407,32 @@ namespace Galaxy.Tests.ClientAries
             DBPisces.DB.SqlForNonQuery(string.Format("INSERT INTO BankAccount (ba_CustomerID, ba_CompanyID, ba_Currency, ba_BankName, ba_AccountNumber) VALUES ({0}, 1, N'CNY', N'工商银行浦东支行', N'6222-{0}')", payee));
             // The line's 业务支出ID button opens the request (frmBusinessPayEdit.ShowForm): 保存 by wire to the payee's account
             // with a new 支付摘要, then reopened, audited (一审) and paid (生成付款单).
-            for (int pass = 0; pass < 2; pass++)
-                using (frmBusinessPayEdit edit = new frmBusinessPayEdit())
-                {
-                    Set(edit, "BPID", request);
-                    Call(edit, "InitForm");
-                    Assert.True((bool)Call(edit, "LoadData"));
-                    UltraTextEditor bank = Field<UltraTextEditor>(edit, "infoPayeeBank");
-                    if (pass == 0)
-                    {
-                        Field<UltraComboEditor>(edit, "infoPaymentTerm").Value = 1;
-                        Assert.Contains(Errors(DialogResult.OK, () => Call(edit, "SaveData")), m => m.Contains("请设置收款银行"));
-                        bank.Text = "工商银行浦东支行";
-                        bank.Tag = Table("select max(ba_BankAccountID) from BankAccount where ba_CustomerID=" + payee).Rows[0][0];
-                        Field<UltraTextEditor>(edit, "infoPayBillRemark").Text = "专家费 六月";
-                        Assert.Empty(Errors(DialogResult.OK, () => Call(edit, "SaveData")));
-                        continue;
-                    }
-                    Assert.Equal("电汇", Field<UltraComboEditor>(edit, "infoPaymentTerm").Text);
-                    Assert.Equal("工商银行浦东支行\r\n6222-" + payee, bank.Text);
-                    Assert.Equal("专家费 六月", Field<UltraTextEditor>(edit, "infoPayBillRemark").Text);
-                    Assert.Empty(Errors(DialogResult.Yes, () => Call(edit, "btnA1_Click")));
-                    Assert.Empty(Errors(DialogResult.Yes, () => Call(edit, "btnCreatePayout_Click")));
-                }
+            Func<frmBusinessPayEdit> open = () =>
+            {
+                frmBusinessPayEdit opened = new frmBusinessPayEdit();
+                Set(opened, "BPID", request);
+                Call(opened, "InitForm");
+                Assert.True((bool)Call(opened, "LoadData"));
+                return opened;
+            };
+            using (frmBusinessPayEdit edit = open())
+            {
+                Field<UltraComboEditor>(edit, "infoPaymentTerm").Value = 1;
+                Assert.Contains(Errors(DialogResult.OK, () => Call(edit, "SaveData")), m => m.Contains("请设置收款银行"));
+                UltraTextEditor bank = Field<UltraTextEditor>(edit, "infoPayeeBank");
+                bank.Text = "工商银行浦东支行";
+                bank.Tag = Table("select max(ba_BankAccountID) from BankAccount where ba_CustomerID=" + payee).Rows[0][0];
+                Field<UltraTextEditor>(edit, "infoPayBillRemark").Text = "专家费 六月";
+                Assert.Empty(Errors(DialogResult.OK, () => Call(edit, "SaveData")));
+            }
+            using (frmBusinessPayEdit edit = open())
+            {
+                Assert.Equal("电汇", Field<UltraComboEditor>(edit, "infoPaymentTerm").Text);
+                Assert.Equal("工商银行浦东支行\r\n6222-" + payee, Field<UltraTextEditor>(edit, "infoPayeeBank").Text);
+                Assert.Equal("专家费 六月", Field<UltraTextEditor>(edit, "infoPayBillRemark").Text);
+                Assert.Empty(Errors(DialogResult.Yes, () => Call(edit, "btnA1_Click")));
+                Assert.Empty(Errors(DialogResult.Yes, () => Call(edit, "btnCreatePayout_Click")));
+            }
             DataRow payout = Table("select * from v_Payout where 收款人ID=" + payee).Rows[0];
             Assert.Equal(1200m, Convert.ToDecimal(payout["金额"]));
             Assert.Equal("工商银行浦东支行", payout["收款银行"]);
