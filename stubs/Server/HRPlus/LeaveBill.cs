@@ -192,7 +192,7 @@ namespace Galaxy.Server.HRPlus
 
             double dDays = Convert.ToDouble(drBill["Days"]);
             dh.QueryData("Vacation", dh.Command("select vb_ID,RemainDays from xv_VacationBill where vb_Badge=@Badge and vb_LeaveTypeID=@Type and RemainDays>0 and vb_ExpireDT>=@BeginDT order by vb_ExpireDT",
-                "@Badge", drBill["al_AppBadge"], "@Type", strType, "@BeginDT", drBill["al_BeginDT"]));
+                "@Badge", drBill["al_AppBadge"], "@Type", strType, "@BeginDT", Convert.ToDateTime(drBill["al_BeginDT"]).Date));
             foreach (DataRow dr in dh.theDataSet.Tables["Vacation"].Rows)
             {
                 if (dDays <= 0) break;

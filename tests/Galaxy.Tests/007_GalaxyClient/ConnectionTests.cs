@@ -38,6 +38,15 @@ namespace Galaxy.Tests.ClientConnection
             return form;
         }
 
+        /// <summary>The 3M messages from 从 a day back, queried again as a user does: the seeded ones are of the day the catalog was made, which a run past midnight leaves behind.</summary>
+        private static Form_3M Messages()
+        {
+            Form_3M list = Open(() => new Form_3M());
+            Field<UltraDateTimeEditor>(list, "dtFrom").Value = DateTime.Today.AddDays(-1);
+            Call(list, "QueryData", "");
+            return list;
+        }
+
         [Fact]
         public void TheAddinRegistersTheMenuOfItsFourScreens()
         {
@@ -61,7 +70,7 @@ namespace Galaxy.Tests.ClientConnection
         [Fact]
         public void AParsed3MMessageIsSavedWithItsGoodsAndShownParsedWithItsAmount()
         {
-            Form_3M list = Open(() => new Form_3M());
+            Form_3M list = Messages();
             UltraGrid grid = Field<UltraGrid>(list, "ultGrid");
             UltraGridRow row = grid.Rows.Cast<UltraGridRow>().First(r => r.Cells["解析人"].Text == string.Empty);
 
@@ -97,7 +106,7 @@ namespace Galaxy.Tests.ClientConnection
                 EnvironmentManagement.RuntimeValue.SetValue("connection.3m.ftp.url2", "ftp://127.0.0.1:" + ftp.Port + "/imp/");
                 EnvironmentManagement.RuntimeValue.SetValue("connection.3m.ftp.user", "galaxy");
                 EnvironmentManagement.RuntimeValue.SetValue("connection.3m.ftp.password", "galaxy");
-                Form_3M list = Open(() => new Form_3M());
+                Form_3M list = Messages();
                 UltraGrid grid = Field<UltraGrid>(list, "ultGrid");
                 // 发送人 of the seeded message 2, parsed into its head MMM2026-000: the declaration uploaded, the sender shown
                 UltraGridRow row = grid.Rows.Cast<UltraGridRow>().Single(r => r.Cells["ID"].Text == "2");

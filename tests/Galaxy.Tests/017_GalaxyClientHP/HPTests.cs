@@ -82,9 +82,10 @@ namespace Galaxy.Tests.ClientHP
         {
             using (Galaxy.Client.HP.Report.Form_YiTong_InOutDT form = new Galaxy.Client.HP.Report.Form_YiTong_InOutDT())
             {
-                // what the batch dialog returns: the dates, the field, one value a line
+                // what the batch dialog returns: the dates (to tomorrow, as the screen drops lines dated after 00:00 of the
+                // last day, and 029's print dialog may have dated INV0001 today), the field, one value a line
                 typeof(Galaxy.Client.HP.Report.Form_YiTong_InOutDT).GetField("r", BindingFlags.NonPublic | BindingFlags.Instance)
-                    .SetValue(form, new[] { "发票日期*2026-10-01*2026-12-31", "Article", "10000001" });
+                    .SetValue(form, new[] { "发票日期*2026-10-01*" + System.DateTime.Today.AddDays(1).ToString("yyyy-MM-dd"), "Article", "10000001" });
                 Answering(DialogResult.OK, () => Call(form, "QueryBills"));
                 System.Data.DataRow line = Field<Galaxy.Client.HP.Ds.YiTong_InOut>(form, "yiTong_InOut").vi_进出明细.Rows.Find(1);
                 Assert.Equal(new object[] { "INV0001", "CSM0001", "JOB0001", "BI0001" }, new[] { line["发票号"], line["CSM"], line["JobNo"], line["出入库单据号"] });

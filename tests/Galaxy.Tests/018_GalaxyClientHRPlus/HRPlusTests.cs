@@ -88,6 +88,8 @@ namespace Galaxy.Tests.ClientHRPlus
             frmEditVacationBill add = new frmEditVacationBill();
             Field<UltraTextEditor>(add, "uteEmployee").Tag = "A0001";
             Field<NumericUpDown>(add, "nudDays").Value = 2;
+            // good through today, the day the leave begins (as the screen's default, the year's last day, is on 31 December)
+            Field<DateTimePicker>(add, "dtpExpireDT").Value = DateTime.Today;
             Field<TextBox>(add, "txtRemark").Text = NewText();
             Click(add, "btnOK_Click");
             Assert.Equal(DialogResult.OK, add.DialogResult);

@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using Galaxy.Client.Pass;
 using Galaxy.Client.Pass.Report;
 using Galaxy.Tests.ClientUserManagement;
+using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Xunit;
 using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
@@ -31,6 +32,13 @@ namespace Galaxy.Tests.ClientPass
         {
             UltraGrid grid = Field<UltraGrid>(form, "ultGrid");
             grid.ActiveRow = grid.Rows.Cast<UltraGridRow>().Single(r => r.Cells[strColumn].Text == strValue);
+        }
+
+        /// <summary>商检报表1 and 3 end their range at 23:00 of its last day, so the user takes 至 a day on to find today's inspection at any hour.</summary>
+        private static T ThroughTomorrow<T>(T report) where T : Form
+        {
+            Field<UltraDateTimeEditor>(report, "dtTo").Value = DateTime.Today.AddDays(1);
+            return report;
         }
 
         [Fact]
@@ -93,14 +101,14 @@ namespace Galaxy.Tests.ClientPass
         [Fact]
         public void TheReportsListTheInspectionsOfTheirGateAndType()
         {
-            Form_Shangjian1 report1 = new Form_Shangjian1();
+            Form_Shangjian1 report1 = ThroughTomorrow(new Form_Shangjian1());
             Choose(report1, "cb_Entrance", "港建路");
             Assert.Contains(Query(report1, Field<DataSet>(report1, "dS_ShangjianRpt1").Tables[0]), r => (string)r["查验号码"] == "CIQ2026-0001" && (string)r["查验人"] == "王强");
             // With 全部 (the first item, as the screen opens) no place filters.
-            report1 = new Form_Shangjian1();
+            report1 = ThroughTomorrow(new Form_Shangjian1());
             Assert.Contains(Query(report1, Field<DataSet>(report1, "dS_ShangjianRpt1").Tables[0]), r => (string)r["查验号码"] == "CIQ2026-0001");
 
-            Form_Shangjian3 report3 = new Form_Shangjian3();
+            Form_Shangjian3 report3 = ThroughTomorrow(new Form_Shangjian3());
             Assert.Contains(Query(report3, Field<DataSet>(report3, "dS_Shangjian2").Tables[0]), r => (string)r["查验号码"] == "CIQ2026-0001");
 
             Form_Haiguan2 report2 = new Form_Haiguan2();

@@ -421,6 +421,8 @@ namespace Galaxy.Tests.ClientPisces
             using (frmEventMarketReport report = new frmEventMarketReport())
             {
                 Field<UltraComboEditor>(report, "infoCompany").Value = 1;
+                // from a day back: the range opens on the year's first day, and the seeded visit is of the day the catalog was made
+                Field<UltraDateTimeEditor>(report, "udtEventDT1").Value = DateTime.Today.AddDays(-1);
                 DataRow row = Query(report, "EventMarketReport").Single(r => (int)r["客户ID"] == 8001);
                 Assert.Equal(1, (int)row["访问次数"]);
                 Assert.Equal("年度服务回访", row["最近访问主题"]);

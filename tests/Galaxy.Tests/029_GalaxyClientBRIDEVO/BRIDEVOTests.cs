@@ -730,9 +730,9 @@ namespace Galaxy.Tests.ClientBRIDEVO
         {
             using (Galaxy.Client.BRIDEVO.Report.Form_YiTong_InOutDT form = new Galaxy.Client.BRIDEVO.Report.Form_YiTong_InOutDT())
             {
-                // the seeded files are dated by their entry, 2026-11-01
+                // the seeded files are dated by their entry, 2026-11-01 (to tomorrow, as the print test may date INV0001 today)
                 typeof(Galaxy.Client.BRIDEVO.Report.Form_YiTong_InOutDT).GetField("R", BindingFlags.NonPublic | BindingFlags.Instance)
-                    .SetValue(form, new[] { "发票日期*2026-10-01*2026-12-31", "Article", "10000001" });
+                    .SetValue(form, new[] { "发票日期*2026-10-01*" + System.DateTime.Today.AddDays(1).ToString("yyyy-MM-dd"), "Article", "10000001" });
                 Assert.Empty(Galaxy.Tests.ClientEnvironment.LocalEnvironment.RunClosingMessageBoxes(() => Call(form, "QueryBills")));
                 DataTable list = Field<Galaxy.Client.BRIDEVO.Ds.YiTong_InOut>(form, "yiTong_InOut").vi_进出明细;
                 // the chair declared on CSM0001, which customs confirmed, counts in the customs balance

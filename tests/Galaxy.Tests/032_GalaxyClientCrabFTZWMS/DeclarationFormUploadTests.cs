@@ -6,6 +6,7 @@ using Galaxy.Client.Crab.FTZWMS;
 using Galaxy.Client.Environment;
 using Galaxy.Tests.ClientUserManagement;
 using Galaxy.Tests.Stubs;
+using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Xunit;
 using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
@@ -79,6 +80,8 @@ namespace Galaxy.Tests.ClientCrabFTZWMS
                 }
             using (frmHSIQForm list = new frmHSIQForm())
             {
+                // from a day back, as the seeded notes are of the day the catalog was made, which a run past midnight leaves behind
+                Field<UltraDateTimeEditor>(list, "infoCreatedDT1").Value = System.DateTime.Today.AddDays(-1);
                 Call(list, "QueryData", "");
                 UltraGrid grid = Field<UltraGrid>(list, "ultGrid");
                 foreach (UltraGridRow row in grid.Rows.Cast<UltraGridRow>().Where(r => ids.Contains(r.Cells["关务建议书ID"].Text)))
