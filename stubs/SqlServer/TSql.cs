@@ -116,7 +116,6 @@ namespace Galaxy.Stubs.SqlServer
         public static bool Opens(Tok t) => t.Kind == K.LP || t.Is("CASE");
         public static bool Closes(Tok t) => t.Kind == K.RP || t.Is("END");
 
-        /// <summary>The index of the token that closes the level opened at <paramref name="open"/>.</summary>
         /// <summary>The AS before the type of the CAST at i, -1 if it has none; close is the CAST's closing parenthesis.</summary>
         public static int CastAs(List<Tok> t, int i, out int close)
         {
@@ -130,6 +129,7 @@ namespace Galaxy.Stubs.SqlServer
             return asAt;
         }
 
+        /// <summary>The index of the token that closes the level opened at <paramref name="open"/>.</summary>
         public static int Matching(List<Tok> t, int open)
         {
             int depth = 0;
