@@ -219,7 +219,7 @@ namespace Galaxy.Tests.ClientAries
                 Field<UltraNumericEditor>(billing, "infoESAmount").Value = 300m;
                 Assert.Contains("结算完成", Shown(DialogResult.OK, () => Call(billing, "btnES_CreateBR2_Click", null, EventArgs.Empty)));
             }
-            DataRow settled = Table("select br_Amount, br_IssueInvoiceItem from BusinessRec where br_CustomerID={0} and br_BusinessCategoryID=4", customer).Rows.Cast<DataRow>().Single();
+            DataRow settled = Table("select br_Amount from BusinessRec where br_CustomerID={0} and br_BusinessCategoryID=4", customer).Rows.Cast<DataRow>().Single();
             Assert.Equal(300m, Convert.ToDecimal(settled[0]));
         }
 
