@@ -153,7 +153,7 @@ namespace Galaxy.Tests.ClientBudget
         {
             frmExpenseBudgetManagement list = new frmExpenseBudgetManagement();
             Answering(DialogResult.Cancel, () => Call(list, "QueryButton_Click", null, EventArgs.Empty));
-            Field<ComboBox>(list, "_cboBudgetYear").Text = "2026";
+            Field<ComboBox>(list, "_cboBudgetYear").Text = DateTime.Today.Year.ToString();
             Set(list, "_strQueryOrgID", Unit.ToString());
             Galaxy.Client.Environment.ConditionHelper.ConditionForm window = Field<Galaxy.Client.Environment.ConditionHelper.ConditionForm>(list, "_frmQueryCondition");
             Call(list, "ConditionQueryButton_Click", window.autoCondition.ConditionList[0]);

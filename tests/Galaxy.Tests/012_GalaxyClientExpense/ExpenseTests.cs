@@ -17,6 +17,9 @@ namespace Galaxy.Tests.ClientExpense
     {
         private const string Waiting = "5e1a0000-0000-4000-8000-000000001001", Approved = "5e1a0000-0000-4000-8000-000000002001";
 
+        /// <summary>The code of a seeded claim: the seed's claims are of the year the catalog is made.</summary>
+        private static string Seeded(string strNumber) => "FY" + DateTime.Today.Year + strNumber;
+
         private static DataRow[] Rows(DataTable table, string strColumn, string strValue) =>
             table.Rows.Cast<DataRow>().Where(r => r[strColumn].ToString() == strValue).ToArray();
 
@@ -103,11 +106,11 @@ namespace Galaxy.Tests.ClientExpense
         {
             frmPaymentPaidList paid = new frmPaymentPaidList();
             Call(paid, "QueryData", "");
-            Assert.Equal(800m, Rows(Field<dsExpense>(paid, "dsPayment").v_Payment_Apply, "ExpenseCode", "FY20260003").Single()["TotalMoney"]);
+            Assert.Equal(800m, Rows(Field<dsExpense>(paid, "dsPayment").v_Payment_Apply, "ExpenseCode", Seeded("0003")).Single()["TotalMoney"]);
 
             frmImprestCashList imprests = new frmImprestCashList();
             Call(imprests, "QueryData", "");
-            Assert.Equal(800m, Rows(Field<dsExpense>(imprests, "dsImprest").v_Expense_Imprest, "ExpenseCode", "FY20260004").Single()["Remanent"]);
+            Assert.Equal(800m, Rows(Field<dsExpense>(imprests, "dsImprest").v_Expense_Imprest, "ExpenseCode", Seeded("0004")).Single()["Remanent"]);
         }
 
         [Fact]
@@ -198,7 +201,7 @@ namespace Galaxy.Tests.ClientExpense
         {
             frmCreditPrintList list = new frmCreditPrintList();
             Call(list, "QueryData", "");
-            DataRow row = Rows(Field<dsExpense>(list, "dsCredit").v_Expense_CreditPrint_List, "ExpenseCode", "FY20260003").Single();
+            DataRow row = Rows(Field<dsExpense>(list, "dsCredit").v_Expense_CreditPrint_List, "ExpenseCode", Seeded("0003")).Single();
             Assert.Equal("工商银行", row["PayerBankName"]);
         }
 
@@ -211,7 +214,7 @@ namespace Galaxy.Tests.ClientExpense
             UltraGrid grid = Field<UltraGrid>(list, "ultGrid");
 
             // 打印电汇 of a credit voucher claim is refused
-            grid.ActiveRow = grid.Rows.Cast<UltraGridRow>().Single(r => r.Cells["ExpenseCode"].Text == "FY20260003");
+            grid.ActiveRow = grid.Rows.Cast<UltraGridRow>().Single(r => r.Cells["ExpenseCode"].Text == Seeded("0003"));
             bool opened = false;
             Answering((Form form) => { opened |= form is frmTelegraphPrint; form.DialogResult = DialogResult.OK; },
                 () => Call(list, "btnTelegraphPrint_Click", null, EventArgs.Empty));
@@ -219,7 +222,7 @@ namespace Galaxy.Tests.ClientExpense
 
             // 打印电汇 of the wire-transfer claim: its number typed, 打印 (the printer dialog lets the voucher's strings be
             // read and is cancelled, there is no printer here), the number saved
-            grid.ActiveRow = grid.Rows.Cast<UltraGridRow>().Single(r => r.Cells["ExpenseCode"].Text == "FY20260006");
+            grid.ActiveRow = grid.Rows.Cast<UltraGridRow>().Single(r => r.Cells["ExpenseCode"].Text == Seeded("0006"));
             System.Collections.Generic.List<object> strings = null;
             Answering((Form form) =>
             {
@@ -249,7 +252,7 @@ namespace Galaxy.Tests.ClientExpense
             Assert.Equal((55 - 21) * 4, at(ToolsManagement.ConvertNum2CHN(450m)).StringTop - at("示例展览公司").StringTop);
 
             Call(list, "QueryData", "");
-            Assert.Equal(code, Rows(Field<dsExpense>(list, "dsCredit").v_Expense_CreditPrint_List, "ExpenseCode", "FY20260006").Single()["CreditCode"]);
+            Assert.Equal(code, Rows(Field<dsExpense>(list, "dsCredit").v_Expense_CreditPrint_List, "ExpenseCode", Seeded("0006")).Single()["CreditCode"]);
         }
 
         [Fact]
@@ -257,7 +260,7 @@ namespace Galaxy.Tests.ClientExpense
         {
             frmExportBokeXML form = new frmExportBokeXML();
             Call(form, "Query", "");
-            DataRow claim = Rows(Field<dsExpense>(form, "dsExport").v_Export_Apply, "ExpenseCode", "FY20260003").Single();
+            DataRow claim = Rows(Field<dsExpense>(form, "dsExport").v_Export_Apply, "ExpenseCode", Seeded("0003")).Single();
 
             string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".xml");
             frmMakeBokeXML export = new frmMakeBokeXML(claim["ApplyID"].ToString());
@@ -267,7 +270,7 @@ namespace Galaxy.Tests.ClientExpense
             System.IO.File.Delete(file);
 
             Call(form, "Query", "");
-            Assert.Empty(Rows(Field<dsExpense>(form, "dsExport").v_Export_Apply, "ExpenseCode", "FY20260003"));
+            Assert.Empty(Rows(Field<dsExpense>(form, "dsExport").v_Export_Apply, "ExpenseCode", Seeded("0003")));
         }
 
         [Fact]
@@ -275,7 +278,7 @@ namespace Galaxy.Tests.ClientExpense
         {
             frmExportBokeXML form = new frmExportBokeXML();
             Call(form, "Query", "");
-            DataRow claim = Rows(Field<dsExpense>(form, "dsExport").v_Export_Apply, "ExpenseCode", "FY20260007").Single();
+            DataRow claim = Rows(Field<dsExpense>(form, "dsExport").v_Export_Apply, "ExpenseCode", Seeded("0007")).Single();
 
             // 导出 with the voucher start numbers and a file: its lines and their tax lines, the customer's with its name
             string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".xml");
