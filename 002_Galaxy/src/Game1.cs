@@ -70,6 +70,7 @@ namespace Galaxy
             if (levelSayisi > 6)
             {
                 bitti = true;
+                bt = false;
                 return;
             }
             // One column of five targets is added per level, so level n starts with 5n targets.
@@ -168,8 +169,8 @@ namespace Galaxy
             if (buttons.Back == ButtonState.Pressed)
                 Exit();
 
-            // bt keeps this block to one run per clear. cisimleriDiz sets bt back to true as soon
-            // as it is called.
+            // bt keeps this block to one run per clear. cisimleriDiz sets bt back to true unless
+            // the last level has been passed.
             if (cisimler.Count == 0 && bt)
             {
                 basariSesi.Play();

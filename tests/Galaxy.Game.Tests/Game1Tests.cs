@@ -83,5 +83,17 @@ namespace Galaxy.Game.Tests
             Assert.Equal(2, game.level);
             Assert.Equal(10, List<Game1.Cisim>(game, "cisimler").Count);
         }
+
+        [Fact]
+        public void ClearingTheLastLevelRaisesTheLevelOnce()
+        {
+            var game = Start();
+            game.level = 6;
+            List<Game1.Cisim>(game, "cisimler").Clear();
+            Update(game);
+            Update(game);
+            Assert.True(game.bitti);
+            Assert.Equal(7, game.level);
+        }
     }
 }
