@@ -44,9 +44,9 @@ namespace Galaxy.Base.Common
     public interface IAutoComplete2
     {
         /// <summary>
-        /// Without PreserveSig a failing HRESULT from Init is thrown as an exception, while the
-        /// methods below return it as an int.
+        /// Like the methods below, Init returns its HRESULT as an int instead of throwing.
         /// </summary>
+        [PreserveSig]
         int Init(IntPtr hwndEdit,
             [MarshalAs(UnmanagedType.IUnknown)] object punkACL,
             [MarshalAs(UnmanagedType.LPWStr)] string pwszRegKeyPath,
