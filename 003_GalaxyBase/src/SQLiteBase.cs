@@ -660,7 +660,7 @@ namespace Galaxy.Base
         protected SQLiteDataReader ExecuteReader(string commandText, SQLiteParameter[] parameters)
         {
             SQLiteDataReader reader = null;
-            using (SQLiteConnection conn = new SQLiteConnection(_connectionString))
+            SQLiteConnection conn = new SQLiteConnection(_connectionString);
             {
                 try
                 {
@@ -683,10 +683,10 @@ namespace Galaxy.Base
                         catch (Exception ex)
                         {
                             tran.Rollback();
+                            conn.Close();
                             throw new Exception(ex.Message);
                         }
                     }
-                    conn.Close();
                     return reader;
                 }
                 catch (SQLiteException ex)
@@ -892,7 +892,12 @@ namespace Galaxy.Base
             {
                 try
                 {
-                    conn.SetPassword(pwd);
+                    conn.Open();
+                    conn.ChangePassword(pwd);
+                    conn.Close();
+                    SQLiteConnectionStringBuilder builder = new SQLiteConnectionStringBuilder(_connectionString);
+                    builder.Password = pwd;
+                    _connectionString = builder.ToString();
                 }
                 catch (SQLiteException ex)
                 {
