@@ -865,10 +865,10 @@ namespace Galaxy.Client.Aries.Analysis
             }
 
             // 行数据过滤
-            string filter = cobColumnName.SelectedItem.DisplayText + " = '" + EscapeFilterValue(cobColumnValue.SelectedItem) + "'";
+            string filter = dataView1.RowFilter;
             // Column picks and the row match are applied to a fresh copy, so dt always keeps the
-            // full loaded rows. This row selection always uses equality, whichever of contain,
-            // equal or not-equal is checked.
+            // full loaded rows. This row selection uses the filter already set on dataView1, so
+            // contain, equal and not-equal all apply.
             foreach (DataRow dr in dt.Select(filter))
             {
                 DataRow drNew = dt1.NewRow();
@@ -1004,9 +1004,10 @@ namespace Galaxy.Client.Aries.Analysis
             string filter = cobColumnName.SelectedItem.DisplayText + " = '" + value + "'";
             if (optContain.Checked)
             {
-                // Percent signs on both sides match the value anywhere in the text, e.g. "col like
-                // '%北%'".
-                filter = cobColumnName.SelectedItem.DisplayText + " like '%" + value + "%'";
+                // The column is compared as text, so numbers and dates match too. Percent signs on
+                // both sides match the value anywhere in the text, e.g. "Convert(col, 'System.String')
+                // like '%北%'".
+                filter = "Convert(" + cobColumnName.SelectedItem.DisplayText + ", 'System.String') like '%" + value + "%'";
             }
             else if (optEqual.Checked)
             {
