@@ -590,7 +590,7 @@ namespace Galaxy.Client.Aries.Common
                             helper.SetValue("companyid", (int)companyid);
 
                             if (!RequestManagement.SendRequest(out ret, "查询信息", _funcName, helper.GetXml(), true))
-                                return;
+                                throw new Exception("没有操作当前公司的权限");
                             if (!bool.Parse(ret))
                             {
                                 EnvironmentManagement.RuntimeValue.SetValue<String>("pisces.判断用户操作指定公司权限:" + companyid.ToString(), "false", 10);
