@@ -1236,7 +1236,7 @@ namespace Galaxy.Client.Aries.Invoice
                 }
                 //额外的部分插入费用项：
                 InsertDetail("交易服务费", "交易服务费" + dtTrade.DateTime.ToString("yyyyMM"),Convert.ToDouble( uneMarketFee.Value),Convert.ToDouble( uneMarketFee.Value) , 0);
-                if ((double)uneFee2.Value > 0)
+                if (uneFee2.Value != null && uneFee2.Value != DBNull.Value && Convert.ToDouble(uneFee2.Value) > 0)
                     InsertDetail("代抄费", "代抄费" + dtTrade.DateTime.ToString("yyyyMM"), Convert.ToDouble(uneFee2.Value), Convert.ToDouble(uneFee2.Value), 0);
                 // Payer, payee and invoice number are copied from page one each time the preview
                 // is built. Edits made on the preview page are overwritten if the user goes back
