@@ -718,7 +718,9 @@ namespace Galaxy.Client.Aries.Invoice
 			try
 			{
 				// 依次删除选定的记录
-				foreach (UltraGridRow row in ultGrid.Selected.Rows)
+				List<UltraGridRow> rows = new List<UltraGridRow>();
+				foreach (UltraGridRow selectedRow in ultGrid.Selected.Rows) rows.Add(selectedRow);
+				foreach (UltraGridRow row in rows)
 				{
 					string strOutMessage = string.Empty;
 					// 执行删除请求
