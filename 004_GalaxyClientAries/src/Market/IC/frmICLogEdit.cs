@@ -144,6 +144,8 @@ namespace Galaxy.Client.Aries.Market.IC
 				{
 					// An empty issuer means the cards are not yet issued, so lines can still be
 					// added and changed.
+					this.btnDeleteLine.Visible = true;
+					this.btnOK.Visible = true;
 					ultGridHelper.GXSetColumnButtonBig(this.ultGrid, "客户名称,归档号");
 					ultGridHelper.GXSetColumnDropdownList(this.ultGrid, "申领原因", "开票,购票,抄报税,客户领用");
 					this.ultGrid.DisplayLayout.Override.AllowAddNew = AllowAddNew.TemplateOnBottom;
@@ -415,8 +417,8 @@ namespace Galaxy.Client.Aries.Market.IC
 
 				//返1条记录,刷新ultGrid中的值
 				string SQLCmd = string.Format("select isnull(ReturnUser,'') from MarketICLogList where LogListID={0}", int.Parse(LogListID));
-				// The active cell receives the returner name, or '' when none is recorded.
-				this.ultGrid.ActiveCell.Value = SQL.GetValue(SQLCmd);
+				// The 收卡 cell of the active row receives the returner name, or '' when none is recorded.
+				this.ultGrid.ActiveRow.Cells["收卡"].Value = SQL.GetValue(SQLCmd);
 				this.ultGrid.UpdateData();
 				// Reselects the same line by its detail id after the refresh.
 				ultGridHelper.GXGotoID(this.ultGrid, "明细编号", LogListID);      
