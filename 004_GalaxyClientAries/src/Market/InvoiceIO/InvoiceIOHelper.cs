@@ -114,12 +114,12 @@ namespace Galaxy.Client.Aries.Market.InvoiceIO
                     xlsH.SetCell(68, "D", string.Format("抵扣记录:杂项制品等 应抵扣税额{0}元", GetColumnValue(dr, "一审抵扣税额")));
                 }
                 // For company 17, when a second-review deduction quantity exists, the slip prints
-                // the first-review quantity in that line.
+                // the second-review quantity in that line.
                 if (App.GetUserPrimaryCompanyID("综合市场") == 17)
                 {
                     if (GetColumnValue(dr, "二审抵扣数量") != "")
                     {
-                        xlsH.SetCell(72, "D", string.Format("抵扣记录:杂项制品等 数量{0}", GetColumnValue(dr, "一审抵扣数量")));
+                        xlsH.SetCell(72, "D", string.Format("抵扣记录:杂项制品等 数量{0}", GetColumnValue(dr, "二审抵扣数量")));
                     }
                     else
                     {
