@@ -443,10 +443,10 @@ namespace Galaxy.Client.Aries.Market.InvoiceIO
                 }
                 else
                 {
-                    // Tokens are split on single spaces. A two-character token is one number. A
-                    // five-character token "ab-cd" is a range and must have its dash in the
-                    // middle.
-                    string[] cBarray = cancelInv.Split(' ');
+                    // Tokens are split on spaces, and empty tokens are skipped. A two-character
+                    // token is one number. A five-character token "ab-cd" is a range and must have
+                    // its dash in the middle.
+                    string[] cBarray = cancelInv.Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
                     int sHm = Convert.ToInt32(currentRow.Cells["起始号码"].Value);
                     int eHm = Convert.ToInt32(currentRow.Cells["结束号码"].Value);
                     int tot = Convert.ToInt32(currentRow.Cells["可用份数"].Value);
