@@ -341,7 +341,7 @@ namespace Galaxy.Client.Aries.Market.InvoiceIO
 				else
 				{
 					//解析作废号是否正确
-					string[] 里面有作废号数组 = 作废号.Split (' ');
+					string[] 里面有作废号数组 = 作废号.Split (new char[] {' '}, StringSplitOptions.RemoveEmptyEntries);
 
 					int  f起始号码    = Convert.ToInt32(r.Cells["起始号码"].Value);
 					int  f结束号码    = Convert.ToInt32(r.Cells["结束号码"].Value);
