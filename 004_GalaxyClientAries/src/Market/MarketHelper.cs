@@ -154,8 +154,8 @@ namespace Galaxy.Client.Aries.Market
             ref string Room, ref string Box)
         {
             string SelCol = "";
-            SelCol = "im_Customer, isnull(im_InvoiceBookRoomNo,'') as A, isnull(im_InvoiceBookBoxNo,'') as B";
-            string SQLText = "select top 1 " + SelCol + "  from CustomerInfoMarket where im_Customer='" + SqlEscape(CustomerID) + "'";
+            SelCol = "im_CustomerID, isnull(im_InvoiceBookRoomNo,'') as A, isnull(im_InvoiceBookBoxNo,'') as B";
+            string SQLText = "select top 1 " + SelCol + "  from CustomerInfoMarket where im_CustomerID='" + SqlEscape(CustomerID) + "'";
             DataTable tb = SQL.GetDataTable(SQLText);
             if (tb != null && tb.Rows.Count > 0)
             {
