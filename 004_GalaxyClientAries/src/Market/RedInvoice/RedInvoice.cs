@@ -97,6 +97,7 @@ namespace Galaxy.Client.Aries.Market.RedInvoice
         {
             if (strIDList.Trim() == "") return;
 
+                clsXLS cls = null;
                 try
                 {
                     string strTmp = strIDList.Trim(); 
@@ -106,7 +107,7 @@ namespace Galaxy.Client.Aries.Market.RedInvoice
                     if (Ps == null)
                         return;
 
-                    clsXLS cls = new clsXLS();
+                    cls = new clsXLS();
                     cls.ExcelStart();
 
                     // The template is written once to tmp.xls in the temp folder and reopened from
@@ -155,6 +156,12 @@ namespace Galaxy.Client.Aries.Market.RedInvoice
                 }
                 catch (Exception ex)
                 {
+                    if (cls != null)
+                    {
+                        try { cls.FileClose(); } catch { }
+                        try { cls.ExcelQuit(); } catch { }
+                        cls = null;
+                    }
                     Base.ShowInfo(ex.Message);
                 }
         }
@@ -235,9 +242,10 @@ namespace Galaxy.Client.Aries.Market.RedInvoice
         /// </summary>
         public static void ExportRedInvoice(DataTable dt)
         {
+            clsXLS cls = null;
             try
             {
-                clsXLS cls = new clsXLS();
+                cls = new clsXLS();
                 cls.ExcelStart();
 
                 Random rmd = new Random();
@@ -279,6 +287,12 @@ namespace Galaxy.Client.Aries.Market.RedInvoice
             }
             catch (Exception ex)
             {
+                if (cls != null)
+                {
+                    try { cls.FileClose(); } catch { }
+                    try { cls.ExcelQuit(); } catch { }
+                    cls = null;
+                }
                 Galaxy.Client.Smart.Base.ShowInfo(ex.Message);
             }
         }
