@@ -308,6 +308,8 @@ namespace Galaxy.Client.Aries.Market.TELLERA
                         s = xls.GetCell(i, "S");              // 是否已作废状态：（S）发票作废 ; (T)发票退回
                         s = s.ToUpper();
                         if (s == "TRUE") continue;          // T代表退回；F表示有效
+                        s = xls.GetCell(i, "T");              // (T)发票退回
+                        if (s.ToUpper() == "TRUE") continue;
                         s = xls.GetCell(i, "L");              // 金额小于零的过滤
                         // The amount cell is parsed as decimal, so a non-numeric amount in any
                         // listed invoice row aborts the whole read.
