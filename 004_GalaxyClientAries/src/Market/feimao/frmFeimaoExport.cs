@@ -420,8 +420,8 @@ namespace Galaxy.Client.Aries.Market.feimao
                 xls.SetCell(6, "G", "'" + fm.SKR_Country);
                 xls.SetCell(7, "C", fm.SKR_AddCN);
                 xls.SetCell(8, "C", fm.SKR_AddEN);
-                xls.SetCell(9, "C", "'" + fm.NSR_BankName);
-                xls.SetCell(9, "G", "'" + fm.NSR_BankAccount);
+                xls.SetCell(9, "C", "'" + fm.SKR_BankName);
+                xls.SetCell(9, "G", "'" + fm.SKR_BankAccount);
                 xls.SetCell(10, "C", "'" + fm.SKR_PersonC);
                 xls.SetCell(10, "E", "'" + fm.SKR_Tel);
                 xls.SetCell(10, "G", "'" + fm.SKR_Fax);
