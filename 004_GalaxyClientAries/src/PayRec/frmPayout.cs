@@ -154,7 +154,7 @@ namespace Galaxy.Client.Aries.PayRec
                     // sheet carries a pair.
                     i++;
                     // With an odd count, the last pass has no second row, so the lower block is
-                    // not written before printing.
+                    // cleared before printing.
                     if (i < ultGrid.Selected.Rows.Count)
                     {
                         R = ultGrid.Selected.Rows[i];
@@ -176,6 +176,18 @@ namespace Galaxy.Client.Aries.PayRec
                         XLS.SetCell(21, "J", R.Cells["金额CNY"].Text);
                         XLS.SetCell(24, "K", R.Cells["录入人"].Text);
                     }
+                    else
+                    {
+                        XLS.SetCell(14, "A", "");
+                        XLS.SetCell(17, "A", "");
+                        XLS.SetCell(17, "E", "");
+                        XLS.SetCell(19, "B", "");
+                        XLS.SetCell(19, "J", "");
+                        XLS.SetCell(20, "B", "");
+                        XLS.SetCell(21, "C", "");
+                        XLS.SetCell(21, "J", "");
+                        XLS.SetCell(24, "K", "");
+                    }
                     XLS.Print(ps);
                 }
 
@@ -185,6 +197,12 @@ namespace Galaxy.Client.Aries.PayRec
             }
             catch (Exception err)
             {
+                if (XLS != null)
+                {
+                    try { XLS.FileClose(); } catch { }
+                    try { XLS.ExcelQuit(); } catch { }
+                    XLS = null;
+                }
                 Base.ShowError(err.Message);
             }
             #endregion
@@ -192,6 +210,7 @@ namespace Galaxy.Client.Aries.PayRec
 
         private void PayoutPrintBPList()
         {
+            xlsHelper XLS = null;
             try
             {
                 #region 录入检查
@@ -205,7 +224,7 @@ namespace Galaxy.Client.Aries.PayRec
 
                 //xls
                 string TempExcelFileName = EnvironmentManagement.TempPath + "\\tmpPayoutList.xls";
-                xlsHelper XLS = new xlsHelper();
+                XLS = new xlsHelper();
                 XLS.ExcelStart();
 
                 string pkid; DataTable dt;
@@ -236,6 +255,12 @@ namespace Galaxy.Client.Aries.PayRec
             }
             catch (Exception err)
             {
+                if (XLS != null)
+                {
+                    try { XLS.FileClose(); } catch { }
+                    try { XLS.ExcelQuit(); } catch { }
+                    XLS = null;
+                }
                 Base.ShowError(err.Message);
             }
         }
