@@ -133,6 +133,7 @@ namespace Galaxy.Client.Aries.Receivables
                 // values stay on screen.
                 if (frm.Changed)
                 {
+                    isChanged = true;
                     LoadData();
                 }
             }
