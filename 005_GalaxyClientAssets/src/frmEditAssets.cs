@@ -283,8 +283,11 @@ namespace Galaxy.Client.Assets
             // binding.
             var frmSelect = new frmSelectAssetsCategory(AssetsCategorySelectMode.Level3Only);
 			frmSelect.ShowDialog();
-            this.uteCategory.Text = frmSelect.SelectFullText;
-            this.uteCategory.Tag = frmSelect.SelectValue;
+            if (frmSelect.SelectValue != null)
+            {
+                this.uteCategory.Text = frmSelect.SelectFullText;
+                this.uteCategory.Tag = frmSelect.SelectValue;
+            }
 			frmSelect = null;
 		}
 	}
