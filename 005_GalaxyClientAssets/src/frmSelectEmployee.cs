@@ -194,10 +194,9 @@ namespace Galaxy.Client.Assets
         {
             SelectedType stOK;
 
-            // A node without children always counts as an employee, whatever its depth. Otherwise
-            // depth decides: the root is All, its children are companies and anything deeper is a
-            // department.
-            if (tn.Nodes.Count == 0)
+            // Depth decides: the root is All, its children are companies, their children are
+            // departments and anything deeper is an employee.
+            if (tn.Level >= 3)
             {
                 stOK = SelectedType.Employee;
             }
