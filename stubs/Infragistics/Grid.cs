@@ -670,6 +670,7 @@ namespace Infragistics.Win.UltraWinGrid
         public ChildBandsCollection ChildBands => _childBands ?? (_childBands = new ChildBandsCollection(this));
         public bool HasChild() => ChildBands.Count > 0;
         public bool IsDataRow => !Template;
+        public bool IsGroupByRow => false;
         public bool IsAddRow => ListObject is DataRowView drv && drv.IsNew;
         public Appearance Appearance { get; set; } = new Appearance();
         public Appearance CellAppearance { get; set; } = new Appearance();

@@ -246,8 +246,8 @@ namespace Galaxy.Client.Budget.BaseSetting
 
         private void OKClose()
         {
-            // With no active row the dialog stays open after the message.
-            if (this.ultGrid.ActiveRow == null)
+            // With no active data row the dialog stays open after the message.
+            if (this.ultGrid.ActiveRow == null || this.ultGrid.ActiveRow.IsGroupByRow)
             {
                 ApplicationManagement.ReportInformation(this, "请选择一条信息！");
             }
