@@ -28,6 +28,9 @@ namespace Galaxy.Client.Budget.Report
         private string _strProjectID;
         //查询条件
         private string _strQueryCondition = string.Empty;
+        //查询时使用的单位和项目条件
+        private string _strQueryFullPath = string.Empty;
+        private string _strQueryProjectID = string.Empty;
         private ComboBox _cboBudgetYear;
         private ComboBox _cboCompany;
         #endregion
@@ -238,8 +241,8 @@ namespace Galaxy.Client.Budget.Report
                 _frmQueryCondition.autoCondition.ConditionList[0].AddCustomerControl("费用项目", _txtProject, ref p);
                 _frmQueryCondition.autoCondition.ConditionList[0].SetQueryButtonLocation(ref p);
                 // The organization and project filters are reset each time the query window opens.
-                // QueryData reads these fields when it runs, so Refresh sends their current values
-                // with the stored condition.
+                // The values used by the last query are kept apart, so Refresh sends those with the
+                // stored condition.
                 _txtOrg.Text = "";
                 _strFullPath = "";
                 _txtProject.Text = "";
@@ -271,6 +274,8 @@ namespace Galaxy.Client.Budget.Report
             // The condition is kept so Refresh can rerun the last query without reopening the
             // condition window.
             _strQueryCondition = condCreator.GetXml();
+            _strQueryFullPath = _strFullPath;
+            _strQueryProjectID = _strProjectID;
             //根据服务器返回的查询结果绑定整个表单的数据集
             this.QueryData(_strQueryCondition);
         }
@@ -288,8 +293,8 @@ namespace Galaxy.Client.Budget.Report
             v.SetValue("ConditionXML", strConditionXML);
             // The organization and project filters are sent apart from the condition XML because
             // they come from the custom text boxes, not from condition controls.
-            v.SetValue("OrgFullPath", _strFullPath);
-            v.SetValue("ProjectID", _strProjectID);
+            v.SetValue("OrgFullPath", _strQueryFullPath);
+            v.SetValue("ProjectID", _strQueryProjectID);
             if (RequestManagement.SendRequest(ref strReturn, "查询费用预算报表信息", strRequestName, v.GetXml(), true) == false)
             {
                 return;
