@@ -213,6 +213,11 @@ namespace Galaxy.Client.Budget.Report
                 ApplicationManagement.ReportInformation(this, "请先选择预算年份");
                 return;
             }
+            if (_cboCompany.SelectedValue == null)
+            {
+                ApplicationManagement.ReportInformation(this, "请先选择公司");
+                return;
+            }
             using (frmProjectSelect f = new frmProjectSelect(_cboCompany.SelectedValue.ToString(), _cboBudgetYear.Text))
             {
                 f.ShowForm("Expense");

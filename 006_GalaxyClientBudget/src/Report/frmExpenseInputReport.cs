@@ -119,8 +119,13 @@ namespace Galaxy.Client.Budget.Report
                 ApplicationManagement.ReportInformation(this, "请先选择预算年份");
                 return;
             }
-            // This assumes a company is selected in the condition window, since SelectedValue is
-            // converted to a string directly.
+            // A company must be selected in the condition window, since SelectedValue is converted
+            // to a string directly.
+            if (_cboCompany.SelectedValue == null)
+            {
+                ApplicationManagement.ReportInformation(this, "请先选择公司");
+                return;
+            }
             using (Galaxy.Client.Budget.BaseSetting.frmProjectSelect f = new Galaxy.Client.Budget.BaseSetting.frmProjectSelect(_cboCompany.SelectedValue.ToString(),_cboBudgetYear.Text))
             {
                 f.ShowForm("Expense");

@@ -102,6 +102,11 @@ namespace Galaxy.Client.Budget.Report
                 return;
             }
 
+            if (_cboCompany.SelectedValue == null)
+            {
+                ApplicationManagement.ReportInformation(this, "请先选择公司");
+                return;
+            }
             using (frmProjectSelect frm = new frmProjectSelect(_cboCompany.SelectedValue.ToString(), _cboBudgetYear.Text))
             {
                 frm.ShowForm("Expense");
