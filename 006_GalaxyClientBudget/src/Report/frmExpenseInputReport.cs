@@ -27,6 +27,8 @@ namespace Galaxy.Client.Budget.Report
         private string _strFullPath;
         private TextBox _txtProject;
         private string _strProjectID;
+        private string _strQueryFullPath;
+        private string _strQueryProjectID;
         private ComboBox _cboBudgetYear;
         private ComboBox _cboCompany;
         /// <summary>
@@ -72,10 +74,12 @@ namespace Galaxy.Client.Budget.Report
 
         private void RefreshButton_Click(object sender, EventArgs e)
         {
-            // Refresh does nothing until a query has run. It resends the last condition XML, but
-            // the unit path and item ID are read fresh from their fields.
+            // Refresh does nothing until a query has run. It resends the last condition XML with
+            // the unit path and item ID of that query.
             if (_strQueryCondition != string.Empty)
             {
+                _strFullPath = _strQueryFullPath;
+                _strProjectID = _strQueryProjectID;
                 QueryData(_strQueryCondition);
             }
         }
@@ -180,6 +184,8 @@ namespace Galaxy.Client.Budget.Report
 
             // The condition is kept so that Refresh can repeat the query.
             _strQueryCondition = c.GetXml();
+            _strQueryFullPath = _strFullPath;
+            _strQueryProjectID = _strProjectID;
             QueryData(_strQueryCondition);
         }
 

@@ -24,6 +24,8 @@ namespace Galaxy.Client.Budget.Report
         private string _strFullPath;
         private TextBox _txtProject;
         private string _strProjectID;
+        private string _strQueryFullPath;
+        private string _strQueryProjectID;
         private ComboBox _cboBudgetYear;
         private ComboBox _cboCompany;
 
@@ -70,6 +72,8 @@ namespace Galaxy.Client.Budget.Report
             // Refresh does nothing until a query has run and stored its condition.
             if (_strQueryCondition != string.Empty)
             {
+                _strFullPath = _strQueryFullPath;
+                _strProjectID = _strQueryProjectID;
                 QueryData(_strQueryCondition);
             }
         }
@@ -162,6 +166,8 @@ namespace Galaxy.Client.Budget.Report
 
             // The XML is kept so that refresh can run the same conditions again.
             _strQueryCondition = c.GetXml();
+            _strQueryFullPath = _strFullPath;
+            _strQueryProjectID = _strProjectID;
             QueryData(_strQueryCondition);
         }
 
@@ -176,7 +182,7 @@ namespace Galaxy.Client.Budget.Report
             _valueHelper.SetValue("dsXML", dsReport.GetXmlSchema());
             _valueHelper.SetValue("ConditionXML", strConditionXML);
             // The unit path and project ID travel outside the condition XML. They are read from
-            // the current fields on every call, including a refresh.
+            // the current fields, which a refresh first sets back to those of the last query.
             _valueHelper.SetValue("OrgFullPath", _strFullPath);
 
             _valueHelper.SetValue("ProjectID", _strProjectID);

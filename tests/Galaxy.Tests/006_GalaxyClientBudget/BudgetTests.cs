@@ -210,5 +210,22 @@ namespace Galaxy.Tests.ClientBudget
             Call(input, "QueryData", "");
             Assert.Equal("出差", Rows(Field<ReportData>(input, "dsInput").v_Budget_Expense_Group_Input, "ProjectCaption = '差旅费'").Single()["Content"]);
         }
+
+        [Fact]
+        public void TheExpenseReportsRefreshKeepsTheUnitOfItsQuery()
+        {
+            frmExpenseReport report = new frmExpenseReport();
+            Answering(DialogResult.Cancel, () => Call(report, "QueryButton_Click", null, EventArgs.Empty));
+            Set(report, "_strFullPath", "Galaxy\\行政部\\后勤组");
+            Galaxy.Client.Environment.ConditionHelper.ConditionForm window = Field<Galaxy.Client.Environment.ConditionHelper.ConditionForm>(report, "_frmQueryCondition");
+            Call(report, "ConditionQueryButton_Click", window.autoCondition.ConditionList[0]);
+            DataTable lines = Field<ReportData>(report, "dsReport").v_Budget_Expense_Group_Apply;
+            Assert.Empty(Rows(lines, "ProjectCaption = '差旅费'"));
+
+            // the unit cleared, as the query window does when it opens again: 刷新 repeats the last query, unit and all
+            Set(report, "_strFullPath", "");
+            Call(report, "RefreshButton_Click", null, EventArgs.Empty);
+            Assert.Empty(Rows(lines, "ProjectCaption = '差旅费'"));
+        }
     }
 }
