@@ -160,6 +160,11 @@ WHERE (dbo.mmmContractXml.ID = " + e.Cell.Row.Cells["ID"].Value.ToString() + ") 
                     tnode = tnode.NextSibling;
                     string tpath3 = TempFile(tnode.ChildNodes[0].InnerText);
                     string tfn3 = tnode.ChildNodes[1].InnerText;
+                    foreach (string p in new[] { tpath1, tpath2, tpath3 }) {
+                        if (!string.Equals(Path.GetExtension(p), ".pdf", StringComparison.OrdinalIgnoreCase)) {
+                            throw new ArgumentException(p);
+                        }
+                    }
                     app.SavePDF2Local(tpath1, tfn1);
                     app.SavePDF2Local(tpath2, tfn2);
                     app.SavePDF2Local(tpath3, tfn3);
@@ -473,6 +478,8 @@ WHERE (dbo.mmmContractXml.ID = " + e.Cell.Row.Cells["ID"].Value.ToString() + ") 
                             ele_CUS_FILES.AppendChild(ele_FILE_ITEM);
                         }
 
+                    } else {
+                        return;
                     }
                     ele_CUS_FILES.Attributes.Append(CreateXmlAttribute(xmldoc, "FILECOUNT", "3"));
                     xmlele.AppendChild(ele_CUS_FILES);
