@@ -168,13 +168,23 @@ DS.mmm.mmmHeadRow mmmHead = this.mmm.mmmHead.NewmmmHeadRow();
            this.AddButton("保存", () => { this.SaveData(); });
 
 
-           this.AddButton("查看文件报关单", () => { Process.Start(filename1); });
+           this.AddButton("查看文件报关单", () => { OpenPdf(filename1); });
 
 
-           this.AddButton("查看文件进境要素", () => { Process.Start(filename2); });
+           this.AddButton("查看文件进境要素", () => { OpenPdf(filename2); });
 
 
-           this.AddButton("查看文件pickinglist", () => { Process.Start(filename3); });
+           this.AddButton("查看文件pickinglist", () => { OpenPdf(filename3); });
+       }
+
+       private static void OpenPdf(string path)
+       {
+           if (!string.Equals(Path.GetExtension(path), ".pdf", StringComparison.OrdinalIgnoreCase))
+           {
+               Base.ShowError("文件类型无效: " + Path.GetFileName(path));
+               return;
+           }
+           Process.Start(path);
        }
 
        private static string TempFilePath(string name)
