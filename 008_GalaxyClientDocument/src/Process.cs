@@ -85,6 +85,9 @@ namespace Galaxy.Client.Document
 
         private void DelProcess(object sender, EventArgs e)
         {
+            if (Grid.ActiveRow == null)
+                return;
+
             string[,] saParam = new string[3,2] { { "ProcessID" , Grid.ActiveRow.Cells[0].Value.ToString()},
                                                     { "CompanyID" , "00000000-0000-0000-0000-000000000000"},
                                                     { "Del" , "1"}
@@ -127,6 +130,9 @@ namespace Galaxy.Client.Document
 
         private void EditProcess( object sender, System.EventArgs e )
         {
+            if( Grid.ActiveRow == null )
+                return;
+
             ProcessEdit processEdit = new ProcessEdit();
             processEdit.ShowProcessEdit( Grid.ActiveRow.Cells[0].Text.Trim() );
             processEdit.Dispose();
