@@ -670,7 +670,7 @@ public class frmPostOfficeFileImport : Galaxy.Client.Smart.FormBase.frmEdit
             // dataColumn1
             // 
             this.dataColumn1.ColumnName = "收寄日期";
-            this.dataColumn1.DataType = typeof(int);
+            this.dataColumn1.DataType = typeof(string);
             // 
             // dataColumn2
             // 
