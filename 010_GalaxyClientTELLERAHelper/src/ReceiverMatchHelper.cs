@@ -53,12 +53,12 @@ namespace Galaxy.Client.TELLERAHelper
                     throw new Exception("匹配收件人之前请先选择客户(寄件单位)!");
                 }
                 // Rows are cleared before the receiver-file check, so a missing file still leaves
-                // the recipient columns blank. 收件单位名称 is not cleared here; it is overwritten only
-                // at write-back.
+                // the recipient columns blank, 收件单位名称 too.
                 int i = 0;
                 while (i < this.dtInv.Rows.Count)
                 {
                     DataRow r1 = this.dtInv.Rows[i];
+                    r1["收件单位名称"] = "";
                     r1["收件人姓名"] = "";
                     r1["收件人电话"] = "";
                     r1["收件人邮编"] = "";

@@ -150,6 +150,7 @@ namespace Galaxy.Client.TELLERA
             {
                 DataRow dr = dtInv.Rows[i];
                 //清除所有的收件人数据
+                dr["收件单位名称"] = "";
                 dr["收件人姓名"] = "";
                 dr["收件人电话"] = "";
                 dr["省份ID"] = "";

@@ -91,6 +91,7 @@ namespace Galaxy.Client.TELLERAHelper
             for (int i = 0; i < dtInv.Rows.Count; i++) //清空
             {
                 DataRow r = dtInv.Rows[i];
+                r["收件单位名称"] = "";
                 r["收件人姓名"] = "";
                 r["收件人电话"] = "";
                 r["省份ID"] = "";
