@@ -95,9 +95,8 @@ namespace Galaxy.Client.TELLERA
 
         private static void STD_byBuyerName()
         {
-            // The name goes into the filter unescaped, so a name containing a single quote breaks
-            // the filter expression and Select throws.
-            MatchNow(string.Format("收件单位名称='{0}'", _BuyerName), false);
+            // Single quotes in the name are doubled so the filter expression stays valid.
+            MatchNow(string.Format("收件单位名称='{0}'", EscapeValue(_BuyerName)), false);
         }
 
         private static void ATLS()//free
@@ -110,7 +109,7 @@ namespace Galaxy.Client.TELLERA
             // The key is the first 3 characters of the remark. For example, "A12 xyz" gives "A12".
             string key = _InvoiceRemark.Substring(0, 3);
 
-            MatchNow(string.Format("特殊信息='{0}'", key), true);
+            MatchNow(string.Format("特殊信息='{0}'", EscapeValue(key)), true);
         }
 
         private static void BTYL()//free
@@ -132,7 +131,7 @@ namespace Galaxy.Client.TELLERA
                 return;
             }
             string key = sa[1];
-            MatchNow(string.Format("特殊信息='{0}'", key), true);
+            MatchNow(string.Format("特殊信息='{0}'", EscapeValue(key)), true);
         }
 
         private static void Dalvolio()//free
@@ -151,7 +150,7 @@ namespace Galaxy.Client.TELLERA
             {
                 return;
             }
-            MatchNow(string.Format("特殊信息='{0}'", key), false);
+            MatchNow(string.Format("特殊信息='{0}'", EscapeValue(key)), false);
         }
 
         private static void MDDZ()//free
@@ -177,7 +176,7 @@ namespace Galaxy.Client.TELLERA
             {
                 return;
             }
-            MatchNow(string.Format("特殊信息='{0}'", key), false);
+            MatchNow(string.Format("特殊信息='{0}'", EscapeValue(key)), false);
         }
 
         private static void XGS()//free
@@ -229,7 +228,7 @@ namespace Galaxy.Client.TELLERA
             }
 
             key += "#";
-            MatchNow(string.Format("特殊信息='{0}'", key), false);
+            MatchNow(string.Format("特殊信息='{0}'", EscapeValue(key)), false);
         }
 
         private static void KMHX()
@@ -256,7 +255,7 @@ namespace Galaxy.Client.TELLERA
                 return;
             }
 
-            MatchNow(string.Format("特殊信息='{0}'", key), false);
+            MatchNow(string.Format("特殊信息='{0}'", EscapeValue(key)), false);
         }
 
         private static void DDH()
@@ -279,7 +278,7 @@ namespace Galaxy.Client.TELLERA
                     return;
                 }
 
-                MatchNow(string.Format("特殊信息='{0}'", key1), false);
+                MatchNow(string.Format("特殊信息='{0}'", EscapeValue(key1)), false);
                 return;
             }
 
@@ -290,7 +289,7 @@ namespace Galaxy.Client.TELLERA
                 if (_InvoiceRemark.Substring(6, 1) == "#")
                 {
                     string key2 = _InvoiceRemark.Substring(0, 6).Trim();
-                    MatchNow(string.Format("特殊信息='{0}'", key2), false);
+                    MatchNow(string.Format("特殊信息='{0}'", EscapeValue(key2)), false);
                     return;
                 }
             }
@@ -319,7 +318,7 @@ namespace Galaxy.Client.TELLERA
                 return;
             }
 
-            MatchNow(string.Format("特殊信息='{0}'", key1), false);
+            MatchNow(string.Format("特殊信息='{0}'", EscapeValue(key1)), false);
         }
 
         private static void BDYL()
@@ -344,7 +343,7 @@ namespace Galaxy.Client.TELLERA
                 return;
             }
 
-            MatchNow(string.Format("特殊信息='{0}'", key1), false);
+            MatchNow(string.Format("特殊信息='{0}'", EscapeValue(key1)), false);
         }
 
         private static void KYMY()
@@ -366,7 +365,7 @@ namespace Galaxy.Client.TELLERA
                 return;
             }
 
-            MatchNow(string.Format("特殊信息='{0}'", key1), false);
+            MatchNow(string.Format("特殊信息='{0}'", EscapeValue(key1)), false);
         }
 
         private static void SLDJ()
@@ -389,7 +388,7 @@ namespace Galaxy.Client.TELLERA
             {
                 return;
             }
-            MatchNow(string.Format("特殊信息='{0}'", s), false);
+            MatchNow(string.Format("特殊信息='{0}'", EscapeValue(s)), false);
         }
 
         /// <summary>
@@ -429,7 +428,7 @@ namespace Galaxy.Client.TELLERA
                 return;
             }
 
-            MatchNow(string.Format("特殊信息='{0}'", key), true);
+            MatchNow(string.Format("特殊信息='{0}'", EscapeValue(key)), true);
         }
         static void LJW()//free
         {
@@ -447,7 +446,7 @@ namespace Galaxy.Client.TELLERA
                 return;
             }
 
-            MatchNow(string.Format("特殊信息='{0}'", key), true);
+            MatchNow(string.Format("特殊信息='{0}'", EscapeValue(key)), true);
         }
 
         static void CD()//free 
@@ -464,7 +463,7 @@ namespace Galaxy.Client.TELLERA
                 return;
             }
 
-            MatchNow(string.Format("特殊信息='{0}'", key), true);
+            MatchNow(string.Format("特殊信息='{0}'", EscapeValue(key)), true);
         }
 
         static void wo_pj()//free 
@@ -477,7 +476,7 @@ namespace Galaxy.Client.TELLERA
                 return;
             }
 
-            MatchNow(string.Format("特殊信息='{0}'", key), true);
+            MatchNow(string.Format("特殊信息='{0}'", EscapeValue(key)), true);
         }
 
         static void wo_wl()//free 
@@ -490,7 +489,7 @@ namespace Galaxy.Client.TELLERA
             }
 
 
-            MatchNow(string.Format("特殊信息='{0}'", key), true);
+            MatchNow(string.Format("特殊信息='{0}'", EscapeValue(key)), true);
         }
 
         static void MNTWK()//free 
@@ -504,7 +503,7 @@ namespace Galaxy.Client.TELLERA
                 return;
             }
 
-            MatchNow(string.Format("特殊信息='{0}'", key), true);
+            MatchNow(string.Format("特殊信息='{0}'", EscapeValue(key)), true);
         }
 
         static void AWCQD()//221
@@ -529,7 +528,7 @@ namespace Galaxy.Client.TELLERA
                 return;
             }
 
-            MatchNow(string.Format("特殊信息='{0}'", key), true);
+            MatchNow(string.Format("特殊信息='{0}'", EscapeValue(key)), true);
 
         }
 
@@ -550,7 +549,7 @@ namespace Galaxy.Client.TELLERA
             }
 
             key = DeleteLeftZero(key);
-            MatchNow(string.Format("特殊信息='{0}'", key), true);
+            MatchNow(string.Format("特殊信息='{0}'", EscapeValue(key)), true);
         }
 
         static void YYGJMY()//free  逸盈国际美元账户
@@ -564,13 +563,18 @@ namespace Galaxy.Client.TELLERA
             {
                 return;
             }
-            MatchNow(string.Format("特殊信息='{0}'", key), false);
+            MatchNow(string.Format("特殊信息='{0}'", EscapeValue(key)), false);
+        }
+
+        private static string EscapeValue(string value)
+        {
+            return value == null ? value : value.Replace("'", "''");
         }
 
         static void MatchNow(string strFilter, bool top1)
         {
-            // Filters are built by string formatting without escaping, so a key containing a
-            // single quote makes Select throw.
+            // Filters are built by string formatting; the buyer name and remark keys have their
+            // single quotes doubled by EscapeValue before they reach here.
             DataRow[] rows = _dtAllRecs.Select(strFilter);
             if (rows == null || rows.Length == 0)
             {
