@@ -28,6 +28,11 @@ namespace Galaxy.Client.TELLERA.TELLERAImport
 
             lstMode.ValueChanged += (b, c) =>
             {
+                if (!(lstMode.Value is int))
+                {
+                    return;
+                }
+
                 // Switching mode clears the file and customer picked under the previous mode, so a
                 // stale choice is never handed on to the import with the wrong mode.
                 infoVATFile.Text = "";
@@ -112,6 +117,10 @@ namespace Galaxy.Client.TELLERA.TELLERAImport
 
         private void SelectVATFile()
         {
+            if (!(lstMode.Value is int))
+            {
+                return;
+            }
             ImportModes mode = (ImportModes)lstMode.Value;
 
             // The picker is chosen by a substring of the enum member's name, tested in the order
