@@ -83,13 +83,14 @@ namespace Galaxy.Client.TELLERA
                 hp.AddInfo(DateTime.Now.ToString("yyyy-MM-dd"), 180, 58, 0, 0, fontsize: 9);    //寄件日期
 
                 // Breaks the line after the invoice-count label so the invoice numbers start on a
-                // new line in the narrow remark box. This changes tellera.Remark on the caller's
-                // object as well.
-                if (tellera.Remark.Contains("内附") && tellera.Remark.Contains("张发票:"))
+                // new line in the narrow remark box. This changes only a local copy, not
+                // tellera.Remark on the caller's object.
+                string strRemark = tellera.Remark;
+                if (strRemark.Contains("内附") && strRemark.Contains("张发票:"))
                 {
-                    tellera.Remark = tellera.Remark.Replace("张发票:", "张发票:\r\n");
+                    strRemark = strRemark.Replace("张发票:", "张发票:\r\n");
                 }
-                hp.AddInfo(tellera.Remark, 165, 95, 43, 18, fontsize: 8);
+                hp.AddInfo(strRemark, 165, 95, 43, 18, fontsize: 8);
 
                 hp.StartPrint();
             }
