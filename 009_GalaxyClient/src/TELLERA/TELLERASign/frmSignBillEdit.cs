@@ -66,6 +66,7 @@ namespace Galaxy.Client.TELLERA.TELLERASign
 
                 // The active row is selected so that DeleteSelectedRows removes exactly it.
                 // Passing false skips the grid's own prompt, since the question was already asked.
+                this.ultGrid.Selected.Rows.Clear();
                 this.ultGrid.Selected.Rows.Add(ultGrid.ActiveRow);
                 if (!Base.ShowQuestion("删除选定行?"))
                     return;
@@ -259,6 +260,9 @@ namespace Galaxy.Client.TELLERA.TELLERASign
 
                 if (rows.Length > 1)
                     throw new Exception(string.Format("编号={0}的EMS记录有重复, 请检查!",NO));
+
+                if (ds.Tables["SignBillDetail"].Select(string.Format("EMSID={0}", rows[0]["EMSID"])).Length > 0)
+                    throw new Exception(string.Format("编号={0}的EMS已在签收单中, 请检查!",NO));
 
                 DataRow NEW = ds.Tables["SignBillDetail"].NewRow();
                 // The number is stored as scanned, upper-cased, not as it appears in the matched
