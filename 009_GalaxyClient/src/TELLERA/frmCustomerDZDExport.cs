@@ -115,7 +115,7 @@ namespace Galaxy.Client.TELLERA {
                     // memory. A customer with no matching rows gets no file.
                     DataRow[] d1 = ds1.Select(string.Format("客户id={0}", customer_id));
                     if (d1.Length > 0) {
-                        string SaleFile = string.Format(@"{0}\{1}.xls", path, ds.Rows[i]["客户名称"].ToString().Replace("\r\n", ""));
+                        string SaleFile = string.Format(@"{0}\{1}.xls", path, string.Join("_", ds.Rows[i]["客户名称"].ToString().Replace("\r\n", "").Split(System.IO.Path.GetInvalidFileNameChars())));
 
                         // The template is copied fresh for each customer, so an older file with
                         // the same customer name is replaced rather than filled in twice.
