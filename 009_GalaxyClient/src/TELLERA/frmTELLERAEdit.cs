@@ -809,6 +809,7 @@ namespace Galaxy.Client.TELLERA
                 {
                     infoEMSID.Text = "";
                     infoTELLERANo.Text = "";
+                    infoTELLERANo.ReadOnly = false;
                     infoCusDefine.Value = null;
                     infoRemark.Value = null;
                     infoCustomer.Tag = null;
@@ -823,6 +824,7 @@ namespace Galaxy.Client.TELLERA
                     infoRecTel.Value = null;
                     infoRecPostcode.Value = null;
                     infoRecAddress.Value = null;
+                    infoCity.Value = null;
                     infoRegionID.Text = "";
                     infoGroupID.Text = "";
                     infoAmountAdjust.Value = 0;
