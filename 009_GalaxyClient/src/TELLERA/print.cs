@@ -238,7 +238,7 @@ namespace Galaxy.Client.TELLERA
                 PrintHelper ph = new PrintHelper(ps, -10, -8, 230, 128);
                 ph.AddInfo(dr["寄件人姓名"].ToString(), 33, 26, 70, 8);
                 ph.AddInfo(dr["客户名称"].ToString(), 33, 33, 70, 8);
-                ph.AddInfo(dr["寄件人地址"].ToString(), 322, 51, 85, 8);
+                ph.AddInfo(dr["寄件人地址"].ToString(), 32, 51, 85, 8);
                 ph.AddInfo(dr["寄件人电话"].ToString(), 42, 60, 60, 8);
 
                 string ZhaiYao = dr["摘要"].ToString();
