@@ -38,7 +38,12 @@ namespace Galaxy.Client.TELLERAHelper
         {
             this.InitializeComponent();
             ultGridHelper.GXSetGridNormalStyle(this.ultGrid, false, true);
-            this.ultGrid.DataSource = Rows;
+            DataTable table = (Rows.Length > 0) ? Rows[0].Table.Clone() : new DataTable();
+            foreach (DataRow row in Rows)
+            {
+                table.ImportRow(row);
+            }
+            this.ultGrid.DataSource = table;
             this.infoRemark.Text = "发票摘要: \r\n" + strRemark;
         }
 
