@@ -187,13 +187,13 @@ namespace Galaxy.Client.Environment
             {
                 try
                 {
-                    // Writes under the "Galaxy" event source; failures are logged as warnings,
-                    // which may recurse back here if warnings also reach the event log.
+                    // Writes under the "Galaxy" event source; failures are written to the log file
+                    // as warnings.
                     System.Diagnostics.EventLog.WriteEntry("Galaxy", item._content, GetEventType(item._type));
                 }
                 catch (Exception ex)
                 {
-                    LogManagement.WriteWarning("WriteEventLog Error:" + ex.Message);
+                    WriteFileLog(new LogItem("WriteEventLog Error:" + ex.Message, LogType.Warning));
                 }
             }
         }
