@@ -44,7 +44,7 @@ namespace Galaxy.Client.Environment.Base
             if ((strLower.StartsWith("http:")) || (strLower.StartsWith("https:")))
             {
                 _commandType = CommandType.HttpCommand;
-                _command = strLower;
+                _command = strCommand.Trim();
             }
             else if (strLower.StartsWith("cmd://http"))
             {
@@ -57,7 +57,7 @@ namespace Galaxy.Client.Environment.Base
                 }
                 string _frist = string.Format("{0}//{1}", _explode[0], _explode[2]);
                 _moduleName = _explode[2];
-                _command = strLower.Substring(_frist.Length + 1);
+                _command = strCommand.Trim().Substring(_frist.Length + 1);
             }
             else if (strLower.StartsWith("cmd:"))
             {
@@ -68,15 +68,16 @@ namespace Galaxy.Client.Environment.Base
                     //处理类似cmd://CmdCenter/Login/userName="","isReadOld=0 命令
 
                     string[] _explode = strLower.Split(new Char[] { '\\', '/', '?' });
-                    if ((_explode.Length < 4) || (_explode.Length > 5) || (_explode[2].Length == 0))
+                    if ((_explode.Length < 4) || (_explode.Length > 6) || ((_explode.Length == 6) && (_explode[4].Length > 0)) || (_explode[2].Length == 0))
                     {
                         throw new Exception("命令字符串格式不正确");
                     }
                     _moduleName = _explode[2];
                     _methodName = _explode[3];
-                    if ((_explode.Length == 5) && (_explode[4].Length > 0))
+                    string _paramText = _explode[_explode.Length - 1];
+                    if ((_explode.Length >= 5) && (_paramText.Length > 0))
                     {
-                        string[] _explodep = _explode[4].Split(new Char[] { '&' });
+                        string[] _explodep = _paramText.Split(new Char[] { '&' });
                         _parameterList = new Hashtable();
 
                         for (int i = 0; i < _explodep.Length; i++)

@@ -294,6 +294,14 @@ namespace Galaxy.Tests.ClientEnvironment
             Assert.Contains(errors, e => e.StartsWith("打开子窗体时失败"));
         }
 
+        [Fact]
+        public void TheDocumentedCommandFormIsRead()
+        {
+            var command = new Galaxy.Client.Environment.Base.CommandHelper("cmd://CmdCenter/Login/?userName=demouser&isReadOld=0");
+            Assert.Equal("login", command.MethodName);
+            Assert.Equal("demouser", command.GetParameterValue("username"));
+        }
+
         private static void ValueHelperFlags(bool value)
         {
             EnvironmentManagement.RuntimeValue.SetValue("isReloadSystem", value);
