@@ -1076,11 +1076,11 @@ namespace Galaxy.Client.Smart
             string strChkColumnName = ultGrid.GXGetCheckBoxColumnKey();
             foreach (UltraGridRow ugr in ultGrid.Rows)
             {
-                // Skips non-data rows, unchecked rows and null or DBNull values. The cast to
-                // double fails if the column holds decimal or int values.
+                // Skips non-data rows, unchecked rows and null or DBNull values. The value is
+                // converted to double, so decimal and int columns are accepted.
                 if (ugr.IsDataRow==false || (bool)ugr.Cells[strChkColumnName].Value==false || ugr.Cells[Column].Value == null || ugr.Cells[Column].Value == DBNull.Value)
                     continue;
-                total += (double)ugr.Cells[Column].Value;
+                total += Convert.ToDouble(ugr.Cells[Column].Value);
             }
             return total;
         }

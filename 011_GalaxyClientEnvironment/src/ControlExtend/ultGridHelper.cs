@@ -51,9 +51,9 @@ namespace Galaxy.Client.Environment.ControlExtend
         public static void EXSetColumnSummary(this UltraGrid ultGrid, bool CountRows = true, string strSummaryFieldList = "")
         {
             UltraGridBand band = ultGrid.DisplayLayout.Bands[0];
-            // Summaries are shown in group-by rows. SummaryFooterCaptionVisible false hides the
-            // footer caption line.
-            band.Override.SummaryDisplayArea = SummaryDisplayAreas.InGroupByRows;
+            // Summaries are shown in the bottom footer and in group-by rows. SummaryFooterCaptionVisible
+            // false hides the footer caption line.
+            band.Override.SummaryDisplayArea = SummaryDisplayAreas.BottomFixed | SummaryDisplayAreas.InGroupByRows;
             band.Override.SummaryFooterCaptionVisible = DefaultableBoolean.False;
             if (CountRows)
             {
@@ -1430,9 +1430,9 @@ namespace Galaxy.Client.Environment.ControlExtend
                 {
                     if (gridRow.Cells[Column].Value != null && gridRow.Cells[Column].Value != DBNull.Value)
                     {
-                        // The cast needs the column's boxed type to be exactly double. A decimal
-                        // column throws InvalidCastException. Null and DBNull cells are skipped.
-                        dColSum += (double)gridRow.Cells[Column].Value;
+                        // The value is converted to double, so decimal and other numeric
+                        // columns are accepted. Null and DBNull cells are skipped.
+                        dColSum += Convert.ToDouble(gridRow.Cells[Column].Value);
                     }
                 }
             }
