@@ -107,9 +107,9 @@ namespace Galaxy.Client.Environment.ControlExtend
         public static double EXGetValue(this UltraNumericEditor ultControl)
         {
             Double dbl;
-            // Throws if Value is null. Text that does not parse returns 0, so an empty editor and
+            // A null Value reads as empty text. Text that does not parse returns 0, so an empty editor and
             // a real zero look the same here.
-            if (double.TryParse(ultControl.Value.ToString(), out dbl))
+            if (double.TryParse(Convert.ToString(ultControl.Value), out dbl))
             {
                 return dbl;
             }
