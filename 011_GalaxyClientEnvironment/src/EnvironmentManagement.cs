@@ -274,6 +274,7 @@ namespace Galaxy.Client.Environment
 
             string userSettingFile = string.Format("{0}\\{1}", _userDataPath, "settings.gxd");
             DownloadUserSetting(userSettingFile);
+            _userSettingBuffer = new ValueHelper();
             if (File.Exists(userSettingFile))
             {
                 try
