@@ -177,6 +177,12 @@ namespace Galaxy.Client.Environment
                 {
                     range.Copy(Type.Missing);
                     range.Insert(XlInsertShiftDirection.xlShiftDown, Type.Missing);
+                    // The inserted copy takes the block's rows and the template moves below it.
+                    range = _ExcelApp.Rows[strRowSave, Type.Missing] as Range;
+                    int iHeight = iRowEnd - iRowSave + 1;
+                    iRowSave += iHeight;
+                    iRowEnd += iHeight;
+                    strRowSave = String.Format("{0}:{1}", iRowSave, iRowEnd);
                 }
                 // The search is narrowed to this block's rows across the used columns, so each
                 // data row fills only one copy.
