@@ -111,7 +111,17 @@ namespace Galaxy.Client.Environment
             }
             else if (mItem.ErrorType == MailErrorType.Ignore) //background thread PostMail
             {
-                System.Threading.Thread t = new System.Threading.Thread(new System.Threading.ParameterizedThreadStart(PostMail));
+                System.Threading.Thread t = new System.Threading.Thread(new System.Threading.ParameterizedThreadStart(delegate(object o)
+                {
+                    try
+                    {
+                        PostMail(o);
+                    }
+                    catch (Exception e)
+                    {
+                        LogManagement.WriteError("发送邮件时发生错误：" + e.Message);
+                    }
+                }));
                 t.Start(mItem);
             }
         }
