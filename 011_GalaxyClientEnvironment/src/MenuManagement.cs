@@ -74,9 +74,9 @@ namespace Galaxy.Client.Environment
 			}
 			finally
 			{
-				// The flag stays false after a cache load even when File.Open throws. From then on
+				// The flag stays false only when the cached menu was loaded. From then on
 				// HaveCache reports true and every later RegisterMenu call returns at once.
-				__allowRegister = false;
+				__allowRegister = (_MenuRootList[name.ToLower()] == null);
 				if (fsrCache != null)
 				{
 					try
