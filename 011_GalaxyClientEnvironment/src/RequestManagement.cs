@@ -86,7 +86,7 @@ namespace Galaxy.Client.Environment
             {
                 Hashtable channelProperties = new Hashtable();
                 BinaryServerFormatterSinkProvider provider = new BinaryServerFormatterSinkProvider();
-                provider.TypeFilterLevel = TypeFilterLevel.Full;
+                provider.TypeFilterLevel = TypeFilterLevel.Low;
                 BinaryClientFormatterSinkProvider byService = new BinaryClientFormatterSinkProvider();
                 IChannel channel;
                 if (EnvironmentManagement.RuntimeValue.GetValue("LOCAL.SERVER.ENABLED", false) == false)
@@ -127,6 +127,7 @@ namespace Galaxy.Client.Environment
                     channelProperties["portName"] = "127.0.0.1:8000";
                     channelProperties["formatter"] = "binary";
                     channelProperties["typeFilterLevel"] = TypeFilterLevel.Full;
+                    provider.TypeFilterLevel = TypeFilterLevel.Full;
                     channel = new IpcChannel(channelProperties, byService, provider);
 
                     //RegistOnServer
@@ -158,6 +159,10 @@ namespace Galaxy.Client.Environment
                             props["preauthenticate"] = true;
                             ChannelServices.RegisterChannel(channel, true);
                             chlper = null;
+                        }
+                        else
+                        {
+                            ChannelServices.RegisterChannel(channel, false);
                         }
                     }
                     else if (strUrl.ToLower().StartsWith("https://"))
