@@ -31,7 +31,7 @@ namespace Galaxy.Client.Environment
                 string strSQL = "";
                 // Rows newer than the local version are concatenated into one batch; the last row
                 // read sets the new version, so this relies on the query's row order.
-                foreach (DataRow dr in DBMain.DB.SqlForDataTable(string.Format("select * from t_SQLiteVersion where sl_version>{0}",iVersion.ToString()),false).Rows)
+                foreach (DataRow dr in DBMain.DB.SqlForDataTable(string.Format("select * from t_SQLiteVersion where sl_version>{0} order by sl_version",iVersion.ToString()),false).Rows)
                 {
                     strNewVersion = dr["sl_version"].ToString();
                     // Adds a separator only between scripts, e.g. "A" then "B" becomes "A;B",
