@@ -283,10 +283,9 @@ namespace Galaxy.Client.Environment
             XmlNode ndValue;
             foreach (Control ctlChild in ctlParent.Controls)
             {
-                // Unlike the save walk, only NumericUpDown is excluded here, so UltraTextEditor
-                // and UltraCombo with inner child controls are recursed into rather than restored
-                // directly.
-                if (ctlChild.Controls.Count > 0 && ctlChild.GetType() != typeof(NumericUpDown))
+                // As in the save walk, NumericUpDown, UltraTextEditor and UltraCombo are excluded
+                // here, so they are restored directly rather than recursed into.
+                if (ctlChild.Controls.Count > 0 && ctlChild.GetType() != typeof(NumericUpDown) && ctlChild.GetType() != typeof(UltraTextEditor) && ctlChild.GetType() != typeof(UltraCombo))
                 {
                     SetChildControlValue(ndParent, ctlChild);
                     continue;
