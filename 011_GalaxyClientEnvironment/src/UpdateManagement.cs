@@ -547,6 +547,18 @@ namespace Galaxy.Client.Environment
                         }
                         throw new Exception(webEx.Message);
                     }
+                    catch (Exception)
+                    {
+                        if (File.Exists(item.SavePath + ".backup"))
+                        {
+                            if (File.Exists(item.SavePath))
+                            {
+                                File.Delete(item.SavePath);
+                            }
+                            File.Move(item.SavePath + ".backup", item.SavePath);
+                        }
+                        throw;
+                    }
                     finally
                     {
                         if (File.Exists(item.SavePath + ".backup"))
