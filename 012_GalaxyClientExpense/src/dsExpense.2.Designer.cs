@@ -266,7 +266,7 @@ namespace Galaxy.Client.Expense {
                 this.columnTotalUsed.AllowDBNull = false;
                 this.columnJanuary.AllowDBNull = false;
                 this.columnJanuaryUsed.AllowDBNull = false;
-                this.columnJanuaryRemnant.AllowDBNull = false;
+                this.columnJanuaryRemnant.AllowDBNull = true;
                 this.columnFebruary.AllowDBNull = false;
                 this.columnFebruaryUsed.AllowDBNull = false;
                 this.columnMarch.AllowDBNull = false;
