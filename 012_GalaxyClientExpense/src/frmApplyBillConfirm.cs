@@ -31,7 +31,7 @@ namespace Galaxy.Client.Expense
             _formFX.MenuEditButton.Text = "确认开单";
 
             this.ultGrid.DisplayLayout.Override.AllowUpdate = DefaultableBoolean.True;
-            this.ultGrid.DisplayLayout.Bands[0].Columns["Selector"].CellClickAction = CellClickAction.RowSelect;
+            this.ultGrid.DisplayLayout.Bands[0].Columns["Selector"].CellClickAction = CellClickAction.Edit;
 
             this.ultGrid.DisplayLayout.Bands[0].Columns["ApplyDate"].Style = ColumnStyle.Date;
             this.ultGrid.DisplayLayout.Bands[0].Columns["AdvisePayDate"].Style = ColumnStyle.Date;
