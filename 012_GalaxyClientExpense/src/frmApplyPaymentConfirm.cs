@@ -335,12 +335,11 @@ namespace Galaxy.Client.Expense
                 // Commits a checkbox still in edit mode to the dataset; without it the last tick
                 // may not be read from Selector.
                 this.ultGrid.UpdateData();
-                // Every row in the table is checked, ticked or not, and before its own tick is
-                // read, so one already confirmed row anywhere stops the whole submit with nothing
-                // sent.
+                // Only ticked rows are checked; a ticked row that is already confirmed stops the
+                // whole submit with nothing sent.
                 foreach (dsExpense.v_Expense_PaymentConfirmRow row in this.dsPayment.v_Expense_PaymentConfirm.Rows)
                 {
-                    if (row.IsConfirm)
+                    if (row.Selector && row.IsConfirm)
                     {
                         ApplicationManagement.ReportInformation(this, "此费用已确认，无需再次确认！");
                         return;
