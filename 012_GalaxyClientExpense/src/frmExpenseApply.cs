@@ -236,7 +236,7 @@ namespace Galaxy.Client.Expense
                 // ultGrid1_BeforeRowUpdate.
                 foreach (dsExpense.v_Expense_RefundRow ldr in dsApply.v_Expense_Refund.Rows)
                 {
-                    if (ldr.RefundMoney > ldr.remanent)
+                    if (ldr["RefundMoney"] != DBNull.Value && ldr.RefundMoney > ldr.remanent)
                     {
                         ApplicationManagement.ReportInformation(this, "抵充金额不能大于剩余金额！");
                         return;
@@ -666,7 +666,7 @@ namespace Galaxy.Client.Expense
         /// </summary>
         private void ultGrid1_BeforeRowUpdate(object sender, CancelableRowEventArgs e)
         {
-            if (decimal.Parse(e.Row.Cells["RefundMoney"].Value.ToString()) > decimal.Parse(e.Row.Cells["Remanent"].Value.ToString()))
+            if (e.Row.Cells["RefundMoney"].Value.ToString() != "" && decimal.Parse(e.Row.Cells["RefundMoney"].Value.ToString()) > decimal.Parse(e.Row.Cells["Remanent"].Value.ToString()))
             {
                 ApplicationManagement.ReportError(this, "抵充数额大于剩余金额！");
                 e.Cancel = true;
