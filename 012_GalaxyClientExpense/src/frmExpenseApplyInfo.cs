@@ -54,6 +54,7 @@ namespace Galaxy.Client.Expense
                 // The lists are emptied first so that reading the reply fills them fresh rather
                 // than appending to rows from an earlier call on this form.
                 this.dsApply.t_Expense_Apply.Clear();
+                this.dsApply.v_Expense_Apply.Clear();
                 this.dsApply.v_Expense_Audit.Clear();
                 this.dsApply.t_Expense_ApplyDetail.Clear();
 

@@ -256,6 +256,7 @@ namespace Galaxy.Client.Expense
                 // ReadXml merges into existing rows, so these tables are emptied first to keep a
                 // reload from piling up old rows.
                 this.dsAudit.t_Expense_Apply.Clear();
+                this.dsAudit.v_Expense_Apply.Clear();
                 this.dsAudit.t_Expense_Audit.Clear();
                 this.dsAudit.t_Expense_AuditNext.Clear();
                 this.dsAudit.v_Expense_Refund.Clear();
