@@ -797,7 +797,7 @@ namespace Galaxy.Client.Expense
                             // The monthly column is picked by the line's start month. For example,
                             // a March date updates "MarchUsed".
                             cr[GetMonthNameFromNum(dr.ExpenseDate_S.Month) + "Used"] = decimal.Parse(cr[GetMonthNameFromNum(dr.ExpenseDate_S.Month) + "Used"].ToString()) + dr.Money;
-                            cr[GetMonthNameFromNum(dr.ExpenseDate_S.Month) + "Remnant"] = decimal.Parse(cr[GetMonthNameFromNum(dr.ExpenseDate_S.Month) + "Remnant"].ToString()) + dr.Money;
+                            cr[GetMonthNameFromNum(dr.ExpenseDate_S.Month) + "Remnant"] = decimal.Parse(cr[GetMonthNameFromNum(dr.ExpenseDate_S.Month) + "Remnant"].ToString()) - dr.Money;
                         }
                     }
                 }
