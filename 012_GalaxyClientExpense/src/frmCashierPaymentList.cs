@@ -80,7 +80,7 @@ namespace Galaxy.Client.Expense
 
             // The bank accounts offered depend on the company of the first visible row, so all
             // rows are treated as one company.
-            String strCompanyID = this.ultGrid.Rows[0].Cells["CompanyID"].Value.ToString();
+            String strCompanyID = this.ultGrid.Rows.GetAllNonGroupByRows()[0].Cells["CompanyID"].Value.ToString();
             using (frmBankSelect frm = new frmBankSelect(strCompanyID))
             {
                 frm.ShowDialog();
@@ -293,7 +293,7 @@ namespace Galaxy.Client.Expense
 
         private void RefreshRowStyle()
         {
-            foreach (UltraGridRow row in this.ultGrid.Rows)
+            foreach (UltraGridRow row in this.ultGrid.Rows.GetAllNonGroupByRows())
             {
                 // Rows of any other payment type keep the default colours.
                 switch (row.Cells["PaymentType"].Value.ToString())

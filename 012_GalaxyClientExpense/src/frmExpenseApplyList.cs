@@ -72,7 +72,7 @@ namespace Galaxy.Client.Expense
         private void btnNewT_Click(object sender, EventArgs e)
         {
             // Band 1 rows are approval records, so row actions apply only to claim rows in band 0.
-            if (this.ultGrid.ActiveRow == null || this.ultGrid.ActiveRow.Band.Index != 0)
+            if (this.ultGrid.ActiveRow == null || this.ultGrid.ActiveRow.Band.Index != 0 || !this.ultGrid.ActiveRow.IsDataRow)
                 return;
 
             //以当前申请为模板打开申请单录入UI
@@ -84,7 +84,7 @@ namespace Galaxy.Client.Expense
 
         private void btnView_Click(object sender, EventArgs e)
         {
-            if (this.ultGrid.ActiveRow == null || this.ultGrid.ActiveRow.Band.Index != 0)
+            if (this.ultGrid.ActiveRow == null || this.ultGrid.ActiveRow.Band.Index != 0 || !this.ultGrid.ActiveRow.IsDataRow)
                 return;
 
             using (frmExpenseApplyInfo frmApply = new frmExpenseApplyInfo(this.ultGrid.ActiveRow.Cells["ApplyID"].Value.ToString()))
@@ -99,7 +99,7 @@ namespace Galaxy.Client.Expense
 
         private void btnPrint_Click(object sender, EventArgs e)
         {
-            if (this.ultGrid.ActiveRow == null || this.ultGrid.ActiveRow.Band.Index != 0)
+            if (this.ultGrid.ActiveRow == null || this.ultGrid.ActiveRow.Band.Index != 0 || !this.ultGrid.ActiveRow.IsDataRow)
                 return;
 
 
@@ -151,7 +151,7 @@ namespace Galaxy.Client.Expense
 
         void btnPrintAudit_Click(object sender, EventArgs e)
         {
-            if (this.ultGrid.ActiveRow == null || this.ultGrid.ActiveRow.Band.Index != 0)
+            if (this.ultGrid.ActiveRow == null || this.ultGrid.ActiveRow.Band.Index != 0 || !this.ultGrid.ActiveRow.IsDataRow)
                 return;
 
             Print(this.ultGrid.ActiveRow.Cells["ApplyID"].Text, true);
@@ -173,7 +173,7 @@ namespace Galaxy.Client.Expense
 
         private void EditButton_Click(object sender, EventArgs e)
         {
-            if (this.ultGrid.ActiveRow == null || this.ultGrid.ActiveRow.Band.Index != 0)
+            if (this.ultGrid.ActiveRow == null || this.ultGrid.ActiveRow.Band.Index != 0 || !this.ultGrid.ActiveRow.IsDataRow)
                 return;
             // Approvers may be changed only while iState is 0 or 100.
             if (this.ultGrid.ActiveRow.Cells["iState"].Text != "0" && this.ultGrid.ActiveRow.Cells["iState"].Text != "100")
@@ -202,7 +202,7 @@ namespace Galaxy.Client.Expense
 
         private void DeleteButton_Click(object sender, EventArgs e)
         {
-            if (this.ultGrid.ActiveRow == null || this.ultGrid.ActiveRow.Band.Index != 0)
+            if (this.ultGrid.ActiveRow == null || this.ultGrid.ActiveRow.Band.Index != 0 || !this.ultGrid.ActiveRow.IsDataRow)
                 return;
             if (!ApplicationManagement.ReportQuestion(this, string.Format("你确定要删除 {0} 吗?", this.ultGrid.ActiveRow.Cells["ApplyCaption"].Text)))
                 return;
@@ -272,7 +272,7 @@ namespace Galaxy.Client.Expense
             //显示右键菜单
             if (e.Button == MouseButtons.Right)
             {
-                if (this.ultGrid.ActiveRow == null || this.ultGrid.ActiveRow.Band.Index != 0)
+                if (this.ultGrid.ActiveRow == null || this.ultGrid.ActiveRow.Band.Index != 0 || !this.ultGrid.ActiveRow.IsDataRow)
                 {
                     this._formFX.ContextMenu.Hide();
                     return;

@@ -129,7 +129,7 @@ namespace Galaxy.Client.Expense
         }
         private void EditButton_Click(object sender, EventArgs e)
         {
-            if (ultGrid.ActiveRow == null || ultGrid.ActiveRow.Band.Index != 0)
+            if (ultGrid.ActiveRow == null || ultGrid.ActiveRow.Band.Index != 0 || !ultGrid.ActiveRow.IsDataRow)
                 return;
             // Pending mode lets only the assigned assessor approve, matching AssessorID
             // case-insensitively. The reopen check below matches UserName exactly instead.
@@ -196,7 +196,7 @@ namespace Galaxy.Client.Expense
             bool IsNotAudited = false;
             bool IsCanWork = false;
 
-            foreach (UltraGridRow row in this.ultGrid.Rows)
+            foreach (UltraGridRow row in this.ultGrid.Rows.GetAllNonGroupByRows())
             {
                 IsAudited = false;
                 IsNotAudited = false;

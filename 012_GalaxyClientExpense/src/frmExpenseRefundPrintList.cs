@@ -58,7 +58,7 @@ namespace Galaxy.Client.Expense
 
 		private void PrintButton_Click(object sender, EventArgs e)
 		{
-			if (ultGrid.ActiveRow == null)
+			if (ultGrid.ActiveRow == null || !ultGrid.ActiveRow.IsDataRow)
 				return;
 			// The match is on the exact text in PaymentType, so a row with any other value is
 			// refused.
@@ -76,7 +76,7 @@ namespace Galaxy.Client.Expense
 
 		private void btnTelegraphPrint_Click(object sender, EventArgs e)
 		{
-			if (ultGrid.ActiveRow == null)
+			if (ultGrid.ActiveRow == null || !ultGrid.ActiveRow.IsDataRow)
 				return;
 			if (ultGrid.ActiveRow.Cells["PaymentType"].Value.ToString() != "电汇")
 			{

@@ -96,7 +96,7 @@ namespace Galaxy.Client.Expense
         {
             // Printing works only on band 1 rows (repayments under an advance). Band 0 rows are
             // the advances themselves.
-            if (this.ultGrid.ActiveRow == null || this.ultGrid.ActiveRow.Band.Index != 1)
+            if (this.ultGrid.ActiveRow == null || this.ultGrid.ActiveRow.Band.Index != 1 || !this.ultGrid.ActiveRow.IsDataRow)
             {
                 return;
             }
@@ -162,7 +162,7 @@ namespace Galaxy.Client.Expense
         {
             // Repayment applies only to band 0 rows (advances). A selected repayment row does
             // nothing.
-            if (this.ultGrid.ActiveRow == null || this.ultGrid.ActiveRow.Band.Index != 0)
+            if (this.ultGrid.ActiveRow == null || this.ultGrid.ActiveRow.Band.Index != 0 || !this.ultGrid.ActiveRow.IsDataRow)
             {
                 return;
             }

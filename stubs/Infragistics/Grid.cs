@@ -566,6 +566,7 @@ namespace Infragistics.Win.UltraWinGrid
         public UltraGridRow this[int index] { get { Ensure(); return _rows[index]; } }
         internal int IndexOf(UltraGridRow row) { Ensure(); return _rows.IndexOf(row); }
         public bool IsGroupByRows => false;
+        public UltraGridRow[] GetAllNonGroupByRows() => this.ToArray();
         public void ExpandAll(bool recursive) { }
         public SummaryValuesCollection SummaryValues { get { Ensure(); return new SummaryValuesCollection(this); } }
 
