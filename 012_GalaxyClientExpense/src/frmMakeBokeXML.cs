@@ -77,8 +77,8 @@ namespace Galaxy.Client.Expense
 
         private void btnOK_Click(object sender, EventArgs e)
         {
-            // The prompt appears only when all three start numbers are empty.
-            if (this.ultNumber01.Value == null && this.ultNumber02.Value == null && this.ultNumber03.Value == null)
+            // The prompt appears when any of the three start numbers is empty.
+            if (this.ultNumber01.Value == null || this.ultNumber02.Value == null || this.ultNumber03.Value == null)
             {
                 ApplicationManagement.ReportInformation(this, "请输入凭证起始号！");
                 return;
@@ -190,6 +190,7 @@ namespace Galaxy.Client.Expense
                 else  //开单
                 {
                     int iBillCount = 0;
+                    _bIsCashInCard = false;
                     VoucherNode = XmlHelper.AppendChildNode(ParentNode, "Voucher", "", "", "");
                     VoucherDtls = XmlHelper.AppendChildNode(VoucherNode, "VoucherDtls", "", "", "");
                     CreateVoucherDtls(VoucherDtls, row, out iBillCount);
@@ -215,7 +216,7 @@ namespace Galaxy.Client.Expense
                 }
             }
 
-            if (_bIsCashInCard)
+            if (CashVoucherNode != null)
             {
                 // The attachment count for the shared cash-in-card voucher is the BillCount of
                 // every cash-in-card claim, plus the number of all claim rows, plus one. For
@@ -410,11 +411,12 @@ namespace Galaxy.Client.Expense
                     }
                 }
                 // Each bank-paid detail gets its own credit line against the head's bank account.
-                // It copies every column of the detail, including the Money already reduced above.
+                // It copies every column of the detail, with Money set back to the full amount including tax.
                 if (_bIsBankPay)
                 {
                     dsExpense.v_Export_ApplyDetailRow newRow = dsExport.v_Export_ApplyDetail.Newv_Export_ApplyDetailRow();
                     newRow.ItemArray = Detailrow.ItemArray;
+                    newRow.Money = Detailrow.Money + Detailrow.Tax;
                     newRow.BillCount = 0;   //该明细的金额要对冲银行方的金额，所以附单张数为0
                     newRow.SubjectCode = HeadRow.BokeCode;  //明细科目取表头信息
                     newRow.SubjectCaption = HeadRow.BankName;   //明细科目取表头信息
