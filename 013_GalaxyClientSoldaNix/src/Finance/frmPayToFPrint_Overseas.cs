@@ -1918,7 +1918,10 @@ namespace Galaxy.Client.SoldaNix.Finance
 			if(!EnvironmentManagement.RuntimeValue.ValueList.ContainsKey(key))
 			{
 				printerSetting = Smart.Base.SelectPrinter();
-				EnvironmentManagement.RuntimeValue.SetValue<PrinterSettings>(key,printerSetting,600);
+				if(printerSetting != null)
+				{
+					EnvironmentManagement.RuntimeValue.SetValue<PrinterSettings>(key,printerSetting,600);
+				}
 			}
 			else
 			{
