@@ -94,6 +94,10 @@ namespace Galaxy.Client.SoldaNix.Totiming
                 {
                     case "原厂售后配件编号":
                         {
+                            if (string.IsNullOrEmpty(e.Cell.Text))
+                            {
+                                break;
+                            }
                             Clipboard.SetText(e.Cell.Text);
                             Galaxy.Client.Smart.Base.ShowInfo("已复制到剪贴板");
                         }
