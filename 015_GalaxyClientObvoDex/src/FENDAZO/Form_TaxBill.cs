@@ -65,7 +65,7 @@ namespace Galaxy.Client.ObvoDex.FENDAZO
                 DataTable db = Galaxy.Client.Smart.DBPisces.DB.SqlForDataTable(cmdText, false);
                 if (db.Rows.Count == 1)
                 {
-                    if (db.Rows[0]["付税确认人"].ToString().Trim() != string.Empty)
+                    if (db.Rows[0]["付税确认人"].ToString().Trim() == string.Empty)
                     {
                         // Saved rows leave the grid, so what remains is only the unsaved rows,
                         // each with its reason.
