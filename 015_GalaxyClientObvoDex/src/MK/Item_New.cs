@@ -14,6 +14,7 @@ namespace Galaxy.Client.ObvoDex.MK
     public partial class Item_New : Form
     {
         private DataTable db_Items;
+        private IAsyncResult ar_Items;
         public Item_New()
         {
             InitializeComponent();
@@ -21,7 +22,7 @@ namespace Galaxy.Client.ObvoDex.MK
             // wait on the query. OpenFile reads db_Items, so this load has to finish before a file
             // is opened.
             cls._AsyncHandler h = new cls._AsyncHandler(Get_db_Items);
-            h.BeginInvoke(null, null);
+            ar_Items = h.BeginInvoke(null, null);
         }
         private void Get_db_Items()
         {
@@ -44,6 +45,7 @@ namespace Galaxy.Client.ObvoDex.MK
         {
             try
             {
+                ar_Items.AsyncWaitHandle.WaitOne();
                 List<List<string>> aList = Galaxy.Client.Smart.Base.GetXlsFileTOList(fn, 30, "", false, 500);
                 // Rows 0 and 1 are headers. A row is kept only when column 4 has a value, and
                 // columns 9, 18 and 21 fill Style Code, 品名 and Remark in that order.
