@@ -72,7 +72,7 @@ namespace Galaxy.Client.ObvoDex
                 dsPrint = _ds;
                 // The page count is the highest Page value, not the number of distinct pages, so a
                 // gap in the numbering still yields blank pages up to the maximum.
-                pages = _ds.Page.Select(s => s.Page).Max();
+                pages = _ds.Page.Select(s => s.Page).DefaultIfEmpty(0).Max();
                 Preview();
             }
 
@@ -325,10 +325,7 @@ namespace Galaxy.Client.ObvoDex
                     if (str[3].Contains("日期")
                    || str[3].Contains("时间"))
                     {                       
-                        str[4] = str[4].Replace("上午", string.Empty);
-                        str[4] = str[4].Replace("下午", string.Empty);
-                        str[4] = str[4].Replace("AM", string.Empty);
-                        str[4] = str[4].Replace("PM", string.Empty);
+                        str[4] = StripAmPm(str[4]);
                     }
                     XHH.ElementStart("Update");
                     XHH.WriteElementString("TableName", str[0]);
@@ -365,6 +362,21 @@ namespace Galaxy.Client.ObvoDex
         }
 
 
+        private static string StripAmPm(string v)
+        {
+            bool pm = v.Contains("下午") || v.Contains("PM");
+            bool am = v.Contains("上午") || v.Contains("AM");
+            v = v.Replace("上午", string.Empty).Replace("下午", string.Empty).Replace("AM", string.Empty).Replace("PM", string.Empty);
+            DateTime dt;
+            if ((pm || am) && DateTime.TryParse(v, out dt))
+            {
+                if (pm && dt.Hour < 12) dt = dt.AddHours(12);
+                else if (am && dt.Hour == 12) dt = dt.AddHours(-12);
+                v = dt.ToString("yyyy-MM-dd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture);
+            }
+            return v;
+        }
+
         /// <summary>
         /// Single-field form of the batch update above, with the same date cleanup, NULL marker and
         /// result rule.
@@ -377,10 +389,7 @@ namespace Galaxy.Client.ObvoDex
                 if (Field.Contains("日期")
               || Field.Contains("时间"))
                 {
-                    Value = Value.Replace("上午", string.Empty);
-                    Value = Value.Replace("下午", string.Empty);
-                    Value = Value.Replace("AM", string.Empty);
-                    Value = Value.Replace("PM", string.Empty);
+                    Value = StripAmPm(Value);
                 }
 
                 xmlHelper XHH = new xmlHelper();

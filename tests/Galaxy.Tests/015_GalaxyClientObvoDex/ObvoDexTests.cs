@@ -145,6 +145,17 @@ namespace Galaxy.Tests.ClientObvoDex
         }
 
         [Fact]
+        public void AnAfternoonTimeEnteredWithItsMarkerIsSavedInTheAfternoon()
+        {
+            string number = "999-" + new Random().Next(10000000, 99999999);
+            Form_Shipment list = new Form_Shipment();
+            Call(list, "Save_Shipment", number, "巴黎", "FD-7101", "10", "1", "空运", "航空运输", "浦东机场", "进口", "一般贸易");
+            string id = Field<DataSet>(list, "dS").Tables["总运单"].Rows.Cast<DataRow>().Single(r => r["总运单号"].ToString() == number)["总运单ID"].ToString();
+            Assert.True(CellSaved("obvodex.FENDAZO_Shipment", id, "到港日期", "2026-03-02 下午 02:30:00"));
+            Assert.Equal(new DateTime(2026, 3, 2, 14, 30, 0), Convert.ToDateTime(Galaxy.Client.Smart.SQL.GetDataTable("SELECT 到港日期 FROM obvodex.FENDAZO_Shipment WHERE 总运单ID = " + id).Rows[0][0]));
+        }
+
+        [Fact]
         public void TheMKImportAddsTheItemsOfItsWorkbookThatTheLibraryLacks()
         {
             object[][] rows = new object[4][];
