@@ -25,7 +25,7 @@ namespace Galaxy.Client.Midevel
 
         public static string GetDllVerion()
         {
-            StringBuilder strTemp = new StringBuilder();
+            StringBuilder strTemp = new StringBuilder(256);
             HiBase.HisenGetDllVerion(strTemp);
 
             return strTemp.ToString();
