@@ -44,6 +44,7 @@ namespace Galaxy.Client.HP
             // extension.
             if (Directory.Exists(mydir))
             {
+                FileList.Items.Clear();
                 DirectoryInfo di = new DirectoryInfo(mydir);
                 FileInfo[] fis = di.GetFiles();
                 foreach (FileInfo fif in fis)
@@ -138,6 +139,11 @@ namespace Galaxy.Client.HP
                     // price in column D, for example 88 × 1.5 = 132.
                     FX_dt.AddFXRow("JOB", "Inv", "CSM", "Container", "shipment", Sstart, "name", "prodt", "00000", "CN", 88.0, double.Parse(Pr), 0.0, 0.0, 0.0, 88.0* double.Parse(Pr), "sell", "CNY", int.Parse(drs[0]["CONTR_ITEM"].ToString()), "rec",100);
                 }
+                else if (!NoHS.Contains(shortfilename(filename) + "中" + Sstart + "没有备案！"))
+                {
+                    textBox1.AppendText(System.Environment.NewLine + shortfilename(filename) + "中" + Sstart + "没有备案！");
+                    NoHS.Add(shortfilename(filename) + "中" + Sstart + "没有备案！");
+                }
                 i++;
                 Sstart = worksheet.Cells[i, 2].Text;
                 Pr = worksheet.Cells[i, 4].Text;
@@ -149,7 +155,7 @@ namespace Galaxy.Client.HP
             if (NoHS.Count == 0)
             {
                 DialogResult result = MessageBox.Show("所有料号都已经备案，要导入吗？", "BRIDEVO", MessageBoxButtons.YesNo);
-                if (result == DialogResult.No) throw new Exception("您取消了导入！");
+                if (result == DialogResult.No) return new Ds.DISCUS();
                 Ds.DISCUS.FXDataTable _clone = new Ds.DISCUS.FXDataTable();
                 string INVO_NO = string.Empty;
                 string CSM_NO = string.Empty;
