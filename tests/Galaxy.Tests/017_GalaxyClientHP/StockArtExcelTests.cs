@@ -41,5 +41,28 @@ namespace Galaxy.Tests.ClientHP
                 Assert.Equal(new object[] { "ART-2", "0", DBNull.Value }, new[] { listed[1]["COP_G_NO"], listed[1]["G_Category"], listed[1]["G_F_TIME"] });
             }
         }
+
+        /// <summary>A line of another source than 294 is listed without its time, which may be empty.</summary>
+        [Fact]
+        public void AStockLineOfAnotherSourceNeedsNoTime()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "stock-" + Guid.NewGuid().ToString("N") + ".xls");
+            HSSFWorkbook book = new HSSFWorkbook();
+            ISheet sheet = book.CreateSheet("库存");
+            string[][] rows = { new[] { "料号", "仓库", "库位", "入库时间", "来源", "数量" }, new[] { "ART-3", "WH2", "B-08", "", "101", "5" } };
+            for (int r = 0; r < rows.Length; r++)
+            {
+                IRow row = sheet.CreateRow(r);
+                for (int c = 0; c < 6; c++) row.CreateCell(c).SetCellValue(rows[r][c]);
+            }
+            using (FileStream stream = File.Create(file)) book.Write(stream);
+
+            using (Form_Stock_Art_BRIDEVO form = new Form_Stock_Art_BRIDEVO())
+            {
+                Answering(DialogResult.OK, () => Field<TextBox>(form, "textBox1").Text = file);
+                File.Delete(file);
+                Assert.Equal("0", Field<DataTable>(form, "dt").Rows.Cast<DataRow>().Single(r => (string)r["COP_G_NO"] == "ART-3")["G_Category"]);
+            }
+        }
     }
 }
