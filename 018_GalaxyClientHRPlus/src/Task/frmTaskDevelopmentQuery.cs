@@ -60,9 +60,10 @@ namespace Galaxy.Client.HRPlus.Task
             _formFX.ContextMenuDeleteButton.Click += DeleteButton_Click;
             _formFX.ContextMenuRefreshButton.Click += RefreshButton_Click;
 
-            // The toolbar delete button is shown only to users who hold the task-operation
-            // permission.
+            // The toolbar and context-menu delete buttons are shown only to users who hold the
+            // task-operation permission.
             this._formFX.MenuDeleteButton.Visible = UserManagement.CurrentUser.GetPetmission("Galaxy.Client.HRPlus.Task.TaskOperation");
+            this._formFX.ContextMenuDeleteButton.Visible = this._formFX.MenuDeleteButton.Available;
 
             GridFX.LoadGridColumnStyle(_strGridStyleName, this.ultGrid);
 
