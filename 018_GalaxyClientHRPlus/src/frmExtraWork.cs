@@ -131,12 +131,11 @@ namespace Galaxy.Client.HRPlus
                 "查询工号姓名信息",
                 strCommandID,
                 vs.GetXml(),
-                true) == false)
+                true) == true)
             {
-                return;
+                this.dataSet1.Tables["Employee"].Clear();
+                this.dataSet1.ReadXml(new System.IO.StringReader(strValue));
             }
-            this.dataSet1.Tables["Employee"].Clear();
-            this.dataSet1.ReadXml(new System.IO.StringReader(strValue));
 
             foreach (DataRow row in this.dataSet1.Tables["Employee"].Rows)
             {

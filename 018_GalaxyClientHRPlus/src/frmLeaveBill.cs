@@ -74,13 +74,11 @@ namespace Galaxy.Client.HRPlus
             ValueHelper qValue = new ValueHelper();
             qValue.SetValue("dsXML", dataSet1.GetXmlSchema());
 
-            if (RequestManagement.SendRequest(out strResult, "查询工号姓名信息", strServer, qValue.GetXml(), true) == false)
+            if (RequestManagement.SendRequest(out strResult, "查询工号姓名信息", strServer, qValue.GetXml(), true) == true)
             {
-                return;
+                dataSet1.Tables["Employee"].Clear();
+                dataSet1.ReadXml(new StringReader(strResult));
             }
-
-            dataSet1.Tables["Employee"].Clear();
-            dataSet1.ReadXml(new StringReader(strResult));
 
             foreach (DataRow qRow in dataSet1.Tables["Employee"].Rows)
             {
