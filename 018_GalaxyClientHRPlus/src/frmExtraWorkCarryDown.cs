@@ -63,6 +63,17 @@ namespace Galaxy.Client.HRPlus
                 if (!UserManagement.CurrentUser.GetPetmission("0079"))
                     throw new Exception( "没有转结加班时间的权限 0079" );
 
+                double totalCarry = 0;
+                foreach (UltraGridRow Row in ultraGrid1.Rows)
+                {
+                    double rowCarry = Convert.ToDouble(Row.Cells["CarryDownHours"].Value);
+                    if (rowCarry < 0 || rowCarry > Convert.ToDouble(Row.Cells["ex_RemainHours"].Value))
+                        throw new Exception("加班转结分配错误");
+                    totalCarry += rowCarry;
+                }
+                if (totalCarry != Convert.ToDouble(txtVBCount.Text) * 4)
+                    throw new Exception("加班转结分配错误");
+
                 MemoryStream stream = new MemoryStream();
                 XmlTextWriter writer = new XmlTextWriter(stream, Encoding.GetEncoding("gb2312"));
 
@@ -80,8 +91,8 @@ namespace Galaxy.Client.HRPlus
                         writer.WriteAttributeString("CarryDownHours",
                             Row.Cells["CarryDownHours"].Text);
                         // The remaining hours sent are the row's hours minus the carried hours.
-                        // CarryDownHours is editable, so this uses whatever is in the cell when OK
-                        // is clicked.
+                        // CarryDownHours is editable; the cell values were checked above when OK
+                        // was clicked.
                         writer.WriteAttributeString("RemainHours",
                             Convert.ToString(Convert.ToDouble(Row.Cells["ex_RemainHours"].Value) - Convert.ToDouble(Row.Cells["CarryDownHours"].Value)));
 
