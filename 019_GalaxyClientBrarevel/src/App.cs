@@ -441,7 +441,7 @@ namespace Galaxy.Client.Brarevel
                         receive.SetValue("companyid", Convert.ToInt32(companyid));
                         if (Galaxy.Client.Environment.RequestManagement.SendRequest(out sOut, "查询信息", RemoteMethodName, receive.GetXml(), true) == false)
                         {
-                            return ;
+                            throw new Exception("无法验证操作当前公司的权限");
                         }
                         if (bool.Parse(sOut) == false)
                         {
