@@ -194,8 +194,8 @@ namespace Galaxy.Client.Brarevel.InDoc
                     xh.WriteElementString("预计到货时间", this.infoExpectArrivalDT);
                     xh.WriteElementString("备注", this.infoRemark);
                     xh.WriteElementString("客户订单号", this.infoCustomerPONo);
-                    xh.WriteElementString("客户ASN号", this.infoCustomerPONo);
-                    xh.WriteElementString("客户ASN类型", this.infoCustomerPONo);
+                    xh.WriteElementString("客户ASN号", this.infoCustomerASNNo);
+                    xh.WriteElementString("客户ASN类型", this.infoCustomerASNType);
                     xh.WriteElementString("客户自定义1", this.infoCustomerDef1);
                     xh.WriteElementString("客户自定义2", this.infoCustomerDef2);
                     xh.WriteElementString("产品件数", this.infoPiece);

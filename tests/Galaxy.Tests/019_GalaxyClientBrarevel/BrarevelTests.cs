@@ -69,6 +69,21 @@ namespace Galaxy.Tests.ClientBrarevel
         }
 
         [Fact]
+        public void AnInboundDocumentKeepsTheCustomersASN()
+        {
+            frmInDocEdit edit = new frmInDocEdit("1318", "IXVOTIA", "1", "示例甲公司", "1", "入库单");
+            DataRow line = Field<DataSet>(edit, "ds").Tables["入库单明细"].NewRow();
+            line["行号"] = 1; line["SKU"] = "IX-001"; line["产品ID"] = 3; line["单位"] = "只"; line["数量"] = 1m;
+            Field<DataSet>(edit, "ds").Tables["入库单明细"].Rows.Add(line);
+            Field<UltraTextEditor>(edit, "infoCustomerPONo").Text = "PO-7";
+            Field<UltraTextEditor>(edit, "infoCustomerASNNo").Text = "ASN-7";
+            Field<UltraTextEditor>(edit, "infoCustomerASNType").Text = "T7";
+            Answering(DialogResult.OK, () => Call(edit, "SaveDoc"));
+            DataRow doc = Galaxy.Client.Smart.SQL.GetDataTable("select in_CustomerASNNo, in_CustomerASNType from wmsInDoc where in_InDocID = " + edit.outID).Rows[0];
+            Assert.Equal(new object[] { "ASN-7", "T7" }, doc.ItemArray);
+        }
+
+        [Fact]
         public void AnInboundDocumentReceivedAndConfirmedPutsItsGoodsInStockAndTheLedgerOpensIt()
         {
             // A new 入库单 of the EDI customer, as its editor's new-document constructor opens it, with one line.
