@@ -184,10 +184,10 @@ namespace Galaxy.Client.Brarevel.Inventory
                     xmlH.WriteElementString("分配明细ID", _strAllocateID);
 
                     if (infoLotNumber.Text != "") xmlH.WriteElementString("批号", infoLotNumber.Text);
-                    // The value's own ToString is used, so the text follows the current culture
-                    // rather than the editor's yyyy-MM-dd display format.
-                    if (infoManufactureDT.Value != null && infoManufactureDT.Value != DBNull.Value ) xmlH.WriteElementString("生产日期", infoManufactureDT.Value.ToString());
-                    if (infoExpireDT.Value != null && infoExpireDT.Value != DBNull.Value ) xmlH.WriteElementString("失效日期", infoExpireDT.Value.ToString());
+                    // Dates are written as yyyy-MM-dd with the invariant culture, so the text does
+                    // not depend on the client's regional settings.
+                    if (infoManufactureDT.Value != null && infoManufactureDT.Value != DBNull.Value ) xmlH.WriteElementString("生产日期", Convert.ToDateTime(infoManufactureDT.Value).ToString("yyyy-MM-dd", System.Globalization.CultureInfo.InvariantCulture));
+                    if (infoExpireDT.Value != null && infoExpireDT.Value != DBNull.Value ) xmlH.WriteElementString("失效日期", Convert.ToDateTime(infoExpireDT.Value).ToString("yyyy-MM-dd", System.Globalization.CultureInfo.InvariantCulture));
                     if (infoCOO.Text != "") xmlH.WriteElementString("原产地", infoCOO.Text);
                     if (infoBLNo.Text != "") xmlH.WriteElementString("运单号", infoBLNo.Text);
                     if (infoCusDecNo.Text != "") xmlH.WriteElementString("备案清单号", infoCusDecNo.Text);
@@ -203,12 +203,12 @@ namespace Galaxy.Client.Brarevel.Inventory
                     {
                         // A checked but empty date still produces an element, carrying the fixed
                         // text "1900-01-01".
-                        if (infoManufactureDT.Value != null && infoManufactureDT.Value != DBNull.Value ) xmlH.WriteElementString("生产日期", infoManufactureDT.Value.ToString());
+                        if (infoManufactureDT.Value != null && infoManufactureDT.Value != DBNull.Value ) xmlH.WriteElementString("生产日期", Convert.ToDateTime(infoManufactureDT.Value).ToString("yyyy-MM-dd", System.Globalization.CultureInfo.InvariantCulture));
                         else xmlH.WriteElementString("生产日期", "1900-01-01");
                     }
                     if (chkExpireDT.Checked)
                     {
-                        if (infoExpireDT.Value != null && infoExpireDT.Value != DBNull.Value ) xmlH.WriteElementString("失效日期", infoExpireDT.Value.ToString());
+                        if (infoExpireDT.Value != null && infoExpireDT.Value != DBNull.Value ) xmlH.WriteElementString("失效日期", Convert.ToDateTime(infoExpireDT.Value).ToString("yyyy-MM-dd", System.Globalization.CultureInfo.InvariantCulture));
                         else xmlH.WriteElementString("失效日期", "1900-01-01");
                     }
                     if (chkCOO.Checked) xmlH.WriteElementString("原产地", infoCOO.Text);
