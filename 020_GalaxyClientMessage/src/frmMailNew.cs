@@ -81,7 +81,7 @@ namespace Galaxy.Client.Message
                 string sign=uosSignature.Value.ToString();
                 if(!string.IsNullOrWhiteSpace(sign))
                 {
-                    sign = uosSignature.Value.ToString();
+                    strBody += "\r\n" + sign.Replace("{姓名}", strSendName);
                 }
                 if(ultReceiver.Rows.Count<1)
                 {
