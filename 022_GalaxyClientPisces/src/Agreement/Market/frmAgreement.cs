@@ -311,6 +311,7 @@ namespace Galaxy.Client.Pisces.Agreement.Market
             {
                 App.HasPermissionWithException(GetConfirmPermission());
                 string text = Base.GetInput("公司协议编号", this.ultGrid.ActiveCell.Text, false);
+                if (text == Base.InputCancel) return;
                 SQL.ExecDDL(string.Format(@"update Agreement set ag_CompanyAgreementNo='{0}' where  ag_AgreementID={1}", (text ?? "").Replace("'", "''"), id));
                 QueryData();
             }
