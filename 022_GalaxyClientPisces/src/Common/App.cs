@@ -502,7 +502,7 @@ namespace Galaxy.Client.Pisces.Common
         /// <returns></returns>
         public static void HasCompanyOPPermissionWithException(object companyid)
         {
-            if (EnvironmentManagement.RuntimeValue.GetValue<string>("pisces.判断用户操作指定公司权限:" + companyid.ToString()) == null)
+            if (EnvironmentManagement.RuntimeValue.GetValue<string>("pisces.判断用户操作指定公司权限:" + Convert.ToString(companyid)) == null)
             {
                 if ((companyid != null) && (UserManagement.CurrentUser.GetPetmission("pisces.user.公司限制条件.无限制") == false))
                 {
@@ -515,7 +515,7 @@ namespace Galaxy.Client.Pisces.Common
                         valueHelper.SetValue("userid", UserManagement.CurrentUser.UserIntId);
                         valueHelper.SetValue("companyid", Convert.ToInt32(companyid));
 
-                        if (RequestManagement.SendRequest(ref Message, "查询信息", ProcedureName, valueHelper.GetXml(), true) == false) { return; };
+                        if (RequestManagement.SendRequest(ref Message, "查询信息", ProcedureName, valueHelper.GetXml(), true) == false) { throw new Exception("没有操作当前公司的权限"); };
 
                         if (Boolean.Parse(Message) == false)
                         {
@@ -532,11 +532,11 @@ namespace Galaxy.Client.Pisces.Common
                         }
                     }
                 }
-                EnvironmentManagement.RuntimeValue.SetValue<string>("pisces.判断用户操作指定公司权限:" + companyid.ToString(), "true", 10);
+                EnvironmentManagement.RuntimeValue.SetValue<string>("pisces.判断用户操作指定公司权限:" + Convert.ToString(companyid), "true", 10);
             }
             else
             {
-                if (EnvironmentManagement.RuntimeValue.GetValue<string>("pisces.判断用户操作指定公司权限:" + companyid.ToString()) == "false") throw new Exception("没有操作当前公司的权限"); 
+                if (EnvironmentManagement.RuntimeValue.GetValue<string>("pisces.判断用户操作指定公司权限:" + Convert.ToString(companyid)) == "false") throw new Exception("没有操作当前公司的权限"); 
             }
         }
 

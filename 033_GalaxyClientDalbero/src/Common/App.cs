@@ -347,7 +347,7 @@ namespace Galaxy.Client.Dalbero.Common
                                             requestDataXML.GetXml(),
                                             true))
                         {
-                            return;
+                            throw new Exception("没有操作当前公司的权限");
                         }
                         if (!bool.Parse(strResult))
                         {
