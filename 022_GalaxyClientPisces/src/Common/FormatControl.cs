@@ -423,14 +423,14 @@ namespace Galaxy.Client.Pisces.Common
                 // The prompt depends on whether the cell is empty. A confirmed row holds the
                 // confirming user's name, and an empty cell means the agreement is not yet
                 // confirmed.
-                if (!ApplicationManagement.ReportQuestion(_ultGrid.FindForm(), (cell.Value) == null ? "你确定要确认此协议吗？" : "你确定要取消确认吗？"))
+                if (!ApplicationManagement.ReportQuestion(_ultGrid.FindForm(), Convert.ToString(cell.Value) == "" ? "你确定要确认此协议吗？" : "你确定要取消确认吗？"))
                     return;
                 ValueHelper vh = new ValueHelper();
                 string Message = string.Empty;
                 vh.SetValue("agreementid", cell.Row.Cells["ag_AgreementID"].Value.ToString());
                 // IsCancel is true when the cell already holds a name, so the same button both
                 // confirms and undoes a confirmation.
-                vh.SetValue("IsCancel", cell.Value.ToString() != "");
+                vh.SetValue("IsCancel", Convert.ToString(cell.Value) != "");
                 // Grid cells change only after the server accepts the request. If it fails, the
                 // row keeps its old values.
                 if (!RequestManagement.SendRequest(ref Message, "协议确认或取消确认", Proc.AgreementTrade_Confirm, vh.GetXml(), true))
@@ -439,7 +439,7 @@ namespace Galaxy.Client.Pisces.Common
                 }
                 // This re-reads the cell value as it was before the request. A filled cell is
                 // cleared and an empty one is stamped, which mirrors the IsCancel flag sent above.
-                if (cell.Value.ToString() == "")
+                if (Convert.ToString(cell.Value) == "")
                 {
                     cell.Value = UserManagement.CurrentUser.UserName;
                     // The confirm time is taken from the server clock, not the local machine, so
