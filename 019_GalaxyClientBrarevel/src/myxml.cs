@@ -96,7 +96,8 @@ namespace Galaxy.Client.Brarevel
                 string outFilePath = save.FileName;
             
                 FileStream fs = new FileStream(outFilePath, FileMode.Create);
-                byte[] data =new System.Text.UTF8Encoding().GetBytes(xmlDoc);
+                fs.Write(Encoding.Unicode.GetPreamble(), 0, 2);
+                byte[] data =Encoding.Unicode.GetBytes(xmlDoc);
                 fs.Write(data, 0, data.Length);
                 fs.Flush();
                 fs.Close();

@@ -245,8 +245,9 @@ namespace Galaxy.Client.NebulaCommon
                 string strFileName = w1.FileName;
                 FileStream myFileStream = new FileStream(strFileName, FileMode.Create);
 
-                // This encoding writes no byte-order mark, only the raw UTF-8 bytes.
-                System.Text.UTF8Encoding utf = new System.Text.UTF8Encoding();
+                // UTF-16 as the declaration says, after its byte-order mark.
+                System.Text.UnicodeEncoding utf = new System.Text.UnicodeEncoding();
+                myFileStream.Write(utf.GetPreamble(), 0, 2);
                 byte[] utfByte = utf.GetBytes(xmlDoc);
 
                 myFileStream.Write(utfByte, 0, utfByte.Length);

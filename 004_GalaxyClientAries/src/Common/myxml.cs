@@ -91,7 +91,8 @@ namespace Galaxy.Client.Aries.Common
                 s=fd.FileName;
                 System.IO.FileStream fs = new System.IO.FileStream(s, System.IO.FileMode.Create);
                 
-                byte[] by = new UTF8Encoding().GetBytes(xmlDoc);
+                fs.Write(Encoding.Unicode.GetPreamble(), 0, 2);
+                byte[] by = Encoding.Unicode.GetBytes(xmlDoc);
 
                 fs.Write(by, 0, by.Length);
                 fs.Flush();

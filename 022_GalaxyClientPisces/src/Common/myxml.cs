@@ -98,8 +98,10 @@ namespace Galaxy.Client.Pisces.Common
                 if (sfd.ShowDialog() == DialogResult.Cancel) return;
                 string path = sfd.FileName;
                 FileStream fs = new FileStream(path, FileMode.Create); //创建写入文件
-                UTF8Encoding temp = new UTF8Encoding();
-                // The bytes are UTF-8 with no byte order mark.
+                UnicodeEncoding temp = new UnicodeEncoding();
+                // The bytes are UTF-16 little-endian, preceded by a byte order mark.
+                Byte[] bom = temp.GetPreamble();
+                fs.Write(bom, 0, bom.Length);
                 Byte[] data = temp.GetBytes(xmlDoc);
                 fs.Write(data, 0, data.Length);
                 fs.Flush();
