@@ -85,10 +85,9 @@ namespace Galaxy.Client.Pisces.Customer
                 // one stops the loop without touching either.
                 DataTable dt = SQL.GetDataTable("select cs_CustomerID from CustomerSystemCode where cs_Market2No='" + (MemberID ?? "").Replace("'", "''") + "'");
 				string ErrorInfo ="";
-                // A null table is treated as "no linked customer" and leads to an insert; an empty
-                // table with zero rows falls to the final branch and is reported as multiple
-                // matches.
-                if (dt == null)
+                // A null table or an empty table with zero rows is treated as "no linked customer"
+                // and leads to an insert.
+                if (dt == null || dt.Rows.Count == 0)
                 {
                     if (UpdateGalaxyCustomer("", MemberID, ref ErrorInfo))
                     {
