@@ -71,7 +71,6 @@ namespace Galaxy.Client.Pisces.Common
         protected override void VerifyXlsFile()
         {
             Import(true);
-            btnOK.Enabled = true;
         }
 
         private void Import(bool isVerify)
@@ -96,6 +95,7 @@ namespace Galaxy.Client.Pisces.Common
                 xml.Finish();
 
                 DBPisces.DB.ProcFillDataTableWithUserIDCompanyID(ds, "Import", _procName, new[] { "@xmldata" }, new[] { xml.GetXml() });
+                if (isVerify) btnOK.Enabled = true;
                 Galaxy.Client.Smart.Base.ShowInfo(isVerify ? "校验完成" : "导入完成 !");
             }
             catch (Exception ex)

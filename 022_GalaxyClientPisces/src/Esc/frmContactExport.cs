@@ -164,8 +164,8 @@ namespace Galaxy.Client.Pisces.Esc
         {
             try
             {
-                // Throws when the permission is missing; the catch below shows it and the cursor
-                // is reset.
+                // Throws when the permission is missing; the catch below shows it (or passes it on
+                // for a verify run) and the cursor is reset.
                 App.HasPermissionWithException("Pisces.Esc.Contact.导出");
 
                 // An empty grid sends nothing to the database, but the caller still shows its
@@ -234,6 +234,8 @@ namespace Galaxy.Client.Pisces.Esc
             }
             catch (Exception ex)
             {
+                if (isVerify)
+                    throw;
                 Smart.Base.ShowError(ex);
             }
             finally

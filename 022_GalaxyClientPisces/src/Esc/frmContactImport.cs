@@ -159,6 +159,8 @@ namespace Galaxy.Client.Pisces.Esc {
 
             }
             catch (Exception ex) {
+                if (isVerify)
+                    throw;
                 Base.ShowError(ex);
             }
             finally {
@@ -172,7 +174,7 @@ namespace Galaxy.Client.Pisces.Esc {
         }
 
         /// <summary>
-        /// Save is enabled after Import(true) returns, even when that call only showed an error.
+        /// Save is enabled once Import(true) returns without an error.
         /// </summary>
         protected override void VerifyXlsFile() {
             try {

@@ -152,7 +152,7 @@ namespace Galaxy.Client.Pisces.Esc
             try
             {
                 // The permission is checked on verify as well as on save. A refusal throws, and
-                // the catch below reports it.
+                // the catch below reports it (or passes it on for a verify run).
                 App.HasPermissionWithException("Pisces.Esc.FinanceBack.导入");
 
                 // An empty grid returns without any message.
@@ -211,6 +211,8 @@ namespace Galaxy.Client.Pisces.Esc
             }
             catch (Exception e)
             {
+                if (isVerify)
+                    throw;
                 Base.ShowError(e);
             }
             finally
