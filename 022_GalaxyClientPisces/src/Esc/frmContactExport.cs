@@ -157,7 +157,6 @@ namespace Galaxy.Client.Pisces.Esc
         protected override void Import()
         {
             Import(false);
-            Smart.Base.ShowInfo("读取完成 !");
         }
 
         private void Import(bool isVerify)
@@ -168,8 +167,7 @@ namespace Galaxy.Client.Pisces.Esc
                 // for a verify run) and the cursor is reset.
                 App.HasPermissionWithException("Pisces.Esc.Contact.导出");
 
-                // An empty grid sends nothing to the database, but the caller still shows its
-                // completion message.
+                // An empty grid sends nothing to the database and shows no message.
                 if (ultGrid.Rows.Count == 0)
                     return;
 

@@ -99,13 +99,12 @@ namespace Galaxy.Client.Pisces.Esc {
         }
 
         /// <summary>
-        /// The user must confirm before rows are saved. The completion message is shown even if the
-        /// save showed an error.
+        /// The user must confirm before rows are saved. The completion message is shown by the save
+        /// itself, only when it succeeds.
         /// </summary>
         protected override void Import() {
             if (!Base.ShowQuestion("保存到数据库? ")) return;
             Import(false);
-            Base.ShowInfo("导入完成 !");
         }
 
         /// <summary>

@@ -138,8 +138,6 @@ namespace Galaxy.Client.Pisces.Esc
                 return;
 
             Import(false);
-
-            Base.ShowInfo("导入完成 !");
         }
 
         /// <summary>

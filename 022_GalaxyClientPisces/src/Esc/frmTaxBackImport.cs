@@ -103,6 +103,8 @@ namespace Galaxy.Client.Pisces.Esc
 
         #region Import
 
+        private bool importFailed;
+
         /// <summary>
         /// 确认后把导入数据保存到数据库
         /// </summary>
@@ -113,7 +115,8 @@ namespace Galaxy.Client.Pisces.Esc
                 return;
 
             Import(false);
-            Base.ShowInfo("导入完成 !");
+            if (!importFailed)
+                Base.ShowInfo("导入完成 !");
                       
         }
 
@@ -124,6 +127,7 @@ namespace Galaxy.Client.Pisces.Esc
         /// </summary>
         private void Import(bool isVerify)
         {
+            importFailed = false;
             try
             {
                 // The permission check comes before the empty-grid return, so a user without the
@@ -174,6 +178,7 @@ namespace Galaxy.Client.Pisces.Esc
             }
             catch (Exception ex)
             {
+                importFailed = true;
                 Base.ShowError(ex);
             }
             finally
@@ -204,8 +209,9 @@ namespace Galaxy.Client.Pisces.Esc
                 VerifyData();
                 Import(true);
                 // OK stays disabled from ShowForm until this point. Import catches its own errors,
-                // so OK is enabled here even when the server check fails.
-                this.btnOK.Enabled = true;
+                // so OK is enabled here only when the server check did not fail.
+                if (!importFailed)
+                    this.btnOK.Enabled = true;
             }
             catch (Exception ex)
             {
