@@ -597,7 +597,7 @@ namespace Galaxy.Client.Pisces.EventTask
 			// infoAcceptDT
 			// 
 			this.infoAcceptDT.FormatProvider = (IFormatProvider)new System.Globalization.CultureInfo("zh-CN");
-			this.infoAcceptDT.FormatString = "yyyy-MM-dd hh:mm";
+			this.infoAcceptDT.FormatString = "yyyy-MM-dd HH:mm";
 			this.infoAcceptDT.Location = new System.Drawing.Point(100, 20);
 			this.infoAcceptDT.MaskInput = "{date} {time}";
 			this.infoAcceptDT.Name = "infoAcceptDT";
@@ -610,7 +610,7 @@ namespace Galaxy.Client.Pisces.EventTask
 			// 
 			this.infoPlanCompleteDT.DateTime = new DateTime(1753, 1, 1, 0, 0, 0, 0);
 			this.infoPlanCompleteDT.FormatProvider = (IFormatProvider)new System.Globalization.CultureInfo("zh-CN");
-			this.infoPlanCompleteDT.FormatString = "yyyy-MM-dd hh:mm";
+			this.infoPlanCompleteDT.FormatString = "yyyy-MM-dd HH:mm";
 			this.infoPlanCompleteDT.Location = new System.Drawing.Point(398, 18);
 			this.infoPlanCompleteDT.MaskInput = "yyyy-MM-dd hh:mm";
 			this.infoPlanCompleteDT.Name = "infoPlanCompleteDT";
@@ -680,7 +680,7 @@ namespace Galaxy.Client.Pisces.EventTask
 			// infoCompleteDT
 			// 
 			this.infoCompleteDT.FormatProvider = (IFormatProvider)new System.Globalization.CultureInfo("zh-CN");
-			this.infoCompleteDT.FormatString = "yyyy-MM-dd hh:mm";
+			this.infoCompleteDT.FormatString = "yyyy-MM-dd HH:mm";
 			this.infoCompleteDT.Location = new System.Drawing.Point(100, 172);
 			this.infoCompleteDT.MaskInput = "{date} {time}";
 			this.infoCompleteDT.Name = "infoCompleteDT";
@@ -947,7 +947,7 @@ namespace Galaxy.Client.Pisces.EventTask
 			// udtAuditDT
 			// 
 			this.udtAuditDT.FormatProvider = (IFormatProvider)new System.Globalization.CultureInfo("zh-CN");
-			this.udtAuditDT.FormatString = "yyyy-MM-dd hh:mm";
+			this.udtAuditDT.FormatString = "yyyy-MM-dd HH:mm";
 			this.udtAuditDT.Location = new System.Drawing.Point(100, 55);
 			this.udtAuditDT.MaskInput = "{date} {time}";
 			this.udtAuditDT.Name = "udtAuditDT";
