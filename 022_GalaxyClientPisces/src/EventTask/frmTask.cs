@@ -222,7 +222,7 @@ namespace Galaxy.Client.Pisces.EventTask
             // Clearing drops all screen filters, including the date range, so only the conditions
             // added here apply.
             _ConditionList.Clear();
-            _ConditionList.Add(string.Format("需求跟踪ID={0}", 3));
+            _ConditionList.Add(string.Format("跟踪状态ID={0}", 3));
             _ConditionList.Add(App.BuildCompanyCondition("所属公司ID", "CRM"));
             _ConditionList.Add(App.BuildUserCondition("责任人ID", "CRM"));
             base.DoQuery(ds, "CustomerTask", "v_CustomerTask", "需求跟踪ID desc", "");

@@ -544,6 +544,8 @@ namespace Galaxy.Tests.ClientPisces
                     frmEditTask edit = new frmEditTask(id);
                     if (step == "btnComplete_Click") Field<TextBox>(edit, "infoCompleteDescription").Text = "已办";
                     Answering(DialogResult.OK, () => Call(edit, step, null, EventArgs.Empty));
+                    // a completed task waits in the list of those to audit
+                    if (step == "btnComplete_Click") { Call(list, "AuditTaskList"); Assert.Contains(Field<DataSet>(list, "ds").Tables["CustomerTask"].Rows.Cast<DataRow>(), r => (string)r["需求描述"] == need); }
                 }
                 Assert.Equal("审核通过", task()["跟踪状态"]);
                 Assert.Equal("已办", task()["责任人完成描述"]);
