@@ -142,6 +142,7 @@ namespace Galaxy.Client.Pisces.Kpi
 
                
                 Base.ShowInfo("保存完毕!");
+                isChanged = true;
                 // Setting DialogResult closes the modal dialog. When any check or call throws, the
                 // dialog stays open with the input kept.
                 this.DialogResult = System.Windows.Forms.DialogResult.OK;
