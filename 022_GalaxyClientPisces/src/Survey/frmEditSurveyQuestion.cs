@@ -18,9 +18,9 @@ namespace Galaxy.Client.Pisces.Survey
             InitializeComponent();
             _ID = ID;
             ds.Tables[0].TableNewRow += new DataTableNewRowEventHandler(addrow);
-            ds.Tables[0].RowChanging += new DataRowChangeEventHandler(RowChanging);
             this.Text = this.Text + "(" + ID.ToString() + ")";
             LoadData(ID);
+            ds.Tables[0].RowChanging += new DataRowChangeEventHandler(RowChanging);
             GridFX.SetEditDefaultStyle(ultGrid);
             // The ID column stays visible for one fixed user only. The comparison is
             // case-sensitive against the lowered constant.
@@ -29,20 +29,23 @@ namespace Galaxy.Client.Pisces.Survey
                 ultGrid.DisplayLayout.Bands[0].Columns["sq_CustomerSurveyQuestionID"].Hidden = true;
             }
             // Options change only through the dialog opened by the cell button.
-            ultGrid.DisplayLayout.Bands[0].Columns["sq_QuestionOption"].CellActivation = Activation.Disabled;
+            ultGrid.DisplayLayout.Bands[0].Columns["sq_QuestionOption"].CellActivation = Activation.ActivateOnly;
             ultGrid.DisplayLayout.Bands[0].Columns["sq_CustomerSurveyQuestionID"].CellActivation = Activation.Disabled;
             ultGrid.DisplayLayout.Override.CellMultiLine = Infragistics.Win.DefaultableBoolean.True;
             ultGrid.DisplayLayout.Override.RowSizing = RowSizing.AutoFree;
         }
 
         /// <summary>
-        /// Each failed rule is reported here and not rethrown, so the row change itself still goes
-        /// through.
+        /// Each failed rule is reported here and rethrown, so the row change itself is rejected.
         /// </summary>
         private void RowChanging(object sender, DataRowChangeEventArgs e)
         {
             try
             {
+                if (e.Action == DataRowAction.Delete || e.Row.RowState == DataRowState.Deleted)
+                {
+                    return;
+                }
                 System.Data.DataRow r = e.Row;
                 if (r["sq_SerialNo"].ToString() == string.Empty)
                 {
@@ -66,6 +69,7 @@ namespace Galaxy.Client.Pisces.Survey
             catch (Exception ex)
             {
                 ApplicationManagement.ReportError(ex.Message);
+                throw;
             }
         }
         private void addrow(object sender,System.Data.DataTableNewRowEventArgs e)
