@@ -69,14 +69,14 @@ namespace Galaxy.Client.Pisces.Survey
             ultraGridColumn2.ButtonDisplayStyle = Infragistics.Win.UltraWinGrid.ButtonDisplayStyle.OnCellActivate;
             ultraGridColumn2.Header.VisiblePosition = 2;
             ultraGridColumn2.Width = 141;
-            ultraGridColumn3.Format = "yyyy-MM-dd hh:mm";
+            ultraGridColumn3.Format = "yyyy-MM-dd HH:mm";
             ultraGridColumn3.Header.VisiblePosition = 3;
             ultraGridColumn3.MaskInput = "{date} {time}";
-            ultraGridColumn4.Format = "yyyy-MM-dd hh:mm";
+            ultraGridColumn4.Format = "yyyy-MM-dd HH:mm";
             ultraGridColumn4.Header.VisiblePosition = 4;
             ultraGridColumn4.MaskInput = "{date} {time}";
             ultraGridColumn5.Header.VisiblePosition = 6;
-            ultraGridColumn6.Format = "yyyy-MM-dd hh:mm";
+            ultraGridColumn6.Format = "yyyy-MM-dd HH:mm";
             ultraGridColumn6.Header.VisiblePosition = 10;
             ultraGridColumn6.MaskInput = "{date} {time}";
             ultraGridColumn6.Width = 73;
