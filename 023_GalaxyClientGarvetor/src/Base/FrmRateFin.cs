@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Windows.Forms;
 using Galaxy.Client.Environment;
 using Galaxy.Client.Smart;
@@ -36,11 +37,9 @@ namespace Galaxy.Client.Garvetor.Base
 
         protected override void QueryData(string id)
         {
-            // Substring(0, 10) keeps only the date part of the culture-formatted DateTime text, so
-            // the result depends on the current culture's short-date format being exactly ten
-            // characters, e.g. "2024-03-05". A shorter format such as "2024/3/5 0:00:00" would cut
-            // into the time part.
-            string strWhere = string.Format(@" where 日期 between '{0}' and '{1}'", this.DateTimeFrom.Value.ToString().Substring(0, 10), this.DateTimeTo.Value.ToString().Substring(0, 10));
+            // The dates are written as culture-independent "yyyy-MM-dd" text, e.g. "2024-03-05", the
+            // form of the view's 日期 text, so the filter does not depend on the workstation's short-date format.
+            string strWhere = string.Format(@" where 日期 between '{0}' and '{1}'", Convert.ToDateTime(this.DateTimeFrom.Value).ToString("yyyy-MM-dd", CultureInfo.InvariantCulture), Convert.ToDateTime(this.DateTimeTo.Value).ToString("yyyy-MM-dd", CultureInfo.InvariantCulture));
             if (this.infoCompany.Value.ToString() != string.Empty)
             {
                 strWhere += string.Format(" and 所属公司ID='{0}'", this.infoCompany.Value.ToString().Replace("'", "''"));

@@ -66,8 +66,8 @@ namespace Galaxy.Tests.ClientGarvetor
         [Fact]
         public void TodaysAccountingRateIsEnteredConfirmedAndThenKept()
         {
-            // The screen cuts its dates from the culture's text (Substring(0, 10)): a yyyy-MM-dd short date, as on the
-            // machines it was written for.
+            // A yyyy-MM-dd short date, as on the machines the screen was written for (it cut its dates from the culture's
+            // text, Substring(0, 10)).
             CultureInfo culture = CultureInfo.CurrentCulture;
             CultureInfo dated = (CultureInfo)CultureInfo.GetCultureInfo("zh-CN").Clone();
             dated.DateTimeFormat.ShortDatePattern = "yyyy-MM-dd";
@@ -101,6 +101,31 @@ namespace Galaxy.Tests.ClientGarvetor
                 Assert.Contains(ClickCell(form, UsdRow(form).Cells["记账汇率"], 700m), m => m.Contains("已经确认"));
                 form.QueryDataAnyway();
                 Assert.Equal(685m, Convert.ToDecimal(UsdRow(form).Cells["记账汇率"].Value));
+            }
+        }
+
+        [Fact]
+        public void TheRatesOfTheRangeAreListedUnderAShortDateWithoutLeadingZeros()
+        {
+            // zh-CN's own yyyy/M/d: cut at ten characters, January 1st's "2026/1/1 0:00:00" gave "2026/1/1 0" and no row.
+            CultureInfo culture = CultureInfo.CurrentCulture;
+            CultureInfo dated = (CultureInfo)CultureInfo.GetCultureInfo("zh-CN").Clone();
+            dated.DateTimeFormat.ShortDatePattern = "yyyy/M/d";
+            Thread.CurrentThread.CurrentCulture = dated;
+            try
+            {
+                FrmRateFin form = null;
+                Assert.Empty(LocalEnvironment.RunClosingMessageBoxes(() => form = new FrmRateFin()));
+                using (form)
+                {
+                    Field<UltraDateTimeEditor>(form, "DateTimeFrom").Value = new DateTime(DateTime.Today.Year, 1, 1);
+                    form.QueryDataAnyway();
+                    Assert.NotNull(UsdRow(form));
+                }
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
             }
         }
 
