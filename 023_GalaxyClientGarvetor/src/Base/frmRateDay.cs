@@ -98,9 +98,9 @@ namespace Galaxy.Client.Garvetor.Base
                         if (!str.Contains(r["Name"].ToString().Trim() + "</td>"))
                         { r.Delete(); continue; }
 
-                        // IndexOf takes the first occurrence of the name, which must lie in the
-                        // matching row because the page is cut at its "发布时间" header first.
-                        n = str.IndexOf(r["Name"].ToString().Trim());
+                        // IndexOf takes the first occurrence of the name followed by "</td>", which
+                        // must lie in the matching row because the page is cut at its "发布时间" header first.
+                        n = str.IndexOf(r["Name"].ToString().Trim() + "</td>");
                         string str1 = str.Substring(n, str.Length - n - 1);
 
                         // Each pass cuts str1 to just after the next "<td>", so after five passes
