@@ -180,6 +180,7 @@ namespace Galaxy.Client.Garvetor.Common
             // After each row edit, the total of available quota is recalculated over all checked
             // rows.
             ultGrid.AfterRowUpdate += new RowEventHandler((d, e) => {
+                if (!_AllowMultiSelect) return;
                 double Amount = 0;
                 for (int i = 0; i < ultGrid.Rows.Count; i++)
                 {
@@ -203,7 +204,7 @@ namespace Galaxy.Client.Garvetor.Common
                 var strCheckBoxKey = ultGridHelper.GXGetCheckBoxColumnKey(ultGrid);
                 foreach (var row in ultGrid.Rows)
                 {
-                    if (!row.IsDataRow || (bool)row.Cells[strCheckBoxKey].Value)
+                    if (row.IsDataRow && (bool)row.Cells[strCheckBoxKey].Value)
                     {
                         // Rows are copied from the source table by contract ID, keeping the typed
                         // values instead of the grid's display text.
