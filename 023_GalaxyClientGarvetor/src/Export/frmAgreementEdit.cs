@@ -664,7 +664,7 @@ namespace Galaxy.Client.Garvetor.Export
             string result = "";
             for (int i = 0; i <= 17; i++)
             {
-                if (result != "")
+                if (i > 0)
                 {
                     result += ",";
                 }

@@ -100,5 +100,32 @@ namespace Galaxy.Tests.ClientGarvetor
             Assert.Equal(3.5m, Convert.ToDecimal(SQL.GetValue("SELECT ae_100UnitCNY FROM jck.AgreementExport WHERE ae_AgreementID = " + id)));
             Assert.Equal("1", SQL.GetValue("SELECT COUNT(*) FROM AgreementRecPayDetail WHERE ad_AgreementID = " + id));
         }
+
+        [Fact]
+        public void BuyOutRatesKeepTheirRefundRateRowsWhenTheFirstRowsAreEmpty()
+        {
+            string id;
+            using (frmAgreementEdit form = Open(""))
+            {
+                UltraTextEditor customer = Field<UltraTextEditor>(form, "infoCustomer");
+                customer.Tag = 1201;
+                customer.Text = "示例客户";
+                Field<UltraComboEditor>(form, "infoCompany").Value = 1;
+                Field<UltraTextEditor>(form, "infoCompanyNo").Text = "EXP-A3";
+                Field<UltraDateTimeEditor>(form, "infoBeginDate").Value = new DateTime(2026, 1, 1);
+                Field<UltraDateTimeEditor>(form, "infoEndDate").Value = new DateTime(2026, 12, 31);
+                Field<RadioButton>(form, "infoSettleCategory3").Checked = true;
+                // only the 13% refund rate's row has a buy-out rate
+                Field<UltraGrid>(form, "ultGrid2").Rows[13].Cells["买断汇率"].Value = 6.5;
+                Assert.Empty(LocalEnvironment.RunClosingMessageBoxes(() => Call(form, "SaveData")));
+                id = form.outID;
+            }
+            using (frmAgreementEdit form = Open(id))
+            {
+                UltraGrid rates = Field<UltraGrid>(form, "ultGrid2");
+                Assert.Equal("", rates.Rows[0].Cells["买断汇率"].Text);
+                Assert.Equal(6.5m, Convert.ToDecimal(rates.Rows[13].Cells["买断汇率"].Value));
+            }
+        }
     }
 }
