@@ -260,9 +260,9 @@ namespace Galaxy.Client.Garvetor.Export
                 total += Convert.ToDouble(row["金额"]);
             }
 
-            // The line total is checked against infoAmount with a 0.01 tolerance, so 100.00 allows
+            // The line total is checked against infoUnTransferAmt with a 0.01 tolerance, so 100.00 allows
             // lines summing to 100.009 but not 100.02.
-            if ((double) this.infoAmount.Value - total < -0.01) throw new Exception("合同上分配转移金额不能大于付款申请未转移金额!");
+            if (Convert.ToDouble(this.infoUnTransferAmt.Value) - total < -0.01) throw new Exception("合同上分配转移金额不能大于付款申请未转移金额!");
 
 
  
