@@ -57,7 +57,7 @@ namespace Galaxy.Client.Garvetor.Export
                     ultCustomer.Tag = projectcontract.客户ID;
                     cboCompany.Value = projectcontract.所属公司ID;
                     rdoBusiness7.Checked = projectcontract.业务类型ID == 7;
-                    rdoBusiness7.Checked = projectcontract.业务类型ID == 7;
+                    rdoBusiness8.Checked = projectcontract.业务类型ID == 8;
                     cboCurrency.Value = projectcontract.货币;
                     ultAmount.Value = projectcontract.金额;
                     if (_strContractID != "")
