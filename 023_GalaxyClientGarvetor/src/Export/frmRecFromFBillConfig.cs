@@ -251,11 +251,6 @@ namespace Galaxy.Client.Garvetor.Export
         {
             try
             {
-                // This user ID skips the invoice and settlement checks.
-                if (Galaxy.Client.Smart.App.GetUserID() == 1363)
-                {
-                    return true;
-                }
                 // A contract with any confirmed sales invoice is locked.
                 if (int.Parse(Galaxy.Client.Smart.SQL.GetValue(
                     string.Format("SELECT COUNT(si_ID) AS Expr1 FROM jck.ExpSaleInvoice WHERE (si_ConfirmUserID IS NOT NULL) AND (si_ExpSaleContractID = {0})", contractID)
