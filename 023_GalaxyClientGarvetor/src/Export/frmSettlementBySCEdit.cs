@@ -384,7 +384,7 @@ namespace Galaxy.Client.Garvetor.Export
                 (SELECT  dbo.Customer.cm_FullName AS 销货单位, jck.v_ExpVATInvoiceByContractPayee.IssueAmt AS 发票金额, 0 AS 支付金额
                 FROM   dbo.Customer INNER JOIN jck.v_ExpVATInvoiceByContractPayee ON dbo.Customer.cm_CustomerID = jck.v_ExpVATInvoiceByContractPayee.IssueCustomerID
                 WHERE  (jck.v_ExpVATInvoiceByContractPayee.ContractID = {0})
-                UNION
+                UNION ALL
                 SELECT dbo.Customer.cm_FullName AS 销货单位, 0 AS 发票金额, jck.v_ExpVATInvoicePayByContractPayee.PayAmt AS 支付金额
                 FROM  dbo.Customer INNER JOIN jck.v_ExpVATInvoicePayByContractPayee ON dbo.Customer.cm_CustomerID = jck.v_ExpVATInvoicePayByContractPayee.PayeeID
                 WHERE  (jck.v_ExpVATInvoicePayByContractPayee.ContractID = {0})) a GROUP BY 销货单位", _ExpSaleContractID);
