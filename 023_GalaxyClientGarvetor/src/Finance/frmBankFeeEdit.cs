@@ -344,6 +344,10 @@ namespace Galaxy.Client.Garvetor.Finance
             {
                 // The first contract's business type decides the cost category. 进口自营 or 出口自营
                 // selects company cost; anything else selects the collect-and-pay category.
+                if (ultGrid.Rows.Count == 0)
+                {
+                    return;
+                }
                 string businessType = ultGrid.Rows[0].Cells["业务类型"].Text;
                 if (businessType == "进口自营" || businessType == "出口自营")//进出口自营
                 {
@@ -441,10 +445,15 @@ namespace Galaxy.Client.Garvetor.Finance
 
         private void SelectContract()
         {
-            // Contracts are filtered by customer and company, so a customer must be chosen first.
+            // Contracts are filtered by customer and company, so both must be chosen first.
             if (infoCustomer.Text == "")
             {
                 Base.ShowError("请先选择客户!");
+                return;
+            }
+            if (infoCompany.Value == null)
+            {
+                Base.ShowError("请先选择所属公司!");
                 return;
             }
 
@@ -478,6 +487,7 @@ namespace Galaxy.Client.Garvetor.Finance
                     dataTarget.Rows.Add(dr);
                 }
             }
+            SetRecPayCategory();
         }
         #endregion
 
