@@ -119,8 +119,11 @@ namespace Galaxy.Client.Garvetor.Finance
                 {
                     tspMain.Items["审核"].Enabled = false;
                     // This looks up a toolbar item named "付款确认", but InitEvent adds only "保存" and
-                    // the "审核" drop-down.
-                    tspMain.Items["付款确认"].Enabled = false;
+                    // the "审核" drop-down, so it is disabled only when present.
+                    if (tspMain.Items.ContainsKey("付款确认"))
+                    {
+                        tspMain.Items["付款确认"].Enabled = false;
+                    }
                 }
                 else
                 {
