@@ -249,7 +249,10 @@ namespace Galaxy.Client.Garvetor.Import
             if (!EnvironmentManagement.RuntimeValue.ValueList.ContainsKey(printKey))
             {
                 sets = Galaxy.Client.Smart.Base.SelectPrinter();
-                EnvironmentManagement.RuntimeValue.SetValue<PrinterSettings>(printKey, sets, 600);
+                if (sets != null)
+                {
+                    EnvironmentManagement.RuntimeValue.SetValue<PrinterSettings>(printKey, sets, 600);
+                }
             }
             else
             {
