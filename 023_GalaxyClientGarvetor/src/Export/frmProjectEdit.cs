@@ -107,7 +107,7 @@ namespace Galaxy.Client.Garvetor.Export
                 if (!rdoBusiness7.Checked && !rdoBusiness8.Checked)
                     throw new Exception("请选择业务类型！");
             
-                if (_strAgreementID == "")
+                if (_strContractID == "" || _strAgreementID == "")
                     _strAgreementID = GetAgreementID(ultCustomer.Tag.ToString(), dtContract.Value.ToString(), 
                                             cboCompany.Value.ToString(), rdoBusiness7.Checked?"7":"8"); 
 

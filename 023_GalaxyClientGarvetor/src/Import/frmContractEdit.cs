@@ -288,7 +288,7 @@ namespace Galaxy.Client.Garvetor.Import
                 if (txtSeller.Text == "") throw new Exception("请输入卖方!");
                 if (ultBuyer.Text == "") throw new Exception("请输入买方!");
 
-                if (string.IsNullOrWhiteSpace(_strAgreementID))
+                if (_strContractID == "" || string.IsNullOrWhiteSpace(_strAgreementID))
                     _strAgreementID = GetAgreementID(ultCustomer.Tag.ToString(),
                         dtContract.Value.ToString(), cboCompany.Value.ToString(), rdoBusiness5.Checked ? "5" : "6");
 
