@@ -474,15 +474,14 @@ namespace Galaxy.Client.Garvetor.Import
         {
             // Fills each declaration's used amount greedily, in row order, until the contract
             // total is spent. Example: a total of 1000 over remainders 600 and 700 gives 600, then
-            // 400, and the loop stops. Rows after the stopping point keep their existing used
-            // amount. Values are rounded to 2 places so that float residue does not leave a tiny
-            // extra step.
+            // 400, and any later rows get 0. Values are rounded to 2 places so that float residue
+            // does not leave a tiny extra step.
             double dUse = Math.Round(this.ultGrid.GXGetColumnSummary_double("金额"), 2);
             foreach (DataRow row in ds.Tables["v_AppPayToFCF"].Rows)
             {
                 double dCF = Math.Round(double.Parse(row["报关单剩余金额"].ToString()), 2);
-                // A gap of exactly zero after rounding falls to the else branch, so the last row
-                // takes whatever is left and the loop ends.
+                // A gap of exactly zero after rounding falls to the else branch, so that row
+                // takes whatever is left and later rows get 0.
                 if (Math.Round(dUse - dCF, 2) > 0)
                 {
                     row["使用金额"] = dCF;
@@ -491,7 +490,7 @@ namespace Galaxy.Client.Garvetor.Import
                 else
                 {
                     row["使用金额"] = dUse;
-                    break;
+                    dUse = 0;
                 }
             }
             // Marks the edited rows as unchanged in the DataSet. Saving reads the grid cells
