@@ -605,6 +605,7 @@ namespace Galaxy.Client.Garvetor.Import
                     {
                         //未结算
                         this.infoFinJYFY.Value = dtFinance.Rows[0]["ssfy"];
+                        this.infoFinCWFY.Value = dtFinance.Rows[0]["cwfy"];
                         this.infoFinML.Value = dtFinance.Rows[0]["jl"];
                     }
                     else if (string.IsNullOrWhiteSpace(_SettleVoucherNo))
@@ -618,6 +619,7 @@ namespace Galaxy.Client.Garvetor.Import
                     {
                         //已生成凭证
                         this.infoFinJYFY.Value = dtFinance.Rows[0]["ssfy"];
+                        this.infoFinCWFY.Value = dtFinance.Rows[0]["cwfy"];
                         this.infoFinML.Value = dtFinance.Rows[0]["jl"];
                     }
                     // Only the first row is read, although the query groups by bcode and hcode.
