@@ -303,6 +303,7 @@ namespace Galaxy.Client.Garvetor.Others
                     // the accrued expense is added to 经营费用, the accrued expense and 自营汇差 are taken
                     // off 毛利, and 自营汇差 is added to 财务费用. For example, ssfy 100, jl 500, accrued 20
                     // and 汇差 5 give 120 and 475.
+                    this.infoFinCWFY.Value = table.Rows[0]["cwfy"];
                     if (string.IsNullOrWhiteSpace(this._SettleUserID))
                     {
                         this.infoFinJYFY.Value = table.Rows[0]["ssfy"];
@@ -422,6 +423,7 @@ namespace Galaxy.Client.Garvetor.Others
         {
             try
             {
+                App.HasPermissionWithException("Garvetor.Others.结算.确认");
                 SQL.ExecProc2("jck.p_ContractImport_Settle_Delete", this._ContractID.ToString());
                 base.DialogResult = DialogResult.OK;
             }
