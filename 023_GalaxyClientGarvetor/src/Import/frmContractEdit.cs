@@ -238,6 +238,7 @@ namespace Galaxy.Client.Garvetor.Import
             if (ultCustomer.Text == "" || cboCompany.Text == "" || ultUser.Text == "")
                 return;
 
+            ds.v_ContractImport.Clear();
             SQL.QueryData(ds, "v_ContractImport", "jck.v_ContractImport",
                     string.Format("所属公司ID={0} and 客户ID={1} and 业务类型ID={2} and 业务员ID={3}", cboCompany.Value.ToString(),
                         ultCustomer.Tag.ToString(), rdoBusiness5.Checked ? 5 : 6, ultUser.Tag.ToString()),

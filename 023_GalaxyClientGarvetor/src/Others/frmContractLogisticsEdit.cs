@@ -276,15 +276,16 @@ namespace Galaxy.Client.Garvetor.Others
                 return;
             }
 
-            SQL.QueryData(ds, "v_ContractLogistics", "jck.v_ContractLogistics",
+            ds.v_ContractImport.Clear();
+            SQL.QueryData(ds, "v_ContractImport", "jck.v_ContractImport",
                 string.Format("所属公司ID={0} and 客户ID={1} and 业务类型ID={2} and 业务员ID={3}", cboCompany.Value.ToString(),
                     ultCustomer.Tag.ToString(),
                     (int)jcConst.BusinessCategory.GX,
                     ultUser.Tag.ToString()), "合同ID desc");
 
-            // The query above fills v_ContractLogistics, but the result is read from
-            // v_ContractImport; which table is filled decides whether the last contract's terms
-            // are applied.
+            // The query above fills v_ContractImport from the view that holds the terms, the same
+            // table the result is read from, so the last contract's terms are applied when one is
+            // found.
             if (ds.v_ContractImport.Rows.Count == 0)
             {
                 return;

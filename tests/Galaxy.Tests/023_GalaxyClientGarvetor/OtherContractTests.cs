@@ -33,6 +33,7 @@ namespace Galaxy.Tests.ClientGarvetor
                 Field<UltraComboEditor>(form, "cboCurrency").Value = "CNY";
                 Field<UltraNumericEditor>(form, "ultAmount").Value = 8000.0;
                 Field<UltraComboEditor>(form, "cboTransac").Value = 3;
+                Field<System.Windows.Forms.TextBox>(form, "txtPacking").Text = "PALLET";
                 UltraTextEditor user = Field<UltraTextEditor>(form, "ultUser");
                 user.Tag = 1;
                 user.Text = "admin";
@@ -50,6 +51,16 @@ namespace Galaxy.Tests.ClientGarvetor
                 Assert.Single(Field<UltraGrid>(list, "ultGrid").Rows.Cast<UltraGridRow>(), r => r.Cells["合同ID"].Text == id);
             using (frmContractNeimao list = new frmContractNeimao())
                 Assert.DoesNotContain(Field<UltraGrid>(list, "ultGrid").Rows.Cast<UltraGridRow>(), r => r.Cells["合同ID"].Text == id);
+            // A new contract of the same customer, company and salesperson takes the last one's terms.
+            using (frmContractLogisticsEdit form = new frmContractLogisticsEdit())
+            {
+                Assert.True((bool)Call(form, "LoadData", ""));
+                UltraTextEditor customer = Field<UltraTextEditor>(form, "ultCustomer");
+                customer.Tag = 1201;
+                customer.Text = "示例客户";
+                Field<UltraComboEditor>(form, "cboCompany").Value = 1;
+                Assert.Equal("PALLET", Field<System.Windows.Forms.TextBox>(form, "txtPacking").Text);
+            }
         }
     }
 }
