@@ -125,7 +125,7 @@ namespace Galaxy.Client.Garvetor.Others
             DataTable table = null, dtGoods = null;
             xlsHelper x = null;
 
-            if (ultGrid.ActiveRow == null) return;
+            if (ultGrid.ActiveRow == null || !ultGrid.ActiveRow.IsDataRow) return;
             string strContractID = ultGrid.ActiveRow.Cells["合同ID"].Text;
             try
             {
