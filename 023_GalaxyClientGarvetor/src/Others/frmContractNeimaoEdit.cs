@@ -330,7 +330,8 @@ namespace Galaxy.Client.Garvetor.Others
                 || !TryGetSqlInteger(ultCustomer.Tag, out strCustomerID)
                 || !TryGetSqlInteger(ultUser.Tag, out strUserID))
                 return;
-            SQL.QueryData(this.ds, "v_ContractNeimao",
+            ds.v_ContractImport.Clear();
+            SQL.QueryData(this.ds, "v_ContractImport",
                 "jck.v_ContractNeimao", "所属公司ID=" + strCompanyID
                 + " and 客户ID=" + strCustomerID
                 + " and 业务类型ID=" + (rdoBusiness5.Checked ? 5 : 6)
@@ -402,9 +403,9 @@ namespace Galaxy.Client.Garvetor.Others
                 if (ultBuyer.Text == "")
                     throw new Exception("请输入买方!");
 
-                // The agreement is resolved once and kept in the field, so later saves reuse it
-                // without asking again.
-                if (_strAgreementID == "")
+                // For a new contract the agreement is resolved from the current fields on each
+                // save; an existing contract keeps the agreement it was loaded with.
+                if (_strAgreementID == "" || _strContractID == "")
                 {
                     _strAgreementID = GetAgreementID(ultCustomer.Tag.ToString(), dtContract.Value.ToString(),
                         cboCompany.Value.ToString(), rdoBusiness5.Checked ? "5" : "6");
