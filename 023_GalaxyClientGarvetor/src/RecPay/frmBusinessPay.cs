@@ -481,12 +481,12 @@ namespace Galaxy.Client.Garvetor.RecPay
                         try
                         {
                             // Category 120 marks import detail rows. A failure on one row is
-                            // ignored, so the remaining rows are still stamped.
+                            // reported, and the remaining rows are still stamped.
                             SQL.ExecProc2("p_VoucherInfo_Update", new string[] { "@categoryid", "@keyid", "@vno", "@vdt" },
                                 new string[] { "120", s, string.Format("{0}.{1}.{2}", yymm, frm.HVoucher.vtype, frm.HVoucher.vno), yymm });
                         }
-                        catch
-                        { }
+                        catch (Exception exUpd)
+                        { Base.ShowError(exUpd); }
                     }
                     this.QueryData();
                 }
@@ -603,13 +603,13 @@ order by bp_BusinessPayID");
                     {
                         try
                         {
-                            // Category 100 marks export requests. Failures are ignored per
+                            // Category 100 marks export requests. Failures are reported per
                             // request.
                             SQL.ExecProc2("p_VoucherInfo_Update", new string[] { "@categoryid", "@keyid", "@vno", "@vdt" },
                                 new string[] { "100", s, string.Format("{0}.{1}.{2}", yymm, frm.HVoucher.vtype, frm.HVoucher.vno), yymm });
                         }
-                        catch
-                        { }
+                        catch (Exception exUpd)
+                        { Base.ShowError(exUpd); }
                     }
                     this.QueryData();
                 }
