@@ -208,6 +208,9 @@ namespace Galaxy.Client.Garvetor.RecPay
             {
                 infoRecPayCategory.Value = 2;
             }
+            RPCategoryID = infoRecPayCategory.Value.ToString();
+            ultGridIncome.DisplayLayout.Bands[0].Columns["代收代付可用"].Hidden = RPCategoryID != "1";
+            ultGridIncome.DisplayLayout.Bands[0].Columns["成本付款可用"].Hidden = RPCategoryID == "1";
 
             //合同Grid设置
             ultGridHelper.GXSetColumnLockedExcept(ultGridContract, "付款金额");
@@ -1514,8 +1517,8 @@ namespace Galaxy.Client.Garvetor.RecPay
         #endregion
 
         /// <summary>
-        /// This is set only by the category ValueChanged handler. It stays empty until that fires,
-        /// and both the receipt picker and the save read it.
+        /// This is set in InitForm and by the category ValueChanged handler, and both the receipt
+        /// picker and the save read it.
         /// </summary>
         private string RPCategoryID = "";
     }
