@@ -63,7 +63,12 @@ namespace Galaxy.Client.Garvetor.RecPay
             }
 
             // Expects at least one row in the unconfirmed view for this contract.
-            DataRow r = Client.Smart.SQL.GetDataTable("SELECT * FROM jck.v_ContractPayUnConfirm WHERE (合同ID = " + contractId + ")").Rows[0];
+            DataTable _head = Client.Smart.SQL.GetDataTable("SELECT * FROM jck.v_ContractPayUnConfirm WHERE (合同ID = " + contractId + ")");
+            if (_head.Rows.Count == 0)
+            {
+                return false;
+            }
+            DataRow r = _head.Rows[0];
 
             this.infoContractID.Text = ContactID;
             this.infoCompanyContractNo.Text = r["公司合同号"].ToString();

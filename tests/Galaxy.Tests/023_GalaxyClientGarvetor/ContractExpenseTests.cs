@@ -53,6 +53,13 @@ namespace Galaxy.Tests.ClientGarvetor
                 pay["实际应收金额"] = 320m;
                 Assert.Empty(LocalEnvironment.RunClosingMessageBoxes(() => Call(form, "SaveData")));
             }
+            // ... and, confirmed, it is not opened for confirmation again
+            using (frmContractPayConfirm form = new frmContractPayConfirm())
+            {
+                typeof(frmContractPayConfirm).GetField("ContactID", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(form, contract);
+                Call(form, "InitForm");
+                Assert.False((bool)Call(form, "LoadData"));
+            }
 
             using (frmContractPayImp list = new frmContractPayImp())
             {
