@@ -117,9 +117,10 @@ namespace Galaxy.Client.Garvetor.RecPay
                 sql = "SELECT * FROM jck.v_ContractPay_s WHERE (cp_PayListID = " + payListId + ")";
                 SQL.QueryData(this.dsRecPay.ContractPay, sql, true);
 
-                // The last loaded row's contract becomes the default for rows added later. This
-                // reads Rows[Count-1], so a list with no cost lines throws here.
-                Contractid =  int.Parse(dsRecPay.ContractPay.Rows[dsRecPay.ContractPay.Rows.Count-1]["cp_ContractID"].ToString());
+                // The last loaded row's contract becomes the default for rows added later. A list
+                // with no cost lines, or whose last row has no contract, leaves no default.
+                if (dsRecPay.ContractPay.Rows.Count > 0)
+                    int.TryParse(dsRecPay.ContractPay.Rows[dsRecPay.ContractPay.Rows.Count-1]["cp_ContractID"].ToString(), out Contractid);
             }
             return true;
         }
