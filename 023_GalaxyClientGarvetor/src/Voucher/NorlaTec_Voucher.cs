@@ -396,8 +396,8 @@ namespace Galaxy.Client.Garvetor.Voucher
                     if (!string.IsNullOrWhiteSpace(item.hcode) && !item.hcode.StartsWith("PD"))
                         item.hcode = "PD" + item.hcode; //合同号都在前加了"PD"
                     if (string.IsNullOrWhiteSpace(item.id)) item.id = GetVoucherID();
-                    if (!string.IsNullOrWhiteSpace(item.odate)) item.odate = HVoucher.vdate;
-                    if (!string.IsNullOrWhiteSpace(item.rdate)) item.rdate = HVoucher.vdate;
+                    if (string.IsNullOrWhiteSpace(item.odate)) item.odate = HVoucher.vdate;
+                    if (string.IsNullOrWhiteSpace(item.rdate)) item.rdate = HVoucher.vdate;
 
                     // vdc 1 adds to the debit total and vdc -1 to the credit total. Any other
                     // value is left out of the balance. rmb must be set on lines with vdc 1 or -1,
