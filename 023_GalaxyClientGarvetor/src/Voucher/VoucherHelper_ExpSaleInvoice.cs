@@ -251,7 +251,9 @@ WHERE        (jck.RecFromFBill.rf_ConfirmUserID IS NOT NULL) AND (jck.RecFromFBi
                         tmpv.jcode = ess.gsn.ProfitCenter;
                         tmpv.rmb = Convert.ToDecimal(dr["总价CNY"]);
                         tmpv.fcy = Convert.ToDecimal(dr["总价"]);
-                        tmpv.usd = ess.AmountUSD;
+                        decimal lineUSD, lineRate100;
+                        app.ToUSD(ess.Currency, ess.ConfirmDT, tmpv.fcy.Value, out lineUSD, out lineRate100);
+                        tmpv.usd = lineUSD;
                         tmpv.qty = Convert.ToDecimal(dr["数量"]);
                         tmpv.rerate = ess.Rate100;
                         tmpv.uerate = ess.ueRate100;
@@ -280,7 +282,9 @@ WHERE        (jck.RecFromFBill.rf_ConfirmUserID IS NOT NULL) AND (jck.RecFromFBi
                         tmpv.jcode = ess.gsn.ProfitCenter;
                         tmpv.rmb = Convert.ToDecimal(otherCNY);
                         tmpv.fcy = Convert.ToDecimal(dr["总价"]);
-                        tmpv.usd = ess.AmountUSD;
+                        decimal lineUSD, lineRate100;
+                        app.ToUSD(ess.Currency, ess.ConfirmDT, tmpv.fcy.Value, out lineUSD, out lineRate100);
+                        tmpv.usd = lineUSD;
                         tmpv.qty = Convert.ToDecimal(dr["数量"]);
                         tmpv.rerate = ess.Rate100;
                         tmpv.uerate = ess.ueRate100;

@@ -93,6 +93,8 @@ namespace Galaxy.Tests.ClientGarvetor
             Assert.Equal(cny, Convert.ToDecimal(Ledger("rmb", VoucherCategoryID.expSalesInvoice, invoice, "113102")));
             Assert.Equal(cny, Convert.ToDecimal(DBPDSN.DB.SqlForString("SELECT SUM(rmb) FROM ivoucher INNER JOIN hvoucher ON hvoucher.id = ivoucher.hid WHERE hvoucher.innercode = '"
                 + invoice + "' AND hvoucher.gentype = 9940 AND acode = '510103'")));
+            Assert.Equal(5000m, Convert.ToDecimal(DBPDSN.DB.SqlForString("SELECT SUM(usd) FROM ivoucher INNER JOIN hvoucher ON hvoucher.id = ivoucher.hid WHERE hvoucher.innercode = '"
+                + invoice + "' AND hvoucher.gentype = 9940 AND acode = '510103'")));
         }
 
         /// <summary>付款单's 凭证 button: an audited payout of a 1,000 CNY commission (佣金) requested on an export contract.</summary>
