@@ -557,7 +557,7 @@ namespace Galaxy.Client.Garvetor.Voucher
                         iv.xcode = gsn.CompanyContractNo;
                         iv.jcode = gsn.ProfitCenter;
 
-                        iv.rmb = 金额;
+                        iv.rmb = mInfo.DKL ? 金额 : Convert.ToDecimal(drGood["价税合计"]);
                         iv.qty = Convert.ToDecimal(drGood["数量"]);
                         iv.qtyunit = drGood["单位"].ToString();
 
@@ -578,10 +578,10 @@ namespace Galaxy.Client.Garvetor.Voucher
                         iv.hcode = gsn.CompanyContractNo;
                         iv.jcode = gsn.ProfitCenter;
 
-                        // This line is added even when tax equals refund, which gives a zero
-                        // amount.
+                        // With the deduction copy, this line is added even when tax equals refund,
+                        // which gives a zero amount.
                         iv.rmb = Math.Round(税额 - 退税额, 2);
-                        voucher.IVouchers.Add(iv);
+                        if (mInfo.DKL) voucher.IVouchers.Add(iv);
                     }
                 }
 
