@@ -411,8 +411,8 @@ namespace Galaxy.Client.Garvetor.Voucher
    {
     DataRow drBP = pi.dtBPS.Rows[i];
     DataTable dtDetail = pi.dtBPDetails[i];
-    // Every line uses the first request's contract data, whichever request is being processed.
-    GalaxyToSN gsn = pi.gsnBP[0];
+    // Every line uses the contract data of the request being processed.
+    GalaxyToSN gsn = pi.gsnBP[i];
 
     for (int j = 0; j < dtDetail.Rows.Count; j++)
     {
@@ -1208,12 +1208,19 @@ namespace Galaxy.Client.Garvetor.Voucher
      iClean.rerate = Convert.ToDecimal(drBP["汇率"]);
 
      iClean.fcy = Convert.ToDecimal(dtDetail.Rows[j]["金额"]);
-     // No last-line correction here, so the detail CNY may differ from 金额CNY by rounding.
+     // The last line takes the rounding remainder, so the detail CNY sums to 金额CNY.
      iClean.rmb = Math.Round((decimal)iClean.fcy * (decimal)iClean.rerate / 100, 2);
      iClean.rdate = DateTime.Now.ToString("yyyy-MM-dd");
      iClean.odate = DateTime.Now.ToString("yyyy-MM-dd");
 
      人民币合计 += (decimal)iClean.rmb;
+
+     // 最后一条明细
+     if (j == dtDetail.Rows.Count - 1)
+     {
+      人民币合计 = Math.Round(人民币合计, 2);
+      iClean.rmb = iClean.rmb + Convert.ToDecimal(drBP["金额CNY"]) - 人民币合计;
+     }
 
      sv.IVouchers.Add(iClean);
     }
@@ -1343,6 +1350,10 @@ namespace Galaxy.Client.Garvetor.Voucher
      iClean.fcode = drBP["币种"].ToString();
      iClean.rmb = Math.Round(Convert.ToDecimal(dtDetail.Rows[j]["金额"]) * Convert.ToDecimal(drBP["汇率"]) / 100, 2);
      人民币合计 += (decimal)iClean.rmb;
+
+     // 最后一条明细
+     if (j == dtDetail.Rows.Count - 1)
+      iClean.rmb = iClean.rmb + Convert.ToDecimal(drBP["金额CNY"]) - 人民币合计;
 
      sv.IVouchers.Add(iClean);
     }
