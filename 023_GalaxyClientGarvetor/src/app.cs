@@ -468,7 +468,7 @@ namespace Galaxy.Client.Garvetor
                 {
                     return "";
                 }
-                return SQL.GetDataTable(string.Format(@"select   {0} from  {1} where    {2}  = {3}",fieldText,tableName,fieldValue,keyID)).Rows[0][0].ToString();
+                return SQL.GetDataTable(string.Format(@"select   {0} from  {1} where    {2}  = {3}",fieldText,tableName,fieldValue,SqlInt(keyID))).Rows[0][0].ToString();
             }
             catch
             {
