@@ -146,7 +146,7 @@ namespace Galaxy.Client.Garvetor
                 }
                 else
                 {
-                    SQL.ExecProc2("p_xxxx", this.id);
+                    SQL.ExecProc2("p_xxxx", this.id, xml, ref outID);
                 }
 
                 Galaxy.Client.Smart.Base.ShowInfo("保存完毕!");
