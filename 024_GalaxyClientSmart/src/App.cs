@@ -378,7 +378,7 @@ namespace Galaxy.Client.Smart
         {
             // Both outcomes are cached with a lifetime argument of 10. A cached "false" throws
             // again without asking the database or the permissions.
-            if (Client.Environment.EnvironmentManagement.RuntimeValue.GetValue<string>("pisces.判断用户操作指定公司权限:" + companyid.ToString()) == null)
+            if (Client.Environment.EnvironmentManagement.RuntimeValue.GetValue<string>("pisces.判断用户操作指定公司权限:" + companyid) == null)
             {
                 if (companyid != null)
                 {
@@ -416,11 +416,11 @@ namespace Galaxy.Client.Smart
                 }
                 // This is also reached when the user may query all companies, and in that case it
                 // records "true".
-                Client.Environment.EnvironmentManagement.RuntimeValue.SetValue<string>("pisces.判断用户操作指定公司权限:" + companyid.ToString(), "true", 10);
+                Client.Environment.EnvironmentManagement.RuntimeValue.SetValue<string>("pisces.判断用户操作指定公司权限:" + companyid, "true", 10);
             }
             else
             {
-                if (Client.Environment.EnvironmentManagement.RuntimeValue.GetValue<string>("pisces.判断用户操作指定公司权限:" + companyid.ToString()) == "false")
+                if (Client.Environment.EnvironmentManagement.RuntimeValue.GetValue<string>("pisces.判断用户操作指定公司权限:" + companyid) == "false")
                     throw new System.Exception("没有操作当前公司的权限");
             }
 
