@@ -139,10 +139,9 @@ namespace Galaxy.Client.Smart
         {
             if (TaskID.Trim() == "") return DialogResult.Cancel;
 
-            using (dynamic f = AutoObjectDictionary.CreateObject("Galaxy.Client.Pisces.EventTask.frmEditTask"))
+            using (dynamic f = AutoObjectDictionary.CreateObject("Galaxy.Client.Pisces.EventTask.frmEditTask", new object[] { int.Parse(TaskID) }))
             {
-                // TaskID is checked but never handed to the form, which is shown with ShowDialog
-                // instead of ShowForm.
+                // TaskID is handed to the form's constructor, which loads the task, as frmTask does.
                 return f.ShowDialog();
             }
         }

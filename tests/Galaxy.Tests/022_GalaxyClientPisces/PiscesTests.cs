@@ -549,6 +549,10 @@ namespace Galaxy.Tests.ClientPisces
                 }
                 Assert.Equal("审核通过", task()["跟踪状态"]);
                 Assert.Equal("已办", task()["责任人完成描述"]);
+                // 024's RelatedForm opens the task by its ID
+                string shown = null;
+                Showing<frmEditTask>(() => Galaxy.Client.Smart.RelatedForm.ShowFormCustomerTask(id.ToString()), f => shown = Field<TextBox>(f, "infoTaskID").Text);
+                Assert.Equal(id.ToString(), shown);
             }
             }
             finally { System.Threading.Thread.CurrentThread.CurrentCulture = culture; }
