@@ -124,9 +124,9 @@ namespace Galaxy.Client.Smart.frmSelect
                     DataRow dr = _dtReturn.NewRow();
                     foreach (DataColumn col in _dtReturn.Columns)
                     {
-                        // Each value goes in through ToString, so the DataColumn has to convert
-                        // the text back to its own type.
-                        dr[col] = row.Cells[col.ColumnName].Value.ToString();
+                        // Each value goes in as it is, so the DataColumn keeps its own type and
+                        // null values stay null.
+                        dr[col] = row.Cells[col.ColumnName].Value ?? DBNull.Value;
                     }
                     _dtReturn.Rows.Add(dr);
                 }
