@@ -201,12 +201,12 @@ namespace Galaxy.Client.Smart.frmSelect
             if (ultGrid.ActiveRow == null)
                 return;
 
-            // int.Parse throws when the cell is DBNull, because its string is empty. The account
-            // ID is non-null, but the customer ID column allows nulls.
+            // The account ID is non-null, but the customer ID column allows nulls: a DBNull
+            // customer ID gives 0.
             BankAccountID = int.Parse(ultGrid.ActiveRow.Cells["帐号ID"].Value.ToString());
             BankName = ultGrid.ActiveRow.Cells["银行名称"].Value.ToString();
             BankNumber = ultGrid.ActiveRow.Cells["银行帐号"].Value.ToString();
-            CustomerID = int.Parse(ultGrid.ActiveRow.Cells["客户ID"].Value.ToString());
+            CustomerID = ultGrid.ActiveRow.Cells["客户ID"].Value is DBNull ? 0 : int.Parse(ultGrid.ActiveRow.Cells["客户ID"].Value.ToString());
             CustomerForName = ultGrid.ActiveRow.Cells["客户名称"].Value.ToString();
 
             // DialogResult is set before Close so the caller sees OK.
