@@ -39,11 +39,12 @@ namespace Galaxy.Client.Smart
             HttpWebResponse resp = (HttpWebResponse)request.GetResponse();
 
             reqStream.Close();
-            HttpWebResponse response = (HttpWebResponse)request.GetResponse();
-
-            StreamReader sr = new StreamReader(response.GetResponseStream(), Encoding.UTF8);
-
-            retSTR = sr.ReadToEnd();
+            using (HttpWebResponse response = (HttpWebResponse)request.GetResponse())
+            using (StreamReader sr = new StreamReader(response.GetResponseStream(), Encoding.UTF8))
+            {
+                retSTR = sr.ReadToEnd();
+            }
+            resp.Close();
             return retSTR;
         }
     }
