@@ -35,7 +35,7 @@ namespace Galaxy.Client.Smart
                 }
 
                 ultControl.DataSource = yearvalue;
-                ultControl.Value = EnvironmentManagement.ServerDatetime.AddYears(defaultYear).Year;
+                ultControl.Value = EnvironmentManagement.ServerDatetime.AddYears(defaultYear).Year.ToString();
                 ultControl.MaxDropDownItems = 10;
             }
             else
