@@ -685,9 +685,10 @@ namespace Galaxy.Client.Smart
                     {
                         if (p.ShowDialog() == DialogResult.OK)
                         {
-                            // Unlike the user and department handlers, this does not clear Text
-                            // first, so repeated multi-select choices are added to the existing
+                            // As in the user and department handlers, Text is cleared first, so
+                            // repeated multi-select choices replace the existing
                             // text.
+                            _ultControl.Text = "";
                             if (_multiSelectMode)
                             {
                                 foreach (string s in p.FullName)
@@ -749,6 +750,7 @@ namespace Galaxy.Client.Smart
                     {
                         if (p.ShowDialog() == DialogResult.OK)
                         {
+                            _ultControl.Text = "";
                             if (_multiSelectMode)
                             {
                                 foreach (string s in p.FullName)
