@@ -401,6 +401,8 @@ namespace Galaxy.Client.Smart
         //读Excel指定单元格（不换行）
         public decimal GetCellDecimal(int RowIndex, int ColIndex)
         {
+            object rawValue = ((Office.Range)ws.Cells[RowIndex, ColIndex]).Value2;
+            if (rawValue is double) return Convert.ToDecimal((double)rawValue);
             string strValue = "";
             strValue = ((Office.Range)ws.Cells[RowIndex, ColIndex]).Text.ToString().Trim();
             // A blank cell or a lone sign reads as 0. Thousands commas are then removed, e.g.
@@ -413,6 +415,8 @@ namespace Galaxy.Client.Smart
 
         public decimal GetCellDecimal(int RowIndex, string ColIndex)
         {
+            object rawValue = ((Office.Range)ws.Cells[RowIndex, ColIndex]).Value2;
+            if (rawValue is double) return Convert.ToDecimal((double)rawValue);
             string strValue = "";
             strValue = ((Office.Range)ws.Cells[RowIndex, ColIndex]).Text.ToString().Trim();
             if (strValue.Length == 0) return 0;
