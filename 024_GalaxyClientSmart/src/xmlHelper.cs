@@ -184,7 +184,9 @@ namespace Galaxy.Client.Smart
                 filepath = ofd.FileName;
 
                 System.IO.FileStream objF = new System.IO.FileStream(filepath, System.IO.FileMode.Create);
-                var enc = new UTF8Encoding();
+                var enc = new UnicodeEncoding();
+                byte[] bom = enc.GetPreamble();
+                objF.Write(bom, 0, bom.Length);
                     
                 byte[] info = enc.GetBytes(xmlDoc);
                 objF.Write(info, 0, info.Length);
