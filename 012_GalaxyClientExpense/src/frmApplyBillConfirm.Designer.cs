@@ -190,6 +190,7 @@ namespace Galaxy.Client.Expense {
             this.Controls.Add(this.ultGrid);
             this.Name = "frmApplyBillConfirm";
             this.Text = "费用开单确认";
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.frmApplyBillConfirm_FormClosed);
             ((System.ComponentModel.ISupportInitialize)(this.ultGrid)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dsBill)).EndInit();
             this.ResumeLayout(false);

@@ -451,6 +451,7 @@ namespace Galaxy.Client.UserManagement.RegisterCodeManagement
             this.Controls.Add(this.ultGrid);
             this.Name = "frmMachineCodeQuery";
             this.Text = "机器码列表";
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.frmMachineCodeQuery_FormClosed);
             ((System.ComponentModel.ISupportInitialize)(this.ultGrid)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dsMachine)).EndInit();
             this.ResumeLayout(false);
