@@ -185,6 +185,7 @@ namespace Galaxy.Server.Environment
             }
 
             XmlNode node = _xdConditions.SelectSingleNode(".//Condition[@Name='" + strName + "']");
+            if (node == null) return "";
             if (IsValue2)
             {
                 strValue = node.Attributes.GetNamedItem("Value2").Value;
