@@ -385,8 +385,16 @@ namespace Galaxy.Server.Environment
         {
             dbHelper theHelper = new dbHelper(true);
 
-            theHelper.OpenTranscation();
-            theHelper.OpenRequestKey(strRequestKey);
+            try
+            {
+                theHelper.OpenTranscation();
+                theHelper.OpenRequestKey(strRequestKey);
+            }
+            catch
+            {
+                FailEnd(theHelper);
+                throw;
+            }
 
             return theHelper;
         }

@@ -224,8 +224,16 @@ namespace Galaxy.Server.Environment
         {
             SQLCommonHelper theHelper = new SQLCommonHelper(strConnectionKey);
 
-            theHelper.OpenConnectionAndTranscation();
-            theHelper.OpenRequestKey(strRequestKey);
+            try
+            {
+                theHelper.OpenConnectionAndTranscation();
+                theHelper.OpenRequestKey(strRequestKey);
+            }
+            catch
+            {
+                FailEnd(theHelper);
+                throw;
+            }
 
             return theHelper;
         }

@@ -14,8 +14,16 @@ namespace Galaxy.Server.Assets
         {
             AssetsHelper theHelper = new AssetsHelper(true);
 
-            theHelper.OpenTranscation();
-            theHelper.OpenRequestKey(strRequestKey);
+            try
+            {
+                theHelper.OpenTranscation();
+                theHelper.OpenRequestKey(strRequestKey);
+            }
+            catch
+            {
+                FailEnd(theHelper);
+                throw;
+            }
 
             return theHelper;
         }

@@ -14,8 +14,16 @@ namespace Galaxy.Server.BRIDEVO
         {
             BRIDEVOHelper theHelper = new BRIDEVOHelper(true);
 
-            theHelper.OpenTranscation();
-            theHelper.OpenRequestKey(strRequestKey);
+            try
+            {
+                theHelper.OpenTranscation();
+                theHelper.OpenRequestKey(strRequestKey);
+            }
+            catch
+            {
+                FailEnd(theHelper);
+                throw;
+            }
 
             return theHelper;
         }

@@ -20,8 +20,16 @@ namespace Galaxy.Server.Brarevel.DataExchange
         public static BrarevelHelper BeginWithTranscation(string strRequestKey)
         {
             BrarevelHelper theHelper = new BrarevelHelper(true);
-            theHelper.OpenTranscation();
-            theHelper.OpenRequestKey(strRequestKey);
+            try
+            {
+                theHelper.OpenTranscation();
+                theHelper.OpenRequestKey(strRequestKey);
+            }
+            catch
+            {
+                FailEnd(theHelper);
+                throw;
+            }
             return theHelper;
         }
 

@@ -18,8 +18,16 @@ namespace Galaxy.Server.Budget
         {
             BudgetHelper theHelper = new BudgetHelper(true);
 
-            theHelper.OpenTranscation();
-            theHelper.OpenRequestKey(strRequestKey);
+            try
+            {
+                theHelper.OpenTranscation();
+                theHelper.OpenRequestKey(strRequestKey);
+            }
+            catch
+            {
+                FailEnd(theHelper);
+                throw;
+            }
 
             return theHelper;
         }

@@ -15,8 +15,16 @@ namespace Galaxy.Server.Pisces
         {
             PiscesHelper theHelper = new PiscesHelper(true);
 
-            theHelper.OpenTranscation();
-            theHelper.OpenRequestKey(strRequestKey);
+            try
+            {
+                theHelper.OpenTranscation();
+                theHelper.OpenRequestKey(strRequestKey);
+            }
+            catch
+            {
+                FailEnd(theHelper);
+                throw;
+            }
 
             return theHelper;
         }

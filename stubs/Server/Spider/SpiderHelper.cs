@@ -12,8 +12,16 @@ namespace Galaxy.Server.Spider
         {
             SpiderHelper theHelper = new SpiderHelper(true);
 
-            theHelper.OpenTranscation();
-            theHelper.OpenRequestKey(strRequestKey);
+            try
+            {
+                theHelper.OpenTranscation();
+                theHelper.OpenRequestKey(strRequestKey);
+            }
+            catch
+            {
+                FailEnd(theHelper);
+                throw;
+            }
 
             return theHelper;
         }
