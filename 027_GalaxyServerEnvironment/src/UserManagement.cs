@@ -232,6 +232,20 @@ namespace Galaxy.Server.Environment
                     throw new Exception("缺少用户标识！");
                 }
 
+                if (!string.Equals(UserID.ToString(), Convert.ToString(dh.theRequestUser.UserId), StringComparison.OrdinalIgnoreCase))
+                {
+                    throw new Exception("无权修改其他用户的密码！");
+                }
+
+                SqlCommand cmdCheck = dh.CreateCommand();
+                cmdCheck.CommandText = "select count(*) from t_User_BaseInfo where UserID=@UserID and Password=@Password";
+                cmdCheck.Parameters.Add("@UserID", System.Data.SqlDbType.UniqueIdentifier).Value = UserID;
+                cmdCheck.Parameters.Add("@Password", System.Data.SqlDbType.VarChar).Value = strOldPassword;
+                if (Convert.ToInt32(cmdCheck.ExecuteScalar()) <= 0)
+                {
+                    throw new Exception("原密码错误！");
+                }
+
                 string strSQL = "usp_ChangeUserPassword";
                 SqlCommand cmd = dh.CreateCommand();
 
