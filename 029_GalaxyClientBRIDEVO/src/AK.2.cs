@@ -29,7 +29,7 @@ namespace Galaxy.Client.BRIDEVO
             // Excel opens a workbook.
             Ds.Invoice.v_DISCUSRow drDISCUS = arrDISCUS[0];
             报关单类型 = drDISCUS.业务类别.Trim();
-            if (!drDISCUS.Is业务类别Null()) 发票类型 = drDISCUS.SellCode.Trim();
+            if (!drDISCUS.IsSellCodeNull()) 发票类型 = drDISCUS.SellCode.Trim();
             if (!drDISCUS.IsJobNoNull()) JobNo = drDISCUS.JobNo.Trim();
             // The container number falls back to ShipmentID and feeds the file name. If both are
             // null, the name keeps only the contract or job part.
@@ -687,7 +687,7 @@ namespace Galaxy.Client.BRIDEVO
                         formxj.Cells[24, 1] = 识别号列表;
                         // This replaces the text written at line 584, using the full CSMID list
                         // instead of the single CSMID.
-                        formxj.Cells[21, 1] = "CTNR/CSM.NO.:" + drDISCUS.ContainerNo + "/" + 识别号列表;
+                        formxj.Cells[21, 1] = "CTNR/CSM.NO.:" + (drDISCUS.IsContainerNoNull() ? string.Empty : drDISCUS.ContainerNo) + "/" + 识别号列表;
                         // For domestic sales the contract number cell shows the CSMID instead.
                         if (报关单类型.Contains("内销")) formxj.Cells[2, 9] = drDISCUS.CSMID.Trim();
                         // The goods name is read from the first line of the first bill's invoice,
@@ -735,7 +735,7 @@ namespace Galaxy.Client.BRIDEVO
                 {
                     Excel.Worksheet sheetxgjy = xlApp.ActiveWorkbook.Sheets["进港箱单"] as Excel.Worksheet;
                     sheetxgjy.Cells[1, 2] = drDISCUS.ShipmentID;
-                    sheetxgjy.Cells[1, 4] = drDISCUS.ContainerNo;
+                    if (!drDISCUS.IsContainerNoNull()) sheetxgjy.Cells[1, 4] = drDISCUS.ContainerNo;
                     sheetxgjy.Cells[2, 2] = drDISCUS.VVNo;
                     sheetxgjy.Cells[2, 4] = drDISCUS.InvTo;
                     sheetxgjy.Cells[2, 5] = drDISCUS.发票日期.ToShortDateString();
@@ -780,7 +780,7 @@ namespace Galaxy.Client.BRIDEVO
                     }
                     sheet.Cells[13,5] = 件数;
                     sheet.Cells[13, 6] = "/" + drDISCUS.GW.ToString()+"KGS";
-                    sheet.Cells[18, 3] = drDISCUS.ContainerNo;
+                    if (!drDISCUS.IsContainerNoNull()) sheet.Cells[18, 3] = drDISCUS.ContainerNo;
                     // The declaration is dated one month before the invoice date.
                     sheet.Cells[28, 1] = "DATE: " + drDISCUS.发票日期.AddMonths(-1).ToShortDateString();
                 }

@@ -69,7 +69,7 @@ namespace Galaxy.Client.BRIDEVO
             // anything else, which gets the 内销 template named after CSMID.
             if (DiscusInfo.业务类别.Trim() == "进口")
             {
-                if (DiscusInfo.SellCode.Trim() == "4700")
+                if (DiscusInfo.IsSellCodeNull() == false && DiscusInfo.SellCode.Trim() == "4700")
                 {
                     // Any earlier export of the same shipment is removed first, so WriteAllBytes
                     // always starts from a fresh template. This fails if the old file is still
