@@ -477,8 +477,9 @@ namespace Galaxy.Client.BRIDEVO
                         {
                             formxs.Cells[i_row_shangjian, 1] = dtr.CONTR_ITEM;
                         }
-                        // Unlike the inspection sheet, the non-inspection sheet gets every detail
-                        // of the CONTR_ITEM each time, with no check for repeats.
+                        // Like the inspection sheet, the non-inspection sheet gets the details of
+                        // a CONTR_ITEM only once per bill.
+                        if (!zingwei.Contains(dtr.CONTR_ITEM.ToString()))
                         foreach (Ds.Invoice.v_DISCUS_In_Out_DetailRow dr_list in dsinv.v_DISCUS_In_Out_Detail.Select("出入库单流水号=" + drbill.出入库单流水号 + " and CONTR_ITEM=" + dtr.CONTR_ITEM.ToString()) as Ds.Invoice.v_DISCUS_In_Out_DetailRow[])
                         {
                             Ds.Invoice.v_DISCUS_In_Out_DetailRow dr_cinvsql = dr_list as Ds.Invoice.v_DISCUS_In_Out_DetailRow;

@@ -28,7 +28,7 @@ namespace Galaxy.Client.BRIDEVO
             Invoice.v_DISCUSRow[] vdr = (Invoice.v_DISCUSRow[])dsinv.v_DISCUS.Select("DISCUS编号=" + DISCUS_ID);
             Invoice.v_DISCUSRow dr = (Invoice.v_DISCUSRow)vdr[0];
             Direction = dr.业务类别.Trim();
-            if (!dr.Is业务类别Null())
+            if (!dr.IsSellCodeNull())
                 strSellCode = dr.SellCode.Trim();
             if (!dr.IsJobNoNull())
                 strJobNo = dr.JobNo.Trim();
@@ -323,7 +323,7 @@ namespace Galaxy.Client.BRIDEVO
                         if (!dr.IsBLNoNull()) shangsanjian.Cells[15, 7] = dr.BLNo;
                         if (!dr.IsVVNoNull()) shangsanjian.Cells[15, 10] = dr.VVNo;
                         if (!dr.IsInvToNull()) shangsanjian.Cells[16, 3] = dr.InvTo;
-                        worksheet.Cells[16, 9] = dr.币种;
+                        shangsanjian.Cells[16, 9] = dr.币种;
                         if (!dr.IsPackagesNull()) shangsanjian.Cells[17, 3] = dr.Packages;
                         if (!dr.IsContainerNoNull()) shangsanjian.Cells[18, 3] = dr.ContainerNo;
                         if (!dr.IsShipmentIDNull()) shangsanjian.Cells[18, 7] = dr.ShipmentID;
@@ -449,6 +449,7 @@ namespace Galaxy.Client.BRIDEVO
                         {
                             worksheet.Cells[baoguanrow, 1] = vr.CONTR_ITEM;
                         }
+                        if (!contair.Contains(vr.CONTR_ITEM.ToString()))
                         foreach (DataRow dr2 in dsinv.v_DISCUS_In_Out_Detail.Select("出入库单流水号=" + borow.出入库单流水号 + " and CONTR_ITEM=" + vr.CONTR_ITEM))
                         {
                             Invoice.v_DISCUS_In_Out_DetailRow vdir = (Invoice.v_DISCUS_In_Out_DetailRow)dr2;
@@ -674,7 +675,7 @@ namespace Galaxy.Client.BRIDEVO
                         heto.Cells[24, 1] = CSMIDString;
                         // Overwrites row 21 set a few lines above, so the final text always uses
                         // the aggregated CSMID list.
-                        heto.Cells[21, 1] = "CTNR/CSM.NO.:" + dr.ContainerNo + "/" + CSMIDString;
+                        heto.Cells[21, 1] = "CTNR/CSM.NO.:" + (dr.IsContainerNoNull() ? "" : dr.ContainerNo) + "/" + CSMIDString;
                         if (Direction.Contains("内销"))
                             heto.Cells[2, 9] = dr.CSMID.Trim();
                         // Takes the goods name written at invoice row 23, column 7, which is the
@@ -713,7 +714,7 @@ namespace Galaxy.Client.BRIDEVO
                 {
                     Worksheet guanminingdansheet = application.ActiveWorkbook.Sheets["进港箱单"] as Worksheet;
                     guanminingdansheet.Cells[1, 2] = dr.ShipmentID;
-                    guanminingdansheet.Cells[1, 4] = dr.ContainerNo;
+                    if (!dr.IsContainerNoNull()) guanminingdansheet.Cells[1, 4] = dr.ContainerNo;
                     guanminingdansheet.Cells[2, 2] = dr.VVNo;
                     guanminingdansheet.Cells[2, 4] = dr.InvTo;
                     guanminingdansheet.Cells[2, 5] = dr.发票日期.ToShortDateString();
@@ -757,7 +758,7 @@ namespace Galaxy.Client.BRIDEVO
                     }
                     wumucueminghunshengming.Cells[13, 5] = totalQty;
                     wumucueminghunshengming.Cells[13, 6] = "/" + dr.GW.ToString() + "KGS";
-                    wumucueminghunshengming.Cells[18, 3] = dr.ContainerNo;
+                    if (!dr.IsContainerNoNull()) wumucueminghunshengming.Cells[18, 3] = dr.ContainerNo;
                     // The date on the no-wood-packaging statement is one month before the invoice
                     // date.
                     wumucueminghunshengming.Cells[28, 1] = "DATE: " + dr.发票日期.AddMonths(-1).ToShortDateString();

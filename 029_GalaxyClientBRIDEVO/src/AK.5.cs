@@ -450,9 +450,8 @@ namespace Galaxy.Client.BRIDEVO
                         //领票人
                         if (!r.IsInvToNull()) xlCopy.Cells[16, 3] = r.InvTo;
 
-                        // This writes the currency to the contract sheet, not to the page being
-                        // filled in this loop.
-                        excelSheetImportNew.Cells[16, 9] = r.币种;
+                        //币种
+                        xlCopy.Cells[16, 9] = r.币种;
 
                         //包装方式
                         if (!r.IsPackagesNull()) xlCopy.Cells[17, 3] = r.Packages;

@@ -454,8 +454,9 @@ namespace Galaxy.Client.BRIDEVO
                         }
 
                         // Every detail, inspected or not, goes to the 非商检 list, with the same
-                        // per-line proration. Unlike the 商检 list there is no once-per-item check,
-                        // so repeated CONTR_ITEM lines list their details again.
+                        // per-line proration. Like the 商检 list it is written once per item, so
+                        // repeated CONTR_ITEM lines do not list their details again.
+                        if (!CoojyList.Contains(invdet.CONTR_ITEM.ToString()))
                         foreach (Invoice.v_DISCUS_In_Out_DetailRow det in (Invoice.v_DISCUS_In_Out_DetailRow[])dsinv.v_DISCUS_In_Out_Detail.Select("出入库单流水号=" + iobill.出入库单流水号 + " and CONTR_ITEM=" + invdet.CONTR_ITEM.ToString()))
                         {
                             Invoice.v_DISCUS_In_Out_DetailRow detrow = det;
