@@ -32,9 +32,10 @@ namespace Galaxy.Client.BRIDEVO
             string sql;
             sql = "SELECT  MAX(CustomBill_ID) FROM CustomBill WHERE (YEAR(AddTime) = {0})";
             // The sheet number counts from last year's highest CustomBill_ID, so each bill's
-            // number is its 出入库单流水号 minus that base. A year with no rows or a null maximum makes
-            // int.Parse throw before any workbook exists.
-            int qf = int.Parse(ExecuteSql(string.Format(sql, dr.发票日期.AddYears(-1).Year.ToString())).Rows[0][0].ToString());
+            // number is its 出入库单流水号 minus that base. A year with no rows or a null maximum counts
+            // as 0 and is then raised to the lowest base below.
+            object maxId = ExecuteSql(string.Format(sql, dr.发票日期.AddYears(-1).Year.ToString())).Rows[0][0];
+            int qf = maxId == DBNull.Value ? 0 : int.Parse(maxId.ToString());
             // 300000 is the lowest base ever used; a smaller maximum is raised to it. Example:
             // bill 300125 with base 300000 gives offset 125.
             if (qf < 300000)

@@ -887,5 +887,54 @@ namespace Galaxy.Tests.ClientBRIDEVO
                 System.IO.Directory.Delete(folder, true);
             }
         }
+        [Fact]
+        public void 导单证WritesTheMandateOfAFileWhosePreviousYearHasNoDeclarations()
+        {
+            // the import file INV0001 dated 2025: no declaration was added in 2024, so the numbering base is the lowest one
+            string[][] values =
+            {
+                new[] { "Invoice", "InvID", "1", "InvDate", "2025-03-02" }, new[] { "Invoice", "InvID", "1", "CSMID", "CSM0001" },
+                new[] { "Invoice", "InvID", "1", "ShipmentID", "SH0001" }, new[] { "Invoice", "InvID", "1", "GW", "16" },
+                new[] { "Invoice", "InvID", "1", "BLNo", "BL0001" }, new[] { "Invoice", "InvID", "1", "Confirm2User", "admin" },
+                new[] { "Invoice", "InvID", "1", "SellCode", "STO1" }, new[] { "Invoice", "InvID", "1", "ReceiverNo", "STO1" },
+                new[] { "Invoice", "InvID", "1", "Currency", "USD" },
+            };
+            Galaxy.Client.BRIDEVO.Ds.Update update = new Galaxy.Client.BRIDEVO.Ds.Update();
+            foreach (string[] v in values) update._Update.AddUpdateRow(v[0], v[1], v[2], v[3], v[4]);
+            Assert.True(update.ExUpdate());
+            string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), System.IO.Path.GetRandomFileName());
+            System.IO.Directory.CreateDirectory(folder);
+            string mandate = System.IO.Path.Combine(folder, "进境JOB0001.xlsx");
+            try
+            {
+                Form_Invoice form = null;
+                Answering(DialogResult.OK, () => { form = new Form_Invoice(); form.Show(); QueryAll(form); });
+                typeof(Form_Invoice).GetField("SavePath", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, folder);
+                Infragistics.Win.UltraWinGrid.UltraGrid grid = Field<Infragistics.Win.UltraWinGrid.UltraGrid>(form, "ultGrid");
+                Infragistics.Win.UltraWinGrid.UltraGridRow file = grid.Rows.Cast<Infragistics.Win.UltraWinGrid.UltraGridRow>().Single(r => r.Cells["发票号码"].Text == "INV0001");
+                foreach (Infragistics.Win.UltraWinGrid.UltraGridRow bill in file.ChildBands[0].Rows)
+                    Answering(DialogResult.Yes, () => Call(form, "ultGrid_ClickCellButton", grid, System.Activator.CreateInstance(typeof(Infragistics.Win.UltraWinGrid.CellEventArgs),
+                        BindingFlags.NonPublic | BindingFlags.Instance, null, new object[] { bill.Cells["导出"] }, null)));
+                grid.ActiveRow = file;
+                file.Selected = true;
+                NPOI.SS.UserModel.ISheet sheet = null;
+                Answering(f =>
+                {
+                    if (sheet == null && System.IO.File.Exists(mandate))
+                        using (System.IO.FileStream stream = System.IO.File.OpenRead(mandate))
+                            sheet = NPOI.SS.UserModel.WorkbookFactory.Create(stream).GetSheet("委托书1");
+                    f.Close();
+                }, () => Call(form, "ToExcel", new ToolStripMenuItem("导单证50"), System.EventArgs.Empty));
+                form.Close();
+                Assert.Equal("合同号：CT0001-1", sheet.GetRow(27).GetCell(1).StringCellValue);
+            }
+            finally
+            {
+                update._Update.Rows.Clear();
+                foreach (string[] v in values) update._Update.AddUpdateRow(v[0], v[1], v[2], v[3], "SqldbNull");
+                update.ExUpdate();
+                System.IO.Directory.Delete(folder, true);
+            }
+        }
     }
 }
