@@ -85,7 +85,7 @@ namespace Galaxy.Client.BRIDEVO
                     // Import sheets take the bill of lading and contract number from the invoice
                     // row. The export branch takes them from the warehouse bill and the job
                     // number.
-                    sheet1.Cells[24, 3] = dr.BLNo;
+                    if (!dr.IsBLNoNull()) sheet1.Cells[24, 3] = dr.BLNo;
                     sheet1.Cells[28, 2] = string.Format("合同号：{0}-{1}", dr.IsContractNoNull() ? "" : dr.ContractNo.Trim(), dr1.单据序号.ToString().Trim());
                     sheet1.Cells[44, 3] = string.Format("    {0}年{1}月{2}日", dr.发票日期.Year, dr.发票日期.Month, dr.发票日期.Day);
                     sheet1.Cells[44, 6] = string.Format("    {0}年{1}月{2}日", dr.发票日期.Year, dr.发票日期.Month, dr.发票日期.Day);

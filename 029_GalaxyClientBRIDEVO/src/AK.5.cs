@@ -67,10 +67,10 @@ namespace Galaxy.Client.BRIDEVO
             // dsR[0], before Excel has opened the file.
             Ds.Invoice.v_DISCUSRow[] dsR = (Galaxy.Client.BRIDEVO.Ds.Invoice.v_DISCUSRow[])dsinv.v_DISCUS.Select("DISCUS编号=" + DISCUS_ID);
             Ds.Invoice.v_DISCUSRow r = dsR[0];
-            // 业务类别 is trimmed without a null check. The next line tests Is业务类别Null but reads
-            // SellCode, so a null SellCode still throws.
+            // 业务类别 is trimmed without a null check. The next line tests IsSellCodeNull before
+            // reading SellCode.
             strBusinessCategory = r.业务类别.Trim();
-            if (!r.Is业务类别Null()) strReceiverNo = r.SellCode.Trim();
+            if (!r.IsSellCodeNull()) strReceiverNo = r.SellCode.Trim();
             if (!r.IsJobNoNull()) strJobNo = r.JobNo.Trim();
             // The container number falls back to ShipmentID, so the file name still carries an
             // identifier when there is no container.
@@ -377,7 +377,7 @@ namespace Galaxy.Client.BRIDEVO
                     //提单号
                     if (r.业务类别.Trim() == "进口")
                     {
-                        excelSheetImportNew.Cells[15, 7] = r.BLNo;
+                        if (!r.IsBLNoNull()) excelSheetImportNew.Cells[15, 7] = r.BLNo;
                     }
                     else if (r.业务类别.Trim() == "出口")
                     {
@@ -543,7 +543,7 @@ namespace Galaxy.Client.BRIDEVO
                             excelSheetBoGuan.Cells[20, 4] = string.Format("{0}      {1}     {2}", r.发票日期.Year.ToString().Trim(), r.发票日期.Month.ToString().Trim(), r.发票日期.Day.ToString().Trim());//出口日期
                             if (r.业务类别.Trim() == "进口")
                             {
-                                excelSheetBoGuan.Cells[21, 4] = r.BLNo;      //提单流水号
+                                if (!r.IsBLNoNull()) excelSheetBoGuan.Cells[21, 4] = r.BLNo;      //提单流水号
                                 excelSheetBoGuan.Cells[25, 3] = "合同号:" + r.ContractNo;
                             }
                             else if (r.业务类别.Trim() == "出口")
@@ -985,7 +985,7 @@ namespace Galaxy.Client.BRIDEVO
                 {
                     Microsoft.Office.Interop.Excel.Worksheet xlWorkAEKIship = oXL.ActiveWorkbook.Sheets["进港箱单"];
                     xlWorkAEKIship.Cells[1, 2] = r.ShipmentID;
-                    xlWorkAEKIship.Cells[1, 4] = r.ContainerNo;
+                    if (!r.IsContainerNoNull()) xlWorkAEKIship.Cells[1, 4] = r.ContainerNo;
                     xlWorkAEKIship.Cells[2, 2] = r.VVNo;
                     xlWorkAEKIship.Cells[2, 4] = r.InvTo;
                     xlWorkAEKIship.Cells[2, 5] = r.发票日期.ToShortDateString();
@@ -1029,7 +1029,7 @@ namespace Galaxy.Client.BRIDEVO
                     }
                     xlWorkBRIDEVOPack.Cells[13, 5] = d1;
                     xlWorkBRIDEVOPack.Cells[13, 6] = "/" + r.GW + "KGS";
-                    xlWorkBRIDEVOPack.Cells[18, 3] = r.ContainerNo;
+                    if (!r.IsContainerNoNull()) xlWorkBRIDEVOPack.Cells[18, 3] = r.ContainerNo;
                     // The declaration date is set one month before the invoice date.
                     xlWorkBRIDEVOPack.Cells[28, 1] = "DATE: " + r.发票日期.AddMonths(-1).ToShortDateString();
                 }
@@ -1157,7 +1157,7 @@ namespace Galaxy.Client.BRIDEVO
 
                     xlWorkhealth3.Cells[19, 3] = decCT;
                     xlWorkhealth3.Cells[19, 7] = decGW + "KGS";
-                    xlWorkhealth3.Cells[19, 9] = decGW;
+                    xlWorkhealth3.Cells[19, 9] = decNW;
                     xlWorkhealth3.Cells[19, 14] = decVOL;
 
                 }
@@ -1218,7 +1218,7 @@ namespace Galaxy.Client.BRIDEVO
                     foreach (Microsoft.Office.Interop.Excel.Worksheet excelSheetName in xla.Worksheets)
                     {
 
-                        if (excelSheetName.Name.ToString().Contains("商检发票"))
+                        if (excelSheetName.Name.ToString().Contains("商检发票") && !excelSheetName.Name.ToString().Contains("进口商检发票"))
                         {
                             string[] data = (excelSheetName.Name.ToString().Replace("商检发票", string.Empty)).Split('-');
 
