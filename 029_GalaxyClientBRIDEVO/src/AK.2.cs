@@ -17,7 +17,6 @@ namespace Galaxy.Client.BRIDEVO
 
         public static void ExcelOneLine_Original_50(Ds.Invoice dsinv, string DISCUS_ID, String SavePath)
         {
-            Microsoft.Office.Interop.Excel.Application xlApp = new Microsoft.Office.Interop.Excel.Application();
             string 报关单类型 = string.Empty;
             string 发票类型 = string.Empty;
             string JobNo = string.Empty;
@@ -88,11 +87,22 @@ namespace Galaxy.Client.BRIDEVO
             {
                 CIQ = ExecuteSql("SELECT CIQ1, CIQ2, CIQLevel FROM  CIQ_Level where bc='内销进口'");
             }
-            Excel.Workbook wb = xlApp.Workbooks.Open(syspath,
+            Microsoft.Office.Interop.Excel.Application xlApp = new Microsoft.Office.Interop.Excel.Application();
+            Excel.Workbook wb;
+            try
+            {
+                wb = xlApp.Workbooks.Open(syspath,
     Type.Missing, Type.Missing, Type.Missing, Type.Missing,
     Type.Missing, Type.Missing, Type.Missing, Type.Missing,
     Type.Missing, Type.Missing, Type.Missing, Type.Missing,
     Type.Missing, Type.Missing);
+            }
+            catch
+            {
+                xlApp.Quit();
+                if (Marshal.IsComObject(xlApp)) Marshal.ReleaseComObject(xlApp);
+                throw;
+            }
             try
             {
 

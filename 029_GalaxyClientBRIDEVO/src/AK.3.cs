@@ -17,7 +17,6 @@ namespace Galaxy.Client.BRIDEVO
         /// </summary>
         public static void ExcelOneLine_Original(Invoice dsinv, string DISCUS_ID, string SavePath)
         {
-            Microsoft.Office.Interop.Excel.Application application = new Microsoft.Office.Interop.Excel.Application();
             string strSellCode = string.Empty;
             string strJobNo = string.Empty;
             string container = string.Empty;
@@ -99,7 +98,18 @@ namespace Galaxy.Client.BRIDEVO
             {
                 dt = ExecuteSql("SELECT CIQ1, CIQ2, CIQLevel FROM  CIQ_Level where bc='内销进口'");
             }
-            Workbook applicationBook = application.Workbooks.Open(strFilePath);
+            Microsoft.Office.Interop.Excel.Application application = new Microsoft.Office.Interop.Excel.Application();
+            Workbook applicationBook;
+            try
+            {
+                applicationBook = application.Workbooks.Open(strFilePath);
+            }
+            catch
+            {
+                application.Quit();
+                if (System.Runtime.InteropServices.Marshal.IsComObject(application)) System.Runtime.InteropServices.Marshal.ReleaseComObject(application);
+                throw;
+            }
             try
             {
 

@@ -43,7 +43,6 @@ namespace Galaxy.Client.BRIDEVO
             decimal decVOL = 0;
 
             Microsoft.Office.Interop.Excel.Application oXL;
-            oXL = new Microsoft.Office.Interop.Excel.Application();
             string strBusinessCategory = string.Empty;
             string strReceiverNo = string.Empty;
             string strJobNo = string.Empty;
@@ -135,11 +134,22 @@ namespace Galaxy.Client.BRIDEVO
 
             // From here on the template sheets are located by name through oXL.ActiveWorkbook.
             // This assumes the newly opened workbook stays the active one.
-            Microsoft.Office.Interop.Excel.Workbook xla = oXL.Workbooks.Open(strFilePath, Type.Missing,
+            oXL = new Microsoft.Office.Interop.Excel.Application();
+            Microsoft.Office.Interop.Excel.Workbook xla;
+            try
+            {
+                xla = oXL.Workbooks.Open(strFilePath, Type.Missing,
                      Type.Missing, Type.Missing, Type.Missing,
                     Type.Missing, Type.Missing, Type.Missing,
                     Type.Missing, Type.Missing, Type.Missing,
                     Type.Missing, Type.Missing, Type.Missing, Type.Missing);
+            }
+            catch
+            {
+                oXL.Quit();
+                if (System.Runtime.InteropServices.Marshal.IsComObject(oXL)) System.Runtime.InteropServices.Marshal.ReleaseComObject(oXL);
+                throw;
+            }
             Ds.Invoice.v_DISCUS_In_Out_BillRow[] dsBillRow;
             try
             {

@@ -31,7 +31,6 @@ namespace Galaxy.Client.BRIDEVO
             decimal gw = new decimal(0);
             decimal vol = new decimal(0);
             
-            Microsoft.Office.Interop.Excel.Application xlApp = new Microsoft.Office.Interop.Excel.Application();
             string strTemplatePath = string.Empty;
             string JobNo = string.Empty;
             string ShipmentID = string.Empty;
@@ -123,7 +122,18 @@ namespace Galaxy.Client.BRIDEVO
             // Opens the freshly written copy, so everything that follows edits that file. Sheets
             // are looked up through xlApp.ActiveWorkbook, which relies on this workbook being the
             // active one.
-            Workbook objbook = xlApp.Workbooks.Open(strTemplatePath, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
+            Microsoft.Office.Interop.Excel.Application xlApp = new Microsoft.Office.Interop.Excel.Application();
+            Workbook objbook;
+            try
+            {
+                objbook = xlApp.Workbooks.Open(strTemplatePath, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
+            }
+            catch
+            {
+                xlApp.Quit();
+                if (System.Runtime.InteropServices.Marshal.IsComObject(xlApp)) System.Runtime.InteropServices.Marshal.ReleaseComObject(xlApp);
+                throw;
+            }
 
             // On any failure the catch saves and closes the workbook and quits Excel. The partly
             // filled file therefore stays on disk.
@@ -746,10 +756,10 @@ namespace Galaxy.Client.BRIDEVO
                 if (DiscusInfo.业务类别.Trim() == "出口")
                 {
                     Worksheet sheetJKGX = (Microsoft.Office.Interop.Excel.Worksheet)xlApp.ActiveWorkbook.Sheets["进港箱单"];
-                    sheetJKGX.Cells[1, 2] = DiscusInfo.ShipmentID;
-                    sheetJKGX.Cells[1, 4] = DiscusInfo.ContainerNo;
-                    sheetJKGX.Cells[2, 2] = DiscusInfo.VVNo;
-                    sheetJKGX.Cells[2, 4] = DiscusInfo.InvTo;
+                    if (DiscusInfo.IsShipmentIDNull() == false) sheetJKGX.Cells[1, 2] = DiscusInfo.ShipmentID;
+                    if (DiscusInfo.IsContainerNoNull() == false) sheetJKGX.Cells[1, 4] = DiscusInfo.ContainerNo;
+                    if (DiscusInfo.IsVVNoNull() == false) sheetJKGX.Cells[2, 2] = DiscusInfo.VVNo;
+                    if (DiscusInfo.IsInvToNull() == false) sheetJKGX.Cells[2, 4] = DiscusInfo.InvTo;
                     sheetJKGX.Cells[2, 5] = DiscusInfo.发票日期.ToShortDateString();
                     sheetJKGX.Cells[3, 2] = DiscusInfo.CSMID;
                     sheetJKGX.Cells[5, 1] = string.Empty;
@@ -793,7 +803,7 @@ namespace Galaxy.Client.BRIDEVO
                     }
                     shetWBBZ.Cells[13, 5] = totalqty;
                     shetWBBZ.Cells[13, 6] = "/" + DiscusInfo.GW.ToString() + "KGS";
-                    shetWBBZ.Cells[18, 3] = DiscusInfo.ContainerNo;
+                    if (DiscusInfo.IsContainerNoNull() == false) shetWBBZ.Cells[18, 3] = DiscusInfo.ContainerNo;
                     // The no-wood-packaging declaration is dated one month before the invoice
                     // date.
                     shetWBBZ.Cells[28, 1] = "DATE: " + DiscusInfo.发票日期.AddMonths(-1).ToShortDateString();
@@ -915,7 +925,7 @@ namespace Galaxy.Client.BRIDEVO
 
                     sheetJK2.Cells[19, 3] = ctn;
                     sheetJK2.Cells[19, 7] = gw.ToString() + "KGS";
-                    sheetJK2.Cells[19, 9] = gw;
+                    sheetJK2.Cells[19, 9] = nw;
                     sheetJK2.Cells[19, 14] = vol;
 
 
