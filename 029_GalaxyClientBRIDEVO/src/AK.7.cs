@@ -75,12 +75,12 @@ namespace Galaxy.Client.BRIDEVO
                                 // Each captured row keeps columns 1, 5 and 7 to 13. The array
                                 // positions 0 to 8 follow that order, and the write-back below
                                 // depends on it.
-                                ARR.Add(new string[] { sheet.Cells[rowIndex, 1].Value2.ToString(), sheet.Cells[rowIndex, 5].Value2.ToString(), sheet.Cells[rowIndex, 7].Value2.ToString(), sheet.Cells[rowIndex, 8].Value2.ToString(), sheet.Cells[rowIndex, 9].Value2.ToString(), sheet.Cells[rowIndex, 10].Value2.ToString(), sheet.Cells[rowIndex, 11].Value2.ToString(), sheet.Cells[rowIndex, 12].Value2.ToString(), sheet.Cells[rowIndex, 13].Value2.ToString() });
+                                ARR.Add(new string[] { Convert.ToString(sheet.Cells[rowIndex, 1].Value2), Convert.ToString(sheet.Cells[rowIndex, 5].Value2), Convert.ToString(sheet.Cells[rowIndex, 7].Value2), Convert.ToString(sheet.Cells[rowIndex, 8].Value2), Convert.ToString(sheet.Cells[rowIndex, 9].Value2), Convert.ToString(sheet.Cells[rowIndex, 10].Value2), Convert.ToString(sheet.Cells[rowIndex, 11].Value2), Convert.ToString(sheet.Cells[rowIndex, 12].Value2), Convert.ToString(sheet.Cells[rowIndex, 13].Value2) });
                             }
                             else //数据进行合并
                             {
 
-                                HEBIN.Add(new string[] { sheet.Cells[rowIndex, 1].Value2.ToString(), sheet.Cells[rowIndex, 5].Value2.ToString(), sheet.Cells[rowIndex, 7].Value2.ToString(), sheet.Cells[rowIndex, 8].Value2.ToString(), sheet.Cells[rowIndex, 9].Value2.ToString(), sheet.Cells[rowIndex, 10].Value2.ToString(), sheet.Cells[rowIndex, 11].Value2.ToString(), sheet.Cells[rowIndex, 12].Value2.ToString(), sheet.Cells[rowIndex, 13].Value2.ToString() });
+                                HEBIN.Add(new string[] { Convert.ToString(sheet.Cells[rowIndex, 1].Value2), Convert.ToString(sheet.Cells[rowIndex, 5].Value2), Convert.ToString(sheet.Cells[rowIndex, 7].Value2), Convert.ToString(sheet.Cells[rowIndex, 8].Value2), Convert.ToString(sheet.Cells[rowIndex, 9].Value2), Convert.ToString(sheet.Cells[rowIndex, 10].Value2), Convert.ToString(sheet.Cells[rowIndex, 11].Value2), Convert.ToString(sheet.Cells[rowIndex, 12].Value2), Convert.ToString(sheet.Cells[rowIndex, 13].Value2) });
 
 
                             }
@@ -139,6 +139,11 @@ namespace Galaxy.Client.BRIDEVO
                         // example, a total of 300 over a quantity of 40 gives 7.5.
                         DJ = Math.Round(double.Parse(ZJ) / double.Parse(SS), 2).ToString();
                     }
+                }
+                if (PCS != string.Empty)
+                {
+                    ARR.Add(new string[] { PCS, GOODSNAME, PROTYPE, YXPC, NOTE, QW, SS, DJ, ZJ });
+                    HL = HL + 1;
                 }
 
 
