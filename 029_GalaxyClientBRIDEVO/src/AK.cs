@@ -125,6 +125,7 @@ namespace Galaxy.Client.BRIDEVO
                 conditionStr = conditionStr.Replace(_WHIsTrue, _WH);
             string xml = _ds.GetXmlSchema();
             _s.FullExSql = _s.ExSql + CreateCondition(conditionStr).Replace("= ' is null'", " is null").Replace("= ' is not null'", " is not null");
+            string _BaseSql = _s.FullExSql;
             if (_s.order != null)
             {
                 _s.FullExSql += _s.order;
@@ -142,7 +143,7 @@ namespace Galaxy.Client.BRIDEVO
                 string ChildSql;
                 foreach (AK.SqlInfo c in _s.ChildSqlInfo)
                 {
-                    ChildSql = string.Format(c.ExSql.Replace("*", "a.*") + "a inner join ({0}) b on a.{1}=b.{2} ", _s.FullExSql, c.Key, _s.Key);
+                    ChildSql = string.Format(c.ExSql.Replace("*", "a.*") + "a inner join ({0}) b on a.{1}=b.{2} ", _BaseSql, c.Key, _s.Key);
                     valueHelper = new Galaxy.Base.Common.ValueHelper();
                     valueHelper.SetValue("dsXML", xml);
                     valueHelper.SetValue("TableName", c.TableName);

@@ -116,6 +116,7 @@ namespace Galaxy.Client.NORVANIX
             }
             string xmlSchema = _ds.GetXmlSchema();
             _s.FullExSql = _s.ExSql + CreateCondition(queryCondition).Replace("= ' is null'", " is null").Replace("= ' is not null'", " is not null");
+            string baseSql = _s.FullExSql;
             if (_s.order != null)
             {
                 _s.FullExSql += _s.order;
@@ -132,7 +133,7 @@ namespace Galaxy.Client.NORVANIX
                 _ds.Tables[_s.TableName].ReadXml(new StringReader(input));
                 foreach (SqlInfo info in _s.ChildSqlInfo)
                 {
-                    string ExSql = string.Format(info.ExSql.Replace("*", "a.*") + "a inner join ({0}) b on a.{1}=b.{2} ", _s.FullExSql, info.Key, _s.Key);
+                    string ExSql = string.Format(info.ExSql.Replace("*", "a.*") + "a inner join ({0}) b on a.{1}=b.{2} ", baseSql, info.Key, _s.Key);
                     helper = new ValueHelper();
                     helper.SetValue("dsXML", xmlSchema);
                     helper.SetValue("TableName", info.TableName);
