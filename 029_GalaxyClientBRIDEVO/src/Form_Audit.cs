@@ -383,11 +383,10 @@ namespace Galaxy.Client.BRIDEVO
                       " SUM(dbo.CustomBill_Detail.GW) AS GW, SUM(dbo.CustomBill_Detail.NW) AS NW,  " +
                       " dbo.CustomBill.CustomBill_ID " +
                       " FROM dbo.Invoice INNER JOIN " +
-                      " dbo.In_Out_Bill ON dbo.Invoice.InvID = dbo.In_Out_Bill.InvID INNER JOIN " +
-                      " dbo.CustomBill2IOBill ON  " +
-                      " dbo.In_Out_Bill.Bill_ID = dbo.CustomBill2IOBill.IOBill_ID INNER JOIN " +
-                      " dbo.CustomBill ON " +
-                      " dbo.CustomBill2IOBill.CustomBill_ID = dbo.CustomBill.CustomBill_ID INNER JOIN " +
+                      " dbo.CustomBill ON dbo.CustomBill.CustomBill_ID IN (SELECT dbo.CustomBill2IOBill.CustomBill_ID FROM " +
+                      " dbo.In_Out_Bill INNER JOIN dbo.CustomBill2IOBill ON  " +
+                      " dbo.In_Out_Bill.Bill_ID = dbo.CustomBill2IOBill.IOBill_ID " +
+                      " WHERE dbo.In_Out_Bill.InvID = dbo.Invoice.InvID) INNER JOIN " +
                       " dbo.CustomBill_Detail ON  " +
                       " dbo.CustomBill.CustomBill_ID = dbo.CustomBill_Detail.CustomBill_ID " +
                       " GROUP BY dbo.Invoice.ContainerNo, dbo.Invoice.ShipmentID, dbo.Invoice.ContractNo," +
@@ -416,15 +415,11 @@ namespace Galaxy.Client.BRIDEVO
 
                 // Ordered by CustomBillDTID so that the numbering and the page order follow the
                 // same sequence.
-                DataTable CustomBill_Detail = AK.ExecuteSql("SELECT dbo.CustomBill_Detail.* FROM dbo.Invoice INNER JOIN " +
-                                        " dbo.In_Out_Bill ON dbo.Invoice.InvID = dbo.In_Out_Bill.InvID INNER JOIN " +
-                                        " dbo.CustomBill2IOBill ON  " +
-                                        " dbo.In_Out_Bill.Bill_ID = dbo.CustomBill2IOBill.IOBill_ID INNER JOIN " +
-                                        " dbo.CustomBill ON  " +
-                                        " dbo.CustomBill2IOBill.CustomBill_ID = dbo.CustomBill.CustomBill_ID INNER JOIN " +
-                                        " dbo.CustomBill_Detail ON  " +
-                                        " dbo.CustomBill.CustomBill_ID = dbo.CustomBill_Detail.CustomBill_ID " +
-                                        " WHERE (dbo.Invoice.InvID = " + invId + ") order by CustomBillDTID");
+                DataTable CustomBill_Detail = AK.ExecuteSql("SELECT dbo.CustomBill_Detail.* FROM dbo.CustomBill_Detail " +
+                                        " WHERE dbo.CustomBill_Detail.CustomBill_ID IN (SELECT dbo.CustomBill2IOBill.CustomBill_ID FROM " +
+                                        " dbo.In_Out_Bill INNER JOIN dbo.CustomBill2IOBill ON  " +
+                                        " dbo.In_Out_Bill.Bill_ID = dbo.CustomBill2IOBill.IOBill_ID " +
+                                        " WHERE (dbo.In_Out_Bill.InvID = " + invId + ")) order by CustomBillDTID");
                 // Added on the client because the paging needs a per-bill running number that the
                 // query does not return.
                 CustomBill_Detail.Columns.Add("序号", typeof(int));
