@@ -192,6 +192,7 @@ namespace Galaxy.Client.HP
 
             foreach (Galaxy.Client.HP.Ds.Coo.vi_Coo_ReportRow row in coo.vi_Coo_Report.Rows)
             {
+                if (row.RowState == DataRowState.Deleted) continue;
                 if (row.Is已用数量Null()) row.已用数量 = 0;
                 row.结余数量 = row.备案数量 - row.已用数量;
                 row.原产地证号 = row.原产地证号.Trim();

@@ -238,12 +238,13 @@ namespace Galaxy.Client.BRIDEVO
 
                     //根据剩下的料件数确定新建的帐册数
                     decimal NewBillFlag = ((decimal)AllNullCoo) / 50;
-                    // Bills to add = ceil(AllNullCoo / 50) + CooList.Count - old bill count.
-                    // Example: 120 uncertified items, 2 certificates, 1 old bill gives ceil(2.4) +
-                    // 2 - 1 = 4. AllNullCoo can be negative once the certificate groups have
+                    // Bills to add = ceil(AllNullCoo / 50) + CooList.Count - bills already held,
+                    // which is the larger of the old bill count and CooList.Count.
+                    // Example: 120 uncertified items, 2 certificates, 1 old bill padded to 2 gives
+                    // ceil(2.4) + 2 - 2 = 3. AllNullCoo can be negative once the certificate groups have
                     // absorbed its items, and then Math.Ceiling can drop the loop count to zero or
                     // below.
-                    for (int i = 0; i < Convert.ToInt32(Math.Ceiling(NewBillFlag).ToString()) + CooList.Count - ImportOld.In_Out_Bill.Rows.Count; i++)
+                    for (int i = 0; i < Convert.ToInt32(Math.Ceiling(NewBillFlag).ToString()) + CooList.Count - Math.Max(ImportOld.In_Out_Bill.Rows.Count, CooList.Count); i++)
                     {
                         Import.In_Out_Bill.Rows.Add(-Import.In_Out_Bill.Rows.Count, InvID, "Bill_No", Import.In_Out_Bill.Rows.Count + 1, 0, DBNull.Value);
                     }
@@ -413,8 +414,9 @@ namespace Galaxy.Client.BRIDEVO
                     //根据剩下的料件数确定新建的帐册数
                     decimal NewBillFlag = ((decimal)AllNullCoo) / 20;
                     // Example with 20 per bill: 45 uncertified items, 1 certificate, 1 old bill
-                    // gives ceil(2.25) + 1 - 1 = 3 new bills.
-                    for (int i = 0; i < Convert.ToInt32(Math.Ceiling(NewBillFlag).ToString()) + CooList.Count - ImportOld.In_Out_Bill.Rows.Count; i++)
+                    // gives ceil(2.25) + 1 - 1 = 3 new bills. Bills already held are the larger of
+                    // the old bill count and CooList.Count.
+                    for (int i = 0; i < Convert.ToInt32(Math.Ceiling(NewBillFlag).ToString()) + CooList.Count - Math.Max(ImportOld.In_Out_Bill.Rows.Count, CooList.Count); i++)
                     {
                         Import.In_Out_Bill.Rows.Add(-Import.In_Out_Bill.Rows.Count, InvID, "Bill_No", Import.In_Out_Bill.Rows.Count + 1, 0, DBNull.Value);
                     }
@@ -700,6 +702,10 @@ namespace Galaxy.Client.BRIDEVO
             AK.ExecuteSqlWithXmlSchema_SaveCurrent(this.coo, Si);
             foreach (Ds.Coo.vi_Coo_ReportRow Row in coo.vi_Coo_Report.Rows)
             {
+                if (Row.RowState == DataRowState.Deleted)
+                {
+                    continue;
+                }
                 if (Row.Is已用数量Null())
                 {
                     Row.已用数量 = 0;

@@ -463,6 +463,7 @@ namespace Galaxy.Client.NORVANIX
             AK.ExecuteSqlWithXmlSchema_SaveCurrent(coo, sr);
             foreach (Coo.vi_Coo_ReportRow rows in coo.vi_Coo_Report.Rows)
             {
+                if (rows.RowState == DataRowState.Deleted) { continue; }
                 //结余数量
                 if (rows.Is已用数量Null()) { rows.已用数量 = 0; }
                 // A null used quantity counts as 0, so the balance equals the registered quantity.
