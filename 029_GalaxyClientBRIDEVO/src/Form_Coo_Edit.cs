@@ -347,10 +347,9 @@ namespace Galaxy.Client.BRIDEVO
                         {"Category","东盟"}
                     };
                     // The grid shows a trailing blank new row while AllowUserToAddRows is on, so
-                    // the last row is excluded; when that flag is off the final real row is also
-                    // skipped.
-                    String[,,] List = new String[Grid.RowCount - 1, 8, 2];
-                    for (int x = 0; x < Grid.Rows.Count - 1; x++)
+                    // that row is excluded; when that flag is off every row is a real one.
+                    String[,,] List = new String[Grid.RowCount - (Grid.NewRowIndex >= 0 ? 1 : 0), 8, 2];
+                    for (int x = 0; x < Grid.Rows.Count - (Grid.NewRowIndex >= 0 ? 1 : 0); x++)
                     {
 
                         List[x, 0, 0] = "Article";
@@ -431,7 +430,7 @@ namespace Galaxy.Client.BRIDEVO
                 // Any number of at least two characters is accepted.
                 if (textBox1.Text.Trim().Length < 2)
                     throw new Exception("FORM_E_No没填!");
-                for (int x = 0; x < Grid.Rows.Count - 1; x++)
+                for (int x = 0; x < Grid.Rows.Count - (Grid.NewRowIndex >= 0 ? 1 : 0); x++)
                 {
                     // Articles must be exactly eight characters, matching the column's input
                     // limit.

@@ -64,8 +64,8 @@ namespace Galaxy.Client.BRIDEVO
     { "FORM_E_ID", _Coo_ID.ToString() },
     { "Category", "最不发达" }
     };
-                    string[,,] _DT = new string[Grid.RowCount - 1, 8, 2];
-                    for (int i = 0; i < Grid.Rows.Count - 1; i++)
+                    string[,,] _DT = new string[Grid.RowCount - (Grid.NewRowIndex >= 0 ? 1 : 0), 8, 2];
+                    for (int i = 0; i < Grid.Rows.Count - (Grid.NewRowIndex >= 0 ? 1 : 0); i++)
                     {
                         _DT[i, 0, 0] = "Article";
                         _DT[i, 0, 1] = Grid.Rows[i].Cells["Article"].Value.ToString().Trim();
@@ -133,7 +133,7 @@ namespace Galaxy.Client.BRIDEVO
             try
             {
                 if (textBox1.Text.Trim().Length < 2) throw new Exception("FORM_E_No没填!");
-                for (int i = 0; i < Grid.Rows.Count - 1; i++)
+                for (int i = 0; i < Grid.Rows.Count - (Grid.NewRowIndex >= 0 ? 1 : 0); i++)
                 {
                     if (Grid.Rows[i].Cells["Article"].Value.ToString().Trim().Length != 8) throw new Exception(Grid.Rows[i].Cells["Article"].Value.ToString().Trim() + "长度不正确!");
                     if (double.Parse(Grid.Rows[i].Cells["Qty1"].Value.ToString()) < 0.01) throw new Exception(Grid["Article", i].Value.ToString().Trim() + "Qty1不正确!");
@@ -229,7 +229,7 @@ namespace Galaxy.Client.BRIDEVO
                         System.Data.DataRow[] rs = LD.Select("HS ='" + d1[0]["HSCode8"].ToString() + "' ");
                         if (rs.Length > 0)
                         {
-                            if (rs[0][comboBox1.Text.Split('-')[1]].ToString() == string.Empty)
+                            if (rs[0]["最不发达国家特惠税率"].ToString() == string.Empty)
                             {
                                 MessageBox.Show("该货号的HSCODE不在最不发达优惠关税表中！");
                                 _grid.Rows.RemoveAt(e.RowIndex);

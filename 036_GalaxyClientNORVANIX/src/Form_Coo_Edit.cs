@@ -75,13 +75,12 @@ namespace Galaxy.Client.NORVANIX
                     Coo[8, 0] = "FORM_E_ID";
                     Coo[8, 1] = _Coo_ID.ToString();
 
-                    // Sized to RowCount - 1 because the grid allows user-added rows after a query,
-                    // and the last row is then the uncommitted new row. If AllowUserToAddRows is
-                    // false (opened with an existing certificate, or after a failed query) this
-                    // drops a real row, and with zero rows the size becomes -1 and the array
-                    // constructor throws.
-                    string[,,] Coo_Dt = new string[Grid.RowCount - 1, 8, 2];
-                    for (int i = 0; i < Grid.Rows.Count - 1; i++)
+                    // The grid allows user-added rows after a query, and the last row is then the
+                    // uncommitted new row, which is left out. If AllowUserToAddRows is false
+                    // (opened with an existing certificate, after a failed query, or at the row
+                    // limit) every row is a real one.
+                    string[,,] Coo_Dt = new string[Grid.RowCount - (Grid.NewRowIndex >= 0 ? 1 : 0), 8, 2];
+                    for (int i = 0; i < Grid.Rows.Count - (Grid.NewRowIndex >= 0 ? 1 : 0); i++)
                     {
                         Coo_Dt[i, 0, 0] = "Article";
                         Coo_Dt[i, 0, 1] = Grid.Rows[i].Cells["Article"].Value.ToString().Trim();
@@ -156,7 +155,7 @@ namespace Galaxy.Client.NORVANIX
                 }
                 // Every check runs for every row and reports each failure separately, so one save
                 // attempt can show several messages before returning false.
-                for (int row = 0; row < Grid.Rows.Count - 1; row++)
+                for (int row = 0; row < Grid.Rows.Count - (Grid.NewRowIndex >= 0 ? 1 : 0); row++)
                 {
                     if (History.Select("SupplierID='" + Literal(comboBox1.Text.Split('-')[0]) + "' and CountryofOrigin = '" + Literal(comboBox1.Text.Split('-')[1]) + "' and Article = '" + Literal(Grid.Rows[row].Cells["Article"].Value.ToString().Trim()) + "'").Length < 1)
                     {
