@@ -345,10 +345,9 @@ namespace Galaxy.Client.HP
 
             List<String> pDISCUS = new List<string>();
 
-            // The export branch is chosen from the business type of the first row in v_DISCUS, not
-            // from the selected rows. A selection whose own type differs from that first row still
-            // goes down this branch.
-            if (invoice.v_DISCUS.Rows[0]["业务类别"].ToString().Trim() == "内销")
+            // The export branch is chosen from the business type of the active top-band row. One
+            // type decides the branch for the whole selection.
+            if (ultGrid.ActiveRow.Cells["业务类别"].Value.ToString().Trim() == "内销")
                 {
                     Galaxy.Client.HP.WBKProcess.WBK wBK = new Galaxy.Client.HP.WBKProcess.WBK();
 
@@ -485,8 +484,8 @@ namespace Galaxy.Client.HP
                                     wBK_PDE_HEADRow.D_DATE = EnvironmentManagement.ServerDatetime.ToString("yyyyMMdd");
                                     wBK_PDE_HEADRow.WBOOK_TYPE = "WBOOK_AUTO";
                                     // Import records get direction "+". Every other business type
-                                    // gets "-". This is also decided from the first v_DISCUS row.
-                                    if (invoice.v_DISCUS.Rows[0]["业务类别"].ToString().Trim() == "进口") wBK_PDE_HEADRow.ACTION_DIR = "+"; else wBK_PDE_HEADRow.ACTION_DIR = "-";
+                                    // gets "-". This is decided from this DISCUS's v_DISCUS row.
+                                    if (invoice.v_DISCUS.FindByDISCUS编号(int.Parse(strrr))["业务类别"].ToString().Trim() == "进口") wBK_PDE_HEADRow.ACTION_DIR = "+"; else wBK_PDE_HEADRow.ACTION_DIR = "-";
 
 
 

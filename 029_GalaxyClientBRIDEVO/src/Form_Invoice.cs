@@ -533,7 +533,7 @@ namespace Galaxy.Client.BRIDEVO
 
                 List<string> Dis = new List<string>();
 
-                if (invoice.v_DISCUS.Rows[0]["业务类别"].ToString().Trim() == "内销")
+                if (ultGrid.ActiveRow.Cells["业务类别"].Value.ToString().Trim() == "内销")
                 {
 
                     WBK WBK = new WBK();
@@ -636,9 +636,9 @@ namespace Galaxy.Client.BRIDEVO
 
                 List<string> Dis = new List<string>();
 
-                // The business type comes from the first v_DISCUS row loaded, not from the
-                // selected rows. One type decides the branch for the whole selection.
-                if (invoice.v_DISCUS.Rows[0]["业务类别"].ToString().Trim() == "内销")
+                // The business type comes from the active top-band row. One type decides the
+                // branch for the whole selection.
+                if (ultGrid.ActiveRow.Cells["业务类别"].Value.ToString().Trim() == "内销")
                 {
                     WBK WBK = new WBK();
 
@@ -740,9 +740,9 @@ namespace Galaxy.Client.BRIDEVO
                                 PDEHead.I_E_DATE = EnvironmentManagement.ServerDatetime.ToString("yyyyMMdd");
                                 PDEHead.D_DATE = EnvironmentManagement.ServerDatetime.ToString("yyyyMMdd");
                                 PDEHead.WBOOK_TYPE = "WBOOK_AUTO";
-                                // The direction sign is decided by the first v_DISCUS row. 进口
+                                // The direction sign is decided by this DISCUS's v_DISCUS row. 进口
                                 // gives "+", anything else "-".
-                                if (invoice.v_DISCUS.Rows[0]["业务类别"].ToString().Trim() == "进口")
+                                if (invoice.v_DISCUS.FindByDISCUS编号(int.Parse(strDISCUS编号))["业务类别"].ToString().Trim() == "进口")
                                 {
                                     PDEHead.ACTION_DIR = "+";
                                 }
@@ -1077,7 +1077,10 @@ namespace Galaxy.Client.BRIDEVO
             {
                 // On failure the workbook is closed without saving, and Excel is quit before the
                 // error is shown.
-                xlApp.ActiveWorkbook.Close(false, System.Type.Missing, System.Type.Missing);
+                if (xlApp.ActiveWorkbook != null)
+                {
+                    xlApp.ActiveWorkbook.Close(false, System.Type.Missing, System.Type.Missing);
+                }
                 xlApp.Quit();
                 ApplicationManagement.ReportError(ex.Message);
             }
