@@ -108,10 +108,10 @@ namespace Galaxy.Client.BRIDEVO
                     }
                     else
                     {
-                        drr[0].vol = drr[0].vol + double.Parse(gw);
+                        drr[0].vol = drr[0].vol + double.Parse(vol);
                         drr[0].qty = drr[0].qty + double.Parse(qty);
-                        drr[0].gw = drr[0].gw + double.Parse(nw);
-                        drr[0].nw = drr[0].nw + double.Parse(vol);
+                        drr[0].gw = drr[0].gw + double.Parse(gw);
+                        drr[0].nw = drr[0].nw + double.Parse(nw);
                         drr[0].ctens = drr[0].ctens + double.Parse(ctens);
                     }
                     row++;
@@ -356,10 +356,10 @@ namespace Galaxy.Client.BRIDEVO
                     }
                     else
                     {
-                        drr[0].vol = drr[0].vol + double.Parse(gw);
+                        drr[0].vol = drr[0].vol + double.Parse(vol);
                         drr[0].qty = drr[0].qty + double.Parse(qty);
-                        drr[0].gw = drr[0].gw + double.Parse(nw);
-                        drr[0].nw = drr[0].nw + double.Parse(vol);
+                        drr[0].gw = drr[0].gw + double.Parse(gw);
+                        drr[0].nw = drr[0].nw + double.Parse(nw);
                         drr[0].ctens = drr[0].ctens + double.Parse(ctens);
                     }
                     row++;
