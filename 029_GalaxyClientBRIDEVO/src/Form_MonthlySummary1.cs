@@ -217,16 +217,17 @@ namespace Galaxy.Client.BRIDEVO
             sqlInfo.QueryCondition = _strQueryCondition;
             sqlInfo.AndWH = false;
             sqlInfo.Key = "";
-            // Import queries are ordered by ContractNo and others by 关联号, matching the key
-            // ReportToExcel groups on; the export merges only adjacent equal keys, so changing
-            // this order splits groups.
+            // Import queries are ordered by ContractNo and others by each row's own key
+            // (ContractNo for import rows, 关联号 otherwise), matching the key ReportToExcel
+            // groups on; the export merges only adjacent equal keys, so changing this order
+            // splits groups.
             if (_strQueryCondition.Contains("进口"))
             {
                 sqlInfo.order = " ORDER BY ContractNo";
             }
             else
             {
-                sqlInfo.order = " ORDER BY 关联号, 海关条码序号";
+                sqlInfo.order = " ORDER BY CASE WHEN LTRIM(RTRIM(业务类别)) = N'进口' THEN 0 ELSE 1 END, CASE WHEN LTRIM(RTRIM(业务类别)) = N'进口' THEN ContractNo ELSE 关联号 END, 海关条码序号";
             }
             
             sqlInfo.ChildSqlInfo = new System.Collections.Generic.List<AK.SqlInfo>();
