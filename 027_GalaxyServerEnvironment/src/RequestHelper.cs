@@ -36,6 +36,26 @@ namespace Galaxy.Server.Environment
             catch { }
         }
 
+        /// <summary>
+        /// Opens the helper's transaction and the request key; when either fails, the helper is rolled back and closed
+        /// before the error is passed on.
+        /// </summary>
+        protected static T OpenWithTranscation<T>(T theHelper, string strRequestKey) where T : RequestHelper
+        {
+            try
+            {
+                theHelper.OpenTranscation();
+                theHelper.OpenRequestKey(strRequestKey);
+            }
+            catch
+            {
+                FailEnd(theHelper);
+                throw;
+            }
+
+            return theHelper;
+        }
+
         #region ToResponseData
 
         public static string ToResponseData(string strResponseData)
@@ -383,20 +403,7 @@ namespace Galaxy.Server.Environment
 
         public static dbHelper BeginWithTranscation(string strRequestKey)
         {
-            dbHelper theHelper = new dbHelper(true);
-
-            try
-            {
-                theHelper.OpenTranscation();
-                theHelper.OpenRequestKey(strRequestKey);
-            }
-            catch
-            {
-                FailEnd(theHelper);
-                throw;
-            }
-
-            return theHelper;
+            return OpenWithTranscation(new dbHelper(true), strRequestKey);
         }
 
         protected dbHelper(bool isOpenConnection) : base(isOpenConnection) { }

@@ -12,20 +12,7 @@ namespace Galaxy.Server.Assets
     {
         public static AssetsHelper BeginWithTranscation(string strRequestKey)
         {
-            AssetsHelper theHelper = new AssetsHelper(true);
-
-            try
-            {
-                theHelper.OpenTranscation();
-                theHelper.OpenRequestKey(strRequestKey);
-            }
-            catch
-            {
-                FailEnd(theHelper);
-                throw;
-            }
-
-            return theHelper;
+            return OpenWithTranscation(new AssetsHelper(true), strRequestKey);
         }
 
         protected AssetsHelper(bool isOpenConnection) : base(isOpenConnection) { }

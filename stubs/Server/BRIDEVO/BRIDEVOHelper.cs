@@ -12,20 +12,7 @@ namespace Galaxy.Server.BRIDEVO
     {
         public static BRIDEVOHelper BeginWithTranscation(string strRequestKey)
         {
-            BRIDEVOHelper theHelper = new BRIDEVOHelper(true);
-
-            try
-            {
-                theHelper.OpenTranscation();
-                theHelper.OpenRequestKey(strRequestKey);
-            }
-            catch
-            {
-                FailEnd(theHelper);
-                throw;
-            }
-
-            return theHelper;
+            return OpenWithTranscation(new BRIDEVOHelper(true), strRequestKey);
         }
 
         /// <summary>The DataSet's rows with its schema (tables and columns, also of a table without rows).</summary>

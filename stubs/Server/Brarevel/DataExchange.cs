@@ -19,18 +19,7 @@ namespace Galaxy.Server.Brarevel.DataExchange
     {
         public static BrarevelHelper BeginWithTranscation(string strRequestKey)
         {
-            BrarevelHelper theHelper = new BrarevelHelper(true);
-            try
-            {
-                theHelper.OpenTranscation();
-                theHelper.OpenRequestKey(strRequestKey);
-            }
-            catch
-            {
-                FailEnd(theHelper);
-                throw;
-            }
-            return theHelper;
+            return OpenWithTranscation(new BrarevelHelper(true), strRequestKey);
         }
 
         protected BrarevelHelper(bool isOpenConnection) : base(isOpenConnection) { }

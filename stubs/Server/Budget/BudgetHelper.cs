@@ -16,20 +16,7 @@ namespace Galaxy.Server.Budget
 
         public static BudgetHelper BeginWithTranscation(string strRequestKey)
         {
-            BudgetHelper theHelper = new BudgetHelper(true);
-
-            try
-            {
-                theHelper.OpenTranscation();
-                theHelper.OpenRequestKey(strRequestKey);
-            }
-            catch
-            {
-                FailEnd(theHelper);
-                throw;
-            }
-
-            return theHelper;
+            return OpenWithTranscation(new BudgetHelper(true), strRequestKey);
         }
 
         protected BudgetHelper(bool isOpenConnection) : base(isOpenConnection) { }

@@ -18,20 +18,7 @@ namespace Galaxy.Server.Dalbero
 
         public static DalberoHelper BeginWithTranscation(string strRequestKey)
         {
-            DalberoHelper theHelper = new DalberoHelper();
-
-            try
-            {
-                theHelper.OpenTranscation();
-                theHelper.OpenRequestKey(strRequestKey);
-            }
-            catch
-            {
-                FailEnd(theHelper);
-                throw;
-            }
-
-            return theHelper;
+            return OpenWithTranscation(new DalberoHelper(), strRequestKey);
         }
 
         protected override string GetConnectionString()

@@ -19,20 +19,7 @@ namespace Galaxy.Server.Expense
 
         public static ExpenseHelper BeginWithTranscation(string strRequestKey)
         {
-            ExpenseHelper theHelper = new ExpenseHelper(true);
-
-            try
-            {
-                theHelper.OpenTranscation();
-                theHelper.OpenRequestKey(strRequestKey);
-            }
-            catch
-            {
-                FailEnd(theHelper);
-                throw;
-            }
-
-            return theHelper;
+            return OpenWithTranscation(new ExpenseHelper(true), strRequestKey);
         }
 
         protected ExpenseHelper(bool isOpenConnection) : base(isOpenConnection) { }

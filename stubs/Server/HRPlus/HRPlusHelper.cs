@@ -15,20 +15,7 @@ namespace Galaxy.Server.HRPlus
     {
         public static HRPlusHelper BeginWithTranscation(string strRequestKey)
         {
-            HRPlusHelper theHelper = new HRPlusHelper(true);
-
-            try
-            {
-                theHelper.OpenTranscation();
-                theHelper.OpenRequestKey(strRequestKey);
-            }
-            catch
-            {
-                FailEnd(theHelper);
-                throw;
-            }
-
-            return theHelper;
+            return OpenWithTranscation(new HRPlusHelper(true), strRequestKey);
         }
 
         protected HRPlusHelper(bool isOpenConnection) : base(isOpenConnection) { }

@@ -20,20 +20,7 @@ namespace Galaxy.Server.NORVANIX
 
         public static NORVANIXHelper BeginWithTranscation(string strRequestKey)
         {
-            NORVANIXHelper theHelper = new NORVANIXHelper(true);
-
-            try
-            {
-                theHelper.OpenTranscation();
-                theHelper.OpenRequestKey(strRequestKey);
-            }
-            catch
-            {
-                FailEnd(theHelper);
-                throw;
-            }
-
-            return theHelper;
+            return OpenWithTranscation(new NORVANIXHelper(true), strRequestKey);
         }
 
         protected NORVANIXHelper(bool isOpenConnection) : base(isOpenConnection) { }

@@ -13,20 +13,7 @@ namespace Galaxy.Server.Pisces
     {
         public static PiscesHelper BeginWithTranscation(string strRequestKey)
         {
-            PiscesHelper theHelper = new PiscesHelper(true);
-
-            try
-            {
-                theHelper.OpenTranscation();
-                theHelper.OpenRequestKey(strRequestKey);
-            }
-            catch
-            {
-                FailEnd(theHelper);
-                throw;
-            }
-
-            return theHelper;
+            return OpenWithTranscation(new PiscesHelper(true), strRequestKey);
         }
 
         protected PiscesHelper(bool isOpenConnection) : base(isOpenConnection) { }

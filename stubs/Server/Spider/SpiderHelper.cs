@@ -10,20 +10,7 @@ namespace Galaxy.Server.Spider
     {
         public static SpiderHelper BeginWithTranscation(string strRequestKey)
         {
-            SpiderHelper theHelper = new SpiderHelper(true);
-
-            try
-            {
-                theHelper.OpenTranscation();
-                theHelper.OpenRequestKey(strRequestKey);
-            }
-            catch
-            {
-                FailEnd(theHelper);
-                throw;
-            }
-
-            return theHelper;
+            return OpenWithTranscation(new SpiderHelper(true), strRequestKey);
         }
 
         protected SpiderHelper(bool isOpenConnection) : base(isOpenConnection) { }
