@@ -566,7 +566,7 @@ namespace Galaxy.Client.TELLERA
             MatchNow(string.Format("特殊信息='{0}'", EscapeValue(key)), false);
         }
 
-        private static string EscapeValue(string value)
+        internal static string EscapeValue(string value)
         {
             return value == null ? value : value.Replace("'", "''");
         }

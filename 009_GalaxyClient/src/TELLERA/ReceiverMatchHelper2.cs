@@ -147,13 +147,6 @@ namespace Galaxy.Client.TELLERA
             }
         }
 
-        // Single quotes in the buyer name are doubled so the filter expression stays valid; the
-        // remark has its quotes stripped in DoMatch.
-        private static string EscapeValue(string value)
-        {
-            return value == null ? value : value.Replace("'", "''");
-        }
-
         /// <summary>
         /// When top1 is true, only the first hit is imported. Otherwise every row that passes the
         /// filter is imported. No hit leaves the result unchanged.
@@ -212,7 +205,7 @@ namespace Galaxy.Client.TELLERA
 
         static void STD_byBuyerName()
         {
-            MatchNow(string.Format("收件单位名称='{0}'", EscapeValue(_BuyerName)), false);
+            MatchNow(string.Format("收件单位名称='{0}'", ReceiverMatchHelper1.EscapeValue(_BuyerName)), false);
         }
 
         static void TKDZ()
@@ -543,7 +536,7 @@ namespace Galaxy.Client.TELLERA
 
         static void ibm_zl()
         {
-            MatchNow(string.Format("收件单位名称='{0}'", EscapeValue(_BuyerName)), true);
+            MatchNow(string.Format("收件单位名称='{0}'", ReceiverMatchHelper1.EscapeValue(_BuyerName)), true);
         }
 
 
@@ -600,7 +593,7 @@ namespace Galaxy.Client.TELLERA
         //增加这个客户的一个处理类型
         static void atmpp()
         {
-            MatchNow(string.Format("特殊信息='{0}'",EscapeValue(_BuyerName)), false);
+            MatchNow(string.Format("特殊信息='{0}'",ReceiverMatchHelper1.EscapeValue(_BuyerName)), false);
         }
 
         private static void ajlkjmy()
