@@ -62,8 +62,9 @@ namespace Galaxy.Client.HRPlus.Task
 
             // The toolbar and context-menu delete buttons are shown only to users who hold the
             // task-operation permission.
-            this._formFX.MenuDeleteButton.Visible = UserManagement.CurrentUser.GetPetmission("Galaxy.Client.HRPlus.Task.TaskOperation");
-            this._formFX.ContextMenuDeleteButton.Visible = this._formFX.MenuDeleteButton.Available;
+            bool bCanDelete = UserManagement.CurrentUser.GetPetmission("Galaxy.Client.HRPlus.Task.TaskOperation");
+            this._formFX.MenuDeleteButton.Visible = bCanDelete;
+            this._formFX.ContextMenuDeleteButton.Visible = bCanDelete;
 
             GridFX.LoadGridColumnStyle(_strGridStyleName, this.ultGrid);
 
