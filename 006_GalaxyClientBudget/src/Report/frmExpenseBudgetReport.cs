@@ -182,6 +182,8 @@ namespace Galaxy.Client.Budget.Report
             // Refresh does nothing until a query has run once.
             if (_strQueryCondition != string.Empty)
             {
+                _strFullPath = _strQueryFullPath;
+                _strProjectID = _strQueryProjectID;
                 this.QueryData(_strQueryCondition);
             }
         }
@@ -246,8 +248,8 @@ namespace Galaxy.Client.Budget.Report
                 _frmQueryCondition.autoCondition.ConditionList[0].AddCustomerControl("费用项目", _txtProject, ref p);
                 _frmQueryCondition.autoCondition.ConditionList[0].SetQueryButtonLocation(ref p);
                 // The organization and project filters are reset each time the query window opens.
-                // The values used by the last query are kept apart, so Refresh sends those with the
-                // stored condition.
+                // The values used by the last query are kept apart, and Refresh sets them back
+                // before it sends the stored condition.
                 _txtOrg.Text = "";
                 _strFullPath = "";
                 _txtProject.Text = "";
@@ -298,8 +300,8 @@ namespace Galaxy.Client.Budget.Report
             v.SetValue("ConditionXML", strConditionXML);
             // The organization and project filters are sent apart from the condition XML because
             // they come from the custom text boxes, not from condition controls.
-            v.SetValue("OrgFullPath", _strQueryFullPath);
-            v.SetValue("ProjectID", _strQueryProjectID);
+            v.SetValue("OrgFullPath", _strFullPath);
+            v.SetValue("ProjectID", _strProjectID);
             if (RequestManagement.SendRequest(ref strReturn, "查询费用预算报表信息", strRequestName, v.GetXml(), true) == false)
             {
                 return;
