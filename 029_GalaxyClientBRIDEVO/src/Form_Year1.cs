@@ -45,6 +45,7 @@ namespace Galaxy.Client.BRIDEVO
             if (oFD.ShowDialog() == DialogResult.OK)
             {
                 fn = oFD.FileName;
+                this.dS.Tables[0].Rows.Clear();
                 Microsoft.Office.Interop.Excel.Application _excel = new Microsoft.Office.Interop.Excel.Application();
                 Microsoft.Office.Interop.Excel.Workbook Mybook = _excel.Workbooks.Open(fn);
                 Microsoft.Office.Interop.Excel.Worksheet mysheet = Mybook.Sheets[1] as Microsoft.Office.Interop.Excel.Worksheet;
