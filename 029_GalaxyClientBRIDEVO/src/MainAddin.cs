@@ -187,6 +187,8 @@ namespace Galaxy.Client.BRIDEVO
                 get_MATERIAL_ID();
                 sqlconn.Close();
                 sqlconn.Dispose();
+                sqlconnBRIDEVO_EPLOG.Close();
+                sqlconnBRIDEVO_EPLOG.Dispose();
                 // The address is saved only after every lookup succeeds. An address that throws is
                 // never persisted.
                 EnvironmentManagement.SharedSetting.SetValue("YITONG_IP", txt_IP.Text);
