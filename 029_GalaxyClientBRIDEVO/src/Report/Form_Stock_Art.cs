@@ -110,16 +110,17 @@ namespace Galaxy.Client.BRIDEVO.Report
                 var s2 = d_hg.Select(String.Format("项号归并号='{0}' AND 料号 = '{1}'", item, art));
                 var s3 = d_yj.Select(String.Format("项号归并号='{0}' AND 料号 = '{1}'", item, art));
 
-                if (s1.Length > 0) {
-                    // Parsing goes through ToString, so a DBNull or empty cell makes double.Parse
-                    // throw and stops filling the remaining rows.
-                    r.亿通数量 = double.Parse(s1[0]["亿通数量"].ToString());
+                double q;
+                if (s1.Length > 0 && double.TryParse(s1[0]["亿通数量"].ToString(), out q)) {
+                    // Parsing goes through ToString, so a DBNull or empty cell is not parsed and
+                    // the quantity keeps the value loaded from the main view.
+                    r.亿通数量 = q;
                 }
-                if (s2.Length > 0) {
-                    r.海关数量 = double.Parse(s2[0]["海关数量"].ToString());
+                if (s2.Length > 0 && double.TryParse(s2[0]["海关数量"].ToString(), out q)) {
+                    r.海关数量 = q;
                 }
-                if (s3.Length > 0) {
-                    r.宜家数量 = double.Parse(s3[0]["宜家数量"].ToString());
+                if (s3.Length > 0 && double.TryParse(s3[0]["宜家数量"].ToString(), out q)) {
+                    r.宜家数量 = q;
                 }
             }
         }
