@@ -224,6 +224,7 @@ namespace Galaxy.Client.BRIDEVO.Report
             // The first worksheet is used whatever its name. Interop worksheet indexes start at 1.
             DataTable exceldt = ret.ExcelToDataTable(GetSheetName(1), true);
 
+            button1.Enabled = false;
             dt.Clear();
             ultraGrid1.DataSource = dt;
             System.Collections.Generic.List<string> ls = new System.Collections.Generic.List<string>();

@@ -41,6 +41,7 @@ namespace Galaxy.Client.BRIDEVO.Report
         private void OpenExl()
         {
             // Clearing first stops a second file from adding to the totals of the previous one.
+            button1.Enabled = false;
             wbk.Clear();
             //新建台头
             wbk.WBK_INOUT_HEAD.Rows.Add(new object[] {String.Format("{0:yyyyMMdd}", EnvironmentManagement.ServerDatetime), "3117940494", "" });
@@ -131,8 +132,8 @@ namespace Galaxy.Client.BRIDEVO.Report
 
                 }
 
-                // The export button is enabled only after a full read; a failed read leaves it as
-                // it was.
+                // The export button is enabled only after a full read; a failed read leaves it
+                // disabled.
                 button1.Text = "导出";
                 ultraGrid1.DataSource = wbk.WBK_INOUT_LIST;
                 button1.Enabled = true;

@@ -202,6 +202,24 @@ namespace Galaxy.Tests.ClientBRIDEVO
         }
 
         [Fact]
+        public void AnUnbondedStockFileThatFailsMidwayCannotBeExported()
+        {
+            string good = Workbook("进出明细", new string[0], new string[0], new[] { null, "10000001", "P1", "100", "", "", "2026-12-01", "2026-12-10", "C1" });
+            // its second line's entry date is no date
+            string bad = Workbook("进出明细", new string[0], new string[0], new[] { null, "10000001", "P1", "100", "", "", "2026-12-01", "2026-12-10", "C1" },
+                new[] { null, "10000003", "P3", "5", "", "", "x", "2026-12-10", "C2" });
+            using (Galaxy.Client.BRIDEVO.Report.Form_Stock_Art_unbond form = new Galaxy.Client.BRIDEVO.Report.Form_Stock_Art_unbond())
+            {
+                Field<TextBox>(form, "textBox1").Text = good;
+                Assert.True(Field<Button>(form, "button1").Enabled);
+                Answering(DialogResult.OK, () => Field<TextBox>(form, "textBox1").Text = bad);
+                Assert.False(Field<Button>(form, "button1").Enabled);
+            }
+            System.IO.File.Delete(good);
+            System.IO.File.Delete(bad);
+        }
+
+        [Fact]
         public void ALoadingListSpreadsItsWeightsOverTheLinesOfItsContainerAndShipment()
         {
             Galaxy.Client.BRIDEVO.Ds.Update update = new Galaxy.Client.BRIDEVO.Ds.Update();
