@@ -73,9 +73,11 @@ namespace Galaxy.Client.BRIDEVO.Report
                     // Row count taken before this item's rows are fetched.
                     int count = this.yiTong_InOut.vi_进出明细.Count;
                     AK.ExecuteSqlWithXmlSchema_SaveCurrent(this.yiTong_InOut, info);
-                    foreach (DataRow row in this.yiTong_InOut.vi_进出明细.Select("Article='" + EscapeFilterValue(this.R[i]) + "'"))
+                    string article = this.R[i];
+                    foreach (DataRow row in this.yiTong_InOut.vi_进出明细.Select(this.R[1] + "='" + EscapeFilterValue(this.R[i]) + "'"))
                     {
                         Ds.YiTong_InOut.vi_进出明细Row row2 = (Ds.YiTong_InOut.vi_进出明细Row) row;
+                        article = (row["Article"] as string) ?? article;
                         if ((row2.发票日期 >= time) && (row2.发票日期 <= time2))
                         {
                             bool flag = !row2.Is仓库确认时间Null();
@@ -97,7 +99,7 @@ namespace Galaxy.Client.BRIDEVO.Report
                         }
                     }
                     Ds.YiTong_InOut.vi_进出明细Row row3 = this.yiTong_InOut.vi_进出明细.Newvi_进出明细Row();
-                    row3.Article = this.R[i];
+                    row3.Article = article;
                     row3.品名 = string.Format("累计进：{0},出:{1}", num3, num4);
                     // The summary row is dated one day ahead so it sorts after every real record
                     // of its article in the date-ordered pass below. Its negative IODetail_ID
@@ -110,7 +112,7 @@ namespace Galaxy.Client.BRIDEVO.Report
                     row3.编号 = num;
                     num--;
                     this.yiTong_InOut.vi_进出明细.Addvi_进出明细Row(row3);
-                    if (this.yiTong_InOut.vi_进出明细.Rows.Count == count)
+                    if (this.yiTong_InOut.vi_进出明细.Rows.Count == count + 1)
                     {
                         ApplicationManagement.ReportError(string.Format("{0}没有找到！", this.R[i]));
                     }

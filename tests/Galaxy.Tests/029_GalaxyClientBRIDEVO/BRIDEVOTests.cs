@@ -743,6 +743,20 @@ namespace Galaxy.Tests.ClientBRIDEVO
         }
 
         [Fact]
+        public void TheYitongBatchQueryByContractItemTotalsItsArticleAndNamesAValueNotFound()
+        {
+            using (Galaxy.Client.BRIDEVO.Report.Form_YiTong_InOutDT form = new Galaxy.Client.BRIDEVO.Report.Form_YiTong_InOutDT())
+            {
+                typeof(Galaxy.Client.BRIDEVO.Report.Form_YiTong_InOutDT).GetField("R", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .SetValue(form, new[] { "发票日期*2026-10-01*" + System.DateTime.Today.AddDays(1).ToString("yyyy-MM-dd"), "CONTR_ITEM", "1", "X9" });
+                Assert.Equal(new[] { "X9没有找到！" }, Galaxy.Tests.ClientEnvironment.LocalEnvironment.RunClosingMessageBoxes(() => Call(form, "QueryBills")));
+                DataTable list = Field<Galaxy.Client.BRIDEVO.Ds.YiTong_InOut>(form, "yiTong_InOut").vi_进出明细;
+                // item 1 is the chair's: its totals row is the chair's
+                Assert.Equal("10000001", list.Rows.Cast<DataRow>().Single(r => (int)r["IODetail_ID"] == -1)["Article"]);
+            }
+        }
+
+        [Fact]
         public void TheJobNoReportCountsTheFormsOfEachFilesDeclaredItems()
         {
             using (Galaxy.Client.BRIDEVO.Report.Form_ReportByJobNo form = new Galaxy.Client.BRIDEVO.Report.Form_ReportByJobNo())
