@@ -28,7 +28,7 @@ namespace Galaxy.Client.BRIDEVO.WBKProcess
 
      
             OleDbCommand oleCmd = _conn.CreateCommand();
-            oleCmd.CommandText = "insert t_bgcz_dbd (DBDH,DBRQ,BCQYBM,BRQYBM,ZCLB,BRZCLB,DBZL,QYQRRQ,QYQRCZR,ZT,BZ,oldDBDH) values (@DBDH,@DBRQ,@BCQYBM,@BRQYBM,@ZCLB,@BRZCLB,@DBZL,@QYQRRQ,@QYQRCZR,@ZT,@BZ,@oldDBDH)";
+            oleCmd.CommandText = "insert into t_bgcz_dbd (DBDH,DBRQ,BCQYBM,BRQYBM,ZCLB,BRZCLB,DBZL,QYQRRQ,QYQRCZR,ZT,BZ,oldDBDH) values (@DBDH,@DBRQ,@BCQYBM,@BRQYBM,@ZCLB,@BRZCLB,@DBZL,@QYQRRQ,@QYQRCZR,@ZT,@BZ,@oldDBDH)";
 
              // OleDb binds parameters by position, not by name, so these must be added in the same
              // order as the placeholders.
@@ -60,14 +60,14 @@ namespace Galaxy.Client.BRIDEVO.WBKProcess
              // The header parameters are removed so the detail statement binds only its own list,
              // by position.
              oleCmd.Parameters.Clear();
-             oleCmd.CommandText = "insert t_bgcz_dbdmx (DBDH,MXDH,WZXH,WZPM,WZHH,SBSL,JLDW,JZ,YCD,DBSL,YCQK,DZXH,BRDZXH,CODE_T,CODE_S,PRD_VERSION,IN_PRD_VERSION,SBJE) values (@DBDH,@MXDH,@WZXH,@WZPM,@WZHH,@SBSL,@JLDW,@JZ,@YCD,@DBSL,@YCQK,@DZXH,@BRDZXH,@CODE_T,@CODE_S,@PRD_VERSION,@IN_PRD_VERSION,@SBJE)";
+             oleCmd.CommandText = "insert into t_bgcz_dbdmx (DBDH,MXDH,WZXH,WZPM,WZHH,SBSL,JLDW,JZ,YCD,DBSL,YCQK,DZXH,BRDZXH,CODE_T,CODE_S,PRD_VERSION,IN_PRD_VERSION,SBJE) values (@DBDH,@MXDH,@WZXH,@WZPM,@WZHH,@SBSL,@JLDW,@JZ,@YCD,@DBSL,@YCQK,@DZXH,@BRDZXH,@CODE_T,@CODE_S,@PRD_VERSION,@IN_PRD_VERSION,@SBJE)";
              oleCmd.Parameters.Add("@DBDH", OleDbType.VarChar);
-             oleCmd.Parameters.Add("@MXDH", OleDbType.Date);
+             oleCmd.Parameters.Add("@MXDH", OleDbType.VarChar);
              oleCmd.Parameters.Add("@WZXH", OleDbType.VarChar);
              oleCmd.Parameters.Add("@WZPM", OleDbType.VarChar);
              oleCmd.Parameters.Add("@WZHH", OleDbType.VarChar);
-             oleCmd.Parameters.Add("@SBSL", OleDbType.VarChar);
-             oleCmd.Parameters.Add("@JLDW", OleDbType.Numeric);
+             oleCmd.Parameters.Add("@SBSL", OleDbType.Numeric);
+             oleCmd.Parameters.Add("@JLDW", OleDbType.VarChar);
              oleCmd.Parameters.Add("@JZ", OleDbType.VarChar);
              oleCmd.Parameters.Add("@YCD", OleDbType.VarChar);
              oleCmd.Parameters.Add("@DBSL", OleDbType.VarChar);
