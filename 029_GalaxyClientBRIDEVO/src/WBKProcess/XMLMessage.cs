@@ -59,9 +59,9 @@ namespace Galaxy.Client.BRIDEVO.WBKProcess
         protected override void CreateXml()
         {
             if (!(_dsWBK.WBK_TEN_HEAD.Rows.Count > 0)) throw new Exception("没有可供生成的数据！");
-            // The document is reused if already created, so calling Save twice appends a second
-            // head and list under the same root.
-            if (_xdDocument == null) _xdDocument = XmlHelper.CreateDocument("WBK_TEN_ROOT", XmlHelper.XmlHeadType.None, string.Empty, string.Empty);
+            // A new document is created on each call, so calling Save twice writes a single
+            // head and list under the root.
+            _xdDocument = XmlHelper.CreateDocument("WBK_TEN_ROOT", XmlHelper.XmlHeadType.None, string.Empty, string.Empty);
 
             XmlNode headNode = XmlHelper.AppendChildNode(_xdDocument.DocumentElement, "WBK_TEN_HEAD", "", "", "");
             // Only the first head row is written; any further head rows are ignored.
