@@ -41,10 +41,11 @@ namespace Galaxy.Client.Crab.FTZWMS
                         object value = dr[tempName];
                         if (value != DBNull.Value)
                         {
-                            // Every value is stored as its string form, so each writable matched
-                            // property must be of type string or SetValue throws; DBNull cells
+                            // String properties receive the value's string form; other properties
+                            // receive the value converted to their (underlying) type; DBNull cells
                             // leave the property untouched.
-                            pi.SetValue(t, value.ToString(), null);
+                            Type targetType = Nullable.GetUnderlyingType(pi.PropertyType) ?? pi.PropertyType;
+                            pi.SetValue(t, targetType == typeof(string) ? value.ToString() : Convert.ChangeType(value, targetType), null);
                         }
                     }
                 }
