@@ -92,6 +92,33 @@ namespace Galaxy.Tests.ClientCrabFTZWMS
         }
 
         [Fact]
+        public void TheOriginCountryPickedForALineIsSaved()
+        {
+            // a line of an import declaration: the origin country combo writes the line's country cell
+            DataTable detail = new DataTable();
+            foreach (string c in new[] { "序号", "项号", "海关编号T", "海关编号S", "商品名称", "规格型号", "申报数量", "第二单位数量", "第一单位数量", "申报单位代码", "申报单位",
+                "第一单位代码", "第一单位", "第二单位代码", "第二单位", "单价", "总价", "币制代码", "币制", "征免方式代码", "征免方式", "原产最终目的国地区代码", "原产最终目的国地区" })
+                detail.Columns.Add(c);
+            detail.Rows.Add("1", "", "84713000", "00", "便携式自动数据处理设备", "14英寸", "3");
+            detail.Rows[0]["申报单位代码"] = "007";
+            detail.Rows[0]["单价"] = "500";
+            detail.Rows[0]["总价"] = "1500";
+            detail.Rows[0]["币制代码"] = "502";
+            using (Form host = new Form())
+            {
+                UltraGrid grid = new UltraGrid();
+                host.Controls.Add(grid);
+                host.Show();
+                grid.DataSource = detail;
+                frmHSDecFormDetailEdit edit = null;
+                Answering(DialogResult.OK, () => edit = new frmHSDecFormDetailEdit(grid.Rows[0], "3"));
+                Field<Infragistics.Win.UltraWinEditors.UltraComboEditor>(edit, "infoOriginCountry").Value = "142";
+                Answering(DialogResult.OK, () => Call(edit, "SaveData"));
+                Assert.Equal("142", detail.Rows[0]["原产最终目的国地区代码"]);
+            }
+        }
+
+        [Fact]
         public void TheHubsEditScreenEntersANewShipmentOrderOutOfTheArea()
         {
             // 编辑界面 opens 035's order editor with no ID: a new order, saved with its customer, flag and number

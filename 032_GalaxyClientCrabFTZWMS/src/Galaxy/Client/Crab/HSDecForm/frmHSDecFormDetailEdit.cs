@@ -174,8 +174,9 @@ namespace Galaxy.Client.Crab.HSDecForm
                 ultraGridRow.Cells["征免方式代码"].Value = this.infoDutyMode.Value;//征免方式
                 ultraGridRow.Cells["征免方式"].Value = this.infoDutyMode.Text;//征免方式
 
-                ultraGridRow.Cells["原产最终目的国地区代码"].Value = infoArriveCountry.Value;//目的国
-                ultraGridRow.Cells["原产最终目的国地区"].Value = infoArriveCountry.Text;//目的国
+                Infragistics.Win.UltraWinEditors.UltraComboEditor countryEditor = Convert.ToString(infoArriveCountry.Value) == Convert.ToString(ultraGridRow.Cells["原产最终目的国地区代码"].Value) ? infoOriginCountry : infoArriveCountry;//原产国或目的国
+                ultraGridRow.Cells["原产最终目的国地区代码"].Value = countryEditor.Value;//原产国或目的国
+                ultraGridRow.Cells["原产最终目的国地区"].Value = countryEditor.Text;//原产国或目的国
                 // Setting DialogResult before Close lets the caller of ShowDialog tell a save
                 // apart from a cancel.
                 this.DialogResult = System.Windows.Forms.DialogResult.OK;
