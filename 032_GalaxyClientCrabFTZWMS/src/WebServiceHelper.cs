@@ -74,9 +74,9 @@ namespace Galaxy.Client.Crab.FTZWMS
 
                 if (!string.IsNullOrWhiteSpace(userName) && !string.IsNullOrWhiteSpace(encryptPassword))
                 {
-                    // Hours is only the hours part of the span, so 27 hours reads as 3 and 2 hours
-                    // 59 minutes reads as 2; a refresh is attempted when that part is 3 or more.
-                    if ((DateTime.Now - Convert.ToDateTime(tokenTime)).Hours >= 3f)
+                    // TotalHours is the whole span in hours, so 27 hours reads as 27 and 2 hours
+                    // 59 minutes reads as about 2.98; a refresh is attempted when it is 3 or more.
+                    if ((DateTime.Now - Convert.ToDateTime(tokenTime)).TotalHours >= 3f)
                     {
                         string token = WebServiceHelper.GetToken(userName, encryptPassword);
                         // GetToken returns text beginning with "error:" on any failure, so this
@@ -85,6 +85,10 @@ namespace Galaxy.Client.Crab.FTZWMS
                         {
                             flag = false;
                         }
+                    }
+                    else
+                    {
+                        flag = false;
                     }
                 }
             }

@@ -69,7 +69,9 @@ namespace Galaxy.Client.Crab.FTZWMS
 
                 if (returnTokenString.IndexOf("error") == -1)
                 {
-                    this.Hide();
+                    // Opened with ShowDialog by the query screens, the dialog is ended through its
+                    // result, which gives the other windows back under Mono; the hub's is hidden.
+                    if (this.Modal) this.DialogResult = DialogResult.OK; else this.Hide();
                     SaveUserInfo();     //保存登录参数后隐藏界面--主界面需要使用登录用户名
                     WebServiceHelper.LoadBasConfig();
                 }
@@ -94,7 +96,7 @@ namespace Galaxy.Client.Crab.FTZWMS
 
         private void btnLogout_Click(object sender, EventArgs e)
         {
-            this.Hide();
+            if (this.Modal) this.DialogResult = DialogResult.Cancel; else this.Hide();
         }
 
         private void SaveUserInfo()

@@ -120,12 +120,12 @@ namespace Galaxy.Client.Crab.FTZWMS
         #region
 
         /// <summary>
-        /// Opens the dialog only when WebServiceHelper.CheckToken returns true; otherwise the login
-        /// dialog is shown and the requested form is not opened.
+        /// Opens the dialog only when WebServiceHelper.CheckToken returns false (not expired);
+        /// otherwise the login dialog is shown and the requested form is not opened.
         /// </summary>
         private void OpenForm(Form form)
         {
-            if (WebServiceHelper.CheckToken())
+            if (!WebServiceHelper.CheckToken())
             {
                 form.ShowDialog();
             }

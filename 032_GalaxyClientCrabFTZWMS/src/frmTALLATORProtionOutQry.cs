@@ -71,7 +71,7 @@ namespace Galaxy.Client.Crab.FTZWMS
         /// </summary>
         private void OpenForm(Form form)
         {
-            if (WebServiceHelper.CheckToken())
+            if (!WebServiceHelper.CheckToken())
             {
                 form.ShowDialog();
             }

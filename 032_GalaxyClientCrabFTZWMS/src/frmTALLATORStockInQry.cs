@@ -140,7 +140,7 @@ namespace Galaxy.Client.Crab.FTZWMS
         {
             // The token is checked before every dialog. If it fails, only the login form opens,
             // and the user must click the button again afterwards.
-            if (WebServiceHelper.CheckToken())
+            if (!WebServiceHelper.CheckToken())
             {
                 form.ShowDialog();
             }

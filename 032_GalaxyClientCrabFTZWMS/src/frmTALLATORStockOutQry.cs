@@ -109,7 +109,7 @@ namespace Galaxy.Client.Crab.FTZWMS
         {
             // With an invalid token, only the login dialog is shown. The passed form is not
             // opened, so the user must click the button again after logging in.
-            if (WebServiceHelper.CheckToken())
+            if (!WebServiceHelper.CheckToken())
             {
                 form.ShowDialog();
             }

@@ -73,6 +73,30 @@ namespace Galaxy.Tests.ClientCrabFTZWMS
             }
         }
 
+        [Fact]
+        public void AfterTheLoginTheUploadOpensAndADayOldTokenIsRenewed()
+        {
+            using (StandIn service = new StandIn("FtzWmsService", StandIn.FolderArgument, "galaxy", "galaxy", "3122440001", "WGQ001"))
+            {
+                PointedAt(service.Port, () =>
+                {
+                    Assert.Null(LogIn("galaxy", "galaxy"));
+                    string dayOld = DateTime.Now.AddHours(-25).ToString("yyyy-MM-dd HH:mm:ss");
+                    foreach (string tokenTime in new[] { null, dayOld })
+                    {
+                        if (tokenTime != null) EnvironmentManagement.RuntimeValue.SetValue("tokenTime", tokenTime);
+                        Form shown = null;
+                        frmTALLATORStockInQry list = null;
+                        Answering(DialogResult.OK, () => list = new frmTALLATORStockInQry());
+                        Answering(f => { shown = shown ?? f; f.DialogResult = DialogResult.Cancel; }, () => Call(list, "OpenForm", new frmTALLATORStockInUpload()));
+                        Assert.IsType<frmTALLATORStockInUpload>(shown);
+                        Assert.NotEqual(dayOld, EnvironmentManagement.RuntimeValue.GetValue<string>("tokenTime"));
+                        list.Dispose();
+                    }
+                });
+            }
+        }
+
         /// <summary>Runs the action with the local bas_config port at the stand-in's (the login reloads the rows), then puts it back.</summary>
         internal static void PointedAt(int port, Action action)
         {
