@@ -67,6 +67,10 @@ namespace Galaxy.Client.Dalbero.Base
 
         private void btnAffirm_Click(object sender, EventArgs e)
         {
+            if (this.ultraGrid.ActiveRow == null)
+            {
+                return;
+            }
             Galaxy.Client.Environment.InputBox.InputBoxRequest<DateTime> object_Request = new Galaxy.Client.Environment.InputBox.InputBoxRequest<DateTime>();
             object_Request.Description = "请输入供应商到期时间";
             Galaxy.Client.Environment.InputBox.InputBoxResult<DateTime> object_Result = new Galaxy.Client.Environment.InputBox.frmDateTimeBox(object_Request, Galaxy.Client.Environment.InputBox.DateTimeBoxType.Date).ShowBox();
