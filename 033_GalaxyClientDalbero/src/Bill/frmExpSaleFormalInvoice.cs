@@ -122,11 +122,14 @@ namespace Galaxy.Client.Dalbero.Bill
                 string strPrinterName = "";
                 using (PrintDialog myPrintDialog = new PrintDialog())
                 {//打印对话框
-                    // If the dialog is cancelled, the printer name stays empty, and the loop below
-                    // then opens visible workbooks instead of printing.
+                    // If the dialog is cancelled, nothing is printed.
                     if (myPrintDialog.ShowDialog() == DialogResult.OK)
                     {
                         strPrinterName = myPrintDialog.PrinterSettings.PrinterName;//获取打印机的名称
+                    }
+                    else
+                    {
+                        return;
                     }
                 }
                 foreach (UltraGridRow gRow in ultGrid.Rows)
