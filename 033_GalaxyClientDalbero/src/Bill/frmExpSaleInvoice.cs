@@ -157,9 +157,8 @@ namespace Galaxy.Client.Dalbero.Bill
                     return;
                 }
 
-                // The return value is ignored; "生成成功！" is shown even when the request fails and
-                // the method returns false.
-                CreateExpSaleFormalInvoice();
+                // "生成成功！" is shown only when the method returns true.
+                if (!CreateExpSaleFormalInvoice()) return;
 
                 ApplicationManagement.ReportInformation(this, "生成成功！");
 
@@ -187,7 +186,7 @@ namespace Galaxy.Client.Dalbero.Bill
 
                 if (!ApplicationManagement.ReportQuestion(this, "确定要生成内贸合同吗？")) return;
 
-                CreateDomesticContract();
+                if (!CreateDomesticContract()) return;
 
                 ApplicationManagement.ReportInformation(this, "生成成功！");
 
