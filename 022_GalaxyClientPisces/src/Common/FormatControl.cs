@@ -210,15 +210,15 @@ namespace Galaxy.Client.Pisces.Common
                     using (OpenFileDialog fd = new OpenFileDialog())
                     {
                         fd.Filter = FileFilter;
-                        // Multiselect lets the dialog accept several files, but only FileName is
-                        // stored in the Text and the Tag.
+                        // Multiselect lets the dialog accept several files.
                         fd.Multiselect = _multiSelectMode;
                         if (fd.ShowDialog() == DialogResult.OK)
                         {
                             // The full path goes into both the Text and the Tag, so callers can
-                            // read either one.
-                            _ultControl.Text = fd.FileName;
-                            _ultControl.Tag = fd.FileName;
+                            // read either one. In multi-select mode Text lists the paths joined
+                            // with commas and Tag holds the array of all chosen paths.
+                            _ultControl.Text = _multiSelectMode ? string.Join(",", fd.FileNames) : fd.FileName;
+                            _ultControl.Tag = _multiSelectMode ? (object)fd.FileNames : fd.FileName;
                         }
                     }
                 }

@@ -259,9 +259,18 @@ namespace Galaxy.Client.Dalbero.Common
                         if (opf.ShowDialog() == DialogResult.OK)
                         {
                             // Text and Tag both get the chosen path, so callers can read either
-                            // one.
-                            _ultControl.Text = opf.FileName;
-                            _ultControl.Tag = opf.FileName;
+                            // one. In multi-select mode Text lists the paths joined with commas
+                            // and Tag holds the array of all chosen paths.
+                            if (_multiSelectMode)
+                            {
+                                _ultControl.Text = string.Join(",", opf.FileNames);
+                                _ultControl.Tag = opf.FileNames;
+                            }
+                            else
+                            {
+                                _ultControl.Text = opf.FileName;
+                                _ultControl.Tag = opf.FileName;
+                            }
                         }
                     }
                 }
