@@ -78,10 +78,9 @@ namespace Galaxy.Client.Dalbero.DataImport
                     drow.bd_CustomsItem = idr.id_BeiAnHao;
                 drow.id_HSNo = idr.id_HSNo;
                 drow.id_Descripition = idr.id_Descripition;
-                // The origin country must contain "(", because only the text before it is used as
-                // the country name; "X(Y)" gives "X". If there is no "(", IndexOf returns -1 and
-                // Substring throws, stopping the whole import.
-                string strCountryName = idr.id_OriginCountry.Substring(0, idr.id_OriginCountry.IndexOf("("));
+                // Only the text before the first "(" is used as the country name; "X(Y)" gives
+                // "X". If there is no "(", the whole text is used.
+                string strCountryName = idr.id_OriginCountry.Split('(')[0];
                 drow.id_OriginCountryID = GetCountryID(strCountryName);
                 if (drow.id_OriginCountryID != 0)
                 {
@@ -91,8 +90,8 @@ namespace Galaxy.Client.Dalbero.DataImport
                 drow.id_ImpExp = idr.id_ImpExp;
                 drow.id_Qty = idr.id_Qty;
                 // The unit follows the same "(" rule as the country: it is cut before the first
-                // "(" and throws if there is none.
-                string strUnit = idr.id_Unit.Substring(0, idr.id_Unit.IndexOf("("));
+                // "(", or kept whole if there is none.
+                string strUnit = idr.id_Unit.Split('(')[0];
                 drow.id_UnitID = GetUnitID(strUnit);
                 if (drow.id_UnitID != 0)
                 {
