@@ -93,9 +93,9 @@ namespace Galaxy.Client.NORVANIX
                         // Cells with 4 or fewer non-blank characters are left null. Otherwise a
                         // fixed 13:00:00 time is appended, and the DataTable parses the text into
                         // a DateTime on assignment; unparsable text throws into the catch below.
-                        if (CustomTime1.Trim().Length > 4) Row[4] = CustomTime1 + " 13:00:00";
-                        if (CustomTime2.Trim().Length > 4) Row[2] = CustomTime2 + " 13:00:00";
-                        if (NORVANIXTime.Trim().Length > 4) Row[3] = NORVANIXTime + " 13:00:00";
+                        if (CustomTime1.Trim().Length > 4) Row[2] = CustomTime1 + " 13:00:00";
+                        if (CustomTime2.Trim().Length > 4) Row[3] = CustomTime2 + " 13:00:00";
+                        if (NORVANIXTime.Trim().Length > 4) Row[4] = NORVANIXTime + " 13:00:00";
                         DT.Rows.Add(Row);
 
 
