@@ -174,9 +174,10 @@ namespace Galaxy.Client.NORVANIX
             object m = System.Reflection.Missing.Value;
             
             Excel.Application excelApp = new Excel.Application();
-            Excel.Workbook workBook = excelApp.Workbooks.Open(fn, m, m, m, m, m, m, m, m, m, m, m, m, m, m);
+            Excel.Workbook workBook = null;
             try
             {
+                workBook = excelApp.Workbooks.Open(fn, m, m, m, m, m, m, m, m, m, m, m, m, m, m);
                 Excel.Worksheet wsNew = workBook.Sheets["SJ1"] as Excel.Worksheet;
                 // Cell Text returns what is displayed, so columns are widened first to avoid
                 // truncated or hash-filled text.
@@ -231,7 +232,7 @@ namespace Galaxy.Client.NORVANIX
                 this.button1.Text = "更新";
                 // On failure the workbook closes without saving and Excel quits; rows read before
                 // the error stay in the table but the button remains disabled.
-                workBook.Close(false, m, m);
+                if (workBook != null) workBook.Close(false, m, m);
                 excelApp.Quit();
                 MessageBox.Show(ex.Message);
                 return false;
