@@ -1170,6 +1170,10 @@ namespace Galaxy.Client.NORVANIX
                         oInv.Close(Optional, FlodName + "\\" + d1.报关单流水号.ToString() +
                             "出库发票.xls", Optional);
                     }
+                    else
+                    {
+                        oInv.Close(false, Type.Missing, Type.Missing);
+                    }
                 }
 
                 FormManagement.SetMainFormStatusText("完成导出！");
@@ -1183,7 +1187,9 @@ namespace Galaxy.Client.NORVANIX
             }
             finally
             {
+                exlApp.DisplayAlerts = false;
                 exlApp.Quit();
+                if (System.Runtime.InteropServices.Marshal.IsComObject(exlApp)) System.Runtime.InteropServices.Marshal.ReleaseComObject(exlApp);
             }
         }
 
