@@ -135,7 +135,7 @@ namespace Galaxy.Client.NORVANIX
             // ultraGrid1.DisplayLayout
             // 
             ultraGridColumn19.ButtonDisplayStyle = Infragistics.Win.UltraWinGrid.ButtonDisplayStyle.Always;
-            ultraGridColumn19.CellActivation = Infragistics.Win.UltraWinGrid.Activation.Disabled;
+            ultraGridColumn19.CellActivation = Infragistics.Win.UltraWinGrid.Activation.NoEdit;
             ultraGridColumn19.Header.VisiblePosition = 0;
             ultraGridColumn19.Style = Infragistics.Win.UltraWinGrid.ColumnStyle.Button;
             ultraGridColumn19.Width = 194;
