@@ -998,6 +998,7 @@ namespace Galaxy.Client.NORVANIX
                     v = rec[17];
                     art = rec[8];
                     qty = double.Parse(rec[19]);
+                    Sum_Qty = qty + Sum_Qty;
 
                     // Duplicate carton/csm/supplier/art rows are summed into one.
                     DataRow[] dataRow = rawDt.Select("ctn='" + ctn + "' and csm='" + csm + "' and sup='" + v + "' and art='" + art + "'");
@@ -1144,14 +1145,14 @@ namespace Galaxy.Client.NORVANIX
                             // On a bad row both tables are reset and reading stops. Grouping below
                             // then runs on empty tables.
                             rawDt.Reset();
-                            eswDS_in_temp_L.Reset();
+                            eswDS_in_temp_L.Clear();
                             break;
                         }
                         if (art.Length == 0)
                         {
                             ApplicationManagement.ReportError("第" + i.ToString() + "行料号有空！");
                             rawDt.Reset();
-                            eswDS_in_temp_L.Reset();
+                            eswDS_in_temp_L.Clear();
                             break;
                         }
                         // A quantity below 0.01 is treated as an error.
@@ -1159,7 +1160,7 @@ namespace Galaxy.Client.NORVANIX
                         {
                             ApplicationManagement.ReportError("第" + i.ToString() + "行数量有错！");
                             rawDt.Reset();
-                            eswDS_in_temp_L.Reset();
+                            eswDS_in_temp_L.Clear();
                             break;
                         }
                         Sum_Qty = qty + Sum_Qty;
@@ -1341,7 +1342,7 @@ namespace Galaxy.Client.NORVANIX
         private void Grid_Dt_From_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
             // A snapshot of the whole dataset is taken before the move. If any step throws, the
-            // field is reassigned to this snapshot.
+            // bound dataset is refilled from this snapshot.
             eswDS_in_temp eswDS_in_temp_L_Bak = eswDS_in_temp_L.Copy() as eswDS_in_temp;
             try
             {
@@ -1449,7 +1450,8 @@ namespace Galaxy.Client.NORVANIX
             }
             catch (Exception ex)
             {
-                eswDS_in_temp_L = eswDS_in_temp_L_Bak;
+                eswDS_in_temp_L.Clear();
+                eswDS_in_temp_L.Merge(eswDS_in_temp_L_Bak);
                 MessageBox.Show(ex.Message, "发生错误，操作将被取消！");
             }
         }
@@ -1558,7 +1560,7 @@ namespace Galaxy.Client.NORVANIX
                 }
             }
             // The detail total must exactly equal Sum_Qty, using exact double comparison. Sum_Qty
-            // is accumulated by the spreadsheet loader and recomputed by the cache loader.
+            // is accumulated by the file loaders and recomputed by the cache loader.
             if (Sum_Qty != bfrQty)
             {
                 return false;

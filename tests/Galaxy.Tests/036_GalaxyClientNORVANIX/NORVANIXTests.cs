@@ -1027,5 +1027,34 @@ namespace Galaxy.Tests.ClientNORVANIX
                 if (Directory.Exists(strFolder + "\\合并")) Directory.Delete(strFolder + "\\合并", true);
             }
         }
+
+        [Fact]
+        public void AnESWInboundTextFileIsCheckedForUpload()
+        {
+            string strSup = new Random().Next(10000, 99999).ToString();
+            string strFile = Path.Combine(Path.GetTempPath(), "esw-" + Guid.NewGuid().ToString("N") + ".txt");
+            // A tab-separated line: CSM in field 4, carton in 5, article in 8, supplier in 17, quantity in 19.
+            string[] rec = Enumerable.Repeat("x", 20).ToArray();
+            rec[4] = "SUPPDC" + strSup + "T"; rec[5] = "CTN1"; rec[8] = "5" + strSup + "01"; rec[17] = strSup; rec[19] = "12";
+            File.WriteAllText(strFile, string.Join("\t", rec) + "\r\n");
+            try
+            {
+                using (Form_ESW_In form = new Form_ESW_In())
+                {
+                    form.Show();
+                    Field<Label>(form, "label2").Text = strFile;
+                    Call(form, "btnOpen_Click", null, EventArgs.Empty);
+                    foreach (eswDS_in_temp.bill_dtRow line in Field<eswDS_in_temp>(form, "eswDS_in_temp_L").bill_dt)
+                    {
+                        line.hs = "9401690000"; line.Unit = "个"; line.g_name = "椅子"; line.g_modal = "木制"; line.essential = "品牌:无"; line.amount = 100;
+                    }
+                    Assert.True((bool)Call(form, "check"));
+                }
+            }
+            finally
+            {
+                File.Delete(strFile);
+            }
+        }
     }
 }
