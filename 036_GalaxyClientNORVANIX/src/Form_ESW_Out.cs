@@ -132,8 +132,14 @@ namespace Galaxy.Client.NORVANIX
                     string s5 = ((Excel.Range)m_Sheet.Cells[i, 5]).Text.ToString().Trim();
                     string s4 = ((Excel.Range)m_Sheet.Cells[i, 4]).Text.ToString().Trim();
                     // The quantity column is parsed before the blank-ID check, so a blank or
-                    // non-numeric quantity cell throws here and the ID check is never reached.
-                    double s10 = double.Parse(((Excel.Range)m_Sheet.Cells[i, 10]).Text.ToString().Trim());
+                    // non-numeric quantity cell is reported here and the ID check is never reached.
+                    double s10;
+                    if (!double.TryParse(((Excel.Range)m_Sheet.Cells[i, 10]).Text.ToString().Trim(), out s10))
+                    {
+                        m_Excel.Quit();
+                        ApplicationManagement.ReportError("发现第" + i.ToString() + "行数量有错!");
+                        return;
+                    }
                     if (ss == string.Empty)
                     {
                         m_Excel.Quit();
@@ -213,9 +219,9 @@ namespace Galaxy.Client.NORVANIX
                     // Weight and volume are scaled per legal unit: per-unit GW is multiplied by
                     // the exported c_Qty, so 100 kg over 50 units with 20 exported gives 40 kg.
                     ExcaString += @" dbo.t_ESW_BarBill_Detail.Price, SUM(dbo.t_ESW_BarBill_Detail_From.Qty) AS Qty, SUM(dbo.t_ESW_BarBill_Detail_From.c_Qty) AS c_Qty, 
-                                         dbo.t_ESW_BarBill_Detail.Unit, SUM(dbo.t_ESW_BarBill_Detail.GW / dbo.t_ESW_BarBill_Detail.c_Qty) * SUM(dbo.t_ESW_BarBill_Detail_From.c_Qty) 
-                                         AS GW, SUM(dbo.t_ESW_BarBill_Detail.NW / dbo.t_ESW_BarBill_Detail.c_Qty) * SUM(dbo.t_ESW_BarBill_Detail_From.c_Qty) AS NW, 
-                                         SUM(dbo.t_ESW_BarBill_Detail.Vol / dbo.t_ESW_BarBill_Detail.c_Qty) * SUM(dbo.t_ESW_BarBill_Detail_From.c_Qty) AS Vol, 
+                                         dbo.t_ESW_BarBill_Detail.Unit, SUM(dbo.t_ESW_BarBill_Detail.GW / dbo.t_ESW_BarBill_Detail.c_Qty * dbo.t_ESW_BarBill_Detail_From.c_Qty) 
+                                         AS GW, SUM(dbo.t_ESW_BarBill_Detail.NW / dbo.t_ESW_BarBill_Detail.c_Qty * dbo.t_ESW_BarBill_Detail_From.c_Qty) AS NW, 
+                                         SUM(dbo.t_ESW_BarBill_Detail.Vol / dbo.t_ESW_BarBill_Detail.c_Qty * dbo.t_ESW_BarBill_Detail_From.c_Qty) AS Vol, 
                                          SUM(dbo.t_ESW_BarBill_Detail.Price * dbo.t_ESW_BarBill_Detail.c_Qty) AS amount";
                     ExcaString += @" FROM dbo.t_ESW_BarBill_Detail_From INNER JOIN
                                          dbo.t_ESW_BarBill_Detail ON dbo.t_ESW_BarBill_Detail_From.eswBarDtID = dbo.t_ESW_BarBill_Detail.eswBarDtID INNER JOIN
