@@ -157,6 +157,11 @@ namespace Galaxy.Client.NORVANIX
 
         private void Grid_AfterCellUpdate(object sender, CellEventArgs e)
         {
+            // 金额差异 is worked out by the view and is not saved.
+            if (e.Cell.Column.Key.Trim() != "报关单号" && e.Cell.Column.Key.Trim() != "龙图出口美金数")
+            {
+                return;
+            }
             string[,] rvs = new string[5, 2];
             rvs[0, 0] = "TableName";
             rvs[0, 1] = "t_NORVANIX_Invoice_CustomBar"; //t_NORVANIX_Invoice_CustomBar
@@ -167,8 +172,7 @@ namespace Galaxy.Client.NORVANIX
             // the edited cell being in the active row.
             rvs[2, 1] = this.Grid.ActiveRow.Cells["条码ID"].Value.ToString().Trim();
             rvs[3, 0] = "Field";
-            // Only 报关单号 maps to CustomBarCode; every other column key, editable or not, is written
-            // to ExpCAVForm.
+            // 报关单号 maps to CustomBarCode and 龙图出口美金数 to ExpCAVForm.
             rvs[3, 1] = GetField(e.Cell.Column.Key.Trim());
             rvs[4, 0] = "FieldValue";
             // The trimmed value is what gets saved, so trailing spaces the user typed reach the
