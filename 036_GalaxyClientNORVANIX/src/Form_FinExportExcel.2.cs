@@ -27,6 +27,7 @@ namespace Galaxy.Client.NORVANIX
             Workbook wbs;
             DSFinCustomBill dsBill = new DSFinCustomBill();
             Boolean WorkBookOpened = false;
+            Boolean ExcelQuit = false;
             try
             {
                 // Missing.Value fills each optional Open argument so Excel applies its own
@@ -89,18 +90,22 @@ namespace Galaxy.Client.NORVANIX
                 // Excel is closed before the bill is built and stored, so later steps no longer
                 // need the workbook.
                 wbs.Close(false, Nothing, Nothing);
+                WorkBookOpened = false;
                 a.Quit();
+                ExcelQuit = true;
                 string XMLString = Array2Xml(dsBill, Head);
                 Insert(XMLString, FileName);
             }
             catch (Exception ex)
             {
-                // The workbook is closed only if Open succeeded; Excel is quit in either case.
+                // The workbook is closed only if it is still open, and Excel is quit only if it
+                // has not been quit yet.
                 if (WorkBookOpened)
                 {
                     a.ActiveWorkbook.Close(false, Nothing, Nothing);
                 }
-                a.Quit();
+                if (!ExcelQuit)
+                    a.Quit();
                 ErrAddItem(ex.Message + FileName + System.Environment.NewLine);
             }
         }

@@ -20,13 +20,14 @@ namespace Galaxy.Client.NORVANIX
             Microsoft.Office.Interop.Excel.Workbook workbook;
             DSFinCustomBill DS = new DSFinCustomBill();
             bool GoOut = false;
+            bool ExcelQuit = false;
 
             try
             {
                 workbook = excelapplication.Workbooks.Open(FileName, Nothing, Nothing, Nothing, Nothing, Nothing, Nothing,
                                                                 Nothing, Nothing, Nothing, Nothing, Nothing, Nothing, Nothing, Nothing);
-                // Set only once Open succeeds, so the handler closes the active workbook only when
-                // one was opened.
+                // Set once Open succeeds and cleared once it is closed, so the handler closes the
+                // active workbook only when one is still open.
                 GoOut = true;
                 // Keeps an empty 11 by 2 header if the workbook has no sheets.
                 string[,] strHead = new string[11, 2];
@@ -71,7 +72,9 @@ namespace Galaxy.Client.NORVANIX
                 // Excel is closed before the XML is built and saved, so a failure in Array2Xml or
                 // Insert reaches the handler after the workbook is already closed.
                 workbook.Close(false, Nothing, Nothing);
+                GoOut = false;
                 excelapplication.Quit();
+                ExcelQuit = true;
 
                 string XMLStr = this.Array2Xml(DS, strHead);
                 this.Insert(XMLStr, FileName);
@@ -82,7 +85,8 @@ namespace Galaxy.Client.NORVANIX
                 {
                     excelapplication.ActiveWorkbook.Close(false, Nothing, Nothing);
                 }
-                excelapplication.Quit();
+                if (!ExcelQuit)
+                    excelapplication.Quit();
                 this.ErrAddItem(e.Message + FileName + System.Environment.NewLine);
             }
 

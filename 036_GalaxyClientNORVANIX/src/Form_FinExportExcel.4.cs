@@ -23,12 +23,13 @@ namespace Galaxy.Client.NORVANIX
             Excel.Workbook workbook;
             DSFinCustomBill ds = new DSFinCustomBill();
             bool flg = false;
+            bool ExcelQuit = false;
             try
             {
                 // 打开的Excel
                 workbook = app.Workbooks.Open(FileName, nothing, nothing, nothing, nothing, nothing, nothing, nothing, nothing, nothing, nothing, nothing, nothing, nothing, nothing);
-                // Set only after Open returns, so the catch block closes a workbook only when one
-                // was actually opened.
+                // Set after Open returns and cleared once it is closed, so the catch block closes a
+                // workbook only when one is still open.
                 flg = true;
                 // 单据抬头
                 string[,] Head = new string[11, 2];
@@ -93,7 +94,9 @@ namespace Galaxy.Client.NORVANIX
 
                 // 关闭文件，释放内存
                 workbook.Close(false, nothing, nothing);
+                flg = false;
                 app.Quit();
+                ExcelQuit = true;
 
                 // 对抬头与明细得出的数据集,进行导入
                 string Xml = Array2Xml(ds, Head);
@@ -106,7 +109,8 @@ namespace Galaxy.Client.NORVANIX
                     // Closes without saving, so the AutoFit changes never reach the file.
                     app.ActiveWorkbook.Close(false, nothing, nothing);
                 }
-                app.Quit();
+                if (!ExcelQuit)
+                    app.Quit();
                 // Any failure while reading the sheets skips the import for the whole file.
                 ErrAddItem(ex.Message + FileName + System.Environment.NewLine);
             }

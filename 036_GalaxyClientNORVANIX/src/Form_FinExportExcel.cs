@@ -26,9 +26,10 @@ namespace Galaxy.Client.NORVANIX
             Microsoft.Office.Interop.Excel.Workbook oBook;
             DSFinCustomBill DSFinCustomBillmp = new DSFinCustomBill();
             
-            // Set only once Open succeeds, so the catch block closes a workbook only if one was
-            // opened.
+            // Set once Open succeeds and cleared once it is closed, so the catch block closes a
+            // workbook only if one is still open.
             Boolean FileIseExits = false;
+            Boolean ExcelQuit = false;
 
             try
             {
@@ -134,7 +135,9 @@ namespace Galaxy.Client.NORVANIX
                 // Excel is closed before the XML is written, so no Excel process stays open after
                 // a success.
                 oBook.Close(false, missing, missing);
+                FileIseExits = false;
                 cvApp.Quit();
+                ExcelQuit = true;
 
                 string ff = Array2Xml(DSFinCustomBillmp, AHead);//AHead[2, 1]生成文件号
                 Insert(ff, FileName);
@@ -146,7 +149,8 @@ namespace Galaxy.Client.NORVANIX
                 {
                     cvApp.ActiveWorkbook.Close(false, missing, missing);
                 }
-                cvApp.Quit();
+                if (!ExcelQuit)
+                    cvApp.Quit();
                 ErrAddItem(e.Message + FileName + System.Environment.NewLine);
             }
         }
