@@ -121,16 +121,17 @@ namespace Galaxy.Client.NORVANIX
             {
                 DataRow dr = this.dS_Fin_FinalResult.Total.Rows[i];
                 // Each group is placed whole. If it does not fit, a new sheet is counted. For
-                // example, with groups of 5000 and 5000 rows: 4 + 5000 = 5004 fits, but 5004 +
-                // 5000 = 10004 > 9999, so the count becomes 2.
+                // example, with groups of 5000 and 5000 rows: 4 + 5000 = 5004 fits, and with its
+                // subtotal the next row is 5005, but 5005 + 5000 = 10005 > 9999, so the count
+                // becomes 2.
                 if (RowCNT + int.Parse(dr["S"].ToString()) > this.MaxOFSheet)
                 {
                     intQty = intQty + 1;
-                    RowCNT = 4;  //从Excel的第4行开始
+                    RowCNT = 4 + int.Parse(dr["S"].ToString()) + 1;  //从Excel的第4行开始
                 }
                 else
                 {
-                    RowCNT = RowCNT + int.Parse(dr["S"].ToString());
+                    RowCNT = RowCNT + int.Parse(dr["S"].ToString()) + 1;
                 }
             }
 
@@ -217,7 +218,7 @@ namespace Galaxy.Client.NORVANIX
                     {
                         //复制后插入excel表格中  
                         xSheetStock.Copy(System.Type.Missing, xSheetStock);
-                        xSheetStock.Name = (n = n + 1).ToString();
+                        xSheetStock.Name = (n + 1).ToString();
                     }
 
                     //给Sheets赋加Name

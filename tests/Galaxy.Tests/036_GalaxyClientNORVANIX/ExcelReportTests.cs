@@ -105,5 +105,30 @@ namespace Galaxy.Tests.ClientNORVANIX
             ISheet sheet = Shown(status);
             Assert.Equal(new[] { "L1", "L2" }, new[] { 3, 4 }.Select(r => sheet.GetRow(r).GetCell(0).StringCellValue));
         }
+
+        /// <summary>最终结果 Excel报表 of five links of three lines each, on sheets of 10 rows: a sheet a link, each sheet made before the rows go on it.</summary>
+        [Fact]
+        public void TheFinalResultsLinksThatFillTheirSheetsGoOnSheetsOfTheirOwn()
+        {
+            string strCont = "CF" + DateTime.Now.ToString("HHmmssfff");
+            int link = new Random().Next(1000, 9000) * 10;
+            string strSql = "";
+            for (int k = 0; k < 5; k++)
+            {
+                strSql += "INSERT INTO t_NORVANIX_Invoice (InvoiceNO, LinkNo, CSMID, ContainerNo, Bookingrate, BusinessCategory, Warehouse) VALUES ('" + strCont + k + "', '" + (link + k) + "', 'CSMF', '" + strCont + "', 6.5, N'出口', N'松江仓库');";
+                for (int l = 1; l <= 3; l++)
+                    strSql += " INSERT INTO t_NORVANIX_Invoice_Detail (ID, ShowID, Page, KBookID, ArticleNo, HSCode, ZZ1, QTY, Amount) SELECT MAX(ID), " + l + ", 1, 1, '7000000" + l + "', '9401690000', N'椅子', 1, 10 FROM t_NORVANIX_Invoice;";
+                strSql += " INSERT INTO t_NORVANIX_Invoice_CustomBar (InvoiceID, ShowID, CustomBarCode, CustomCheckTime) SELECT MAX(ID), 1, '2201" + strCont + k + "', GETDATE() FROM t_NORVANIX_Invoice; ";
+            }
+            ClsNORVANIX.GetMethod("ExecuteSql").Invoke(null, new object[] { strSql + "SELECT 1 AS Done", false });
+            List<string> status = new List<string>();
+            using (Form_FinResult form = new Form_FinResult())
+            {
+                typeof(Form_FinResult).GetField("MaxOFSheet", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(form, 10);
+                Call(form, "QueryData", "<Conditions><Condition Name=\"ContainerNo\" Type=\"VarChar\" Value1=\"" + strCont + "\" Value2=\"\" IsRange=\"False\" IsBlur=\"False\" /></Conditions>");
+                Assert.Empty(Run(() => Call(form, "FinalResult2Excel"), status));
+            }
+            Assert.Equal(link.ToString(), Shown(status).GetRow(3).GetCell(0).ToString());
+        }
     }
 }
