@@ -37,6 +37,7 @@ namespace Galaxy.Client.NORVANIX
             #region 初始化Excel对象并打开Excel文档
             Microsoft.Office.Interop.Excel.Application Excel = new Microsoft.Office.Interop.Excel.Application();
             Microsoft.Office.Interop.Excel.Workbook ExcelDoc = null;
+            bool excelQuit = false;
 
             try
             {
@@ -79,6 +80,7 @@ namespace Galaxy.Client.NORVANIX
                 // Excel is closed once the sheet has been read, because the upload phase only uses
                 // the in-memory table.
                 Excel.Quit();
+                excelQuit = true;
 
                 CreatMsg("完成读取退税率文件。" );
                 #endregion 初始化Excel对象并打开Excel文档
@@ -112,13 +114,19 @@ namespace Galaxy.Client.NORVANIX
                             // ten slots before it is sent, so no entry from an earlier batch is
                             // sent again.
                             j = 0;
-                            Import_HSCode_Drawback(Xml);
+                            if (!Import_HSCode_Drawback(Xml))
+                            {
+                                throw new Exception("上传退税率数据失败。");
+                            }
                             CreatMsg("已经上传" + iflag.ToString() + "条,共" + (I + 1).ToString() + "条。");
                         }
                     }
                     else
                     {
-                        Import_HSCode_Drawback(strTmp);
+                        if (!Import_HSCode_Drawback(strTmp))
+                        {
+                            throw new Exception("上传退税率数据失败。");
+                        }
                         CreatMsg("已经上传" + iflag.ToString() + "条,共" + (I + 1).ToString() + "条。");
 
                     }
@@ -128,6 +136,10 @@ namespace Galaxy.Client.NORVANIX
             }
             catch (Exception ex)
             {
+                if (!excelQuit)
+                {
+                    Excel.Quit();
+                }
                 CreatMsg(ex.Message);
                 CreatMsg("Error");
             }
