@@ -864,8 +864,10 @@ namespace Galaxy.Client.NORVANIX
                         }
                     }
                 }
-                // The bak folder is deleted and recreated on every run, so backups from an earlier
-                // run are lost.
+                if (result) return true;
+
+                // The bak folder is deleted and recreated on every run that merges files, so
+                // backups from an earlier merge are lost.
                 if (Directory.Exists(FolderTxt.Text + "\\bak"))
                 {
                     Directory.Delete(FolderTxt.Text + "\\bak", true);
