@@ -108,9 +108,9 @@ namespace Galaxy.Client.NORVANIX
                         DT.Rows.Add("松江仓库", "松江仓库", ArticleNo.Substring(1, ArticleNo.Length - 1), ArticleNo1, CustomQty, NORVANIXQty, StartDate);
                         // A column-5 value of exactly 8 characters adds a second row for that
                         // article, with CustomQty 0 and the quantity from column 6. Here BookID
-                        // gets the full column-1 text, not the trimmed one.
+                        // gets column 1 without its first character, as the first row does.
                         if (ArticleNo1CustomQty.ToString().Trim().Length == 8)
-                            DT.Rows.Add("松江仓库", "松江仓库", ArticleNo, ArticleNo1CustomQty, 0, ArticleNo1NORVANIXQty, StartDate);
+                            DT.Rows.Add("松江仓库", "松江仓库", ArticleNo.Substring(1, ArticleNo.Length - 1), ArticleNo1CustomQty, 0, ArticleNo1NORVANIXQty, StartDate);
 
                         // The pre-increment moves to the next row before column 1 is read again,
                         // so the loop test sees the new row.
