@@ -40,6 +40,8 @@ namespace Galaxy.Client.NORVANIX
 
         private string BusinessCategoty;
 
+        private ToolStripButton _expectButton = null;
+
         public Form_Invoice()
         {
             //
@@ -338,8 +340,12 @@ namespace Galaxy.Client.NORVANIX
 
                 // The duty-saving button is added only for import business. It is never added in
                 // the constructor.
-                ToolStripButton Expect_button = f.MenuFX.AddNewButton("关税节省", "关税节省", null);
-                Expect_button.Click += new EventHandler(Expect);
+                if (_expectButton == null)
+                {
+                    ToolStripButton Expect_button = f.MenuFX.AddNewButton("关税节省", "关税节省", null);
+                    Expect_button.Click += new EventHandler(Expect);
+                    _expectButton = Expect_button;
+                }
             }
             else if (BusinessCategoty == "内贸")
             {
@@ -348,6 +354,10 @@ namespace Galaxy.Client.NORVANIX
             else
             {
                 this.Text = "出口出库发票管理";
+            }
+            if (_expectButton != null)
+            {
+                _expectButton.Visible = (BusinessCategoty == "进口");
             }
             // Clearing the rows and the saved condition means a screen reopened for another
             // business type shows nothing, and Refresh does nothing until a new query runs.
