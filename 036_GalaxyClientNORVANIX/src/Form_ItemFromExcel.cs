@@ -309,8 +309,8 @@ namespace Galaxy.Client.NORVANIX
         /// </summary>
         private void ArticleNo(string s, string XuHao)
         {
-            // Window starts run from 0 to Length - 9.
-            for (int i = 0; i < s.Length - 8; i++)
+            // Window starts run from 0 to Length - 8.
+            for (int i = 0; i <= s.Length - 8; i++)
             {
                 string ss = s.Substring(i, 8);
 
@@ -342,13 +342,13 @@ namespace Galaxy.Client.NORVANIX
 
         /// <summary>
         /// Returns the first eight-digit run in S. If none is found, it returns the last
-        /// eight-character window checked, or an empty string when S is eight characters or
-        /// shorter.
+        /// eight-character window checked, or an empty string when S is shorter than eight
+        /// characters.
         /// </summary>
         private string FristNo(string S)
         {
             string ss = string.Empty;
-            for (int i = 0; i < S.Length - 8; i++)
+            for (int i = 0; i <= S.Length - 8; i++)
             {
                 ss = S.Substring(i, 8);
 
@@ -361,8 +361,8 @@ namespace Galaxy.Client.NORVANIX
         }
 
         /// <summary>
-        /// Takes text with the leading "货号" already removed. Text of exactly eight characters skips
-        /// the loop and returns an empty string.
+        /// Takes text with the leading "货号" already removed. Text of exactly eight characters
+        /// returns an empty string.
         /// </summary>
         private string GetSpec(string S)
         {
@@ -373,7 +373,7 @@ namespace Galaxy.Client.NORVANIX
             // Find the last run of eight digits; the spec is the text after it. For
             // "X12345678/abc", the match is at 1 and the result is "/abc". If no run is found, j
             // stays 0 and the first eight characters are dropped.
-            for (int i = 0; i < S.Length - 8; i++)
+            for (int i = 0; i <= S.Length - 8; i++)
             {
                 ss = S.Substring(i, 8);
 

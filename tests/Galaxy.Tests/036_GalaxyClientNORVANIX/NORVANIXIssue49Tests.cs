@@ -79,6 +79,20 @@ namespace Galaxy.Tests.ClientNORVANIX
                 Assert.Equal(new[] { 120.5m, 0m, 980m }, new[] { "关税", "增税", "完税金额" }.Select(c => decimal.Parse(row[c].ToString())));
             }
         }
+
+        /// <summary>商品导入 from Excel: a spec that is or ends with its article number gives that number and nothing after it.</summary>
+        [Fact]
+        public void AnArticleNumberAtTheEndOfASpecIsRead()
+        {
+            using (Form_ItemFromExcel form = new Form_ItemFromExcel())
+            {
+                Field<DataTable>(form, "DT").Rows.Add()["序号"] = "1";
+                Call(form, "ArticleNo", "12345678", "1");
+                Assert.Equal(new[] { "12345678" }, Field<DataTable>(form, "DT1").Rows.Cast<DataRow>().Select(r => r["ArticleNo"].ToString()));
+                Assert.Equal("12345678", Call(form, "FristNo", "12345678"));
+                Assert.Equal("", Call(form, "GetSpec", "椅子12345678"));
+            }
+        }
     }
 
     public partial class ExcelReportTests
