@@ -68,7 +68,9 @@ namespace Galaxy.Client.NORVANIX
                 DS.vi_进出明细.ReadXml(new StringReader(strXml));
 
             // The first row of the base view supplies the opening balances and their cut-off time;
-            // an empty result throws here, since only an empty XML string is guarded.
+            // an empty result returns false so the form is not shown.
+            if (DS.vi_进出明细.Rows.Count == 0)
+                return false;
             DateTime dt = DateTime.Parse(DS.vi_进出明细.Rows[0]["海关库存确认时间"].ToString());
             double customqty = double.Parse(DS.vi_进出明细.Rows[0]["海关帐册数量"].ToString());
             double ikeaqty = double.Parse(DS.vi_进出明细.Rows[0]["IKEA库存数量"].ToString());
@@ -187,11 +189,10 @@ namespace Galaxy.Client.NORVANIX
         {
             int inqty = 0;
             int outqty = 0;
-            // Dates are compared at midnight, so a movement confirmed later on the end date falls
-            // outside the range; a row matches if either its customs or its company confirmation
-            // time is in range.
-            string strfilter = "(海关库存确认时间>='" + dT1.Value.Date.ToString() + "' and 海关库存确认时间<='" + dT2.Value.Date.ToString() + "')";
-            strfilter = strfilter + "  or (IKEA库存确认时间>='" + dT1.Value.Date.ToString() + "' and IKEA库存确认时间<='" + dT2.Value.Date.ToString() + "')";
+            // The whole of the end date is included in the range; a row matches if either its
+            // customs or its company confirmation time is in range.
+            string strfilter = "(海关库存确认时间>='" + dT1.Value.Date.ToString() + "' and 海关库存确认时间<'" + dT2.Value.Date.AddDays(1).ToString() + "')";
+            strfilter = strfilter + "  or (IKEA库存确认时间>='" + dT1.Value.Date.ToString() + "' and IKEA库存确认时间<'" + dT2.Value.Date.AddDays(1).ToString() + "')";
 
             dS_InOutDetail.vi_进出明细.Rows.Clear();
             foreach(DataRow dr in DS.vi_进出明细.Select(strfilter))
@@ -237,6 +238,8 @@ namespace Galaxy.Client.NORVANIX
             dS_InOutDetail.vi_进出明细.Rows.Clear();
             foreach (DataRow dr in DS.vi_进出明细.Rows)
             {
+                if (dr.RowState == DataRowState.Deleted)
+                    continue;
                 dS_InOutDetail.vi_进出明细.ImportRow(dr);
                 if (ClsNORVANIX.IsDate(dr["IKEA库存确认时间"].ToString()))
                 {
