@@ -189,16 +189,16 @@ namespace Galaxy.Client.NORVANIX
                 // Deleting marks the record by writing DelUserID with the current user through
                 // ExecuteSP_Update. The grid row is then removed locally without a second prompt.
                 if (this.Grid.ActiveRow != null)
-                    if (MessageBox.Show("确认删除ID：" + this.Grid.ActiveRow.Cells["ID"].ToString() + "的List?", "确认", MessageBoxButtons.YesNo) == System.Windows.Forms.DialogResult.Yes)
+                    if (MessageBox.Show("确认删除ID：" + this.Grid.ActiveRow.Cells["ID"].Value.ToString() + "的List?", "确认", MessageBoxButtons.YesNo) == System.Windows.Forms.DialogResult.Yes)
                     {
                         string[,] strSql = { 
                                                   { "TableName", "t_LoadingList" },
                                                   { "TableIDFieldName", "ID" },
-                                                  { "TableID", this.Grid.ActiveRow.Cells["ID"].ToString() },
+                                                  { "TableID", this.Grid.ActiveRow.Cells["ID"].Value.ToString() },
                                                   { "Field", "DelUserID" },
                                                   { "FieldValue", UserManagement.CurrentUser.UserId}
                                               };
-                        ClsNORVANIX.ExecuteSP_Update(strSql, "删除LoadingList", this.Grid.ActiveRow.Cells["ID"].ToString());
+                        ClsNORVANIX.ExecuteSP_Update(strSql, "删除LoadingList", this.Grid.ActiveRow.Cells["ID"].Value.ToString());
                         // This runs only if the update call did not throw. If it throws, the
                         // message is shown and the row stays.
                         this.Grid.ActiveRow.Delete(false);//移除当前行数据
