@@ -153,7 +153,10 @@ namespace Galaxy.Client.NORVANIX
         {
             object m = System.Reflection.Missing.Value;
             Excel.Application excelApp = new Excel.Application();
-            Excel.Workbook excelbok = excelApp.Workbooks.Open(FileName, m, m, m, m, m, m, m, m, m, m, m, m, m, m);
+            Excel.Workbook excelbok = null;
+            try
+            {
+            excelbok = excelApp.Workbooks.Open(FileName, m, m, m, m, m, m, m, m, m, m, m, m, m, m);
             foreach (Excel.Worksheet shet in excelbok.Sheets)
             {
                 // The old layout is recognised by row 5, column 1 reading "art no" or "artno" in
@@ -226,8 +229,13 @@ namespace Galaxy.Client.NORVANIX
 
                 }
             }
-            ((Excel._Workbook)excelbok).Close(false, m, m);
-            excelApp.Quit();
+            }
+            finally
+            {
+                if (excelbok != null)
+                    ((Excel._Workbook)excelbok).Close(false, m, m);
+                excelApp.Quit();
+            }
 
         }
         delegate void LogWrite(string text);
@@ -325,7 +333,10 @@ namespace Galaxy.Client.NORVANIX
         {
             object m = System.Reflection.Missing.Value;
             Excel.Application excelApp = new Excel.Application();
-            Excel.Workbook excelbok = excelApp.Workbooks.Open(FileName, m, m, m, m, m, m, m, m, m, m, m, m, m, m);
+            Excel.Workbook excelbok = null;
+            try
+            {
+            excelbok = excelApp.Workbooks.Open(FileName, m, m, m, m, m, m, m, m, m, m, m, m, m, m);
             foreach (Excel.Worksheet shet in excelbok.Sheets)
             {
                 // The new layout has its header cell at row 11, column 1, and only the exact text
@@ -396,8 +407,13 @@ namespace Galaxy.Client.NORVANIX
 
                 }
             }
-            ((Excel._Workbook)excelbok).Close(false, m, m);
-            excelApp.Quit();
+            }
+            finally
+            {
+                if (excelbok != null)
+                    ((Excel._Workbook)excelbok).Close(false, m, m);
+                excelApp.Quit();
+            }
 
         }
     }
