@@ -144,8 +144,11 @@ namespace Galaxy.Client.NORVANIX
 
                         posfilename2 = dr[2].ToString() + @"\o" + dr[0].ToString();
                         excel1 = new Excel.Application();
-                        Excel.Workbook workbook1 = excel1.Workbooks.Open(posfilename1, missing, missing, missing, missing, missing, missing, missing, missing, missing, missing, missing, missing, missing, missing);
-                        Excel.Workbook workbook2 = excel1.Workbooks.Open(posfilename2, missing, missing, missing, missing, missing, missing, missing, missing, missing, missing, missing, missing, missing, missing);
+                        Excel.Workbook workbook1 = null, workbook2 = null;
+                        try
+                        {
+                        workbook1 = excel1.Workbooks.Open(posfilename1, missing, missing, missing, missing, missing, missing, missing, missing, missing, missing, missing, missing, missing, missing);
+                        workbook2 = excel1.Workbooks.Open(posfilename2, missing, missing, missing, missing, missing, missing, missing, missing, missing, missing, missing, missing, missing, missing);
 
                         foreach (Excel.Worksheet ws in workbook2.Sheets)
                         {
@@ -157,6 +160,7 @@ namespace Galaxy.Client.NORVANIX
                             Excel.Worksheet ws11 = (Excel.Worksheet)workbook1.Sheets.Add(Type.Missing, (Excel.Worksheet)workbook1.Sheets[workbook1.Sheets.Count], 1, Type.Missing);
                             ws11.Name = "A" + ws.Name;
                             ws.UsedRange.Copy();
+                            string corner = CopyRange(ws.Name);
 
                             // Sheets whose name contains "商检" are pasted starting at A5 instead of
                             // A1, so their content lands four rows lower than in the source sheet.
@@ -164,15 +168,16 @@ namespace Galaxy.Client.NORVANIX
                             {
                                 // Values are pasted first and formats second, onto the same target
                                 // block. The block runs from the start cell to the corner given by
-                                // CopyRange for this sheet name, not to the size of UsedRange.
-                                ws11.Range["A5", CopyRange(ws.Name)].PasteSpecial(Excel.XlPasteType.xlPasteValues, Excel.XlPasteSpecialOperation.xlPasteSpecialOperationNone, Type.Missing, Type.Missing);
-                                ws11.Range["A5", CopyRange(ws.Name)].PasteSpecial(Excel.XlPasteType.xlPasteFormats, Excel.XlPasteSpecialOperation.xlPasteSpecialOperationNone, Type.Missing, Type.Missing);
+                                // CopyRange for this sheet name; an unknown name pastes the whole
+                                // copied block at the start cell.
+                                ws11.Range["A5", corner.Length > 0 ? corner : "A5"].PasteSpecial(Excel.XlPasteType.xlPasteValues, Excel.XlPasteSpecialOperation.xlPasteSpecialOperationNone, Type.Missing, Type.Missing);
+                                ws11.Range["A5", corner.Length > 0 ? corner : "A5"].PasteSpecial(Excel.XlPasteType.xlPasteFormats, Excel.XlPasteSpecialOperation.xlPasteSpecialOperationNone, Type.Missing, Type.Missing);
 
                             }
                             else
                             {
-                                ws11.Range["A1", CopyRange(ws.Name)].PasteSpecial(Excel.XlPasteType.xlPasteValues, Excel.XlPasteSpecialOperation.xlPasteSpecialOperationNone, Type.Missing, Type.Missing);
-                                ws11.Range["A1", CopyRange(ws.Name)].PasteSpecial(Excel.XlPasteType.xlPasteFormats, Excel.XlPasteSpecialOperation.xlPasteSpecialOperationNone, Type.Missing, Type.Missing);
+                                ws11.Range["A1", corner.Length > 0 ? corner : "A1"].PasteSpecial(Excel.XlPasteType.xlPasteValues, Excel.XlPasteSpecialOperation.xlPasteSpecialOperationNone, Type.Missing, Type.Missing);
+                                ws11.Range["A1", corner.Length > 0 ? corner : "A1"].PasteSpecial(Excel.XlPasteType.xlPasteFormats, Excel.XlPasteSpecialOperation.xlPasteSpecialOperationNone, Type.Missing, Type.Missing);
                             }
                             // Only columns 1 to 29 get their width copied, and only rows 1 to 59
                             // get their height; anything beyond keeps Excel's defaults.
@@ -199,9 +204,21 @@ namespace Galaxy.Client.NORVANIX
                         // Quit must come before the temporary copy is deleted, or the delete can
                         // hit a file Excel still holds open.
                         workbook1.Close(true, Type.Missing, Type.Missing);
+                        workbook1 = null;
                         workbook2.Close(false, Type.Missing, Type.Missing);
-                        excel1.Quit();
-                        File.Delete(posfilename2);
+                        workbook2 = null;
+                        }
+                        finally
+                        {
+                            if (workbook1 != null) workbook1.Close(false, Type.Missing, Type.Missing);
+                            if (workbook2 != null) workbook2.Close(false, Type.Missing, Type.Missing);
+                            excel1.Quit();
+                            if (System.Runtime.InteropServices.Marshal.IsComObject(excel1)) System.Runtime.InteropServices.Marshal.FinalReleaseComObject(excel1);
+                            excel1 = null;
+                            GC.Collect();
+                            GC.WaitForPendingFinalizers();
+                            File.Delete(posfilename2);
+                        }
                         listBox2.Items.Add("合并" + dr[0].ToString().Trim());
 
                     }
