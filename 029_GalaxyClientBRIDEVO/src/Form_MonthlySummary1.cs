@@ -192,8 +192,9 @@ namespace Galaxy.Client.BRIDEVO
         private void ToExcel(object sender, EventArgs e)
         {
             // The export runs on a separate thread so the form stays responsive; ReportToExcel
-            // reads monthlySummary and updates the status text from that thread. A failure there is
-            // shown, as ReportToExcel shows its own, instead of ending the client.
+            // reads a copy of monthlySummary taken on the UI thread and updates the status text
+            // from that thread. A failure there is shown, as ReportToExcel shows its own, instead
+            // of ending the client.
             System.Threading.Thread th = new System.Threading.Thread(
                 delegate ()
                 {
@@ -268,8 +269,14 @@ namespace Galaxy.Client.BRIDEVO
                 int C1 = 0;
                 int C2 = 0;
                 Microsoft.Office.Interop.Excel.Range range;
-                int iCount = monthlySummary.vi_Fin_MonthlySummary.Rows.Count;
-                foreach (Galaxy.Client.BRIDEVO.Ds.MonthlySummary.vi_Fin_MonthlySummaryRow drData in monthlySummary.vi_Fin_MonthlySummary.Rows)
+                Galaxy.Client.BRIDEVO.Ds.MonthlySummary.vi_Fin_MonthlySummaryDataTable tblExport = null;
+                MethodInvoker copy = delegate { tblExport = (Galaxy.Client.BRIDEVO.Ds.MonthlySummary.vi_Fin_MonthlySummaryDataTable)monthlySummary.vi_Fin_MonthlySummary.Copy(); };
+                if (this.InvokeRequired)
+                    this.Invoke(copy);
+                else
+                    copy();
+                int iCount = tblExport.Rows.Count;
+                foreach (Galaxy.Client.BRIDEVO.Ds.MonthlySummary.vi_Fin_MonthlySummaryRow drData in tblExport.Rows)
                 {
                     Galaxy.Client.Environment.FormManagement.SetMainFormStatusText("正在导出，请稍等。（" + (n - 3) + "/" + iCount + "）");
 
@@ -478,9 +485,8 @@ namespace Galaxy.Client.BRIDEVO
                 range.VerticalAlignment = Microsoft.Office.Interop.Excel.XlVAlign.xlVAlignCenter;
                 range.Formula = "=SUM(I" + C1.ToString().Trim() + ":I" + C2.ToString().Trim() + ")";
 
-                // Excel is made visible and then Quit is called; the workbook is not saved here.
+                // Excel is made visible and left open for the user; the workbook is not saved here.
                 xla.Visible = true;
-                xla.Quit();               
                 Galaxy.Client.Environment.FormManagement.SetMainFormStatusText("导出完成。");
             }
             catch (Exception ex)

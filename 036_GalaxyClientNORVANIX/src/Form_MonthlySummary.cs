@@ -239,9 +239,8 @@ namespace Galaxy.Client.NORVANIX
         }
 
         /// <summary>
-        /// Runs on a worker thread started by ToExcel, so it reads the dataset while the grid can
-        /// still be queried or edited; a new query clears vi_MonthlySummary and the export would
-        /// then see a changing row set.
+        /// Runs on a worker thread started by ToExcel, so the grid can still be queried or edited;
+        /// the export therefore works on a copy of vi_MonthlySummary taken on the UI thread.
         /// </summary>
         private void ReportToExcel()
         {
@@ -277,9 +276,19 @@ namespace Galaxy.Client.NORVANIX
                 int intMergeRow = 0;
                 int intMergeCell = 0;
 
-                int intTotalRecord = this.dS_MonthlySummary.vi_MonthlySummary.Rows.Count;
+                DS_MonthlySummary.vi_MonthlySummaryDataTable tblExport = null;
+                MethodInvoker copy = delegate
+                {
+                    tblExport = (DS_MonthlySummary.vi_MonthlySummaryDataTable)this.dS_MonthlySummary.vi_MonthlySummary.Copy();
+                };
+                if (this.InvokeRequired)
+                    this.Invoke(copy);
+                else
+                    copy();
 
-                foreach (DS_MonthlySummary.vi_MonthlySummaryRow dr in this.dS_MonthlySummary.vi_MonthlySummary.Rows)
+                int intTotalRecord = tblExport.Rows.Count;
+
+                foreach (DS_MonthlySummary.vi_MonthlySummaryRow dr in tblExport.Rows)
                 {
                     ClsNORVANIX.SpeedMsg("正在导出，请稍等。（" + (row - 3).ToString() + "/" + intTotalRecord + "）");
                     #region  第1行
@@ -495,9 +504,8 @@ namespace Galaxy.Client.NORVANIX
                 }
                 #endregion
 
-                // Quit follows directly after the workbook is made visible.
+                // The workbook is made visible and left open for the user.
                 oExcel.Visible = true;
-                oExcel.Quit();
 
                 ClsNORVANIX.SpeedMsg("导出完成。");
                 #endregion
