@@ -101,8 +101,8 @@ namespace Galaxy.Client.NORVANIX
 
         private void ToExcel(object sender, EventArgs e)
         {
-            // The export runs on a separate thread. It reads the dataset and writes status text
-            // from there while the grid stays usable.
+            // The export runs on a separate thread. It reads a copy of the rows taken on the UI
+            // thread and writes status text from there while the grid stays usable.
             System.Threading.Thread report = new System.Threading.Thread(new System.Threading.ThreadStart(ReportToExcel));
             report.Start();
 
@@ -113,6 +113,9 @@ namespace Galaxy.Client.NORVANIX
             // The template writer is loaded by reflection from the application folder. Its
             // MonthlySummary1 method is given the temp path, where the MonthlySummary1.xlt opened
             // below is expected.
+            Excel.Application myExcel = null;
+            try
+            {
             string path = Application.StartupPath + "\\Galaxy.Client.SyraLor.dll";
             System.Reflection.Assembly asmFile = System.Reflection.Assembly.LoadFile(path);
             System.Type class1 = asmFile.GetType("Galaxy.Client.SyraLor.WriteFile");
@@ -124,13 +127,11 @@ namespace Galaxy.Client.NORVANIX
             string temppath = EnvironmentManagement.TempPath;
 
            
-            Excel.Application myExcel = new Excel.Application();
+            myExcel = new Excel.Application();
             myExcel.Workbooks.Add(temppath + "\\MonthlySummary1.xlt");
             Excel.Worksheet mysheet = myExcel.ActiveWorkbook.Sheets[1] as Excel.Worksheet;
             myExcel.Visible = false;
 
-            try
-            {
                 // Data starts on sheet row 4, so rownum - 3 is the 1-based progress count. Column
                 // C holds the 关联号, merged over each run of consecutive rows that share it. Rows
                 // must arrive grouped by 关联号, otherwise the same number forms several separate
@@ -140,9 +141,15 @@ namespace Galaxy.Client.NORVANIX
                 string hsggh = string.Empty;
                 int minrow = 0;
                 int maxrow = 0;
-                int num = this.dS_MonthlySummary1.vi_MonthlySummary1.Rows.Count;
+                DS_MonthlySummary1.vi_MonthlySummary1DataTable tblExport = null;
+                MethodInvoker copy = delegate { tblExport = (DS_MonthlySummary1.vi_MonthlySummary1DataTable)this.dS_MonthlySummary1.vi_MonthlySummary1.Copy(); };
+                if (this.InvokeRequired)
+                    this.Invoke(copy);
+                else
+                    copy();
+                int num = tblExport.Rows.Count;
 
-                foreach (DS_MonthlySummary1.vi_MonthlySummary1Row r in this.dS_MonthlySummary1.vi_MonthlySummary1.Rows)
+                foreach (DS_MonthlySummary1.vi_MonthlySummary1Row r in tblExport.Rows)
                 {
                     ClsNORVANIX2.SetMainFormStatusText("正在导出，请稍等。（" + (rownum - 3).ToString() + "/" + num + "）");
 
@@ -235,7 +242,6 @@ namespace Galaxy.Client.NORVANIX
             
 
                 myExcel.Visible = true;
-                myExcel.Quit();
 
                 ClsNORVANIX2.SetMainFormStatusText("导出完成。");
             }
@@ -243,7 +249,8 @@ namespace Galaxy.Client.NORVANIX
             {
                 // Excel is quit on failure as well, and the message is shown from the export
                 // thread.
-                myExcel.Quit();
+                if (myExcel != null)
+                    myExcel.Quit();
                 MessageBox.Show(ee.Message);
             }
         }
