@@ -35,12 +35,20 @@ namespace Galaxy.Client.NORVANIX
 
         private void button1_Click(object sender, EventArgs e)
         {
+            if ((this.T != null) && this.T.IsAlive)
+            {
+                return;
+            }
             this.T = new Thread(new ThreadStart(this.UpdateLinkNo));
             this.T.Start();
         }
 
         private void button3_Click(object sender, EventArgs e)
         {
+            if ((this.T != null) && this.T.IsAlive)
+            {
+                return;
+            }
             object missing = Missing.Value;
             Microsoft.Office.Interop.Excel.Application application = new Microsoft.Office.Interop.Excel.Application();
             try
@@ -195,6 +203,7 @@ namespace Galaxy.Client.NORVANIX
             base.Controls.Add(this.groupBox2);
             base.FormBorderStyle = FormBorderStyle.FixedDialog;
             base.Name = "Form_MothlySummary_LinkNoAndContainerNo";
+            base.FormClosed += new FormClosedEventHandler(this.Form_MothlySummary_LinkNo_FormClosed);
             this.Text = "关联号与ContainerNo";
             this.groupBox1.ResumeLayout(false);
             this.groupBox1.PerformLayout();
