@@ -95,8 +95,9 @@ namespace Galaxy.Client.NORVANIX
                 // warehouse.
                 string selectSql = "SELECT 发票ID,报关条码,条码扫入日期 FROM vi_入库海关宜家都未确认 where 仓库='" + (ClsNORVANIX.LogonWH ?? string.Empty).Replace("'", "''") + "'";
                 string str = ClsNORVANIX.ExecuteSqlWithXmlSchema(selectSql, this.dS_Form_NewInAllNoC.GetXmlSchema(), "DataTable1");
-                // Rows are not cleared before ReadXml, so each Query click appends to what is
+                // Rows are cleared before ReadXml, so each Query click replaces what is
                 // already shown.
+                this.dS_Form_NewInAllNoC.DataTable1.Clear();
                 if (str != string.Empty)
                 {
                     this.dS_Form_NewInAllNoC.DataTable1.ReadXml(new System.IO.StringReader(str));

@@ -93,6 +93,21 @@ namespace Galaxy.Tests.ClientNORVANIX
                 Assert.Equal("", Call(form, "GetSpec", "椅子12345678"));
             }
         }
+
+        /// <summary>入库海关北辰都未确认: 查询 twice lists an unconfirmed import's bar code once.</summary>
+        [Fact]
+        public void AnUnconfirmedImportIsListedOnceAfterASecondQuery()
+        {
+            string strBar = "2201" + DateTime.Now.ToString("HHmmssfff").PadLeft(14, '5');
+            Sql("INSERT INTO t_NORVANIX_Invoice (InvoiceNO, BusinessCategory, Warehouse) VALUES ('N" + strBar + "', N'进口', N'松江仓库');"
+                + " INSERT INTO t_NORVANIX_Invoice_CustomBar (InvoiceID, ShowID, CustomBarCode) SELECT MAX(ID), 1, '" + strBar + "' FROM t_NORVANIX_Invoice; SELECT 1 AS Done");
+            using (Form_NoConfirmIn form = new Form_NoConfirmIn())
+            {
+                Call(form, "Query", null, EventArgs.Empty);
+                Call(form, "Query", null, EventArgs.Empty);
+                Assert.Single(Field<DS_Form_NewInAllNoC>(form, "dS_Form_NewInAllNoC").DataTable1.Rows.Cast<DataRow>(), r => r["报关条码"].ToString() == strBar);
+            }
+        }
     }
 
     public partial class ExcelReportTests
