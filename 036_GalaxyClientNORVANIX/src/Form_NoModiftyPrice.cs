@@ -143,9 +143,8 @@ namespace Galaxy.Client.NORVANIX
 
         private void Form_NoModiftyPrice_Shown(object sender, EventArgs e)
         {
-            // The warehouse is only chosen, and the stored list only loaded, when none is logged
-            // on yet; with one already set, the right-hand grid stays empty until an import
-            // finishes.
+            // The warehouse is only chosen when none is logged on yet; the stored list is loaded
+            // once a warehouse is set.
             if (ClsNORVANIX.LogonWH == string.Empty)
             {
                 //选择需要登记的仓库
@@ -161,6 +160,10 @@ namespace Galaxy.Client.NORVANIX
                     ClsNORVANIX.LogonWH = ClsNORVANIX.LogonWH;
                     this.selectRst();
                 }
+            }
+            else
+            {
+                this.selectRst();
             }
         }
 
