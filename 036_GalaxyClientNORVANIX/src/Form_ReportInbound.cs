@@ -370,6 +370,8 @@ namespace Galaxy.Client.NORVANIX
                         this.Grid.Rows[0].Height = 25;
                         this.ShowState();
                     }
+                    // Rows read again are shown, so the automatic hiding is applied to them anew.
+                    this.Pro_AutoHiden();
                 }
 
             }
@@ -389,14 +391,21 @@ namespace Galaxy.Client.NORVANIX
             dt_ServerDatetime = Convert.ToDateTime(strTime);
 
             // The button text has already been toggled by AutoHiden. "开启自动隐藏" here therefore means
-            // hiding has just been turned off, and every row is selected.
+            // hiding has just been turned off, and every row is shown.
             if (f.MenuFX.ButtonItems["AutoHiden"].Text == "开启自动隐藏")
             {
-                this.dSInv.vi_Inbound.Select("");
+                foreach (UltraGridRow R in this.Grid.Rows)
+                {
+                    R.Hidden = false;
+                }
             }
             else
             {
-                this.dSInv.vi_Inbound.Select("实际到货时间>'" + dt_ServerDatetime.ToString() + "'");
+                foreach (UltraGridRow R in this.Grid.Rows)
+                {
+                    string strArrive = R.Cells["实际到货时间"].Value.ToString().Trim();
+                    R.Hidden = !(ClsNORVANIX.IsDate(strArrive) && Convert.ToDateTime(strArrive) > dt_ServerDatetime);
+                }
             }
         }
 
