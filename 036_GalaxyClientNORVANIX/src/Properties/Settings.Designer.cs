@@ -9,7 +9,7 @@ namespace Galaxy.Client.NORVANIX.Properties
     {
         private static Settings defaultInstance = ((Settings) SettingsBase.Synchronized(new Settings()));
 
-        [ApplicationScopedSetting, DebuggerNonUserCode, DefaultSettingValue("Data Source=10.5.5.10;Initial Catalog=dbGalaxy_NORVANIX;User ID=sa;Password=<password>"), SpecialSetting(SpecialSetting.ConnectionString)]
+        [ApplicationScopedSetting, DebuggerNonUserCode, DefaultSettingValue("Data Source=10.5.5.10;Initial Catalog=dbGalaxy_NORVANIX;User ID=sa"), SpecialSetting(SpecialSetting.ConnectionString)]
         public string dbGalaxy_NORVANIXConnectionString
         {
             get
