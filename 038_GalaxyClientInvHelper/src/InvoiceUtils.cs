@@ -214,6 +214,12 @@ namespace Galaxy.Client.InvHelper
                 case ".10":
                     return 0.10M;
 
+                case "9%":
+                case "0.09":
+                case ".09":
+                case "9":
+                    return 0.09M;
+
                 case "13%":
                 case "0.13":
                 case ".13":

@@ -142,6 +142,31 @@ namespace Galaxy.Tests.ClientInvHelper
         }
 
         [Fact]
+        public void AGoodsLineAtTheNinePercentRateIsConverted()
+        {
+            string buyer = NewName(), dir = Path.Combine(Path.GetTempPath(), NewName()), file = Path.Combine(dir, "in.txt");
+            Directory.CreateDirectory(dir);
+            File.WriteAllLines(file, new[] { "SJJK0101~~销售单据",
+                "1~~1~~" + buyer + "~~91310000000000009X~~上海 021-9~~银行 622~~Galaxy~~91310000000000000X~~",
+                "办公用品~~个~~A4~~2~~218~~0.09~~~~~~~~~~~~~~1" });
+            try
+            {
+                DefaultForm form = new DefaultForm();
+                Field<ComboBox>(form, "cboFormat").Text = "galrodor (txt)";
+                Field<UltraTextEditor>(form, "infoPath").Text = dir;
+                Field<UltraTextEditor>(form, "infoFile").Text = file;
+                Assert.Empty(LocalEnvironment.RunClosingMessageBoxes(() => Call(form, "ConvertFiles")));
+                // 218 with tax at 9% is 200 net
+                var row = Galaxy.Client.Smart.Base.GetXlsFileTOList(Directory.GetFiles(dir, "*.xls").Single(), 34).Single(l => l[7] == buyer);
+                Assert.Equal(new[] { "200", "218" }, new[] { row[31], row[34] });
+            }
+            finally
+            {
+                Directory.Delete(dir, true);
+            }
+        }
+
+        [Fact]
         public void CustomersImportedFromTheTaxTxtFileAreListedEditedAndDeleted()
         {
             string kept = NewName(), deleted = NewName();
