@@ -180,15 +180,15 @@ namespace Galaxy.Client.InvHelper
                             }
 
 
-                            // Forces name lookup for tax codes, overriding the company setting for
-                            // the rest of the process.
-                            CompanyInfo.OptionTaxcode = 2;
+                            // Tax codes are looked up by goods name in this format; the company
+                            // setting is left as it is for later conversions.
+                            int optionTaxcode = 2;
 
-                            if (CompanyInfo.OptionTaxcode == 1)
+                            if (optionTaxcode == 1)
                             {
                                 linv.TaxCode = "";
                             }
-                            else if (CompanyInfo.OptionTaxcode == 2)
+                            else if (optionTaxcode == 2)
                             {
                                 linv.TaxCode = invBase.GetTaxCode(linv.Goods);
                             }

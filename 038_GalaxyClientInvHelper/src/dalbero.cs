@@ -91,15 +91,15 @@ namespace Galaxy.Client.InvHelper
                     linv.TaxRate = InvoiceUtils.FmtTaxRate(lines[i][12]);
                     linv.Remark = lines[i][21];
 
-                    // Overrides the company setting for the whole process, so the tax code is
-                    // always looked up by goods name here and in later conversions.
-                    CompanyInfo.OptionTaxcode = 2;
+                    // The tax code is always looked up by goods name here; the company setting
+                    // is left as it is for later conversions.
+                    int optionTaxcode = 2;
 
-                    if (CompanyInfo.OptionTaxcode == 1)
+                    if (optionTaxcode == 1)
                     {
                         linv.TaxCode = "";
                     }
-                    else if (CompanyInfo.OptionTaxcode == 2)
+                    else if (optionTaxcode == 2)
                     {
 
                         linv.TaxCode = invBase.GetTaxCode(linv.Goods);

@@ -17,9 +17,6 @@ namespace Galaxy.Client.InvHelper
         /// </summary>
         public static void doConvert(List<string> files, int fmtConvert)
         {
-            // Set for the whole process, not only this run.
-            CompanyInfo.OptionTaxcode = 2;
-
             List<string> NotExistGoods = new List<string>();
             invHelper2 invBase = new invHelper2();
 

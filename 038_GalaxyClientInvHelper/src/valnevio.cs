@@ -139,13 +139,13 @@ namespace Galaxy.Client.InvHelper
 
                             linv.IncludeTax = true;
 
-                            CompanyInfo.OptionTaxcode = 2;
+                            int optionTaxcode = 2;
 
-                            if (CompanyInfo.OptionTaxcode == 1)
+                            if (optionTaxcode == 1)
                             {
                                 linv.TaxCode = "";
                             }
-                            else if (CompanyInfo.OptionTaxcode == 2)
+                            else if (optionTaxcode == 2)
                             {
                                 linv.TaxCode = invBase.GetTaxCode(linv.Goods);
                             }
