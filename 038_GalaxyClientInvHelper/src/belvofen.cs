@@ -66,10 +66,10 @@ namespace Galaxy.Client.InvHelper
 
                     string col1 = lines[i][1].Replace(" ", "");
 
-                    // Labels and blank cells in column 1 are skipped before the end checks, so a
-                    // row whose column 1 is exactly 合计 never reaches the check further down;
+                    // Labels and blank cells in column 1 are skipped before the end checks, except a
+                    // row whose column 1 is exactly 合计, which reaches the check further down;
                     // spaces are removed only for this test.
-                    if (col1 == "" || col1.StartsWith("合计") || col1.StartsWith("价税合计") || col1.StartsWith("备注") || col1.StartsWith("销货名称") || col1.StartsWith("地址") || col1.StartsWith("申请人") || col1.StartsWith("代开增值税"))
+                    if (col1 == "" || (col1.StartsWith("合计") && lines[i][1] != "合计") || col1.StartsWith("价税合计") || col1.StartsWith("备注") || col1.StartsWith("销货名称") || col1.StartsWith("地址") || col1.StartsWith("申请人") || col1.StartsWith("代开增值税"))
                     {
                         continue;
                     }
