@@ -112,7 +112,7 @@ namespace Galaxy.Client.InvHelper
 
             // Selects the active row, so exporting the selection includes the focused row even if
             // the user never selected it.
-            if (!ultGrid.ActiveRow.Selected)
+            if (ultGrid.ActiveRow != null && !ultGrid.ActiveRow.Selected)
             {
                 ultGrid.ActiveRow.Selected = true;
             }
@@ -141,7 +141,7 @@ namespace Galaxy.Client.InvHelper
 
                         // The short-code field is left empty and the trailing fields are fixed, so
                         // each line has the same field count as the header line.
-                        oneLine = string.Format("{0}~~{1}~~{2}~~{3}~~{4}~~{5}~~~~~~False",
+                        oneLine = string.Format("{0}~~{1}~~{2}~~{3}~~{4}~~{5}~~~~~~~~~~False",
                             id, name, "", shuihao, tel, bank);
 
                         sb.AppendLine(oneLine);

@@ -39,5 +39,31 @@ namespace Galaxy.Tests.ClientInvHelper
             Directory.Delete(Path.Combine("c:", "票务助手导出"));
             Assert.StartsWith(grid.ActiveRow.Cells["商品ID"].Text.Trim().PadLeft(8, '0') + "~~" + grid.ActiveRow.Cells["商品名称"].Text.Trim() + "~~", lines[3]);
         }
+
+        /// <summary>
+        /// 客户编码库 导出为金税txt文件, all customers, with no active row (as right after loading): each line has the header
+        /// line's 11 fields (编码~~名称~~简码~~税号~~地址电话~~银行帐号~~邮件地址~~备注~~~~~~False).
+        /// </summary>
+        [Fact]
+        public void AllCustomersAreExportedWithTheHeadersFieldsWhenNoRowIsActive()
+        {
+            frmCustomer list = new frmCustomer();
+            Call(list, "QueryData", "");
+            UltraGrid grid = Field<UltraGrid>(list, "ultGrid");
+            grid.ActiveRow = null;
+            string message = null;
+            Answering(box =>
+            {
+                message = (string)box.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(box);
+                box.DialogResult = DialogResult.OK;
+            }, () => Call(list, "Customer_ExportTxt", true));
+
+            string file = message.Substring("客户编码导出完毕, 文件名: ".Length).Replace('\\', Path.DirectorySeparatorChar);
+            string[] lines = File.ReadAllLines(file, System.Text.Encoding.Default);
+            File.Delete(file);
+            Directory.Delete(Path.Combine("c:", "票务助手导出"));
+            Assert.Equal(3 + grid.Rows.Count, lines.Length);
+            Assert.All(lines.Skip(3), l => Assert.Equal(11, l.Split(new[] { "~~" }, StringSplitOptions.None).Length));
+        }
     }
 }
