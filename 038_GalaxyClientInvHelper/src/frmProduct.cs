@@ -172,7 +172,7 @@ namespace Galaxy.Client.InvHelper
             if (this.ultGrid.Rows.Count == 0) return;
             // Marking the active row as selected means a selected-only export writes at least that
             // row.
-            if (this.ultGrid.ActiveRow.Selected == false)
+            if (this.ultGrid.ActiveRow != null && this.ultGrid.ActiveRow.Selected == false)
             {
                 this.ultGrid.ActiveRow.Selected = true;
             }
