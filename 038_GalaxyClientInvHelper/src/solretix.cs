@@ -65,9 +65,9 @@ namespace Galaxy.Client.InvHelper
 
 
             // Every line gets the first customer of the company; returns without converting if the
-            // query yields null.
+            // query yields null or no rows.
             DataTable dt = SQL.GetDataTable(string.Format("select top 1 * from invhelper.v_Customers where 公司ID={0}", CompanyInfo.CompanyID));
-            if (dt == null)
+            if (dt == null || dt.Rows.Count == 0)
             {
                 return;
             }
