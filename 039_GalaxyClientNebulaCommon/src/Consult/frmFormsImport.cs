@@ -106,7 +106,7 @@ namespace Galaxy.Client.NebulaCommon.Consult
                     newRow["零件名称"] = lines[row][4];
                     newRow["证书编号"] = lines[row][5];
                     newRow["证书名称"] = lines[row][6];
-                    newRow["结束有效期"] = lines[row][7];
+                    newRow["结束有效期"] = lines[row][7].Trim() == "" ? (object)DBNull.Value : lines[row][7];
                     // Blank counts become "0" so the int and double columns accept them. Text that
                     // is not a number throws here.
                     newRow["使用次数"] = lines[row][8].Trim() == "" ? "0" : lines[row][8];
@@ -134,13 +134,20 @@ namespace Galaxy.Client.NebulaCommon.Consult
 
             // This is the same call used for verification, but with isverify "0" so the server
             // saves the rows.
-            Import(false);
+            try
+            {
+                Import(false);
 
-            App.ShowInfo(App.EN("导入完成 !", "Finish Success!"));
+                App.ShowInfo(App.EN("导入完成 !", "Finish Success!"));
+            }
+            catch (Exception exc)
+            {
+                App.ShowError(exc);
+            }
         }
         /// <summary>
         /// Sends every grid row as XML to cnt.p_Forms_Import and fills the returned rows into the
-        /// "Forms" table of ds. Errors are shown to the user here and are not passed on.
+        /// "Forms" table of ds. Errors are passed on to the caller, which shows them.
         /// </summary>
         private void Import(bool isVerify)
         {
@@ -188,10 +195,6 @@ namespace Galaxy.Client.NebulaCommon.Consult
                 const string procedure = "cnt.p_Forms_Import";
                 DBNebula.DB.ProcFillDataTableWithUserID(ds, "Forms", procedure, new string[] { "@xmldata" }, new string[] { xmlText });
             }
-            catch (Exception exc)
-            {
-                App.ShowError(exc);
-            }
             finally
             {
                 this.Cursor = Cursors.Default;
@@ -217,7 +220,7 @@ namespace Galaxy.Client.NebulaCommon.Consult
             {
                 VerifyData();
                 Import(true);
-                btnOK.Enabled = true;
+                btnOK.Enabled = ultGrid.Rows.Count > 0;
             }
             catch (Exception exc)
             {
