@@ -177,16 +177,23 @@ namespace Galaxy.Client.NebulaCommon.Consult
             if (!App.ShowQuestion(App.EN("保存到数据库? ", "Save to Server?")))
                 return;
 
-            Import(false);
+            try
+            {
+                Import(false);
 
-            App.ShowInfo(App.EN("导入完成 !", "Finish Success!"));
+                App.ShowInfo(App.EN("导入完成 !", "Finish Success!"));
+            }
+            catch (Exception ex)
+            {
+                App.ShowError(ex);
+            }
         }
 
         private void Import(bool isVerify)
         {
             try
             {
-                // An empty grid returns before any call, so checking still enables OK in
+                // An empty grid returns before any call, and checking then leaves OK disabled in
                 // VerifyXlsFile.
                 if (this.ultGrid.Rows.Count == 0)
                 {
@@ -228,10 +235,6 @@ namespace Galaxy.Client.NebulaCommon.Consult
                 DBNebula.DB.ProcFillDataTableWithUserID(ds, "Forms", procName, new string[] { "@xmldata" }, new string[] { xml });
 
             }
-            catch (Exception ex)
-            {
-                App.ShowError(ex);
-            }
             finally
             {
                 this.Cursor = Cursors.Default;
@@ -251,7 +254,7 @@ namespace Galaxy.Client.NebulaCommon.Consult
                 VerifyData();
                 Import(true);
                 // OK becomes usable only after a check run, since ShowForm starts it disabled.
-                btnOK.Enabled = true;
+                btnOK.Enabled = ultGrid.Rows.Count > 0;
             }
             catch (Exception ex)
             {
