@@ -186,10 +186,12 @@ namespace Galaxy.Client.NebulaCommon.Consult
                 // disturbed by a refetch.
                 if (hsNo == infoHSNo.Text) { return; }
 
-                // The new code is written before the lookups. If a lookup fails, the code still
-                // changes, but the other fields are not cleared.
+                // The new code is written only after both lookups succeed. The previous code's
+                // element values are cleared before the new element names are filled in.
+                if (GetCOMPLEXByHSNo(hsNo) == null || GetHSDeclEleByHSNo(hsNo) == null) { return; }
                 infoHSNo.Value = hsNo;
                 SetYuGuiLeiControlValues(hsNo);
+                ClearDeclElemControlValues();
                 SetDeclElemControlValues(hsNo);
             }
             catch (Exception ex)
