@@ -189,7 +189,7 @@ namespace Galaxy.Client.NebulaCommon.Consult
                 // The new code is written only after both lookups succeed. The previous code's
                 // element values are cleared before the new element names are filled in.
                 if (GetCOMPLEXByHSNo(hsNo) == null || GetHSDeclEleByHSNo(hsNo) == null) { return; }
-                infoHSNo.Value = hsNo;
+                infoHSNo.Value = hsNo.Trim();
                 SetYuGuiLeiControlValues(hsNo);
                 ClearDeclElemControlValues();
                 SetDeclElemControlValues(hsNo);

@@ -81,7 +81,7 @@ namespace Galaxy.Client.NebulaCommon.Consult
                 return;
             }
 
-            infoHSNo.EXSetValue(hsNo);
+            infoHSNo.EXSetValue(hsNo.Trim());
             infoUnit1.EXSetValue(dr, "计量单位1");
             infoUnit2.EXSetValue(dr, "计量单位2");
             infoFlag_Supervise.EXSetValue(dr, "监管要求标记");
