@@ -337,7 +337,7 @@ namespace Galaxy.Client.NebulaCommon.ControlExtend
         {
             // Customers without a CIQ number are left out by the IS NOT NULL filter.
             string strSql = @"SELECT bas.CustomerInfo.ci_CIQNo, bas.Customer.cm_FullName FROM bas.CustomerInfo INNER JOIN bas.Customer ON bas.CustomerInfo.ci_CustomerID = bas.Customer.cm_CustomerID WHERE (bas.CustomerInfo.ci_CIQNo IS NOT NULL) ";
-            EXFromSql(ultCombo, strSql, "ci_CIQNo", "cm_FullName", AddNullItem);
+            EXFromSql(ultCombo, strSql, "cm_FullName", "ci_CIQNo", AddNullItem);
         }
         public static void EXCIQ_ORG_INFO(this UltraComboEditor ultCombo, bool AddNullItem = true)
         {
