@@ -112,7 +112,7 @@ namespace Galaxy.Client.NebulaCommon
             Dictionary<string, string> dic = DB.ProcForNonQueryWithUserIDOutParams(strProc, paramNames, paramValue);
             // The key must match the output parameter name exactly as the server returns it. A
             // missing key throws KeyNotFoundException.
-            outContent = dic["@content "];
+            outContent = dic["@content"];
         }
 
         public static void ExecActionProc(string strProc, string strID, string strAction, string strcontent = null, string strXmlData = null)
