@@ -56,6 +56,8 @@ namespace Galaxy.Tests.NebulaCommon
             Assert.Equal("2024-01-15", text.FormatCellValue(contract.GetRow(5).GetCell(4)));
             Assert.Equal("笔记本电脑 等", text.FormatCellValue(contract.GetRow(13).GetCell(0)));
             Assert.Equal("15", text.FormatCellValue(contract.GetRow(13).GetCell(2)));
+            // the unit price of the whole contract: 5100 over 15 pieces
+            Assert.Equal("340", text.FormatCellValue(contract.GetRow(13).GetCell(3)));
             Assert.Equal("8471300000", text.FormatCellValue(invoice.GetRow(7).GetCell(1)));
             Assert.Equal("键盘", text.FormatCellValue(invoice.GetRow(8).GetCell(2)));
             Directory.Delete(folder, true);
