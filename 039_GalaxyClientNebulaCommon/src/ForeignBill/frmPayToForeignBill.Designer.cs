@@ -353,7 +353,7 @@ namespace Galaxy.Client.NebulaCommon.ForeignBill
             // dataColumn1
             // 
             this.dataColumn1.ColumnName = "附言";
-            this.dataColumn1.DataType = typeof(int);
+            this.dataColumn1.DataType = typeof(string);
             // 
             // dataColumn2
             // 
