@@ -25,6 +25,7 @@ namespace Galaxy.Client.NebulaCommon.HSIQFormToXml
             if (string.IsNullOrWhiteSpace(HSIQFormID)) return;
 
             string filename = "";
+            MSExcelHelper excelHelper = null;
 
             try
             {
@@ -61,7 +62,7 @@ namespace Galaxy.Client.NebulaCommon.HSIQFormToXml
 
 
                 //打开excel模板
-                MSExcelHelper excelHelper = new MSExcelHelper();
+                excelHelper = new MSExcelHelper();
                 // Excel must be started and the copied template opened before any SetCell call;
                 // the header cells go to Sheet1.
                 excelHelper.ExcelStart();
@@ -210,8 +211,8 @@ namespace Galaxy.Client.NebulaCommon.HSIQFormToXml
 
 
 
-                // Save, close and quit run only on success. On an exception the Excel instance
-                // started above is not quit here.
+                // Save runs only on success. On an exception the catch below closes the workbook
+                // and quits the Excel instance started above.
                 excelHelper.Save();
                 excelHelper.FileClose();
                 excelHelper.ExcelQuit();
@@ -221,6 +222,7 @@ namespace Galaxy.Client.NebulaCommon.HSIQFormToXml
             }
             catch (Exception ex)
             {
+                CloseExcel(excelHelper);
                 App.ShowError(ex);
             }
         }
@@ -234,6 +236,7 @@ namespace Galaxy.Client.NebulaCommon.HSIQFormToXml
             if (HSIQFormID == "") return;
 
             string filename = "";
+            MSExcelHelper excelHelper = null;
 
 
             try
@@ -264,7 +267,7 @@ namespace Galaxy.Client.NebulaCommon.HSIQFormToXml
 
 
                 //打开excel模板
-                MSExcelHelper excelHelper = new MSExcelHelper();
+                excelHelper = new MSExcelHelper();
                 excelHelper.ExcelStart();
 
                 DataTable dt;
@@ -409,8 +412,16 @@ namespace Galaxy.Client.NebulaCommon.HSIQFormToXml
             }
             catch (Exception ex)
             {
+                CloseExcel(excelHelper);
                 App.ShowError(ex);
             }
+        }
+
+        private static void CloseExcel(MSExcelHelper excelHelper)
+        {
+            if (excelHelper == null) return;
+            try { excelHelper.FileClose(); } catch { }
+            try { excelHelper.ExcelQuit(); } catch { }
         }
     }
 }
