@@ -200,10 +200,10 @@ namespace Galaxy.Client.NebulaCommon
 
                 EntryInfo ei = new EntryInfo();
                 ei.ApprNo = strApprNo;
-                for (int i = trNodes.Count - 1; i >= 0; i--)
+                for (int i = (trNodes == null ? 0 : trNodes.Count) - 1; i >= 0; i--)
                 {
                     HtmlNodeCollection tdNodes = trNodes[i].SelectNodes("td");
-                    if (tdNodes[2].InnerText.Trim() == strApprNo)
+                    if (tdNodes != null && tdNodes[2].InnerText.Trim() == strApprNo)
                     {
                         ei.EntryId = tdNodes[0].InnerText.Trim();
                         ei.BillNo = tdNodes[1].InnerText.Trim();
@@ -276,10 +276,10 @@ namespace Galaxy.Client.NebulaCommon
 
                 EntryInfo ei = new EntryInfo();
                 ei.EntryId = strEntryId;
-                for (int i = trNodes.Count - 1; i >= 0; i--)
+                for (int i = (trNodes == null ? 0 : trNodes.Count) - 1; i >= 0; i--)
                 {
                     HtmlNodeCollection tdNodes = trNodes[i].SelectNodes("td");
-                    if (tdNodes[0].InnerText.Trim() == strEntryId)
+                    if (tdNodes != null && tdNodes[0].InnerText.Trim() == strEntryId)
                     {
                         ei.ApprNo = tdNodes[2].InnerText.Trim();
                         ei.BillNo = tdNodes[1].InnerText.Trim();
@@ -351,10 +351,10 @@ namespace Galaxy.Client.NebulaCommon
                 HtmlNodeCollection trNodes = doc.DocumentNode.SelectNodes("//table[@class='list-table']/tr");
 
                 List<EntryInfo> rets = new List<EntryInfo>();
-                for (int i = 0; i < trNodes.Count; i++)
+                for (int i = 0; trNodes != null && i < trNodes.Count; i++)
                 {
                     HtmlNodeCollection tdNodes = trNodes[i].SelectNodes("td");
-                    if (tdNodes[1].InnerText.Trim() == strBillNo)
+                    if (tdNodes != null && tdNodes[1].InnerText.Trim() == strBillNo)
                     {
                         EntryInfo ei = new EntryInfo();
                         ei.EntryId = tdNodes[0].InnerText.Trim();
