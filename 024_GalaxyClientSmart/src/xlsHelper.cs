@@ -84,7 +84,9 @@ namespace Galaxy.Client.Smart
             // Worksheets are 1-based. Sheets listed get the requested state and every other sheet
             // gets the opposite, e.g. visible true with {2} on three sheets shows only sheet 2.
             // Excel keeps at least one sheet visible, so the call must not leave all of them
-            // hidden.
+            // hidden. Sheets to be shown are set in the first pass and sheets to be hidden in the
+            // second, so at least one sheet stays visible throughout.
+            for (int pass = 0; pass < 2; pass++)
             for (int i = 1; i <= wb.Worksheets.Count; i++)
             {
                 bool found = false;
@@ -94,6 +96,8 @@ namespace Galaxy.Client.Smart
                         found = true;
                 }
 
+                if ((found == visible) != (pass == 0))
+                    continue;
                 if (found)
                     ((Office.Worksheet)wb.Worksheets[i]).Visible = (visible ? Office.XlSheetVisibility.xlSheetVisible : Office.XlSheetVisibility.xlSheetHidden);
                 else
@@ -108,6 +112,7 @@ namespace Galaxy.Client.Smart
         /// <param name="sheetsName"></param>
         public void SetSheetVisible(bool visible, string[] sheetsName)
         {
+            for (int pass = 0; pass < 2; pass++)
             for (int i = 1; i <= wb.Worksheets.Count; i++)
             {
                 bool found = false;
@@ -118,6 +123,8 @@ namespace Galaxy.Client.Smart
                         found = true;
                 }
 
+                if ((found == visible) != (pass == 0))
+                    continue;
                 if (found)
                     ((Office.Worksheet)wb.Worksheets[i]).Visible = (visible ? Office.XlSheetVisibility.xlSheetVisible : Office.XlSheetVisibility.xlSheetHidden);
                 else

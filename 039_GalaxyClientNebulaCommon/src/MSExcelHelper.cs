@@ -84,6 +84,9 @@ namespace Galaxy.Client.NebulaCommon {
         public void SetSheetVisible(bool visible, int[] sheetsIndex) {
             // Worksheets is indexed from 1, so the sheet numbers passed in must be 1-based as
             // well.
+            // Sheets to be shown are set in the first pass and sheets to be hidden in the second,
+            // so at least one sheet stays visible throughout.
+            for (int pass = 0; pass < 2; pass++) {
             for (int i = 1; i <= wb.Worksheets.Count; i++) {
                 // An empty array leaves every sheet as it was. Otherwise every sheet is changed:
                 // listed sheets take the requested state and all others take the opposite one.
@@ -92,6 +95,7 @@ namespace Galaxy.Client.NebulaCommon {
                 for (int j = 0; j < sheetsIndex.Length; j++) {
                     if (i == sheetsIndex[j]) { listed = true; break; }
                 }
+                if ((listed == visible) != (pass == 0)) { continue; }
                 if (listed) {
                     this.wb.Worksheets[i].Visible = visible ? Excel.XlSheetVisibility.xlSheetVisible : Excel.XlSheetVisibility.xlSheetHidden;
                 }
@@ -101,21 +105,25 @@ namespace Galaxy.Client.NebulaCommon {
                     this.wb.Worksheets[i].Visible = visible ? Excel.XlSheetVisibility.xlSheetHidden : Excel.XlSheetVisibility.xlSheetVisible;
                 }
             }
+            }
         }
 
         public void SetSheetVisible(bool visible, string[] sheetsName) {
+            for (int pass = 0; pass < 2; pass++) {
             for (int i = 1; i <= wb.Worksheets.Count; i++) {
                 if (sheetsName.Length == 0) { continue; }
                 bool listed = false;
                 for (int j = 0; j < sheetsName.Length; j++) {
                     if (this.wb.Worksheets[i].Name == sheetsName[j]) { listed = true; break; }
                 }
+                if ((listed == visible) != (pass == 0)) { continue; }
                 if (listed) {
                     this.wb.Worksheets[i].Visible = visible ? Excel.XlSheetVisibility.xlSheetVisible : Excel.XlSheetVisibility.xlSheetHidden;
                 }
                 else {
                     this.wb.Worksheets[i].Visible = visible ? Excel.XlSheetVisibility.xlSheetHidden : Excel.XlSheetVisibility.xlSheetVisible;
                 }
+            }
             }
         }
 
