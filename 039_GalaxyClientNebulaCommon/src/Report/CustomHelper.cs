@@ -179,7 +179,7 @@ namespace Galaxy.Client.NebulaCommon.Report
 
         public void fillExcel()
         {
-            if (xls == null) return;
+            if (xls == null || dtHeadShipment == null || dtHeadShipment.Rows.Count == 0 || dtDetail == null) return;
 
             switch (customType)
             {
