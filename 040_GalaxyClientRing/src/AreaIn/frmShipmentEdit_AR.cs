@@ -144,7 +144,7 @@ namespace Galaxy.Client.Ring.AreaIn
         private void InitForm()
         {
             //进出口标识
-            NebulaComboHelper.EXHST_IEFlag(info进出口标识, IEFlagType.出监管区, true);
+            NebulaComboHelper.EXHST_IEFlag(info进出口标识, IEFlagType.InArea, true);
             info进出口标识.ReadOnly = true;
             info客户.ReadOnly = true;
             info代理公司.ReadOnly = true;
