@@ -70,8 +70,13 @@ namespace Galaxy.Client.Ring_Fenlevio.Base
 
         protected override void Import() {
             if (App.ShowQuestion(App.EN("保存到数据库? ", "Save to Server?"))) {
-                this.Import(false);
-                App.ShowInfo(App.EN("导入完成 !", "Finish Success!"));
+                try {
+                    this.Import(false);
+                    App.ShowInfo(App.EN("导入完成 !", "Finish Success!"));
+                }
+                catch (Exception e) {
+                    App.ShowError(e);
+                }
             }
         }
 
@@ -111,8 +116,8 @@ namespace Galaxy.Client.Ring_Fenlevio.Base
                 // to.
                 DB.ProcFillDataTableWithUserID(this.ds, "Product", proedureName, new string[] { "@xmldata" }, new string[] { xmldata });
             }
-            catch (Exception e) {
-                App.ShowError(e);
+            catch (Exception) {
+                throw;
             }
             finally {
                 base.Cursor = Cursors.Default;
@@ -138,9 +143,9 @@ namespace Galaxy.Client.Ring_Fenlevio.Base
             try {
                 this.VerifyData();
                 this.Import(true);
-                // Saving is enabled only after VerifyData passes, because it throws on the first
-                // empty key field.
-                this.btnOK.Enabled = true;
+                // Saving is enabled only after VerifyData (which throws on the first empty key
+                // field) and the verification call both pass, and only for a grid with rows.
+                this.btnOK.Enabled = this.ultGrid.Rows.Count > 0;
             }
             catch (Exception e) {
                 App.ShowError(e);
