@@ -118,8 +118,15 @@ namespace Galaxy.Client.Ring_Fenlevio.Helper
         protected override void Import()
         {
             if (!App.ShowQuestion(App.EN("保存到数据库? ", "Save to Server?"))) { return; }
-            Import(false);
-            App.ShowInfo(App.EN("导入完成 !", "Finish Success!"));
+            try
+            {
+                Import(false);
+                App.ShowInfo(App.EN("导入完成 !", "Finish Success!"));
+            }
+            catch (Exception ex)
+            {
+                App.ShowError(ex);
+            }
         }
 
         private void Import(bool isVerify)
@@ -161,9 +168,9 @@ namespace Galaxy.Client.Ring_Fenlevio.Helper
                 //根据导入的excel表格明细更新进HSIQForm数据表             
                 DB.ProcFillDataTableWithUserID(ds, "HSIQForm", spName, new String[] { "@xmldata" }, new String[] { xmlstr });
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                App.ShowError(ex);
+                throw;
             }
             finally
             {
@@ -203,8 +210,9 @@ namespace Galaxy.Client.Ring_Fenlevio.Helper
             {
                 VerifyData();
                 Import(true);
-                // Reached only when VerifyData did not throw.
-                btnOK.Enabled = true;
+                // Reached only when neither VerifyData nor the verification call threw; an empty
+                // grid leaves OK disabled.
+                btnOK.Enabled = ultGrid.Rows.Count > 0;
             }
             catch (Exception ex)
             {
