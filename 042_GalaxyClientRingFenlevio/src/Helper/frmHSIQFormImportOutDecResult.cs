@@ -93,8 +93,15 @@ namespace Galaxy.Client.Ring_Fenlevio.Helper
         protected override void Import()
         {
             if (!App.ShowQuestion(App.EN("保存到数据库? ", "Save to Server?"))) return;
-            Import(false);
-            App.ShowInfo(App.EN("导入完成 !", "Finish Success!"));
+            try
+            {
+                Import(false);
+                App.ShowInfo(App.EN("导入完成 !", "Finish Success!"));
+            }
+            catch (Exception ex)
+            {
+                App.ShowError(ex);
+            }
         }
         private void Import(bool isVerify)
         {
@@ -130,9 +137,9 @@ namespace Galaxy.Client.Ring_Fenlevio.Helper
                 var sql = "neb.p_HSIQForm_ImportOutDecResult";
                 Galaxy.Client.NebulaCommon.DBNebula.DB.ProcFillDataTableWithUserID(ds, "HSIQForm", sql, new string[] { "@xmldata" }, new[] { xmlStr });
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                App.ShowError(ex);
+                throw;
             }
             finally
             {
@@ -159,9 +166,9 @@ namespace Galaxy.Client.Ring_Fenlevio.Helper
             {
                 VerifyData();
                 Import(true);
-                // Import shows its own errors without rethrowing, so this line runs even when the
-                // verification call failed.
-                btnOK.Enabled = true;
+                // Import rethrows its errors, so this line runs only when the verification call
+                // succeeded; an empty grid leaves OK disabled.
+                btnOK.Enabled = ultGrid.Rows.Count > 0;
             }
             catch (Exception ex)
             {
