@@ -217,8 +217,9 @@ namespace Galaxy.Client.Ring_Siemens.AreaOut
                                 AddStatus( row, lstStatusCode, lstDate, "8", "海关申报日" );
                                 AddStatus( row, lstStatusCode, lstDate, "10", "海关放行日" );
 
-                                // When both dates are null, empty arrays are posted and the record
-                                // is still stamped, so its dates are not sent again later.
+                                // Until the release date is filled in, the record is neither posted
+                                // nor stamped, so a later run sends its dates.
+                                if (row.IsNull("海关放行日")) continue;
                                 CTMInterface.PostStatus(strShipmentNo, lstStatusCode.ToArray(), lstDate.ToArray());
 
 
