@@ -32,8 +32,8 @@ namespace Galaxy.Client.Ring_Siemens.Common
 
         public ShipmentRTFParse(string fileName)
         {
-            // A file that fails to load is only reported to the console; doc may then be an empty
-            // or partly loaded document rather than null.
+            // A file that fails to load is reported to the console and doc is left null, so
+            // startParse parses nothing.
             try
             {
                 doc = new RTFDomDocument();
@@ -42,12 +42,13 @@ namespace Galaxy.Client.Ring_Siemens.Common
             catch (Exception exc)
             {
                 Console.WriteLine(exc.Message);
+                doc = null;
             }
         }
 
         public void startParse()
         {
-            // doc stays null when the dialog is cancelled, so nothing is parsed then.
+            // doc is null after a cancelled dialog or a failed load, so nothing is parsed then.
             if (doc == null) { return; }
             initTable();
             parseAll();
