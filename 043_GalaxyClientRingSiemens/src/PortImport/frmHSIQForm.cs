@@ -193,8 +193,9 @@ namespace Galaxy.Client.Ring_Siemens.PortImport
                                 AddStatus(row, lstCode, lstTime, "8", "海关申报日");
                                 AddStatus(row, lstCode, lstTime, "10", "海关放行日");
 
-                                // If both date columns are null, empty arrays are posted and the
-                                // form is still stamped, so these dates are never sent later.
+                                // Until the release date is filled in, nothing is posted and the
+                                // form stays unstamped, so a later run sends its dates.
+                                if (row.IsNull("海关放行日")) { continue; }
                                 CTMInterface.PostStatus(strShipmentNo, lstCode.ToArray(), lstTime.ToArray());
 
                                 DBNebula.DB.SqlForNonQuery("update neb.HSIQForm set hi_EDI_Customer2DT=getdate() where hi_HSIQFormID=" + Convert.ToInt64(row["关务建议书ID"]));

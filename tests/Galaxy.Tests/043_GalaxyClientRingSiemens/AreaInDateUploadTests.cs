@@ -50,5 +50,49 @@ namespace Galaxy.Tests.ClientRingSiemens
                 }
             }
         }
+
+        /// <summary>The port import screen's 上传时间节点 (note 4303) holds a note back until customs has released it.</summary>
+        [Fact]
+        public void APortImportNoteWithoutItsReleaseDateIsNotStampedAndIsSentOnceTheDateIsIn()
+        {
+            using (StandIn ctm = new StandIn("CtmService", StandIn.FolderArgument, "shipping_webservice", "<password>"))
+            using (var screen = new Galaxy.Client.Ring_Siemens.PortImport.frmHSIQForm())
+            {
+                EnvironmentManagement.RuntimeValue.SetValue("ringsiemens.ctm.url", "http://127.0.0.1:" + ctm.Port + "/webservice/InboundWebService.aspx");
+                string sent = Path.Combine(ctm.Folder, "SHIPMENT_STATUS_OUTBOUND");
+                List<string> messages = new List<string>();
+                try
+                {
+                    // note 4303's declaration is uploaded; customs has filed it but not released it yet
+                    DBNebula.DB.SqlForNonQuery("update neb.HSIQForm set hi_EDI_Customer1DT = getdate() where hi_HSIQFormID = 4303");
+                    DBNebula.DB.SqlForNonQuery("update cus.HSDecForm set hf_ReleaseDT = NULL where hf_HSDecFormID = 4303");
+                    Answering(form =>
+                    {
+                        if (form is frmProgressBarForm) return;
+                        messages.Add(Field<string>(form, "msgbox_text").Trim());
+                        form.DialogResult = DialogResult.OK;
+                    }, () => Call(screen, "UploadDate"));
+                    Assert.False(Directory.Exists(sent) && Directory.GetFiles(sent).Any());
+                    Assert.Equal(0, DBNebula.GetDataTable("select * from neb.HSIQForm where hi_HSIQFormID = 4303 and hi_EDI_Customer2DT IS NOT NULL").Rows.Count);
+
+                    DBNebula.DB.SqlForNonQuery("update cus.HSDecForm set hf_ReleaseDT = '2026-12-05' where hf_HSDecFormID = 4303");
+                    Answering(form =>
+                    {
+                        if (form is frmProgressBarForm) return;
+                        messages.Add(Field<string>(form, "msgbox_text").Trim());
+                        form.DialogResult = DialogResult.OK;
+                    }, () => Call(screen, "UploadDate"));
+                    string kept = File.ReadAllText(Directory.GetFiles(sent).Single());
+                    Assert.Contains("<STATUS_CODE>8</STATUS_CODE><STATUS_TIME>2026-12-04 00:00:00</STATUS_TIME>", kept);
+                    Assert.Contains("<STATUS_CODE>10</STATUS_CODE><STATUS_TIME>2026-12-05 00:00:00</STATUS_TIME>", kept);
+                    Assert.Empty(messages);
+                }
+                finally
+                {
+                    DBNebula.DB.SqlForNonQuery("update cus.HSDecForm set hf_ReleaseDT = '2026-12-05' where hf_HSDecFormID = 4303");
+                    DBNebula.DB.SqlForNonQuery("update neb.HSIQForm set hi_EDI_Customer1DT = NULL, hi_EDI_Customer2DT = NULL where hi_HSIQFormID = 4303");
+                }
+            }
+        }
     }
 }
