@@ -121,10 +121,10 @@ namespace Galaxy.Client.Ring_Siemens
                 System.Collections.Generic.List<System.Collections.Generic.List<string>> rowCells = ToolsManagement.GetXlsFileTOList(dlg.FileName, 14, "", false);
 
                 System.GC.Collect();
-                // Only header cells 1 to 10 are compared, joined with no separator. Cells 11 to 14
-                // are not checked, although the error message lists them.
+                // Header cells 1 to 14 are compared, joined with no separator.
                 if (rowCells[1][1] + rowCells[1][2] + rowCells[1][3] + rowCells[1][4] + rowCells[1][5] + rowCells[1][6] + rowCells[1][7] + rowCells[1][8] + rowCells[1][9] + rowCells[1][10]
-                   != "工作编号报关单号换单日商检申报日海关申报日海关查验日缴税单日付税日电子放行日商检查验日")
+                   + rowCells[1][11] + rowCells[1][12] + rowCells[1][13] + rowCells[1][14]
+                   != "工作编号报关单号换单日商检申报日海关申报日海关查验日缴税单日付税日电子放行日商检查验日海关放行日提货日送货日Fedex发货日")
                 {
                     throw new Exception("第一行必须是[ 工作编号    报关单号    换单日 商检申报日   海关申报日   海关查验日   缴税单日    付税日 电子放行日   商检查验日 海关放行日\t提货日\t送货日\tFedex发货日]");
                 }
