@@ -256,9 +256,9 @@ namespace Galaxy.Client.TaxService.ExchangePayment
                     item.Taxs.Add(tax);
                     item.Formulas.Add("应纳企业所得税=合同金额×企业所得税税率");
                     item.Results.Add(string.Format("应纳企业所得税={0}×{1}×{2}%={3}", new object[] { item.Amount.ToString("0.##"), item.ExchangeRate, tax.TaxRate.ToString("0.##"), tax.TaxAmount.ToString("0.##") }));
-                    // This line prints the contract amount as entered, without applying the
-                    // exchange rate.
-                    item.Results.Add(string.Format("本次出证金额(含税)(人民币)={0}", item.Amount.ToString("0.##")));
+                    // This line prints the contract amount converted by the entered exchange
+                    // rate.
+                    item.Results.Add(string.Format("本次出证金额(含税)(人民币)={0}", (item.Amount * item.ExchangeRate).ToString("0.##")));
                     // The result view is opened before this form closes, so the calculation object
                     // is handed over first.
                     frmResult.OpenForm(item);
