@@ -115,10 +115,14 @@ namespace Galaxy.Jobs.Providers.Single
                         }
                         catch (Exception ex)
                         {
-                            // Moves the saved XML into the error folder; if no XML was written
-                            // yet, or an error file with that name exists from today, the move
-                            // itself throws and the second catch logs it for the whole server.
-                            File.Move(bakPath + fileName, localErrorFilePath); //移动报文
+                            // Moves the saved XML into the error folder, replacing an error file
+                            // of that name from an earlier run of the day; if no XML was written
+                            // yet, only the log entry is kept.
+                            if (File.Exists(bakPath + fileName))
+                            {
+                                File.Delete(localErrorFilePath);
+                                File.Move(bakPath + fileName, localErrorFilePath); //移动报文
+                            }
                             //记录错误日志
                             strLog.AppendFormat("{0} {1}报文格式错误，错误如下：{2}" + Environment.NewLine, GetRowValue(dr, "SERVER_USERNAME"), filelist[i], ex.Message);
                         }
@@ -218,7 +222,11 @@ namespace Galaxy.Jobs.Providers.Single
                         }
                         catch (Exception ex)
                         {
-                            File.Move(bakPath + fileName, localErrorFilePath); //移动报文
+                            if (File.Exists(bakPath + fileName))
+                            {
+                                File.Delete(localErrorFilePath);
+                                File.Move(bakPath + fileName, localErrorFilePath); //移动报文
+                            }
                             //记录错误日志
                             strLog.AppendFormat("{0} {1}报文格式错误，错误如下：{2}" + Environment.NewLine, GetRowValue(dr, "SERVER_USERNAME"), filelist[i], ex.Message);
                         }

@@ -129,5 +129,36 @@ namespace Galaxy.Tests.JobsProvidersSingle
                 File.Delete(receipt);
             }
         }
+
+        [Fact]
+        public void AMessageOrReceiptThatIsNotBase64DoesNotStopTheOnesAfterIt()
+        {
+            string log = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, @"Log\SynSingleDownLoad_Error.log");
+            if (File.Exists(log)) File.Delete(log);
+            // the server lists names in order, so the malformed file of each folder is handled first
+            string badMessage = Path.Combine(_ftp.Dir("SW_MESSAGE"), "SW474601.xml");
+            string message = Path.Combine(_ftp.Dir("SW_MESSAGE"), "SW474602.xml");
+            string badReceipt = Path.Combine(_ftp.Dir("SW_RECEIPT"), "SWR474601.xml");
+            string receipt = Path.Combine(_ftp.Dir("SW_RECEIPT"), "SWR474602.xml");
+            File.WriteAllText(badMessage, "<ROOT>not base64</ROOT>");
+            File.WriteAllText(message, Base64("<?xml version=\"1.0\" encoding=\"UTF-8\"?><ROOT><SW_RECEIPTS><PRI_ID>474602</PRI_ID></SW_RECEIPTS></ROOT>"));
+            File.WriteAllText(badReceipt, "<ROOT>not base64</ROOT>");
+            File.WriteAllText(receipt, Base64("<?xml version=\"1.0\" encoding=\"UTF-8\"?><ROOT><HEAD_STATUS><PRI_ID>474602</PRI_ID></HEAD_STATUS></ROOT>"));
+            try
+            {
+                new ServiceSysSingleData().ExcuteJobCommand();
+
+                Assert.True(File.Exists(badMessage));
+                Assert.True(File.Exists(badReceipt));
+                Assert.False(File.Exists(message));
+                Assert.False(File.Exists(receipt));
+                Assert.DoesNotContain("发生异常", File.ReadAllText(log));
+            }
+            finally
+            {
+                File.Delete(badMessage);
+                File.Delete(badReceipt);
+            }
+        }
     }
 }
