@@ -310,7 +310,7 @@ namespace Galaxy.Jobs.Providers.Single
             // customs line. The join yields only inspection details that have a link row for this
             // form.
             string strsql = @"select A.*,B.fd_HSDeclFormDetailID from ciq.IQDecFormDetail A inner join " +
-                              " (select fd_HSDeclFormDetailID,fd_IQDeclFormDetailID from neb.HSIQFormDetail where fd_HSIQFormID = '" + EscapeSql(id) + "' group by fd_HSDeclFormDetailID,fd_IQDeclFormDetailID) B  on A.id_IQDecFormID = B.fd_IQDeclFormDetailID";
+                              " (select fd_HSDeclFormDetailID,fd_IQDeclFormDetailID from neb.HSIQFormDetail where fd_HSIQFormID = '" + EscapeSql(id) + "' group by fd_HSDeclFormDetailID,fd_IQDeclFormDetailID) B  on A.id_IQDecFormDetailID = B.fd_IQDeclFormDetailID";
             DataTable dt = DBNebula.DB.SqlForDataTable(strsql, false);
 
             return dt;
@@ -1137,7 +1137,7 @@ namespace Galaxy.Jobs.Providers.Single
                 helper.WriteElementString("BODY1_05", GetRowValue(item, "hd_UNIT_CODE"));
                 helper.WriteElementString("BODY1_05_01", GetRowValue(item, "hd_UNIT_CODE"));
                 helper.WriteElementString("BODY1_05_01_CN", GetRowValue(item, "hd_UNIT_NAME"));
-                helper.WriteElementString("BODY1_06", GetRowValue(iqRow, "hd_Qty1"));
+                helper.WriteElementString("BODY1_06", GetRowValue(item, "hd_Qty1"));
                 helper.WriteElementString("BODY1_07", GetRowValue(item, "hd_UNIT_CODE1"));
                 helper.WriteElementString("BODY1_07_01", GetRowValue(item, "hd_UNIT_CODE1"));
                 helper.WriteElementString("BODY1_07_01_CN", GetRowValue(item, "hd_UNIT_NAME1"));
@@ -1363,9 +1363,9 @@ namespace Galaxy.Jobs.Providers.Single
             helper.Finish();
 
             string xml = helper.GetXml();
-            // The joint message is declared as utf-8, unlike the GB18030 of the single-form
+            // The joint message is declared as GB18030, like the single-form
             // builder. The actual bytes are decided later by the caller's encoding.
-            return xml.Replace("<?xml version=\"1.0\" encoding=\"utf-16\"?>", "<?xml version=\"1.0\" encoding=\"utf-8\"?>");
+            return xml.Replace("<?xml version=\"1.0\" encoding=\"utf-16\"?>", "<?xml version=\"1.0\" encoding=\"GB18030\"?>");
         }
 
 

@@ -75,6 +75,8 @@ CREATE TABLE ciq.IQDecFormDetail (
     id_ManuPlaceCode nvarchar(10) NULL,
     id_ManuPlace nvarchar(50) NULL
 )
+-- an inspection line's ID by the name a joint declaration's link (fd_IQDeclFormDetailID) is read against
+ALTER TABLE ciq.IQDecFormDetail ADD id_IQDecFormDetailID AS (id_ID)
 
 CREATE TABLE ciq.IQDecFormFile (
     fm_ID bigint NOT NULL PRIMARY KEY,

@@ -78,6 +78,31 @@ namespace Galaxy.Tests.JobsProvidersSingle
         }
 
         [Fact]
+        public void AJointDeclarationPairsEachCustomsLineWithItsLinkedInspectionLine()
+        {
+            EnterNote(474501, 2017000003);
+            DBNebula.DB.SqlForNonQuery("UPDATE neb.HSIQForm SET hi_SWDeclareType = N'110', hi_ConfirmIQDeclFormUserID = 1 WHERE hi_HSIQFormID = 474501");
+            DBNebula.DB.SqlForNonQuery("UPDATE cus.HSDecFormDetail SET hd_Qty1 = 5 WHERE hd_ID = 4745011");
+            DBNebula.DB.SqlForNonQuery("INSERT INTO ciq.IQDecForm (iq_ID, iq_HSIQFormID, iq_IEType, if_HSIQFormID, if_HSDecFormID) VALUES (474502, 474501, 1, 474501, 474502)");
+            DBNebula.DB.SqlForNonQuery("INSERT INTO ciq.IQDecFormDetail (id_ID, id_IQDecFormID, id_SerailNo, id_CIQCode) VALUES (4745021, 474502, 1, N'CIQ4745021')");
+            DBNebula.DB.SqlForNonQuery("INSERT INTO neb.HSIQFormDetail (fd_ID, fd_HSIQFormID, fd_ShipmentDetailID, fd_HSDeclFormDetailID, fd_IQDeclFormDetailID) VALUES (474501, 474501, 474501, 4745011, 4745021)");
+
+            new ServiceSysSingleData().ExcuteJobCommand();
+
+            string uploaded = Assert.Single(Directory.GetFiles(_ftp.Dir("SW_SEND"), "SWGoods_110_91310000000000003X_474501_*.xml"));
+            string xml = Encoding.UTF8.GetString(Convert.FromBase64String(File.ReadAllText(uploaded)));
+            Assert.StartsWith("<?xml version=\"1.0\" encoding=\"GB18030\"?>", xml);
+            XmlDocument doc = new XmlDocument();
+            doc.LoadXml(xml.Substring(xml.IndexOf("?>") + 2));
+            XmlNodeList lines = doc.SelectNodes("//SW_BODY1_DECL");
+            Assert.Equal(2, lines.Count);
+            // the first customs line's inspection partner and its own second quantity; the second line has no partner
+            Assert.Equal("CIQ4745021", lines[0].SelectSingleNode("BODY1_33")?.InnerText);
+            Assert.Equal("5.0000", lines[0].SelectSingleNode("BODY1_06")?.InnerText);
+            Assert.Null(lines[1].SelectSingleNode("BODY1_33"));
+        }
+
+        [Fact]
         public void MissingSenderSettingsAreRecordedOnTheNote()
         {
             EnterNote(474201, 2016000001);
