@@ -474,6 +474,7 @@ namespace Galaxy.Client.Brarevel
         static public void setUltraGridUserValueList(UltraGrid ultGrid, string ValueListKey)
         {
             DataTable dt = App.GetDataTableBySql("select us_UserID,us_FullName from Users");
+            if (dt == null) { return; }
             foreach (DataRow dr in dt.Rows)
             {
                 ultGrid.DisplayLayout.ValueLists[ValueListKey].ValueListItems.Add(Convert.ToString(dr["us_UserID"]), Convert.ToString(dr["us_FullName"]));
@@ -483,6 +484,7 @@ namespace Galaxy.Client.Brarevel
         static public void setUltraGridBusinessCategoryValueList(UltraGrid ultGrid, string ValueListKey)
         {
             DataTable dt = App.GetDataTableBySql("select *  from BusinessCategory");
+            if (dt == null) { return; }
             foreach (DataRow dr in dt.Rows)
             {
                 ultGrid.DisplayLayout.ValueLists[ValueListKey].ValueListItems.Add(Convert.ToString(dr["bc_BusinessCategoryID"]), Convert.ToString(dr["bc_ParentCategory"]) + " " + Convert.ToString(dr["bc_BusinessCategory"]));

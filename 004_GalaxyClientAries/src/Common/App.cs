@@ -624,6 +624,7 @@ namespace Galaxy.Client.Aries.Common
         public static void setUltraGridUserValueList(Infragistics.Win.UltraWinGrid.UltraGrid ultGrid, string ValueListKey)
         {
             DataTable dt = GetDataTableBySql("select us_UserID,us_FullName from Users");
+            if (dt == null) { return; }
             foreach (DataRow dr in dt.Rows)
             {
                 ultGrid.DisplayLayout.ValueLists[ValueListKey].ValueListItems.Add(Convert .ToString (dr["us_UserID"]), Convert .ToString (dr["us_FullName"]));
@@ -635,6 +636,7 @@ namespace Galaxy.Client.Aries.Common
         {
 
             DataTable dt = GetDataTableBySql("select *  from BusinessCategory");
+            if (dt == null) { return; }
             foreach (DataRow dr in dt.Rows)
             {
                 ultGrid.DisplayLayout.ValueLists[ValueListKey].ValueListItems.Add(Convert.ToString (dr["bc_BusinessCategoryID"]), Convert .ToString (dr["bc_ParentCategory"])+" "+ Convert.ToString(dr["bc_BusinessCategory"]));

@@ -545,6 +545,7 @@ namespace Galaxy.Client.Pisces.Common
         public static void setUltraGridUserValueList(UltraGrid ultGrid, string ValueListKey)
         {
             DataTable dt = App.GetDataTableBySql("select us_UserID,us_FullName from Users");
+            if (dt == null) { return; }
             foreach (DataRow r in dt.Rows)
             {
                 ultGrid.DisplayLayout.ValueLists[ValueListKey].ValueListItems.Add(Convert.ToString(r["us_UserID"]), Convert.ToString(r["us_FullName"]));
@@ -554,6 +555,7 @@ namespace Galaxy.Client.Pisces.Common
         public static void setUltraGridBusinessCategoryValueList(UltraGrid ultGrid, string ValueListKey)
         {
             DataTable dt = App.GetDataTableBySql("select *  from BusinessCategory");
+            if (dt == null) { return; }
             foreach (DataRow r in dt.Rows)
             {
                 ultGrid.DisplayLayout.ValueLists[ValueListKey].ValueListItems.Add(Convert.ToString(r["bc_BusinessCategoryID"]), Convert.ToString(r["bc_ParentCategory"]) + " " + Convert.ToString(r["bc_BusinessCategory"]));

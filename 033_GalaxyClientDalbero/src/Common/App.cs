@@ -267,7 +267,7 @@ namespace Galaxy.Client.Dalbero.Common
 
         public static string BuildCompanyCondition(string companyFieldName)
         {
-            const string strKey = "pisces.用户公司操作限制条件";
+            string strKey = "pisces.用户公司操作限制条件:" + companyFieldName;
             if (EnvironmentManagement.RuntimeValue.GetValue<string>(strKey) == null)
             {
                 string temp = "";
@@ -376,6 +376,7 @@ namespace Galaxy.Client.Dalbero.Common
         //把用户加入下拉列表
         public static void setUltraGridUserValueList(UltraGrid ultGrid, string ValueListKey) {
             DataTable dt = GetDataTableBySql("select us_UserID,us_FullName from Users");
+            if (dt == null) { return; }
             foreach (DataRow row in dt.Rows)
             {
                 ultGrid.DisplayLayout.ValueLists[ValueListKey].ValueListItems.Add(Convert.ToString(row["us_UserID"]), Convert.ToString(row["us_FullName"]));
@@ -386,6 +387,7 @@ namespace Galaxy.Client.Dalbero.Common
         public static void setUltraGridBusinessCategoryValueList(UltraGrid ultGrid, string ValueListKey)
         {
             DataTable dt = GetDataTableBySql("select *  from BusinessCategory");
+            if (dt == null) { return; }
             foreach (DataRow row in dt.Rows)
             {
                 ultGrid.DisplayLayout.ValueLists[ValueListKey].ValueListItems.Add(Convert.ToString(row["bc_BusinessCategoryID"]), Convert.ToString(row["bc_ParentCategory"]) + " " + Convert.ToString(row["bc_BusinessCategory"]));
