@@ -37,13 +37,15 @@ namespace Galaxy.Server.Environment
         }
 
         /// <summary>
-        /// Opens the helper's transaction and the request key; when either fails, the helper is rolled back and closed
-        /// before the error is passed on.
+        /// Opens the helper's connection when it has none yet, its transaction and the request key; when any of them
+        /// fails, the helper is rolled back and closed before the error is passed on.
         /// </summary>
         protected static T OpenWithTranscation<T>(T theHelper, string strRequestKey) where T : RequestHelper
         {
             try
             {
+                if (theHelper.theConnection == null)
+                    theHelper.OpenConnection();
                 theHelper.OpenTranscation();
                 theHelper.OpenRequestKey(strRequestKey);
             }

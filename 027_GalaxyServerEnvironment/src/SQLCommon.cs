@@ -222,20 +222,7 @@ namespace Galaxy.Server.Environment
 
         public static SQLCommonHelper BeginWithTranscation(string strConnectionKey, string strRequestKey)
         {
-            SQLCommonHelper theHelper = new SQLCommonHelper(strConnectionKey);
-
-            try
-            {
-                theHelper.OpenConnectionAndTranscation();
-                theHelper.OpenRequestKey(strRequestKey);
-            }
-            catch
-            {
-                FailEnd(theHelper);
-                throw;
-            }
-
-            return theHelper;
+            return OpenWithTranscation(new SQLCommonHelper(strConnectionKey), strRequestKey);
         }
 
         protected SQLCommonHelper(string strConnectionKey) : base(false)
