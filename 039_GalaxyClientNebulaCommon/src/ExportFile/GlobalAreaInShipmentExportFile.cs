@@ -57,9 +57,7 @@ namespace Galaxy.Client.NebulaCommon.ExportFile
                 // Compute with filter "true" sums the column over every row; it returns DBNull
                 // when all values are null.
                 _xls.SetCell(14, "C", dtShipmentDetial.Compute("sum(数量)", "true"));
-                var sumQty = dtShipmentDetial.Compute("sum(数量)", "true");
-                var sumAmt = dtShipmentDetial.Compute("sum(金额)", "true");
-                _xls.SetCell(14, "D", sumQty is DBNull || sumAmt is DBNull || Convert.ToDecimal(sumQty) == 0 ? (object)DBNull.Value : Convert.ToDecimal(sumAmt) / Convert.ToDecimal(sumQty));
+                _xls.SetCell(14, "D", GetUnitPrice(dtShipmentDetial));
                 _xls.SetCell(14, "E", dtShipmentDetial.Compute("sum(金额)", "true"));
                 _xls.SetCell(20, "C", $"CIF SHANGHAI {dtShipmentDetial.Rows[0]["货币"]} {dtShipmentDetial.Compute("sum(金额)", "true")}");
                 _xls.SetCell(22, "C", $"{dtShipmentDetial.Rows[0]["原产地"]} 等");

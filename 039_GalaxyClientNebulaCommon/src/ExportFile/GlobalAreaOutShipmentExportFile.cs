@@ -54,9 +54,7 @@ namespace Galaxy.Client.NebulaCommon.ExportFile
                 // The sums over all detail rows go into row 14 of the contract, beside the first
                 // item name followed by "等".
                 _xls.SetCell(14, "C", dtShipmentDetial.Compute("sum(数量)", "true"));
-                var sumQty = dtShipmentDetial.Compute("sum(数量)", "true");
-                var sumAmt = dtShipmentDetial.Compute("sum(金额)", "true");
-                _xls.SetCell(14, "D", sumQty is DBNull || sumAmt is DBNull || Convert.ToDecimal(sumQty) == 0 ? (object)DBNull.Value : Convert.ToDecimal(sumAmt) / Convert.ToDecimal(sumQty));
+                _xls.SetCell(14, "D", GetUnitPrice(dtShipmentDetial));
                 _xls.SetCell(14, "E", dtShipmentDetial.Compute("sum(金额)", "true"));
                 // The price term text is fixed, and its currency comes only from the first detail
                 // line.

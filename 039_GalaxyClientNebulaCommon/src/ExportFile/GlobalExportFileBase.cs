@@ -51,6 +51,17 @@ namespace Galaxy.Client.NebulaCommon.ExportFile
             return rowShipment;
         }
 
+        /// <summary>
+        /// The contract's unit price: the lines' total amount over their total quantity, or DBNull when either total
+        /// is empty or the quantity is 0.
+        /// </summary>
+        protected static object GetUnitPrice(DataTable dtShipmentDetial)
+        {
+            var sumQty = dtShipmentDetial.Compute("sum(数量)", "true");
+            var sumAmt = dtShipmentDetial.Compute("sum(金额)", "true");
+            return sumQty is DBNull || sumAmt is DBNull || Convert.ToDecimal(sumQty) == 0 ? (object)DBNull.Value : Convert.ToDecimal(sumAmt) / Convert.ToDecimal(sumQty);
+        }
+
         protected DataTable GetShipmentDecByID(long shipmentID)
         {
             return DBNebula.GetDataTable($"select * from {_tableShipmentDec} where 委托单ID = {shipmentID}");

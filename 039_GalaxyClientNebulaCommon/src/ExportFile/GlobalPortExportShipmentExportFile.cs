@@ -54,9 +54,7 @@ namespace Galaxy.Client.NebulaCommon.ExportFile
                 _xls.SetCell(14, "C", dtShipmentDetial.Compute("sum(数量)", "true"));
                 // The unit price is the total amount over the total quantity, using the same
                 // all-rows filter.
-                var sumQty = dtShipmentDetial.Compute("sum(数量)", "true");
-                var sumAmt = dtShipmentDetial.Compute("sum(金额)", "true");
-                _xls.SetCell(14, "D", sumQty is DBNull || sumAmt is DBNull || Convert.ToDecimal(sumQty) == 0 ? (object)DBNull.Value : Convert.ToDecimal(sumAmt) / Convert.ToDecimal(sumQty));
+                _xls.SetCell(14, "D", GetUnitPrice(dtShipmentDetial));
                 _xls.SetCell(14, "E", dtShipmentDetial.Compute("sum(金额)", "true"));
                 // For lines totalling 1000 in USD, this writes "CIF SHANGHAI USD 1000".
                 _xls.SetCell(20, "C", $"CIF SHANGHAI {dtShipmentDetial.Rows[0]["货币"]} {dtShipmentDetial.Compute("sum(金额)", "true")}");

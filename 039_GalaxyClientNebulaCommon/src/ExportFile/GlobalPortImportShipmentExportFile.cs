@@ -54,9 +54,7 @@ namespace Galaxy.Client.NebulaCommon.ExportFile
                 // Each sum covers every detail row. A null column value is skipped, and all nulls
                 // give DBNull.
                 _xls.SetCell(14, "C", dtShipmentDetial.Compute("sum(数量)", "true"));
-                var sumQty = dtShipmentDetial.Compute("sum(数量)", "true");
-                var sumAmt = dtShipmentDetial.Compute("sum(金额)", "true");
-                _xls.SetCell(14, "D", sumQty is DBNull || sumAmt is DBNull || Convert.ToDecimal(sumQty) == 0 ? (object)DBNull.Value : Convert.ToDecimal(sumAmt) / Convert.ToDecimal(sumQty));
+                _xls.SetCell(14, "D", GetUnitPrice(dtShipmentDetial));
                 _xls.SetCell(14, "E", dtShipmentDetial.Compute("sum(金额)", "true"));
                 // The currency is taken from the first detail line only, so lines are assumed to
                 // share one currency.
