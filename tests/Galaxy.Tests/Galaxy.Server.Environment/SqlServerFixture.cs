@@ -55,7 +55,7 @@ namespace Galaxy.Tests.ServerEnvironment
             // 027's ConfigManagement loads the Config.gxd beside its assembly; the shipped file goes there with the stand-in's port.
             _configFile = Path.Combine(Path.GetDirectoryName(new Uri(typeof(ConfigManagement).Assembly.CodeBase).LocalPath), "Config.gxd");
             _configBefore = File.Exists(_configFile) ? File.ReadAllText(_configFile) : null;
-            string config = File.ReadAllText(Path.Combine(root, "027_GalaxyServerEnvironment", "Config.gxd"));
+            string config = File.ReadAllText(Path.Combine(root, "Galaxy.Server.Environment", "Config.gxd"));
             File.WriteAllText(_configFile, config.Replace("127.0.0.1,14330", "127.0.0.1," + port));
             ConfigManagement.LoadConfig();
         }
