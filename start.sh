@@ -24,17 +24,17 @@ dotnet bin/FxRatePage/FxRatePage.dll 14345 &
 fx=$!
 dotnet bin/SmtpServer/SmtpServer.dll 14346 bin/SmtpServerData &
 smtp=$!
-# The FTP peer (Debian's pyftpdlib) that 007's 3M declarations and the 046/047 job providers upload to.
+# The FTP peer (Debian's pyftpdlib) that Galaxy.Client.Connection's 3M declarations and the Galaxy.Jobs.Providers.Msg/Galaxy.Jobs.Providers.Single job providers upload to.
 mkdir -p bin/FtpPeer/imp
 /usr/bin/python3 -m pyftpdlib -i 127.0.0.1 -p 2121 -w -d bin/FtpPeer -u galaxy -P galaxy >/dev/null 2>&1 &
 ftp=$!
-# The customers' CTM services of 043 and 041, with the logins their CTMInterface send.
+# The customers' CTM services of Galaxy.Client.Ring_Siemens and Galaxy.Client.Ring_HP, with the logins their CTMInterface send.
 dotnet bin/CtmService/CtmService.dll 14347 bin/CtmServiceData shipping_webservice '<password>' '<user-name>' '<password>' &
 ctm=$!
-# The EMS big-account service of 009's 发送到邮局, with the account of company 1 in Data/Config.gxd.
+# The EMS big-account service of Galaxy.Client.TELLERA's 发送到邮局, with the account of company 1 in Data/Config.gxd.
 dotnet bin/EmsService/EmsService.dll 14348 bin/EmsServiceData galaxy-ems ems-password galaxy-appkey &
 ems=$!
-# The FTZ warehouse service of 032, with the account its login screen takes and the warehouse of the local bas_config rows.
+# The FTZ warehouse service of Galaxy.Client.Crab.FTZWMS, with the account its login screen takes and the warehouse of the local bas_config rows.
 dotnet bin/FtzWmsService/FtzWmsService.dll 14349 bin/FtzWmsServiceData galaxy galaxy 3122440001 WGQ001 &
 ftz=$!
 trap 'kill $server $partner $nc $inspection $vin $fx $smtp $ftp $ctm $ems $ftz 2>/dev/null' EXIT

@@ -1,9 +1,9 @@
--- The WMS documents waiting in the local store (DBLite's GalaxySQLite.db) for 032's uploads: no code of the repo writes the
--- stock-in and stock-out bills there (039's wms.HSHelper declares their rows, and only 039's 报关申请单 writes its own
+-- The WMS documents waiting in the local store (DBLite's GalaxySQLite.db) for Galaxy.Client.Crab.FTZWMS's uploads: no code of the repo writes the
+-- stock-in and stock-out bills there (Galaxy.Client.NebulaCommon's wms.HSHelper declares their rows, and only Galaxy.Client.NebulaCommon's 报关申请单 writes its own
 -- tallator_FBDeclForm), so MainAddin puts these in at login when the store lacks them; the uploads and downloads then
 -- change them as they change any bill. One bill each:
 -- 进境入库 (tallator_StockIn, two lines of new stock), 出区备案 (tallator_StockOutNormal), 区内转出 (tallator_StockOutTransfer)
--- and 分拨出库 (tallator_StockOutFB), the outbound lines taking from the warehouse's stock-in lines RK202601050001001/002;
+-- and 分拨出库 (tallator_StockOutFB), the outbound lines taking from the warehouse's stock-in lines RK202601050001001/Galaxy.Game;
 -- and for 区内转出's 库存下载 a second transfer bill, one the warehouse has taken in (so_Status 4, its stock-in RK202601050001 in
 -- so_HSBillInNo).
 INSERT OR IGNORE INTO tallator_StockIn (si_ASNInID, si_entryNo, si_inDate, si_ieDate, si_CreateDT, si_Status)

@@ -7,7 +7,7 @@ namespace Galaxy.Client.BRIDEVO
         /// <summary>
         /// A query for ExecuteSqlWithXmlSchema: the table it fills, its SQL, the key joining child queries, the
         /// condition XML, the ORDER BY text, whether the login warehouse is added, and the child queries.
-        /// The same struct as Galaxy.Client.NORVANIX.AK.SqlInfo (part 036, not referenced by this part).
+        /// The same struct as Galaxy.Client.NORVANIX.AK.SqlInfo (Galaxy.Client.NORVANIX, not referenced by this part).
         /// </summary>
         public struct SqlInfo
         {

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 namespace Galaxy.Client.BRIDEVO
 {
     /// <summary>
-    /// 批量查询 (the same dialog as 017 HP's Form_BatchQuery): the user picks one of the given fields and pastes one value per line.
+    /// 批量查询 (the same dialog as Galaxy.Client.HP's Form_BatchQuery): the user picks one of the given fields and pastes one value per line.
     /// </summary>
     public class Form_BatchQuery : Form
     {

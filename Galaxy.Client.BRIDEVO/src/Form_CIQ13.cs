@@ -9,7 +9,7 @@ using System.Data;
 namespace Galaxy.Client.BRIDEVO
 {
     /// <summary>
-    /// CIQ13位编码更新 of the account book (Form_Book), as 036's Form_CIQ13: the SJ1 and SJ2 sheets of the chosen file
+    /// CIQ13位编码更新 of the account book (Form_Book), as Galaxy.Client.NORVANIX's Form_CIQ13: the SJ1 and SJ2 sheets of the chosen file
     /// (item number, 13-digit inspection code) go to sp_CIQ13, tagged with the login warehouse's two books.
     /// </summary>
     public class Form_CIQ13 : Form

@@ -9,7 +9,7 @@ namespace Galaxy.Client.BRIDEVO
     /// <summary>
     /// 短装制单, opened from DISCUS&amp;发票 for a kind of bill (内销: domestic sales and export; 进口: import): the goods lines
     /// of the login warehouse's DISCUS files that came in or went out short of the file's quantity (v_Shortages, the
-    /// catalog's view shared with 017). 制单 makes one Yitong in/out bill (WBK_COP_PDE, as 导亿通 does) per in/out bill for
+    /// catalog's view shared with Galaxy.Client.HP). 制单 makes one Yitong in/out bill (WBK_COP_PDE, as 导亿通 does) per in/out bill for
     /// the short quantities, in the folder the user picks: direction "+" for 进口, "-" for 内销.
     /// </summary>
     public class Form_shortages : Form

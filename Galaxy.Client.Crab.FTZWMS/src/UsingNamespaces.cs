@@ -1,4 +1,4 @@
-// Namespaces that 032's files name in a `using` but from which they use no type; they exist nowhere in the repo.
+// Namespaces that Galaxy.Client.Crab.FTZWMS's files name in a `using` but from which they use no type; they exist nowhere in the repo.
 // Declaring them here, empty, lets those `using` lines compile; nothing is emitted for an empty namespace.
 namespace Galaxy.Client.Environment.ControlExtend.BillBox { }
 namespace Galaxy.Client.Environment.VisualForm { }

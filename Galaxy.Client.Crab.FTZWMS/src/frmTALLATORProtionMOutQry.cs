@@ -7,7 +7,7 @@ using Galaxy.Client.NebulaCommon.FormBase;
 namespace Galaxy.Client.Crab.FTZWMS
 {
     /// <summary>
-    /// 分拨报关申请单查询 (opened from IndexForm and by name from 039 frmHSIQForm; its source is not in the repo). Lists the local
+    /// 分拨报关申请单查询 (opened from IndexForm and by name from Galaxy.Client.NebulaCommon frmHSIQForm; its source is not in the repo). Lists the local
     /// tallator_FBDeclForm declarations and opens the upload screen, as frmTALLATORStockOutQry does.
     /// </summary>
     public class frmTALLATORProtionMOutQry : frmBaseQuery

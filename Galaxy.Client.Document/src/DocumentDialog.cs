@@ -10,7 +10,7 @@ using Galaxy.Client.Environment;
 namespace Galaxy.Client.Document
 {
     /// <summary>
-    /// The plain frame of 008's small dialogs: labelled rows on the left, 确定/取消 at the bottom; and the two
+    /// The plain frame of Galaxy.Client.Document's small dialogs: labelled rows on the left, 确定/取消 at the bottom; and the two
     /// requests of Galaxy.Server.Document.Class1 that they send, as Official and Process send them.
     /// </summary>
     public class DocumentDialog : Form

@@ -1,4 +1,4 @@
-// Namespaces that 023's files name in a `using` but from which they use no type. Their assemblies are not in the
+// Namespaces that Galaxy.Client.Garvetor's files name in a `using` but from which they use no type. Their assemblies are not in the
 // repo. Declaring them here, empty, lets those `using` lines compile; nothing is emitted for an empty namespace.
 namespace BaseImpl { }
 namespace Galaxy.Business.Fin { }

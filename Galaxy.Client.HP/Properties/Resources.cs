@@ -4,7 +4,7 @@ using System.IO;
 namespace Galaxy.Client.HP.Properties
 {
     /// <summary>
-    /// The files 017 names, read from Resources/ that the project embeds (blank placeholders).
+    /// The files Galaxy.Client.HP names, read from Resources/ that the project embeds (blank placeholders).
     /// </summary>
     internal class Resources
     {

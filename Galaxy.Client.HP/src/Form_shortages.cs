@@ -1,8 +1,8 @@
 namespace Galaxy.Client.HP
 {
     /// <summary>
-    /// 短装制单：029's screen (the login warehouse's goods lines short of the file's quantity, v_Shortages, of the kind the
-    /// caller asks for; 制单 makes one Yitong in/out bill a bill for the short quantities) under the name 017's caller uses.
+    /// 短装制单：Galaxy.Client.BRIDEVO's screen (the login warehouse's goods lines short of the file's quantity, v_Shortages, of the kind the
+    /// caller asks for; 制单 makes one Yitong in/out bill a bill for the short quantities) under the name Galaxy.Client.HP's caller uses.
     /// </summary>
     public class Form_shortages : Galaxy.Client.BRIDEVO.Form_shortages
     {

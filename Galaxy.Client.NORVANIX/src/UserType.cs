@@ -1,10 +1,10 @@
 namespace Galaxy.Client.NORVANIX
 {
     /// <summary>
-    /// The user types 036 compares CurrentUser.UserType with. 011's Galaxy.Client.Environment.UserType holds
-    /// Administrator, NormalUser, BaseUser and 供应商; 036 also names the administrator as AdminType and
+    /// The user types Galaxy.Client.NORVANIX compares CurrentUser.UserType with. Galaxy.Client.Environment's Galaxy.Client.Environment.UserType holds
+    /// Administrator, NormalUser, BaseUser and 供应商; Galaxy.Client.NORVANIX also names the administrator as AdminType and
     /// SupperManager, and two types this installation has no user of (业务员 salesman, 外贸公司门店 trading-company
-    /// store), which get values outside 011's enum so that no user is of them.
+    /// store), which get values outside Galaxy.Client.Environment's enum so that no user is of them.
     /// </summary>
     internal static class UserType
     {

@@ -1,5 +1,5 @@
-// Namespaces that 039's files name in a `using` but from which they use no type. Their assemblies are not in the
-// repo, or are part 032 (Galaxy.Client.Crab), which itself references 039 and so cannot be referenced back.
+// Namespaces that Galaxy.Client.NebulaCommon's files name in a `using` but from which they use no type. Their assemblies are not in the
+// repo, or are Galaxy.Client.Crab.FTZWMS (Galaxy.Client.Crab), which itself references Galaxy.Client.NebulaCommon and so cannot be referenced back.
 // Declaring them here, empty, lets those `using` lines compile; nothing is emitted for an empty namespace.
 namespace Galaxy.Client.Crab.FormBase { }
 namespace Galaxy.Client.Crab.RSTemplate { }

@@ -1,5 +1,5 @@
 -- Galaxy catalog "Assets" (key galaxy.server.assets.connectstring): the tables that the server module Galaxy.Server.Assets
--- (its stand-in stubs/Server/Assets) reads and writes for part 005 (Galaxy.Client.Assets): the employees of the asset
+-- (its stand-in stubs/Server/Assets) reads and writes for Galaxy.Client.Assets: the employees of the asset
 -- desk, the asset categories and states, the assets and their transfer orders. Plain T-SQL; the SQL Server stand-in
 -- (stubs/SqlServer) creates the catalog from this folder.
 

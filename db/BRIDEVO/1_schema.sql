@@ -1,4 +1,4 @@
--- Galaxy catalog "BRIDEVO" (key galaxy.server.bridevo.connectstring): the objects that part 029 (Galaxy.Client.BRIDEVO,
+-- Galaxy catalog "BRIDEVO" (key galaxy.server.bridevo.connectstring): the objects that Galaxy.Client.BRIDEVO (
 -- the example customer's customs desk) queries through the server module Galaxy.Server.BRIDEVO (its stand-in
 -- stubs/Server/BRIDEVO, generic SQL). The tables carry the names and columns the code's SQL and its single-field
 -- updates (sp_Update: table, key column, field) use. Plain T-SQL; the SQL Server stand-in (stubs/SqlServer) creates the
@@ -178,7 +178,7 @@ SELECT m.FORM_E_ID, c.FORM_E_No, c.FORM_E_Date, c.Supplier, c.Origin, c.备案�
     m.换单数量, m.海关条码, m.MC编号
 FROM t_MC_Log m INNER JOIN Coo c ON m.FORM_E_ID = c.FORM_E_ID
 
--- the certificates-of-origin screens (029 and 017 Form_Coo): each certificate's lines (article, HS code, the quantity of
+-- the certificates-of-origin screens (Galaxy.Client.BRIDEVO and Galaxy.Client.HP Form_Coo): each certificate's lines (article, HS code, the quantity of
 -- the import line it covers), with the DISCUS file (InvID) of the import lines a certificate covers and its category (东盟
 -- or another), by which the screen opens its editor
 CREATE VIEW vi_Coo_Report AS
@@ -511,7 +511,7 @@ FROM t_BookItemArt a INNER JOIN t_BookItem i ON a.项号编号 = i.项号编号
 WHERE i.有效性 = 1
 
 -- the NORVANIX source data of each article (Form_DISCUS 取数/读数, kept locally in InInfo.xml): the article numbers of the
--- NORVANIX catalog's account book (036) with their item's data
+-- NORVANIX catalog's account book (Galaxy.Client.NORVANIX) with their item's data
 CREATE VIEW v_NORVANIXInputData AS
 SELECT a.ArticleNo, i.KBookID AS K帐册项号, i.Warehouse AS 帐册, i.HSCode, i.Name AS 品名, i.Spec AS 规格, i.Unit AS 计量单位,
     i.Currency AS 币制, i.Condition1 AS 检验检疫条件, i.Condition2 AS 海关监管条件

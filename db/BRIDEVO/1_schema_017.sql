@@ -1,4 +1,4 @@
--- Galaxy catalog "BRIDEVO": the objects only part 017 (Galaxy.Client.HP, the HP customs desk) queries through the server
+-- Galaxy catalog "BRIDEVO": the objects only Galaxy.Client.HP (the HP customs desk) queries through the server
 -- module Galaxy.Server.BRIDEVO (stand-in stubs/Server/BRIDEVO). Plain T-SQL.
 
 -- the account book / part number screen (Form_Book_Article): each part number of the account book with its item (项号, the

@@ -1,4 +1,4 @@
--- Galaxy catalog "BRIDEVO": the save procedures that 029's screens call through GalaxyData.ExecuteSP with the DataSet XML
+-- Galaxy catalog "BRIDEVO": the save procedures that Galaxy.Client.BRIDEVO's screens call through GalaxyData.ExecuteSP with the DataSet XML
 -- of the screen (@XML, the DataSet's name as root). Plain T-SQL.
 
 -- sp_item (Form_Item, Form_ItemBatch): one account-book item (v_帐册) with its part-number lines (v_帐册料号明细). An

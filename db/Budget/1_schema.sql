@@ -1,9 +1,9 @@
 -- Galaxy catalog "Budget" (key galaxy.server.budget.connectstring): the tables and views that the server module
--- Galaxy.Server.Budget (its stand-in stubs/Server/Budget) reads and writes for part 006 (Galaxy.Client.Budget):
+-- Galaxy.Server.Budget (its stand-in stubs/Server/Budget) reads and writes for Galaxy.Client.Budget:
 -- budget units, project groups and projects of a company and year, the Boke subjects, each unit's budget on a project
 -- (expense or income, for the year and each month), and the expense claims whose lines use the expense budgets.
--- One store with the Expense catalog (db/Expense): the units, projects, budgets and subjects kept here are what 012's
--- claims pick (the Expense catalog reads them as [Budget].dbo.x), and the claims are 012's, read here from the Expense
+-- One store with the Expense catalog (db/Expense): the units, projects, budgets and subjects kept here are what Galaxy.Client.Expense's
+-- claims pick (the Expense catalog reads them as [Budget].dbo.x), and the claims are Galaxy.Client.Expense's, read here from the Expense
 -- catalog. Names of companies are kept on the rows (companies live in the Environment catalog). Plain T-SQL;
 -- the SQL Server stand-in (stubs/SqlServer) creates the catalog from this folder.
 
@@ -77,7 +77,7 @@ CREATE TABLE t_Subject (
     CompanyName nvarchar(100) NOT NULL DEFAULT ('')
 )
 
--- an expense claim and its lines, the claims of the Expense catalog (012); a line uses the budget of its OrgProjectID.
+-- an expense claim and its lines, the claims of the Expense catalog (Galaxy.Client.Expense); a line uses the budget of its OrgProjectID.
 -- iState 300 is a refused claim, whose lines use no budget.
 CREATE VIEW t_Expense_Apply AS
 SELECT ApplyID, ApplyDate, ApplyType, BillCount, Beneficiary, BeneficialCompany, PaymentType, Proposer, CompanyID, CompanyName,

@@ -1,7 +1,7 @@
 -- Galaxy catalog "Dalbero" (key galaxy.server.dalbero.connectstring): the tables and views that the server module
--- Galaxy.Server.Dalbero (its stand-in stubs/Server/Dalbero) reads and writes for part 033 (Galaxy.Client.Dalbero,
+-- Galaxy.Server.Dalbero (its stand-in stubs/Server/Dalbero) reads and writes for Galaxy.Client.Dalbero (
 -- Dalbero trading: export sales bought from Foxconn suppliers and sold on at home). Each view has the name and the
--- columns of the client table it fills (033's typed DataSets). Amounts in foreign currency are converted with the
+-- columns of the client table it fills (Galaxy.Client.Dalbero's typed DataSets). Amounts in foreign currency are converted with the
 -- settlement rate per 100 units (…100ToRMBRate). Plain T-SQL; the SQL Server stand-in (stubs/SqlServer) creates the
 -- catalog from this folder.
 

@@ -1,4 +1,4 @@
--- Galaxy catalog "Dalbero": what the screens of part 033 need to show something: a supplier, a purchaser, a customer
+-- Galaxy catalog "Dalbero": what the screens of Galaxy.Client.Dalbero need to show something: a supplier, a purchaser, a customer
 -- with a customs book of two items, an export declaration with its goods, proforma invoice and domestic contract, a
 -- second declaration with nothing generated yet, an other domestic contract, an imported line of the ledger, and two
 -- FX receipts (one fully allocated and not yet matched, one not fully allocated).

@@ -1,8 +1,8 @@
--- Galaxy catalog "Document" (key galaxy.server.document.connectstring): the circulated documents of part 008
+-- Galaxy catalog "Document" (key galaxy.server.document.connectstring): the circulated documents of Galaxy.Client.Document
 -- (Galaxy.Client.Document) and their flow templates, which the Galaxy.Server.Document stand-in reads and writes.
 -- Plain T-SQL; the SQL Server stand-in (stubs/SqlServer) creates the catalog from this folder.
 
--- the users of the Environment catalog (dbGalaxy_Main, which 026 maintains) as the lists show them, and by login name as
+-- the users of the Environment catalog (dbGalaxy_Main, which Galaxy.Client.UserManagement maintains) as the lists show them, and by login name as
 -- the flow templates name them
 CREATE VIEW t_User AS
 SELECT u.UserID, u.LoginName, u.UserName, c.CompanyName

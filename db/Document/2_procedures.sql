@@ -1,4 +1,4 @@
--- Galaxy catalog "Document": the stored procedures that 008 runs through Galaxy.Server.Document.Class1.ExecuteSP. Each takes
+-- Galaxy catalog "Document": the stored procedures that Galaxy.Client.Document runs through Galaxy.Server.Document.Class1.ExecuteSP. Each takes
 -- @XML, <Root name="value" .../> (Cls.CreateXMlBYArray), and selects its result: what the calling screen tests.
 
 -- 新流转文件 / 删除 (Del="1"): a new file (OfficialID="0") selects its 流水号; a deletion selects 1

@@ -1,4 +1,4 @@
--- Galaxy catalog "Environment": the tables and views that Galaxy.Server.Environment (027) reads and writes.
+-- Galaxy catalog "Environment": the tables and views that Galaxy.Server.Environment reads and writes.
 -- Plain T-SQL; the SQL Server stand-in (stubs/SqlServer) creates the catalog from this folder.
 
 CREATE TABLE t_Company_BaseInfo (
@@ -219,7 +219,7 @@ CREATE TABLE t_Register_Code (
     CompanyID uniqueidentifier NULL
 )
 
--- The administration screens (026 Galaxy.Client.UserManagement, through the Galaxy.Server.UserManagement stand-in).
+-- The administration screens (Galaxy.Client.UserManagement, through the Galaxy.Server.UserManagement stand-in).
 -- ReportTo shows the superior's name; the grids' column names are kept as the client spells them (UserIntID, UserEmail, imputtime).
 CREATE VIEW v_UserInfo AS
 SELECT u.UserID, u.UserIntId AS UserIntID, u.UserCode, u.LoginName, u.UserName, u.UserNickName, u.UserMobilePhone, u.UserPhone,

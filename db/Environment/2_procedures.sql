@@ -1,4 +1,4 @@
--- Galaxy catalog "Environment": the stored procedures that Galaxy.Server.Environment (027) calls.
+-- Galaxy catalog "Environment": the stored procedures that Galaxy.Server.Environment calls.
 
 CREATE PROCEDURE usp_AddOrUpdateUserSetting
     @UserID uniqueidentifier,

@@ -1,5 +1,5 @@
 -- Galaxy catalog "Environment": the seed. One company, one department, one administrator (UserType 100),
--- login admin / admin (027 compares the password as the client sends it). No machine registration is seeded.
+-- login admin / admin (Galaxy.Server.Environment compares the password as the client sends it). No machine registration is seeded.
 
 INSERT INTO t_Company_BaseInfo (CompanyID, CompanyCode, CompanyName, IsShowInOther)
 VALUES ('7d1c3e2a-0c55-4f0b-9a51-3b1f6f0c1001', 'GALAXY', N'Galaxy', 1)
@@ -11,7 +11,7 @@ INSERT INTO t_User_BaseInfo (UserID, UserCode, LoginName, UserName, UserNickName
 VALUES ('7d1c3e2a-0c55-4f0b-9a51-3b1f6f0c3001', 'admin', 'admin', N'Administrator', N'Administrator', 'admin', 100,
         '7d1c3e2a-0c55-4f0b-9a51-3b1f6f0c1001', '7d1c3e2a-0c55-4f0b-9a51-3b1f6f0c2001')
 
--- The administration add-in (026): a permission for each of its menu items (named as the menu names them) and for the
+-- The administration add-in (Galaxy.Client.UserManagement): a permission for each of its menu items (named as the menu names them) and for the
 -- set-subordinates command, and the query condition of each of its screens (the first is also the screen's quick query).
 -- No role is seeded: roles, their permissions and their users are given through the screens.
 INSERT INTO t_Permission_BaseInfo (PermissionID, PermissionCode, PermissionName, PermissionCaption, Opened, Enabled)
@@ -54,7 +54,7 @@ VALUES ('7d1c3e2a-0c55-4f0b-9a51-3b1f6f0c5006', N'机器码查询', N'按姓名�
 INSERT INTO t_Condition_Column (ColumnID, ConditionID, ColumnCaption, ColumnName, ControlType, SqlDbType, ControlWidth, IsRange, IsBlur, ColumnIndex)
 VALUES ('7d1c3e2a-0c55-4f0b-9a51-3b1f6f0c6006', '7d1c3e2a-0c55-4f0b-9a51-3b1f6f0c5006', N'姓名', 'UserName', 'Text', 'NVarChar', 150, 0, 1, 0)
 
--- The assets add-in (005): the query condition of each of its two list screens.
+-- The assets add-in (Galaxy.Client.Assets): the query condition of each of its two list screens.
 INSERT INTO t_Condition_Main (ConditionID, Caption, Description, ConditionType, FormNameSpace, ConditionIndex)
 VALUES ('0050a55e-0c55-4f0b-9a51-3b1f6f0c5001', N'资产查询', N'按资产编号、名称查询', 'Galaxy.Client.Assets', 'Galaxy.Client.Assets.frmAssets', 0)
 INSERT INTO t_Condition_Column (ColumnID, ConditionID, ColumnCaption, ColumnName, ControlType, SqlDbType, ControlWidth, IsRange, IsBlur, ColumnIndex)
@@ -66,7 +66,7 @@ VALUES ('0050a55e-0c55-4f0b-9a51-3b1f6f0c5002', N'资产调拨查询', N'按调�
 INSERT INTO t_Condition_Column (ColumnID, ConditionID, ColumnCaption, ColumnName, ControlType, SqlDbType, ControlWidth, IsRange, IsBlur, ColumnIndex)
 VALUES ('0050a55e-0c55-4f0b-9a51-3b1f6f0c6003', '0050a55e-0c55-4f0b-9a51-3b1f6f0c5002', N'调拨说明', 'ad_Comment', 'Text', 'NVarChar', 150, 0, 1, 0)
 
--- The expense add-in (012): the query condition of each of its list screens (frmExpenseApplyList_Finance shares
+-- The expense add-in (Galaxy.Client.Expense): the query condition of each of its list screens (frmExpenseApplyList_Finance shares
 -- frmExpenseApplyList's).
 INSERT INTO t_Condition_Main (ConditionID, Caption, Description, ConditionType, FormNameSpace, ConditionIndex)
 VALUES ('0120e5e0-0c55-4f0b-9a51-3b1f6f0c5001', N'费用申请查询', N'按申请标题查询', 'Galaxy.Client.Expense', 'Galaxy.Client.Expense.frmExpenseApplyList', 0)
@@ -105,7 +105,7 @@ VALUES ('0120e5e0-0c55-4f0b-9a51-3b1f6f0c5009', N'博科导出查询', N'按申�
 INSERT INTO t_Condition_Column (ColumnID, ConditionID, ColumnCaption, ColumnName, ControlType, SqlDbType, ControlWidth, IsRange, IsBlur, ColumnIndex)
 VALUES ('0120e5e0-0c55-4f0b-9a51-3b1f6f0c6009', '0120e5e0-0c55-4f0b-9a51-3b1f6f0c5009', N'申请标题', 'ApplyCaption', 'Text', 'NVarChar', 150, 0, 1, 0)
 
--- The budget add-in (006): a permission for each of its menu items and for adding expense and income budgets, and the
+-- The budget add-in (Galaxy.Client.Budget): a permission for each of its menu items and for adding expense and income budgets, and the
 -- query condition of each of its screens (the entered-expense report names its condition by the form's Name). The
 -- company lists of the reports offer the seeded company.
 INSERT INTO t_Permission_BaseInfo (PermissionID, PermissionCode, PermissionName, PermissionCaption, Opened, Enabled)
@@ -189,7 +189,7 @@ VALUES ('0060b0d6-0c55-4f0b-9a51-3b1f6f0c6017', '0060b0d6-0c55-4f0b-9a51-3b1f6f0
 INSERT INTO t_Condition_ColumnValueList (ColumnID, ColumnItem, ColumnValue)
 VALUES ('0060b0d6-0c55-4f0b-9a51-3b1f6f0c6017', N'Galaxy', '7d1c3e2a-0c55-4f0b-9a51-3b1f6f0c1001')
 
--- The HR add-in (018): the query condition of each of its list screens (the first is also the screen's quick query).
+-- The HR add-in (Galaxy.Client.HRPlus): the query condition of each of its list screens (the first is also the screen's quick query).
 INSERT INTO t_Condition_Main (ConditionID, Caption, Description, ConditionType, FormNameSpace, ConditionIndex)
 VALUES ('18a0b0d6-0c55-4f0b-9a51-3b1f6f0c5001', N'请假单查询', N'按申请人姓名查询', 'Galaxy.Client.HRPlus', 'Galaxy.Client.HRPlus.frmLeaveBill', 0)
 INSERT INTO t_Condition_Column (ColumnID, ConditionID, ColumnCaption, ColumnName, ControlType, SqlDbType, ControlWidth, IsRange, IsBlur, ColumnIndex)
@@ -207,7 +207,7 @@ VALUES ('18a0b0d6-0c55-4f0b-9a51-3b1f6f0c5004', N'任务查询', N'按任务标�
 INSERT INTO t_Condition_Column (ColumnID, ConditionID, ColumnCaption, ColumnName, ControlType, SqlDbType, ControlWidth, IsRange, IsBlur, ColumnIndex)
 VALUES ('18a0b0d6-0c55-4f0b-9a51-3b1f6f0c6004', '18a0b0d6-0c55-4f0b-9a51-3b1f6f0c5004', N'任务标题', 'TaskTitle', 'Text', 'NVarChar', 150, 0, 1, 0)
 
--- The Dalbero screens (033): the query condition of each list (FormNameSpace is the screen's condition key).
+-- The Dalbero screens (Galaxy.Client.Dalbero): the query condition of each list (FormNameSpace is the screen's condition key).
 INSERT INTO t_Condition_Main (ConditionID, Caption, Description, ConditionType, FormNameSpace, ConditionIndex)
 VALUES ('0330dab0-0c55-4f0b-9a51-3b1f6f0c5001', N'富士康供应商查询', N'按供应商全称查询', 'Galaxy.Client.Dalbero', 'Dalbero.Base.frmSupplier', 0)
 INSERT INTO t_Condition_Column (ColumnID, ConditionID, ColumnCaption, ColumnName, ControlType, SqlDbType, ControlWidth, IsRange, IsBlur, ColumnIndex)
@@ -249,7 +249,7 @@ VALUES ('0330dab0-0c55-4f0b-9a51-3b1f6f0c5010', N'汇差查询', N'按合同编�
 INSERT INTO t_Condition_Column (ColumnID, ConditionID, ColumnCaption, ColumnName, ControlType, SqlDbType, ControlWidth, IsRange, IsBlur, ColumnIndex)
 VALUES ('0330dab0-0c55-4f0b-9a51-3b1f6f0c6010', '0330dab0-0c55-4f0b-9a51-3b1f6f0c5010', N'合同编号', N'合同编号', 'Text', 'NVarChar', 150, 0, 1, 0)
 
--- The expense add-in (012): its approvers' role, the administrator in it.
+-- The expense add-in (Galaxy.Client.Expense): its approvers' role, the administrator in it.
 INSERT INTO t_Role_BaseInfo (RoleID, RoleCaption, Description) VALUES ('0120e5e0-0c55-4f0b-9a51-3b1f6f0c7001', N'费用报销＿审批人', N'费用报销审批人')
 INSERT INTO t_Relation_UserRole (UserID, RoleID, StartDate, EndDate)
 VALUES ('7d1c3e2a-0c55-4f0b-9a51-3b1f6f0c3001', '0120e5e0-0c55-4f0b-9a51-3b1f6f0c7001', '2000-01-01', '2099-12-31')

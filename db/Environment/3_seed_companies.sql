@@ -1,7 +1,7 @@
--- Galaxy catalog "Environment": the companies that the code names by their number (CompanyIntID): 009's waybill import
--- matches receivers and prints for 17, 26 and 27 (ReceiverMatchHelper, print), 004's direct invoicing offers 26, 27, 36
+-- Galaxy catalog "Environment": the companies that the code names by their number (CompanyIntID): Galaxy.Client.TELLERA's waybill import
+-- matches receivers and prints for 17, 26 and 27 (ReceiverMatchHelper, print), Galaxy.Client.Aries's direct invoicing offers 26, 27, 36
 -- and 37 (frmDirectInvoice) and its payment notice prints the bank of 26 and 27 (frmCustomerHelper). One department each,
--- so that 026 can give them users.
+-- so that Galaxy.Client.UserManagement can give them users.
 SET IDENTITY_INSERT t_Company_BaseInfo ON
 INSERT INTO t_Company_BaseInfo (CompanyID, CompanyIntID, CompanyCode, CompanyName, CompanyShortName, IsShowInOther)
 VALUES ('7d1c3e2a-0c55-4f0b-9a51-3b1f6f0c1017', 17, 'C17', N'示例第二企业服务有限公司', N'示例第二', 1)

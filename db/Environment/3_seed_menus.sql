@@ -1,6 +1,6 @@
 -- Galaxy catalog "Environment": the permissions every menu item and every operation check of the code needs (generated once
 -- from the add-ins' DefaultMenu.xml files and the names the code passes to GetPetmission / HasPermission and to the
--- list helpers' permission arguments), so that the administration add-in (026) can give them to a role; and the query
+-- list helpers' permission arguments), so that the administration add-in (Galaxy.Client.UserManagement) can give them to a role; and the query
 -- conditions (t_Condition_Main / t_Condition_Column) of the screens whose condition key had none, over the columns of
 -- the view each screen lists.
 
@@ -1124,7 +1124,7 @@ VALUES ('2a48540d-4bcc-59f9-a5a4-c7ba36049cc6', N'pisces.user.用户限制条件
 INSERT INTO t_Permission_BaseInfo (PermissionID, PermissionCode, PermissionName, PermissionCaption, Description, Opened, Enabled)
 VALUES ('ac950475-4176-57b4-8826-6fb6289efc82', N'pisces.user.用户限制条件.本部门用户.CRM', N'pisces.user.用户限制条件.本部门用户.CRM', N'pisces.user.用户限制条件.本部门用户.CRM', N'操作 024: App.cs', 0, 1)
 
--- query conditions: one condition a key (two for 008's Official, whose second is its 按我的最终意见 query), over the listed view's columns
+-- query conditions: one condition a key (two for Galaxy.Client.Document's Official, whose second is its 按我的最终意见 query), over the listed view's columns
 INSERT INTO t_Condition_Main (ConditionID, Caption, Description, ConditionType, FormNameSpace, ConditionIndex)
 VALUES ('735ea42f-fe27-508d-9d9d-c7f92587b95f', N'Form_Book查询', N'按料号、归并品名查询', N'Galaxy.Client.BRIDEVO', N'Galaxy.Client.BRIDEVO.Form_Book.frmBookQueryCondition', 0)
 INSERT INTO t_Condition_Column (ColumnID, ConditionID, ColumnCaption, ColumnName, ControlType, SqlDbType, ControlWidth, IsRange, IsBlur, ColumnIndex)

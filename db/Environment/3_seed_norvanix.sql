@@ -1,4 +1,4 @@
--- Galaxy catalog "Environment": the query conditions of 036 Galaxy.Client.NORVANIX's screens: the quick queries InitForm shows
+-- Galaxy catalog "Environment": the query conditions of Galaxy.Client.NORVANIX's screens: the quick queries InitForm shows
 -- above their grid (t_Condition_Main.FormNameSpace is the screen's _strConditionKey) and the 查询 dialogs (ConditionForm's key).
 INSERT INTO t_Condition_Main (ConditionID, Caption, Description, ConditionType, FormNameSpace, ConditionIndex)
 VALUES ('4a0e5c10-0036-4a11-8e01-000000000001', N'ESW单证查询', N'按供应商和业务方向查询', 'Galaxy.Client.NORVANIX', N'NORVANIX.Query.vi_esw', 0)
@@ -47,7 +47,7 @@ VALUES ('4a0e5c10-0036-4a11-8e02-000000000014', '4a0e5c10-0036-4a11-8e01-0000000
 INSERT INTO t_Condition_Column (ColumnID, ConditionID, ColumnCaption, ColumnName, ControlType, SqlDbType, ControlWidth, IsRange, IsBlur, ColumnIndex)
 VALUES ('4a0e5c10-0036-4a11-8e02-000000000015', '4a0e5c10-0036-4a11-8e01-000000000009', N'箱号', N'箱号', 'Text', 'NVarChar', 120, 0, 1, 1)
 
--- the query conditions (查询) of 036's screens that open a ConditionForm, each over its Select_ view's columns
+-- the query conditions (查询) of Galaxy.Client.NORVANIX's screens that open a ConditionForm, each over its Select_ view's columns
 INSERT INTO t_Condition_Main (ConditionID, Caption, Description, ConditionType, FormNameSpace, ConditionIndex)
 VALUES ('4a0e5c10-0036-4a11-8e01-000000000010', N'发票查询', N'按发票号、JobNo、CSM、箱号查询', 'Galaxy.Client.NORVANIX', N'Galaxy.Client.NORVANIX.Form_Invoice', 0)
 INSERT INTO t_Condition_Column (ColumnID, ConditionID, ColumnCaption, ColumnName, ControlType, SqlDbType, ControlWidth, IsRange, IsBlur, ColumnIndex)

@@ -1,8 +1,8 @@
 -- Galaxy catalog "Expense" (key galaxy.server.expense.connectstring): the tables and views that the server module
--- Galaxy.Server.Expense (its stand-in stubs/Server/Expense) reads and writes for part 012 (Galaxy.Client.Expense):
+-- Galaxy.Server.Expense (its stand-in stubs/Server/Expense) reads and writes for Galaxy.Client.Expense:
 -- expense claims with their lines and approvals, payments, imprests and their repayments, credit vouchers, the budget
 -- units and projects, the finance subjects and customers of the Boke accounting export. The budget units, projects,
--- budgets and subjects are the Budget catalog's (006 keeps them; one store, read as [Budget].dbo.x), and the Budget
+-- budgets and subjects are the Budget catalog's (Galaxy.Client.Budget keeps them; one store, read as [Budget].dbo.x), and the Budget
 -- catalog reads the claims from here. Names of users and companies are kept on the rows (they live in the Environment catalog). Plain T-SQL; the SQL Server stand-in (stubs/SqlServer)
 -- creates the catalog from this folder.
 
@@ -124,7 +124,7 @@ CREATE TABLE t_User_Payee (
 )
 
 -- budget units (departments) and projects of a company and year; a unit's projects (OrgProjectID) carry its budget.
--- They are the Budget catalog's; a project's type is shown as the claims name it (费用, 收入), not as 006 keeps it.
+-- They are the Budget catalog's; a project's type is shown as the claims name it (费用, 收入), not as Galaxy.Client.Budget keeps it.
 CREATE VIEW t_Budget_Organization AS
 SELECT OrganizationID, OrganizationCode, OrganizationCaption, BudgetYear, FullPath, CompanyID, CompanyName
 FROM [Budget].dbo.t_Budget_Organization

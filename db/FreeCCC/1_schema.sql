@@ -1,4 +1,4 @@
--- Galaxy catalog "FreeCCC" (key galaxy.server.freeccc.connectstring): the CCC-exempt research/testing imports of part 034
+-- Galaxy catalog "FreeCCC" (key galaxy.server.freeccc.connectstring): the CCC-exempt research/testing imports of Galaxy.Client.FreeCCC
 -- (Galaxy.Client.FreeCCC), read and written through DBFreeCCC. Plain T-SQL; the SQL Server stand-in (stubs/SqlServer)
 -- creates the catalog from this folder.
 

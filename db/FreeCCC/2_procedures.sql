@@ -1,4 +1,4 @@
--- Galaxy catalog "FreeCCC": the stored procedures that part 034 calls. DBFreeCCC sends @indata (a JSON array of one row, the
+-- Galaxy catalog "FreeCCC": the stored procedures that Galaxy.Client.FreeCCC calls. DBFreeCCC sends @indata (a JSON array of one row, the
 -- grid row as Newtonsoft.Json writes a DataTable) and @userid (用户ID of v_Users for the signed-in user) and reads @outdata.
 
 -- 入库登记: registers one row of frmRegisterImport's grid and returns its 免办记录ID

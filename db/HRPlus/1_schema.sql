@@ -1,5 +1,5 @@
 -- Galaxy catalog "HRPlus" (key galaxy.server.hrplus.connectstring): the tables that the server module Galaxy.Server.HRPlus
--- (its stand-in stubs/Server/HRPlus) reads and writes for part 018 (Galaxy.Client.HRPlus): the employees, leave bills
+-- (its stand-in stubs/Server/HRPlus) reads and writes for Galaxy.Client.HRPlus: the employees, leave bills
 -- and their audits, vacation bills (days that leave of type AnnL/OTCL is taken from), overtime, and IT tasks.
 -- Plain T-SQL; the SQL Server stand-in (stubs/SqlServer) creates the catalog from this folder. The client's own
 -- conditions name these tables and columns (Employee.DepID, x_LeaveBillAudit.la_*, al_*, vb_*, ex_*).

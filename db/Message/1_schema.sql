@@ -1,5 +1,5 @@
--- Galaxy catalog "Message" (key galaxy.server.message.connectstring): the queue of messages to send, which 024's DBMessage
--- writes (020's frmMailNew queues e-mails in it). Plain T-SQL; the SQL Server stand-in (stubs/SqlServer) creates the
+-- Galaxy catalog "Message" (key galaxy.server.message.connectstring): the queue of messages to send, which Galaxy.Client.Smart's DBMessage
+-- writes (Galaxy.Client.Message's frmMailNew queues e-mails in it). Plain T-SQL; the SQL Server stand-in (stubs/SqlServer) creates the
 -- catalog from this folder.
 
 -- one queued message: its sender account, subject, body, attachment (a FileManagement file id), when to send it

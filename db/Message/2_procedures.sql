@@ -1,4 +1,4 @@
--- Galaxy catalog "Message": the stored procedures that 024's DBMessage calls. ProcForNonQueryWithUserIDCompanyIDOutParams
+-- Galaxy catalog "Message": the stored procedures that Galaxy.Client.Smart's DBMessage calls. ProcForNonQueryWithUserIDCompanyIDOutParams
 -- adds the signed-in user's @userid and @companyid.
 
 -- queues one message: @XmlData is <root><msg><isTitle/><Sender/><SenderName/><MessageOption/>(subject)<Content/>[<Attachment/>]

@@ -1,4 +1,4 @@
--- Galaxy catalog "NORVANIX" (key galaxy.server.norvanix.connectstring): the objects that part 036
+-- Galaxy catalog "NORVANIX" (key galaxy.server.norvanix.connectstring): the objects that Galaxy.Client.NORVANIX
 -- (Galaxy.Client.NORVANIX, the bonded-warehouse customs desk) queries through the server module Galaxy.Server.NORVANIX
 -- (its stand-in stubs/Server/NORVANIX). Plain T-SQL; the SQL Server stand-in (stubs/SqlServer) creates the catalog from
 -- this folder.
@@ -22,7 +22,7 @@ CREATE TABLE t_WH2User (
 )
 
 -- the users' names as the confirmations show them: the users of the one store, the Environment catalog (dbGalaxy_Main)
--- that 026 maintains
+-- that Galaxy.Client.UserManagement maintains
 CREATE VIEW t_UserInfo AS
 SELECT UserID, UserName FROM [dbGalaxy_Main].dbo.t_User_BaseInfo
 

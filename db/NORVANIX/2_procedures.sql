@@ -1,4 +1,4 @@
--- Galaxy catalog "NORVANIX": the procedures that 036's screens call through ClassDB.ExecuteSP with @XML, the XML of
+-- Galaxy catalog "NORVANIX": the procedures that Galaxy.Client.NORVANIX's screens call through ClassDB.ExecuteSP with @XML, the XML of
 -- ClsNORVANIX.CreatXml_NORVANIX / Form_Import: the values as attributes of <Root> (FileName, UserID, WH, BC, Currency),
 -- one line of the file a Root/Detail/DT/DT element with the line's tab-separated fields as attributes A1, A2, ...
 -- (Sell_Code: the selling unit, where the invoice file gives it). Each answers 'True' when done, else the reason. Plain T-SQL.

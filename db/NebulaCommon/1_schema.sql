@@ -1,6 +1,6 @@
--- Galaxy catalog "NebulaCommon" (key galaxy.server.nebulacommon.connectstring): the tables and views that part 039
+-- Galaxy catalog "NebulaCommon" (key galaxy.server.nebulacommon.connectstring): the tables and views that Galaxy.Client.NebulaCommon
 -- (Galaxy.Client.NebulaCommon) reads and writes through DBNebula. Plain T-SQL; the SQL Server stand-in (stubs/SqlServer)
--- creates the catalog from this folder. The names are schema-qualified (bas, hst, wms, neb, cus) as 039's SQL writes them.
+-- creates the catalog from this folder. The names are schema-qualified (bas, hst, wms, neb, cus) as Galaxy.Client.NebulaCommon's SQL writes them.
 CREATE SCHEMA bas
 CREATE SCHEMA hst
 CREATE SCHEMA wms
@@ -251,8 +251,8 @@ CREATE TABLE cus.PayToForeignBill (
     pb_UpdatedDT datetime NULL
 )
 
--- What the screens of 030 (Galaxy.Client.Ant: customers, their suppliers and users, product permissions, declaration
--- elements, holidays) and 035 (Galaxy.Client.Helix: CIQ clearance forms, out-of-area shipment orders) read and write.
+-- What the screens of Galaxy.Client.Ant (customers, their suppliers and users, product permissions, declaration
+-- elements, holidays) and Galaxy.Client.Helix (CIQ clearance forms, out-of-area shipment orders) read and write.
 
 -- the login companies and users of the Environment catalog as the Nebula modules see them (Forms.ShowSelectCompany,
 -- Forms.ShowSelectUser, frmCustomer2UserEdit)
@@ -329,7 +329,7 @@ CREATE TABLE ciq.IQDecForm (
     iq_UpdatedDT datetime NULL
 )
 
--- The views that 039's screens, pickers and export helpers query; the column names are the ones the code reads.
+-- The views that Galaxy.Client.NebulaCommon's screens, pickers and export helpers query; the column names are the ones the code reads.
 
 CREATE VIEW bas.v_Customer AS
 SELECT cm_CustomerID AS 客户ID, cm_FullName AS 客户名称, cm_Pinyin AS 客户助记码, cm_CreditCode AS 统一社会信用代码,
@@ -436,7 +436,7 @@ SELECT sd_ShipmentID AS 委托单ID, sd_ID AS 委托单明细ID, sd_SerialNo AS 
        sd_Origin AS 原产地, sd_NetWT AS 净重, sd_GrossWT AS 毛重
 FROM neb.ShipmentDetail
 
--- 030 and 035's views
+-- Galaxy.Client.Ant and Galaxy.Client.Helix's views
 
 CREATE VIEW v_UserInfo AS
 SELECT us_ID AS UserIntID, us_Name AS UserName, us_CustomerName AS CompanyName, us_DeptName AS DeptName, 0 AS IsDelete

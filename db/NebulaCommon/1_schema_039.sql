@@ -1,5 +1,5 @@
--- Part 039 (Galaxy.Client.NebulaCommon): the code tables that ultComboEditorHelper fills its combos from (the
--- editors of 035, 040-044 and 039's own): the customs (hst), CIQ (iqt) and transport (tms) codes, the customers' CIQ
+-- Galaxy.Client.NebulaCommon: the code tables that ultComboEditorHelper fills its combos from (the
+-- editors of Galaxy.Client.Helix, 040-044 and Galaxy.Client.NebulaCommon's own): the customs (hst), CIQ (iqt) and transport (tms) codes, the customers' CIQ
 -- registration (bas.CustomerInfo), the data interfaces and declaration paper types (bas) and the certificate categories
 -- (cnt.FormsCategory). Each table holds the columns the helper's query reads; 3_seed_039.sql holds a few rows each.
 CREATE SCHEMA iqt
@@ -251,7 +251,7 @@ CREATE TABLE cnt.FormsCategory (
 ALTER TABLE cnt.FormsCategory ADD fc_ControlType int NULL
 
 -- the certificates on file (证书): a customer's certificate of a category, for a product, a customs one per origin
--- (cnt.v_Forms: 039's Fenlevio export files, dbo.f_GetForm)
+-- (cnt.v_Forms: Galaxy.Client.NebulaCommon's Fenlevio export files, dbo.f_GetForm)
 CREATE TABLE cnt.Forms (
     fm_FormID bigint NOT NULL PRIMARY KEY,
     fm_CustomerID int NOT NULL,
@@ -269,7 +269,7 @@ SELECT f.fm_FormID AS 证书ID, f.fm_CustomerID AS 客户ID, f.fm_FormCategoryID
        f.fm_ExpireDT AS 有效期, f.fm_Remark AS 备注
 FROM cnt.Forms f LEFT OUTER JOIN cnt.FormsCategory c ON f.fm_FormCategoryID = c.fc_ID
 
--- a product's HS and CIQ record (wms.ProductHSCIQ: 039's inventory picker, its Fenlevio export files): the product's
+-- a product's HS and CIQ record (wms.ProductHSCIQ: Galaxy.Client.NebulaCommon's inventory picker, its Fenlevio export files): the product's
 -- HS code, CIQ code and names and its distribution and pre-inspection kinds, kept on wms.Product
 CREATE VIEW wms.ProductHSCIQ AS
 SELECT pd_ProductID AS hc_ProductID, pd_CustomerID AS hc_CustomerID, pd_HSCode AS hc_HSCode, pd_CIQCode AS hc_CIQNo,

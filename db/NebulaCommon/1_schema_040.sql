@@ -1,4 +1,4 @@
--- Part 040 (Galaxy.Client.Ring): what the shipment-order editors (AreaIn/AreaOut/PortImport/PortExport.frmShipmentEdit_AR)
+-- Galaxy.Client.Ring: what the shipment-order editors (AreaIn/AreaOut/PortImport/PortExport.frmShipmentEdit_AR)
 -- and the line editors (Common.frmShipmentDetailEdit, frmShipmentDetailEdit_AR) show and save beyond 1_schema.sql's
 -- columns: the header's customs codes with their names, counts, dates and custom fields, the audit, and the lines' order,
 -- invoice, delivery and custom fields. The views over them are in 2_procedures_040.sql, which loads after every part's

@@ -1,4 +1,4 @@
--- Part 041 (Galaxy.Client.Ring_HP): CTM.frmCTMHelper checks an imported line's legal units by joining the tariff's
+-- Galaxy.Client.Ring_HP: CTM.frmCTMHelper checks an imported line's legal units by joining the tariff's
 -- UNIT_1 and UNIT_2 to hst.UNIT's codes, so the tariff keeps unit codes; hst.v_COMPLEX, which the product and line
 -- editors read (计量单位1, 计量单位2), shows their names (its other columns unchanged). Loads after 1_schema_039.sql.
 

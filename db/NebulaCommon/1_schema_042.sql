@@ -1,4 +1,4 @@
--- Galaxy catalog "NebulaCommon", part 042 (Galaxy.Client.Ring_Fenlevio): the outbound orders (wms.v_ASNOut, the list of
+-- Galaxy catalog "NebulaCommon", Galaxy.Client.Ring_Fenlevio: the outbound orders (wms.v_ASNOut, the list of
 -- WMS.frmASNOut) and the inventory adjustment documents (wms.v_AdjustDoc, WMS.frmAdjustDoc), the warehouses they name,
 -- and the document categories of the adjustment-type list (ultComboEditorHelper.EXToDocCategory). Loads after 1_schema.sql.
 
@@ -117,7 +117,7 @@ FROM wms.ASNOut a INNER JOIN bas.Customer c ON a.ao_CustomerID = c.cm_CustomerID
      LEFT OUTER JOIN wms.Warehouse h ON a.ao_WarehouseID = h.wh_WarehouseID
      LEFT OUTER JOIN wms.DocCategory d ON a.ao_DocCategoryID = d.dc_ID
 
--- 调整单 (wms.frmAdjustDoc and 042's subclass; band wmsv_AdjustDoc)
+-- 调整单 (wms.frmAdjustDoc and Galaxy.Client.Ring_Fenlevio's subclass; band wmsv_AdjustDoc)
 CREATE VIEW wms.v_AdjustDoc AS
 SELECT a.ad_AdjustDocID AS 调整单ID, a.ad_Message AS 附言, a.ad_WHCompanyID AS 仓储公司ID, w.cm_FullName AS 仓储公司,
        a.ad_CustomerID AS 客户ID, c.cm_FullName AS 客户名称, a.ad_WarehouseID AS 仓库ID, h.wh_Name AS 仓库,
@@ -133,12 +133,12 @@ FROM wms.AdjustDoc a INNER JOIN bas.Customer c ON a.ad_CustomerID = c.cm_Custome
      LEFT OUTER JOIN wms.DocCategory d ON a.ad_DocCategoryID = d.dc_ID
 
 -- the warehouse list of the WMS screens (ultComboEditorHelper.ExToUserWarehouse) reads a supplier link's role and whether
--- it is active, under these names: the role is the link's role (cs_RoleID, which 030's 客户供应商配置 writes), so a
+-- it is active, under these names: the role is the link's role (cs_RoleID, which Galaxy.Client.Ant's 客户供应商配置 writes), so a
 -- warehouse company linked there under role 50 (仓储公司) is listed
 ALTER TABLE bas.Customer2Supplier ADD cs_cRoleID AS (cs_RoleID)
 ALTER TABLE bas.Customer2Supplier ADD cs_IsActive bit NOT NULL DEFAULT 1
 
--- 库存 (wms.v_Inventory: 039's inventory picker frmSelectInventory, which 出库单 and 调整单 从库存新增 fill their lines
+-- 库存 (wms.v_Inventory: Galaxy.Client.NebulaCommon's inventory picker frmSelectInventory, which 出库单 and 调整单 从库存新增 fill their lines
 -- from): one row a stock line of a customer's product at a warehouse; 已分配数量 is what documents not yet confirmed hold
 CREATE TABLE wms.Inventory (
     iv_InventoryID bigint NOT NULL PRIMARY KEY,
@@ -316,7 +316,7 @@ FROM wms.AdjustDocDetailPick k INNER JOIN wms.Inventory i ON k.jp_InventoryID = 
      INNER JOIN wms.Product p ON i.iv_ProductID = p.pd_ProductID
      LEFT OUTER JOIN hst.COUNTRY co ON i.iv_OriginCode = co.COUNTRY_CO
 
--- the customs files of the advice notes (042's AreaIn/AreaOut.frmHSIQForm through 039's Fenlevio export files): a note
+-- the customs files of the advice notes (Galaxy.Client.Ring_Fenlevio's AreaIn/AreaOut.frmHSIQForm through Galaxy.Client.NebulaCommon's Fenlevio export files): a note
 -- line's certificate marks (建议书自定义1-6: customs control '1' and its certificate, CIQ control '1' and its certificate,
 -- ...) and whether a shipment line needs CIQ inspection
 ALTER TABLE neb.HSIQFormDetail ADD fd_CustomDefine1 nvarchar(200) NULL

@@ -1,4 +1,4 @@
--- Part 043 (Galaxy.Client.Ring_Siemens): the customs advice notes of the Siemens screens (NebulaCommon.AreaIn/AreaOut/
+-- Galaxy.Client.Ring_Siemens: the customs advice notes of the Siemens screens (NebulaCommon.AreaIn/AreaOut/
 -- PortImport.frmHSIQForm), the declarations uploaded to Siemens and the date milestones sent after them. Loads after
 -- 1_schema.sql, whose tables it extends.
 

@@ -1,4 +1,4 @@
--- Part 044 (Galaxy.Client.Rosette): the agent's side of a shipment order out of the area (AreaOut.frmShipment: entrusted
+-- Galaxy.Client.Rosette: the agent's side of a shipment order out of the area (AreaOut.frmShipment: entrusted
 -- to the agent, accepted by it) and the agent company on the customs advice notes, which Rosette's permission join
 -- (User.getModulePermissionInnerJoin "rosette": 客户id and 代理公司id) needs. Loads after 1_schema.sql and
 -- 1_schema_043.sql, whose views it redefines with the added columns (their other columns unchanged).

@@ -1,4 +1,4 @@
--- Part 046 (Galaxy.Jobs.Providers.Msg): the CIQ pre-inspection forms that the job files to the port-release system as MSG
+-- Galaxy.Jobs.Providers.Msg: the CIQ pre-inspection forms that the job files to the port-release system as MSG
 -- XML (入境货物备案清单 ciq.PreIQInForm → TSI_*.xml, 出境清单 ciq.PreIQOutForm → TSO_*.xml) and the FTP accounts it
 -- sends them through and reads the receipts from. Status codes: 1 待申报, 2 报文已生成, 3 接收成功, 4 接受失败; a detail
 -- line with no status, or 22 (in) / 30 (out), goes into the message.

@@ -1,5 +1,5 @@
--- Part 047 (Galaxy.Jobs.Providers.Single): the customs advice notes filed to the Single Window (bonded-logistics platform)
--- as customs (申报类型 100), inspection (010) or joint (110) declarations, the forms the messages are built from, and the
+-- Galaxy.Jobs.Providers.Single: the customs advice notes filed to the Single Window (bonded-logistics platform)
+-- as customs (申报类型 100), inspection (Galaxy.Client.TELLERAHelper) or joint (110) declarations, the forms the messages are built from, and the
 -- platform's FTP sender settings. Loads after 1_schema.sql and 1_schema_043.sql, whose tables it extends.
 
 -- a note's declaration type and import/export flag on the platform, who confirmed its inspection form, when each part was

@@ -1,5 +1,5 @@
 -- The files that Galaxy.Server.FileManagement (stubs/Server/FileManagement) keeps in this catalog for the client's
--- FileManagement (011): a file (its id, the code the client keeps, name, MD5, length, times and user) and its blocks,
+-- FileManagement (Galaxy.Client.Environment): a file (its id, the code the client keeps, name, MD5, length, times and user) and its blocks,
 -- one row a block of FileTransferBlock.BlockSize bytes at its position in the file.
 CREATE TABLE t_File (
     FileIntID bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,

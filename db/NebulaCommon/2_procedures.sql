@@ -1,4 +1,4 @@
--- Galaxy catalog "NebulaCommon": the stored procedures that part 039 calls. DBNebula sends every procedure call with @userid
+-- Galaxy catalog "NebulaCommon": the stored procedures that Galaxy.Client.NebulaCommon calls. DBNebula sends every procedure call with @userid
 -- (the signed-in user's UserIntId) as its last parameter.
 
 -- 产品预归类: saves what frmYuGuiLeiEdit edits; @xmldata is <root><productyuguilei>...</productyuguilei></root>
@@ -107,7 +107,7 @@ BEGIN
 END
 GO
 
--- 030 (Galaxy.Client.Ant) ------------------------------------------------------------------------------------------
+-- Galaxy.Client.Ant ------------------------------------------------------------------------------------------
 
 -- 客户信息: frmCustomerEdit saves <root><客户>...</客户></root>; a new customer's ID goes back in @id
 CREATE PROCEDURE bas.p_Customer_Insert
@@ -251,7 +251,7 @@ BEGIN
 END
 GO
 
--- 035 (Galaxy.Client.Helix) ----------------------------------------------------------------------------------------
+-- Galaxy.Client.Helix ----------------------------------------------------------------------------------------
 
 -- 商检通关单确认 / 撤销确认 on an inbound or outbound clearance form (CIQ.frmIn, CIQ.frmOut)
 CREATE PROCEDURE neb.p_HSIQForm_IQDecFormConfirm

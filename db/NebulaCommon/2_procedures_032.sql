@@ -1,5 +1,5 @@
--- Galaxy catalog "NebulaCommon", part 032 (Galaxy.Client.Crab.HSDecForm.frmHSDecForm*Edit): a declaration's head
--- row and its lines, read by the declaration editors that 039's Forms opens by name.
+-- Galaxy catalog "NebulaCommon", Galaxy.Client.Crab.FTZWMS (Galaxy.Client.Crab.HSDecForm.frmHSDecForm*Edit): a declaration's head
+-- row and its lines, read by the declaration editors that Galaxy.Client.NebulaCommon's Forms opens by name.
 CREATE PROCEDURE cus.p_HSDecForm_Get
     @id bigint,
     @userid int

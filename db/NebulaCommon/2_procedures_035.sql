@@ -1,4 +1,4 @@
--- Galaxy catalog "NebulaCommon", part 035 (Galaxy.Client.Helix): 保存 of its editors. The CIQ clearance-form editors (CIQ.frmInEdit,
+-- Galaxy catalog "NebulaCommon", Galaxy.Client.Helix: 保存 of its editors. The CIQ clearance-form editors (CIQ.frmInEdit,
 -- frmOutEdit): the form's numbers, dates and remark from @xmldata (an empty field is absent and stored as NULL); a
 -- confirmed form is not changed.
 CREATE PROCEDURE ciq.p_IQDecForm_Update
@@ -35,7 +35,7 @@ END
 GO
 
 -- 保存 of the order editor out of the area (AreaOut.frmShipmentEdit): the head fields it shows (委托单编号, 客户ID,
--- 进出口标识ID, 客户业务编号, 进出口口岸代码, 总运单号, 件数, 净重, 毛重, 备注); 032's hub enters a new order through it
+-- 进出口标识ID, 客户业务编号, 进出口口岸代码, 总运单号, 件数, 净重, 毛重, 备注); Galaxy.Client.Crab.FTZWMS's hub enters a new order through it
 CREATE PROCEDURE neb.p_Shipment_AreaOut_Insert
     @xmldata xml,
     @userid int,

@@ -1,4 +1,4 @@
--- Galaxy catalog "NebulaCommon", part 039: the functions of the inventory picker's 有证书需解冻库存 (wms.frmSelectInventory) and
+-- Galaxy catalog "NebulaCommon", Galaxy.Client.NebulaCommon: the functions of the inventory picker's 有证书需解冻库存 (wms.frmSelectInventory) and
 -- the save procedures of the 付汇申请单 editor.
 
 -- '1' when the product's HS code carries a control mark of the kind: 1 a customs licence (any mark but the CIQ marks A

@@ -1,4 +1,4 @@
--- Galaxy catalog "NebulaCommon", part 040: the product lookup of the shipment-detail import dialog
+-- Galaxy catalog "NebulaCommon", Galaxy.Client.Ring: the product lookup of the shipment-detail import dialog
 -- (Ring.Common.frmShipmentDetailImportHelper, through helper.DetailImportTongyong). It matches each imported line's
 -- 客户货号 with the customer's product and takes its ID, HS code and names; wms.Product keeps no origin code.
 CREATE PROCEDURE wms.p_Product_ForShipmentImport
@@ -12,7 +12,7 @@ BEGIN
 END
 GO
 
--- The four directions' views of a shipment order (the editors, 041's frmCTMHelper, 035's and 044's lists, 039's export
+-- The four directions' views of a shipment order (the editors, Galaxy.Client.Ring_HP's frmCTMHelper, Galaxy.Client.Helix's and Galaxy.Client.Rosette's lists, Galaxy.Client.NebulaCommon's export
 -- files): one column set over neb.Shipment, with the in-bound names (启运国, 装货港, 境内目的地) or the out-bound ones
 -- (运抵国, 指运港, 境内货源地) for the same codes; 数量, 货币 and 金额 are the lines' totals. An order out of the area has
 -- the flag OutArea or one of the IEHJ flags that the AreaOut editor tells apart. They load here, after the
@@ -172,7 +172,7 @@ FROM neb.Shipment s INNER JOIN hst.IEFlag f ON s.sp_IEFlagID = f.fg_ID
 WHERE f.fg_Category = 'PortExport'
 GO
 
--- a shipment order's lines (the editors' grids and line editors, 039's export files)
+-- a shipment order's lines (the editors' grids and line editors, Galaxy.Client.NebulaCommon's export files)
 CREATE VIEW neb.v_ShipmentDetail AS
 SELECT d.sd_ShipmentID AS 委托单ID, d.sd_ID AS 委托单明细ID, d.sd_SerialNo AS 序号, d.sd_ProductID AS 产品ID, p.pd_SKU AS 客户货号,
        d.sd_HSCode AS 税则号列, d.sd_NameCN AS 中文品名, d.sd_NameCN AS 产品名称, d.sd_Spec AS 规格型号, d.sd_Qty AS 数量,

@@ -1,4 +1,4 @@
--- Part 041 (Galaxy.Client.Ring_HP): CTM.frmCTMHelper saves an imported HP/CTM shipment as a shipment order, one
+-- Galaxy.Client.Ring_HP: CTM.frmCTMHelper saves an imported HP/CTM shipment as a shipment order, one
 -- procedure per direction (口岸进口, 口岸出口, 进监管区, 出监管区). @xmldata is xmlHelper's <root> with the header fields and
 -- one <detail> per line; the new 委托单ID goes back in @id. The header is stored in neb.Shipment and each <detail> as a
 -- line of neb.ShipmentDetail (its product found by the order's customer and the line's 客户货号).

@@ -1,4 +1,4 @@
--- Galaxy catalog "NebulaCommon", part 042: the procedures behind the buttons of the adjustment-document list
+-- Galaxy catalog "NebulaCommon", Galaxy.Client.Ring_Fenlevio: the procedures behind the buttons of the adjustment-document list
 -- (wms.frmAdjustDoc, through Ring_Fenlevio.WMS.frmAdjustDoc). App.DocsExecProc calls each once a selected row with @id
 -- (the 调整单ID); DBNebula adds @userid.
 

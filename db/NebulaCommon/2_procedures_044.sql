@@ -1,4 +1,4 @@
--- Part 044 (Galaxy.Client.Rosette): the agent's actions on a shipment order out of the area (AreaOut.frmShipment), run
+-- Galaxy.Client.Rosette: the agent's actions on a shipment order out of the area (AreaOut.frmShipment), run
 -- once per selected row with its 委托单ID as @id.
 
 -- 受理 (agentconfirm) / 撤销受理 (agentconfirmundo) by the agent; 委托 (releasetocustomsbroker) / 撤销委托

@@ -1,4 +1,4 @@
--- Part 046 (Galaxy.Jobs.Providers.Msg): what the job reads. @edicategoryid (@editcategoryid) 1 = inbound forms
+-- Galaxy.Jobs.Providers.Msg: what the job reads. @edicategoryid (@editcategoryid) 1 = inbound forms
 -- (ciq.PreIQInForm, id column piid), 2 = outbound forms (ciq.PreIQOutForm, poid).
 
 -- the confirmed forms not filed yet (status empty or 1)

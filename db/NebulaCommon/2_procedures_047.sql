@@ -1,4 +1,4 @@
--- Part 047 (Galaxy.Jobs.Providers.Single): what the job reads.
+-- Galaxy.Jobs.Providers.Single: what the job reads.
 
 -- the notes waiting to be filed: a declaration type, the part(s) it files confirmed and not pre-input yet
 CREATE PROCEDURE neb.p_HSIQForm_QueryEDIList

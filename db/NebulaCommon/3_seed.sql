@@ -1,4 +1,4 @@
--- Galaxy catalog "NebulaCommon": the seed, so that 039's screens show rows. User 1 is the administrator of the Environment
+-- Galaxy catalog "NebulaCommon": the seed, so that Galaxy.Client.NebulaCommon's screens show rows. User 1 is the administrator of the Environment
 -- catalog (its UserIntId); it may see customer 2017000003 under the customer roles 10 (Ring.User.客户限制条件, the join
 -- every query screen adds) and 140 (产品, the customer list of the product screens).
 INSERT INTO bas.Customer (cm_CustomerID, cm_FullName, cm_Pinyin, cm_CreditCode, cm_HSCode, cm_IsValid)
@@ -18,7 +18,7 @@ INSERT INTO hst.COMPLEX (CODE_TS, G_NAME, UNIT_1, UNIT_2, CONTROL_MA, PRICE_MA, 
 VALUES (N'8471300000', N'便携式自动数据处理设备', N'001', N'035', NULL, NULL, NULL)
 INSERT INTO hst.COMPLEX (CODE_TS, G_NAME, UNIT_1, UNIT_2, CONTROL_MA, PRICE_MA, TAX_MA)
 VALUES (N'8473309000', N'自动数据处理设备的零件', N'035', NULL, NULL, NULL, NULL)
--- 进区 is a register-in (fg_Type 3), as 043's 进区 上传时间节点 and Forms.ShowHSDecForm (the 进境备案清单 editor) read it
+-- 进区 is a register-in (fg_Type 3), as Galaxy.Client.Ring_Siemens's 进区 上传时间节点 and Forms.ShowHSDecForm (the 进境备案清单 editor) read it
 INSERT INTO hst.IEFlag (fg_ID, fg_Description, fg_Category, fg_Type, fg_DisplayOrder) VALUES (1, N'进区', N'InArea', 3, 1)
 INSERT INTO hst.IEFlag (fg_ID, fg_Description, fg_Category, fg_Type, fg_DisplayOrder) VALUES (2, N'出区', N'OutArea', 2, 2)
 INSERT INTO hst.IEFlag (fg_ID, fg_Description, fg_Category, fg_Type, fg_DisplayOrder) VALUES (3, N'进口', N'PortImport', 1, 3)
@@ -60,7 +60,7 @@ INSERT INTO cus.PayToForeignBillType (pt_ID, pt_Name) VALUES (1, N'货到付汇'
 INSERT INTO cus.PayToForeignBill (pb_PayToForeignBillID, pb_HSDecFormID, pb_CustomerID, pb_AgentID, pb_TypeID, pb_Currency,
     pb_Amount, pb_Remark, pb_ExpectedImportDT, pb_CreatedBy, pb_CreateDT, pb_UpdatedBy, pb_UpdatedDT)
 VALUES (8001, 7001, 2017000003, 2016000001, 1, N'USD', 3000, NULL, GETDATE(), 1, GETDATE(), 1, GETDATE())
--- 030 and 035: the login company, a supplier link, holidays, the declaration elements of 8471300000, a product permission;
+-- Galaxy.Client.Ant and Galaxy.Client.Helix: the login company, a supplier link, holidays, the declaration elements of 8471300000, a product permission;
 -- user 1 may see customer 2017000003 as Helix customer (role 30) and 营运中心 as Helix customs broker (role 110); the
 -- shipment 3002 out of the area, handed to 营运中心 for declaration, with an advice note 2002, and one inbound and one
 -- outbound clearance form on the notes

@@ -1,4 +1,4 @@
--- Part 039: a few rows of each code table of 1_schema_039.sql, enough for the editors' combos.
+-- Galaxy.Client.NebulaCommon: a few rows of each code table of 1_schema_039.sql, enough for the editors' combos.
 INSERT INTO hst.CURR (CURR_CODE, CURR_SYMB, CURR_NAME, DisplayOrder) VALUES (N'142', N'CNY', N'人民币', 1)
 INSERT INTO hst.CURR (CURR_CODE, CURR_SYMB, CURR_NAME, DisplayOrder) VALUES (N'502', N'USD', N'美元', 2)
 INSERT INTO hst.CURR (CURR_CODE, CURR_SYMB, CURR_NAME, DisplayOrder) VALUES (N'300', N'EUR', N'欧元', 3)

@@ -1,4 +1,4 @@
--- Galaxy catalog "NebulaCommon", part 042: one outbound order and one adjustment document of customer 2017000003 (which
+-- Galaxy catalog "NebulaCommon", Galaxy.Client.Ring_Fenlevio: one outbound order and one adjustment document of customer 2017000003 (which
 -- the administrator sees under the Ring customer role 10), kept at warehouse company 2016000001. The customer role
 -- 仓储 (the customer list of the WMS screens, ExToUserRoleCustomers) takes ID 60, which no permission prefix uses.
 INSERT INTO wms.DocCategory (dc_ID, dc_DocCategory) VALUES (2, N'库存调整')
@@ -11,7 +11,7 @@ INSERT INTO wms.Warehouse (wh_WarehouseID, wh_WHCompanyID, wh_Name) VALUES (1, 2
 INSERT INTO bas.CustomerRole (cr_RoleID, cr_Name) VALUES (60, N'仓储')
 INSERT INTO bas.CustomerRole (cr_RoleID, cr_Name) VALUES (50, N'仓储公司')
 INSERT INTO bas.Customer2User (uc_CustomerID, uc_UserID, uc_cRoleID, uc_DisplayOrder) VALUES (2017000003, 1, 60, 1)
--- the warehouse company 营运中心 (2016000001) linked to the customer as its 仓储公司 (role 50), as 030's 客户供应商配置 links it:
+-- the warehouse company 营运中心 (2016000001) linked to the customer as its 仓储公司 (role 50), as Galaxy.Client.Ant's 客户供应商配置 links it:
 -- the warehouse list of 出库单/调整单 从库存新增 (ultComboEditorHelper.ExToUserWarehouse) is that company's warehouses
 INSERT INTO bas.Customer2Supplier (cs_CustomerID, cs_SupplierID, cs_RoleID, cs_DisplayOrder) VALUES (2017000003, 2016000001, 50, 2)
 INSERT INTO wms.ASNOut (ao_ASNOutID, ao_WHCompanyID, ao_CustomerID, ao_WarehouseID, ao_DocCategoryID, ao_RequiredDeliveryDT,
@@ -54,7 +54,7 @@ UPDATE wms.ASNOutDetailPick SET ip_ASNOutDetailID = 2, ip_ASNOutID = 8001, ip_In
 INSERT INTO wms.AdjustDocDetail (jd_AdjustDocDetailID, jd_AdjustDocID, jd_SerialNo, jd_ProductID, jd_Qty) VALUES (1, 9001, 1, 1002, 5)
 INSERT INTO wms.AdjustDocDetailPick (jp_AdjustDocDetailPickID, jp_AdjustDocDetailID, jp_AdjustDocID, jp_InventoryID, jp_Qty,
     jp_Amount, jp_NetWT, jp_GrossWT) VALUES (1, 1, 9001, 7002, 5, 100, 5, 6)
--- the note 4402 into the area (044's order 4402) declared: its line of notebooks under the declaration 4221's item 1, for
+-- the note 4402 into the area (Galaxy.Client.Rosette's order 4402) declared: its line of notebooks under the declaration 4221's item 1, for
 -- the customs files of 导出关务文件
 INSERT INTO neb.ShipmentDetail (sd_ID, sd_ShipmentID, sd_SerialNo, sd_ProductID, sd_HSCode, sd_NameCN, sd_Spec, sd_Qty, sd_Unit,
     sd_UnitPrice, sd_Amount, sd_Currency, sd_OriginCode, sd_NetWT, sd_GrossWT)
@@ -65,7 +65,7 @@ INSERT INTO cus.HSDecFormDetail (hd_ID, hd_HSDecFormID, hd_SerialNo, hd_CodeT, h
     hd_Unit1, hd_DeclPrice, hd_DeclTotal, hd_TradeCurr, hd_Country, hd_DutyMode)
 VALUES (4221, 4221, 1, N'84713000', N'00', N'便携式自动数据处理设备', N'14英寸', 2, N'007', 2, N'007', 500, 1000, N'502', N'142', N'1')
 INSERT INTO neb.HSIQFormDetail (fd_ID, fd_HSIQFormID, fd_ShipmentDetailID, fd_HSDeclFormDetailID) VALUES (4221, 4402, 4221, 4221)
--- the note 4403 out of the area (044's order 4403) declared: its line of keyboards under the declaration 4231's item 1
+-- the note 4403 out of the area (Galaxy.Client.Rosette's order 4403) declared: its line of keyboards under the declaration 4231's item 1
 INSERT INTO neb.ShipmentDetail (sd_ID, sd_ShipmentID, sd_SerialNo, sd_ProductID, sd_HSCode, sd_NameCN, sd_Spec, sd_Qty, sd_Unit,
     sd_UnitPrice, sd_Amount, sd_Currency, sd_OriginCode, sd_NetWT, sd_GrossWT)
 VALUES (4231, 4403, 1, 1002, N'8473309000', N'键盘', N'104键', 10, N'千克', 20, 200, N'USD', N'142', 10, 12)

@@ -1,4 +1,4 @@
--- Part 043: one Siemens (customer 2017000003) note on each screen (into the area, out of the area, port import), each
+-- Galaxy.Client.Ring_Siemens: one Siemens (customer 2017000003) note on each screen (into the area, out of the area, port import), each
 -- with its confirmed declaration and one line, not yet uploaded.
 INSERT INTO neb.Shipment (sp_ShipmentID, sp_ShipmentNo, sp_CustomerID, sp_CustomerBizNo, sp_IEFlagID, sp_PORT_CO, sp_BLNo,
     sp_Packages, sp_NetWT, sp_GrossWT, sp_CreatedBy, sp_CreateDT)

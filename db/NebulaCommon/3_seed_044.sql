@@ -1,4 +1,4 @@
--- Part 044: the agent company 2016000044; user 1 may see customer 2017000003 as Rosette customer (role 20) and that
+-- Galaxy.Client.Rosette: the agent company 2016000044; user 1 may see customer 2017000003 as Rosette customer (role 20) and that
 -- company as Rosette agent (role 130); the order 4401 out of the area (出区出口), entrusted to that agent and not yet accepted; the
 -- notes 4402 (into the area) and 4403 (out of it) of orders handled by that agent.
 INSERT INTO bas.Customer (cm_CustomerID, cm_FullName, cm_Pinyin, cm_CreditCode, cm_HSCode, cm_IsValid)
@@ -25,7 +25,7 @@ INSERT INTO neb.ShipmentDetail (sd_ID, sd_ShipmentID, sd_SerialNo, sd_ProductID,
     sd_UnitPrice, sd_Amount, sd_Currency, sd_OriginCode, sd_NetWT, sd_GrossWT)
 VALUES (4411, 4401, 1, 1001, N'8471300000', N'笔记本电脑', N'14英寸', 2, N'台', 500, 1000, N'USD', N'142', 20, 25)
 -- 导出关务文件 of a note out of the area under the flags 404 and 405 (Rosette.AreaOut.frmHSIQForm): the Ring customer
--- fenletec (2016000043, 3_seed_043.sql; 042's Ring_Fenlevio exports its notes) as a Rosette customer, the production/
+-- fenletec (2016000043, 3_seed_043.sql; Galaxy.Client.Ring_Fenlevio's Ring_Fenlevio exports its notes) as a Rosette customer, the production/
 -- consumer units Tellevan (2017000001) and RALNONO (2017000002) whose templates it picks, the two flags (the code names
 -- no text for them), and fenletec's order 4404 under 404 for Tellevan, entrusted to the agent, with its note declared:
 -- its line of keyboards under the declaration 4441's item 1

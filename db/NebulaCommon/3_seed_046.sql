@@ -1,4 +1,4 @@
--- Part 046: the port-release FTP account of customer 2017000003 (备案企业编码 3122440001) on the FTP peer on this machine
+-- Galaxy.Jobs.Providers.Msg: the port-release FTP account of customer 2017000003 (备案企业编码 3122440001) on the FTP peer on this machine
 -- (README: 127.0.0.1:2121, user galaxy), MSG files up to SEND, receipts from RECEIPT; one confirmed inbound form 4601 and
 -- one outbound form 4602 waiting to be filed.
 INSERT INTO ciq.PreIQEDIAccount (ea_ID, ea_CustomerID, ea_CompanyUserName, ea_ServerAddress, ea_UserName, ea_Password,

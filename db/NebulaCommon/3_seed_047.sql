@@ -1,4 +1,4 @@
--- Part 047: the Single Window sender settings of customer 2017000003 on data interface 1, on the FTP peer on this machine
+-- Galaxy.Jobs.Providers.Single: the Single Window sender settings of customer 2017000003 on data interface 1, on the FTP peer on this machine
 -- (README: 127.0.0.1:2121, user galaxy): declarations up to SW_SEND, messages from SW_MESSAGE, receipts from SW_RECEIPT;
 -- the customs declaration (申报类型 100) of note 4701 waiting to be filed.
 INSERT INTO neb.SWSender (ss_ID, ss_DataInterfaceID, ss_CustomerID, ss_OrgName, ss_SendOrgCode, ss_ReceiveCusOrgCode,
@@ -12,7 +12,7 @@ VALUES (4701, 4701, N'SH2026124701', 2017000003, 1, N'2218', N'BL4701', 2, 20, 2
 INSERT INTO neb.HSIQForm (hi_HSIQFormID, hi_ShipmentID, hi_SerialNo, hi_ConfirmHSDeclFormUserID, hi_SWDeclareType, hi_SWIEFlag,
     hi_CreatedBy, hi_CreateDT)
 VALUES (4701, 4701, 1, 1, N'100', N'I', 1, GETDATE())
--- its entry and declaration dates are set, as 043's 关务建议书(进区) 上传报关单 reads them for every confirmed Siemens note
+-- its entry and declaration dates are set, as Galaxy.Client.Ring_Siemens's 关务建议书(进区) 上传报关单 reads them for every confirmed Siemens note
 INSERT INTO cus.HSDecForm (hf_HSDecFormID, hf_HSIQFormID, hf_CustomerID, hf_IEFlagID, hf_ShipmentID, hf_ContractNo, hf_BillNo,
     hf_TRAF_CODE, hf_TRADE_MODE, hf_PORT_CO, hf_RecordNo, hf_HSDecCustomerID, hf_NetWt, hf_GrossWt, hf_PackNo, hf_IEDate, hf_DeclareDate)
 VALUES (4701, 4701, 2017000003, 1, 4701, N'CT4701', N'BL4701', N'2', N'5034', N'2218', N'E22184701', 2017000003, 20, 25, 2,

@@ -1,4 +1,4 @@
--- Galaxy catalog "PDSN": the accounting ledger that 023 Galaxy.Client.Garvetor's vouchers are written to (key
+-- Galaxy catalog "PDSN": the accounting ledger that Galaxy.Client.Garvetor's vouchers are written to (key
 -- galaxy.server.PDSN.connectstring): voucher headers (hvoucher) and lines (ivoucher) as NorlaTec_Voucher.GetXML writes
 -- them, and the code lists whose names a voucher line shows (subjects, departments, projects, profit centres).
 

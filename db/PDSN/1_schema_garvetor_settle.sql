@@ -1,4 +1,4 @@
--- Galaxy catalog "PDSN": what 023's settlement of an export sale contract (Export.frmSettlementBySCEdit, 其他应付款余额) reads of
+-- Galaxy catalog "PDSN": what Galaxy.Client.Garvetor's settlement of an export sale contract (Export.frmSettlementBySCEdit, 其他应付款余额) reads of
 -- the ledger besides its vouchers: the balances of its accounts (balance: a year's opening balance at month 0, in CNY, by
 -- account, department, partner and profit centre), each account's side (acode.dc: 1 debit, -1 credit) and the period of a
 -- voucher's lines (ivoucher.year, month: its head's, as p_VoucherFromGalaxy_Insert writes them)

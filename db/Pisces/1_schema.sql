@@ -1,5 +1,5 @@
 -- Galaxy catalog "Pisces" (key galaxy.server.pisces.connectstring): the tables and views that the parts reading it through
--- 024's DBPisces / Galaxy.Client.Smart.SQL use. Plain T-SQL; the SQL Server stand-in (stubs/SqlServer) creates the catalog
+-- Galaxy.Client.Smart's DBPisces / Galaxy.Client.Smart.SQL use. Plain T-SQL; the SQL Server stand-in (stubs/SqlServer) creates the catalog
 -- from this folder.
 
 -- 参数 (v_Param): the choice lists that ultComboEditorHelper.GXFromParamCode fills a combo from, by pa_ParamCode
@@ -28,11 +28,11 @@ CREATE TABLE Currency (
     cr_DisplayOrder int NOT NULL DEFAULT 0
 )
 
--- Taltedex import trade (part 014, schema hms): products, import contracts with their fees, import invoices and their lines
+-- Taltedex import trade (Galaxy.Client.Taltedex, schema hms): products, import contracts with their fees, import invoices and their lines
 CREATE SCHEMA hms
 
--- the names of the users (UserIntId) who enter records: the users of the Environment catalog, which 026 maintains (in
--- this catalog the name dbGalaxy_Main is 038's schema, so the Environment catalog is named by the name it is served under)
+-- the names of the users (UserIntId) who enter records: the users of the Environment catalog, which Galaxy.Client.UserManagement maintains (in
+-- this catalog the name dbGalaxy_Main is Galaxy.Client.InvHelper's schema, so the Environment catalog is named by the name it is served under)
 CREATE VIEW hms.Users AS
 SELECT UserIntId AS us_ID, UserName AS us_Name FROM [Environment].dbo.t_User_BaseInfo
 
@@ -144,7 +144,7 @@ SELECT d.id_id AS 进口发票明细ID, d.id_InvoiceID AS 进口发票ID, d.id_S
 FROM hms.ImportInvoiceDetail d LEFT JOIN hms.Product p ON d.id_ProductID = p.pd_id
 
 -- 用户 (dbo.Users): the names of the users (UserIntId of the Environment catalog) shown beside the records they entered
--- (024's App user list, 021's kakou lists). A table while the scripts of the parts run; 4_store.sql makes it the view
+-- (Galaxy.Client.Smart's App user list, Galaxy.Client.Pass's kakou lists). A table while the scripts of the parts run; 4_store.sql makes it the view
 -- over the Environment catalog's users.
 CREATE TABLE Users (
     us_UserID int NOT NULL PRIMARY KEY,
@@ -152,7 +152,7 @@ CREATE TABLE Users (
     us_DepartmentID int NULL
 )
 
--- Pass (part 021, schema kakou): port checkpoint inspections (查验登记), their fee lines and invoices, the goods held in
+-- Pass (Galaxy.Client.Pass, schema kakou): port checkpoint inspections (查验登记), their fee lines and invoices, the goods held in
 -- bonded stock after an inspection (IOBill), and the customs / inspection reports over them
 CREATE SCHEMA kakou
 
@@ -303,7 +303,7 @@ SELECT r.UpdateTime AS 日期, r.报关单号, r.经营单位, r.报关单位, r
 FROM kakou.InspectionRegister r LEFT JOIN kakou.IOBill b ON b.IR_ID = r.ID
 WHERE r.Catrgory = N'海关查验'
 
--- 计量单位 and 国别: the unit and country-of-origin choice lists of the product editors (031)
+-- 计量单位 and 国别: the unit and country-of-origin choice lists of the product editors (Galaxy.Client.Dalvolio)
 CREATE TABLE Unit (
     un_CHUnit nvarchar(20) NOT NULL PRIMARY KEY,
     un_Order int NOT NULL DEFAULT 0
@@ -330,7 +330,7 @@ CREATE TABLE jck.COMPLEX (
     OTHER_RATE float NULL
 )
 
--- Dalvolio (part 031, schema cnl): the products of the Dalvolio customer, one product line a Brand (FA, FBP, Others,
+-- Dalvolio (Galaxy.Client.Dalvolio, schema cnl): the products of the Dalvolio customer, one product line a Brand (FA, FBP, Others,
 -- Renovation, ZALVARA), each edited in its own editor through the view of its line; CMGroupID is the customs group
 -- (货物组) a product was put in
 CREATE SCHEMA cnl

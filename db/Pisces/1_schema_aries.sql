@@ -1,9 +1,9 @@
--- Galaxy catalog "Pisces": the objects of 004 Galaxy.Client.Aries (market-service billing and finance): settlements of the
+-- Galaxy catalog "Pisces": the objects of Galaxy.Client.Aries (market-service billing and finance): settlements of the
 -- service fees, the members' trading amounts they are reckoned from, invoices and their lines, receivables, receipts and
 -- their write-offs, payouts, banks and own bank accounts, red-invoice requests, EMS recipients, customer market records.
--- Agreements, customers, companies and users are 022's (1_schema_pisces.sql, 1_schema.sql).
+-- Agreements, customers, companies and users are Galaxy.Client.Pisces's (1_schema_pisces.sql, 1_schema.sql).
 
--- 收付类别 and 收付项目: what a settlement, receivable or payout is for (024's pickers read rp_*)
+-- 收付类别 and 收付项目: what a settlement, receivable or payout is for (Galaxy.Client.Smart's pickers read rp_*)
 CREATE TABLE RecPayCategory (
     rp_RecPayCategoryID int NOT NULL PRIMARY KEY,
     rp_RecPayCategory nvarchar(50) NOT NULL
@@ -52,7 +52,7 @@ CREATE TABLE Reportinfo (
 )
 
 -- 客户的市场档案: dossier number (归档号), the room and box its invoice books are kept in (发票出入库) and market fields of a
--- customer (its tax number is 009's CustomerInfo): its taxpayer kind (市场业务开票's 客户状态), where its invoices are mailed
+-- customer (its tax number is Galaxy.Client.TELLERA's CustomerInfo): its taxpayer kind (市场业务开票's 客户状态), where its invoices are mailed
 -- (the labels' 邮编, 地址 and 发票寄送备注), the number of its gold-tax disk, its tax office (税务所) and 集团关注
 CREATE TABLE CustomerInfoMarket (
     im_customerid int NOT NULL PRIMARY KEY,
@@ -81,7 +81,7 @@ CREATE TABLE CustomerInfoMarketComp (
     ik_No nvarchar(50) NOT NULL
 )
 
--- a customer's market record (004's frmCustomerInfo, 022's visit export, whose 主管税务所 im_TaxManager is kept nowhere, so empty)
+-- a customer's market record (Galaxy.Client.Aries's frmCustomerInfo, Galaxy.Client.Pisces's visit export, whose 主管税务所 im_TaxManager is kept nowhere, so empty)
 CREATE VIEW v_CustomerInfomarket AS
 SELECT c.cm_CustomerID AS im_customerid, c.cm_FullName AS cm_fullname, c.cm_Code, c.cm_Pinyin, m.im_computeNo, ci.ci_TaxNo,
        m.im_Grade, m.im_JoinDT, m.im_Address, m.im_Tel, m.im_assignuser, m.im_TaxDept, CAST(NULL AS nvarchar(50)) AS im_TaxManager
@@ -201,7 +201,7 @@ CREATE TABLE IssueInvoice (
     ii_VoucherDone bit NOT NULL DEFAULT 0,
     ii_VoucherUserID int NULL,
     ii_VoucherDT datetime NULL,
-    -- the buyer (the customer's full name, as the invoicing procedures store it), by which 023's 生成金税文件 finds its tax data
+    -- the buyer (the customer's full name, as the invoicing procedures store it), by which Galaxy.Client.Garvetor's 生成金税文件 finds its tax data
     iv_Payer nvarchar(100) NULL,
     -- the remark printed on the invoice (发票备注), set by Invoice.frmInvoiceEdit's remark button
     iv_InvoiceRemark nvarchar(500) NULL,
@@ -428,7 +428,7 @@ LEFT JOIN Country co ON co.co_ID = a.ba_CountryID
 LEFT JOIN Users u ON u.us_UserID = a.ba_UpdateUserID
 
 -- 业务付款申请 and 付款单 (frmPayout): a payout pays the requests that name it; its editor keeps the bank slip's number
--- (付款凭证号) and text (付款摘要) and, for 023, the paying account
+-- (付款凭证号) and text (付款摘要) and, for Galaxy.Client.Garvetor, the paying account
 CREATE TABLE Payout (
     po_PayoutID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     po_CompanyID int NOT NULL,
@@ -725,7 +725,7 @@ FROM MarketInvoiceIOLogList x
 JOIN v_MarketInvoiceIOLog l ON l.流水号 = x.iol_LogID
 LEFT JOIN v_MarketInvoiceBook b ON b.发票本ID = x.iol_InvBookID
 
--- 综合咨询 (Consult.frmConsultEdit): an agreement's projects, its income lines (022's AgreementRecPayDetail; the lines
+-- 综合咨询 (Consult.frmConsultEdit): an agreement's projects, its income lines (Galaxy.Client.Pisces's AgreementRecPayDetail; the lines
 -- entered here are 咨询服务费, the others come from the agreement's own terms) and its payout lines
 CREATE VIEW v_AgreementConsultDetail AS
 SELECT d.ad_ID AS 项目ID, d.ad_AgreementID AS 协议ID, p.pc_Project AS 项目, CAST(NULL AS int) AS 任务ID, CAST(NULL AS nvarchar(20)) AS 状态,
@@ -768,7 +768,7 @@ LEFT JOIN Customer c ON c.cm_CustomerID = p.ap_CustomerID
 LEFT JOIN Department d ON d.dp_DepartmentID = p.ap_DepartmentID
 LEFT JOIN Users u ON u.us_UserID = p.ap_OperatorUserID
 
--- 系统参数 (Smart's SQL.GetPara): numbered settings, e.g. 40-44 the receivers of 004's 到款导入 邮件通知 for companies
+-- 系统参数 (Smart's SQL.GetPara): numbered settings, e.g. 40-44 the receivers of Galaxy.Client.Aries's 到款导入 邮件通知 for companies
 -- 17, 26, 27, 41 and 43
 CREATE TABLE ParamHead (
     pa_ParamID int NOT NULL PRIMARY KEY,

@@ -1,4 +1,4 @@
--- Galaxy catalog "Pisces": ledgers of 004's 台帐控制台 (Analysis.ReckoningEdit, each opened as a ReckoningForm) beyond those
+-- Galaxy catalog "Pisces": ledgers of Galaxy.Client.Aries's 台帐控制台 (Analysis.ReckoningEdit, each opened as a ReckoningForm) beyond those
 -- over *_aries.sql's lists: figures reckoned from its billing tables (settlements, receivables and their write-offs). They
 -- read this catalog's own tables only, so that they stay views of the catalog that V_ColumnAll lists.
 

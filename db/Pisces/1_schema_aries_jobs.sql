@@ -1,4 +1,4 @@
--- Galaxy catalog "Pisces": more objects of 004 Galaxy.Client.Aries, written from their callers: the acceptance of
+-- Galaxy catalog "Pisces": more objects of Galaxy.Client.Aries, written from their callers: the acceptance of
 -- consulting cases, the imported pre-classification applications, the gold-tax disks lent to customers.
 
 -- 综合咨询 受理 (Consult.frmConsult): who accepted a consulting agreement and when (v_AgreementConsult's 受理人, 受理日期)

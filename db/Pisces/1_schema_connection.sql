@@ -1,4 +1,4 @@
--- Connection (part 007, Galaxy.Client.Connection): the 3M customer contract messages and the declaration heads and goods
+-- Connection (Galaxy.Client.Connection): the 3M customer contract messages and the declaration heads and goods
 -- lines parsed from them (Form_3M, Form_Analysis, Form_swift), the Starbucks import jobs (Form_WELMERA_Report), the
 -- companies each user may operate per function module (frmUserCompany), and the customs code tables (schema baoguan)
 -- that Form_3M looks names up in when it builds the declaration XML.

@@ -1,5 +1,5 @@
--- Galaxy catalog "Pisces": the objects of 023 Galaxy.Client.Garvetor (import/export agency trade and finance, schema jck and
--- its dbo tables): FX rates, contracts of every kind under 022's agreements with their declarations, payment requests, contract
+-- Galaxy catalog "Pisces": the objects of Galaxy.Client.Garvetor (import/export agency trade and finance, schema jck and
+-- its dbo tables): FX rates, contracts of every kind under Galaxy.Client.Pisces's agreements with their declarations, payment requests, contract
 -- expenses and receivables, export projects, invoices and tax refunds, treasury lists, and the ledger codes its vouchers carry.
 
 -- 每日汇率: one rate a day and currency (frmRateDay lists them; jck.f_ExchangeRateToUSD reads them)
@@ -131,7 +131,7 @@ CREATE TABLE jck.AgreementImport (
     ai_AgentFeeRate decimal(18,4) NULL
 )
 
--- 进口协议: the agreements of business categories 5 (进口代理) and 6 (进口自营) (022's Agreement table)
+-- 进口协议: the agreements of business categories 5 (进口代理) and 6 (进口自营) (Galaxy.Client.Pisces's Agreement table)
 CREATE VIEW jck.v_AgreementImport AS
 SELECT a.ag_AgreementID AS 协议ID, a.ag_CompanyAgreementNo AS 协议编号, a.ag_CompanyAgreementNo AS 公司协议号,
     a.ag_CompanyID AS 所属公司ID, p.cp_ShortName AS 所属公司, a.ag_CustomerID AS 客户ID, c.cm_FullName AS 客户名称, c.cm_Pinyin AS 客户助记码,
@@ -209,7 +209,7 @@ FROM jck.CustomForm cf
     LEFT JOIN jck.CustomFormImport fi ON fi.ci_CFID = cf.cf_ID
 WHERE v.合同类型 = 1 AND v.业务类型ID NOT IN (7, 8)
 
--- 协议收费明细: an agreement's charge lines (022's AgreementRecPayDetail)
+-- 协议收费明细: an agreement's charge lines (Galaxy.Client.Pisces's AgreementRecPayDetail)
 CREATE VIEW jck.v_AgreementRec AS
 SELECT d.ad_ID AS 明细ID, d.ad_AgreementID AS 协议ID, d.ad_RecPayItemID AS 收支项目ID, i.rp_Item AS 收支项目, d.ad_DateTime AS 日期,
     d.ad_Content AS 内容, d.ad_Amount AS 金额
@@ -258,7 +258,7 @@ CREATE TABLE AgreementRelatedCustomer (
     rc_ConfirmDT datetime NULL
 )
 
--- 付款申请 of the trade business: the request (004's BusinessPay) with what 023 records of it, and its lines, one a contract
+-- 付款申请 of the trade business: the request (Galaxy.Client.Aries's BusinessPay) with what Galaxy.Client.Garvetor records of it, and its lines, one a contract
 ALTER TABLE BusinessPay ADD bp_BusinessCategoryID int NULL
 ALTER TABLE BusinessPay ADD bp_RPCategoryID int NULL
 ALTER TABLE BusinessPay ADD bp_BPCategoryID int NULL
@@ -724,7 +724,7 @@ CREATE TABLE jck.IssueInvoiceImpVAT (
     ii_Amount decimal(18,2) NULL
 )
 
--- 发票管理 (frmInvoice): the invoice requests of the trade business (004's IssueInvoice, detail lines on the contracts' receivables)
+-- 发票管理 (frmInvoice): the invoice requests of the trade business (Galaxy.Client.Aries's IssueInvoice, detail lines on the contracts' receivables)
 CREATE VIEW jck.v_IssueInvoice AS
 SELECT i.ii_IssueInvoiceID AS 发票ID, i.ii_CompanyID AS 所属公司ID, cp.cp_ShortName AS 所属公司, cp.cp_ShortName AS 所属公司简称,
     i.iv_CustomerID AS 客户ID, c.cm_FullName AS 客户名称, c.cm_Pinyin AS 客户助记码, c.cm_FullName AS 购货单位,
@@ -944,8 +944,8 @@ FROM PayInvoice i
     LEFT JOIN BusinessPay bp ON bp.bp_BusinessPayID = i.pi_BusinessPayID
     LEFT JOIN Users ub ON ub.us_UserID = bp.bp_CreateUserID
 
--- 付款单 (frmPayout): 004's v_Payout (1_schema_aries.sql), its columns kept as they are, with the columns 023's payout list
--- reads besides (录入, 收款人名称, 付款确认, 凭证导出, 付款申请) and its editor (所属公司); 023 has no payout screens' procedures of its
+-- 付款单 (frmPayout): Galaxy.Client.Aries's v_Payout (1_schema_aries.sql), its columns kept as they are, with the columns Galaxy.Client.Garvetor's payout list
+-- reads besides (录入, 收款人名称, 付款确认, 凭证导出, 付款申请) and its editor (所属公司); Galaxy.Client.Garvetor has no payout screens' procedures of its
 -- own yet. The payee's bank and account are those of the payout's first request that names one (as dbo.f_GetPayoutInfo), the
 -- payer's the payout's own
 DROP VIEW v_Payout
@@ -979,11 +979,11 @@ LEFT JOIN BankAccount pb ON pb.ba_BankAccountID = p.po_PayBankAccountID
 LEFT JOIN BankAccount rb ON rb.ba_BankAccountID = (SELECT bp_PayeeBankAccountID FROM BusinessPay WHERE bp_BusinessPayID =
     (SELECT MIN(bp_BusinessPayID) FROM BusinessPay WHERE bp_PayoutID = p.po_PayoutID AND bp_PayeeBankAccountID IS NOT NULL))
 
--- a bank account's ID under the name 023's account picker and vouchers read it by
+-- a bank account's ID under the name Galaxy.Client.Garvetor's account picker and vouchers read it by
 ALTER TABLE BankAccount ADD ba_AccountID AS (ba_BankAccountID)
 
--- the ledger's codes of Galaxy's users (their department code) that 023's vouchers carry (pdVoucherHelper); those of the
--- customers and agreements are columns of 022's tables, added in 2_procedures_garvetor.sql (after 1_schema_pisces.sql)
+-- the ledger's codes of Galaxy's users (their department code) that Galaxy.Client.Garvetor's vouchers carry (pdVoucherHelper); those of the
+-- customers and agreements are columns of Galaxy.Client.Pisces's tables, added in 2_procedures_garvetor.sql (after 1_schema_pisces.sql)
 CREATE TABLE UserSystemCode (
     uc_ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     uc_UserID int NOT NULL,

@@ -1,4 +1,4 @@
--- Galaxy catalog "Pisces": 023 Garvetor's export agent fees (Export.frmAgentFee, frmAgentFeeEdit) and bank fees
+-- Galaxy catalog "Pisces": Galaxy.Client.Garvetor's export agent fees (Export.frmAgentFee, frmAgentFeeEdit) and bank fees
 -- (Finance.frmBankFeeEdit, opened from an FX slip, an L/C, a D/P and a payout).
 
 -- 出口协议's settlement terms (Export.frmAgreementEdit's ae_ fields), read by 出口代理费结算: 结算方式 1 (a rate of the amount

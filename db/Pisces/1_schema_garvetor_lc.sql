@@ -1,4 +1,4 @@
--- Galaxy catalog "Pisces": 023 Garvetor's letters of credit (Finance.frmPaymentLC, frmPaymentLCEdit) and the incomes their
+-- Galaxy catalog "Pisces": Galaxy.Client.Garvetor's letters of credit (Finance.frmPaymentLC, frmPaymentLCEdit) and the incomes their
 -- margins are frozen from (jck.v_Income, Common.frmSelectIncome).
 
 -- 开立信用证申请: an import contract's L/C, its margin frozen from a customer's income; one PaymentLCDetail a negotiation
@@ -59,7 +59,7 @@ FROM jck.PaymentLC lc
     LEFT JOIN Users u ON u.us_UserID = lc.lc_CreateUserID
     LEFT JOIN Users uc ON uc.us_UserID = lc.lc_ConfirmUserID
 
--- 来款 (Income) as 023 picks them: what is left of an approved income after the payment requests paid from it
+-- 来款 (Income) as Galaxy.Client.Garvetor picks them: what is left of an approved income after the payment requests paid from it
 -- (jck.BusinessPayIncome) and the L/C margins still frozen on it
 CREATE VIEW jck.v_Income AS
 SELECT n.in_IncomeID AS 来款单ID, n.in_CompanyID AS 所属公司ID, cp.cp_ShortName AS 所属公司, n.in_CustomerID AS 客户ID, c.cm_FullName AS 客户名称,

@@ -1,4 +1,4 @@
--- Galaxy catalog "Pisces": what 023 Garvetor's payment-request print (print.PrintBusinessPay) reads beside the request
+-- Galaxy catalog "Pisces": what Galaxy.Client.Garvetor's payment-request print (print.PrintBusinessPay) reads beside the request
 -- and its contract lines.
 
 -- the incomes (来款单) a request spends, with the income's customer (the agreement's), date and amount in CNY

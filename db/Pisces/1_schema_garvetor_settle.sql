@@ -1,4 +1,4 @@
--- Galaxy catalog "Pisces": 023 Garvetor's settlement of an export sale contract (出口按销售合同 > 结算, Export.frmSettlementBySCEdit)
+-- Galaxy catalog "Pisces": Galaxy.Client.Garvetor's settlement of an export sale contract (出口按销售合同 > 结算, Export.frmSettlementBySCEdit)
 -- and what its lines come from: the foreign-currency receipts (收汇水单) allotted to the contract and the export VAT invoices
 -- (出口进项发票) of its goods with their expected refund, besides its payment requests (BusinessPayDetail).
 

@@ -1,4 +1,4 @@
--- Galaxy catalog "Pisces": 023 Garvetor's 进口入库单 (storage-ins of self-run import contracts: the goods' cost taken into
+-- Galaxy catalog "Pisces": Galaxy.Client.Garvetor's 进口入库单 (storage-ins of self-run import contracts: the goods' cost taken into
 -- stock, read by Import.frmImpStorageInEdit, frmImpStorageInToInvoiceHelper, Voucher.VoucherHelper_ImpStorage, the settlement's
 -- 金额差额 check) and the import VAT invoice made from them (Finance.frmInvoiceCreateHelperImpZYMulti: si_IssueInvoiceID).
 

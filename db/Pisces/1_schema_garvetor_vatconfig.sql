@@ -1,4 +1,4 @@
--- Galaxy catalog "Pisces": 023 Garvetor's 出口进项发票 > 分配 (Export.frmExpVatInvoiceConfig): an export VAT invoice's goods lines
+-- Galaxy catalog "Pisces": Galaxy.Client.Garvetor's 出口进项发票 > 分配 (Export.frmExpVatInvoiceConfig): an export VAT invoice's goods lines
 -- split by amount over the contracts it serves, what its voucher (Voucher.VoucherHelper_ExpVatInvoice) books when they are more than one
 
 CREATE TABLE jck.ExpVATInvoiceConfig (

@@ -1,4 +1,4 @@
--- 023's accounting vouchers on 004's tables (1_schema_aries.sql runs before this file): the contract an invoice line was
+-- Galaxy.Client.Garvetor's accounting vouchers on Galaxy.Client.Aries's tables (1_schema_aries.sql runs before this file): the contract an invoice line was
 -- invoiced on (代理发票 voucher, VoucherHelper_IssueInvoice) and the ledger's voucher number written back on the invoice
 ALTER TABLE IssueInvoiceDetail ADD id_ContractID int NULL
 -- which 发票编辑 (Finance.frmInvoiceEdit) shows with the contract's number and saves again
@@ -10,9 +10,9 @@ SELECT x.id_ID AS 发票明细ID, x.id_IssueInvoiceID AS 发票ID, x.id_Business
 FROM IssueInvoiceDetail x
 LEFT JOIN jck.Contract ct ON ct.ct_ID = x.id_ContractID
 ALTER TABLE IssueInvoice ADD ii_VoucherNo nvarchar(50) NULL
--- and on 023's export sale invoices (出口销售 voucher, VoucherHelper_ExpSaleInvoice)
+-- and on Galaxy.Client.Garvetor's export sale invoices (出口销售 voucher, VoucherHelper_ExpSaleInvoice)
 ALTER TABLE jck.ExpSaleInvoice ADD si_VoucherNo nvarchar(50) NULL
--- and on 004's payouts (付款 voucher, VoucherHelper_Payout)
+-- and on Galaxy.Client.Aries's payouts (付款 voucher, VoucherHelper_Payout)
 ALTER TABLE Payout ADD po_VoucherNo nvarchar(50) NULL
 -- an import VAT invoice's contract (进口销售 voucher, VoucherHelper_ImpVAT): the goods' amount at its rate, the customs'
 -- duty, excise and VAT paid on them, and the invoice's amount, tax and total on the contract

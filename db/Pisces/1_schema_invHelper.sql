@@ -1,4 +1,4 @@
--- Galaxy catalog "Pisces", the objects of 038 InvHelper (the tax-invoice helper, schema invHelper), read through 024's
+-- Galaxy catalog "Pisces", the objects of Galaxy.Client.InvHelper (the tax-invoice helper, schema invHelper), read through Galaxy.Client.Smart's
 -- Galaxy.Client.Smart.SQL: the issuing companies, their goods code library and their customer code library.
 
 CREATE SCHEMA invHelper

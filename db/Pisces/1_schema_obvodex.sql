@@ -1,4 +1,4 @@
--- ObvoDex (part 015, schema obvodex): FENDAZO air shipments (master waybills, sub-waybills, overall status board),
+-- ObvoDex (Galaxy.Client.ObvoDex, schema obvodex): FENDAZO air shipments (master waybills, sub-waybills, overall status board),
 -- the MK product library, the Mivatia bill lines and the WMS stores, read through Galaxy.Client.Smart.SQL and
 -- DBPisces.DB (key galaxy.server.pisces.connectstring).
 CREATE SCHEMA obvodex

@@ -1,5 +1,5 @@
--- Galaxy catalog "Pisces": the objects of 022 Galaxy.Client.Pisces (agreements of the market and consult business, rooms and
--- their rent, internal agreements, licences, customer tasks, surveys) and what 024's pickers and remarks read. The views
+-- Galaxy catalog "Pisces": the objects of Galaxy.Client.Pisces (agreements of the market and consult business, rooms and
+-- their rent, internal agreements, licences, customer tasks, surveys) and what Galaxy.Client.Smart's pickers and remarks read. The views
 -- over Customer (1_schema_wms.sql) resolve when they are read.
 
 -- 业务类别: the main categories (CONST.BusinessCategory) under their parent business, and the sub-categories of a main
@@ -27,7 +27,7 @@ SELECT c.cm_CustomerID, c.cm_Code, c.cm_FullName, c.cm_ShortName, c.cm_Pinyin, c
        CAST(NULL AS bit) AS cp_BT_QNMY, CAST(NULL AS decimal(14,2)) AS cp_yearsales
 FROM Customer c
 
--- 附言: remarks by category and key (024's frmRemark); the lists count them (RemarkCount, 附言)
+-- 附言: remarks by category and key (Galaxy.Client.Smart's frmRemark); the lists count them (RemarkCount, 附言)
 CREATE TABLE RemarkCategory (
     rc_RemarkCategoryID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     rc_RemarkCategory nvarchar(50) NOT NULL
@@ -557,7 +557,7 @@ LEFT JOIN Users ua ON ua.us_UserID = t.ct_AssignUserID
 LEFT JOIN Users uau ON uau.us_UserID = t.ct_AuditUserID
 LEFT JOIN Users uu ON uu.us_UserID = t.ct_UpdateUserID
 
--- 二市场老系统会员 (022's SQLMarket, key galaxy.server.market.connectstring, served from this catalog): the members that
+-- 二市场老系统会员 (Galaxy.Client.Pisces's SQLMarket, key galaxy.server.market.connectstring, served from this catalog): the members that
 -- frmCustomerMarket370 lists and imports as customers
 CREATE TABLE jvt_item_市场会员 (
     MemberID int NOT NULL PRIMARY KEY,
@@ -649,7 +649,7 @@ FROM CustomerEvent e
 LEFT JOIN Customer c ON c.cm_CustomerID = e.ce_CustomerID
 LEFT JOIN Users u ON u.us_UserID = e.ce_OrganizerID
 
--- 联系人 (024's frmSelectContact, 022's frmContactExport): a customer's contacts by category (参数 联系人分类)
+-- 联系人 (Galaxy.Client.Smart's frmSelectContact, Galaxy.Client.Pisces's frmContactExport): a customer's contacts by category (参数 联系人分类)
 CREATE TABLE Contact (
     ct_ContactID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     ct_CustomerID int NOT NULL,

@@ -1,5 +1,5 @@
--- Galaxy catalog "Pisces", the objects of 009 TELLERA (express-mail desk, schema tellera) that its screens read through
--- 024's Galaxy.Client.Smart.SQL: the delivery-receipt (签收单) list of TELLERASign.frmSignBill and the province list
+-- Galaxy catalog "Pisces", the objects of Galaxy.Client.TELLERA (express-mail desk, schema tellera) that its screens read through
+-- Galaxy.Client.Smart's Galaxy.Client.Smart.SQL: the delivery-receipt (签收单) list of TELLERASign.frmSignBill and the province list
 -- behind the province pickers and ProvinceHelper.
 
 CREATE SCHEMA tellera

@@ -1,4 +1,4 @@
--- Galaxy catalog "Pisces", the rest of 009 TELLERA's objects (express-mail desk): the customers it mails for and their
+-- Galaxy catalog "Pisces", the rest of Galaxy.Client.TELLERA's objects (express-mail desk): the customers it mails for and their
 -- sender / price / receipt settings, their receivers, the waybills (快递单) with their enclosed invoices, the
 -- delivery receipts' lines, the hold-for-mailing invoices and the waybill numbers bought in advance.
 -- 所属公司ID is always the integer company (Company.cp_CompanyID, app.GetCompanyID).

@@ -1,4 +1,4 @@
--- Galaxy catalog "Pisces": what 023 Garvetor reads of 009's CustomerInfo (made in 1_schema_tellera2.sql, before this file): a
+-- Galaxy catalog "Pisces": what Galaxy.Client.Garvetor reads of Galaxy.Client.TELLERA's CustomerInfo (made in 1_schema_tellera2.sql, before this file): a
 -- customer's address/telephone and bank/account as a VAT invoice names them (发票管理's 生成金税文件)
 ALTER TABLE CustomerInfo ADD ci_VATAddTel nvarchar(200) NULL
 ALTER TABLE CustomerInfo ADD ci_VATBankAccount nvarchar(200) NULL

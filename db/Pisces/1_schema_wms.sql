@@ -1,4 +1,4 @@
--- Brarevel warehouse (WMS, part 019): customers, warehouses and locations, products, the stock lines with their
+-- Brarevel warehouse (WMS, Galaxy.Client.Brarevel): customers, warehouses and locations, products, the stock lines with their
 -- in/out ledger, stock-take sheets and outbound documents with their allocations, read through
 -- Galaxy.Client.Smart.SQL (key galaxy.server.pisces.connectstring).
 

@@ -1,8 +1,8 @@
--- Galaxy catalog "Pisces": the stored procedures that the parts call through 024's Galaxy.Client.Smart.SQL.ExecProc2, which
+-- Galaxy catalog "Pisces": the stored procedures that the parts call through Galaxy.Client.Smart's Galaxy.Client.Smart.SQL.ExecProc2, which
 -- sends @id and @xmldata (<root><name>value</name>...</root>), the signed-in user's @userid and @companyid, and, when it
 -- asks for one, the @outid OUTPUT parameter.
 
--- Taltedex (014) products: frmProductEdit saves them, frmProduct deletes them
+-- Taltedex (Galaxy.Client.Taltedex) products: frmProductEdit saves them, frmProduct deletes them
 CREATE PROCEDURE hms.p_Product_Insert
     @id bigint,
     @xmldata xml,
@@ -74,7 +74,7 @@ BEGIN
 END
 GO
 
--- Taltedex (014) import contracts: frmImportContractEdit enters them, frmImportContractEditFee keeps their fees,
+-- Taltedex (Galaxy.Client.Taltedex) import contracts: frmImportContractEdit enters them, frmImportContractEditFee keeps their fees,
 -- frmImportContract deletes them
 CREATE PROCEDURE hms.p_ImportContract_Insert
     @id bigint,
@@ -152,7 +152,7 @@ BEGIN
 END
 GO
 
--- Taltedex (014) import invoices: frmImportInvoiceEdit enters one with its lines (one <invoicedetail> each),
+-- Taltedex (Galaxy.Client.Taltedex) import invoices: frmImportInvoiceEdit enters one with its lines (one <invoicedetail> each),
 -- frmImportInvoice deletes them and exports them
 CREATE PROCEDURE hms.p_ImportInvoice_Insert
     @id bigint,
@@ -223,7 +223,7 @@ BEGIN
 END
 GO
 
--- Pass (021) inspections: Register enters one (no @outid: the list then reloads), RegisterList deletes one ("1" when
+-- Pass (Galaxy.Client.Pass) inspections: Register enters one (no @outid: the list then reloads), RegisterList deletes one ("1" when
 -- deleted; its fee lines and stock go with it)
 CREATE PROCEDURE kakou.p_Register_add
     @id int,
@@ -415,7 +415,7 @@ END
 GO
 
 -- The grids' cell edits (<Update>: TableName, TableIDFieldName, TableID, Field, FieldValue; "SqldbNull" = NULL): one
--- field of kakou.InspectionRegister (by ID), kakou.IOBill (by IR_ID) or 015's obvodex.FENDAZO_Shipment, _Sub and _Sub_Batch (by their ID); @outid is the number of rows found ("0": none)
+-- field of kakou.InspectionRegister (by ID), kakou.IOBill (by IR_ID) or Galaxy.Client.ObvoDex's obvodex.FENDAZO_Shipment, _Sub and _Sub_Batch (by their ID); @outid is the number of rows found ("0": none)
 CREATE PROCEDURE kakou.p_update
     @id int,
     @xmldata xml,
@@ -525,7 +525,7 @@ BEGIN
 END
 GO
 
--- Dalvolio (031) products: every product line's editor saves through these (the elements of @xmldata are the editors'
+-- Dalvolio (Galaxy.Client.Dalvolio) products: every product line's editor saves through these (the elements of @xmldata are the editors'
 -- fields; an empty field is left out and stored as NULL)
 CREATE PROCEDURE cnl.p_Product_Insert
     @id bigint,

@@ -1,4 +1,4 @@
--- Galaxy catalog "Pisces": the stored procedures of 004 Galaxy.Client.Aries. Those called through 024's SQL.ExecProc2 take
+-- Galaxy catalog "Pisces": the stored procedures of Galaxy.Client.Aries. Those called through Galaxy.Client.Smart's SQL.ExecProc2 take
 -- @id and @xmldata (<root><element>...</element></root>), the signed-in user's @userid and @companyid and, when the caller
 -- asks for it, @outid; those called through Galaxy.Server.Aries.Common take @xmldata, @userid and @companyid.
 

@@ -1,5 +1,5 @@
--- Galaxy catalog "Pisces": more procedures and functions of 004 Galaxy.Client.Aries, written from their callers (the
--- calling screen is named with each). Those called through 024's SQL.ExecProc2 take @id and @xmldata, the signed-in
+-- Galaxy catalog "Pisces": more procedures and functions of Galaxy.Client.Aries, written from their callers (the
+-- calling screen is named with each). Those called through Galaxy.Client.Smart's SQL.ExecProc2 take @id and @xmldata, the signed-in
 -- @userid and @companyid.
 
 -- yyyyMMdd of a date, the number the registers' date filters compare (Invoice.frmInvoiceVAT_ZY, frmInvoiceVoucherHelper)
@@ -317,7 +317,7 @@ BEGIN
 END
 GO
 
--- 付款单 保存 (PayRec.frmPayoutEdit, 023's Finance.frmPayoutEdit; <root><Payout><付款凭证号/><付款摘要/>[<付款帐号/>]<备注/></Payout></root>)
+-- 付款单 保存 (PayRec.frmPayoutEdit, Galaxy.Client.Garvetor's Finance.frmPayoutEdit; <root><Payout><付款凭证号/><付款摘要/>[<付款帐号/>]<备注/></Payout></root>)
 CREATE PROCEDURE p_Payout_Update
     @id int,
     @xmldata xml,

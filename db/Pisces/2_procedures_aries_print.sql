@@ -1,4 +1,4 @@
--- Galaxy catalog "Pisces": what 004 Galaxy.Client.Aries prints and exports besides (the calling screen is named with each).
+-- Galaxy catalog "Pisces": what Galaxy.Client.Aries prints and exports besides (the calling screen is named with each).
 
 -- 付款单 > 打印 > 打印凭单 (PayRec.frmPayout, select dbo.f_...(id)): the payout's company at the voucher's head, the department
 -- of who entered it, and under the payee its bank and account (of the first payment request of the payout that names one),
@@ -46,7 +46,7 @@ GO
 
 -- 专用发票 > 生成财务开票文件 (Invoice.frmInvoiceVAT_ZY: exec p_IssueInvoice_CreateInvoiceFileVAT company,
 -- N'<root><SelectedItem><ItemID/></SelectedItem>...</root>'): a row an invoice picked, its second column the invoice in the
--- tax software's layout that 023's 生成金税文件 (Finance.frmInvoice) writes: a line of its id, its line count, the buyer's
+-- tax software's layout that Galaxy.Client.Garvetor's 生成金税文件 (Finance.frmInvoice) writes: a line of its id, its line count, the buyer's
 -- name, tax number, address/telephone and bank/account (the customer's CustomerInfo), its printed remark and the blank payee
 -- and checker, then a line a goods line (description, unit, blank model, quantity, amount with tax, rate as a fraction,
 -- 4001, the fixed blanks and 1), the lines joined by CR LF. An invoice whose buyer has no tax data stops the file.

@@ -1,4 +1,4 @@
--- Connection (part 007): the procedures its forms call through 024's SQL.ExecProc2 (@id, @xmldata, @outid OUTPUT,
+-- Connection (Galaxy.Client.Connection): the procedures its forms call through Galaxy.Client.Smart's SQL.ExecProc2 (@id, @xmldata, @outid OUTPUT,
 -- @userid, @companyid).
 
 -- Form_Analysis: saves the head and goods lines parsed from a 3M message (the typed DataSet mmm as XML:

@@ -1,4 +1,4 @@
--- Galaxy catalog "Pisces": 023 Galaxy.Client.Garvetor's procedures and functions (the saves, confirmations and views' queries
+-- Galaxy catalog "Pisces": Galaxy.Client.Garvetor's procedures and functions (the saves, confirmations and views' queries
 -- of its screens, the FX functions and its vouchers' write-back).
 
 -- Today's empty accounting rates: one row for each of the user's Garvetor companies and each foreign currency that has none
@@ -1221,7 +1221,7 @@ GO
 
 -- ... and its 生成发票 (exec jck.p_IssueInvoice_Insert_CreateHelper company, user, N'<root><Row><RowID/></Row>...</root>', kind[, VAT
 -- rate]): one invoice a customer of the receivables chosen (合并; 不合并 calls it for each), one line a receivable for what is left to
--- invoice of it, under its 开票项目 (else its income item), the tax taken out at the rate, as 004's p_IssueInvoice_Insert_CreateHelper
+-- invoice of it, under its 开票项目 (else its income item), the tax taken out at the rate, as Galaxy.Client.Aries's p_IssueInvoice_Insert_CreateHelper
 CREATE PROCEDURE jck.p_IssueInvoice_Insert_CreateHelper
     @CompanyID int,
     @UserID int,
@@ -1269,7 +1269,7 @@ BEGIN
 END
 GO
 
--- the ledger's codes that 023's vouchers carry on 022's tables (made by 1_schema_pisces.sql, which runs after this part's
+-- the ledger's codes that Galaxy.Client.Garvetor's vouchers carry on Galaxy.Client.Pisces's tables (made by 1_schema_pisces.sql, which runs after this part's
 -- schema): a customer's 南北 code and an agreement's 利润中心
 ALTER TABLE CustomerSystemCode ADD cs_PDFinPDCode nvarchar(20) NULL
 ALTER TABLE Agreement ADD ag_ProfitCenter nvarchar(20) NULL

@@ -1,4 +1,4 @@
--- Galaxy catalog "Pisces": 023 Garvetor's export agreements (Export.frmAgreementEdit): 022's Agreement row of business 7 or 8,
+-- Galaxy catalog "Pisces": Galaxy.Client.Garvetor's export agreements (Export.frmAgreementEdit): Galaxy.Client.Pisces's Agreement row of business 7 or 8,
 -- its settlement terms in jck.AgreementExport (1_schema_garvetor_fees.sql) and its quoted fee lines in AgreementRecPayDetail.
 
 -- 结算方式 of a quoted fee line (the editor offers rp_ID 1, 5 and 6)
@@ -125,7 +125,7 @@ BEGIN
 END
 GO
 
--- 内贸协议 (Others.frmAgreementNeimaoEdit): 022's Agreement row of business 25 with its terms (an_ fields, as the editor names
+-- 内贸协议 (Others.frmAgreementNeimaoEdit): Galaxy.Client.Pisces's Agreement row of business 25 with its terms (an_ fields, as the editor names
 -- them: 佣金 and 其它费用结算方式 2 or 3) and its quoted fee lines (AgreementRecPayDetail), as the editor loads them
 CREATE TABLE jck.AgreementNeimao (
     an_AgreementID int NOT NULL PRIMARY KEY,
@@ -155,7 +155,7 @@ FROM Agreement a
 WHERE a.ag_BusinessCategoryID = 25
 GO
 
--- 物流协议 (Others.frmAgreementLogisticsEdit, the 协议ID of a logistics contract): 022's Agreement row of business 26 with its
+-- 物流协议 (Others.frmAgreementLogisticsEdit, the 协议ID of a logistics contract): Galaxy.Client.Pisces's Agreement row of business 26 with its
 -- terms (al_ fields, as the editor names them), as the editor loads them
 CREATE TABLE jck.AgreementLogistics (
     al_AgreementID int NOT NULL PRIMARY KEY,

@@ -1,4 +1,4 @@
--- Galaxy catalog "Pisces": the procedures of 023 Garvetor's export agent fees and bank fees (see 1_schema_garvetor_fees.sql).
+-- Galaxy catalog "Pisces": the procedures of Galaxy.Client.Garvetor's export agent fees and bank fees (see 1_schema_garvetor_fees.sql).
 
 -- 出口代理费 结算 (Export.frmAgentFeeEdit): the batch (<root>, one <代理费结算> a contract: 合同ID, 汇率, 金额, 结算备注) settled
 -- as the import side's (jck.p_Contract_CreateAgentFee); a fee already invoiced is kept

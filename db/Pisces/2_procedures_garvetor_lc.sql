@@ -1,4 +1,4 @@
--- Galaxy catalog "Pisces": 023 Garvetor's letters of credit (Finance.frmPaymentLC, frmPaymentLCEdit): an L/C applied for on an
+-- Galaxy catalog "Pisces": Galaxy.Client.Garvetor's letters of credit (Finance.frmPaymentLC, frmPaymentLCEdit): an L/C applied for on an
 -- import contract with its margin frozen from an income, its number, dates, negotiations and margin releases, its deletion.
 
 -- 开立信用证申请 (<root> 客户ID, 所属公司ID, 合同ID, LC类型, LC号码, 银行名称, 受益人, 货币, 开证金额, 汇率, 开证金额CNY, 保证金来款ID,
@@ -109,7 +109,7 @@ BEGIN
 END
 GO
 
--- 凭证 drop-down of 023's lists (Voucher.helper): 清除凭证号 and 设置凭证号 (frmChangeVoucherInfo) of the records whose voucher
+-- 凭证 drop-down of Galaxy.Client.Garvetor's lists (Voucher.helper): 清除凭证号 and 设置凭证号 (frmChangeVoucherInfo) of the records whose voucher
 -- number p_VoucherInfo_Update writes back: a tax refund's income (54) or difference (53), a capital transfer (90)
 CREATE PROCEDURE p_VoucherInfo_CleanNo
     @categoryid int,

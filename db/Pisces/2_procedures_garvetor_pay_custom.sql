@@ -1,4 +1,4 @@
--- Galaxy catalog "Pisces": 023 Garvetor's customs-tax payment requests (Import.frmAppPayToCustom) and what the payment
+-- Galaxy catalog "Pisces": Galaxy.Client.Garvetor's customs-tax payment requests (Import.frmAppPayToCustom) and what the payment
 -- request's print (print.PrintBusinessPay) asks of its auditors.
 
 -- 付款申请 of an import contract's customs taxes (frmAppPayToCustom; <root>合同ID, 业务类型ID, 客户ID, 所属公司ID, 支付方式ID,

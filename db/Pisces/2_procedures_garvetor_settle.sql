@@ -1,4 +1,4 @@
--- Galaxy catalog "Pisces": 023 Garvetor's settlement of an export sale contract (Export.frmSettlementBySCEdit, opened from
+-- Galaxy catalog "Pisces": Galaxy.Client.Garvetor's settlement of an export sale contract (Export.frmSettlementBySCEdit, opened from
 -- 出口按销售合同): its agreed profit, its draft lines, and its save, delete, confirm and revoke.
 
 -- 其他应付款余额 (the settlement's LoadUnPay) reads a payout's voucher number as Payout.VoucherNo: po_VoucherNo

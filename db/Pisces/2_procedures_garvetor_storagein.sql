@@ -1,4 +1,4 @@
--- Galaxy catalog "Pisces": 023 Garvetor's import VAT invoice from storage-ins (see 1_schema_garvetor_storagein.sql).
+-- Galaxy catalog "Pisces": Galaxy.Client.Garvetor's import VAT invoice from storage-ins (see 1_schema_garvetor_storagein.sql).
 
 -- 新增: 进口自营VAT发票 (frmInvoiceCreateHelperImpZYMulti, <root><开票申请>所属公司ID, 客户ID, 税率 (%), 备注, one <入库单><入库单ID>
 -- per storage-in): one VAT invoice (增值税专用发票) of the storage-ins' taxable value (金额CNY + 关税 + 消费税, tax excluded), a detail

@@ -1,4 +1,4 @@
--- Galaxy catalog "Pisces", the procedures of 038 InvHelper. Galaxy.Client.Smart.SQL.ExecProc2 sends @id and @xmldata
+-- Galaxy catalog "Pisces", the procedures of Galaxy.Client.InvHelper. Galaxy.Client.Smart.SQL.ExecProc2 sends @id and @xmldata
 -- (<root><商品>...</商品></root>, <root><客户>...</客户></root>), the signed-in user's @userid and @companyid and, when it
 -- asks for one, @outid OUTPUT; the grid's delete button (SQL.docs.ExecProcOnce2) sends the selected keys as
 -- <root><SelectedItem><ItemID>..</ItemID></SelectedItem>...</root> and reads back @outid (rows done) and @outcontent.

@@ -1,4 +1,4 @@
--- Yonyou NC codes: the functions and the procedure that 013's and 004's NCVoucher read them through ("" when none is set)
+-- Yonyou NC codes: the functions and the procedure that Galaxy.Client.SoldaNix's and Galaxy.Client.Aries's NCVoucher read them through ("" when none is set)
 CREATE FUNCTION dbo.NC_UserCode (@userid int)
 RETURNS nvarchar(20)
 AS
@@ -53,7 +53,7 @@ BEGIN
 END
 GO
 
--- the subjects of 004's NC receipt voucher (NCVoucher.IncomeToVoucherEntry): the receipt's bank account's subject (its
+-- the subjects of Galaxy.Client.Aries's NC receipt voucher (NCVoucher.IncomeToVoucherEntry): the receipt's bank account's subject (its
 -- 财务科目, bank deposits 1002 when it has none, cash 1001 for a receipt of no bank), receivables 1122, money collected for
 -- others 2241, advance receipts 2203 (no department kept for them); and the customer's short name for the entries' text
 CREATE FUNCTION dbo.NC_现金银行科目 (@incomeid int)

@@ -1,4 +1,4 @@
--- ObvoDex (part 015, schema obvodex): the procedures its screens call through Galaxy.Client.Smart.SQL.ExecProc2, which
+-- ObvoDex (Galaxy.Client.ObvoDex, schema obvodex): the procedures its screens call through Galaxy.Client.Smart.SQL.ExecProc2, which
 -- sends @id, @xmldata (<root>...</root>), the signed-in user's @userid and @companyid and the @outid OUTPUT parameter.
 
 -- 总运单 新建 (Form_Shipment): the master waybill in <Head> with a <DT><分运单号> per sub-waybill; @outid is its 总运单ID

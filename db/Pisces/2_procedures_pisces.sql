@@ -1,4 +1,4 @@
--- Galaxy catalog "Pisces": the procedures of 022 Galaxy.Client.Pisces, called through 024's SQL.ExecProc2 (@id, @xmldata as
+-- Galaxy catalog "Pisces": the procedures of Galaxy.Client.Pisces, called through Galaxy.Client.Smart's SQL.ExecProc2 (@id, @xmldata as
 -- <root><element>...</element></root>, the signed-in @userid and @companyid, and @outid OUTPUT when asked).
 
 -- 协议 (every agreement editor): <root><协议> with 协议类型 (the business category), 客户ID, 所属公司ID, the numbers and
@@ -449,7 +449,7 @@ BEGIN
 END
 GO
 
--- 附言 (024's frmRemark)
+-- 附言 (Galaxy.Client.Smart's frmRemark)
 CREATE PROCEDURE p_Remark_Insert
     @category nvarchar(50),
     @keyword nvarchar(50),
@@ -926,7 +926,7 @@ END
 GO
 
 -- 联系人导出's 发送邮件 (Esc.frmContactExport): queues one e-mail to the listed contacts (<root><fileguid/><item><email/></item>...)
--- with the uploaded file (@fileguid) attached, in the Message catalog's queue as 020's frmMailNew does (category 2), from the
+-- with the uploaded file (@fileguid) attached, in the Message catalog's queue as Galaxy.Client.Message's frmMailNew does (category 2), from the
 -- first 邮件发送账号
 CREATE PROCEDURE p_Contact_SendMail
     @fileguid nvarchar(50),

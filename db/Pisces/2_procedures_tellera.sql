@@ -1,4 +1,4 @@
--- Galaxy catalog "Pisces", 009 TELLERA's procedures. Those called through Galaxy.Client.Smart.SQL.ExecProc2 get @id,
+-- Galaxy catalog "Pisces", Galaxy.Client.TELLERA's procedures. Those called through Galaxy.Client.Smart.SQL.ExecProc2 get @id,
 -- @xmldata (<root>...</root>), the signed-in user's @userid and @companyid (the integer company), and @outid OUTPUT when
 -- the caller reads the new key back.
 

@@ -1,4 +1,4 @@
--- Brarevel warehouse (WMS, part 019): the procedures its screens call through Galaxy.Client.Smart.SQL.
+-- Brarevel warehouse (WMS, Galaxy.Client.Brarevel): the procedures its screens call through Galaxy.Client.Smart.SQL.
 
 -- 产品出入库流水帐 (frmInventoryIOLog): a product's movements between two dates given as yyyyMMdd
 CREATE PROCEDURE p_wmsInventoryIOLog

@@ -1,14 +1,14 @@
 -- Galaxy catalog "Pisces": the seed, so that the screens reading it show rows. User 1 is the administrator of the
 -- Environment catalog (its UserIntId); the users, companies and departments are that catalog's (4_store.sql).
 
--- 邮件发送账号: the accounts 020's frmMailNew sends from (value: the address, text: the name shown)
+-- 邮件发送账号: the accounts Galaxy.Client.Message's frmMailNew sends from (value: the address, text: the name shown)
 INSERT INTO Param (pa_ParamCode, pa_CompanyID) VALUES (N'邮件发送账号', NULL)
 INSERT INTO ParamDetail (pd_ParamID, pd_FieldValue, pd_FieldText, pd_DisplayOrder) VALUES (1, N'admin@galaxy.local', N'Galaxy', 1)
 
 INSERT INTO Currency (cr_ID, cr_Currency, cr_DisplayOrder) VALUES (N'CNY', N'人民币', 1)
 INSERT INTO Currency (cr_ID, cr_Currency, cr_DisplayOrder) VALUES (N'USD', N'美元', 2)
 
--- Taltedex (014)
+-- Taltedex (Galaxy.Client.Taltedex)
 INSERT INTO hms.Product (pd_SKU, pd_SKU2, pd_DescriptionCH, pd_DescriptionEN, pd_Materials, pd_HSCode, pd_HSCodeT, pd_HSCodeS,
     pd_DutyRate, pd_VATRate, pd_IsActive, pd_CreatedBy, pd_CreatedDT)
 VALUES (N'04170044-RED', N'04170044', N'女式针织上衣', N'LADIES KNITTED TOP', N'100%棉', N'6106100000', N'61061000', N'00',
@@ -17,7 +17,7 @@ INSERT INTO hms.ImportContract (ic_MAWB, ic_HAWB, ic_ContractNo, ic_ContractDate
     ic_ExchangeRate100, ic_FeeFreight, ic_CreatedBy, ic_CreatedDT)
 VALUES (N'784-12345675', N'H0001', N'TX2026-001', GETDATE(), N'CIF', N'USD', 1200, 710, 150, 1, GETDATE())
 
--- Pass (021): the fee items of two gates, one customs inspection at 六号门 with a fee line, an invoice and its goods
+-- Pass (Galaxy.Client.Pass): the fee items of two gates, one customs inspection at 六号门 with a fee line, an invoice and its goods
 -- in bonded stock, and one inspection-bureau inspection at 港建路
 INSERT INTO kakou.ChargingItem (ChargingItem, Price, Unit, Door, Category, Remark) VALUES (N'20尺', 200, N'箱', N'六号门', N'海关查验', N'1')
 INSERT INTO kakou.ChargingItem (ChargingItem, Price, Unit, Door, Category, Remark) VALUES (N'40尺', 300, N'箱', N'六号门', N'海关查验', N'2')
@@ -35,7 +35,7 @@ VALUES (2, 3, N'20尺', N'箱', 150, 1, 150, 150, 1, GETDATE())
 INSERT INTO kakou.IOBill (IR_ID, RemarkCount, 报关单位, 货名, 数量, 单位, 进出库单编号, 进库时间, 入库通知时间)
 VALUES (1, 0, N'东方报关行', N'服装', 120, N'箱', N'IO2026-001', GETDATE(), GETDATE())
 
--- Dalvolio (031): units, countries, a tariff line, one FA product and a customs group of the FA line
+-- Dalvolio (Galaxy.Client.Dalvolio): units, countries, a tariff line, one FA product and a customs group of the FA line
 INSERT INTO Unit (un_CHUnit, un_Order) VALUES (N'个', 1)
 INSERT INTO Unit (un_CHUnit, un_Order) VALUES (N'件', 2)
 INSERT INTO Country (co_ID, co_Code, co_Name, co_order) VALUES (237, N'ITA', N'意大利', 1)

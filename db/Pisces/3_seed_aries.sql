@@ -1,5 +1,5 @@
--- Galaxy catalog "Pisces": what 004 Galaxy.Client.Aries needs on a first run: the receipt and payment categories and
--- items (CONST.RecPayCategory; 4 the rent of 022's room agreements, 5 the consulting fee lines), the payment terms, and the administrator's companies for the finance screens (财务).
+-- Galaxy catalog "Pisces": what Galaxy.Client.Aries needs on a first run: the receipt and payment categories and
+-- items (CONST.RecPayCategory; 4 the rent of Galaxy.Client.Pisces's room agreements, 5 the consulting fee lines), the payment terms, and the administrator's companies for the finance screens (财务).
 INSERT INTO RecPayCategory (rp_RecPayCategoryID, rp_RecPayCategory) VALUES (1, N'代收代付')
 INSERT INTO RecPayCategory (rp_RecPayCategoryID, rp_RecPayCategory) VALUES (2, N'我司承担费用')
 INSERT INTO RecPayCategory (rp_RecPayCategoryID, rp_RecPayCategory) VALUES (3, N'发票应收款')

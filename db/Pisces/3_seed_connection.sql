@@ -1,4 +1,4 @@
--- Connection (part 007): the seed its screens show. The administrator (user 1) is known by its Galaxy user ID; one 3M
+-- Connection (Galaxy.Client.Connection): the seed its screens show. The administrator (user 1) is known by its Galaxy user ID; one 3M
 -- message waits to be parsed and one is parsed into its head and goods line, one Starbucks job, two companies and the module the
 -- administrator has companies for.
 UPDATE Users SET us_GalaxyUserID = us_UserID

@@ -1,4 +1,4 @@
--- Galaxy catalog "Pisces": the seed of 023 Galaxy.Client.Garvetor: the administrator's companies of the garvetor category (the
+-- Galaxy catalog "Pisces": the seed of Galaxy.Client.Garvetor: the administrator's companies of the garvetor category (the
 -- screens name it garvetor and Garvetor) and the code lists its screens choose from.
 
 INSERT INTO userCompany (uc_userid, uc_companyid, uc_remark, uc_category, uc_companys) VALUES (1, 1, N'Administrator', N'garvetor', N'1')

@@ -1,6 +1,6 @@
--- Galaxy catalog "Pisces": the agreements that 023's contracts are made under, one confirmed agreement of each trade business
+-- Galaxy catalog "Pisces": the agreements that Galaxy.Client.Garvetor's contracts are made under, one confirmed agreement of each trade business
 -- of the seeded customer 示例客户 (1201) with company 1, valid 2020-2099, so that import, export, domestic-trade and
--- logistics contracts can be made from the start (no screen of 023 or 022 creates these). Their terms are those the editors
+-- logistics contracts can be made from the start (no screen of Galaxy.Client.Garvetor or Galaxy.Client.Pisces creates these). Their terms are those the editors
 -- and settlements read: the import agreements' 代理费率 (jck.AgreementImport, % of the contract's amount in CNY), the export
 -- agreements' settlement (jck.AgreementExport: 结算方式 2, CNY per 100 units of the contract's currency, USD or CNY, with a
 -- minimum, other charges settled as 2), the domestic-trade and logistics agreements' (jck.AgreementNeimao, jck.AgreementLogistics) and every agreement's 利润中心 (the

@@ -1,4 +1,4 @@
--- Galaxy catalog "Pisces": the seed rows of 023 Garvetor's bank fees: the pay items frmBankFeeEdit books a fee under, and 货款购付汇
+-- Galaxy catalog "Pisces": the seed rows of Galaxy.Client.Garvetor's bank fees: the pay items frmBankFeeEdit books a fee under, and 货款购付汇
 -- (52), the item of an FX purchase's payment request (frmAppPayToForeign).
 
 INSERT INTO RecPayItem (rp_ItemID, rp_Item, rp_category, rp_RecItem, rp_PayItem) VALUES (52, N'货款购付汇', 1, 0, 1)

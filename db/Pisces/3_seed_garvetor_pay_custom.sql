@@ -1,4 +1,4 @@
--- Galaxy catalog "Pisces": the seed rows of 023 Garvetor's customs-tax payment requests (Import.frmAppPayToCustom): the
+-- Galaxy catalog "Pisces": the seed rows of Galaxy.Client.Garvetor's customs-tax payment requests (Import.frmAppPayToCustom): the
 -- payee 中央金库 named by the Pisces system parameter 中央金库CustomerID, the payment way 6 the screen defaults to (no payee
 -- account; the payout needs no paying account either), the tax items of the request's lines (9-11 summed per contract by
 -- the storage-in editor) and 海关税费 (106), the request's item, which the payout voucher books as customs tax.

@@ -1,4 +1,4 @@
--- Galaxy catalog "Pisces", 038 InvHelper's seed: one issuing company, the administrator (UserIntId 1 in Environment)
+-- Galaxy catalog "Pisces", Galaxy.Client.InvHelper's seed: one issuing company, the administrator (UserIntId 1 in Environment)
 -- issuing for it, and one goods code and one customer for the code libraries to show.
 INSERT INTO invHelper.Company (co_ID, co_Name, co_ShortName, co_TaxNo, co_Address, co_Tel, co_BankName, co_BankAccount, co_Biller,
     co_Payee, co_Checker, co_OptionTaxcode, co_OptionBuyerinfo, co_UseSTDConver)

@@ -1,4 +1,4 @@
--- ObvoDex (part 015): one master waybill with a sub-waybill, one declaration batch on the status board, two MK items, two Mivatia catalogue
+-- ObvoDex (Galaxy.Client.ObvoDex): one master waybill with a sub-waybill, one declaration batch on the status board, two MK items, two Mivatia catalogue
 -- lines and two WMS stores, so each screen shows something.
 INSERT INTO obvodex.FENDAZO_Shipment (附言, 总运单种类, 总运单号, 发货口岸, 总毛重, 总件数, 到港日期, 登记人, 登记时间, 运输方式, 口岸, 业务类型, 贸易方式)
 VALUES (0, N'空运', N'999-12345678', N'法兰克福', 120.5, 10, '2026-01-06 00:00:00', N'admin', '2026-01-05 09:00:00', N'航空运输', N'浦东机场', N'进口', N'一般贸易')

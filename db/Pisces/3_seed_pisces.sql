@@ -1,4 +1,4 @@
--- Galaxy catalog "Pisces": the seed of 022's objects: the business categories, consult projects, task
+-- Galaxy catalog "Pisces": the seed of Galaxy.Client.Pisces's objects: the business categories, consult projects, task
 -- categories and states, the choice lists its editors fill from v_Param, and the administrator's companies of the
 -- 综合市场 / 综合咨询 / CRM categories.
 

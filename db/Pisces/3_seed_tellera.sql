@@ -1,4 +1,4 @@
--- Galaxy catalog "Pisces", 009 TELLERA's seed: the administrator (UserIntId 1) works for company 1 in the TELLERA
+-- Galaxy catalog "Pisces", Galaxy.Client.TELLERA's seed: the administrator (UserIntId 1) works for company 1 in the TELLERA
 -- category; one signed and one unsigned delivery receipt of that company, made when the catalog is created (the list
 -- shows the last days' receipts); two provinces.
 INSERT INTO userCompany (uc_userid, uc_companyid, uc_remark, uc_category, uc_companys) VALUES (1, 1, N'Administrator', N'TELLERA', N'1')

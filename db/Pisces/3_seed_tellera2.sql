@@ -1,4 +1,4 @@
--- Galaxy catalog "Pisces", 009 TELLERA's seed (the rest): one customer of the express-mail desk of company 1 (示例客户,
+-- Galaxy catalog "Pisces", Galaxy.Client.TELLERA's seed (the rest): one customer of the express-mail desk of company 1 (示例客户,
 -- 1201, the customer the hold-invoice import offers) with its tax number, senders, prices and two receivers, and two of
 -- its EMS waybills with their numbers, made when the catalog is created (the receipt screen offers the last ten days'
 -- unsigned waybills).

@@ -1,8 +1,8 @@
--- Brarevel warehouse (WMS, part 019): one customer with two products in one warehouse, two confirmed outbound documents
+-- Brarevel warehouse (WMS, Galaxy.Client.Brarevel): one customer with two products in one warehouse, two confirmed outbound documents
 -- and one inbound document received and confirmed through its procedures (which write its stock and ledger lines), so each
 -- screen shows something.
 INSERT INTO Customer (cm_CustomerID, cm_FullName, cm_Pinyin) VALUES (8001, N'布拉雷维测试客户', N'BLLW')
--- the customer whose documents go to galnetro's IXVOTIA by EDI (019 DataExchange), and the carrier Quarinia
+-- the customer whose documents go to galnetro's IXVOTIA by EDI (Galaxy.Client.Brarevel DataExchange), and the carrier Quarinia
 INSERT INTO Customer (cm_CustomerID, cm_FullName, cm_Pinyin) VALUES (1318, N'IXVOTIA', N'IXVOTIA')
 INSERT INTO Customer (cm_CustomerID, cm_FullName, cm_Pinyin) VALUES (8108, N'Quarinia', N'QUARINIA')
 

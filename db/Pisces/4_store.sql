@@ -1,8 +1,8 @@
 -- Galaxy catalog "Pisces": the users, companies and departments are those of the one store, the Environment catalog that
--- 026 maintains, in the columns the Pisces code reads (us_UserID and us_GalaxyUserID are the UserIntId, cp_CompanyID the
+-- Galaxy.Client.UserManagement maintains, in the columns the Pisces code reads (us_UserID and us_GalaxyUserID are the UserIntId, cp_CompanyID the
 -- CompanyIntID, dp_DepartmentID the DeptIntID). The parts' scripts before this one keep copies as tables; they are
--- replaced here. userCompany stays this catalog's own table: 007's frmUserCompany writes it (by those ids). In this
--- catalog the name dbGalaxy_Main is 038's schema, so the Environment catalog is named by the name it is served under.
+-- replaced here. userCompany stays this catalog's own table: Galaxy.Client.Connection's frmUserCompany writes it (by those ids). In this
+-- catalog the name dbGalaxy_Main is Galaxy.Client.InvHelper's schema, so the Environment catalog is named by the name it is served under.
 DROP TABLE IF EXISTS Users
 DROP TABLE IF EXISTS Company
 DROP TABLE IF EXISTS Department
@@ -19,7 +19,7 @@ CREATE VIEW Department AS
 SELECT d.DeptIntID AS dp_DepartmentID, d.DeptName AS dp_Department, c.CompanyIntID AS dp_CompanyID, 0 AS dp_isDelete
 FROM [Environment].dbo.t_Department_BaseInfo d INNER JOIN [Environment].dbo.t_Company_BaseInfo c ON d.CompanyID = c.CompanyID
 
--- 下级用户 (App.BuildUserCondition): a user and the users who report to him (ReportTo, 026's 设置下属)
+-- 下级用户 (App.BuildUserCondition): a user and the users who report to him (ReportTo, Galaxy.Client.UserManagement's 设置下属)
 CREATE VIEW UserLevel AS
 SELECT UserIntId AS ul_UserID, UserIntId AS ul_SubUserID FROM [Environment].dbo.t_User_BaseInfo
 UNION ALL

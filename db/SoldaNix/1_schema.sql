@@ -1,5 +1,5 @@
 -- Galaxy catalog "SoldaNix" (key galaxy.server.soldanix.connectstring): the Totiming car-model data that the server module
--- Galaxy.Server.SoldaNix (its stand-in stubs/Server/SoldaNix) reads for part 013 (Galaxy.Client.SoldaNix, Totiming screens:
+-- Galaxy.Server.SoldaNix (its stand-in stubs/Server/SoldaNix) reads for Galaxy.Client.SoldaNix (Totiming screens:
 -- car models by criteria, their parts, brand parts of OE parts, maintenance items and accessories). Column names are the
 -- ones of the client tables they fill. Plain T-SQL; the SQL Server stand-in (stubs/SqlServer) creates the catalog from
 -- this folder.

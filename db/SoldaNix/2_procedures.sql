@@ -1,4 +1,4 @@
--- Galaxy catalog "SoldaNix": the accessory queries that 013's 辅料信息 screen names (one a kind), each the variant's
+-- Galaxy catalog "SoldaNix": the accessory queries that Galaxy.Client.SoldaNix's 辅料信息 screen names (one a kind), each the variant's
 -- accessories of its kind with the variant's identity columns, which the screen leaves out of its grid.
 
 CREATE PROCEDURE p_accessoryBatterySearch

@@ -1,4 +1,4 @@
--- Galaxy catalog "SoldaNix": what the Totiming screens of part 013 need to show something: one brand with two variants of
+-- Galaxy catalog "SoldaNix": what the Totiming screens of Galaxy.Client.SoldaNix need to show something: one brand with two variants of
 -- one model, parts of the first variant in two categories, brand parts for one of its OE parts, its maintenance items at
 -- two mileages and two of its accessories.
 

@@ -1,5 +1,5 @@
 -- Galaxy catalog "Spider" (key galaxy.server.spider.connectstring): the tables that the server module Galaxy.Server.Spider
--- (its stand-in stubs/Server/Spider) reads for part 025 (Galaxy.Client.Spider, reports): the bank fees of foreign-exchange
+-- (its stand-in stubs/Server/Spider) reads for Galaxy.Client.Spider (reports): the bank fees of foreign-exchange
 -- purchases advanced for customers, and the customers' receivables of the second market with their ageing history.
 -- Plain T-SQL; the SQL Server stand-in (stubs/SqlServer) creates the catalog from this folder.
 

@@ -1,4 +1,4 @@
--- Catalog "eplog": the export-processing zone's entry applications and materials that 029's 亿通回传 reads: the
+-- Catalog "eplog": the export-processing zone's entry applications and materials that Galaxy.Client.BRIDEVO's 亿通回传 reads: the
 -- application number of a bill whose number holds "BE" (by its lines' CURBILL_NO), and the applied materials.
 CREATE TABLE T_EPZ_INOUT_ENTRYAPPLY (
     ENTRY_APPLY_ID int NOT NULL PRIMARY KEY,

@@ -1,4 +1,4 @@
-// Stand-in for Neodynamic.SDK.Barcode (Barcode Professional): the members 009 calls to draw a Code 128
+// Stand-in for Neodynamic.SDK.Barcode (Barcode Professional): the members Galaxy.Client.TELLERA calls to draw a Code 128
 // barcode image. The bars are encoded and drawn by ZXing.Net; this class lays them out on the canvas in the
 // units asked for and writes the code under them.
 using System;

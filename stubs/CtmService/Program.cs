@@ -1,5 +1,5 @@
 // A stand-in for the customers' CTM InboundWebService (POST /webservice/InboundWebService.aspx, Basic authentication) that
-// 043's and 041's CTMInterface post to, each with its own login: shipment statuses (<SHIPMENT_STATUS_OUTBOUND>, each
+// Galaxy.Client.Ring_Siemens's and Galaxy.Client.Ring_HP's CTMInterface post to, each with its own login: shipment statuses (<SHIPMENT_STATUS_OUTBOUND>, each
 // status with a code and a time) and the CDF declarations of Shipment_CDF_Bound. It checks the login (one of the pairs it
 // is given) and the document (its shipment number; a status's code and time), keeps an accepted one under
 // <folder>/<root element>/ and answers

@@ -1,4 +1,4 @@
-// A stand-in for the EDI services of 019's partners (galnetro's IXVOTIA warehouse-confirmation service and the carrier
+// A stand-in for the EDI services of Galaxy.Client.Brarevel's partners (galnetro's IXVOTIA warehouse-confirmation service and the carrier
 // Quarinia's delivery-order service), which the Galaxy.Server.Brarevel stand-in posts its messages to. It listens on
 // 127.0.0.1, checks each message (a document id and at least one line, each with a SKU and a positive quantity), keeps an
 // accepted one as a file under <folder>/<partner>/ and answers <Response><retvalue>0|1</retvalue><retdescription>.

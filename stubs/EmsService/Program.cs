@@ -1,5 +1,5 @@
 // A stand-in for the EMS big-account print-data service (…/getBigAccountDataAction.do?method=updatePrintDatas&xml=<XMLInfo>)
-// that 009's 发送到邮局 (frmSignBill through EMSAPIHelper) posts its signed shipments to. It checks the account (sysAccount,
+// that Galaxy.Client.TELLERA's 发送到邮局 (frmSignBill through EMSAPIHelper) posts its signed shipments to. It checks the account (sysAccount,
 // passWord, appKey) and each printData (mail number, receiver, address, weight), keeps an accepted one as
 // <folder>/<billno>.xml and answers <response><result>1|0</result><errorCode/><errorDesc/><errorCodeDetail/><errorDescDetail/></response>.
 //

@@ -1,4 +1,4 @@
-// A stand-in for the FTZ warehouse web service that 032 (Crab.FTZWMS) reaches through its WebServiceHelper and WebServiceUrl
+// A stand-in for the FTZ warehouse web service that Galaxy.Client.Crab.FTZWMS (Crab.FTZWMS) reaches through its WebServiceHelper and WebServiceUrl
 // at http://<bas_config address>:<port>/WGQ/webservice/...:
 //   GET  userinfo/getkey/<user>       a new RSA key pair for the user; the public key goes back as
 //                                     <ReturnInfo><status>1</status><remark>&lt;RSAKeyValue>(Modulus, Exponent: base64)...</remark>

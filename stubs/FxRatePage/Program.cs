@@ -1,4 +1,4 @@
-// A stand-in for the bank's foreign-exchange rate page that 023's frmRateDay (汇率导入) reads (GET /sourcedb/whpj/): the
+// A stand-in for the bank's foreign-exchange rate page that Galaxy.Client.Garvetor's frmRateDay (汇率导入) reads (GET /sourcedb/whpj/): the
 // rates of its data file rates.json (per 100 units: 现汇买入价, 现钞买入价, 现汇卖出价, 现钞卖出价, 中行折算价), dated now, in the
 // HTML table that the client scrapes (a header row ending in 发布时间, then a row a currency, its name in the first cell).
 //

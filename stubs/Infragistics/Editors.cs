@@ -552,7 +552,7 @@ namespace Infragistics.Win.UltraWinEditors
             for (int i = 0; i < _radios.Count && i < Items.Count; i++)
             {
                 var r = _radios[i];
-                r.Text = Items[i].DisplayText; // an item's text may change after it was added (020 names an item after the user)
+                r.Text = Items[i].DisplayText; // an item's text may change after it was added (Galaxy.Client.Message names an item after the user)
                 // the circle and the text measured in the set's font (Mono's sizing of a radio button draws wider than it measures)
                 Size text = TextRenderer.MeasureText(r.Text, Font);
                 Size size = new Size(text.Width + 22, Math.Max(text.Height, 16) + 2);

@@ -758,7 +758,7 @@ namespace Infragistics.Win.UltraWinGrid
                 if (value == null || (value is string s && s.Length == 0 && type != typeof(string))) value = Row.ListObject is DataRowView ? DBNull.Value : null;
                 else if (value != DBNull.Value && !type.IsInstanceOfType(value) && value is IConvertible && typeof(IConvertible).IsAssignableFrom(type))
                     value = Convert.ChangeType(value, type, CultureInfo.CurrentCulture);
-                // a read-only field limits the user, not the code (004 writes the customer looked up into its read-only column)
+                // a read-only field limits the user, not the code (Galaxy.Client.Aries writes the customer looked up into its read-only column)
                 var readOnly = Row.ListObject is DataRowView drv && drv.Row.Table.Columns.Contains(Column.Property.Name) && drv.Row.Table.Columns[Column.Property.Name].ReadOnly ? drv.Row.Table.Columns[Column.Property.Name] : null;
                 if (readOnly != null) readOnly.ReadOnly = false;
                 try { Column.Property.SetValue(Row.ListObject, value); }
@@ -969,7 +969,7 @@ namespace Infragistics.Win.UltraWinGrid
                 }
                 return;
             }
-            // a column added to the bound table is in the band at once (015 reads it right after adding it)
+            // a column added to the bound table is in the band at once (Galaxy.Client.ObvoDex reads it right after adding it)
             if (e.ListChangedType == ListChangedType.PropertyDescriptorAdded || e.ListChangedType == ListChangedType.PropertyDescriptorDeleted || e.ListChangedType == ListChangedType.PropertyDescriptorChanged)
             {
                 Bind(false);

@@ -1,4 +1,4 @@
-// A stand-in for the inspection service CommService (SOAP 1.1) that 013's 查验办证 (frmCYBZ) reads through its WSDL:
+// A stand-in for the inspection service CommService (SOAP 1.1) that Galaxy.Client.SoldaNix's 查验办证 (frmCYBZ) reads through its WSDL:
 // GET /services/CommService?wsdl serves the description of its one operation, call(act, args); a POST of call("wgqcw",
 // [key, yyyyMMdd]) answers the inspections (cy) and certificates (bz) of that day from the records of records.json in the
 // string the client parses: {"zt":"1","rqi":"yyyyMMdd","cy":[...],"bz":[...]} (zt "0" for an unknown key or act).

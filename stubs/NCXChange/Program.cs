@@ -1,4 +1,4 @@
-// A stand-in for the Yonyou NC voucher XChange servlet (POST /service/XChangeServlet?account=..&receiver=..) that 024's
+// A stand-in for the Yonyou NC voucher XChange servlet (POST /service/XChangeServlet?account=..&receiver=..) that Galaxy.Client.Smart's
 // yonyouHttpPost sends its ufinterface voucher documents to. It checks each voucher (company, voucher type, period,
 // preparer, at least two entries, each with an account code and an amount on one side only, debits equal to credits), keeps an accepted document under <folder>/<receiver>/ and answers
 // <ufinterface successful="Y|N"><sendresult><bdocid/><resultcode/><resultdescription/></sendresult></ufinterface>.

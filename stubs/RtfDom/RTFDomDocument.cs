@@ -1,5 +1,5 @@
-// Stand-in for the RTF DOM parser library (namespace RtfDomParser) that 043 calls: RTFDomDocument.Load reads an
-// RTF file into the element tree. Written from 043's calls and the RTF format: groups, control words, code
+// Stand-in for the RTF DOM parser library (namespace RtfDomParser) that Galaxy.Client.Ring_Siemens calls: RTFDomDocument.Load reads an
+// RTF file into the element tree. Written from Galaxy.Client.Ring_Siemens's calls and the RTF format: groups, control words, code
 // pages (\ansicpg, font charsets, \'hh, \uN), paragraphs (\par), tables (\trowd \cellx \intbl \cell \row),
 // nested tables (\itapN \nestcell \nestrow \nesttableprops), headers and footers. Destinations that hold no
 // document text (font and colour tables, styles, pictures, field instructions, ...) are skipped.

@@ -1,5 +1,5 @@
-// Stand-in for the RTF DOM parser library (namespace RtfDomParser) that 043 calls: the element tree of a parsed
-// RTF document. Written from 043's calls (ShipmentRTFParse): a document holds paragraphs, tables, headers and
+// Stand-in for the RTF DOM parser library (namespace RtfDomParser) that Galaxy.Client.Ring_Siemens calls: the element tree of a parsed
+// RTF document. Written from Galaxy.Client.Ring_Siemens's calls (ShipmentRTFParse): a document holds paragraphs, tables, headers and
 // footers; a table holds rows and has columns; a row holds cells; a cell holds paragraphs and nested tables.
 using System.Collections;
 using System.Collections.Generic;

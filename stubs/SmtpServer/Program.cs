@@ -1,4 +1,4 @@
-// A stand-in for the mail server that 024's EmailHelper sends through (System.Net.Mail.SmtpClient): an SMTP listener on
+// A stand-in for the mail server that Galaxy.Client.Smart's EmailHelper sends through (System.Net.Mail.SmtpClient): an SMTP listener on
 // 127.0.0.1 that takes EHLO/HELO, AUTH LOGIN, MAIL FROM, RCPT TO, DATA, RSET, NOOP and QUIT, and keeps each message it
 // receives as <folder>/<time>.eml (its envelope sender and receivers in X-Envelope-From/-To headers above the message).
 // A message without a receiver is refused (554), as is a command out of order (503).

@@ -51,7 +51,7 @@ namespace Galaxy.Stubs.SqlServer
         }
 
         /// <summary>
-        /// dbo.f_wms_GetNotExistsSKU(customerid, '&lt;root&gt;&lt;Product&gt;&lt;SKU&gt;…'), the Pisces catalog's function behind 019's
+        /// dbo.f_wms_GetNotExistsSKU(customerid, '&lt;root&gt;&lt;Product&gt;&lt;SKU&gt;…'), the Pisces catalog's function behind Galaxy.Client.Brarevel's
         /// import of document lines: the SKUs of the list that the customer's product file (wmsProduct) lacks, one a line; "" when all are there.
         /// </summary>
         static object NotExistsSKU(SqliteConnection db, object customer, object xml)

@@ -3,7 +3,7 @@
 //
 //   dotnet bin/SqlServer/SqlServer.dll <port> <catalog definitions folder, e.g. db> <database files folder>
 //
-// The port is a setting: 14330 by default, the port named by the connection strings in 027's Config.gxd (bin/Server).
+// The port is a setting: 14330 by default, the port named by the connection strings in Galaxy.Server.Environment's Config.gxd (bin/Server).
 // Logins are accepted with any user name and password.
 using System;
 using System.IO;

@@ -1,4 +1,4 @@
-// A stand-in for the VIN car-model lookup service that 013's frmSelectModelByVIN calls: GET /DataFunc?grantCode=..&vinCode=..
+// A stand-in for the VIN car-model lookup service that Galaxy.Client.SoldaNix's frmSelectModelByVIN calls: GET /DataFunc?grantCode=..&vinCode=..
 // It checks the grant code and the VIN (17 characters, no I, O or Q, the ISO 3779 check digit in position 9), decodes the
 // model year from position 10 and answers, as the client parses it, {"datas":[{"retCode":0,"TID":..,...},...]}: the
 // variants of the SoldaNix catalog (Totiming_VIN: the VIN's first eight characters to a variant) of that model year, or one

@@ -1,4 +1,4 @@
-// The stand-in's start (see SqlServerService.cs) and a short example of 028's ClientSqlServerService against it.
+// The stand-in's start (see SqlServerService.cs) and a short example of Galaxy.WCF.Common's ClientSqlServerService against it.
 //   mono bin/WCF/Galaxy.WCF.SqlServerService.exe [port]                 hosts the service on http://127.0.0.1:<port> (8733)
 //   mono bin/WCF/Galaxy.WCF.SqlServerService.exe example [baseUri]      runs the example against it
 using System;

@@ -1,5 +1,5 @@
-// A stand-in for the WCF service that 028's ClientSqlServerService calls: ISqlServerService, each request run on the
-// catalog its DBKey names (a galaxy.server.<name>.connectstring key of the server Config.gxd) through 027's helpers,
+// A stand-in for the WCF service that Galaxy.WCF.Common's ClientSqlServerService calls: ISqlServerService, each request run on the
+// catalog its DBKey names (a galaxy.server.<name>.connectstring key of the server Config.gxd) through Galaxy.Server.Environment's helpers,
 // answered as the client reads it (Sucess, ErrorMessage, ReturnString, ReturnDataTable, OutParam*).
 using System;
 using System.Collections.Generic;
@@ -91,7 +91,7 @@ namespace Galaxy.WCF.SqlServerService
             return cmd;
         }
 
-        /// <summary>027's procedure command: the procedure's parameters from the catalog, the inputs by name.</summary>
+        /// <summary>Galaxy.Server.Environment's procedure command: the procedure's parameters from the catalog, the inputs by name.</summary>
         private static SqlCommand ProcCommand(ServiceHelper dh, WCFRequest request)
         {
             TransferBlock requestBlock = new TransferBlock();
@@ -131,7 +131,7 @@ namespace Galaxy.WCF.SqlServerService
     }
 
     /// <summary>
-    /// 027's RequestHelper on the catalog of a DBKey: a connection with a transaction. The client sends no request key,
+    /// Galaxy.Server.Environment's RequestHelper on the catalog of a DBKey: a connection with a transaction. The client sends no request key,
     /// so none is checked.
     /// </summary>
     internal class ServiceHelper : SQLCommonHelper

@@ -853,7 +853,7 @@ namespace Galaxy.Base.Common
             WriteEncoding,
 
             /// <summary>
-            /// 不生成声明 (no declaration; the customs e-book messages of 029)
+            /// 不生成声明 (no declaration; the customs e-book messages of Galaxy.Client.BRIDEVO)
             /// </summary>
             None,
 

@@ -4,7 +4,7 @@ using System.IO;
 namespace Galaxy.Client.Aries.Properties
 {
     /// <summary>
-    /// The resources 004 names, read from the files under Resources/ that the project embeds
+    /// The resources Galaxy.Client.Aries names, read from the files under Resources/ that the project embeds
     /// (blank placeholder images and the Excel templates the code fills in).
     /// </summary>
     internal class Resources

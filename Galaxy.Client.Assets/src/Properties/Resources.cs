@@ -4,7 +4,7 @@ using System.IO;
 namespace Galaxy.Client.Assets.Properties
 {
     /// <summary>
-    /// The images 005 names, read from the files under Resources/ that the project embeds
+    /// The images Galaxy.Client.Assets names, read from the files under Resources/ that the project embeds
     /// (blank placeholders).
     /// </summary>
     internal class Resources

@@ -5,7 +5,7 @@ namespace Galaxy.Client.BRIDEVO.Ds
 {
     /// <summary>
     /// Hand-written stand-in for the typed DataSet CustomBill (its .xsd is not in the repo): the tables, columns and
-    /// members 029's code uses.
+    /// members Galaxy.Client.BRIDEVO's code uses.
     /// </summary>
     public partial class CustomBill : DataSet
     {

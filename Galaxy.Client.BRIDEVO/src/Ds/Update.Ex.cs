@@ -4,7 +4,7 @@ namespace Galaxy.Client.BRIDEVO.Ds
     {
         /// <summary>
         /// Saves the queued field changes: each row sets Field = FieldValue in TableName where TableIDFieldName = TableID.
-        /// The rows go to the procedure sp_Update (the one 036 calls with the same five values) as the DataSet's XML.
+        /// The rows go to the procedure sp_Update (the one Galaxy.Client.NORVANIX calls with the same five values) as the DataSet's XML.
         /// </summary>
         public bool ExUpdate()
         {

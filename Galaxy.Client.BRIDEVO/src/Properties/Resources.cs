@@ -1,13 +1,13 @@
 using System.Drawing;
 using System.IO;
 
-// 017 HP runs 029's AK (导单证).
+// Galaxy.Client.HP runs Galaxy.Client.BRIDEVO's AK (导单证).
 [assembly: System.Runtime.CompilerServices.InternalsVisibleTo("Galaxy.Client.HP")]
 
 namespace Galaxy.Client.BRIDEVO.Properties
 {
     /// <summary>
-    /// The images and file templates 029 names, read images from the PNG files under Resources/ that the project embeds
+    /// The images and file templates Galaxy.Client.BRIDEVO names, read images from the PNG files under Resources/ that the project embeds
     /// (blank placeholders).
     /// </summary>
     internal class Resources

@@ -4,7 +4,7 @@ using System.IO;
 namespace Galaxy.Client.Brarevel.Properties
 {
     /// <summary>
-    /// The images 019 names, read from the PNG files under Resources/ that the project embeds
+    /// The images Galaxy.Client.Brarevel names, read from the PNG files under Resources/ that the project embeds
     /// (blank placeholders).
     /// </summary>
     internal class Resources

@@ -4,7 +4,7 @@ using System.IO;
 namespace Galaxy.Client.Budget.Properties
 {
     /// <summary>
-    /// The images 006 names, read from the PNG files under Resources/ that the project embeds
+    /// The images Galaxy.Client.Budget names, read from the PNG files under Resources/ that the project embeds
     /// (blank placeholders).
     /// </summary>
     internal class Resources

@@ -4,7 +4,7 @@ using System.IO;
 namespace Galaxy.Client.Connection.Properties
 {
     /// <summary>
-    /// The image 007 names, read from the PNG file under Resources/ that the project embeds
+    /// The image Galaxy.Client.Connection names, read from the PNG file under Resources/ that the project embeds
     /// (a blank placeholder).
     /// </summary>
     internal class Resources

@@ -4,7 +4,7 @@ using System.IO;
 namespace Galaxy.Client.Dalbero.Properties
 {
     /// <summary>
-    /// The Excel templates 033 names, read from the .xlt files under Resources/ that the project embeds
+    /// The Excel templates Galaxy.Client.Dalbero names, read from the .xlt files under Resources/ that the project embeds
     /// (placeholders holding only the sheets and the text cells the exports fill in).
     /// </summary>
     internal class Resources

@@ -4,7 +4,7 @@ using System.IO;
 namespace Galaxy.Client.Dalvolio.Properties
 {
     /// <summary>
-    /// The resources 031 names: the text of the customs note (Product.ShowHelpinfo), read from Resources/Remark1.txt,
+    /// The resources Galaxy.Client.Dalvolio names: the text of the customs note (Product.ShowHelpinfo), read from Resources/Remark1.txt,
     /// which the project embeds (a placeholder: the original text is not in the repo).
     /// </summary>
     internal class Resources

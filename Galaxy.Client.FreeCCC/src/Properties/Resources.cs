@@ -4,7 +4,7 @@ using System.IO;
 namespace Galaxy.Client.FreeCCC.Properties
 {
     /// <summary>
-    /// The image 034 names, read from the PNG file under Resources/ that the project embeds
+    /// The image Galaxy.Client.FreeCCC names, read from the PNG file under Resources/ that the project embeds
     /// (a blank placeholder).
     /// </summary>
     internal class Resources

@@ -8,7 +8,7 @@ using Galaxy.Client.Smart;
 namespace Galaxy.Client.Garvetor.Common
 {
     /// <summary>
-    /// 023's small edit and view dialogs share this form: ShowForm(id) reads one row of a jck view by its key and shows
+    /// Galaxy.Client.Garvetor's small edit and view dialogs share this form: ShowForm(id) reads one row of a jck view by its key and shows
     /// the named fields (a field name ending in * must be filled in, one ending in ! is shown read-only), an optional
     /// grid lists the record's detail rows, and "保存" sends the fields as one XML element (at the root when _element is
     /// null) to the save procedure (@id, @xmldata, @outid, as SQL.ExecProc2). A dialog without a save procedure only shows the record.

@@ -4,7 +4,7 @@ using System.IO;
 namespace Galaxy.Client.Garvetor.Properties
 {
     /// <summary>
-    /// The resources 023 names, read from the files under Resources/ that the project embeds: a blank placeholder
+    /// The resources Galaxy.Client.Garvetor names, read from the files under Resources/ that the project embeds: a blank placeholder
     /// image and the Excel templates (only the sheets and cells the code uses).
     /// </summary>
     internal class Resources

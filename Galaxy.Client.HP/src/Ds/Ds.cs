@@ -1,5 +1,5 @@
-// Hand-written stand-ins for 017's typed DataSets (their .xsd files are not in the repo): the tables, columns and
-// members 017's code uses; the grid-bound tables take the rest of their columns from the server's answer.
+// Hand-written stand-ins for Galaxy.Client.HP's typed DataSets (their .xsd files are not in the repo): the tables, columns and
+// members Galaxy.Client.HP's code uses; the grid-bound tables take the rest of their columns from the server's answer.
 using System;
 using System.Collections;
 using System.Data;
@@ -879,8 +879,8 @@ namespace Galaxy.Client.HP.Ds
     }
 
     /// <summary>
-    /// DISCUS&发票数据集（v_DISCUS 及其出入库单、明细、报关单一线明细）: 029 BRIDEVO's typed set of the same views, whose
-    /// tables hold every column the views give (017's screen and 029's 导单证 read them).
+    /// DISCUS&发票数据集（v_DISCUS 及其出入库单、明细、报关单一线明细）: Galaxy.Client.BRIDEVO's typed set of the same views, whose
+    /// tables hold every column the views give (Galaxy.Client.HP's screen and Galaxy.Client.BRIDEVO's 导单证 read them).
     /// </summary>
     public class Invoice : Galaxy.Client.BRIDEVO.Ds.Invoice
     {

@@ -4,7 +4,7 @@ namespace Galaxy.Client.HP.Ds
     {
         /// <summary>
         /// Sends the rows of _Update (table Update: TableName, TableIDFieldName, TableID, Field, FieldValue) to the server
-        /// (procedure sp_Update, as 029 BRIDEVO), which sets each named Field of the row
+        /// (procedure sp_Update, as Galaxy.Client.BRIDEVO), which sets each named Field of the row
         /// whose key matches; "SqldbNow" and "SqldbNull" stand for the server time and NULL. Errors are reported by
         /// AK.ExecuteSP.
         /// </summary>

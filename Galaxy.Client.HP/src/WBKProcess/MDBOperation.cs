@@ -1,4 +1,4 @@
-// The MDB writers of 029 BRIDEVO (src/WBKProcess/MDBOperation.cs), for 017 HP (which does not reference 029).
+// The MDB writers of Galaxy.Client.BRIDEVO (src/WBKProcess/MDBOperation.cs), for Galaxy.Client.HP (which does not reference Galaxy.Client.BRIDEVO).
 using System;
 using System.Data.OleDb;
 using Galaxy.Client.HP.Properties;

@@ -1,5 +1,5 @@
-// Hand-written stand-in for 017's typed DataSet WBK (its .xsd is not in the repo): the electronic account book messages
-// (WBK_TEN, WBK_PDE) and the delivery-out MDB tables, with the columns 017's code and the MDB/XML writers use.
+// Hand-written stand-in for Galaxy.Client.HP's typed DataSet WBK (its .xsd is not in the repo): the electronic account book messages
+// (WBK_TEN, WBK_PDE) and the delivery-out MDB tables, with the columns Galaxy.Client.HP's code and the MDB/XML writers use.
 using System;
 using System.Collections;
 using System.Data;

@@ -1,6 +1,6 @@
-// The message base and the WBK_COP_TEN document, as 029 BRIDEVO has them (src/WBKProcess/XMLMessage.cs), for 017 HP
-// (which does not reference 029).
-// (The TEN document is created with an empty head string: 003 XmlHelper has no XmlHeadType.None.)
+// The message base and the WBK_COP_TEN document, as Galaxy.Client.BRIDEVO has them (src/WBKProcess/XMLMessage.cs), for Galaxy.Client.HP
+// (which does not reference Galaxy.Client.BRIDEVO).
+// (The TEN document is created with an empty head string: Galaxy.Base XmlHelper has no XmlHeadType.None.)
 using System;
 using System.Linq;
 using System.Data;

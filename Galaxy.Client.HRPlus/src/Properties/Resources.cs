@@ -4,7 +4,7 @@ using System.IO;
 namespace Galaxy.Client.HRPlus.Properties
 {
     /// <summary>
-    /// The images 018 names, read from the PNG files under Resources/ that the project embeds
+    /// The images Galaxy.Client.HRPlus names, read from the PNG files under Resources/ that the project embeds
     /// (blank placeholders).
     /// </summary>
     internal class Resources

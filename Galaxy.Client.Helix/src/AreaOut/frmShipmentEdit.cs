@@ -10,7 +10,7 @@ using Infragistics.Win.UltraWinEditors;
 namespace Galaxy.Client.Helix.AreaOut
 {
     /// <summary>
-    /// 委托单 (opened by frmShipment's edit button with the row's 委托单ID, and by 032's hub 编辑界面 with no ID; its
+    /// 委托单 (opened by frmShipment's edit button with the row's 委托单ID, and by Galaxy.Client.Crab.FTZWMS's hub 编辑界面 with no ID; its
     /// source is not in the repo). Shows the shipment order out of the area of neb.v_Shipment_AreaOut and saves its head
     /// (neb.p_Shipment_AreaOut_Update); with no ID it enters a new order (neb.p_Shipment_AreaOut_Insert, its ID in outID).
     /// Accepting is done on the list.

@@ -5,7 +5,7 @@ namespace Galaxy.Client.NORVANIX
 {
     /// <summary>
     /// Hand-written stand-in for the typed DataSet DS_Form_NewInAllNoC (its .xsd is not in the repo): the tables, columns and
-    /// members 036's code uses.
+    /// members Galaxy.Client.NORVANIX's code uses.
     /// </summary>
     public partial class DS_Form_NewInAllNoC : DataSet
     {

@@ -4,7 +4,7 @@ using System.IO;
 namespace Galaxy.Client.NORVANIX.Properties
 {
     /// <summary>
-    /// The image and the Excel template 036 names, read from the files under Resources/ that the project embeds:
+    /// The image and the Excel template Galaxy.Client.NORVANIX names, read from the files under Resources/ that the project embeds:
     /// MainIcon a blank placeholder image; domestic_daily_report the daily domestic-sale report template (one sheet, into
     /// which Form_ReportDomestic writes its rows).
     /// </summary>

@@ -39,7 +39,7 @@ namespace Galaxy.Client.NebulaCommon.FormBase
         }
 
         /// <summary>
-        /// No control calls it: the importers' designers (039's, 042's) lay out only the five controls below on panelQuery,
+        /// No control calls it: the importers' designers (Galaxy.Client.NebulaCommon's, Galaxy.Client.Ring_Fenlevio's) lay out only the five controls below on panelQuery,
         /// and every override of it is empty, so no importer names a template to show.
         /// </summary>
         protected virtual void ShowImportTemplate()

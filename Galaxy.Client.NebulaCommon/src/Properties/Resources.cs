@@ -4,7 +4,7 @@ using System.IO;
 namespace Galaxy.Client.NebulaCommon.Properties
 {
     /// <summary>
-    /// The resources 039 names: button images (blank 16x16 placeholders) and two Excel templates
+    /// The resources Galaxy.Client.NebulaCommon names: button images (blank 16x16 placeholders) and two Excel templates
     /// embedded from Resources/ (custom.xlsx: one sheet per customs document; muoxiangjing.xls: Sheet1..Sheet10).
     /// </summary>
     internal class Resources

@@ -4,7 +4,7 @@ using System.IO;
 namespace Galaxy.Client.ObvoDex.Properties
 {
     /// <summary>
-    /// The image and Excel templates 015 names, read from the files under Resources/ that the project embeds
+    /// The image and Excel templates Galaxy.Client.ObvoDex names, read from the files under Resources/ that the project embeds
     /// (placeholders: a blank icon and blank workbooks).
     /// </summary>
     internal class Resources

@@ -4,7 +4,7 @@ using System.IO;
 namespace Galaxy.Client.Pisces.Properties
 {
     /// <summary>
-    /// The resources 022 names, read from the files under Resources/ that the project embeds
+    /// The resources Galaxy.Client.Pisces names, read from the files under Resources/ that the project embeds
     /// (a blank placeholder image and the customer-visit Excel template).
     /// </summary>
     internal class Resources

@@ -4,7 +4,7 @@ using Galaxy.Client.NebulaCommon.ExportFile;
 namespace Galaxy.Client.Ring_Fenlevio.AreaIn
 {
     /// <summary>
-    /// Fenlevio's inbound advice notes: the customs files that 044's 导出关务文件 (Rosette.AreaIn.frmHSIQForm) loads
+    /// Fenlevio's inbound advice notes: the customs files that Galaxy.Client.Rosette's 导出关务文件 (Rosette.AreaIn.frmHSIQForm) loads
     /// this type for and writes through ExportHSIQ (the invoice and the item list of each note).
     /// </summary>
     public class frmHSIQForm : Galaxy.Client.NebulaCommon.AreaIn.frmHSIQForm

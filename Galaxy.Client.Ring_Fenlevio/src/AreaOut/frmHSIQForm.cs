@@ -4,7 +4,7 @@ using Galaxy.Client.NebulaCommon.ExportFile;
 namespace Galaxy.Client.Ring_Fenlevio.AreaOut
 {
     /// <summary>
-    /// Fenlevio's outbound advice notes: the customs files that 044's 导出关务文件 (Rosette.AreaOut.frmHSIQForm) loads
+    /// Fenlevio's outbound advice notes: the customs files that Galaxy.Client.Rosette's 导出关务文件 (Rosette.AreaOut.frmHSIQForm) loads
     /// this type for, by the order's flag: ExportLeave (401), ExportHSIQ404405Tellevan / ExportHSIQ404405RALNONO (404, 405,
     /// by the order's consumer unit), else ExportHSIQ.
     /// </summary>

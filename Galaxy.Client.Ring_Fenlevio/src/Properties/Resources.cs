@@ -4,7 +4,7 @@ using System.IO;
 namespace Galaxy.Client.Ring_Fenlevio.Properties
 {
     /// <summary>
-    /// The image 042 names, read from the PNG file under Resources/ that the project embeds
+    /// The image Galaxy.Client.Ring_Fenlevio names, read from the PNG file under Resources/ that the project embeds
     /// (a blank placeholder), and the customs-file templates of its advice-note exports (the
     /// XLSX files under Resources/, holding the sheets the export files write).
     /// </summary>

@@ -6,7 +6,7 @@ namespace Galaxy.Client.Environment.FormExtend
 {
     /// <summary>
     /// Toolbar helpers that frmCTMHelper calls through its alias niapp (= Galaxy.Client.Environment.FormExtend.Ribbon).
-    /// The class is not in 011; it is written here with the one member the caller uses.
+    /// The class is not in Galaxy.Client.Environment; it is written here with the one member the caller uses.
     /// </summary>
     public static class Ribbon
     {

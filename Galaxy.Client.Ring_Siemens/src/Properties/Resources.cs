@@ -4,7 +4,7 @@ using System.IO;
 namespace Galaxy.Client.Ring_Siemens.Properties
 {
     /// <summary>
-    /// The image 043 names, read from the PNG file under Resources/ that the project embeds
+    /// The image Galaxy.Client.Ring_Siemens names, read from the PNG file under Resources/ that the project embeds
     /// (a blank placeholder).
     /// </summary>
     internal class Resources

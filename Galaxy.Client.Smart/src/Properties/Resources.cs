@@ -4,7 +4,7 @@ using System.IO;
 namespace Galaxy.Client.Smart.Properties
 {
     /// <summary>
-    /// The images 024 names, read from the PNG files under Resources/ that the project embeds
+    /// The images Galaxy.Client.Smart names, read from the PNG files under Resources/ that the project embeds
     /// (blank placeholders).
     /// </summary>
     internal class Resources

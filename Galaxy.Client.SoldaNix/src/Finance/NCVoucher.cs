@@ -6,7 +6,7 @@ namespace Galaxy.Client.SoldaNix.Finance
 {
     /// <summary>
     /// 查验办证的用友 NC 凭证：凭证文档（发送方、接收的 NC 公司）、当日凭证的表头与客商辅助核算代码。
-    /// NC 代码取法同 004 Galaxy.Client.Aries.NCVoucher：pisces 库的 dbo.NC_CompanyCode、dbo.NC_UserCode。
+    /// NC 代码取法同 Galaxy.Client.Aries.NCVoucher：pisces 库的 dbo.NC_CompanyCode、dbo.NC_UserCode。
     /// </summary>
     class NCVoucher
     {

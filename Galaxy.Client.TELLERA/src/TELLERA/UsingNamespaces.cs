@@ -1,4 +1,4 @@
-// Namespaces that 009's files name in a `using` but from which they use no type. Their assemblies are not in the
+// Namespaces that Galaxy.Client.TELLERA's files name in a `using` but from which they use no type. Their assemblies are not in the
 // repo. Declaring them here, empty, lets those `using` lines compile; nothing is emitted for an empty namespace.
 namespace Galaxy.Client.Environment.components { }
 namespace Galaxy.Client.Environment.functions { }

@@ -4,7 +4,7 @@ using System.IO;
 namespace Galaxy.Client.Taltedex.Properties
 {
     /// <summary>
-    /// The resources 014 names, read from the files under Resources/ that the project embeds: the add-in's
+    /// The resources Galaxy.Client.Taltedex names, read from the files under Resources/ that the project embeds: the add-in's
     /// image (a blank placeholder) and the invoice export template (a blank two-sheet workbook).
     /// </summary>
     internal class Resources

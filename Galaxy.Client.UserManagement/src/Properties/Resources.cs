@@ -4,7 +4,7 @@ using System.IO;
 namespace Galaxy.Client.UserManagement.Properties
 {
     /// <summary>
-    /// The images 026 names, read from the PNG files under Resources/ that the project embeds
+    /// The images Galaxy.Client.UserManagement names, read from the PNG files under Resources/ that the project embeds
     /// (blank placeholders).
     /// </summary>
     internal class Resources

@@ -1,4 +1,4 @@
-// A stand-in for the missing server module Galaxy.Server.Aries: the banks kept by 004's Base.frmBankEdit.
+// A stand-in for the missing server module Galaxy.Server.Aries: the banks kept by Galaxy.Client.Aries's Base.frmBankEdit.
 using System.Xml;
 using Galaxy.Server.Environment;
 using Galaxy.Server.Pisces;

@@ -1,5 +1,5 @@
-// A stand-in for the missing server module Galaxy.Server.Aries: the common requests of 004's App helper (queries by SQL
-// text, parameters by code, stored procedures with and without a result) and of 022's ExecProc.
+// A stand-in for the missing server module Galaxy.Server.Aries: the common requests of Galaxy.Client.Aries's App helper (queries by SQL
+// text, parameters by code, stored procedures with and without a result) and of Galaxy.Client.Pisces's ExecProc.
 using System.Data;
 using System.Data.SqlClient;
 using Galaxy.Base.Common;

@@ -1,4 +1,4 @@
-// A stand-in for the missing server module Galaxy.Server.Aries: the invoice requests of 004's management-fee invoicing
+// A stand-in for the missing server module Galaxy.Server.Aries: the invoice requests of Galaxy.Client.Aries's management-fee invoicing
 // (Invoice.frmDirectInvoice).
 using System;
 using Galaxy.Server.Environment;

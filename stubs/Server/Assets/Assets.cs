@@ -1,5 +1,5 @@
 // A stand-in for the missing server module Galaxy.Server.Assets: the assets (t_Assets), their categories and states,
-// as 005's frmAssets, frmEditAssets and frmSelectAssetsCategory call them.
+// as Galaxy.Client.Assets's frmAssets, frmEditAssets and frmSelectAssetsCategory call them.
 using System;
 using System.Data;
 using System.Data.SqlClient;

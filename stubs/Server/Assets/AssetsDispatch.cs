@@ -1,5 +1,5 @@
 // A stand-in for the missing server module Galaxy.Server.Assets: the transfer orders of assets
-// (t_AssetsDispatch), as 005's frmAssetsDispatch, frmEditAssetsDispatch and frmEditAssetsDispatchAudit call them.
+// (t_AssetsDispatch), as Galaxy.Client.Assets's frmAssetsDispatch, frmEditAssetsDispatch and frmEditAssetsDispatchAudit call them.
 using System;
 using System.Data;
 using System.Data.SqlClient;

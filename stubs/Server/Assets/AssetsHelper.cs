@@ -6,7 +6,7 @@ using Galaxy.Server.Environment;
 namespace Galaxy.Server.Assets
 {
     /// <summary>
-    /// 027's RequestHelper on the Assets catalog: a connection with a transaction, for the user of the request key.
+    /// Galaxy.Server.Environment's RequestHelper on the Assets catalog: a connection with a transaction, for the user of the request key.
     /// </summary>
     public class AssetsHelper : RequestHelper
     {
@@ -24,7 +24,7 @@ namespace Galaxy.Server.Assets
 
         /// <summary>
         /// The client's query condition (ConditionCreator XML) on the given table alias and the screen's added condition,
-        /// joined to the fixed one, as " where ..."; the condition is made by 027's ConditionSQLMaker.
+        /// joined to the fixed one, as " where ..."; the condition is made by Galaxy.Server.Environment's ConditionSQLMaker.
         /// </summary>
         public static string Where(string strFixed, string strConditionXML, string strPrefix, string strAddCondition)
         {

@@ -1,5 +1,5 @@
 // A stand-in for the missing server module Galaxy.Server.Assets: the employees, departments and companies of the asset
-// desk (t_Employee, t_Department, t_Company), as 005's screens and pickers call them.
+// desk (t_Employee, t_Department, t_Company), as Galaxy.Client.Assets's screens and pickers call them.
 using System;
 using System.Data;
 using System.Data.SqlClient;

@@ -6,7 +6,7 @@ using Galaxy.Server.Environment;
 namespace Galaxy.Server.BRIDEVO
 {
     /// <summary>
-    /// 027's RequestHelper on the BRIDEVO catalog: a connection with a transaction, for the user of the request key.
+    /// Galaxy.Server.Environment's RequestHelper on the BRIDEVO catalog: a connection with a transaction, for the user of the request key.
     /// </summary>
     public class BRIDEVOHelper : RequestHelper
     {

@@ -1,5 +1,5 @@
 // A stand-in for the missing server module Galaxy.Server.BRIDEVO: the GalaxyData requests of the customs-desk AK helper
-// (017 Galaxy.Client.HP's AK, the same as 029's): the query condition as SQL, queries into the client's DataSet schema,
+// (Galaxy.Client.HP's AK, the same as Galaxy.Client.BRIDEVO's): the query condition as SQL, queries into the client's DataSet schema,
 // plain queries, the save procedures, and the NORVANIX source data.
 using System;
 using System.Collections.Generic;
@@ -46,7 +46,7 @@ namespace Galaxy.Server.BRIDEVO
         }
 
         /// <summary>
-        /// The client's query condition (ConditionCreator XML, value Condition) as SQL without "where", made by 027's
+        /// The client's query condition (ConditionCreator XML, value Condition) as SQL without "where", made by Galaxy.Server.Environment's
         /// ConditionSQLMaker; "" when it sets no value.
         /// </summary>
         public string CreateCondition(string strRequestKey, string strRequestData)

@@ -1,4 +1,4 @@
-// A stand-in for the missing server module Galaxy.Server.Brarevel: 019's EDI with its partners. Each method builds the
+// A stand-in for the missing server module Galaxy.Server.Brarevel: Galaxy.Client.Brarevel's EDI with its partners. Each method builds the
 // message from the document in the Pisces catalog, posts it to the partner's service (the setting
 // galaxy.server.brarevel.<partner>.url) and, when the partner accepts it, stamps the document's EDI time; it answers the
 // partner's retvalue and retdescription, and a refused message fails the request with the partner's description.
@@ -14,7 +14,7 @@ using Galaxy.Server.Environment;
 
 namespace Galaxy.Server.Brarevel.DataExchange
 {
-    /// <summary>027's RequestHelper on the Pisces catalog, which holds the warehouse documents.</summary>
+    /// <summary>Galaxy.Server.Environment's RequestHelper on the Pisces catalog, which holds the warehouse documents.</summary>
     public class BrarevelHelper : RequestHelper
     {
         public static BrarevelHelper BeginWithTranscation(string strRequestKey)

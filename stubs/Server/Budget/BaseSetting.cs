@@ -1,5 +1,5 @@
 // A stand-in for the missing server module Galaxy.Server.Budget: budget units, project groups, projects and Boke
-// subjects (t_Budget_Organization, t_Project_Group, t_Project, t_Subject), as 006's BaseSetting screens call them.
+// subjects (t_Budget_Organization, t_Project_Group, t_Project, t_Subject), as Galaxy.Client.Budget's BaseSetting screens call them.
 using System;
 using System.Data;
 using System.Data.SqlClient;

@@ -8,7 +8,7 @@ using Galaxy.Server.Environment;
 namespace Galaxy.Server.Budget
 {
     /// <summary>
-    /// 027's RequestHelper on the Budget catalog: a connection with a transaction, for the user of the request key.
+    /// Galaxy.Server.Environment's RequestHelper on the Budget catalog: a connection with a transaction, for the user of the request key.
     /// </summary>
     public class BudgetHelper : RequestHelper
     {
@@ -28,7 +28,7 @@ namespace Galaxy.Server.Budget
 
         /// <summary>
         /// The client's query condition (ConditionCreator XML) and the fixed conditions, joined as " where ..."; the
-        /// condition is made by 027's ConditionSQLMaker.
+        /// condition is made by Galaxy.Server.Environment's ConditionSQLMaker.
         /// </summary>
         public static string Where(string strConditionXML, params string[] fixedConditions)
         {

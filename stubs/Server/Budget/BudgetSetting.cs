@@ -1,5 +1,5 @@
 // A stand-in for the missing server module Galaxy.Server.Budget: the units' budgets on their projects
-// (t_Budget_OrgProject), as 006's BudgetSetting screens call them; expense and income budgets differ by project type.
+// (t_Budget_OrgProject), as Galaxy.Client.Budget's BudgetSetting screens call them; expense and income budgets differ by project type.
 using System;
 using System.Data;
 using System.Data.SqlClient;

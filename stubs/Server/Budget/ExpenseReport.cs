@@ -1,4 +1,4 @@
-// A stand-in for the missing server module Galaxy.Server.Budget: the expense reports of 006 (claim lines on the
+// A stand-in for the missing server module Galaxy.Server.Budget: the expense reports of Galaxy.Client.Budget (claim lines on the
 // expense budgets, and the budgets against what their lines used), from v_Budget_Expense_Detail and
 // v_Budget_OrgProject. Lines of refused claims (iState 300) use no budget and are left out.
 using System;

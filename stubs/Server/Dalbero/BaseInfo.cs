@@ -1,5 +1,5 @@
 // A stand-in for the missing server module Galaxy.Server.Dalbero: suppliers, purchase requesters and the product library
-// (the customs books' items), as 033's Base and Product screens call them.
+// (the customs books' items), as Galaxy.Client.Dalbero's Base and Product screens call them.
 using System;
 using Galaxy.Server.Environment;
 

@@ -1,6 +1,6 @@
 // A stand-in for the missing server module Galaxy.Server.Dalbero: the bills — export customs declarations (出口外销发票)
 // with their numbers, the proforma invoices and domestic contracts generated from them, and the other domestic
-// contracts — as 033's Bill screens call them.
+// contracts — as Galaxy.Client.Dalbero's Bill screens call them.
 using System;
 using Galaxy.Server.Environment;
 

@@ -9,7 +9,7 @@ using Galaxy.Server.Environment;
 namespace Galaxy.Server.Dalbero
 {
     /// <summary>
-    /// 027's RequestHelper on the Dalbero catalog (galaxy.server.dalbero.connectstring), in a transaction, for the user
+    /// Galaxy.Server.Environment's RequestHelper on the Dalbero catalog (galaxy.server.dalbero.connectstring), in a transaction, for the user
     /// of the request key.
     /// </summary>
     internal class DalberoHelper : RequestHelper
@@ -100,7 +100,7 @@ namespace Galaxy.Server.Dalbero
         }
 
         /// <summary>
-        /// The client's query condition (ConditionCreator XML) as " where ...", or "" when it sets no value; made by 027's
+        /// The client's query condition (ConditionCreator XML) as " where ...", or "" when it sets no value; made by Galaxy.Server.Environment's
         /// ConditionSQLMaker, as the server's other queries are.
         /// </summary>
         public static string Where(string strConditionXML, string strFixed)

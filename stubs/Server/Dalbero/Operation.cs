@@ -1,5 +1,5 @@
 // A stand-in for the missing server module Galaxy.Server.Dalbero: matching export FX received to export contracts
-// (收汇配证), as 033's Operation screens call it.
+// (收汇配证), as Galaxy.Client.Dalbero's Operation screens call it.
 using System;
 using System.Data;
 using System.IO;

@@ -1,4 +1,4 @@
-// A stand-in for the missing server module Galaxy.Server.Dalbero: the ledger and the FX difference, as 033's Query
+// A stand-in for the missing server module Galaxy.Server.Dalbero: the ledger and the FX difference, as Galaxy.Client.Dalbero's Query
 // screens call them.
 namespace Galaxy.Server.Dalbero
 {

@@ -1,4 +1,4 @@
-// A stand-in for the missing server module Galaxy.Server.Document: the plain query and procedure calls of 008's
+// A stand-in for the missing server module Galaxy.Server.Document: the plain query and procedure calls of Galaxy.Client.Document's
 // circulation screens (Official, Process and their dialogs), on the Document catalog.
 using System;
 using System.Data;

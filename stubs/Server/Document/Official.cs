@@ -1,5 +1,5 @@
 // A stand-in for the missing server module Galaxy.Server.Document: the lists of circulated files (v_Official) that
-// 008's Official screen asks for. Each request sends the DocumentDataSet schema under "1"; the rows go back in it.
+// Galaxy.Client.Document's Official screen asks for. Each request sends the DocumentDataSet schema under "1"; the rows go back in it.
 using System;
 using System.Data;
 using System.Data.SqlClient;

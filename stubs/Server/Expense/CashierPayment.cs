@@ -1,4 +1,4 @@
-// A stand-in for the missing server module Galaxy.Server.Expense: the cashier's work on approved claims (012's
+// A stand-in for the missing server module Galaxy.Server.Expense: the cashier's work on approved claims (Galaxy.Client.Expense's
 // frmCashierPaymentList, frmApplyBillConfirm, frmApplyPaymentConfirm, frmPaymentPaidList).
 using System;
 using System.Collections.Generic;

@@ -1,4 +1,4 @@
-// A stand-in for the missing server module Galaxy.Server.Expense: the credit vouchers of paid claims (012's
+// A stand-in for the missing server module Galaxy.Server.Expense: the credit vouchers of paid claims (Galaxy.Client.Expense's
 // frmCreditPrintList and frmCreditPrint).
 using System;
 using Galaxy.Base.Common;

@@ -1,4 +1,4 @@
-// A stand-in for the missing server module Galaxy.Server.Expense: the claims of their proposers (012's frmExpenseApply,
+// A stand-in for the missing server module Galaxy.Server.Expense: the claims of their proposers (Galaxy.Client.Expense's frmExpenseApply,
 // frmExpenseApplyList, frmExpenseApplyInfo, frmExpenseApplyList_Finance) and the lists their forms pick from.
 using System;
 using System.Collections.Generic;

@@ -1,4 +1,4 @@
-// A stand-in for the missing server module Galaxy.Server.Expense: the approval of claims (012's frmExpenseAuditList and
+// A stand-in for the missing server module Galaxy.Server.Expense: the approval of claims (Galaxy.Client.Expense's frmExpenseAuditList and
 // frmExpenseAudit).
 using System;
 using System.Data;

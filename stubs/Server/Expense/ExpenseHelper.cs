@@ -11,7 +11,7 @@ using Galaxy.Server.Environment;
 namespace Galaxy.Server.Expense
 {
     /// <summary>
-    /// 027's RequestHelper on the Expense catalog: a connection with a transaction, for the user of the request key.
+    /// Galaxy.Server.Environment's RequestHelper on the Expense catalog: a connection with a transaction, for the user of the request key.
     /// </summary>
     public class ExpenseHelper : RequestHelper
     {
@@ -100,7 +100,7 @@ namespace Galaxy.Server.Expense
 
         /// <summary>
         /// The client's query condition (ConditionCreator XML) on the given table alias and the fixed condition, as
-        /// " where ..."; the condition is made by 027's ConditionSQLMaker.
+        /// " where ..."; the condition is made by Galaxy.Server.Environment's ConditionSQLMaker.
         /// </summary>
         internal static string Where(string strFixed, string strConditionXML, string strPrefix)
         {

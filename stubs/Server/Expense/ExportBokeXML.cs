@@ -1,5 +1,5 @@
 // A stand-in for the missing server module Galaxy.Server.Expense: the paid claims to export as vouchers to the Boke
-// accounting (012's frmExportBokeXML and frmMakeBokeXML).
+// accounting (Galaxy.Client.Expense's frmExportBokeXML and frmMakeBokeXML).
 using System;
 using System.Collections.Generic;
 using Galaxy.Base.Common;

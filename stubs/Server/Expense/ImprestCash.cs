@@ -1,4 +1,4 @@
-// A stand-in for the missing server module Galaxy.Server.Expense: imprests and advances with their repayments (012's
+// A stand-in for the missing server module Galaxy.Server.Expense: imprests and advances with their repayments (Galaxy.Client.Expense's
 // frmImprestCashList and frmImprestRefund_Cash).
 using System;
 using Galaxy.Base.Common;

@@ -1,4 +1,4 @@
-// A stand-in for the missing server module Galaxy.Server.Expense: the claims to print and their print data (012's
+// A stand-in for the missing server module Galaxy.Server.Expense: the claims to print and their print data (Galaxy.Client.Expense's
 // frmExpensePrintList, and the prints of frmCashierPaymentList, frmPaymentPaidList, frmExpenseApplyList, frmImprestCashList).
 using System;
 using System.Collections.Generic;

@@ -1,5 +1,5 @@
 // A stand-in for the missing server module Galaxy.Server.FileManagement: the server side of the client's file transfer
-// (011 AppHandler.TransferFile, FileRequestTask, FileManagement). A file is kept block by block (t_File, t_File_Block)
+// (Galaxy.Client.Environment AppHandler.TransferFile, FileRequestTask, FileManagement). A file is kept block by block (t_File, t_File_Block)
 // in the catalog of the store its caller names.
 using System;
 using System.Collections.Generic;
@@ -17,7 +17,7 @@ namespace Galaxy.Server.FileManagement
     {
         /// <summary>
         /// The catalog of each store, as the key of its connection string in Config.gxd, by the caller's DBStringKey
-        /// (039's Blob store "Nebula") or else its DBType (022's Prowave, 004's FTPData of "demo_user", both on Pisces);
+        /// (Galaxy.Client.NebulaCommon's Blob store "Nebula") or else its DBType (Galaxy.Client.Pisces's Prowave, Galaxy.Client.Aries's FTPData of "demo_user", both on Pisces);
         /// the Default and SQLServer stores (and MongoDB, AliOSS) are the Environment catalog.
         /// </summary>
         private static readonly Dictionary<string, string> Stores = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase)
@@ -258,7 +258,7 @@ namespace Galaxy.Server.FileManagement
     }
 
     /// <summary>
-    /// 027's RequestHelper on the catalog of a store: a connection with a transaction. A transfer block carries no
+    /// Galaxy.Server.Environment's RequestHelper on the catalog of a store: a connection with a transaction. A transfer block carries no
     /// request key, so none is checked.
     /// </summary>
     internal class FileHelper : SQLCommonHelper

@@ -1,5 +1,5 @@
 // A stand-in for the missing server module Galaxy.Server.HRPlus: the employees, departments and companies of HR
-// (Employee, Department, Company), as 018's screens and its employee picker call them.
+// (Employee, Department, Company), as Galaxy.Client.HRPlus's screens and its employee picker call them.
 using System;
 using System.Data;
 using Galaxy.Base.Common;

@@ -1,5 +1,5 @@
 // A stand-in for the missing server module Galaxy.Server.HRPlus: overtime (x_ExtraWork, xv_ExtraWork) with its audit and
-// the carrying down of passed hours to time off (a vacation bill) or to salary (x_ExtraWorkSalary), as 018's
+// the carrying down of passed hours to time off (a vacation bill) or to salary (x_ExtraWorkSalary), as Galaxy.Client.HRPlus's
 // frmExtraWork and its dialogs call them.
 using System;
 using System.Data;

@@ -9,7 +9,7 @@ using Galaxy.Server.Environment;
 namespace Galaxy.Server.HRPlus
 {
     /// <summary>
-    /// 027's RequestHelper on the HRPlus catalog: a connection with a transaction, for the user of the request key.
+    /// Galaxy.Server.Environment's RequestHelper on the HRPlus catalog: a connection with a transaction, for the user of the request key.
     /// </summary>
     public class HRPlusHelper : RequestHelper
     {
@@ -100,7 +100,7 @@ namespace Galaxy.Server.HRPlus
 
         /// <summary>
         /// The client's query condition (ConditionCreator XML) and the screen's attached condition, joined to the fixed
-        /// one, as " where ..."; the condition is made by 027's ConditionSQLMaker.
+        /// one, as " where ..."; the condition is made by Galaxy.Server.Environment's ConditionSQLMaker.
         /// </summary>
         public static string Where(string strFixed, string strConditionXML, string strAddCondition)
         {

@@ -1,5 +1,5 @@
 // A stand-in for the missing server module Galaxy.Server.HRPlus: leave bills (x_LeaveBill, xv_LeaveBill) and their audit
-// steps (x_LeaveBillAudit), as 018's frmLeaveBill, frmLeaveBillAudit, frmLeaveBillInfo and frmEditLeaveBill call them.
+// steps (x_LeaveBillAudit), as Galaxy.Client.HRPlus's frmLeaveBill, frmLeaveBillAudit, frmLeaveBillInfo and frmEditLeaveBill call them.
 using System;
 using System.Data;
 using Galaxy.Base.Common;

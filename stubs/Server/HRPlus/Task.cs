@@ -1,5 +1,5 @@
 // A stand-in for the missing server module Galaxy.Server.HRPlus: IT development/maintenance tasks (x_Task_Main and its
-// files, replies, people asked to reply and distributions), as 018's Task screens and dialogs call them.
+// files, replies, people asked to reply and distributions), as Galaxy.Client.HRPlus's Task screens and dialogs call them.
 using System;
 using System.Data;
 using System.IO;

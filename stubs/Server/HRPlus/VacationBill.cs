@@ -1,5 +1,5 @@
 // A stand-in for the missing server module Galaxy.Server.HRPlus: vacation bills (x_VacationBill, xv_VacationBill), as
-// 018's frmVacationBill, frmEditVacationBill and frmLeaveBillInfo call them.
+// Galaxy.Client.HRPlus's frmVacationBill, frmEditVacationBill and frmLeaveBillInfo call them.
 using System;
 using Galaxy.Base.Common;
 using Galaxy.Server.Environment;

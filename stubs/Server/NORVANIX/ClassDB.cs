@@ -1,4 +1,4 @@
-// A stand-in for the missing server module Galaxy.Server.NORVANIX: ClassDB, the SQL and procedure requests of 036's
+// A stand-in for the missing server module Galaxy.Server.NORVANIX: ClassDB, the SQL and procedure requests of Galaxy.Client.NORVANIX's
 // ClsNORVANIX and AK helpers.
 using System.Data;
 using System.IO;

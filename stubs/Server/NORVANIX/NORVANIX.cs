@@ -1,4 +1,4 @@
-// A stand-in for the missing server module Galaxy.Server.NORVANIX: NORVANIX, the queries of 036's screens.
+// A stand-in for the missing server module Galaxy.Server.NORVANIX: NORVANIX, the queries of Galaxy.Client.NORVANIX's screens.
 using Galaxy.Base.Common;
 using Galaxy.Server.Environment;
 

@@ -12,7 +12,7 @@ using Galaxy.Server.Environment;
 namespace Galaxy.Server.NORVANIX
 {
     /// <summary>
-    /// 027's RequestHelper on the NORVANIX catalog: a connection with a transaction, for the user of the request key.
+    /// Galaxy.Server.Environment's RequestHelper on the NORVANIX catalog: a connection with a transaction, for the user of the request key.
     /// </summary>
     public class NORVANIXHelper : RequestHelper
     {
@@ -60,7 +60,7 @@ namespace Galaxy.Server.NORVANIX
             }
         }
 
-        /// <summary>The client's condition (ConditionCreator XML) as SQL without "where", by 027's ConditionSQLMaker.</summary>
+        /// <summary>The client's condition (ConditionCreator XML) as SQL without "where", by Galaxy.Server.Environment's ConditionSQLMaker.</summary>
         public static string ConditionSql(string strConditionXml)
         {
             if (strConditionXml == null || strConditionXml.Trim() == string.Empty)

@@ -1,5 +1,5 @@
 // A stand-in for the missing server module Galaxy.Server.Pisces: the consult agreements (Agreement rows of the consult
-// business categories) that 022's Agreement.Consult list screens query and delete.
+// business categories) that Galaxy.Client.Pisces's Agreement.Consult list screens query and delete.
 using System;
 using Galaxy.Base.Common;
 using Galaxy.Server.Environment;

@@ -1,5 +1,5 @@
-// A stand-in for the missing server module Galaxy.Server.Pisces: the common requests that the App helpers of 022, 019, 033
-// and 004 send (queries by SQL text, parameters by code, the user's right on a company, a query of an entity).
+// A stand-in for the missing server module Galaxy.Server.Pisces: the common requests that the App helpers of Galaxy.Client.Pisces, Galaxy.Client.Brarevel, Galaxy.Client.Dalbero
+// and Galaxy.Client.Aries send (queries by SQL text, parameters by code, the user's right on a company, a query of an entity).
 using System;
 using System.Data;
 using Galaxy.Base.Common;

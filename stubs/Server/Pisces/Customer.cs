@@ -1,5 +1,5 @@
 // A stand-in for the missing server module Galaxy.Server.Pisces: the business each customer does with each company, as
-// 022's frmCustomerCompanyBusiness queries it.
+// Galaxy.Client.Pisces's frmCustomerCompanyBusiness queries it.
 using Galaxy.Base.Common;
 
 namespace Galaxy.Server.Pisces

@@ -7,7 +7,7 @@ using Galaxy.Server.Environment;
 namespace Galaxy.Server.Pisces
 {
     /// <summary>
-    /// 027's RequestHelper on the Pisces catalog: a connection with a transaction, for the user of the request key.
+    /// Galaxy.Server.Environment's RequestHelper on the Pisces catalog: a connection with a transaction, for the user of the request key.
     /// </summary>
     public class PiscesHelper : RequestHelper
     {
@@ -84,7 +84,7 @@ namespace Galaxy.Server.Pisces
 
         /// <summary>
         /// The client's query condition (ConditionCreator XML) and the screen's attached condition, joined to the fixed
-        /// one, as " where ..."; the condition is made by 027's ConditionSQLMaker.
+        /// one, as " where ..."; the condition is made by Galaxy.Server.Environment's ConditionSQLMaker.
         /// </summary>
         public static string Where(string strFixed, string strConditionXML, string strAddCondition)
         {

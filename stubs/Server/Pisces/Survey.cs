@@ -1,4 +1,4 @@
-// A stand-in for the missing server module Galaxy.Server.Pisces: the customer surveys (Survey, v_Survey) that 022's
+// A stand-in for the missing server module Galaxy.Server.Pisces: the customer surveys (Survey, v_Survey) that Galaxy.Client.Pisces's
 // frmSurvey lists and deletes and frmEditSurvey reads and saves.
 using System;
 using System.Globalization;

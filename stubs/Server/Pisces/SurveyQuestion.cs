@@ -1,4 +1,4 @@
-// A stand-in for the missing server module Galaxy.Server.Pisces: the questions of a survey (SurveyQuestion) that 022's
+// A stand-in for the missing server module Galaxy.Server.Pisces: the questions of a survey (SurveyQuestion) that Galaxy.Client.Pisces's
 // frmEditSurveyQuestion reads and saves as a whole.
 using System;
 using System.Collections.Generic;

@@ -7,7 +7,7 @@ using Galaxy.Server.Environment;
 namespace Galaxy.Server.SoldaNix
 {
     /// <summary>
-    /// 027's RequestHelper on the SoldaNix catalog (galaxy.server.soldanix.connectstring), for the user of the request key.
+    /// Galaxy.Server.Environment's RequestHelper on the SoldaNix catalog (galaxy.server.soldanix.connectstring), for the user of the request key.
     /// </summary>
     internal class SoldaNixHelper : RequestHelper
     {

@@ -1,5 +1,5 @@
 // A stand-in for the missing server module Galaxy.Server.SoldaNix: the Totiming car-model data (models, parts, brand
-// parts, maintenance and accessories), as 013's Totiming screens call it. Each reply is a DataSet whose tables have the
+// parts, maintenance and accessories), as Galaxy.Client.SoldaNix's Totiming screens call it. Each reply is a DataSet whose tables have the
 // names and columns the screens read: the client's typed table when it sends its schema (dsXML), else a named table.
 using System.Data;
 

@@ -1,4 +1,4 @@
-// A stand-in for the missing server module Galaxy.Server.Spider: the import/export reports, as 025's ImpExp screens call them.
+// A stand-in for the missing server module Galaxy.Server.Spider: the import/export reports, as Galaxy.Client.Spider's ImpExp screens call them.
 using System;
 using Galaxy.Base.Common;
 using Galaxy.Server.Environment;

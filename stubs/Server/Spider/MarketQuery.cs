@@ -1,4 +1,4 @@
-// A stand-in for the missing server module Galaxy.Server.Spider: the second market's customer receivable ageing, as 025's
+// A stand-in for the missing server module Galaxy.Server.Spider: the second market's customer receivable ageing, as Galaxy.Client.Spider's
 // Market screens call it.
 using System;
 using System.Data;

@@ -4,7 +4,7 @@ using Galaxy.Server.Environment;
 namespace Galaxy.Server.Spider
 {
     /// <summary>
-    /// 027's RequestHelper on the Spider catalog: a connection with a transaction, for the user of the request key.
+    /// Galaxy.Server.Environment's RequestHelper on the Spider catalog: a connection with a transaction, for the user of the request key.
     /// </summary>
     public class SpiderHelper : RequestHelper
     {

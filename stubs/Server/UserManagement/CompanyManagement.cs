@@ -1,4 +1,4 @@
-// A stand-in for the missing server module Galaxy.Server.UserManagement: companies (t_Company_BaseInfo), as 026's
+// A stand-in for the missing server module Galaxy.Server.UserManagement: companies (t_Company_BaseInfo), as Galaxy.Client.UserManagement's
 // CompanyManagement screens call them.
 using System;
 using System.Data;

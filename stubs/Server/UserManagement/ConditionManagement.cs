@@ -1,5 +1,5 @@
 // A stand-in for the missing server module Galaxy.Server.UserManagement: saved query conditions (t_Condition_Main,
-// t_Condition_Column, t_Condition_ColumnValueList), as 026's ConditionManagement screens call them.
+// t_Condition_Column, t_Condition_ColumnValueList), as Galaxy.Client.UserManagement's ConditionManagement screens call them.
 using System;
 using System.Data;
 using System.Data.SqlClient;

@@ -1,5 +1,5 @@
 // A stand-in for the missing server module Galaxy.Server.UserManagement: the product's activation records, register
-// codes (t_Register_Code) and machine codes (t_Register_MachineCode), as 026's RegisterCodeManagement screens call them.
+// codes (t_Register_Code) and machine codes (t_Register_MachineCode), as Galaxy.Client.UserManagement's RegisterCodeManagement screens call them.
 // Nothing here registers a machine by itself: machine codes are recorded at login by usp_CheckMachineCode and allowed
 // or revoked only by an administrator through these screens.
 using System;

@@ -10,7 +10,7 @@ namespace Galaxy.Server.UserManagement
     {
         /// <summary>
         /// The client's query condition (ConditionCreator XML) as " where ..." on the given table alias, or "" when it
-        /// sets no value; made by 027's ConditionSQLMaker, as the server's other queries are.
+        /// sets no value; made by Galaxy.Server.Environment's ConditionSQLMaker, as the server's other queries are.
         /// </summary>
         public static string Where(string strConditionXML, string strPrefix, string strFixed)
         {

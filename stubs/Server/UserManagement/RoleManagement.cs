@@ -1,5 +1,5 @@
 // A stand-in for the missing server module Galaxy.Server.UserManagement: roles, their permissions and their users
-// (t_Role_BaseInfo, t_Relation_RolePermission, t_Relation_UserRole), as 026's RoleManagement screens call them.
+// (t_Role_BaseInfo, t_Relation_RolePermission, t_Relation_UserRole), as Galaxy.Client.UserManagement's RoleManagement screens call them.
 using System;
 using System.Data;
 using System.Data.SqlClient;

@@ -1,5 +1,5 @@
 // A stand-in for the missing server module Galaxy.Server.UserManagement: user accounts (t_User_BaseInfo, v_UserInfo),
-// as 026's UserMgr screens call them.
+// as Galaxy.Client.UserManagement's UserMgr screens call them.
 using System;
 using System.Data;
 using System.Data.SqlClient;

@@ -19,8 +19,8 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 namespace Galaxy.Tests.ServerFileManagement
 {
     /// <summary>
-    /// The client's file transfer (011 FileManagement) against the Galaxy.Server.FileManagement stand-in, in the local
-    /// server of the 011 collection, as the administrator.
+    /// The client's file transfer (Galaxy.Client.Environment FileManagement) against the Galaxy.Server.FileManagement stand-in, in the local
+    /// server of the Galaxy.Client.Environment collection, as the administrator.
     /// </summary>
     [Collection("011 environment")]
     public class FileTransferTests : IClassFixture<AdministrationEnvironment>
@@ -64,7 +64,7 @@ namespace Galaxy.Tests.ServerFileManagement
         [Fact]
         public void AFileStaysInTheStoreItsCallerNamesUntilDeletedThere()
         {
-            // 004's overloads: the FTP store of "demo_user", which is not the default store.
+            // Galaxy.Client.Aries's overloads: the FTP store of "demo_user", which is not the default store.
             byte[] content;
             string strPath = NewFile(1000, out content);
             string strFileCode;
@@ -121,7 +121,7 @@ namespace Galaxy.Tests.ServerFileManagement
             string strPath = NewFile(FileTransferBlock.BlockSize + 1, out content);
             string subject = "T" + Guid.NewGuid().ToString("N").Substring(0, 8);
 
-            // 008's new document: attach (OfficialDialogs' file button) and save
+            // Galaxy.Client.Document's new document: attach (OfficialDialogs' file button) and save
             OfficialNew add = new OfficialNew();
             Answering(DialogResult.Cancel, () => add.ShowOfficialNew("0", ""));
             Field<TextBox>(add, "txtSubject").Text = subject;

@@ -10,7 +10,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 
 namespace Galaxy.Tests.ClientAnt
 {
-    /// <summary>030's jobs through its own screens' code, on the NebulaCommon catalog and its seed (db/NebulaCommon), as the
+    /// <summary>Galaxy.Client.Ant's jobs through its own screens' code, on the NebulaCommon catalog and its seed (db/NebulaCommon), as the
     /// administrator (UserIntId 1 there).</summary>
     [Collection("011 environment")]
     public class AntTests : IClassFixture<AdministrationEnvironment>

@@ -11,7 +11,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 
 namespace Galaxy.Tests.ClientAnt
 {
-    /// <summary>030 客户供应商配置: a supplier picked with the 供应商名称 button of the add-row is saved.</summary>
+    /// <summary>Galaxy.Client.Ant 客户供应商配置: a supplier picked with the 供应商名称 button of the add-row is saved.</summary>
     [Collection("011 environment")]
     public class GridAddRowTests : IClassFixture<AdministrationEnvironment>
     {

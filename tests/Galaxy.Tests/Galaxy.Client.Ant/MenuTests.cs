@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Galaxy.Tests.ClientAnt
 {
-    /// <summary>The add-in's menu opens 030's customer, permission, holiday and declaration-element screens in the main window, as the administrator.</summary>
+    /// <summary>The add-in's menu opens Galaxy.Client.Ant's customer, permission, holiday and declaration-element screens in the main window, as the administrator.</summary>
     [Collection("011 environment")]
     public class MenuTests : IClassFixture<AdministrationEnvironment>
     {

@@ -19,8 +19,8 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 namespace Galaxy.Tests.ClientAries
 {
     /// <summary>
-    /// 004's jobs through its own screens, on the Pisces catalog and the Galaxy.Server.Aries stand-in, as the administrator
-    /// of company 1. Each test bills a customer of its own, made in the catalog as 022's customer screen would.
+    /// Galaxy.Client.Aries's jobs through its own screens, on the Pisces catalog and the Galaxy.Server.Aries stand-in, as the administrator
+    /// of company 1. Each test bills a customer of its own, made in the catalog as Galaxy.Client.Pisces's customer screen would.
     /// </summary>
     [Collection("011 environment")]
     public class AriesTests : IClassFixture<AdministrationEnvironment>

@@ -12,7 +12,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 
 namespace Galaxy.Tests.ClientAries
 {
-    /// <summary>004 会员交易额: lines whose customer the code writes into the read-only 客户名称 column, found by the tax number
+    /// <summary>Galaxy.Client.Aries 会员交易额: lines whose customer the code writes into the read-only 客户名称 column, found by the tax number
     /// (typed wrong first) or picked with the 客户名称 button, are saved.</summary>
     [Collection("011 environment")]
     public class GridAddRowTests : IClassFixture<AdministrationEnvironment>

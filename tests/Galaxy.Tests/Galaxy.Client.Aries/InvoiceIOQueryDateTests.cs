@@ -13,7 +13,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 
 namespace Galaxy.Tests.ClientAries
 {
-    /// <summary>004's 发票本出入库查询 over whole days, as the administrator of company 1.</summary>
+    /// <summary>Galaxy.Client.Aries's 发票本出入库查询 over whole days, as the administrator of company 1.</summary>
     [Collection("011 environment")]
     public class InvoiceIOQueryDateTests : IClassFixture<AdministrationEnvironment>
     {

@@ -12,7 +12,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 
 namespace Galaxy.Tests.ClientAries
 {
-    /// <summary>004's 到款导入 邮件通知: the receipts no customer matched are mailed to the company's finance receiver through
+    /// <summary>Galaxy.Client.Aries's 到款导入 邮件通知: the receipts no customer matched are mailed to the company's finance receiver through
     /// the mail server (its stand-in, the client settings pointing at it).</summary>
     [Collection("011 environment")]
     public class MailTests : IClassFixture<AdministrationEnvironment>

@@ -14,7 +14,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 namespace Galaxy.Tests.ClientAries
 {
     /// <summary>
-    /// 004's 来款核销向导(手工核销) on the Pisces catalog, as the administrator of company 1: a confirmed receipt's 可用金额 button
+    /// Galaxy.Client.Aries's 来款核销向导(手工核销) on the Pisces catalog, as the administrator of company 1: a confirmed receipt's 可用金额 button
     /// opens the write-off of its customer's open receivables.
     /// </summary>
     [Collection("011 environment")]

@@ -12,7 +12,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 
 namespace Galaxy.Tests.ClientAssets
 {
-    /// <summary>005's jobs through its own screens' code, on the Assets catalog, as the administrator (badge A0001).</summary>
+    /// <summary>Galaxy.Client.Assets's jobs through its own screens' code, on the Assets catalog, as the administrator (badge A0001).</summary>
     [Collection("011 environment")]
     public class AssetsTests : IClassFixture<AdministrationEnvironment>
     {

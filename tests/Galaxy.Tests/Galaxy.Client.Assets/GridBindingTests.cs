@@ -10,7 +10,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 
 namespace Galaxy.Tests.ClientAssets
 {
-    /// <summary>005 资产清单: queried again on screen (Clear, ReadXml, SetDataBinding), the list shows the rows read.</summary>
+    /// <summary>Galaxy.Client.Assets 资产清单: queried again on screen (Clear, ReadXml, SetDataBinding), the list shows the rows read.</summary>
     [Collection("011 environment")]
     public class GridBindingTests : IClassFixture<AdministrationEnvironment>
     {

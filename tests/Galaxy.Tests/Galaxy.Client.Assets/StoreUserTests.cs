@@ -7,7 +7,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 
 namespace Galaxy.Tests.ClientAssets
 {
-    /// <summary>005's employees follow the users of the Environment catalog: a user made in 026 is an employee under his user code.</summary>
+    /// <summary>Galaxy.Client.Assets's employees follow the users of the Environment catalog: a user made in Galaxy.Client.UserManagement is an employee under his user code.</summary>
     [Collection("011 environment")]
     public class StoreUserTests : IClassFixture<AdministrationEnvironment>
     {

@@ -10,7 +10,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 
 namespace Galaxy.Tests.ClientBRIDEVO
 {
-    /// <summary>029's jobs through its own screens' code, on the BRIDEVO catalog (server stand-in Galaxy.Server.BRIDEVO).</summary>
+    /// <summary>Galaxy.Client.BRIDEVO's jobs through its own screens' code, on the BRIDEVO catalog (server stand-in Galaxy.Server.BRIDEVO).</summary>
     [Collection("011 environment")]
     public class BRIDEVOTests : IClassFixture<AdministrationEnvironment>
     {
@@ -568,7 +568,7 @@ namespace Galaxy.Tests.ClientBRIDEVO
         [Fact]
         public void TheNORVANIXDataOfABookedArticleIsFetchedAndReadBackLocally()
         {
-            // an article booked in the NORVANIX account book through 036's item dialog
+            // an article booked in the NORVANIX account book through Galaxy.Client.NORVANIX's item dialog
             int kBookID = 1000 + new System.Random().Next(8000);
             string article = "4" + kBookID.ToString().PadLeft(7, '0');
             using (Galaxy.Client.NORVANIX.Form_ItemEdit edit = new Galaxy.Client.NORVANIX.Form_ItemEdit())

@@ -11,7 +11,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 
 namespace Galaxy.Tests.ClientBRIDEVO
 {
-    /// <summary>029's account book: its batch import, the DISCUS import's merge relation read from it, and the declarations list.</summary>
+    /// <summary>Galaxy.Client.BRIDEVO's account book: its batch import, the DISCUS import's merge relation read from it, and the declarations list.</summary>
     [Collection("011 environment")]
     public class BookTests : IClassFixture<AdministrationEnvironment>
     {

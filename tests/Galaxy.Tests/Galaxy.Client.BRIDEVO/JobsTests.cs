@@ -11,7 +11,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 
 namespace Galaxy.Tests.ClientBRIDEVO
 {
-    /// <summary>029's jobs as a user runs them from its screens: MC numbers, the tax-payment list, certificates, containers,
+    /// <summary>Galaxy.Client.BRIDEVO's jobs as a user runs them from its screens: MC numbers, the tax-payment list, certificates, containers,
     /// the unbonded stock file, loading lists and the audit form.</summary>
     [Collection("011 environment")]
     public class JobsTests : IClassFixture<AdministrationEnvironment>

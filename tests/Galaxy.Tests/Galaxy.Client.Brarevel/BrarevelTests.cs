@@ -17,7 +17,7 @@ using frmInventoryCheckHelper = Galaxy.Client.Brarevel.Inventory.frmInventoryChe
 
 namespace Galaxy.Tests.ClientBrarevel
 {
-    /// <summary>019's jobs through its own screens' code, on the wms objects of the Pisces catalog (seeded customer 8001).</summary>
+    /// <summary>Galaxy.Client.Brarevel's jobs through its own screens' code, on the wms objects of the Pisces catalog (seeded customer 8001).</summary>
     [Collection("011 environment")]
     public class BrarevelTests : IClassFixture<AdministrationEnvironment>
     {

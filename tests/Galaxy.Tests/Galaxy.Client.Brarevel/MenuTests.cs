@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Galaxy.Tests.ClientBrarevel
 {
-    /// <summary>The add-in's menu opens 019's inventory queries, and stock-take wizard in the main window, as the administrator.</summary>
+    /// <summary>The add-in's menu opens Galaxy.Client.Brarevel's inventory queries, and stock-take wizard in the main window, as the administrator.</summary>
     [Collection("011 environment")]
     public class MenuTests : IClassFixture<AdministrationEnvironment>
     {

@@ -20,7 +20,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 
 namespace Galaxy.Tests.ClientBudget
 {
-    /// <summary>006's jobs through its own screens' code, on the Budget catalog and its seed (db/Budget/3_seed.sql).</summary>
+    /// <summary>Galaxy.Client.Budget's jobs through its own screens' code, on the Budget catalog and its seed (db/Budget/3_seed.sql).</summary>
     [Collection("011 environment")]
     public class BudgetTests : IClassFixture<AdministrationEnvironment>
     {

@@ -17,7 +17,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 
 namespace Galaxy.Tests.ClientConnection
 {
-    /// <summary>007's jobs through its own screens' code, on its objects of the Pisces catalog.</summary>
+    /// <summary>Galaxy.Client.Connection's jobs through its own screens' code, on its objects of the Pisces catalog.</summary>
     [Collection("011 environment")]
     public class ConnectionTests : IClassFixture<AdministrationEnvironment>
     {

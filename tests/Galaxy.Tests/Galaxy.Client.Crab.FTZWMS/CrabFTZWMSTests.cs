@@ -13,7 +13,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 
 namespace Galaxy.Tests.ClientCrabFTZWMS
 {
-    /// <summary>032's jobs that run here (the customs web services are out of reach): the declaration editors that
+    /// <summary>Galaxy.Client.Crab.FTZWMS's jobs that run here (the customs web services are out of reach): the declaration editors that
     /// NebulaCommon opens by name, on the NebulaCommon seed, and the distribution-declaration list over the local
     /// SQLite store (GalaxySQLite.db), as the administrator.</summary>
     [Collection("011 environment")]
@@ -121,7 +121,7 @@ namespace Galaxy.Tests.ClientCrabFTZWMS
         [Fact]
         public void TheHubsEditScreenEntersANewShipmentOrderOutOfTheArea()
         {
-            // 编辑界面 opens 035's order editor with no ID: a new order, saved with its customer, flag and number
+            // 编辑界面 opens Galaxy.Client.Helix's order editor with no ID: a new order, saved with its customer, flag and number
             using (var hub = new Galaxy.Client.Crab.IndexForm())
             {
                 hub.Show();

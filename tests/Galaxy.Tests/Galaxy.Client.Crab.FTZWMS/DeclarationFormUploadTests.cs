@@ -14,7 +14,7 @@ using frmHSIQForm = Galaxy.Client.NebulaCommon.wms.frmHSIQForm;
 
 namespace Galaxy.Tests.ClientCrabFTZWMS
 {
-    /// <summary>032's 报关申请单 上传 (集中报关) of the forms that 039's 报关申请单 makes with 生成海关报文 (the seeded notes 2001, two
+    /// <summary>Galaxy.Client.Crab.FTZWMS's 报关申请单 上传 (集中报关) of the forms that Galaxy.Client.NebulaCommon's 报关申请单 makes with 生成海关报文 (the seeded notes 2001, two
     /// lines, and 4402, one line), sent to the FTZ warehouse service's stand-in.</summary>
     [Collection("011 environment")]
     public class DeclarationFormUploadTests : IClassFixture<AdministrationEnvironment>
@@ -68,7 +68,7 @@ namespace Galaxy.Tests.ClientCrabFTZWMS
             }
         }
 
-        /// <summary>Runs an action of 039's 报关申请单 on the notes picked in its list, answering its messages.</summary>
+        /// <summary>Runs an action of Galaxy.Client.NebulaCommon's 报关申请单 on the notes picked in its list, answering its messages.</summary>
         private static void Notes(string action, params string[] ids)
         {
             // the local store outlives a run: forms an earlier run left behind would stop 生成海关报文

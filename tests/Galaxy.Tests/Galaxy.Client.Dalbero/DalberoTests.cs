@@ -16,7 +16,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 
 namespace Galaxy.Tests.ClientDalbero
 {
-    /// <summary>033's jobs through its own screens' code, on the Dalbero catalog (db/Dalbero), as the administrator.</summary>
+    /// <summary>Galaxy.Client.Dalbero's jobs through its own screens' code, on the Dalbero catalog (db/Dalbero), as the administrator.</summary>
     [Collection("011 environment")]
     public class DalberoTests : IClassFixture<AdministrationEnvironment>
     {

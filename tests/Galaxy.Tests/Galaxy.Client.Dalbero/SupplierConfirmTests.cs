@@ -13,7 +13,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 
 namespace Galaxy.Tests.ClientDalbero
 {
-    /// <summary>033's 供应商确认: the expiry date picked in its blank date box.</summary>
+    /// <summary>Galaxy.Client.Dalbero's 供应商确认: the expiry date picked in its blank date box.</summary>
     [Collection("011 environment")]
     public class SupplierConfirmTests : IClassFixture<AdministrationEnvironment>
     {

@@ -10,7 +10,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 
 namespace Galaxy.Tests.ClientDalvolio
 {
-    /// <summary>031's job through its own editors' code, on the cnl schema of the Pisces catalog (db/Pisces), as the administrator.</summary>
+    /// <summary>Galaxy.Client.Dalvolio's job through its own editors' code, on the cnl schema of the Pisces catalog (db/Pisces), as the administrator.</summary>
     [Collection("011 environment")]
     public class DalvolioTests : IClassFixture<AdministrationEnvironment>
     {

@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Galaxy.Tests.ClientDalvolio
 {
-    /// <summary>The add-in's menu opens 031's product lists, one a product line in the main window, as the administrator.</summary>
+    /// <summary>The add-in's menu opens Galaxy.Client.Dalvolio's product lists, one a product line in the main window, as the administrator.</summary>
     [Collection("011 environment")]
     public class MenuTests : IClassFixture<AdministrationEnvironment>
     {

@@ -11,7 +11,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 
 namespace Galaxy.Tests.ClientDalvolio
 {
-    /// <summary>031's FA product list: it shows its line's products (cnl.v_Products_FA, db/Pisces) with their columns, and
+    /// <summary>Galaxy.Client.Dalvolio's FA product list: it shows its line's products (cnl.v_Products_FA, db/Pisces) with their columns, and
     /// 编辑 opens the chosen product in the line's editor.</summary>
     [Collection("011 environment")]
     public class ProductListTests : IClassFixture<AdministrationEnvironment>

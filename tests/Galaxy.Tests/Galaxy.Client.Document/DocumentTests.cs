@@ -10,7 +10,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 
 namespace Galaxy.Tests.ClientDocument
 {
-    /// <summary>008's jobs through its own screens' code, on the Document catalog, as the administrator.</summary>
+    /// <summary>Galaxy.Client.Document's jobs through its own screens' code, on the Document catalog, as the administrator.</summary>
     [Collection("011 environment")]
     public class DocumentTests : IClassFixture<AdministrationEnvironment>
     {

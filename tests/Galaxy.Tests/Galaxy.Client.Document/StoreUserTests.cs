@@ -10,7 +10,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 
 namespace Galaxy.Tests.ClientDocument
 {
-    /// <summary>008's lists join the users of the Environment catalog: a user made in 026 publishes a file of his own.</summary>
+    /// <summary>Galaxy.Client.Document's lists join the users of the Environment catalog: a user made in Galaxy.Client.UserManagement publishes a file of his own.</summary>
     [Collection("011 environment")]
     public class StoreUserTests : IClassFixture<AdministrationEnvironment>
     {

@@ -14,8 +14,8 @@ using Xunit;
 namespace Galaxy.Tests.ClientEnvironment
 {
     /// <summary>
-    /// 011 keeps its environment in statics and prepares it once a process: a local-server Config.gxd
-    /// in the add-in folder, the server modules (027 and the server stand-ins the tests reference) in
+    /// Galaxy.Client.Environment keeps its environment in statics and prepares it once a process: a local-server Config.gxd
+    /// in the add-in folder, the server modules (Galaxy.Server.Environment and the server stand-ins the tests reference) in
     /// the sibling Server folder where AppHandler loads them, and the SQL Server stand-in they talk to.
     /// </summary>
     public class LocalEnvironment : IDisposable

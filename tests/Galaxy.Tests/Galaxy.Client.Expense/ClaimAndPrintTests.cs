@@ -10,7 +10,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 
 namespace Galaxy.Tests.ClientExpense
 {
-    /// <summary>012's claim made from another, approved with its lines whose subjects are unassigned, and its print list's 打印.</summary>
+    /// <summary>Galaxy.Client.Expense's claim made from another, approved with its lines whose subjects are unassigned, and its print list's 打印.</summary>
     [Collection("011 environment")]
     public class ClaimAndPrintTests : IClassFixture<Galaxy.Tests.ClientUserManagement.AdministrationEnvironment>
     {

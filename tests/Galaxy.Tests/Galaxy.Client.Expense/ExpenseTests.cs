@@ -11,7 +11,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 
 namespace Galaxy.Tests.ClientExpense
 {
-    /// <summary>012's jobs through its own screens' code, on the Expense catalog of the seed (claims of the administrator).</summary>
+    /// <summary>Galaxy.Client.Expense's jobs through its own screens' code, on the Expense catalog of the seed (claims of the administrator).</summary>
     [Collection("011 environment")]
     public class ExpenseTests : IClassFixture<Galaxy.Tests.ClientUserManagement.AdministrationEnvironment>
     {

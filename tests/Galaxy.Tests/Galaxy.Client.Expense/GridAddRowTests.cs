@@ -13,7 +13,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 
 namespace Galaxy.Tests.ClientExpense
 {
-    /// <summary>012 费用申请, page 2: lines typed into the add-row, their department picked in the column's drop-down editor, the
+    /// <summary>Galaxy.Client.Expense 费用申请, page 2: lines typed into the add-row, their department picked in the column's drop-down editor, the
     /// 项目 button of the new line opening the project picker.</summary>
     [Collection("011 environment")]
     public class GridAddRowTests : IClassFixture<AdministrationEnvironment>

@@ -21,7 +21,7 @@ using ProjectPicker = Galaxy.Client.Expense.frmProjectSelect;
 
 namespace Galaxy.Tests.ClientExpense
 {
-    /// <summary>006 and 012 share one store: a budget saved in 006 is offered to a claim in 012, whose line 006 reports.</summary>
+    /// <summary>Galaxy.Client.Budget and Galaxy.Client.Expense share one store: a budget saved in Galaxy.Client.Budget is offered to a claim in Galaxy.Client.Expense, whose line Galaxy.Client.Budget reports.</summary>
     [Collection("011 environment")]
     public class StoreBudgetTests : IClassFixture<AdministrationEnvironment>
     {
@@ -52,7 +52,7 @@ namespace Galaxy.Tests.ClientExpense
         [Fact]
         public void AClaimOnABudgetSavedIn006IsInItsExpenseReport()
         {
-            // 006: a unit and its expense budget on 办公费
+            // Galaxy.Client.Budget: a unit and its expense budget on 办公费
             string code = "T" + Guid.NewGuid().ToString("N").Substring(0, 8);
             frmAddOrganization addUnit = new frmAddOrganization();
             Field<TextBox>(addUnit, "txtOrganizationCode").Text = code;
@@ -71,7 +71,7 @@ namespace Galaxy.Tests.ClientExpense
             Call(budgets, "QueryData", "");
             Guid budget = (Guid)Field<BudgetData>(budgets, "dsExpense").v_Budget_Expense.Select("OrganizationID = '" + unit + "'").Single()["OrgProjectID"];
 
-            // 012: the claim line's project picker offers the unit's budget
+            // Galaxy.Client.Expense: the claim line's project picker offers the unit's budget
             ProjectPicker picker = new ProjectPicker(unit.ToString());
             Answering((System.Windows.Forms.Form form) =>
             {
@@ -102,7 +102,7 @@ namespace Galaxy.Tests.ClientExpense
                 Answering(DialogResult.OK, () => Assert.True((bool)Call(form, "SubmitData")));
             }
 
-            // 006: the unit's expense report lists the claim's line
+            // Galaxy.Client.Budget: the unit's expense report lists the claim's line
             frmExpenseReport report = new frmExpenseReport();
             Set(report, "_strFullPath", "Galaxy\\单位" + code);
             Call(report, "QueryData", "");

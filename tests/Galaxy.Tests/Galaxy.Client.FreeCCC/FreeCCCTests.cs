@@ -12,7 +12,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 
 namespace Galaxy.Tests.ClientFreeCCC
 {
-    /// <summary>034's job through its own dialogs' code, on the FreeCCC catalog (db/FreeCCC), as the administrator.</summary>
+    /// <summary>Galaxy.Client.FreeCCC's job through its own dialogs' code, on the FreeCCC catalog (db/FreeCCC), as the administrator.</summary>
     [Collection("011 environment")]
     public class FreeCCCTests : IClassFixture<AdministrationEnvironment>
     {

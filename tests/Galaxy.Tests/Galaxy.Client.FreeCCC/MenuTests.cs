@@ -13,7 +13,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 
 namespace Galaxy.Tests.ClientFreeCCC
 {
-    /// <summary>034's record list, opened from the add-in's menu: it lists the registered records and writes one off.</summary>
+    /// <summary>Galaxy.Client.FreeCCC's record list, opened from the add-in's menu: it lists the registered records and writes one off.</summary>
     [Collection("011 environment")]
     public class MenuTests : IClassFixture<AdministrationEnvironment>
     {

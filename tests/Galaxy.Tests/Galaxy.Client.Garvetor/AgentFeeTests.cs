@@ -11,7 +11,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 
 namespace Galaxy.Tests.ClientGarvetor
 {
-    /// <summary>023's import agent fees: a customer's contracts settled at their agreement's rate and listed, and the final
+    /// <summary>Galaxy.Client.Garvetor's import agent fees: a customer's contracts settled at their agreement's rate and listed, and the final
     /// amount of a contract adjusted, as the administrator.</summary>
     [Collection("011 environment")]
     public class AgentFeeTests : IClassFixture<AdministrationEnvironment>

@@ -13,7 +13,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 
 namespace Galaxy.Tests.ClientGarvetor
 {
-    /// <summary>023's contract expenses: a payee's bill of expenses on an import contract, the contract waiting for their
+    /// <summary>Galaxy.Client.Garvetor's contract expenses: a payee's bill of expenses on an import contract, the contract waiting for their
     /// confirmation, confirmed with what the customer is charged, and then among the confirmed expenses and the contract's income, and
     /// invoiced, as the administrator.</summary>
     [Collection("011 environment")]

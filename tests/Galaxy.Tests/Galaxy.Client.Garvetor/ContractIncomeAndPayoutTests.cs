@@ -16,7 +16,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 
 namespace Galaxy.Tests.ClientGarvetor
 {
-    /// <summary>023's contract income entered by hand (添加应收) and invoiced, and a payout made from an audited payment request
+    /// <summary>Galaxy.Client.Garvetor's contract income entered by hand (添加应收) and invoiced, and a payout made from an audited payment request
     /// (创建付款单), as the administrator.</summary>
     [Collection("011 environment")]
     public class ContractIncomeAndPayoutTests : IClassFixture<AdministrationEnvironment>

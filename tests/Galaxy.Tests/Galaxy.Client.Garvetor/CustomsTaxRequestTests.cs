@@ -17,7 +17,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 
 namespace Galaxy.Tests.ClientGarvetor
 {
-    /// <summary>023's 进口付款申请 > 海关税费 (a CNY request of an import contract's customs taxes, paid to 中央金库) and
+    /// <summary>Galaxy.Client.Garvetor's 进口付款申请 > 海关税费 (a CNY request of an import contract's customs taxes, paid to 中央金库) and
     /// 打印付款申请单 of such a request, as the administrator.</summary>
     [Collection("011 environment")]
     public class CustomsTaxRequestTests : IClassFixture<AdministrationEnvironment>
@@ -155,7 +155,7 @@ namespace Galaxy.Tests.ClientGarvetor
         }
 
         /// <summary>付款单's 凭证 button on the payout made of an audited customs-tax request: the customs-tax voucher, a line a
-        /// tax on 预付进口税费 (213101) and, paid by way 6, a credit of the paying account a tax (cash flow 009).</summary>
+        /// tax on 预付进口税费 (213101) and, paid by way 6, a credit of the paying account a tax (cash flow Galaxy.Client.TELLERA).</summary>
         [Fact]
         public void ThePayoutOfTheRequestIsBookedAsCustomsTax()
         {

@@ -15,7 +15,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 
 namespace Galaxy.Tests.ClientGarvetor
 {
-    /// <summary>023's 出口进项发票 > 分配 (frmExpVatInvoiceConfig): a VAT invoice's goods split over its two contracts, and the
+    /// <summary>Galaxy.Client.Garvetor's 出口进项发票 > 分配 (frmExpVatInvoiceConfig): a VAT invoice's goods split over its two contracts, and the
     /// invoice's voucher, which asks for that split first, as the administrator.</summary>
     [Collection("011 environment")]
     public class ExpVatInvoiceConfigTests : IClassFixture<AdministrationEnvironment>

@@ -13,7 +13,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 
 namespace Galaxy.Tests.ClientGarvetor
 {
-    /// <summary>023's export agent fees (a customer's export contracts settled at their agreement's terms and listed) and a
+    /// <summary>Galaxy.Client.Garvetor's export agent fees (a customer's export contracts settled at their agreement's terms and listed) and a
     /// bank fee entered on an L/C, as the administrator.</summary>
     [Collection("011 environment")]
     public class ExportAgentFeeTests : IClassFixture<AdministrationEnvironment>

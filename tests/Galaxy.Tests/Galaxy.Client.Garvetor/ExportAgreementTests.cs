@@ -14,7 +14,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 
 namespace Galaxy.Tests.ClientGarvetor
 {
-    /// <summary>023's export agreements (Export.frmAgreementEdit): entered with their settlement terms and fee lines, reopened
+    /// <summary>Galaxy.Client.Garvetor's export agreements (Export.frmAgreementEdit): entered with their settlement terms and fee lines, reopened
     /// and changed, as the administrator.</summary>
     [Collection("011 environment")]
     public class ExportAgreementTests : IClassFixture<AdministrationEnvironment>

@@ -13,7 +13,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 
 namespace Galaxy.Tests.ClientGarvetor
 {
-    /// <summary>023's export business: a project under a confirmed export agreement, its sale and purchase contracts, the sale
+    /// <summary>Galaxy.Client.Garvetor's export business: a project under a confirmed export agreement, its sale and purchase contracts, the sale
     /// contract's invoice, and the lists and the view by sale contract that find them, as the administrator.</summary>
     [Collection("011 environment")]
     public class ExportContractTests : IClassFixture<AdministrationEnvironment>

@@ -14,7 +14,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 
 namespace Galaxy.Tests.ClientGarvetor
 {
-    /// <summary>023's 出口按销售合同 > 结算: an export sale contract with a receipt, a VAT invoice and payment requests settled,
+    /// <summary>Galaxy.Client.Garvetor's 出口按销售合同 > 结算: an export sale contract with a receipt, a VAT invoice and payment requests settled,
     /// confirmed, unconfirmed and deleted in its settlement (frmSettlementBySCEdit), as the administrator.</summary>
     [Collection("011 environment")]
     public class ExportSettlementTests : IClassFixture<AdministrationEnvironment>

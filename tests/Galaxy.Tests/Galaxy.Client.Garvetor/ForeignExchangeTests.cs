@@ -13,7 +13,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 
 namespace Galaxy.Tests.ClientGarvetor
 {
-    /// <summary>023's import FX purchase: an advance-payment application on an import contract, its payment request, and the
+    /// <summary>Galaxy.Client.Garvetor's import FX purchase: an advance-payment application on an import contract, its payment request, and the
     /// bank's purchase bill of the payout, as the administrator.</summary>
     [Collection("011 environment")]
     public class ForeignExchangeTests : IClassFixture<AdministrationEnvironment>

@@ -11,7 +11,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 
 namespace Galaxy.Tests.ClientGarvetor
 {
-    /// <summary>023's FX purchase list: 编辑 opens the chosen application with its own contract lines, as the administrator.</summary>
+    /// <summary>Galaxy.Client.Garvetor's FX purchase list: 编辑 opens the chosen application with its own contract lines, as the administrator.</summary>
     [Collection("011 environment")]
     public class FxApplicationEditTests : IClassFixture<AdministrationEnvironment>
     {

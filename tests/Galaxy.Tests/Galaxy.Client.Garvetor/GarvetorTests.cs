@@ -20,7 +20,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 
 namespace Galaxy.Tests.ClientGarvetor
 {
-    /// <summary>023's jobs through its own screens and voucher code, on the Pisces and PDSN catalogs, as the administrator.</summary>
+    /// <summary>Galaxy.Client.Garvetor's jobs through its own screens and voucher code, on the Pisces and PDSN catalogs, as the administrator.</summary>
     [Collection("011 environment")]
     public class GarvetorTests : IClassFixture<AdministrationEnvironment>
     {

@@ -13,7 +13,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 
 namespace Galaxy.Tests.ClientGarvetor
 {
-    /// <summary>023 费用清单: three lines typed into the grid's add-row, the second deleted again with its delete cell, are saved as typed.</summary>
+    /// <summary>Galaxy.Client.Garvetor 费用清单: three lines typed into the grid's add-row, the second deleted again with its delete cell, are saved as typed.</summary>
     [Collection("011 environment")]
     public class GridAddRowTests : IClassFixture<AdministrationEnvironment>
     {

@@ -14,12 +14,12 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 
 namespace Galaxy.Tests.ClientGarvetor
 {
-    /// <summary>023's import contracts: a contract saved under its customer's confirmed agreement, its customs declaration, and
+    /// <summary>Galaxy.Client.Garvetor's import contracts: a contract saved under its customer's confirmed agreement, its customs declaration, and
     /// both found by the contract list, the two business views and the declaration amounts, as the administrator.</summary>
     [Collection("011 environment")]
     public class ImportContractTests : IClassFixture<AdministrationEnvironment>
     {
-        /// <summary>A confirmed 进口自营 agreement of the seeded customer, entered through 023's agreement dialog, its only valid one.</summary>
+        /// <summary>A confirmed 进口自营 agreement of the seeded customer, entered through Galaxy.Client.Garvetor's agreement dialog, its only valid one.</summary>
         internal static string ConfirmedAgreement(string no, string agentFeeRate = "")
         {
             string id = null;

@@ -13,7 +13,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 
 namespace Galaxy.Tests.ClientGarvetor
 {
-    /// <summary>023's letters of credit (an import contract's L/C, its margin frozen from the customer's income, listed,
+    /// <summary>Galaxy.Client.Garvetor's letters of credit (an import contract's L/C, its margin frozen from the customer's income, listed,
     /// negotiated and its margin released) and the ledger vouchers its treasury and tax-refund screens make, as the administrator.</summary>
     [Collection("011 environment")]
     public class LCAndVoucherTests : IClassFixture<AdministrationEnvironment>

@@ -15,7 +15,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 
 namespace Galaxy.Tests.ClientGarvetor
 {
-    /// <summary>023's domestic-trade contract with a goods line picked by 选择商品 and saved, shown again in its editor, each pick a
+    /// <summary>Galaxy.Client.Garvetor's domestic-trade contract with a goods line picked by 选择商品 and saved, shown again in its editor, each pick a
     /// line of its own; a sale order (销售) of a domestic-trade contract saved, listed and deleted; a logistics contract (no
     /// agreement) picked in the single contract picker.</summary>
     [Collection("011 environment")]

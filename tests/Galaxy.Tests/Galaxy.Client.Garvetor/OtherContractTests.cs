@@ -11,7 +11,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 
 namespace Galaxy.Tests.ClientGarvetor
 {
-    /// <summary>023's logistics contracts: one numbered, saved through its editor without an agreement and found by the logistics
+    /// <summary>Galaxy.Client.Garvetor's logistics contracts: one numbered, saved through its editor without an agreement and found by the logistics
     /// list only, as the administrator.</summary>
     [Collection("011 environment")]
     public class OtherContractTests : IClassFixture<AdministrationEnvironment>

@@ -12,7 +12,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 
 namespace Galaxy.Tests.ClientGarvetor
 {
-    /// <summary>023's payables: a forwarder's bill of expenses entered in its editor and listed, and a payee's VAT invoice entered,
+    /// <summary>Galaxy.Client.Garvetor's payables: a forwarder's bill of expenses entered in its editor and listed, and a payee's VAT invoice entered,
     /// requested for payment and the request withdrawn, and the invoices (VAT and not) of bills of expenses (应付票据), as the
     /// administrator.</summary>
     [Collection("011 environment")]

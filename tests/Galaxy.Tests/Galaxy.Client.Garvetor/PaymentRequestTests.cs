@@ -13,7 +13,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 
 namespace Galaxy.Tests.ClientGarvetor
 {
-    /// <summary>023's payment requests: a request in CNY on a confirmed import contract, made in its editor, listed by the
+    /// <summary>Galaxy.Client.Garvetor's payment requests: a request in CNY on a confirmed import contract, made in its editor, listed by the
     /// import requests and audited from the list of all requests, as the administrator.</summary>
     [Collection("011 environment")]
     public class PaymentRequestTests : IClassFixture<AdministrationEnvironment>

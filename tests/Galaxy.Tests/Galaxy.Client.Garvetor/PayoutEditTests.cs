@@ -14,7 +14,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 
 namespace Galaxy.Tests.ClientGarvetor
 {
-    /// <summary>023's 付款申请 list shows a request without an advance; 付款单 编辑 opens a payout, takes the payer's confirmed
+    /// <summary>Galaxy.Client.Garvetor's 付款申请 list shows a request without an advance; 付款单 编辑 opens a payout, takes the payer's confirmed
     /// account from its picker and saves it, as the administrator.</summary>
     [Collection("011 environment")]
     public class PayoutEditTests : IClassFixture<AdministrationEnvironment>

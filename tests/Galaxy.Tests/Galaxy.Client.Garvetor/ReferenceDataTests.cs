@@ -10,7 +10,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 
 namespace Galaxy.Tests.ClientGarvetor
 {
-    /// <summary>023's reference data: customs-declaration authorizations issued in a numbered run and listed, as the
+    /// <summary>Galaxy.Client.Garvetor's reference data: customs-declaration authorizations issued in a numbered run and listed, as the
     /// administrator.</summary>
     [Collection("011 environment")]
     public class ReferenceDataTests : IClassFixture<AdministrationEnvironment>

@@ -14,7 +14,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 
 namespace Galaxy.Tests.ClientGarvetor
 {
-    /// <summary>023's export tax refunds: a batch of declarations imported from the filing's Excel sheet, listed with its expected
+    /// <summary>Galaxy.Client.Garvetor's export tax refunds: a batch of declarations imported from the filing's Excel sheet, listed with its expected
     /// refund, confirmed once the refund has come in, and then the contracts' refunds, as the administrator.</summary>
     [Collection("011 environment")]
     public class TaxRefundTests : IClassFixture<AdministrationEnvironment>

@@ -12,7 +12,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 
 namespace Galaxy.Tests.ClientGarvetor
 {
-    /// <summary>023's treasury: a capital transfer between two of the company's bank accounts, entered, listed and approved,
+    /// <summary>Galaxy.Client.Garvetor's treasury: a capital transfer between two of the company's bank accounts, entered, listed and approved,
     /// as the administrator.</summary>
     [Collection("011 environment")]
     public class TreasuryTests : IClassFixture<AdministrationEnvironment>

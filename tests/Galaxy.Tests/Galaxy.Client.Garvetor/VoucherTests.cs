@@ -10,7 +10,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 
 namespace Galaxy.Tests.ClientGarvetor
 {
-    /// <summary>023's ledger vouchers of its invoices, built from 023's data, written to the PDSN ledger from their preview and
+    /// <summary>Galaxy.Client.Garvetor's ledger vouchers of its invoices, built from Galaxy.Client.Garvetor's data, written to the PDSN ledger from their preview and
     /// their number written back, as the administrator.</summary>
     [Collection("011 environment")]
     public class VoucherTests : IClassFixture<AdministrationEnvironment>

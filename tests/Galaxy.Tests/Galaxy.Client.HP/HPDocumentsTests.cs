@@ -12,7 +12,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 
 namespace Galaxy.Tests.ClientHP
 {
-    /// <summary>017's documents from its DISCUS and declarations screens: the job sheet, 导单证, short-shipment bills and
+    /// <summary>Galaxy.Client.HP's documents from its DISCUS and declarations screens: the job sheet, 导单证, short-shipment bills and
     /// the inbound batch confirmation, on the BRIDEVO catalog.</summary>
     [Collection("011 environment")]
     public class HPDocumentsTests : IClassFixture<AdministrationEnvironment>
@@ -76,7 +76,7 @@ namespace Galaxy.Tests.ClientHP
                 new[] { "Invoice", "InvID", "3", "CSMID", "CSM0003" }, new[] { "Invoice", "InvID", "3", "Currency", "CNY" },
                 new[] { "Invoice", "InvID", "3", "VVNo", "VV01" }, new[] { "Invoice", "InvID", "3", "InvTo", "TO" },
                 new[] { "Invoice", "InvID", "3", "ShipmentID", "SH0003" }, new[] { "Invoice", "InvID", "3", "ContainerNo", "CONT0003" },
-                // its bill and line, and those of INV0004 that 029's merge test may have handed over to it
+                // its bill and line, and those of INV0004 that Galaxy.Client.BRIDEVO's merge test may have handed over to it
                 new[] { "In_Out_Bill", "Bill_ID", "3", "建议书编号", "JY0003" }, new[] { "In_Out_Bill", "Bill_ID", "4", "建议书编号", "JY0003" },
                 new[] { "In_Out_Detail", "IODetail_ID", "4", "GW", "12" }, new[] { "In_Out_Detail", "IODetail_ID", "4", "VOL", "1" },
                 new[] { "In_Out_Detail", "IODetail_ID", "4", "Ctens", "2" }, new[] { "In_Out_Detail", "IODetail_ID", "5", "GW", "12" },

@@ -8,7 +8,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 
 namespace Galaxy.Tests.ClientHP
 {
-    /// <summary>017's jobs through its own screens' code, on the BRIDEVO catalog (server stand-in Galaxy.Server.BRIDEVO).</summary>
+    /// <summary>Galaxy.Client.HP's jobs through its own screens' code, on the BRIDEVO catalog (server stand-in Galaxy.Server.BRIDEVO).</summary>
     [Collection("011 environment")]
     public class HPTests : IClassFixture<AdministrationEnvironment>
     {
@@ -83,7 +83,7 @@ namespace Galaxy.Tests.ClientHP
             using (Galaxy.Client.HP.Report.Form_YiTong_InOutDT form = new Galaxy.Client.HP.Report.Form_YiTong_InOutDT())
             {
                 // what the batch dialog returns: the dates (to tomorrow, as the screen drops lines dated after 00:00 of the
-                // last day, and 029's print dialog may have dated INV0001 today), the field, one value a line
+                // last day, and Galaxy.Client.BRIDEVO's print dialog may have dated INV0001 today), the field, one value a line
                 typeof(Galaxy.Client.HP.Report.Form_YiTong_InOutDT).GetField("r", BindingFlags.NonPublic | BindingFlags.Instance)
                     .SetValue(form, new[] { "发票日期*2026-10-01*" + System.DateTime.Today.AddDays(1).ToString("yyyy-MM-dd"), "Article", "10000001" });
                 Answering(DialogResult.OK, () => Call(form, "QueryBills"));

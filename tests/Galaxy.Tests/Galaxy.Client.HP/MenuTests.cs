@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Galaxy.Tests.ClientHP
 {
-    /// <summary>The add-in's menu opens 017's book, invoice, customs bill, origin certificate and report screens in the main window, as the administrator.</summary>
+    /// <summary>The add-in's menu opens Galaxy.Client.HP's book, invoice, customs bill, origin certificate and report screens in the main window, as the administrator.</summary>
     [Collection("011 environment")]
     public class MenuTests : IClassFixture<AdministrationEnvironment>
     {

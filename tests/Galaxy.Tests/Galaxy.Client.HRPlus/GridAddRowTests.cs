@@ -14,7 +14,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 
 namespace Galaxy.Tests.ClientHRPlus
 {
-    /// <summary>018 任务分配: distributions typed into the add-row, their accepter picked with its button, are saved as typed;
+    /// <summary>Galaxy.Client.HRPlus 任务分配: distributions typed into the add-row, their accepter picked with its button, are saved as typed;
     /// 调休: the overtime of the employee picked on screen is listed.</summary>
     [Collection("011 environment")]
     public class GridAddRowTests : IClassFixture<AdministrationEnvironment>

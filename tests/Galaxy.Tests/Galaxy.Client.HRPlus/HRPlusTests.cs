@@ -13,7 +13,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 
 namespace Galaxy.Tests.ClientHRPlus
 {
-    /// <summary>018's jobs through its own screens' code, on the HRPlus catalog, as the administrator (badge A0001).</summary>
+    /// <summary>Galaxy.Client.HRPlus's jobs through its own screens' code, on the HRPlus catalog, as the administrator (badge A0001).</summary>
     [Collection("011 environment")]
     public class HRPlusTests : IClassFixture<AdministrationEnvironment>
     {

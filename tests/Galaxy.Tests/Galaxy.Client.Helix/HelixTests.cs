@@ -12,7 +12,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 
 namespace Galaxy.Tests.ClientHelix
 {
-    /// <summary>035's jobs through its own screens' code, on the NebulaCommon catalog and its seed (db/NebulaCommon): the
+    /// <summary>Galaxy.Client.Helix's jobs through its own screens' code, on the NebulaCommon catalog and its seed (db/NebulaCommon): the
     /// inbound clearance form 9001, the outbound one 9002, the out-of-area shipment order 3002, as the administrator.</summary>
     [Collection("011 environment")]
     public class HelixTests : IClassFixture<AdministrationEnvironment>

@@ -15,7 +15,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 
 namespace Galaxy.Tests.ClientInvHelper
 {
-    /// <summary>038's jobs through its own screens' code, on the invHelper objects of the Pisces catalog.</summary>
+    /// <summary>Galaxy.Client.InvHelper's jobs through its own screens' code, on the invHelper objects of the Pisces catalog.</summary>
     [Collection("011 environment")]
     public class InvHelperTests : IClassFixture<AdministrationEnvironment>
     {

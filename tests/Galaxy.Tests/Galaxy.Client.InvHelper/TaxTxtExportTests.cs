@@ -17,7 +17,7 @@ namespace Galaxy.Tests.ClientInvHelper
     {
         /// <summary>
         /// 商品编码库 导出为金税txt文件 of the active product: the file named in the message is written (its folder c:\票务助手导出,
-        /// made by 024's Base.CreateDirectory, is the one the file is then opened in: c:/票务助手导出 in the working folder).
+        /// made by Galaxy.Client.Smart's Base.CreateDirectory, is the one the file is then opened in: c:/票务助手导出 in the working folder).
         /// </summary>
         [Fact]
         public void TheActiveProductIsExportedToTheTaxSoftwaresTxtFile()

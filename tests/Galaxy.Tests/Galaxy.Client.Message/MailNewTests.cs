@@ -12,7 +12,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 
 namespace Galaxy.Tests.ClientMessage
 {
-    /// <summary>020's job through frmMailNew's own code, on the Message catalog (and Pisces for the sender accounts).</summary>
+    /// <summary>Galaxy.Client.Message's job through frmMailNew's own code, on the Message catalog (and Pisces for the sender accounts).</summary>
     [Collection("011 environment")]
     public class MailNewTests : IClassFixture<AdministrationEnvironment>
     {

@@ -12,7 +12,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 
 namespace Galaxy.Tests.ClientNORVANIX
 {
-    /// <summary>036's Excel reports, which load their templates from 037 beside the program and show Excel.</summary>
+    /// <summary>Galaxy.Client.NORVANIX's Excel reports, which load their templates from Galaxy.Client.SyraLor beside the program and show Excel.</summary>
     [Collection("011 environment")]
     public partial class ExcelReportTests : IClassFixture<AdministrationEnvironment>
     {
@@ -29,7 +29,7 @@ namespace Galaxy.Tests.ClientNORVANIX
         private static extern int mono_runtime_set_main_args(int argc, string[] argv);
 
         /// <summary>
-        /// Runs the report as the program in the tests' folder, where 037's Galaxy.Client.SyraLor.dll is (Application.StartupPath),
+        /// Runs the report as the program in the tests' folder, where Galaxy.Client.SyraLor's Galaxy.Client.SyraLor.dll is (Application.StartupPath),
         /// with a main window whose status texts are kept; answers the texts of its message boxes and the status texts.
         /// </summary>
         private static List<string> Run(Action report, List<string> status)

@@ -15,7 +15,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 
 namespace Galaxy.Tests.ClientNORVANIX
 {
-    /// <summary>036 ESW报关单: the declaration of a document is in the grid's child band (band 1), shown below the documents;
+    /// <summary>Galaxy.Client.NORVANIX ESW报关单: the declaration of a document is in the grid's child band (band 1), shown below the documents;
     /// its 海关条码 button takes the bar code scanned.</summary>
     [Collection("011 environment")]
     public class GridChildBandTests : IClassFixture<AdministrationEnvironment>

@@ -15,7 +15,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 
 namespace Galaxy.Tests.ClientNORVANIX
 {
-    /// <summary>036's jobs through its own screens' code, on the NORVANIX catalog (server stand-in Galaxy.Server.NORVANIX).</summary>
+    /// <summary>Galaxy.Client.NORVANIX's jobs through its own screens' code, on the NORVANIX catalog (server stand-in Galaxy.Server.NORVANIX).</summary>
     [Collection("011 environment")]
     public partial class NORVANIXTests : IClassFixture<AdministrationEnvironment>
     {
@@ -960,7 +960,7 @@ namespace Galaxy.Tests.ClientNORVANIX
         [Fact]
         public void AUserTakenOffAWarehouseAndGivenItAgainIsListedThere()
         {
-            // The users the screen offers are those of the seeded role NORVANIX.使用IKEA系统人员 (026's administration): the administrator.
+            // The users the screen offers are those of the seeded role NORVANIX.使用IKEA系统人员 (Galaxy.Client.UserManagement's administration): the administrator.
             using (Form_User2WH form = new Form_User2WH())
             {
                 UltraGrid grid = Field<UltraGrid>(form, "Grid"), offered = Field<UltraGrid>(form, "Grid1");

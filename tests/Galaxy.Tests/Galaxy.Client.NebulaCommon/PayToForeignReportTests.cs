@@ -12,7 +12,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 
 namespace Galaxy.Tests.NebulaCommon
 {
-    /// <summary>付汇报关单 (Report.frmHSDecFormPayToForeign) over import declarations entered in 032's 进口报关 editor, as the
+    /// <summary>付汇报关单 (Report.frmHSDecFormPayToForeign) over import declarations entered in Galaxy.Client.Crab.FTZWMS's 进口报关 editor, as the
     /// administrator.</summary>
     [Collection("011 environment")]
     public class PayToForeignReportTests : IClassFixture<AdministrationEnvironment>

@@ -9,7 +9,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 
 namespace Galaxy.Tests.ClientObvoDex
 {
-    /// <summary>015 总运单: a master waybill saved with more sub-waybills than the list has columns for, on the shown list.</summary>
+    /// <summary>Galaxy.Client.ObvoDex 总运单: a master waybill saved with more sub-waybills than the list has columns for, on the shown list.</summary>
     [Collection("011 environment")]
     public class GridColumnTests : IClassFixture<AdministrationEnvironment>
     {

@@ -19,7 +19,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 
 namespace Galaxy.Tests.ClientObvoDex
 {
-    /// <summary>015's jobs through its own screens' code, on the obvodex objects of the Pisces catalog.</summary>
+    /// <summary>Galaxy.Client.ObvoDex's jobs through its own screens' code, on the obvodex objects of the Pisces catalog.</summary>
     [Collection("011 environment")]
     public class ObvoDexTests : IClassFixture<AdministrationEnvironment>
     {

@@ -12,7 +12,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 
 namespace Galaxy.Tests.ClientPass
 {
-    /// <summary>021's jobs through its own screens' code, on the kakou schema of the Pisces catalog (db/Pisces), as the administrator.</summary>
+    /// <summary>Galaxy.Client.Pass's jobs through its own screens' code, on the kakou schema of the Pisces catalog (db/Pisces), as the administrator.</summary>
     [Collection("011 environment")]
     public class PassTests : IClassFixture<AdministrationEnvironment>
     {

@@ -10,11 +10,11 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 
 namespace Galaxy.Tests.ClientPass
 {
-    /// <summary>021's lists join the users of the Environment catalog: a user made in 026 is listed beside what he entered.</summary>
+    /// <summary>Galaxy.Client.Pass's lists join the users of the Environment catalog: a user made in Galaxy.Client.UserManagement is listed beside what he entered.</summary>
     [Collection("011 environment")]
     public class StoreUserTests : IClassFixture<AdministrationEnvironment>
     {
-        /// <summary>Forgets the gates and groups 021 keeps for the process, as a new start of the client does.</summary>
+        /// <summary>Forgets the gates and groups Galaxy.Client.Pass keeps for the process, as a new start of the client does.</summary>
         private static void ForgetPassLists()
         {
             foreach (string list in new[] { "_Entrance", "_Category" })
@@ -27,7 +27,7 @@ namespace Galaxy.Tests.ClientPass
         {
             string code = "T" + Guid.NewGuid().ToString("N").Substring(0, 8);
             StoreUsers.Add(code);
-            // a role of 026 puts him in the customs group at 六号门
+            // a role of Galaxy.Client.UserManagement puts him in the customs group at 六号门
             frmAddRole addRole = new frmAddRole();
             Field<TextBox>(addRole, "txtRoleCaption").Text = code;
             Assert.Equal(DialogResult.OK, Save(addRole));

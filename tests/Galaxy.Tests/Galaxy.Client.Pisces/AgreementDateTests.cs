@@ -10,7 +10,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 
 namespace Galaxy.Tests.ClientPisces
 {
-    /// <summary>022's 综合咨询协议 with its end date typed into the blank date field.</summary>
+    /// <summary>Galaxy.Client.Pisces's 综合咨询协议 with its end date typed into the blank date field.</summary>
     [Collection("011 environment")]
     public class AgreementDateTests : IClassFixture<AdministrationEnvironment>
     {

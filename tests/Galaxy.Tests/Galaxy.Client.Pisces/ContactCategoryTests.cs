@@ -8,7 +8,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 
 namespace Galaxy.Tests.ClientPisces
 {
-    /// <summary>022 企业证照's 导出Excel联系人: the rows passed from the list name no category; the 联系人分类 picked on the screen is theirs.</summary>
+    /// <summary>Galaxy.Client.Pisces 企业证照's 导出Excel联系人: the rows passed from the list name no category; the 联系人分类 picked on the screen is theirs.</summary>
     [Collection("011 environment")]
     public class ContactCategoryTests : IClassFixture<AdministrationEnvironment>
     {

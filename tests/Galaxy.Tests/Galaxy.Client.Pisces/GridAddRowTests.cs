@@ -13,7 +13,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 
 namespace Galaxy.Tests.ClientPisces
 {
-    /// <summary>022 问卷调查: a survey's questions typed into the question grid are saved.</summary>
+    /// <summary>Galaxy.Client.Pisces 问卷调查: a survey's questions typed into the question grid are saved.</summary>
     [Collection("011 environment")]
     public class GridAddRowTests : IClassFixture<AdministrationEnvironment>
     {

@@ -21,7 +21,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 namespace Galaxy.Tests.ClientPisces
 {
     /// <summary>
-    /// 022's jobs through its own screens and editors, on the Pisces catalog and the Galaxy.Server.Pisces stand-in, as the
+    /// Galaxy.Client.Pisces's jobs through its own screens and editors, on the Pisces catalog and the Galaxy.Server.Pisces stand-in, as the
     /// administrator; customer 8001 and company 1 are seeded.
     /// </summary>
     [Collection("011 environment")]
@@ -85,7 +85,7 @@ namespace Galaxy.Tests.ClientPisces
             return form;
         }
 
-        /// <summary>The rows of a 024 query screen after its query (QueryData(id)).</summary>
+        /// <summary>The rows of a Galaxy.Client.Smart query screen after its query (QueryData(id)).</summary>
         private static DataRow[] Query(Form list, string strTable)
         {
             for (Type type = list.GetType(); type != null; type = type.BaseType)
@@ -247,7 +247,7 @@ namespace Galaxy.Tests.ClientPisces
                 Assert.False(row()["ag_CancelDT"] is DBNull);
             }
 
-            // 024's RelatedForm opens a 海关预归类 agreement by name
+            // Galaxy.Client.Smart's RelatedForm opens a 海关预归类 agreement by name
             Assert.IsAssignableFrom<frmAgreementOthersEdit>(Galaxy.Client.Environment.Base.AutoObjectDictionary.CreateObject("Galaxy.Client.Pisces.Agreement.Consult.frmAgreementYuguileiEdit"));
         }
 
@@ -549,7 +549,7 @@ namespace Galaxy.Tests.ClientPisces
                 }
                 Assert.Equal("审核通过", task()["跟踪状态"]);
                 Assert.Equal("已办", task()["责任人完成描述"]);
-                // 024's RelatedForm opens the task by its ID
+                // Galaxy.Client.Smart's RelatedForm opens the task by its ID
                 string shown = null;
                 Showing<frmEditTask>(() => Galaxy.Client.Smart.RelatedForm.ShowFormCustomerTask(id.ToString()), f => shown = Field<TextBox>(f, "infoTaskID").Text);
                 Assert.Equal(id.ToString(), shown);

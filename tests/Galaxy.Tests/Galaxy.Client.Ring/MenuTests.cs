@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Galaxy.Tests.ClientRing
 {
-    /// <summary>The add-in's menu opens 040's customs proposal in the main window, as the administrator.</summary>
+    /// <summary>The add-in's menu opens Galaxy.Client.Ring's customs proposal in the main window, as the administrator.</summary>
     [Collection("011 environment")]
     public class MenuTests : IClassFixture<AdministrationEnvironment>
     {

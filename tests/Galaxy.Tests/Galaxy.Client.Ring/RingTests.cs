@@ -8,7 +8,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 
 namespace Galaxy.Tests.ClientRing
 {
-    /// <summary>040's screens on the NebulaCommon catalog and its seed (the out-of-area note 4302 and the into-area note
+    /// <summary>Galaxy.Client.Ring's screens on the NebulaCommon catalog and its seed (the out-of-area note 4302 and the into-area note
     /// 4301 of db/NebulaCommon/3_seed_043.sql, the products RX-NB-01/RX-KB-02 of customer 2017000003 in 3_seed.sql), as
     /// the administrator.</summary>
     [Collection("011 environment")]

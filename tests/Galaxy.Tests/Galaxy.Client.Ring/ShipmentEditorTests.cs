@@ -11,7 +11,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 
 namespace Galaxy.Tests.ClientRing
 {
-    /// <summary>040's shipment-order editors on the seeded order 3001 into the area (db/NebulaCommon/3_seed.sql) and its
+    /// <summary>Galaxy.Client.Ring's shipment-order editors on the seeded order 3001 into the area (db/NebulaCommon/3_seed.sql) and its
     /// line 4001, with the code tables of 3_seed_039.sql in their combos, as the administrator.</summary>
     [Collection("011 environment")]
     public class ShipmentEditorTests : IClassFixture<AdministrationEnvironment>

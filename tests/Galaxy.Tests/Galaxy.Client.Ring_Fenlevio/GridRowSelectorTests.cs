@@ -10,7 +10,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 
 namespace Galaxy.Tests.ClientRingFenlevio
 {
-    /// <summary>The stock picker of 042's 从库存新增 (039's frmSelectInventory): the line whose row selector the user clicks is
+    /// <summary>The stock picker of Galaxy.Client.Ring_Fenlevio's 从库存新增 (Galaxy.Client.NebulaCommon's frmSelectInventory): the line whose row selector the user clicks is
     /// the active row, and the picker returns it alone (it adds the active row to the selected ones).</summary>
     [Collection("011 environment")]
     public class GridRowSelectorTests : IClassFixture<AdministrationEnvironment>

@@ -22,7 +22,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 
 namespace Galaxy.Tests.ClientRingFenlevio
 {
-    /// <summary>042's jobs through its own screens, on the NebulaCommon catalog and its seed (db/NebulaCommon/*_042.sql): the
+    /// <summary>Galaxy.Client.Ring_Fenlevio's jobs through its own screens, on the NebulaCommon catalog and its seed (db/NebulaCommon/*_042.sql): the
     /// outbound order 8001 and the adjustment document 9001 of customer 2017000003, as the administrator.</summary>
     [Collection("011 environment")]
     public class RingFenlevioTests : IClassFixture<AdministrationEnvironment>
@@ -263,7 +263,7 @@ namespace Galaxy.Tests.ClientRingFenlevio
         [Fact]
         public void AnInboundNotesInvoiceAndItemListAreWrittenOnFenleviosTemplate()
         {
-            // 044's 导出关务文件 of an inbound note: 042's AreaIn.frmHSIQForm.ExportHSIQ with the chosen notes
+            // Galaxy.Client.Rosette's 导出关务文件 of an inbound note: Galaxy.Client.Ring_Fenlevio's AreaIn.frmHSIQForm.ExportHSIQ with the chosen notes
             NPOI.SS.UserModel.IWorkbook book = Exported("DeclareFile_AreaIn_*4402.xlsx", () =>
             {
                 using (var notes = new Galaxy.Client.Ring_Fenlevio.AreaIn.frmHSIQForm()) notes.ExportHSIQ("4402");
@@ -277,7 +277,7 @@ namespace Galaxy.Tests.ClientRingFenlevio
         [Fact]
         public void AnOutboundNotesCustomsFilesAreWrittenForLeavingTheAreaAndOtherwise()
         {
-            // 044's 导出关务文件 of an outbound note: ExportLeave for an order leaving the area (401), else ExportHSIQ
+            // Galaxy.Client.Rosette's 导出关务文件 of an outbound note: ExportLeave for an order leaving the area (401), else ExportHSIQ
             foreach (string method in new[] { "ExportHSIQ", "ExportLeave" })
             {
                 NPOI.SS.UserModel.IWorkbook book = Exported(method == "ExportHSIQ" ? "DeclareFile_AreaOut_*4403.xlsx" : "DeclareFile_AreaOutLeave_*4403.xlsx", () =>

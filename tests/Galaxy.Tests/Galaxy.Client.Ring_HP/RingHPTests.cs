@@ -11,7 +11,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 
 namespace Galaxy.Tests.ClientRingHP
 {
-    /// <summary>041's job: a CTM file's lines, once read and checked (HP's products, the tariff's legal units), are saved
+    /// <summary>Galaxy.Client.Ring_HP's job: a CTM file's lines, once read and checked (HP's products, the tariff's legal units), are saved
     /// with their shipment order out of the area by neb.p_Shipment_Insert_AreaOut_HP (db/NebulaCommon/2_procedures_041.sql),
     /// as the administrator.</summary>
     [Collection("011 environment")]

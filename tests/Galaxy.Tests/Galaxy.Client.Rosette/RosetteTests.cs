@@ -12,7 +12,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 
 namespace Galaxy.Tests.ClientRosette
 {
-    /// <summary>044's jobs through its own screens' code, on the NebulaCommon catalog and its seed
+    /// <summary>Galaxy.Client.Rosette's jobs through its own screens' code, on the NebulaCommon catalog and its seed
     /// (db/NebulaCommon/3_seed_044.sql: the order 4401 out of the area entrusted to the agent 2016000044, the notes 4402 into
     /// the area and 4403 out of it), as the administrator, who may see that customer and that agent.</summary>
     [Collection("011 environment")]
@@ -103,7 +103,7 @@ namespace Galaxy.Tests.ClientRosette
         [System.Runtime.InteropServices.DllImport("__Internal")]
         private static extern int mono_runtime_set_main_args(int argc, string[] argv);
 
-        /// <summary>Runs the action as the program in the tests' folder: 导出关务文件 loads 042's add-in from the program's folder
+        /// <summary>Runs the action as the program in the tests' folder: 导出关务文件 loads Galaxy.Client.Ring_Fenlevio's add-in from the program's folder
         /// (Application.StartupPath, bin/Client when the client runs), which in the test host is the SDK's own folder.</summary>
         private static void AsTheProgramBesideTheAddins(Action action)
         {
@@ -142,7 +142,7 @@ namespace Galaxy.Tests.ClientRosette
             try
             {
                 Query(list, "_dataSet", "v_HSIQForm_AreaOut");
-                // fenletec's order 4404 (flag 404) is for Tellevan: 042's ExportHSIQ404405Tellevan writes the note's files
+                // fenletec's order 4404 (flag 404) is for Tellevan: Galaxy.Client.Ring_Fenlevio's ExportHSIQ404405Tellevan writes the note's files
                 Assert.Empty(ExportCustomsFiles(list, "4404", folder));
                 using (var fs = System.IO.File.OpenRead(System.IO.Directory.GetFiles(folder, "DeclareFile_AreaOut_*4404.xlsx").Single()))
                 {

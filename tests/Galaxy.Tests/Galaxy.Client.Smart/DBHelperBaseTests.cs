@@ -5,8 +5,8 @@ using Xunit;
 namespace Galaxy.Tests.GalaxyClientSmart
 {
     /// <summary>
-    /// 024's database holder through the whole request path: RequestManagement, the local server's
-    /// AppHandler, 027's SQLCommon and the SQL Server stand-in, which the 011 collection's fixture prepares.
+    /// Galaxy.Client.Smart's database holder through the whole request path: RequestManagement, the local server's
+    /// AppHandler, Galaxy.Server.Environment's SQLCommon and the SQL Server stand-in, which the Galaxy.Client.Environment collection's fixture prepares.
     /// </summary>
     [Collection("011 environment")]
     public class DBHelperBaseTests

@@ -9,7 +9,7 @@ using Xunit;
 
 namespace Galaxy.Tests.GalaxyClientSmart
 {
-    /// <summary>024's user picker reads the users of the Environment catalog (Pisces' Users).</summary>
+    /// <summary>Galaxy.Client.Smart's user picker reads the users of the Environment catalog (Pisces' Users).</summary>
     [Collection("011 environment")]
     public class StoreUserTests : IClassFixture<AdministrationEnvironment>
     {

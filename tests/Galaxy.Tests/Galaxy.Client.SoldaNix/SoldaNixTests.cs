@@ -10,7 +10,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 
 namespace Galaxy.Tests.ClientSoldaNix
 {
-    /// <summary>013's Totiming jobs through its own screens' code, on the SoldaNix catalog (db/SoldaNix), as the administrator.</summary>
+    /// <summary>Galaxy.Client.SoldaNix's Totiming jobs through its own screens' code, on the SoldaNix catalog (db/SoldaNix), as the administrator.</summary>
     [Collection("011 environment")]
     public class SoldaNixTests : IClassFixture<AdministrationEnvironment>
     {

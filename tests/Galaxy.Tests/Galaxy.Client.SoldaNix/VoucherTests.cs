@@ -13,7 +13,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 
 namespace Galaxy.Tests.ClientSoldaNix
 {
-    /// <summary>013's 查验办证: the day's inspections from the inspection service and their NC voucher, against the stand-ins
+    /// <summary>Galaxy.Client.SoldaNix's 查验办证: the day's inspections from the inspection service and their NC voucher, against the stand-ins
     /// of both services, with the client settings pointing at them.</summary>
     [Collection("011 environment")]
     public class VoucherTests : IClassFixture<AdministrationEnvironment>

@@ -12,7 +12,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 
 namespace Galaxy.Tests.ClientSpider
 {
-    /// <summary>025's reports through their own screens' code, on the Spider catalog's seed.</summary>
+    /// <summary>Galaxy.Client.Spider's reports through their own screens' code, on the Spider catalog's seed.</summary>
     [Collection("011 environment")]
     public class SpiderTests : IClassFixture<AdministrationEnvironment>
     {

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Galaxy.Tests.ClientSyraLor
 {
-    /// <summary>037's template writer, as 029 and 036 call it: each template written to a folder and opened as their exports open it.</summary>
+    /// <summary>Galaxy.Client.SyraLor's template writer, as Galaxy.Client.BRIDEVO and Galaxy.Client.NORVANIX call it: each template written to a folder and opened as their exports open it.</summary>
     public class WriteFileTests
     {
         [Fact]

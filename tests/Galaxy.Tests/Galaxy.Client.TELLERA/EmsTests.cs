@@ -9,7 +9,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 
 namespace Galaxy.Tests.ClientTELLERA
 {
-    /// <summary>009's 发送到邮局: a signed waybill posted to the EMS big-account service (its stand-in, the client settings
+    /// <summary>Galaxy.Client.TELLERA's 发送到邮局: a signed waybill posted to the EMS big-account service (its stand-in, the client settings
     /// pointing at it) as frmSignBill posts each one.</summary>
     [Collection("011 environment")]
     public class EmsTests : IClassFixture<AdministrationEnvironment>

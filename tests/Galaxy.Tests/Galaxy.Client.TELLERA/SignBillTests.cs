@@ -12,7 +12,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 
 namespace Galaxy.Tests.ClientTELLERA
 {
-    /// <summary>009's seeded delivery receipts hold the waybills they count: the unsigned SF receipt is signed from the list.</summary>
+    /// <summary>Galaxy.Client.TELLERA's seeded delivery receipts hold the waybills they count: the unsigned SF receipt is signed from the list.</summary>
     [Collection("011 environment")]
     public class SignBillTests : IClassFixture<AdministrationEnvironment>
     {

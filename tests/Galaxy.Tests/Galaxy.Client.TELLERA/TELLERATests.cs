@@ -19,7 +19,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 
 namespace Galaxy.Tests.ClientTELLERA
 {
-    /// <summary>009's jobs through its own screens' code, on the tellera objects of the Pisces catalog.</summary>
+    /// <summary>Galaxy.Client.TELLERA's jobs through its own screens' code, on the tellera objects of the Pisces catalog.</summary>
     [Collection("011 environment")]
     public class TELLERATests : IClassFixture<AdministrationEnvironment>, IDisposable
     {

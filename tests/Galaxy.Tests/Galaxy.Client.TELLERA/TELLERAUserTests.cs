@@ -16,12 +16,12 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 
 namespace Galaxy.Tests.ClientTELLERA
 {
-    /// <summary>009's waybill import as a user of company 26, made in 026 with a role that may import waybills; the receivers
+    /// <summary>Galaxy.Client.TELLERA's waybill import as a user of company 26, made in Galaxy.Client.UserManagement with a role that may import waybills; the receivers
     /// are matched by that company's rule (ReceiverMatchHelper1).</summary>
     [Collection("011 environment")]
     public class TELLERAUserTests : IClassFixture<AdministrationEnvironment>
     {
-        /// <summary>026: a role with the wizard and 快递单操作, and a user of company 26 (业务部) in it.</summary>
+        /// <summary>Galaxy.Client.UserManagement: a role with the wizard and 快递单操作, and a user of company 26 (业务部) in it.</summary>
         private static string UserOfCompany26()
         {
             string code = "T" + Guid.NewGuid().ToString("N").Substring(0, 8);

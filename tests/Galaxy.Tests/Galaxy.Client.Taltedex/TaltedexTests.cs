@@ -12,7 +12,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 
 namespace Galaxy.Tests.ClientTaltedex
 {
-    /// <summary>014's jobs through its own screens' code, on the hms objects of the Pisces catalog.</summary>
+    /// <summary>Galaxy.Client.Taltedex's jobs through its own screens' code, on the hms objects of the Pisces catalog.</summary>
     [Collection("011 environment")]
     public class TaltedexTests : IClassFixture<AdministrationEnvironment>
     {

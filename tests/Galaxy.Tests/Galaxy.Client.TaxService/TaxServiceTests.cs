@@ -12,7 +12,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 
 namespace Galaxy.Tests.ClientTaxService
 {
-    /// <summary>045's job: the withholding-tax wizards, opened from the add-in's menu in a main window, hand their result to frmResult.</summary>
+    /// <summary>Galaxy.Client.TaxService's job: the withholding-tax wizards, opened from the add-in's menu in a main window, hand their result to frmResult.</summary>
     [Collection("011 environment")]
     public class TaxServiceTests : IDisposable
     {

@@ -10,7 +10,7 @@ using Xunit;
 namespace Galaxy.Tests.ClientUserManagement
 {
     /// <summary>
-    /// The administration add-in as it runs: the client's local-server environment of the 011 collection,
+    /// The administration add-in as it runs: the client's local-server environment of the Galaxy.Client.Environment collection,
     /// logged in as the seeded administrator.
     /// </summary>
     public sealed class AdministrationEnvironment : IDisposable

@@ -17,7 +17,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 
 namespace Galaxy.Tests.ClientUserManagement
 {
-    /// <summary>026's jobs through its own screens' code, on the Environment catalog.</summary>
+    /// <summary>Galaxy.Client.UserManagement's jobs through its own screens' code, on the Environment catalog.</summary>
     [Collection("011 environment")]
     public class AdministrationTests : IClassFixture<AdministrationEnvironment>
     {

@@ -10,7 +10,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 
 namespace Galaxy.Tests.ClientUserManagement
 {
-    /// <summary>026 查询条件管理 > 新增: the items of a Combo column typed into its value list's add-row (the child band) are saved.</summary>
+    /// <summary>Galaxy.Client.UserManagement 查询条件管理 > 新增: the items of a Combo column typed into its value list's add-row (the child band) are saved.</summary>
     [Collection("011 environment")]
     public class GridChildAddRowTests : IClassFixture<AdministrationEnvironment>
     {

@@ -7,7 +7,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 
 namespace Galaxy.Tests.ClientUserManagement
 {
-    /// <summary>A user made through 026's own dialog, for the tests of the parts whose catalogs read the users of the Environment catalog.</summary>
+    /// <summary>A user made through Galaxy.Client.UserManagement's own dialog, for the tests of the parts whose catalogs read the users of the Environment catalog.</summary>
     public static class StoreUsers
     {
         /// <summary>Adds the user (code and login strCode, name 用户strCode, password pw) in frmAddUser; returns his UserIntId.</summary>

@@ -11,7 +11,7 @@ using Xunit;
 namespace Galaxy.Tests.Start
 {
     /// <summary>
-    /// The start's jobs through the login window's own code, the local server and 027 on the SQL Server stand-in.
+    /// The start's jobs through the login window's own code, the local server and Galaxy.Server.Environment on the SQL Server stand-in.
     /// </summary>
     [Collection("011 environment")]
     public class StartTests

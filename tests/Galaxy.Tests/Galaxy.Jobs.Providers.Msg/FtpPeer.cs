@@ -9,7 +9,7 @@ namespace Galaxy.Tests.JobsProvidersMsg
 {
     /// <summary>
     /// The FTP peer of the job providers: Debian's pyftpdlib serving a fresh folder on a free loopback port (user galaxy,
-    /// password galaxy, as the catalog's seed). The providers' relative local folders (046's C:\MSGXML\...) land in a
+    /// password galaxy, as the catalog's seed). The providers' relative local folders (Galaxy.Jobs.Providers.Msg's C:\MSGXML\...) land in a
     /// working folder of its own, made the current one while it runs; both are removed after.
     /// </summary>
     public sealed class FtpPeer : IDisposable

@@ -11,7 +11,7 @@ using Xunit;
 namespace Galaxy.Tests.JobsProvidersMsg
 {
     /// <summary>
-    /// 046's job as a jobs service runs it (ServiceSysMsgData.ExcuteJobCommand), as the administrator, on the NebulaCommon
+    /// Galaxy.Jobs.Providers.Msg's job as a jobs service runs it (ServiceSysMsgData.ExcuteJobCommand), as the administrator, on the NebulaCommon
     /// catalog (db/NebulaCommon/*_046.sql: customer 2017000003's port-release account, MSG files up to SEND, receipts
     /// from RECEIPT) against the FTP peer.
     /// </summary>

@@ -12,7 +12,7 @@ using Xunit;
 namespace Galaxy.Tests.JobsProvidersSingle
 {
     /// <summary>
-    /// 047's job as a jobs service runs it (ServiceSysSingleData.ExcuteJobCommand), as the administrator, on the
+    /// Galaxy.Jobs.Providers.Single's job as a jobs service runs it (ServiceSysSingleData.ExcuteJobCommand), as the administrator, on the
     /// NebulaCommon catalog (db/NebulaCommon/*_047.sql: customer 2017000003's Single Window sender settings, declarations up
     /// to SW_SEND, messages from SW_MESSAGE, receipts from SW_RECEIPT) against the FTP peer.
     /// </summary>

@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Galaxy.Tests.ServerEnvironment
 {
-    /// <summary>027 through its own request methods, on the Environment catalog served by the SQL Server stand-in.</summary>
+    /// <summary>Galaxy.Server.Environment through its own request methods, on the Environment catalog served by the SQL Server stand-in.</summary>
     [Collection("SqlServer")]
     public class ServerEnvironmentTests
     {

@@ -12,7 +12,7 @@ namespace Galaxy.Tests.ServerEnvironment
 {
     /// <summary>
     /// Starts the SQL Server stand-in (bin/SqlServer, built beforehand) on a free loopback port with a fresh copy of the
-    /// catalogs from db/ (with the tests' rows of tests/Galaxy.Tests/db/ added into the same catalog folders), and points 027's
+    /// catalogs from db/ (with the tests' rows of tests/Galaxy.Tests/db/ added into the same catalog folders), and points Galaxy.Server.Environment's
     /// Config.gxd at it; stops the stand-in afterwards.
     /// </summary>
     public sealed class SqlServerFixture : IDisposable
@@ -52,7 +52,7 @@ namespace Galaxy.Tests.ServerEnvironment
             _server.BeginErrorReadLine();
             WaitForPort(port);
 
-            // 027's ConfigManagement loads the Config.gxd beside its assembly; the shipped file goes there with the stand-in's port.
+            // Galaxy.Server.Environment's ConfigManagement loads the Config.gxd beside its assembly; the shipped file goes there with the stand-in's port.
             _configFile = Path.Combine(Path.GetDirectoryName(new Uri(typeof(ConfigManagement).Assembly.CodeBase).LocalPath), "Config.gxd");
             _configBefore = File.Exists(_configFile) ? File.ReadAllText(_configFile) : null;
             string config = File.ReadAllText(Path.Combine(root, "Galaxy.Server.Environment", "Config.gxd"));

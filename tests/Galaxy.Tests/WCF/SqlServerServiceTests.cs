@@ -10,7 +10,7 @@ using Xunit;
 
 namespace Galaxy.Tests.WCFSqlServerService
 {
-    /// <summary>028's ClientSqlServerService against the WCF stand-in (stubs/WCF), hosted on a free loopback port, on the
+    /// <summary>Galaxy.WCF.Common's ClientSqlServerService against the WCF stand-in (stubs/WCF), hosted on a free loopback port, on the
     /// Message catalog of the SQL Server stand-in.</summary>
     [Collection("SqlServer")]
     public sealed class SqlServerServiceTests : IDisposable

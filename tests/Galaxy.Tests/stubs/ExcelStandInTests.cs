@@ -8,8 +8,8 @@ namespace Galaxy.Tests.Stubs
     public class ExcelStandInTests
     {
         /// <summary>
-        /// Writes a grid the way 011 ToolsManagement.WriteDataToSheet does (a string array into Range[Cells, Cells].Value2)
-        /// and one cell the way 039 MSExcelHelper does (ws.Cells[r, c].Value, bound at run time), saves, and reads the file with NPOI.
+        /// Writes a grid the way Galaxy.Client.Environment ToolsManagement.WriteDataToSheet does (a string array into Range[Cells, Cells].Value2)
+        /// and one cell the way Galaxy.Client.NebulaCommon MSExcelHelper does (ws.Cells[r, c].Value, bound at run time), saves, and reads the file with NPOI.
         /// </summary>
         [Fact]
         public void GridWrittenThroughCellsIsSavedToARealWorkbook()
@@ -37,7 +37,7 @@ namespace Galaxy.Tests.Stubs
         }
 
         /// <summary>
-        /// A filled workbook shown with Visible = true (as 029's exports end) is written to a file of the output folder,
+        /// A filled workbook shown with Visible = true (as Galaxy.Client.BRIDEVO's exports end) is written to a file of the output folder,
         /// and the main window's status item lblStatus says where.
         /// </summary>
         [Fact]
@@ -65,7 +65,7 @@ namespace Galaxy.Tests.Stubs
         }
 
         /// <summary>
-        /// 011's ExportDataTableToExcel shows the host first and writes the rows after: the shown file gets them once the
+        /// Galaxy.Client.Environment's ExportDataTableToExcel shows the host first and writes the rows after: the shown file gets them once the
         /// program is idle again.
         /// </summary>
         [Fact]

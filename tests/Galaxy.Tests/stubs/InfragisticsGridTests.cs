@@ -9,7 +9,7 @@ using Xunit;
 namespace Galaxy.Tests.Stubs
 {
     /// <summary>The Infragistics stand-in's grid, set up as the screens set it up: the designer binds it to a DataSet
-    /// table with a serialized band, 011 ultGridHelper makes it an edit grid; the user edits a cell.</summary>
+    /// table with a serialized band, Galaxy.Client.Environment ultGridHelper makes it an edit grid; the user edits a cell.</summary>
     public class InfragisticsGridTests
     {
         /// <summary>The grid's view of band 0 (a child band's view: the grid's later views).</summary>

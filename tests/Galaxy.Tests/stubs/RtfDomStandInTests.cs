@@ -7,7 +7,7 @@ namespace Galaxy.Tests.Stubs
     public class RtfDomStandInTests
     {
         /// <summary>
-        /// A one-column table of three rows, as 043 ShipmentRTFParse.parseInvoice reads it (paragraphs of the cell in row 2),
+        /// A one-column table of three rows, as Galaxy.Client.Ring_Siemens ShipmentRTFParse.parseInvoice reads it (paragraphs of the cell in row 2),
         /// whose last cell holds a nested table, as parseDetail finds one (first element of a cell).
         /// </summary>
         [Fact]

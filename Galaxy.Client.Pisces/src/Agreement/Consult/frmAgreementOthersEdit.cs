@@ -10,7 +10,7 @@ namespace Galaxy.Client.Pisces.Agreement.Consult
     /// 咨询类协议(投资、财税、其他、租房中介、海关预归类、对外人力资源服务、进出口办证咨询)的编辑窗体.
     /// 协议存于 Agreement 表 (ag_*), 业务类别 ag_BusinessCategoryID 即 AgreementType 的值.
     /// 新增调用 p_AgreementOthers_Insert, 修改调用 p_AgreementOthers_Update (@id, @xmldata 为 &lt;协议&gt;, 同 p_Agreement_*).
-    /// ShowForm(协议ID) 供按名称打开的调用者 (024 RelatedForm) 使用, ReadOnly 时只查看.
+    /// ShowForm(协议ID) 供按名称打开的调用者 (Galaxy.Client.Smart RelatedForm) 使用, ReadOnly 时只查看.
     /// </summary>
     public class frmAgreementOthersEdit : frmFieldEdit
     {

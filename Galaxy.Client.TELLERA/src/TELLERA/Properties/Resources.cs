@@ -4,7 +4,7 @@ using System.IO;
 namespace Galaxy.Client.TELLERA.Properties
 {
     /// <summary>
-    /// The images and Excel templates 009 names, read from the files under Resources/ that the project embeds
+    /// The images and Excel templates Galaxy.Client.TELLERA names, read from the files under Resources/ that the project embeds
     /// (blank placeholders: tiny PNGs, an empty workbook for each template).
     /// </summary>
     internal class Resources

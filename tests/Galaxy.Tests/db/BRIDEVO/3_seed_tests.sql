@@ -83,7 +83,7 @@ INSERT INTO CustomBill (CustomBill_ID, 业务类别, CSMID, InvID, Bar18, 仓库
 INSERT INTO CustomBill_Detail (CustomBillDTID, CustomBill_ID, G_NAME, CODE_T, CONTR_ITEM, CountryofOrigin, C_NAMEOWN, Qty, price, Amount, NW) VALUES (20, 20, N'木制椅子', '94016900', '4', 'VN', N'木框架坐具', 4, 30, 120, 8)
 INSERT INTO CustomBill2IOBill (CustomBill_ID, IOBill_ID) VALUES (20, 20)
 
--- a certificate of origin of HP仓 (017's 原产地证) with two lines, after the lines above (whose numbers the uses name)
+-- a certificate of origin of HP仓 (Galaxy.Client.HP's 原产地证) with two lines, after the lines above (whose numbers the uses name)
 INSERT INTO Coo (FORM_E_ID, FORM_E_No, FORM_E_Date, Supplier, Origin, 进口单位, 仓库, 备案单位, 备案数量, 有效期, Category) VALUES (10, 'E123456780010', '2026-09-01', '30001', 'TH', N'惠普贸易(上海)有限公司', N'HP仓', N'台', 30, 100, N'东盟')
 INSERT INTO Coo_DT (FORM_E_ID, Article, HSCode, Qty2, Qty) VALUES (10, '10234567', '847130', 20, 20)
 INSERT INTO Coo_DT (FORM_E_ID, Article, HSCode, Qty2, Qty) VALUES (10, '10234568', '847130', 10, 10)

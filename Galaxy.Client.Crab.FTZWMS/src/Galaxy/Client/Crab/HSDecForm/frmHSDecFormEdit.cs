@@ -9,7 +9,7 @@ namespace Galaxy.Client.Crab.HSDecForm
 {
     /// <summary>
     /// 报关单 editors (their source is not in the repo). IndexForm opens them with an empty ID (a new declaration of the
-    /// editor's kind) and 039's Forms.ShowHSDecFormEditForm by name with a declaration's ID, picked by its IEFlag type
+    /// editor's kind) and Galaxy.Client.NebulaCommon's Forms.ShowHSDecFormEditForm by name with a declaration's ID, picked by its IEFlag type
     /// (1 import, 2 export, 3 register-in, 4 register-out). The head row is edited in its grid, the lines through the
     /// first-commit frmHSDecFormDetailEdit; 保存 writes both (cus.p_HSDecForm_Insert / cus.p_HSDecForm_Update).
     /// </summary>
