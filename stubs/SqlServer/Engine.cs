@@ -88,7 +88,7 @@ namespace Galaxy.Stubs.SqlServer
             var list = new List<Stmt>();
             while (true)
             {
-                while (i < t.Count && t[i].Kind == K.Semi) i++;
+                while (i < t.Count && t[i].Kind == TokenKind.Semi) i++;
                 if (i >= t.Count) break;
                 list.Add(ParseOne(t, ref i));
             }
@@ -97,7 +97,7 @@ namespace Galaxy.Stubs.SqlServer
 
         static Stmt ParseOne(List<Tok> t, ref int i)
         {
-            while (i < t.Count && t[i].Kind == K.Semi) i++;
+            while (i < t.Count && t[i].Kind == TokenKind.Semi) i++;
             if (i >= t.Count) return new NoopStmt();
             var head = t[i];
             if (head.Is("BEGIN"))
@@ -107,7 +107,7 @@ namespace Galaxy.Stubs.SqlServer
                 var block = new BlockStmt();
                 while (true)
                 {
-                    while (i < t.Count && t[i].Kind == K.Semi) i++;
+                    while (i < t.Count && t[i].Kind == TokenKind.Semi) i++;
                     if (i >= t.Count) throw new SqlError(102, "Incorrect syntax near the end of the batch: END expected.");
                     if (t[i].Is("END")) { i++; break; }
                     block.Body.Add(ParseOne(t, ref i));
@@ -122,12 +122,12 @@ namespace Galaxy.Stubs.SqlServer
                 {
                     if (TSql.Opens(t[i])) depth++;
                     else if (TSql.Closes(t[i])) depth--;
-                    else if (depth == 0 && t[i].Kind == K.Word && StatementStart.Contains(t[i].Text)) break;
+                    else if (depth == 0 && t[i].Kind == TokenKind.Word && StatementStart.Contains(t[i].Text)) break;
                     i++;
                 }
                 var s = new IfStmt { Cond = t.GetRange(start, i - start) };
                 s.Then = ParseOne(t, ref i);
-                while (i < t.Count && t[i].Kind == K.Semi) i++;
+                while (i < t.Count && t[i].Kind == TokenKind.Semi) i++;
                 if (i < t.Count && t[i].Is("ELSE")) { i++; s.Else = ParseOne(t, ref i); }
                 return s;
             }
@@ -139,7 +139,7 @@ namespace Galaxy.Stubs.SqlServer
                 {
                     if (TSql.Opens(t[i])) depth++;
                     else if (TSql.Closes(t[i])) depth--;
-                    else if (depth == 0 && t[i].Kind == K.Word && StatementStart.Contains(t[i].Text)) break;
+                    else if (depth == 0 && t[i].Kind == TokenKind.Word && StatementStart.Contains(t[i].Text)) break;
                     i++;
                 }
                 var s = new WhileStmt { Cond = t.GetRange(start, i - start) };
@@ -156,7 +156,7 @@ namespace Galaxy.Stubs.SqlServer
                     int j = 1;
                     if (item[j].Is("AS")) j++;
                     int typeEnd = j + 1;
-                    if (typeEnd < item.Count && item[typeEnd].Kind == K.LP) typeEnd = TSql.Matching(item, typeEnd) + 1;
+                    if (typeEnd < item.Count && item[typeEnd].Kind == TokenKind.LP) typeEnd = TSql.Matching(item, typeEnd) + 1;
                     string type = TSql.Join(item.GetRange(j, typeEnd - j));
                     List<Tok> init = null;
                     if (typeEnd < item.Count && item[typeEnd].Text == "=") init = item.GetRange(typeEnd + 1, item.Count - typeEnd - 1);
@@ -169,7 +169,7 @@ namespace Galaxy.Stubs.SqlServer
                 int end = StatementEnd(t, i);
                 var body = t.GetRange(i + 1, end - i - 1);
                 i = end;
-                if (body.Count >= 2 && body[0].Kind == K.Var && body[1].Text == "=")
+                if (body.Count >= 2 && body[0].Kind == TokenKind.Var && body[1].Text == "=")
                     return new SetStmt { Var = body[0].Text, Expr = body.GetRange(2, body.Count - 2) };
                 return new OptionStmt { Option = body.Count > 0 ? body[0].Text.ToUpperInvariant() : "", On = body.Count > 1 && body[^1].Is("ON") };
             }
@@ -177,8 +177,8 @@ namespace Galaxy.Stubs.SqlServer
             {
                 int end = StatementEnd(t, i), j = i + 1;
                 if (j < end && t[j].Is("DISTINCT")) j++;
-                if (j < end && t[j].Is("TOP")) j += (j + 1 < end && t[j + 1].Kind == K.LP) ? TSql.Matching(t, j + 1) - j + 1 : 2;
-                if (j + 1 < end && t[j].Kind == K.Var && t[j + 1].Text == "=")
+                if (j < end && t[j].Is("TOP")) j += (j + 1 < end && t[j + 1].Kind == TokenKind.LP) ? TSql.Matching(t, j + 1) - j + 1 : 2;
+                if (j + 1 < end && t[j].Kind == TokenKind.Var && t[j + 1].Text == "=")
                 {
                     var s = new SelectAssignStmt { Head = t.GetRange(i, j - i) };
                     int depth = 0, from = end;
@@ -205,11 +205,11 @@ namespace Galaxy.Stubs.SqlServer
             {
                 int end = StatementEnd(t, i), j = i + 1;
                 var s = new ExecStmt();
-                if (j + 1 < end && t[j].Kind == K.Var && t[j + 1].Text == "=") { s.ReturnVar = t[j].Text; j += 2; }
+                if (j + 1 < end && t[j].Kind == TokenKind.Var && t[j + 1].Text == "=") { s.ReturnVar = t[j].Text; j += 2; }
                 // EXEC (@sql): dynamic SQL, the batch that the expression in parentheses makes
                 if (j < end && TSql.Opens(t[j])) { s.Dynamic = t.GetRange(j + 1, end - j - 2); i = end; return s; }
                 int nameStart = j;
-                while (j < end && (t[j].Kind == K.Word || t[j].Kind == K.Quoted || t[j].Kind == K.Dot) && (j == nameStart || t[j].Kind == K.Dot || t[j - 1].Kind == K.Dot)) j++;
+                while (j < end && (t[j].Kind == TokenKind.Word || t[j].Kind == TokenKind.Quoted || t[j].Kind == TokenKind.Dot) && (j == nameStart || t[j].Kind == TokenKind.Dot || t[j - 1].Kind == TokenKind.Dot)) j++;
                 s.Proc = ProcName(t.GetRange(nameStart, j - nameStart));
                 if (j < end)
                     foreach (var arg in TSql.SplitCommas(t, j, end))
@@ -218,7 +218,7 @@ namespace Galaxy.Stubs.SqlServer
                         bool output = a.Count > 1 && (a[^1].Is("OUTPUT") || a[^1].Is("OUT"));
                         if (output) a = a.GetRange(0, a.Count - 1);
                         string name = null;
-                        if (a.Count > 2 && a[0].Kind == K.Var && a[1].Text == "=") { name = a[0].Text; a = a.GetRange(2, a.Count - 2); }
+                        if (a.Count > 2 && a[0].Kind == TokenKind.Var && a[1].Text == "=") { name = a[0].Text; a = a.GetRange(2, a.Count - 2); }
                         s.Args.Add((name, a, output));
                     }
                 i = end;
@@ -226,7 +226,7 @@ namespace Galaxy.Stubs.SqlServer
             }
             if (head.Is("PRINT")) { i = StatementEnd(t, i); return new NoopStmt(); }
             // RAISERROR (message, severity, state): the batch stops with the message as a SQL error
-            if (head.Is("RAISERROR") && i + 1 < t.Count && t[i + 1].Kind == K.LP)
+            if (head.Is("RAISERROR") && i + 1 < t.Count && t[i + 1].Kind == TokenKind.LP)
             {
                 int close = TSql.Matching(t, i + 1);
                 var s = new RaiseStmt { Message = TSql.SplitCommas(t, i + 2, close)[0] };
@@ -252,9 +252,9 @@ namespace Galaxy.Stubs.SqlServer
                 var tk = t[i];
                 if (TSql.Opens(tk)) { depth++; continue; }
                 if (depth > 0) { if (TSql.Closes(tk)) depth--; continue; }
-                if (tk.Kind == K.Semi) return i;
+                if (tk.Kind == TokenKind.Semi) return i;
                 if (tk.Is("VALUES")) seenValues = true;
-                if (tk.Kind != K.Word || !StatementStart.Contains(tk.Text)) continue;
+                if (tk.Kind != TokenKind.Word || !StatementStart.Contains(tk.Text)) continue;
                 string w = tk.Text.ToUpperInvariant();
                 var prev = t[i - 1];
                 if (w == "SELECT" && (prev.Is("UNION") || prev.Is("ALL") || prev.Is("EXCEPT") || prev.Is("INTERSECT")
@@ -271,7 +271,7 @@ namespace Galaxy.Stubs.SqlServer
         /// <summary>A procedure's name as stored: schema.name, or the bare name for dbo (and sys, the system procedures).</summary>
         public static string ProcName(List<Tok> nameToks)
         {
-            var parts = nameToks.Where(x => x.Kind != K.Dot).Select(x => x.Text).ToList();
+            var parts = nameToks.Where(x => x.Kind != TokenKind.Dot).Select(x => x.Text).ToList();
             if (parts.Count == 0) return "";
             string schema = parts.Count > 1 ? parts[^2] : "";
             return schema == "" || schema.Equals("dbo", StringComparison.OrdinalIgnoreCase) || schema.Equals("sys", StringComparison.OrdinalIgnoreCase)
@@ -285,13 +285,13 @@ namespace Galaxy.Stubs.SqlServer
             var t = TSql.Tokenize(source);
             int i = 2;
             int nameStart = i;
-            while (i < t.Count && (t[i].Kind == K.Word || t[i].Kind == K.Quoted || t[i].Kind == K.Dot) && !t[i].Is("AS")) i++;
+            while (i < t.Count && (t[i].Kind == TokenKind.Word || t[i].Kind == TokenKind.Quoted || t[i].Kind == TokenKind.Dot) && !t[i].Is("AS")) i++;
             var proc = new Procedure { Name = ProcName(t.GetRange(nameStart, i - nameStart)) };
-            bool paren = i < t.Count && t[i].Kind == K.LP;
+            bool paren = i < t.Count && t[i].Kind == TokenKind.LP;
             int asAt = i, depth = 0;
             for (; asAt < t.Count; asAt++)
             {
-                if (t[asAt].Kind == K.LP) depth++; else if (t[asAt].Kind == K.RP) depth--;
+                if (t[asAt].Kind == TokenKind.LP) depth++; else if (t[asAt].Kind == TokenKind.RP) depth--;
                 else if (depth == 0 && t[asAt].Is("AS")) break;
             }
             int from = paren ? i + 1 : i, to = paren ? TSql.Matching(t, i) : asAt;
@@ -302,7 +302,7 @@ namespace Galaxy.Stubs.SqlServer
                     int j = 1;
                     if (item[j].Is("AS")) j++;
                     int typeEnd = j + 1;
-                    if (typeEnd < item.Count && item[typeEnd].Kind == K.LP) typeEnd = TSql.Matching(item, typeEnd) + 1;
+                    if (typeEnd < item.Count && item[typeEnd].Kind == TokenKind.LP) typeEnd = TSql.Matching(item, typeEnd) + 1;
                     p.Type = TSql.Join(item.GetRange(j, typeEnd - j));
                     int k = typeEnd;
                     if (k < item.Count && item[k].Text == "=")
@@ -346,7 +346,7 @@ namespace Galaxy.Stubs.SqlServer
             else if (t[0].Is("DROP"))
             {
                 cmd.CommandText = "DELETE FROM sqlserver_procedures WHERE name = @name";
-                cmd.Parameters.AddWithValue("@name", ProcName(t.GetRange(2, t.Count - 2).TakeWhile(x => x.Kind != K.Semi).ToList()));
+                cmd.Parameters.AddWithValue("@name", ProcName(t.GetRange(2, t.Count - 2).TakeWhile(x => x.Kind != TokenKind.Semi).ToList()));
             }
             else return false;
             cmd.ExecuteNonQuery();
@@ -581,9 +581,9 @@ namespace Galaxy.Stubs.SqlServer
 
         static List<Tok> Cond(List<Tok> cond)
         {
-            var t = new List<Tok> { new Tok(K.Word, "CASE"), new Tok(K.Word, "WHEN") };
+            var t = new List<Tok> { new Tok(TokenKind.Word, "CASE"), new Tok(TokenKind.Word, "WHEN") };
             t.AddRange(cond);
-            t.AddRange(new[] { new Tok(K.Word, "THEN"), new Tok(K.Num, "1"), new Tok(K.Word, "ELSE"), new Tok(K.Num, "0"), new Tok(K.Word, "END") });
+            t.AddRange(new[] { new Tok(TokenKind.Word, "THEN"), new Tok(TokenKind.Num, "1"), new Tok(TokenKind.Word, "ELSE"), new Tok(TokenKind.Num, "0"), new Tok(TokenKind.Word, "END") });
             return t;
         }
 
@@ -593,7 +593,7 @@ namespace Galaxy.Stubs.SqlServer
         {
             var cmd = _db.CreateCommand();
             cmd.CommandText = sql;
-            foreach (var v in toks.Where(x => x.Kind == K.Var).Select(x => x.Text.ToLowerInvariant()).Distinct())
+            foreach (var v in toks.Where(x => x.Kind == TokenKind.Var).Select(x => x.Text.ToLowerInvariant()).Distinct())
             {
                 if (!f.Vars.TryGetValue(v, out var value)) throw MustDeclare(v);
                 cmd.Parameters.AddWithValue("@" + v, Values.ToSqlite(value) ?? DBNull.Value);
@@ -603,7 +603,7 @@ namespace Galaxy.Stubs.SqlServer
 
         object Eval(List<Tok> expr, Frame f)
         {
-            var t = new List<Tok> { new Tok(K.Word, "SELECT") };
+            var t = new List<Tok> { new Tok(TokenKind.Word, "SELECT") };
             t.AddRange(expr);
             using var cmd = Command(t, TSql.Translate(t, _schemas, _catalogs), f);
             var v = Execute(() => cmd.ExecuteScalar());
@@ -621,7 +621,7 @@ namespace Galaxy.Stubs.SqlServer
             var t = new List<Tok>(sa.Head);
             for (int k = 0; k < sa.Items.Count; k++)
             {
-                if (k > 0) t.Add(new Tok(K.Comma, ","));
+                if (k > 0) t.Add(new Tok(TokenKind.Comma, ","));
                 t.AddRange(sa.Items[k].Expr);
             }
             t.AddRange(sa.Rest);
@@ -642,7 +642,7 @@ namespace Galaxy.Stubs.SqlServer
             var args = e.Args.Select(a => new ProcArg { Name = a.Name, Output = a.Output, Value = Eval(a.Expr, f) }).ToList();
             int status = RunProcedure(e.Proc, args);
             for (int k = 0; k < e.Args.Count; k++)
-                if (e.Args[k].Output && e.Args[k].Expr.Count == 1 && e.Args[k].Expr[0].Kind == K.Var)
+                if (e.Args[k].Output && e.Args[k].Expr.Count == 1 && e.Args[k].Expr[0].Kind == TokenKind.Var)
                 {
                     string target = e.Args[k].Expr[0].Text;
                     f.Vars[target] = ToDeclared(args[k].Value, f.Types.TryGetValue(target, out var tt) ? tt : null);
@@ -822,17 +822,17 @@ namespace Galaxy.Stubs.SqlServer
             bool sum = false;
             for (int i = 1, depth = 0; i + 2 < t.Count && t[0].Is("SELECT") && !(depth == 0 && t[i].Is("FROM")); i++)
             {
-                int a = depth == 0 && (t[i - 1].Kind == K.Comma || t[i - 1].Is("SELECT")) ? ColumnEnd(t, i) : i, b = ColumnEnd(t, a + 1);
-                if (a > i && a < t.Count && t[a].Kind == K.Op && (t[a].Text == "+" || t[a].Text == "-") && b > a + 1
-                    && (b == t.Count || t[b].Kind == K.Comma || t[b].Is("AS") || t[b].Is("FROM")))
+                int a = depth == 0 && (t[i - 1].Kind == TokenKind.Comma || t[i - 1].Is("SELECT")) ? ColumnEnd(t, i) : i, b = ColumnEnd(t, a + 1);
+                if (a > i && a < t.Count && t[a].Kind == TokenKind.Op && (t[a].Text == "+" || t[a].Text == "-") && b > a + 1
+                    && (b == t.Count || t[b].Kind == TokenKind.Comma || t[b].Is("AS") || t[b].Is("FROM")))
                 {
                     if (second) t.RemoveRange(i, a + 1 - i); else t.RemoveRange(a, b - a);
                     sql = null; sum = true;
                 }
                 if (TSql.Opens(t[i])) depth++; else if (TSql.Closes(t[i])) depth--;
-                if (depth != 0 || !(t[i].Is("SUM") || t[i].Is("MIN") || t[i].Is("MAX")) || t[i + 1].Kind != K.LP) continue;
+                if (depth != 0 || !(t[i].Is("SUM") || t[i].Is("MIN") || t[i].Is("MAX")) || t[i + 1].Kind != TokenKind.LP) continue;
                 int j = ColumnEnd(t, i + 2);
-                if (j == i + 2 || j == t.Count || t[j].Kind != K.RP) continue;
+                if (j == i + 2 || j == t.Count || t[j].Kind != TokenKind.RP) continue;
                 t.RemoveAt(j); t.RemoveRange(i, 2); sql = null;
             }
             if (second && !sum) return null;
@@ -844,8 +844,8 @@ namespace Galaxy.Stubs.SqlServer
         /// <summary>The end of a column name (a word, or words joined by dots) that starts at i; i if none does.</summary>
         static int ColumnEnd(List<Tok> t, int i)
         {
-            if (i >= t.Count || !(t[i].Kind == K.Word || t[i].Kind == K.Quoted) || t[i].Is("CASE") || t[i].Is("FROM")) return i;
-            while (i + 2 < t.Count && t[i + 1].Kind == K.Dot && (t[i + 2].Kind == K.Word || t[i + 2].Kind == K.Quoted)) i += 2;
+            if (i >= t.Count || !(t[i].Kind == TokenKind.Word || t[i].Kind == TokenKind.Quoted) || t[i].Is("CASE") || t[i].Is("FROM")) return i;
+            while (i + 2 < t.Count && t[i + 1].Kind == TokenKind.Dot && (t[i + 2].Kind == TokenKind.Word || t[i + 2].Kind == TokenKind.Quoted)) i += 2;
             return i + 1;
         }
 
@@ -864,10 +864,10 @@ namespace Galaxy.Stubs.SqlServer
             // a column CAST to a decimal type at the top of the select list has that type
             for (int i = s + 1, depth = 0; s >= 0 && types != null && i < toks.Count && !(depth == 0 && toks[i].Is("FROM")); i++)
             {
-                if (depth == 0 && toks[i].Is("CAST") && (toks[i - 1].Kind == K.Comma || toks[i - 1].Is("SELECT")))
+                if (depth == 0 && toks[i].Is("CAST") && (toks[i - 1].Kind == TokenKind.Comma || toks[i - 1].Is("SELECT")))
                 {
                     int asAt = TSql.CastAs(toks, i, out int close), alias = close + 1 < toks.Count && toks[close + 1].Is("AS") ? close + 2 : close + 1;
-                    if (asAt > 0 && alias < toks.Count && (toks[alias].Kind == K.Word || toks[alias].Kind == K.Quoted))
+                    if (asAt > 0 && alias < toks.Count && (toks[alias].Kind == TokenKind.Word || toks[alias].Kind == TokenKind.Quoted))
                         types.Add((toks[alias].Text, string.Concat(toks.GetRange(asAt + 1, close - asAt - 1).Select(x => x.Text))));
                 }
                 if (TSql.Opens(toks[i])) depth++; else if (TSql.Closes(toks[i])) depth--;
@@ -891,7 +891,7 @@ namespace Galaxy.Stubs.SqlServer
         /// <summary>The kept decimal types of the columns of the views a statement names (schema.view as schema_view).</summary>
         Dictionary<string, string> ViewTypes(List<Tok> toks)
         {
-            var names = toks.Select((x, i) => i > 1 && toks[i - 1].Kind == K.Dot ? toks[i - 2].Text + "_" + x.Text : x.Text).Concat(toks.Select(x => x.Text));
+            var names = toks.Select((x, i) => i > 1 && toks[i - 1].Kind == TokenKind.Dot ? toks[i - 2].Text + "_" + x.Text : x.Text).Concat(toks.Select(x => x.Text));
             if (_viewTypes == null)
             {
                 _viewTypes = new List<(string, string, string)>();

@@ -201,9 +201,9 @@ namespace Galaxy.Stubs.SqlServer
             var types = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
             var t = TSql.Tokenize(list);
             foreach (var item in TSql.SplitCommas(t, 0, t.Count))
-                if (item.Count > 1 && item[0].Kind == K.Var)
+                if (item.Count > 1 && item[0].Kind == TokenKind.Var)
                 {
-                    int end = item.Count > 2 && item[2].Kind == K.LP ? TSql.Matching(item, 2) + 1 : 2;
+                    int end = item.Count > 2 && item[2].Kind == TokenKind.LP ? TSql.Matching(item, 2) + 1 : 2;
                     types[item[0].Text] = TSql.Join(item.GetRange(1, end - 1));
                 }
             return types;

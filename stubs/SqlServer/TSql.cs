@@ -6,21 +6,21 @@ using System.Text;
 
 namespace Galaxy.Stubs.SqlServer
 {
-    enum K { Word, Quoted, Str, Num, Var, SysVar, Op, LP, RP, Comma, Semi, Dot, Raw }
+    enum TokenKind { Word, Quoted, Str, Num, Var, SysVar, Op, LP, RP, Comma, Semi, Dot, Raw }
 
     class Tok
     {
-        public K Kind;
+        public TokenKind Kind;
         public string Text;
-        public Tok(K kind, string text) { Kind = kind; Text = text; }
-        public bool Is(string word) => (Kind == K.Word) && Text.Equals(word, StringComparison.OrdinalIgnoreCase);
-        public bool IsName(string name) => (Kind == K.Word || Kind == K.Quoted) && Text.Equals(name, StringComparison.OrdinalIgnoreCase);
+        public Tok(TokenKind kind, string text) { Kind = kind; Text = text; }
+        public bool Is(string word) => (Kind == TokenKind.Word) && Text.Equals(word, StringComparison.OrdinalIgnoreCase);
+        public bool IsName(string name) => (Kind == TokenKind.Word || Kind == TokenKind.Quoted) && Text.Equals(name, StringComparison.OrdinalIgnoreCase);
         public override string ToString() => Kind switch
         {
-            K.Quoted => "\"" + Text.Replace("\"", "\"\"") + "\"",
-            K.Str => "'" + Text.Replace("'", "''") + "'",
-            K.Var => "@" + Text.ToLowerInvariant(),
-            K.SysVar => "@@" + Text,
+            TokenKind.Quoted => "\"" + Text.Replace("\"", "\"\"") + "\"",
+            TokenKind.Str => "'" + Text.Replace("'", "''") + "'",
+            TokenKind.Var => "@" + Text.ToLowerInvariant(),
+            TokenKind.SysVar => "@@" + Text,
             _ => Text
         };
     }
@@ -51,21 +51,21 @@ namespace Galaxy.Stubs.SqlServer
                         if (sql[i] == '\'') { if (i + 1 < n && sql[i + 1] == '\'') { sb.Append('\''); i += 2; continue; } i++; break; }
                         sb.Append(sql[i++]);
                     }
-                    list.Add(new Tok(K.Str, sb.ToString())); continue;
+                    list.Add(new Tok(TokenKind.Str, sb.ToString())); continue;
                 }
                 if (c == '[' || c == '"')
                 {
                     char close = c == '[' ? ']' : '"';
                     int end = sql.IndexOf(close, i + 1);
                     if (end < 0) end = n;
-                    list.Add(new Tok(K.Quoted, sql.Substring(i + 1, end - i - 1))); i = end + 1; continue;
+                    list.Add(new Tok(TokenKind.Quoted, sql.Substring(i + 1, end - i - 1))); i = end + 1; continue;
                 }
                 if (c == '@')
                 {
                     bool sys = i + 1 < n && sql[i + 1] == '@';
                     int start = i + (sys ? 2 : 1), j = start;
                     while (j < n && (char.IsLetterOrDigit(sql[j]) || sql[j] == '_' || sql[j] == '#' || sql[j] == '$')) j++;
-                    list.Add(new Tok(sys ? K.SysVar : K.Var, sql.Substring(start, j - start))); i = j; continue;
+                    list.Add(new Tok(sys ? TokenKind.SysVar : TokenKind.Var, sql.Substring(start, j - start))); i = j; continue;
                 }
                 if (char.IsDigit(c) || (c == '.' && i + 1 < n && char.IsDigit(sql[i + 1])))
                 {
@@ -73,26 +73,26 @@ namespace Galaxy.Stubs.SqlServer
                     while (j < n && (char.IsDigit(sql[j]) || sql[j] == '.')) j++;
                     if (j < n && (sql[j] == 'e' || sql[j] == 'E') && j + 1 < n && (char.IsDigit(sql[j + 1]) || sql[j + 1] == '-' || sql[j + 1] == '+'))
                     { j += 2; while (j < n && char.IsDigit(sql[j])) j++; }
-                    list.Add(new Tok(K.Num, sql.Substring(i, j - i))); i = j; continue;
+                    list.Add(new Tok(TokenKind.Num, sql.Substring(i, j - i))); i = j; continue;
                 }
                 if (char.IsLetter(c) || c == '_' || c == '#')
                 {
                     int j = i;
                     while (j < n && (char.IsLetterOrDigit(sql[j]) || sql[j] == '_' || sql[j] == '#' || sql[j] == '$')) j++;
-                    list.Add(new Tok(K.Word, sql.Substring(i, j - i))); i = j; continue;
+                    list.Add(new Tok(TokenKind.Word, sql.Substring(i, j - i))); i = j; continue;
                 }
                 switch (c)
                 {
-                    case '(': list.Add(new Tok(K.LP, "(")); i++; continue;
-                    case ')': list.Add(new Tok(K.RP, ")")); i++; continue;
-                    case ',': list.Add(new Tok(K.Comma, ",")); i++; continue;
-                    case ';': list.Add(new Tok(K.Semi, ";")); i++; continue;
-                    case '.': list.Add(new Tok(K.Dot, ".")); i++; continue;
+                    case '(': list.Add(new Tok(TokenKind.LP, "(")); i++; continue;
+                    case ')': list.Add(new Tok(TokenKind.RP, ")")); i++; continue;
+                    case ',': list.Add(new Tok(TokenKind.Comma, ",")); i++; continue;
+                    case ';': list.Add(new Tok(TokenKind.Semi, ";")); i++; continue;
+                    case '.': list.Add(new Tok(TokenKind.Dot, ".")); i++; continue;
                 }
                 string two = i + 1 < n ? sql.Substring(i, 2) : "";
                 if (two == "<=" || two == ">=" || two == "<>" || two == "!=" || two == "!<" || two == "!>" || two == "||")
-                { list.Add(new Tok(K.Op, two)); i += 2; continue; }
-                list.Add(new Tok(K.Op, c.ToString())); i++;
+                { list.Add(new Tok(TokenKind.Op, two)); i += 2; continue; }
+                list.Add(new Tok(TokenKind.Op, c.ToString())); i++;
             }
             return list;
         }
@@ -103,8 +103,8 @@ namespace Galaxy.Stubs.SqlServer
             Tok prev = null;
             foreach (var t in toks)
             {
-                if (prev != null && prev.Kind != K.Dot && t.Kind != K.Dot && t.Kind != K.Comma && t.Kind != K.RP && prev.Kind != K.LP
-                    && !(t.Kind == K.LP && (prev.Kind == K.Word || prev.Kind == K.Quoted || prev.Kind == K.Raw)))
+                if (prev != null && prev.Kind != TokenKind.Dot && t.Kind != TokenKind.Dot && t.Kind != TokenKind.Comma && t.Kind != TokenKind.RP && prev.Kind != TokenKind.LP
+                    && !(t.Kind == TokenKind.LP && (prev.Kind == TokenKind.Word || prev.Kind == TokenKind.Quoted || prev.Kind == TokenKind.Raw)))
                     sb.Append(' ');
                 sb.Append(t);
                 prev = t;
@@ -113,8 +113,8 @@ namespace Galaxy.Stubs.SqlServer
         }
 
         /// <summary>Opens a nesting level: a parenthesis or CASE ... END.</summary>
-        public static bool Opens(Tok t) => t.Kind == K.LP || t.Is("CASE");
-        public static bool Closes(Tok t) => t.Kind == K.RP || t.Is("END");
+        public static bool Opens(Tok t) => t.Kind == TokenKind.LP || t.Is("CASE");
+        public static bool Closes(Tok t) => t.Kind == TokenKind.RP || t.Is("END");
 
         /// <summary>The AS before the type of the CAST at i, -1 if it has none; close is the CAST's closing parenthesis.</summary>
         public static int CastAs(List<Tok> t, int i, out int close)
@@ -150,7 +150,7 @@ namespace Galaxy.Stubs.SqlServer
             {
                 if (Opens(t[i])) depth++;
                 else if (Closes(t[i])) depth--;
-                if (depth == 0 && t[i].Kind == K.Comma) { parts.Add(new List<Tok>()); continue; }
+                if (depth == 0 && t[i].Kind == TokenKind.Comma) { parts.Add(new List<Tok>()); continue; }
                 parts[^1].Add(t[i]);
             }
             return parts;
@@ -170,32 +170,32 @@ namespace Galaxy.Stubs.SqlServer
             var t = new List<Tok>(input);
             // schema qualifiers (also in schema.table.column) and statement forms SQLite lacks
             for (int i = 0; i + 1 < t.Count; i++)
-                if (t[i].IsName("dbo") && t[i + 1].Kind == K.Dot) { t.RemoveRange(i, 2); i--; }
+                if (t[i].IsName("dbo") && t[i + 1].Kind == TokenKind.Dot) { t.RemoveRange(i, 2); i--; }
                 // catalog.dbo.object, where the other catalog's objects are kept in this one as a schema of its name
-                else if (i + 3 < t.Count && t[i + 1].Kind == K.Dot && t[i + 2].IsName("dbo") && t[i + 3].Kind == K.Dot
-                    && (t[i].Kind == K.Word || t[i].Kind == K.Quoted) && schemas.Contains(t[i].Text)) { t.RemoveRange(i + 1, 2); i--; }
+                else if (i + 3 < t.Count && t[i + 1].Kind == TokenKind.Dot && t[i + 2].IsName("dbo") && t[i + 3].Kind == TokenKind.Dot
+                    && (t[i].Kind == TokenKind.Word || t[i].Kind == TokenKind.Quoted) && schemas.Contains(t[i].Text)) { t.RemoveRange(i + 1, 2); i--; }
                 // catalog.dbo.object of another catalog (an attached database) or of this one
-                else if (i + 3 < t.Count && t[i + 1].Kind == K.Dot && t[i + 2].IsName("dbo") && t[i + 3].Kind == K.Dot
-                    && (t[i].Kind == K.Word || t[i].Kind == K.Quoted) && catalogs?.Invoke(t[i].Text) is string catalog)
+                else if (i + 3 < t.Count && t[i + 1].Kind == TokenKind.Dot && t[i + 2].IsName("dbo") && t[i + 3].Kind == TokenKind.Dot
+                    && (t[i].Kind == TokenKind.Word || t[i].Kind == TokenKind.Quoted) && catalogs?.Invoke(t[i].Text) is string catalog)
                 {
                     if (catalog == "") { t.RemoveRange(i, 4); i--; }
-                    else { t[i] = new Tok(K.Quoted, catalog); t.RemoveRange(i + 1, 2); }
+                    else { t[i] = new Tok(TokenKind.Quoted, catalog); t.RemoveRange(i + 1, 2); }
                 }
-                else if (i + 2 < t.Count && t[i + 1].Kind == K.Dot && (t[i + 2].Kind == K.Word || t[i + 2].Kind == K.Quoted)
-                    && (t[i].Kind == K.Word || t[i].Kind == K.Quoted) && schemas.Contains(t[i].Text))
+                else if (i + 2 < t.Count && t[i + 1].Kind == TokenKind.Dot && (t[i + 2].Kind == TokenKind.Word || t[i + 2].Kind == TokenKind.Quoted)
+                    && (t[i].Kind == TokenKind.Word || t[i].Kind == TokenKind.Quoted) && schemas.Contains(t[i].Text))
                 {
-                    t[i] = new Tok(K.Quoted, ObjectName(t[i].Text, t[i + 2].Text));
+                    t[i] = new Tok(TokenKind.Quoted, ObjectName(t[i].Text, t[i + 2].Text));
                     t.RemoveRange(i + 1, 2);
                 }
-            if (t.Count > 1 && t[0].Is("INSERT") && !t[1].Is("INTO")) t.Insert(1, new Tok(K.Word, "INTO"));
-            if (t.Count > 1 && t[0].Is("DELETE") && !t[1].Is("FROM")) t.Insert(1, new Tok(K.Word, "FROM"));
+            if (t.Count > 1 && t[0].Is("INSERT") && !t[1].Is("INTO")) t.Insert(1, new Tok(TokenKind.Word, "INTO"));
+            if (t.Count > 1 && t[0].Is("DELETE") && !t[1].Is("FROM")) t.Insert(1, new Tok(TokenKind.Word, "FROM"));
             if (t.Count > 2 && t[0].Is("CREATE") && t[1].Is("TABLE")) return CreateTable(t);
             bool addColumn = t.Count > 5 && t[0].Is("ALTER") && t[1].Is("TABLE") && t[3].Is("ADD");
             string triggers = addColumn && DateTimeTypes.Contains(t[5].Text) ? ";" + DateTimeTriggers(t[2], t[4]) : "";
             if (addColumn && DecimalTypes.Contains(t[5].Text))
             {
-                if (!t.Any(x => x.Is("AS"))) triggers = ";" + DecimalTriggers(t[2], t[4], Join(t.GetRange(5, t.Count > 6 && t[6].Kind == K.LP ? Matching(t, 6) - 4 : 1)));
-                t.Insert(6, new Tok(K.Raw, "real"));
+                if (!t.Any(x => x.Is("AS"))) triggers = ";" + DecimalTriggers(t[2], t[4], Join(t.GetRange(5, t.Count > 6 && t[6].Kind == TokenKind.LP ? Matching(t, 6) - 4 : 1)));
+                t.Insert(6, new Tok(TokenKind.Raw, "real"));
             }
             XmlNodes(t);
             DateLiterals(t);
@@ -218,13 +218,13 @@ namespace Galaxy.Stubs.SqlServer
         {
             for (int i = 0; i < t.Count; i++)
             {
-                if (t[i].Kind != K.Str) continue;
+                if (t[i].Kind != TokenKind.Str) continue;
                 var m = SlashDate.Match(t[i].Text);
                 if (!m.Success) continue;
                 string time = m.Groups["t"].Success ? m.Groups["t"].Value.Trim() : "";
                 if (time.Length > 0 && time.IndexOf(':') == time.LastIndexOf(':')) time += ":00";
                 if (time.Length == 7) time = "0" + time;
-                t[i] = new Tok(K.Str, $"{m.Groups["y"].Value}-{int.Parse(m.Groups["m"].Value):00}-{int.Parse(m.Groups["d"].Value):00}" + (time.Length > 0 ? " " + time : ""));
+                t[i] = new Tok(TokenKind.Str, $"{m.Groups["y"].Value}-{int.Parse(m.Groups["m"].Value):00}-{int.Parse(m.Groups["d"].Value):00}" + (time.Length > 0 ? " " + time : ""));
             }
         }
 
@@ -240,26 +240,26 @@ namespace Galaxy.Stubs.SqlServer
             for (int i = 1; i + 1 < t.Count; i++)
             {
                 bool between = t[i].Is("BETWEEN");
-                if (!between && !(t[i].Kind == K.Op && new[] { "=", "<>", "!=", "<", ">", "<=", ">=" }.Contains(t[i].Text))) continue;
+                if (!between && !(t[i].Kind == TokenKind.Op && new[] { "=", "<>", "!=", "<", ">", "<=", ">=" }.Contains(t[i].Text))) continue;
                 int start = i - 1;
-                if (t[start].Kind == K.RP)
+                if (t[start].Kind == TokenKind.RP)
                 {
                     for (int depth = 0; start >= 0; start--)
-                        if (t[start].Kind == K.RP) depth++; else if (t[start].Kind == K.LP && --depth == 0) break;
-                    if (start > 0 && t[start - 1].Kind == K.Word && IsOperand(t[start - 1])) start--;
+                        if (t[start].Kind == TokenKind.RP) depth++; else if (t[start].Kind == TokenKind.LP && --depth == 0) break;
+                    if (start > 0 && t[start - 1].Kind == TokenKind.Word && IsOperand(t[start - 1])) start--;
                 }
-                else if (t[start].Kind == K.Var || t[start].Kind == K.Quoted || (IsOperand(t[start]) && t[start].Kind == K.Word && !t[start].Is("END")))
-                    while (start > 1 && t[start - 1].Kind == K.Dot) start -= 2;
+                else if (t[start].Kind == TokenKind.Var || t[start].Kind == TokenKind.Quoted || (IsOperand(t[start]) && t[start].Kind == TokenKind.Word && !t[start].Is("END")))
+                    while (start > 1 && t[start - 1].Kind == TokenKind.Dot) start -= 2;
                 else continue;
                 // SET col = ..., col2 = ...: an assignment, no comparison
-                if (start < 0 || (start > 0 && (t[start - 1].Is("SET") || t[start - 1].Kind == K.Comma))) continue;
+                if (start < 0 || (start > 0 && (t[start - 1].Is("SET") || t[start - 1].Kind == TokenKind.Comma))) continue;
                 var operand = t.GetRange(start, i - start);
                 foreach (int at in between ? new[] { i + 3, i + 1 } : new[] { i + 1 })
                 {
-                    if (at >= t.Count || t[at].Kind != K.Str || !IsoDate.IsMatch(t[at].Text) || (at == i + 3 && !t[i + 2].Is("AND"))) continue;
-                    var repl = new List<Tok> { new Tok(K.Word, "TSQL_DATETIME_AS"), new Tok(K.LP, "(") };
+                    if (at >= t.Count || t[at].Kind != TokenKind.Str || !IsoDate.IsMatch(t[at].Text) || (at == i + 3 && !t[i + 2].Is("AND"))) continue;
+                    var repl = new List<Tok> { new Tok(TokenKind.Word, "TSQL_DATETIME_AS"), new Tok(TokenKind.LP, "(") };
                     repl.AddRange(operand);
-                    repl.AddRange(new[] { new Tok(K.Comma, ","), t[at], new Tok(K.RP, ")") });
+                    repl.AddRange(new[] { new Tok(TokenKind.Comma, ","), t[at], new Tok(TokenKind.RP, ")") });
                     t.RemoveAt(at);
                     t.InsertRange(at, repl);
                 }
@@ -275,15 +275,15 @@ namespace Galaxy.Stubs.SqlServer
             var aliases = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
             for (int i = 0; i + 3 < t.Count; i++)
             {
-                if (t[i].Kind != K.Var || t[i + 1].Kind != K.Dot || !t[i + 2].Is("nodes") || t[i + 3].Kind != K.LP) continue;
+                if (t[i].Kind != TokenKind.Var || t[i + 1].Kind != TokenKind.Dot || !t[i + 2].Is("nodes") || t[i + 3].Kind != TokenKind.LP) continue;
                 int close = Matching(t, i + 3), a = close + 1;
                 if (a < t.Count && t[a].Is("AS")) a++;
-                if (a + 3 >= t.Count || t[a + 1].Kind != K.LP || t[a + 3].Kind != K.RP) continue;
+                if (a + 3 >= t.Count || t[a + 1].Kind != TokenKind.LP || t[a + 3].Kind != TokenKind.RP) continue;
                 string alias = t[a].Text;
                 aliases[t[a + 2].Text] = alias;
-                var repl = new List<Tok> { new Tok(K.Word, "json_each"), new Tok(K.LP, "("), new Tok(K.Word, "TSQL_XML_NODES"), new Tok(K.LP, "("), t[i], new Tok(K.Comma, ",") };
+                var repl = new List<Tok> { new Tok(TokenKind.Word, "json_each"), new Tok(TokenKind.LP, "("), new Tok(TokenKind.Word, "TSQL_XML_NODES"), new Tok(TokenKind.LP, "("), t[i], new Tok(TokenKind.Comma, ",") };
                 repl.AddRange(t.GetRange(i + 4, close - i - 4));
-                repl.AddRange(new[] { new Tok(K.RP, ")"), new Tok(K.RP, ")"), new Tok(K.Word, "AS"), new Tok(K.Word, alias) });
+                repl.AddRange(new[] { new Tok(TokenKind.RP, ")"), new Tok(TokenKind.RP, ")"), new Tok(TokenKind.Word, "AS"), new Tok(TokenKind.Word, alias) });
                 t.RemoveRange(i, a + 4 - i);
                 t.InsertRange(i, repl);
             }
@@ -291,17 +291,17 @@ namespace Galaxy.Stubs.SqlServer
             for (int i = 0; i + 3 < t.Count; i++)
             {
                 int at = i;
-                if (i + 5 < t.Count && t[i + 1].Kind == K.Dot && aliases.TryGetValue(t[i + 2].Text, out string owner) && owner.Equals(t[i].Text, StringComparison.OrdinalIgnoreCase)) at = i + 2;
-                else if (!aliases.ContainsKey(t[i].Text) || (i > 0 && t[i - 1].Kind == K.Dot)) continue;
-                if (t[at + 1].Kind != K.Dot || !t[at + 2].Is("value") || at + 3 >= t.Count || t[at + 3].Kind != K.LP) continue;
+                if (i + 5 < t.Count && t[i + 1].Kind == TokenKind.Dot && aliases.TryGetValue(t[i + 2].Text, out string owner) && owner.Equals(t[i].Text, StringComparison.OrdinalIgnoreCase)) at = i + 2;
+                else if (!aliases.ContainsKey(t[i].Text) || (i > 0 && t[i - 1].Kind == TokenKind.Dot)) continue;
+                if (t[at + 1].Kind != TokenKind.Dot || !t[at + 2].Is("value") || at + 3 >= t.Count || t[at + 3].Kind != TokenKind.LP) continue;
                 int close = Matching(t, at + 3);
                 var parts = SplitCommas(t, at + 4, close);
-                var repl = new List<Tok> { new Tok(K.Word, "TSQL_CONVERT"), new Tok(K.LP, "(") };
+                var repl = new List<Tok> { new Tok(TokenKind.Word, "TSQL_CONVERT"), new Tok(TokenKind.LP, "(") };
                 repl.AddRange(parts[1]);
-                repl.AddRange(new[] { new Tok(K.Comma, ","), new Tok(K.Word, "TSQL_XML_NODE_VALUE"), new Tok(K.LP, "("), new Tok(K.Word, aliases[t[at].Text]),
-                    new Tok(K.Dot, "."), new Tok(K.Word, "value"), new Tok(K.Comma, ",") });
+                repl.AddRange(new[] { new Tok(TokenKind.Comma, ","), new Tok(TokenKind.Word, "TSQL_XML_NODE_VALUE"), new Tok(TokenKind.LP, "("), new Tok(TokenKind.Word, aliases[t[at].Text]),
+                    new Tok(TokenKind.Dot, "."), new Tok(TokenKind.Word, "value"), new Tok(TokenKind.Comma, ",") });
                 repl.AddRange(parts[0]);
-                repl.AddRange(new[] { new Tok(K.RP, ")"), new Tok(K.RP, ")") });
+                repl.AddRange(new[] { new Tok(TokenKind.RP, ")"), new Tok(TokenKind.RP, ")") });
                 t.RemoveRange(i, close - i + 1);
                 t.InsertRange(i, repl);
             }
@@ -311,46 +311,46 @@ namespace Galaxy.Stubs.SqlServer
         {
             for (int i = 0; i < t.Count; i++)
             {
-                if (t[i].Kind == K.SysVar && t[i].Text.Equals("IDENTITY", StringComparison.OrdinalIgnoreCase)) { t[i] = new Tok(K.Raw, "last_insert_rowid()"); continue; }
-                if (t[i].Is("CURRENT_TIMESTAMP")) { t[i] = new Tok(K.Raw, Now); continue; }
+                if (t[i].Kind == TokenKind.SysVar && t[i].Text.Equals("IDENTITY", StringComparison.OrdinalIgnoreCase)) { t[i] = new Tok(TokenKind.Raw, "last_insert_rowid()"); continue; }
+                if (t[i].Is("CURRENT_TIMESTAMP")) { t[i] = new Tok(TokenKind.Raw, Now); continue; }
                 // @x.value('xpath', 'type') on an xml variable: the XPath's first node, converted to the type
-                if (t[i].Kind == K.Var && i + 3 < t.Count && t[i + 1].Kind == K.Dot && t[i + 2].Is("value") && t[i + 3].Kind == K.LP)
+                if (t[i].Kind == TokenKind.Var && i + 3 < t.Count && t[i + 1].Kind == TokenKind.Dot && t[i + 2].Is("value") && t[i + 3].Kind == TokenKind.LP)
                 {
                     int close = Matching(t, i + 3);
                     var parts = SplitCommas(t, i + 4, close);
-                    var repl = new List<Tok> { new Tok(K.Word, "TSQL_CONVERT"), new Tok(K.LP, "(") };
+                    var repl = new List<Tok> { new Tok(TokenKind.Word, "TSQL_CONVERT"), new Tok(TokenKind.LP, "(") };
                     repl.AddRange(parts[1]);
-                    repl.AddRange(new[] { new Tok(K.Comma, ","), new Tok(K.Word, "TSQL_XML_VALUE"), new Tok(K.LP, "("), t[i], new Tok(K.Comma, ",") });
+                    repl.AddRange(new[] { new Tok(TokenKind.Comma, ","), new Tok(TokenKind.Word, "TSQL_XML_VALUE"), new Tok(TokenKind.LP, "("), t[i], new Tok(TokenKind.Comma, ",") });
                     repl.AddRange(parts[0]);
-                    repl.AddRange(new[] { new Tok(K.RP, ")"), new Tok(K.RP, ")") });
+                    repl.AddRange(new[] { new Tok(TokenKind.RP, ")"), new Tok(TokenKind.RP, ")") });
                     t.RemoveRange(i, close - i + 1);
                     t.InsertRange(i, repl);
                     continue;
                 }
-                if (t[i].Kind != K.Word || i + 1 >= t.Count || t[i + 1].Kind != K.LP) continue;
+                if (t[i].Kind != TokenKind.Word || i + 1 >= t.Count || t[i + 1].Kind != TokenKind.LP) continue;
                 string name = t[i].Text.ToUpperInvariant();
                 switch (name)
                 {
                     case "GETDATE":
                     case "SCOPE_IDENTITY":
                         t.RemoveRange(i + 1, Matching(t, i + 1) - i);
-                        t[i] = new Tok(K.Raw, name == "GETDATE" ? Now : "last_insert_rowid()");
+                        t[i] = new Tok(TokenKind.Raw, name == "GETDATE" ? Now : "last_insert_rowid()");
                         break;
-                    case "ISNULL": t[i] = new Tok(K.Word, "IFNULL"); break;
+                    case "ISNULL": t[i] = new Tok(TokenKind.Word, "IFNULL"); break;
                     // JSON_VALUE(json, '$[0]."key"'): SQLite's json_extract reads the same paths
-                    case "JSON_VALUE": t[i] = new Tok(K.Word, "json_extract"); break;
-                    case "LEFT": t[i] = new Tok(K.Word, "TSQL_LEFT"); break;
-                    case "RIGHT": t[i] = new Tok(K.Word, "TSQL_RIGHT"); break;
+                    case "JSON_VALUE": t[i] = new Tok(TokenKind.Word, "json_extract"); break;
+                    case "LEFT": t[i] = new Tok(TokenKind.Word, "TSQL_LEFT"); break;
+                    case "RIGHT": t[i] = new Tok(TokenKind.Word, "TSQL_RIGHT"); break;
                     case "DATEADD": case "DATEDIFF": case "DATEPART":
-                        if (i + 2 < t.Count && t[i + 2].Kind == K.Word) t[i + 2] = new Tok(K.Str, t[i + 2].Text);
+                        if (i + 2 < t.Count && t[i + 2].Kind == TokenKind.Word) t[i + 2] = new Tok(TokenKind.Str, t[i + 2].Text);
                         break;
                     case "CONVERT":
                     {
                         var parts = SplitCommas(t, i + 2, Matching(t, i + 1));
                         int typeLen = parts[0].Count;
                         t.RemoveRange(i + 2, typeLen);
-                        t.Insert(i + 2, new Tok(K.Str, Join(parts[0])));
-                        t[i] = new Tok(K.Word, "TSQL_CONVERT");
+                        t.Insert(i + 2, new Tok(TokenKind.Str, Join(parts[0])));
+                        t[i] = new Tok(TokenKind.Word, "TSQL_CONVERT");
                         break;
                     }
                     case "CAST":
@@ -359,9 +359,9 @@ namespace Galaxy.Stubs.SqlServer
                         if (asAt < 0) break;
                         var type = t.GetRange(asAt + 1, close - asAt - 1);
                         var expr = t.GetRange(i + 2, asAt - i - 2);
-                        var repl = new List<Tok> { new Tok(K.Word, "TSQL_CONVERT"), new Tok(K.LP, "("), new Tok(K.Str, Join(type)), new Tok(K.Comma, ",") };
+                        var repl = new List<Tok> { new Tok(TokenKind.Word, "TSQL_CONVERT"), new Tok(TokenKind.LP, "("), new Tok(TokenKind.Str, Join(type)), new Tok(TokenKind.Comma, ",") };
                         repl.AddRange(expr);
-                        repl.Add(new Tok(K.RP, ")"));
+                        repl.Add(new Tok(TokenKind.RP, ")"));
                         // a bit: SQLite reports the declared type of a subquery's column, so the value comes through a column declared bit
                         if (Engine.BaseType(Join(type)) == "bit") { repl.InsertRange(0, Tokenize("(SELECT")); repl.AddRange(Tokenize("UNION ALL SELECT value FROM sqlserver_bit)")); }
                         t.RemoveRange(i, close - i + 1);
@@ -390,8 +390,8 @@ namespace Galaxy.Stubs.SqlServer
                     else if (t[j].Is("ON") && --pending == 0) on = j;
                 }
                 if (!nested || on < 0) continue;
-                t.Insert(on, new Tok(K.RP, ")"));
-                t.Insert(i + 1, new Tok(K.LP, "("));
+                t.Insert(on, new Tok(TokenKind.RP, ")"));
+                t.Insert(i + 1, new Tok(TokenKind.LP, "("));
             }
             return t;
         }
@@ -404,16 +404,16 @@ namespace Galaxy.Stubs.SqlServer
             int depth = 0;
             for (int i = 0; i < t.Count; i++)
             {
-                if (t[i].Kind == K.RP)
+                if (t[i].Kind == TokenKind.RP)
                 {
                     while (pending.Count > 0 && pending.Peek().depth == depth) AddLimit(outp, pending.Pop().limit);
                     depth--;
                 }
-                else if (t[i].Kind == K.LP) depth++;
+                else if (t[i].Kind == TokenKind.LP) depth++;
                 if (t[i].Is("TOP") && i > 0 && (t[i - 1].Is("SELECT") || t[i - 1].Is("DISTINCT")) && i + 1 < t.Count)
                 {
                     List<Tok> limit;
-                    if (t[i + 1].Kind == K.LP) { int close = Matching(t, i + 1); limit = t.GetRange(i + 1, close - i); i = close; }
+                    if (t[i + 1].Kind == TokenKind.LP) { int close = Matching(t, i + 1); limit = t.GetRange(i + 1, close - i); i = close; }
                     else { limit = new List<Tok> { t[i + 1] }; i++; }
                     if (i + 1 < t.Count && t[i + 1].Is("PERCENT")) i++;
                     pending.Push((depth, limit));
@@ -427,7 +427,7 @@ namespace Galaxy.Stubs.SqlServer
 
         static void AddLimit(List<Tok> outp, List<Tok> limit)
         {
-            outp.Add(new Tok(K.Word, "LIMIT"));
+            outp.Add(new Tok(TokenKind.Word, "LIMIT"));
             outp.AddRange(limit);
         }
 
@@ -439,8 +439,8 @@ namespace Galaxy.Stubs.SqlServer
         };
 
         static bool IsBoundary(Tok t) =>
-            t.Kind == K.Comma || t.Kind == K.Semi || (t.Kind == K.Op && t.Text != "+" && t.Text != "-" && t.Text != "*" && t.Text != "/" && t.Text != "%")
-            || (t.Kind == K.Word && ExprBreak.Contains(t.Text));
+            t.Kind == TokenKind.Comma || t.Kind == TokenKind.Semi || (t.Kind == TokenKind.Op && t.Text != "+" && t.Text != "-" && t.Text != "*" && t.Text != "/" && t.Text != "%")
+            || (t.Kind == TokenKind.Word && ExprBreak.Contains(t.Text));
 
         /// <summary>
         /// T-SQL's + adds numbers and joins strings; SQLite's only adds. Every additive chain that holds a + becomes calls of
@@ -488,13 +488,13 @@ namespace Galaxy.Stubs.SqlServer
         }
 
         static bool IsOperand(Tok t) =>
-            t.Kind == K.Quoted || t.Kind == K.Str || t.Kind == K.Num || t.Kind == K.Var || t.Kind == K.SysVar || t.Kind == K.Raw
-            || (t.Kind == K.Word && !ExprBreak.Contains(t.Text));
+            t.Kind == TokenKind.Quoted || t.Kind == TokenKind.Str || t.Kind == TokenKind.Num || t.Kind == TokenKind.Var || t.Kind == TokenKind.SysVar || t.Kind == TokenKind.Raw
+            || (t.Kind == TokenKind.Word && !ExprBreak.Contains(t.Text));
 
-        static bool EndsOperand(Tok t) => t.Kind == K.RP || (IsOperand(t) && !t.Is("CASE"));
+        static bool EndsOperand(Tok t) => t.Kind == TokenKind.RP || (IsOperand(t) && !t.Is("CASE"));
 
         static bool StartsOperand(Tok prev, Tok t) =>
-            (IsOperand(t) && !t.Is("END")) || (t.Kind == K.LP && !(prev.Kind == K.Word || prev.Kind == K.Quoted || prev.Kind == K.Raw));
+            (IsOperand(t) && !t.Is("END")) || (t.Kind == TokenKind.LP && !(prev.Kind == TokenKind.Word || prev.Kind == TokenKind.Quoted || prev.Kind == TokenKind.Raw));
 
         static List<Tok> Chain(List<Tok> seg)
         {
@@ -506,8 +506,8 @@ namespace Galaxy.Stubs.SqlServer
             {
                 var tk = seg[i];
                 if (Opens(tk)) depth++; else if (Closes(tk)) depth--;
-                bool binary = depth == 0 && tk.Kind == K.Op && (tk.Text == "+" || tk.Text == "-") && terms[^1].Count > 0
-                    && !(terms[^1][^1].Kind == K.Op);
+                bool binary = depth == 0 && tk.Kind == TokenKind.Op && (tk.Text == "+" || tk.Text == "-") && terms[^1].Count > 0
+                    && !(terms[^1][^1].Kind == TokenKind.Op);
                 if (binary) { ops.Add(tk.Text); terms.Add(new List<Tok>()); continue; }
                 terms[^1].Add(tk);
             }
@@ -518,14 +518,14 @@ namespace Galaxy.Stubs.SqlServer
                 var next = new List<Tok>();
                 if (ops[k] == "+")
                 {
-                    next.Add(new Tok(K.Word, "TSQL_ADD")); next.Add(new Tok(K.LP, "("));
-                    next.AddRange(acc); next.Add(new Tok(K.Comma, ",")); next.AddRange(terms[k + 1]);
-                    next.Add(new Tok(K.RP, ")"));
+                    next.Add(new Tok(TokenKind.Word, "TSQL_ADD")); next.Add(new Tok(TokenKind.LP, "("));
+                    next.AddRange(acc); next.Add(new Tok(TokenKind.Comma, ",")); next.AddRange(terms[k + 1]);
+                    next.Add(new Tok(TokenKind.RP, ")"));
                 }
                 else
                 {
-                    next.Add(new Tok(K.LP, "(")); next.AddRange(acc); next.Add(new Tok(K.RP, ")"));
-                    next.Add(new Tok(K.Op, "-")); next.AddRange(terms[k + 1]);
+                    next.Add(new Tok(TokenKind.LP, "(")); next.AddRange(acc); next.Add(new Tok(TokenKind.RP, ")"));
+                    next.Add(new Tok(TokenKind.Op, "-")); next.AddRange(terms[k + 1]);
                 }
                 acc = next;
             }
@@ -544,7 +544,7 @@ namespace Galaxy.Stubs.SqlServer
         static string CreateTable(List<Tok> t)
         {
             t.RemoveAll(x => x.Is("CLUSTERED") || x.Is("NONCLUSTERED"));
-            int open = t.FindIndex(x => x.Kind == K.LP);
+            int open = t.FindIndex(x => x.Kind == TokenKind.LP);
             int close = Matching(t, open);
             string table = t[open - 1].ToString();
             var cols = SplitCommas(t, open + 1, close);
@@ -560,22 +560,22 @@ namespace Galaxy.Stubs.SqlServer
                 var c = new List<Tok>(col);
                 // drop (max)
                 for (int i = 1; i + 2 < c.Count; i++)
-                    if (c[i].Kind == K.LP && c[i + 1].Is("max") && c[i + 2].Kind == K.RP) c.RemoveRange(i, 3);
+                    if (c[i].Kind == TokenKind.LP && c[i + 1].Is("max") && c[i + 2].Kind == TokenKind.RP) c.RemoveRange(i, 3);
                 int idAt = c.FindIndex(x => x.Is("IDENTITY"));
                 if (idAt >= 0)
                 {
-                    int end = idAt + 1 < c.Count && c[idAt + 1].Kind == K.LP ? Matching(c, idAt + 1) : idAt;
+                    int end = idAt + 1 < c.Count && c[idAt + 1].Kind == TokenKind.LP ? Matching(c, idAt + 1) : idAt;
                     c.RemoveRange(idAt, end - idAt + 1);
                     for (int i = 0; i + 1 < c.Count; i++) if (c[i].Is("NOT") && c[i + 1].Is("NULL")) c.RemoveRange(i, 2);
                     identity.Add(c[0].ToString());
                 }
                 // the type ends after its name and an optional (n[,m])
                 int typeEnd = 2;
-                if (c.Count > 2 && c[2].Kind == K.LP) typeEnd = Matching(c, 2) + 1;
-                if (c.Count > 1 && TextTypes.Contains(c[1].Text)) c.Insert(typeEnd, new Tok(K.Raw, "COLLATE NOCASE"));
+                if (c.Count > 2 && c[2].Kind == TokenKind.LP) typeEnd = Matching(c, 2) + 1;
+                if (c.Count > 1 && TextTypes.Contains(c[1].Text)) c.Insert(typeEnd, new Tok(TokenKind.Raw, "COLLATE NOCASE"));
                 if (c.Count > 1 && DateTimeTypes.Contains(c[1].Text)) dates.Add(c[0]);
                 if (c.Count > 1 && DecimalTypes.Contains(c[1].Text) && !c.Any(x => x.Is("AS"))) decimals.Add((c[0], Join(c.GetRange(1, typeEnd - 1))));
-                if (c.Count > 1 && DecimalTypes.Contains(c[1].Text)) c.Insert(2, new Tok(K.Raw, "real"));
+                if (c.Count > 1 && DecimalTypes.Contains(c[1].Text)) c.Insert(2, new Tok(TokenKind.Raw, "real"));
                 Functions(c);
                 defs.Add(Join(c));
             }
