@@ -69,31 +69,31 @@ namespace Galaxy.Server.NORVANIX
                 throw new Exception("单证没有报关单！");
             }
             dh.Execute("insert into t_ESW (categoryValue, supplier, adduser, addtime) values (@C, @S, @U, GETDATE())",
-                "@C", iCategory, "@S", V(sups[0], "sup"), "@U", dh.theRequestUser.UserId);
+                "@C", iCategory, "@S", FieldText(sups[0], "sup"), "@U", dh.theRequestUser.UserId);
             int eswID = Convert.ToInt32(dh.Scalar("select SCOPE_IDENTITY()"));
             List<Dictionary<string, string>> dts = Rows(doc, "bill_dt");
             List<Dictionary<string, string>> froms = Rows(doc, "bill_dt_from");
             foreach (Dictionary<string, string> bill in bills)
             {
                 dh.Execute("insert into t_ESW_BarBill (eswID, TradeCategory, cur, rate, shipmentORctn) values (@E, @T, @C, @R, @S)",
-                    "@E", eswID, "@T", V(bill, "TradeCategory"), "@C", V(bill, "cur"), "@R", Num(bill, "rate"), "@S", V(bill, "shipmentORctn"));
+                    "@E", eswID, "@T", FieldText(bill, "TradeCategory"), "@C", FieldText(bill, "cur"), "@R", Num(bill, "rate"), "@S", FieldText(bill, "shipmentORctn"));
                 int barID = Convert.ToInt32(dh.Scalar("select SCOPE_IDENTITY()"));
-                foreach (Dictionary<string, string> dt in dts.Where(r => V(r, "billID") == V(bill, "ID")))
+                foreach (Dictionary<string, string> dt in dts.Where(r => FieldText(r, "billID") == FieldText(bill, "ID")))
                 {
                     decimal qty = Num(dt, "qty");
                     decimal amount = dt.ContainsKey("amount") ? Num(dt, "amount") : Num(dt, "price") * qty;
                     dh.Execute("insert into t_ESW_BarBill_Detail (eswBarID, ArticleNo, supplier, g_name, g_modal, essential, hs, Unit, Qty, c_Qty, NW, GW, Vol, amount, Price)"
                         + " values (@B, @A, @S, @N, @M, @E, @H, @U, @Q, @CQ, @NW, @GW, @V, @AM, @P)",
-                        "@B", barID, "@A", V(dt, "art"), "@S", V(dt, "sup"), "@N", V(dt, "g_name"), "@M", V(dt, "g_modal"),
-                        "@E", V(dt, "essential"), "@H", V(dt, "hs"), "@U", V(dt, "Unit"), "@Q", qty, "@CQ", Num(dt, "c_qty"),
+                        "@B", barID, "@A", FieldText(dt, "art"), "@S", FieldText(dt, "sup"), "@N", FieldText(dt, "g_name"), "@M", FieldText(dt, "g_modal"),
+                        "@E", FieldText(dt, "essential"), "@H", FieldText(dt, "hs"), "@U", FieldText(dt, "Unit"), "@Q", qty, "@CQ", Num(dt, "c_qty"),
                         "@NW", Num(dt, "NW"), "@GW", Num(dt, "GW"), "@V", Num(dt, "Vol"), "@AM", amount, "@P", qty == 0 ? 0 : Math.Round(amount / qty, 4));
                     int dtID = Convert.ToInt32(dh.Scalar("select SCOPE_IDENTITY()"));
-                    foreach (Dictionary<string, string> from in froms.Where(r => V(r, "bill_dt_id") == V(dt, "bill_dt_id")))
+                    foreach (Dictionary<string, string> from in froms.Where(r => FieldText(r, "bill_dt_id") == FieldText(dt, "bill_dt_id")))
                     {
                         dh.Execute("insert into t_ESW_BarBill_Detail_From (eswBarDtID, supplier, ArticleNo, Qty, c_Qty, CSMID, shipmentORctn, in_dt_from_id)"
                             + " values (@D, @S, @A, @Q, @CQ, @CSM, @SC, @IN)",
-                            "@D", dtID, "@S", V(from, "sup"), "@A", V(from, "art"), "@Q", Num(from, "qty"), "@CQ", Num(from, "c_qty"),
-                            "@CSM", V(from, "csm"), "@SC", V(from, "shipmentORctn"),
+                            "@D", dtID, "@S", FieldText(from, "sup"), "@A", FieldText(from, "art"), "@Q", Num(from, "qty"), "@CQ", Num(from, "c_qty"),
+                            "@CSM", FieldText(from, "csm"), "@SC", FieldText(from, "shipmentORctn"),
                             "@IN", from.ContainsKey("in_dt_from_id") ? (object)Convert.ToInt32(Num(from, "in_dt_from_id")) : DBNull.Value);
                     }
                 }
@@ -118,7 +118,7 @@ namespace Galaxy.Server.NORVANIX
             return rows;
         }
 
-        private static string V(Dictionary<string, string> r, string strField)
+        private static string FieldText(Dictionary<string, string> r, string strField)
         {
             string s;
             return r.TryGetValue(strField, out s) ? s : string.Empty;
@@ -127,7 +127,7 @@ namespace Galaxy.Server.NORVANIX
         private static decimal Num(Dictionary<string, string> r, string strField)
         {
             decimal d;
-            return decimal.TryParse(V(r, strField), System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out d) ? d : 0m;
+            return decimal.TryParse(FieldText(r, strField), System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out d) ? d : 0m;
         }
     }
 }
