@@ -243,18 +243,18 @@ namespace Galaxy.Client.NebulaCommon.ExportFile
                 // The totals sit one row below the last data row, but never above row 32, the
                 // template's own total row. With 5 items data ends at 15, and the sums of rows
                 // 11..15 go to row 32.
-                int num2 = intExcelRow1 + 1;
-                int intExcelFirstRow = intExcelRow1 - 1;
+                int intExcelSumRow = intExcelRow1 + 1;
+                int intExcelLastRow = intExcelRow1 - 1;
 
-                if (num2 < 32)
+                if (intExcelSumRow < 32)
                 {
-                    num2 = 32;
+                    intExcelSumRow = 32;
                 }
 
-                this._xls.SetCellColSum(num2, "D", 11, intExcelFirstRow);
-                this._xls.SetCellColSum(num2, "E", 11, intExcelFirstRow);
-                this._xls.SetCellColSum(num2, "F", 11, intExcelFirstRow);
-                this._xls.SetCellColSum(num2, "I", 11, intExcelFirstRow);
+                this._xls.SetCellColSum(intExcelSumRow, "D", 11, intExcelLastRow);
+                this._xls.SetCellColSum(intExcelSumRow, "E", 11, intExcelLastRow);
+                this._xls.SetCellColSum(intExcelSumRow, "F", 11, intExcelLastRow);
+                this._xls.SetCellColSum(intExcelSumRow, "I", 11, intExcelLastRow);
 
                 //导出合同
                 this._xls.SetCurrentSheet("合同");
@@ -300,15 +300,15 @@ namespace Galaxy.Client.NebulaCommon.ExportFile
 
                 // Unlike the invoice, the contract total goes directly on the row after the data,
                 // with row 33 as the lowest position.
-                int num3 = intExcelRow2;
-                int intExcelFirstRow3 = intExcelRow2 - 1;
+                int intExcelSumRow3 = intExcelRow2;
+                int intExcelLastRow3 = intExcelRow2 - 1;
 
-                if (num3 < 33)
+                if (intExcelSumRow3 < 33)
                 {
-                    num3 = 33;
+                    intExcelSumRow3 = 33;
                 }
 
-                this._xls.SetCellColSum(num3, "E", 13, intExcelFirstRow3);
+                this._xls.SetCellColSum(intExcelSumRow3, "E", 13, intExcelLastRow3);
 
                 //导出非能效
                 if (intHSIQFormDetailNotEnergyRows > 0)
@@ -693,17 +693,17 @@ namespace Galaxy.Client.NebulaCommon.ExportFile
                     intExcelRow13++;
                 }
 
-                int num14 = intExcelRow13 + 1;
-                int intExcelFirstRow14 = intExcelRow13 - 1;
-                if (num14 < 32)
+                int intExcelSumRow14 = intExcelRow13 + 1;
+                int intExcelLastRow14 = intExcelRow13 - 1;
+                if (intExcelSumRow14 < 32)
                 {
-                    num14 = 32;
+                    intExcelSumRow14 = 32;
                 }
 
-                this._xls.SetCellColSum(num14, "D", 11, intExcelFirstRow14);
-                this._xls.SetCellColSum(num14, "E", 11, intExcelFirstRow14);
-                this._xls.SetCellColSum(num14, "F", 11, intExcelFirstRow14);
-                this._xls.SetCellColSum(num14, "I", 11, intExcelFirstRow14);
+                this._xls.SetCellColSum(intExcelSumRow14, "D", 11, intExcelLastRow14);
+                this._xls.SetCellColSum(intExcelSumRow14, "E", 11, intExcelLastRow14);
+                this._xls.SetCellColSum(intExcelSumRow14, "F", 11, intExcelLastRow14);
+                this._xls.SetCellColSum(intExcelSumRow14, "I", 11, intExcelLastRow14);
 
 
                 // The workbook is finished with "清单" as the sheet that opens first.
