@@ -157,24 +157,24 @@ namespace Galaxy.Client.NebulaCommon.Report
         /// </summary>
         public string getCustomTableView()
         {
-            string getCustomTableView = "";
+            string customTableView = "";
             switch (customType)
             {
 
                 case Enums.CustomType.出境备案:
-                    getCustomTableView = "[cus].[v_HSDecForm_RegistOut]";
+                    customTableView = "[cus].[v_HSDecForm_RegistOut]";
                     break;
                 case Enums.CustomType.出口报关单:
-                    getCustomTableView = "[cus].[v_HSDecForm_Export]";
+                    customTableView = "[cus].[v_HSDecForm_Export]";
                     break;
                 case Enums.CustomType.进境备案:
-                    getCustomTableView = "[cus].[v_HSDecForm_RegistIn]";
+                    customTableView = "[cus].[v_HSDecForm_RegistIn]";
                     break;
                 case Enums.CustomType.进口报关单:
-                    getCustomTableView = "[cus].[v_HSDecForm_Import]";
+                    customTableView = "[cus].[v_HSDecForm_Import]";
                     break;
             }
-            return getCustomTableView;
+            return customTableView;
         }
 
         public void fillExcel()
@@ -185,16 +185,16 @@ namespace Galaxy.Client.NebulaCommon.Report
             {
 
                 case Enums.CustomType.出境备案:
-                    fillExcel1();
+                    fillExcelRegistOut();
                     break;
                 case Enums.CustomType.出口报关单:
-                    fillExcel2();
+                    fillExcelExport();
                     break;
                 case Enums.CustomType.进境备案:
-                    fillExcel3();
+                    fillExcelRegistIn();
                     break;
                 case Enums.CustomType.进口报关单:
-                    fillExcel4();
+                    fillExcelImport();
                     break;
 
             }
@@ -204,7 +204,7 @@ namespace Galaxy.Client.NebulaCommon.Report
         /// <summary>
         /// The cell positions match the 出境备案 sheet layout. The header uses row 0 only.
         /// </summary>
-        public void fillExcel1()
+        public void fillExcelRegistOut()
         {
             DataRow r = dtHeadShipment.Rows[0];
             setCell(5, "C", r["预录入编号"]);
@@ -236,28 +236,28 @@ namespace Galaxy.Client.NebulaCommon.Report
             // Each line takes three rows starting at row 24: declared, first and second quantity
             // and unit. Rows run 24, 27, 30 and so on.
             int j = 0;
-            int r1 = 24;
+            int detailStartRow = 24;
 
 
 
             for (int i = 0; i < dtDetail.Rows.Count; i++)
             {
                 r = dtDetail.Rows[i];
-                setCell(r1 + j, "A", r["序号"]);
-                setCell(r1 + j, "B", r["海关编号T"], r["海关编号S"]);
-                setCell(r1 + j, "C", r["商品名称"]);
-                setCell(r1 + j, "E", r["申报数量"]);
-                setCell(r1 + j, "F", r["申报单位"]);
-                setCell(r1 + j + 1, "E", r["第一单位数量"]);
-                setCell(r1 + j + 1, "F", r["第一单位"]);
-                setCell(r1 + j + 2, "E", r["第二单位数量"]);
-                setCell(r1 + j + 2, "F", r["第二单位"]);
-                setCell(r1 + j, "G", r["原产最终目的国地区"]);
-                setCell(r1 + j, "I", r["单价"]);
-                setCell(r1 + j, "J", r["总价"]);
+                setCell(detailStartRow + j, "A", r["序号"]);
+                setCell(detailStartRow + j, "B", r["海关编号T"], r["海关编号S"]);
+                setCell(detailStartRow + j, "C", r["商品名称"]);
+                setCell(detailStartRow + j, "E", r["申报数量"]);
+                setCell(detailStartRow + j, "F", r["申报单位"]);
+                setCell(detailStartRow + j + 1, "E", r["第一单位数量"]);
+                setCell(detailStartRow + j + 1, "F", r["第一单位"]);
+                setCell(detailStartRow + j + 2, "E", r["第二单位数量"]);
+                setCell(detailStartRow + j + 2, "F", r["第二单位"]);
+                setCell(detailStartRow + j, "G", r["原产最终目的国地区"]);
+                setCell(detailStartRow + j, "I", r["单价"]);
+                setCell(detailStartRow + j, "J", r["总价"]);
                 // The currency code and its Chinese name share one cell on two lines. The export
                 // and import sheets use two cells instead.
-                setCell(r1 + j, "K", r["币制"].ToString() + "\r\n" + r["币制中文"]);
+                setCell(detailStartRow + j, "K", r["币制"].ToString() + "\r\n" + r["币制中文"]);
                 j = j + 3;
                 // This is true only at i == 7, so a single 5-row gap follows the eighth line.
                 // Example: line 7 starts at row 45, and line 8 starts at row 24 + 24 + 5 = 53. No
@@ -275,7 +275,7 @@ namespace Galaxy.Client.NebulaCommon.Report
         /// The cell positions match the 出口报关单 sheet. That sheet has more header rows and an L
         /// column for the exemption method.
         /// </summary>
-        public void fillExcel2()
+        public void fillExcelExport()
         {
             DataRow r = dtHeadShipment.Rows[0];
             setCell(5, "C", r["预录入编号"]);
@@ -309,28 +309,28 @@ namespace Galaxy.Client.NebulaCommon.Report
             setCell(22, "A", r["标记唛码及备注"]);
 
             int j = 0;
-            int r1 = 24;
+            int detailStartRow = 24;
 
 
 
             for (int i = 0; i < dtDetail.Rows.Count; i++)
             {
                 r = dtDetail.Rows[i];
-                setCell(r1 + j, "A", r["序号"]);
-                setCell(r1 + j, "B", r["海关编号T"], r["海关编号S"]);
-                setCell(r1 + j, "C", r["商品名称"]);
-                setCell(r1 + j, "E", r["申报数量"]);
-                setCell(r1 + j, "F", r["申报单位"]);
-                setCell(r1 + j + 1, "E", r["第一单位数量"]);
-                setCell(r1 + j + 1, "F", r["第一单位"]);
-                setCell(r1 + j + 2, "E", r["第二单位数量"]);
-                setCell(r1 + j + 2, "F", r["第二单位"]);
-                setCell(r1 + j, "G", r["原产最终目的国地区"]);
-                setCell(r1 + j, "I", r["单价"]);
-                setCell(r1 + j, "J", r["总价"]);
-                setCell(r1 + j, "K", r["币制"]);
-                setCell(r1 + j + 1, "K", r["币制中文"]);
-                setCell(r1 + j, "L", r["征免方式"]);
+                setCell(detailStartRow + j, "A", r["序号"]);
+                setCell(detailStartRow + j, "B", r["海关编号T"], r["海关编号S"]);
+                setCell(detailStartRow + j, "C", r["商品名称"]);
+                setCell(detailStartRow + j, "E", r["申报数量"]);
+                setCell(detailStartRow + j, "F", r["申报单位"]);
+                setCell(detailStartRow + j + 1, "E", r["第一单位数量"]);
+                setCell(detailStartRow + j + 1, "F", r["第一单位"]);
+                setCell(detailStartRow + j + 2, "E", r["第二单位数量"]);
+                setCell(detailStartRow + j + 2, "F", r["第二单位"]);
+                setCell(detailStartRow + j, "G", r["原产最终目的国地区"]);
+                setCell(detailStartRow + j, "I", r["单价"]);
+                setCell(detailStartRow + j, "J", r["总价"]);
+                setCell(detailStartRow + j, "K", r["币制"]);
+                setCell(detailStartRow + j + 1, "K", r["币制中文"]);
+                setCell(detailStartRow + j, "L", r["征免方式"]);
 
                 j = j + 3;
                 if (i % 7 == 0 && i > 0 && (i / 7) == 1)
@@ -342,9 +342,9 @@ namespace Galaxy.Client.NebulaCommon.Report
         }
 
         /// <summary>
-        /// The cell positions match the 进境备案 sheet. The line layout is the same as in fillExcel1.
+        /// The cell positions match the 进境备案 sheet. The line layout is the same as in fillExcelRegistOut.
         /// </summary>
-        public void fillExcel3()
+        public void fillExcelRegistIn()
         {
             DataRow r = dtHeadShipment.Rows[0];
             setCell(5, "C", r["预录入编号"]);
@@ -374,23 +374,23 @@ namespace Galaxy.Client.NebulaCommon.Report
             setCell(22, "A", r["标记唛码及备注"]);
 
             int j = 0;
-            int r1 = 24;
+            int detailStartRow = 24;
             for (int i = 0; i < dtDetail.Rows.Count; i++)
             {
                 r = dtDetail.Rows[i];
-                setCell(r1 + j, "A", r["序号"]);
-                setCell(r1 + j, "B", r["海关编号T"], r["海关编号S"]);
-                setCell(r1 + j, "C", r["商品名称"]);
-                setCell(r1 + j, "E", r["申报数量"]);
-                setCell(r1 + j, "F", r["申报单位"]);
-                setCell(r1 + j + 1, "E", r["第一单位数量"]);
-                setCell(r1 + j + 1, "F", r["第一单位"]);
-                setCell(r1 + j + 2, "E", r["第二单位数量"]);
-                setCell(r1 + j + 2, "F", r["第二单位"]);
-                setCell(r1 + j, "G", r["原产最终目的国地区"]);
-                setCell(r1 + j, "I", r["单价"]);
-                setCell(r1 + j, "J", r["总价"]);
-                setCell(r1 + j, "K", r["币制"].ToString() + "\r\n" + r["币制中文"]);
+                setCell(detailStartRow + j, "A", r["序号"]);
+                setCell(detailStartRow + j, "B", r["海关编号T"], r["海关编号S"]);
+                setCell(detailStartRow + j, "C", r["商品名称"]);
+                setCell(detailStartRow + j, "E", r["申报数量"]);
+                setCell(detailStartRow + j, "F", r["申报单位"]);
+                setCell(detailStartRow + j + 1, "E", r["第一单位数量"]);
+                setCell(detailStartRow + j + 1, "F", r["第一单位"]);
+                setCell(detailStartRow + j + 2, "E", r["第二单位数量"]);
+                setCell(detailStartRow + j + 2, "F", r["第二单位"]);
+                setCell(detailStartRow + j, "G", r["原产最终目的国地区"]);
+                setCell(detailStartRow + j, "I", r["单价"]);
+                setCell(detailStartRow + j, "J", r["总价"]);
+                setCell(detailStartRow + j, "K", r["币制"].ToString() + "\r\n" + r["币制中文"]);
                 j = j + 3;
                 if (i % 7 == 0 && i > 0 && (i / 7) == 1)
                 {
@@ -404,7 +404,7 @@ namespace Galaxy.Client.NebulaCommon.Report
         /// The cell positions match the 进口报关单 sheet. In addition, 项号 goes into the third row of
         /// each line.
         /// </summary>
-        public void fillExcel4()
+        public void fillExcelImport()
         {
             DataRow r = dtHeadShipment.Rows[0];
             setCell(5, "C", r["预录入编号"]);
@@ -438,26 +438,26 @@ namespace Galaxy.Client.NebulaCommon.Report
             setCell(22, "A", r["标记唛码及备注"]);
 
             int j = 0;
-            int r1 = 24;
+            int detailStartRow = 24;
             for (int i = 0; i < dtDetail.Rows.Count; i++)
             {
                 r = dtDetail.Rows[i];
-                setCell(r1 + j, "A", r["序号"]);
-                setCell(r1 + j + 2, "A", r["项号"]);
-                setCell(r1 + j, "B", r["海关编号T"], r["海关编号S"]);
-                setCell(r1 + j, "C", r["商品名称"]);
-                setCell(r1 + j, "E", r["申报数量"]);
-                setCell(r1 + j, "F", r["申报单位"]);
-                setCell(r1 + j + 1, "E", r["第一单位数量"]);
-                setCell(r1 + j + 1, "F", r["第一单位"]);
-                setCell(r1 + j + 2, "E", r["第二单位数量"]);
-                setCell(r1 + j + 2, "F", r["第二单位"]);
-                setCell(r1 + j, "G", r["原产最终目的国地区"]);
-                setCell(r1 + j, "I", r["单价"]);
-                setCell(r1 + j, "J", r["总价"]);
-                setCell(r1 + j, "K", r["币制"]);
-                setCell(r1 + j + 1, "K", r["币制中文"]);
-                setCell(r1 + j, "L", r["征免方式"]);
+                setCell(detailStartRow + j, "A", r["序号"]);
+                setCell(detailStartRow + j + 2, "A", r["项号"]);
+                setCell(detailStartRow + j, "B", r["海关编号T"], r["海关编号S"]);
+                setCell(detailStartRow + j, "C", r["商品名称"]);
+                setCell(detailStartRow + j, "E", r["申报数量"]);
+                setCell(detailStartRow + j, "F", r["申报单位"]);
+                setCell(detailStartRow + j + 1, "E", r["第一单位数量"]);
+                setCell(detailStartRow + j + 1, "F", r["第一单位"]);
+                setCell(detailStartRow + j + 2, "E", r["第二单位数量"]);
+                setCell(detailStartRow + j + 2, "F", r["第二单位"]);
+                setCell(detailStartRow + j, "G", r["原产最终目的国地区"]);
+                setCell(detailStartRow + j, "I", r["单价"]);
+                setCell(detailStartRow + j, "J", r["总价"]);
+                setCell(detailStartRow + j, "K", r["币制"]);
+                setCell(detailStartRow + j + 1, "K", r["币制中文"]);
+                setCell(detailStartRow + j, "L", r["征免方式"]);
                 j = j + 3;
                 if (i % 7 == 0 && i > 0 && (i / 7) == 1)
                 {
