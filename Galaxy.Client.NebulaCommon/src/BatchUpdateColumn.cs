@@ -276,7 +276,7 @@ namespace Galaxy.Client.NebulaCommon
         /// <summary>
         /// 通过海关编号更新科思达的海关状态 2
         /// </summary>
-        public static void KSD_UpdateCustom_Status2(Infragistics.Win.UltraWinGrid.UltraGrid ultGrid, List<string> lstHSNo)
+        public static void KSD_UpdateCustom_StatusByHSNoList(Infragistics.Win.UltraWinGrid.UltraGrid ultGrid, List<string> lstHSNo)
         {
             try
             {
