@@ -40,8 +40,8 @@ namespace Galaxy.Client.Crab.FTZWMS
                 //上传出区备案Xml
                 string serviceurl = WebServiceUrl.uploadStockOut();
                 string returnResult = WebServiceHelper.UploadData(strXml, serviceurl, "POST");
-                string str = returnResult.Replace("<?xml version=\"1.0\" encoding=\"UTF-8\" standalone=\"yes\"?>", "").Trim();
-                ReturnInfos ris = XmlSerializerHelper.XmlToStr<ReturnInfos>(str);
+                string strReturn = returnResult.Replace("<?xml version=\"1.0\" encoding=\"UTF-8\" standalone=\"yes\"?>", "").Trim();
+                ReturnInfos ris = XmlSerializerHelper.XmlToStr<ReturnInfos>(strReturn);
 
                 //解析返回结果，更新数据库--更新备案状态、海关备案单号、服务器处理结果、错误描述等
                 string strCheckInfo = string.Empty;
