@@ -115,8 +115,7 @@ namespace Galaxy.Client.Crab.FTZWMS
                 // missing.
                 throw new Exception("东方支付数据WebService地址、端口未配置！");
             }
-            string strUrl = interfaceIp + ":" + interfacePort;
-            return strUrl;
+            return interfaceIp + ":" + interfacePort;
         }
 
 
@@ -149,8 +148,7 @@ namespace Galaxy.Client.Crab.FTZWMS
             {
                 WebClient wc = new WebClient();
                 wc.Headers[HttpRequestHeader.ContentType] = "application/xml";
-                string strResult = wc.DownloadString(url);
-                return strResult;
+                return wc.DownloadString(url);
             }
             catch
             {
@@ -215,8 +213,7 @@ namespace Galaxy.Client.Crab.FTZWMS
         {
             // Values are inserted without XML escaping, so a name or password holding '<' or '&'
             // produces malformed XML.
-            string retInfo = string.Format(@"<?xml version=""1.0"" encoding=""utf-8""?><LoginInfo xmlns:xsi=""http://www.w3.org/2001/XMLSchema-instance"" xmlns:xsd=""http://www.w3.org/2001/XMLSchema"">  <userName>{0}</userName><pwd>{1}</pwd></LoginInfo>", username, pwd);
-            return retInfo;
+            return string.Format(@"<?xml version=""1.0"" encoding=""utf-8""?><LoginInfo xmlns:xsi=""http://www.w3.org/2001/XMLSchema-instance"" xmlns:xsd=""http://www.w3.org/2001/XMLSchema"">  <userName>{0}</userName><pwd>{1}</pwd></LoginInfo>", username, pwd);
         }
 
 

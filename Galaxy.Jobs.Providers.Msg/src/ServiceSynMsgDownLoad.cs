@@ -208,8 +208,7 @@ namespace Galaxy.Jobs.Providers.Msg
             }
             // Only this exact UTF-8 declaration text is removed; a declaration with other quoting
             // or encoding is left in.
-            var xmlStr = doc.InnerXml.Replace("<?xml version=\"1.0\" encoding=\"UTF-8\"?>", "");
-            return xmlStr;
+            return doc.InnerXml.Replace("<?xml version=\"1.0\" encoding=\"UTF-8\"?>", "");
         }
 
         #region 数据库操作

@@ -1382,8 +1382,7 @@ namespace Galaxy.Jobs.Providers.Single
             // DataTable.Select compares the column as text here. For example, id 42 builds the
             // filter "fd_HSDeclFormDetailID = '42'".
             DataRow[] foundRows = iqList.Select(filterExpression);
-            DataRow row = foundRows.Length > 0 ? foundRows[0] : null;
-            return row;
+            return foundRows.Length > 0 ? foundRows[0] : null;
         }
 
         /// <summary>
@@ -1392,8 +1391,7 @@ namespace Galaxy.Jobs.Providers.Single
         /// </summary>
         private DataRow GetDataRowByIndex(DataTable dt, int index=0)
         {
-            DataRow row = dt.Rows.Count>0? dt.Rows[index] : null;
-            return row;
+            return dt.Rows.Count>0? dt.Rows[index] : null;
         }
 
         /// <summary>
