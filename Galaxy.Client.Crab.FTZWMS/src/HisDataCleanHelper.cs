@@ -16,7 +16,7 @@ namespace Galaxy.Client.Crab.FTZWMS
         /// <returns></returns>
         public static bool DeleteHisData()
         {
-            bool flag = false;
+            bool deleted = false;
             try
             {
                 // Records whose status date falls on or before the day fifteen days ago are
@@ -49,7 +49,7 @@ namespace Galaxy.Client.Crab.FTZWMS
                 "delete from tallator_StockOutTransferDetail where not exists (select 1 from tallator_StockOutTransfer B where B.so_ASNOutID = tallator_StockOutTransferDetail.od_ASNOutID)";
                 DB.SqlForNonQuery(strSql5);
 
-                flag = true;
+                deleted = true;
 
             }
             catch (Exception ex)
@@ -58,7 +58,7 @@ namespace Galaxy.Client.Crab.FTZWMS
                 // tables already cleaned.
                 throw ex;
             }
-            return flag;
+            return deleted;
         }
 
 

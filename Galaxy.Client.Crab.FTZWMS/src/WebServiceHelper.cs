@@ -65,7 +65,7 @@ namespace Galaxy.Client.Crab.FTZWMS
         public static bool CheckToken()
         {
             // Starts as expired, so missing credentials or a failed refresh both report expired.
-            bool flag = true;//true令牌过期，false未过期
+            bool tokenExpired = true;//true令牌过期，false未过期
             try
             {
                 string userName = EnvironmentManagement.RuntimeValue.GetValue<string>("userName");
@@ -83,12 +83,12 @@ namespace Galaxy.Client.Crab.FTZWMS
                         // check is how failure is detected.
                         if (token.IndexOf("error") == -1)
                         {
-                            flag = false;
+                            tokenExpired = false;
                         }
                     }
                     else
                     {
-                        flag = false;
+                        tokenExpired = false;
                     }
                 }
             }
@@ -97,7 +97,7 @@ namespace Galaxy.Client.Crab.FTZWMS
                 throw ex;
             }
 
-            return flag;
+            return tokenExpired;
 
         }
 
