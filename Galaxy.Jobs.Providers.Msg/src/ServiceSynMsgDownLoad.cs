@@ -77,11 +77,11 @@ namespace Galaxy.Jobs.Providers.Msg
                             string fileUrl = _ftpLocalPath + localFileName;
                             string fileErrorUrl = _ftpErroLocalPath + localFileName;
                             //下载
-                            bool bol = ftpHelper.Download(arrFileList[i], _ftpLocalPath, localFileName);
+                            bool downloaded = ftpHelper.Download(arrFileList[i], _ftpLocalPath, localFileName);
 
                             // A failed download is skipped without logging and left on the server,
                             // so the next run tries it again.
-                            if (!bol)
+                            if (!downloaded)
                             {
                                 continue;
                             }

@@ -79,10 +79,10 @@ namespace Galaxy.Jobs.Providers.Single
                         string localErrorFilePath = bakErrorPath + fileName;
 
                         //从原始报文符目录下载报文
-                        bool isFile = ftp.Download(filelist[i], filePath, fileName);
+                        bool downloaded = ftp.Download(filelist[i], filePath, fileName);
                         // A failed download leaves the file on the server, so it is tried again on
                         // the next run.
-                        if (!isFile)
+                        if (!downloaded)
                         {
                             continue;
                         }
@@ -192,8 +192,8 @@ namespace Galaxy.Jobs.Providers.Single
                         string localErrorFilePath = bakErrorPath + fileName;
 
                         //从回执文件目录下载报文
-                        bool isFile = ftp.Download(filelist[i], filePath, fileName);
-                        if (!isFile)
+                        bool downloaded = ftp.Download(filelist[i], filePath, fileName);
+                        if (!downloaded)
                         {
                             continue;
                         }
@@ -297,7 +297,7 @@ namespace Galaxy.Jobs.Providers.Single
 
         public string GetDownLoadFileForStr(string fullName)
         {
-            string strStr = "";
+            string fileText = "";
             try
             {
                 // The file is opened with default sharing, so another process holding it open
@@ -305,7 +305,7 @@ namespace Galaxy.Jobs.Providers.Single
                 FileStream stream = new FileStream(fullName, FileMode.Open);
                 StreamReader sr = new StreamReader(stream, Encoding.Default);
                 //读取流
-                strStr = sr.ReadToEnd();
+                fileText = sr.ReadToEnd();
                 sr.Close();
             }
             catch (Exception ex)
@@ -314,7 +314,7 @@ namespace Galaxy.Jobs.Providers.Single
                 // at the read.
                 throw ex;
             }
-            return strStr;
+            return fileText;
         }
         /// <summary>
         /// 获取Ftp链接信息
