@@ -36,9 +36,7 @@ namespace Galaxy.Jobs.Providers.Msg
         /// </summary>
         protected DataRow GetDataRowByIndex(DataTable dt, int index = 0)
         {
-            DataRow dr = dt.Rows.Count > 0 ? dt.Rows[index] : null;
-
-            return dr;
+            return dt.Rows.Count > 0 ? dt.Rows[index] : null;
         }
     }
 }

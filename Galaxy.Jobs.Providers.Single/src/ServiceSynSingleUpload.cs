@@ -165,8 +165,7 @@ namespace Galaxy.Jobs.Providers.Single
                     // The uploaded content is the Base64 text, not raw XML. Upload returns false
                     // on failure, and then the pre-input date is left unset so the form is sent
                     // again on the next run.
-                    bool flag = ftp.Upload(fileName, GetRowValue(drMsg, "SERVER_UPLOADPATH"), entityStr);
-                    if (flag) 
+                    if (ftp.Upload(fileName, GetRowValue(drMsg, "SERVER_UPLOADPATH"), entityStr)) 
                     { 
                         // The pre-input date is written only after a successful upload. formType
                         // picks the column: HS for type 100, IQ for type 010, and empty for type
