@@ -443,7 +443,7 @@ header.df_StatusDT
                 }
                 if (nCount == 0)
                 {
-                    App.ShowInfo(string.Format("没有最新数据"));
+                    App.ShowInfo("没有最新数据");
                 }
                 else
                 {
