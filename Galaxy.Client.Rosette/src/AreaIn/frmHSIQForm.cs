@@ -34,8 +34,8 @@ namespace Galaxy.Client.Rosette.AreaIn
         {
             try
             {
-                string strActiveCarrierNoteID = Galaxy.Client.Environment.ControlExtend.ultGridHelper.EXGetActiveRowID(this.ultGrid, this._strPrimaryKey);
-                if (string.IsNullOrWhiteSpace(strActiveCarrierNoteID))
+                string strActiveRowID = Galaxy.Client.Environment.ControlExtend.ultGridHelper.EXGetActiveRowID(this.ultGrid, this._strPrimaryKey);
+                if (string.IsNullOrWhiteSpace(strActiveRowID))
                 {
                     MessageBox.Show("请选择一条需要导出的数据！");
                     return;
@@ -48,8 +48,8 @@ namespace Galaxy.Client.Rosette.AreaIn
                     return;
                 }
 
-                DataTable dtSouce = dsSource.Tables[0];
-                if (dtSouce == null)
+                DataTable dtSource = dsSource.Tables[0];
+                if (dtSource == null)
                 {
                     MessageBox.Show("无法获取导出的数据！");
                     return;
@@ -57,7 +57,7 @@ namespace Galaxy.Client.Rosette.AreaIn
 
                 // Single quotes are doubled so a key containing an apostrophe cannot break the
                 // filter expression. Only the first match is used to pick the customer.
-                var rows = dtSouce.Select(string.Format("{0} = '{1}'", this._strPrimaryKey, strActiveCarrierNoteID.Replace("'", "''")), dtSouce.DefaultView.Sort);
+                var rows = dtSource.Select(string.Format("{0} = '{1}'", this._strPrimaryKey, strActiveRowID.Replace("'", "''")), dtSource.DefaultView.Sort);
                 if (rows.Length == 0)
                 {
                     MessageBox.Show("无法获取导出的数据！");
