@@ -77,11 +77,11 @@ namespace Galaxy.Jobs.Providers.Msg
                             string fileUrl = _ftpLocalPath + localFileName;
                             string fileErrorUrl = _ftpErroLocalPath + localFileName;
                             //下载
-                            bool bol = ftpHelper.Download(arrFileList[i], _ftpLocalPath, localFileName);
+                            bool downloaded = ftpHelper.Download(arrFileList[i], _ftpLocalPath, localFileName);
 
                             // A failed download is skipped without logging and left on the server,
                             // so the next run tries it again.
-                            if (!bol)
+                            if (!downloaded)
                             {
                                 continue;
                             }
@@ -208,8 +208,7 @@ namespace Galaxy.Jobs.Providers.Msg
             }
             // Only this exact UTF-8 declaration text is removed; a declaration with other quoting
             // or encoding is left in.
-            var xmlStr = doc.InnerXml.Replace("<?xml version=\"1.0\" encoding=\"UTF-8\"?>", "");
-            return xmlStr;
+            return doc.InnerXml.Replace("<?xml version=\"1.0\" encoding=\"UTF-8\"?>", "");
         }
 
         #region 数据库操作

@@ -165,8 +165,7 @@ namespace Galaxy.Jobs.Providers.Single
                     // The uploaded content is the Base64 text, not raw XML. Upload returns false
                     // on failure, and then the pre-input date is left unset so the form is sent
                     // again on the next run.
-                    bool flag = ftp.Upload(fileName, GetRowValue(drMsg, "SERVER_UPLOADPATH"), entityStr);
-                    if (flag) 
+                    if (ftp.Upload(fileName, GetRowValue(drMsg, "SERVER_UPLOADPATH"), entityStr)) 
                     { 
                         // The pre-input date is written only after a successful upload. formType
                         // picks the column: HS for type 100, IQ for type Galaxy.Client.TELLERAHelper, and empty for type
@@ -1382,8 +1381,7 @@ namespace Galaxy.Jobs.Providers.Single
             // DataTable.Select compares the column as text here. For example, id 42 builds the
             // filter "fd_HSDeclFormDetailID = '42'".
             DataRow[] foundRows = iqList.Select(filterExpression);
-            DataRow row = foundRows.Length > 0 ? foundRows[0] : null;
-            return row;
+            return foundRows.Length > 0 ? foundRows[0] : null;
         }
 
         /// <summary>
@@ -1392,8 +1390,7 @@ namespace Galaxy.Jobs.Providers.Single
         /// </summary>
         private DataRow GetDataRowByIndex(DataTable dt, int index=0)
         {
-            DataRow row = dt.Rows.Count>0? dt.Rows[index] : null;
-            return row;
+            return dt.Rows.Count>0? dt.Rows[index] : null;
         }
 
         /// <summary>
