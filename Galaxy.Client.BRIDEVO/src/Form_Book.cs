@@ -54,7 +54,7 @@ namespace Galaxy.Client.BRIDEVO
             Ds.Item ds = new Ds.Item();
 
             Ds.Item.v_帐册Row row =ds.v_帐册.Newv_帐册Row();
-            // New items start with key 0 and empty codes. The unit defaults to 台 with code Galaxy.Client.Finance and
+            // New items start with key 0 and empty codes. The unit defaults to 台 with code 001 and
             // a conversion factor of 1.
             row.项号编号 =0;
             row.项号归并号 =0;

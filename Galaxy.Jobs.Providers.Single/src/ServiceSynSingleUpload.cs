@@ -90,7 +90,7 @@ namespace Galaxy.Jobs.Providers.Single
                     DataTable iqCont = new DataTable();
                     string entityStr = string.Empty;
                     string formType = string.Empty;
-                    // The confirm users gate only the joint type 110. Types 100 and Galaxy.Client.TELLERAHelper are built
+                    // The confirm users gate only the joint type 110. Types 100 and 010 are built
                     // without checking them.
                     string hsUser = GetRowValue(dr, "HSConfirmUserID");
                     string iqUser = GetRowValue(dr, "IQConfirmUserID");
@@ -168,7 +168,7 @@ namespace Galaxy.Jobs.Providers.Single
                     if (ftp.Upload(fileName, GetRowValue(drMsg, "SERVER_UPLOADPATH"), entityStr)) 
                     { 
                         // The pre-input date is written only after a successful upload. formType
-                        // picks the column: HS for type 100, IQ for type Galaxy.Client.TELLERAHelper, and empty for type
+                        // picks the column: HS for type 100, IQ for type 010, and empty for type
                         // 110, which falls to the branch that sets both columns.
                         UpdateHsIqFormPreInputDT(GetRowValue(dr, "HSIQFormID"), formType); 
                     }

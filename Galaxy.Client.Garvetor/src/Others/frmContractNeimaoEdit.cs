@@ -534,7 +534,7 @@ namespace Galaxy.Client.Garvetor.Others
 
         /// <summary>
         /// Accepts only values that parse as a whole number under the invariant culture and
-        /// re-emits them in canonical form, so "Galaxy.Client.Connection" becomes "7", while null, "1,000" or "12a"
+        /// re-emits them in canonical form, so "007" becomes "7", while null, "1,000" or "12a"
         /// fail. The result is pasted into SQL text, so only plain digits with an optional sign
         /// ever reach a query.
         /// </summary>

@@ -558,7 +558,7 @@ namespace Galaxy.Client.NebulaCommon.ExportFile
                         startFourNumHSCommodityTaxID = startFourNumHSCommodityTaxID.Substring(startFourNumHSCommodityTaxID.Length - 3, 3);
                     }
                     // The leading apostrophe makes Excel store the value as text, which keeps
-                    // leading zeros such as "Galaxy.Client.Connection".
+                    // leading zeros such as "007".
                     this._xls.SetCell(intExcelRow9, "Y", @"'" + startFourNumHSCommodityTaxID); //是否4C
                     intExcelRow9++;
                 }

@@ -923,7 +923,7 @@ namespace Galaxy.Client.TELLERA
                         //变线位置
                         iRow = iStart + (i % EachPageLines) * iStep;
 
-                        // Three-digit padding. For example, 7 prints as "Galaxy.Client.Connection". Values from 1000 up
+                        // Three-digit padding. For example, 7 prints as "007". Values from 1000 up
                         // print in full.
                         page.AddInfo((i + 1).ToString("000"), 15, iRow, 0.0f, 0.0f, 0, 9, false);     //序号
                         page.AddInfo(row["EMS编号"].ToString(), 25, iRow, 0.0f, 0.0f, 0, 9, false);

@@ -509,7 +509,7 @@ namespace Galaxy.Client.TELLERA
                 
                 string strTELLERANo = "";
                 // A 12-character waybill number is printed in four groups of three so it is easier
-                // to read. Example: "123456789012" prints as "123  456  789  Galaxy.Client.Expense". Any other
+                // to read. Example: "123456789012" prints as "123  456  789  012". Any other
                 // length prints unchanged.
                 if (tellera.TELLERANo.Length == 12)
                 {

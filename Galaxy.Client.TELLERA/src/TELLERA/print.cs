@@ -796,7 +796,7 @@ namespace Galaxy.Client.TELLERA
                         // The 50th row on a page lands at 50+49*4 = 246.
                         y = FirstRow + (j % MaxRow) * RowHeight;
 
-                        // The sequence number is padded to 3 digits (7 gives "Galaxy.Client.Connection"). Past 999 it
+                        // The sequence number is padded to 3 digits (7 gives "007"). Past 999 it
                         // simply grows wider.
                         pg.AddInfo((j + 1).ToString("000"), 15, y, 0, 0);
                         pg.AddInfo(dr["EMS编号"].ToString(), 25, y, 0, 0);

@@ -22,7 +22,7 @@ namespace Galaxy.Tests.ServerFileManagement
     /// The client's file transfer (Galaxy.Client.Environment FileManagement) against the Galaxy.Server.FileManagement stand-in, in the local
     /// server of the Galaxy.Client.Environment collection, as the administrator.
     /// </summary>
-    [Collection("011 environment")]
+    [Collection("Client environment")]
     public class FileTransferTests : IClassFixture<AdministrationEnvironment>
     {
         internal static string NewFile(int iLength, out byte[] content)

@@ -12,7 +12,7 @@ namespace Galaxy.Tests.ClientAnt
 {
     /// <summary>Galaxy.Client.Ant's jobs through its own screens' code, on the NebulaCommon catalog and its seed (db/NebulaCommon), as the
     /// administrator (UserIntId 1 there).</summary>
-    [Collection("011 environment")]
+    [Collection("Client environment")]
     public class AntTests : IClassFixture<AdministrationEnvironment>
     {
         /// <summary>The rows a list shows after its query.</summary>

@@ -12,7 +12,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 namespace Galaxy.Tests.ClientAnt
 {
     /// <summary>Galaxy.Client.Ant 客户供应商配置: a supplier picked with the 供应商名称 button of the add-row is saved.</summary>
-    [Collection("011 environment")]
+    [Collection("Client environment")]
     public class GridAddRowTests : IClassFixture<AdministrationEnvironment>
     {
         private static frmCustomer2SupplierEdit Open(string strCustomerID)

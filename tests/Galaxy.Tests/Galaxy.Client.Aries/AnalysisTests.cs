@@ -20,7 +20,7 @@ namespace Galaxy.Tests.ClientAries
     /// Galaxy.Client.Aries's analysis screens (job 12) on the Pisces catalog, as the administrator of company 1: a ledger of the 台帐控制台
     /// reckoned from a customer's billing, and the cost sheet's period check.
     /// </summary>
-    [Collection("011 environment")]
+    [Collection("Client environment")]
     public class AnalysisTests : IClassFixture<AdministrationEnvironment>
     {
         private static readonly Random Rnd = new Random();

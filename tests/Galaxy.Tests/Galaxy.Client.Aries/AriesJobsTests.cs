@@ -21,7 +21,7 @@ namespace Galaxy.Tests.ClientAries
     /// and pre-classification settlements, consulting acceptance, billing, registers and labels, gold-tax disks, EMS
     /// invoices, write-offs and payouts, NC vouchers, the seller's red invoices.
     /// </summary>
-    [Collection("011 environment")]
+    [Collection("Client environment")]
     public class AriesJobsTests : IClassFixture<AdministrationEnvironment>
     {
         private static readonly Random Rnd = new Random();

@@ -22,7 +22,7 @@ namespace Galaxy.Tests.ClientAries
     /// Galaxy.Client.Aries's jobs through its own screens, on the Pisces catalog and the Galaxy.Server.Aries stand-in, as the administrator
     /// of company 1. Each test bills a customer of its own, made in the catalog as Galaxy.Client.Pisces's customer screen would.
     /// </summary>
-    [Collection("011 environment")]
+    [Collection("Client environment")]
     public class AriesTests : IClassFixture<AdministrationEnvironment>
     {
         private static readonly Random Rnd = new Random();

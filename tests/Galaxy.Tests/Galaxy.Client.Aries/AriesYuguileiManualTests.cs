@@ -14,7 +14,7 @@ namespace Galaxy.Tests.ClientAries
     /// <summary>
     /// 咨询服务结算记录-预归类's 新增 > 手工录入 (frmBusinessRecYuguileiCreateHelperC): a pre-classification settlement typed by hand.
     /// </summary>
-    [Collection("011 environment")]
+    [Collection("Client environment")]
     public class AriesYuguileiManualTests : IClassFixture<AdministrationEnvironment>
     {
         [Fact]

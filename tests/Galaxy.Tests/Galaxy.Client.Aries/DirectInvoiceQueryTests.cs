@@ -10,7 +10,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 namespace Galaxy.Tests.ClientAries
 {
     /// <summary>Galaxy.Client.Aries's 市场管理费开票 queried before a customer is chosen, as the administrator of company 1.</summary>
-    [Collection("011 environment")]
+    [Collection("Client environment")]
     public class DirectInvoiceQueryTests : IClassFixture<AdministrationEnvironment>
     {
         [Fact]

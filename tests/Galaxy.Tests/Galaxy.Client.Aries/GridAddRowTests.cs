@@ -14,7 +14,7 @@ namespace Galaxy.Tests.ClientAries
 {
     /// <summary>Galaxy.Client.Aries 会员交易额: lines whose customer the code writes into the read-only 客户名称 column, found by the tax number
     /// (typed wrong first) or picked with the 客户名称 button, are saved.</summary>
-    [Collection("011 environment")]
+    [Collection("Client environment")]
     public class GridAddRowTests : IClassFixture<AdministrationEnvironment>
     {
         [Fact]

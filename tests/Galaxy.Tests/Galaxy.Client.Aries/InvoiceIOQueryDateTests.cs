@@ -14,7 +14,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 namespace Galaxy.Tests.ClientAries
 {
     /// <summary>Galaxy.Client.Aries's 发票本出入库查询 over whole days, as the administrator of company 1.</summary>
-    [Collection("011 environment")]
+    [Collection("Client environment")]
     public class InvoiceIOQueryDateTests : IClassFixture<AdministrationEnvironment>
     {
         [Fact]

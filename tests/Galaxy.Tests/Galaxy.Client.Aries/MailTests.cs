@@ -14,7 +14,7 @@ namespace Galaxy.Tests.ClientAries
 {
     /// <summary>Galaxy.Client.Aries's 到款导入 邮件通知: the receipts no customer matched are mailed to the company's finance receiver through
     /// the mail server (its stand-in, the client settings pointing at it).</summary>
-    [Collection("011 environment")]
+    [Collection("Client environment")]
     public class MailTests : IClassFixture<AdministrationEnvironment>
     {
         [Fact]

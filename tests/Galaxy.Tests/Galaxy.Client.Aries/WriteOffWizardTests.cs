@@ -17,7 +17,7 @@ namespace Galaxy.Tests.ClientAries
     /// Galaxy.Client.Aries's 来款核销向导(手工核销) on the Pisces catalog, as the administrator of company 1: a confirmed receipt's 可用金额 button
     /// opens the write-off of its customer's open receivables.
     /// </summary>
-    [Collection("011 environment")]
+    [Collection("Client environment")]
     public class WriteOffWizardTests : IClassFixture<AdministrationEnvironment>
     {
         private static void Sql(string sql, params object[] args) => DBPisces.DB.SqlForNonQuery(string.Format(sql, args));

@@ -13,7 +13,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 namespace Galaxy.Tests.ClientAssets
 {
     /// <summary>Galaxy.Client.Assets's jobs through its own screens' code, on the Assets catalog, as the administrator (badge A0001).</summary>
-    [Collection("011 environment")]
+    [Collection("Client environment")]
     public class AssetsTests : IClassFixture<AdministrationEnvironment>
     {
         /// <summary>Registers an asset through the edit dialog, its category picked in the category picker; returns its as_ID.</summary>

@@ -11,7 +11,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 namespace Galaxy.Tests.ClientAssets
 {
     /// <summary>Galaxy.Client.Assets 资产清单: queried again on screen (Clear, ReadXml, SetDataBinding), the list shows the rows read.</summary>
-    [Collection("011 environment")]
+    [Collection("Client environment")]
     public class GridBindingTests : IClassFixture<AdministrationEnvironment>
     {
         [Fact]

@@ -8,7 +8,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 namespace Galaxy.Tests.ClientAssets
 {
     /// <summary>Galaxy.Client.Assets's employees follow the users of the Environment catalog: a user made in Galaxy.Client.UserManagement is an employee under his user code.</summary>
-    [Collection("011 environment")]
+    [Collection("Client environment")]
     public class StoreUserTests : IClassFixture<AdministrationEnvironment>
     {
         [Fact]

@@ -11,7 +11,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 namespace Galaxy.Tests.ClientBRIDEVO
 {
     /// <summary>Galaxy.Client.BRIDEVO 宜家奉贤数据审核 shows a confirmer by his name in the users of the Environment catalog.</summary>
-    [Collection("011 environment")]
+    [Collection("Client environment")]
     public class AuditUserTests : IClassFixture<AdministrationEnvironment>
     {
         private static DataRow[] Query(Form_Audit form)

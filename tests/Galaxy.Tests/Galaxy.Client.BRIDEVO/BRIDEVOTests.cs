@@ -11,7 +11,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 namespace Galaxy.Tests.ClientBRIDEVO
 {
     /// <summary>Galaxy.Client.BRIDEVO's jobs through its own screens' code, on the BRIDEVO catalog (server stand-in Galaxy.Server.BRIDEVO).</summary>
-    [Collection("011 environment")]
+    [Collection("Client environment")]
     public class BRIDEVOTests : IClassFixture<AdministrationEnvironment>
     {
         [Fact]

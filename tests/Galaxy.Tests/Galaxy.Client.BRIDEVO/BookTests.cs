@@ -12,7 +12,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 namespace Galaxy.Tests.ClientBRIDEVO
 {
     /// <summary>Galaxy.Client.BRIDEVO's account book: its batch import, the DISCUS import's merge relation read from it, and the declarations list.</summary>
-    [Collection("011 environment")]
+    [Collection("Client environment")]
     public class BookTests : IClassFixture<AdministrationEnvironment>
     {
         /// <summary>A book file as the batch import reads it: 料号, HS, English name, merge number, name, -, spec, 法检, 商检.</summary>

@@ -13,7 +13,7 @@ namespace Galaxy.Tests.ClientBRIDEVO
 {
     /// <summary>Galaxy.Client.BRIDEVO's grids as the user meets them: the DISCUS list (cell select, no row selectors, rows selectable) selects
     /// the row of a clicked cell, so 导亿通 writes its bill; the batch import shows no column for its child band.</summary>
-    [Collection("011 environment")]
+    [Collection("Client environment")]
     public class GridSelectionTests : IClassFixture<AdministrationEnvironment>
     {
         [Fact]

@@ -13,7 +13,7 @@ namespace Galaxy.Tests.ClientBRIDEVO
 {
     /// <summary>Galaxy.Client.BRIDEVO's jobs as a user runs them from its screens: MC numbers, the tax-payment list, certificates, containers,
     /// the unbonded stock file, loading lists and the audit form.</summary>
-    [Collection("011 environment")]
+    [Collection("Client environment")]
     public class JobsTests : IClassFixture<AdministrationEnvironment>
     {
         private static void QueryAll(Galaxy.Client.Environment.Common.frmQueryFormBase form)

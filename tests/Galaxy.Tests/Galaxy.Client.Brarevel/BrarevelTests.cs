@@ -18,7 +18,7 @@ using frmInventoryCheckHelper = Galaxy.Client.Brarevel.Inventory.frmInventoryChe
 namespace Galaxy.Tests.ClientBrarevel
 {
     /// <summary>Galaxy.Client.Brarevel's jobs through its own screens' code, on the wms objects of the Pisces catalog (seeded customer 8001).</summary>
-    [Collection("011 environment")]
+    [Collection("Client environment")]
     public class BrarevelTests : IClassFixture<AdministrationEnvironment>
     {
         private static DataRow[] Query(Form list, string strTable)

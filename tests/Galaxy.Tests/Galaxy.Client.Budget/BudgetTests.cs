@@ -21,7 +21,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 namespace Galaxy.Tests.ClientBudget
 {
     /// <summary>Galaxy.Client.Budget's jobs through its own screens' code, on the Budget catalog and its seed (db/Budget/3_seed.sql).</summary>
-    [Collection("011 environment")]
+    [Collection("Client environment")]
     public class BudgetTests : IClassFixture<AdministrationEnvironment>
     {
         // the seed: unit 行政部 and its sub-unit 后勤组, the expense projects 差旅费 and 办公费, the income project 服务收入,

@@ -10,7 +10,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 
 namespace Galaxy.Tests.ClientBudget
 {
-    [Collection("011 environment")]
+    [Collection("Client environment")]
     public class DuplicateUnitTests : IClassFixture<AdministrationEnvironment>
     {
         /// <summary>

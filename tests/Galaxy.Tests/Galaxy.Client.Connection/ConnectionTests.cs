@@ -18,7 +18,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 namespace Galaxy.Tests.ClientConnection
 {
     /// <summary>Galaxy.Client.Connection's jobs through its own screens' code, on its objects of the Pisces catalog.</summary>
-    [Collection("011 environment")]
+    [Collection("Client environment")]
     public class ConnectionTests : IClassFixture<AdministrationEnvironment>
     {
         private static CellEventArgs CellArgs(UltraGridCell cell) =>

@@ -16,7 +16,7 @@ namespace Galaxy.Tests.ClientCrabFTZWMS
     /// <summary>Galaxy.Client.Crab.FTZWMS's jobs that run here (the customs web services are out of reach): the declaration editors that
     /// NebulaCommon opens by name, on the NebulaCommon seed, and the distribution-declaration list over the local
     /// SQLite store (GalaxySQLite.db), as the administrator.</summary>
-    [Collection("011 environment")]
+    [Collection("Client environment")]
     public class CrabFTZWMSTests : IClassFixture<AdministrationEnvironment>
     {
         [Fact]

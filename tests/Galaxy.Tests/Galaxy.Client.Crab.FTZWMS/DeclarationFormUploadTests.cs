@@ -16,7 +16,7 @@ namespace Galaxy.Tests.ClientCrabFTZWMS
 {
     /// <summary>Galaxy.Client.Crab.FTZWMS's 报关申请单 上传 (集中报关) of the forms that Galaxy.Client.NebulaCommon's 报关申请单 makes with 生成海关报文 (the seeded notes 2001, two
     /// lines, and 4402, one line), sent to the FTZ warehouse service's stand-in.</summary>
-    [Collection("011 environment")]
+    [Collection("Client environment")]
     public class DeclarationFormUploadTests : IClassFixture<AdministrationEnvironment>
     {
         [Fact]

@@ -13,7 +13,7 @@ namespace Galaxy.Tests.ClientCrabFTZWMS
     /// <summary>Galaxy.Client.Crab.FTZWMS's uploads of the WMS documents that the add-in puts in the local store (LocalStore.sql): 进境入库, 出区备案,
     /// 区内转出 and 分拨出库 each send theirs to the FTZ warehouse service's stand-in, whose shipped stock the outbound lines take;
     /// 区内转出's 库存下载 fetches the stock of the transfer bill the warehouse has taken in.</summary>
-    [Collection("011 environment")]
+    [Collection("Client environment")]
     public class LocalStoreUploadTests : IClassFixture<AdministrationEnvironment>
     {
         [Fact]

@@ -12,7 +12,7 @@ namespace Galaxy.Tests.ClientCrabFTZWMS
 {
     /// <summary>Galaxy.Client.Crab.FTZWMS's FTZ warehouse service jobs against its stand-in, the local bas_config port pointing at it: the login
     /// screen (key, RSA-encrypted password, token), 进境入库 数据上传 of a pending stock-in bill and 库存下载 of its stock.</summary>
-    [Collection("011 environment")]
+    [Collection("Client environment")]
     public class WarehouseServiceTests : IClassFixture<AdministrationEnvironment>
     {
         [Fact]

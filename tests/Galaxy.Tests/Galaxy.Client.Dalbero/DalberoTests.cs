@@ -17,7 +17,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 namespace Galaxy.Tests.ClientDalbero
 {
     /// <summary>Galaxy.Client.Dalbero's jobs through its own screens' code, on the Dalbero catalog (db/Dalbero), as the administrator.</summary>
-    [Collection("011 environment")]
+    [Collection("Client environment")]
     public class DalberoTests : IClassFixture<AdministrationEnvironment>
     {
         private static string NewName() => "T" + Guid.NewGuid().ToString("N").Substring(0, 8);

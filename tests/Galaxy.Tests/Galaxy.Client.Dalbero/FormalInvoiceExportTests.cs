@@ -11,7 +11,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 
 namespace Galaxy.Tests.ClientDalbero
 {
-    [Collection("011 environment")]
+    [Collection("Client environment")]
     public class FormalInvoiceExportTests : IClassFixture<AdministrationEnvironment>
     {
         /// <summary>

@@ -14,7 +14,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 namespace Galaxy.Tests.ClientDalbero
 {
     /// <summary>Galaxy.Client.Dalbero's 供应商确认: the expiry date picked in its blank date box.</summary>
-    [Collection("011 environment")]
+    [Collection("Client environment")]
     public class SupplierConfirmTests : IClassFixture<AdministrationEnvironment>
     {
         private static object ExpiryDate(string name)

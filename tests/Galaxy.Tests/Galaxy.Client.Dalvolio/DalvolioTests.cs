@@ -11,7 +11,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 namespace Galaxy.Tests.ClientDalvolio
 {
     /// <summary>Galaxy.Client.Dalvolio's job through its own editors' code, on the cnl schema of the Pisces catalog (db/Pisces), as the administrator.</summary>
-    [Collection("011 environment")]
+    [Collection("Client environment")]
     public class DalvolioTests : IClassFixture<AdministrationEnvironment>
     {
         /// <summary>An FA product editor as ShowForm prepares it, for a new product ("") or the product with the id.</summary>

@@ -5,7 +5,7 @@ using Xunit;
 namespace Galaxy.Tests.ClientDalvolio
 {
     /// <summary>The add-in's menu opens Galaxy.Client.Dalvolio's product lists, one a product line in the main window, as the administrator.</summary>
-    [Collection("011 environment")]
+    [Collection("Client environment")]
     public class MenuTests : IClassFixture<AdministrationEnvironment>
     {
         [Fact]

@@ -13,7 +13,7 @@ namespace Galaxy.Tests.ClientDalvolio
 {
     /// <summary>Galaxy.Client.Dalvolio's FA product list: it shows its line's products (cnl.v_Products_FA, db/Pisces) with their columns, and
     /// 编辑 opens the chosen product in the line's editor.</summary>
-    [Collection("011 environment")]
+    [Collection("Client environment")]
     public class ProductListTests : IClassFixture<AdministrationEnvironment>
     {
         [Fact]

@@ -11,7 +11,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 namespace Galaxy.Tests.ClientDocument
 {
     /// <summary>Galaxy.Client.Document's jobs through its own screens' code, on the Document catalog, as the administrator.</summary>
-    [Collection("011 environment")]
+    [Collection("Client environment")]
     public class DocumentTests : IClassFixture<AdministrationEnvironment>
     {
         private static string NewCode() => "T" + Guid.NewGuid().ToString("N").Substring(0, 8);

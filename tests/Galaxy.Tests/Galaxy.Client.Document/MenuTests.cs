@@ -5,7 +5,7 @@ using Xunit;
 namespace Galaxy.Tests.ClientDocument
 {
     /// <summary>The add-in's menu opens Galaxy.Client.Document's screens (文件, 流程设置) in the main window, as the administrator.</summary>
-    [Collection("011 environment")]
+    [Collection("Client environment")]
     public class MenuTests : IClassFixture<AdministrationEnvironment>
     {
         [Fact]

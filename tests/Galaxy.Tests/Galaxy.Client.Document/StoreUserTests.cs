@@ -11,7 +11,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 namespace Galaxy.Tests.ClientDocument
 {
     /// <summary>Galaxy.Client.Document's lists join the users of the Environment catalog: a user made in Galaxy.Client.UserManagement publishes a file of his own.</summary>
-    [Collection("011 environment")]
+    [Collection("Client environment")]
     public class StoreUserTests : IClassFixture<AdministrationEnvironment>
     {
         [Fact]

@@ -266,12 +266,12 @@ namespace Galaxy.Tests.ClientEnvironment
         }
     }
 
-    [CollectionDefinition("011 environment", DisableParallelization = true)]
+    [CollectionDefinition("Client environment", DisableParallelization = true)]
     public class LocalEnvironmentCollection : ICollectionFixture<LocalEnvironment>
     {
     }
 
-    [Collection("011 environment")]
+    [Collection("Client environment")]
     public class ApplicationManagementTests
     {
         [Fact]
@@ -309,7 +309,7 @@ namespace Galaxy.Tests.ClientEnvironment
         }
     }
 
-    [Collection("011 environment")]
+    [Collection("Client environment")]
     public class MenuManagementTests
     {
         [Fact]
@@ -349,7 +349,7 @@ namespace Galaxy.Tests.ClientEnvironment
         }
     }
 
-    [Collection("011 environment")]
+    [Collection("Client environment")]
     public class AppHandlerTests
     {
         [Fact]

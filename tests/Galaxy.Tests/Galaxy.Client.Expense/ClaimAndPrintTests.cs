@@ -11,7 +11,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 namespace Galaxy.Tests.ClientExpense
 {
     /// <summary>Galaxy.Client.Expense's claim made from another, approved with its lines whose subjects are unassigned, and its print list's 打印.</summary>
-    [Collection("011 environment")]
+    [Collection("Client environment")]
     public class ClaimAndPrintTests : IClassFixture<Galaxy.Tests.ClientUserManagement.AdministrationEnvironment>
     {
         /// <summary>A message box's text.</summary>

@@ -12,7 +12,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 namespace Galaxy.Tests.ClientExpense
 {
     /// <summary>Galaxy.Client.Expense's jobs through its own screens' code, on the Expense catalog of the seed (claims of the administrator).</summary>
-    [Collection("011 environment")]
+    [Collection("Client environment")]
     public class ExpenseTests : IClassFixture<Galaxy.Tests.ClientUserManagement.AdministrationEnvironment>
     {
         private const string Waiting = "5e1a0000-0000-4000-8000-000000001001", Approved = "5e1a0000-0000-4000-8000-000000002001";

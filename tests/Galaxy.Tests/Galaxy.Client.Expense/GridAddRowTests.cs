@@ -15,7 +15,7 @@ namespace Galaxy.Tests.ClientExpense
 {
     /// <summary>Galaxy.Client.Expense 费用申请, page 2: lines typed into the add-row, their department picked in the column's drop-down editor, the
     /// 项目 button of the new line opening the project picker.</summary>
-    [Collection("011 environment")]
+    [Collection("Client environment")]
     public class GridAddRowTests : IClassFixture<AdministrationEnvironment>
     {
         [Fact]

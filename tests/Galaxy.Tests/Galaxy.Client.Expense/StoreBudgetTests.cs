@@ -22,7 +22,7 @@ using ProjectPicker = Galaxy.Client.Expense.frmProjectSelect;
 namespace Galaxy.Tests.ClientExpense
 {
     /// <summary>Galaxy.Client.Budget and Galaxy.Client.Expense share one store: a budget saved in Galaxy.Client.Budget is offered to a claim in Galaxy.Client.Expense, whose line Galaxy.Client.Budget reports.</summary>
-    [Collection("011 environment")]
+    [Collection("Client environment")]
     public class StoreBudgetTests : IClassFixture<AdministrationEnvironment>
     {
         // the Budget seed's expense project 办公费

@@ -13,7 +13,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 namespace Galaxy.Tests.ClientFreeCCC
 {
     /// <summary>Galaxy.Client.FreeCCC's job through its own dialogs' code, on the FreeCCC catalog (db/FreeCCC), as the administrator.</summary>
-    [Collection("011 environment")]
+    [Collection("Client environment")]
     public class FreeCCCTests : IClassFixture<AdministrationEnvironment>
     {
         /// <summary>Clicks a button that the dialog added to its tool bar with AddButton.</summary>

@@ -14,7 +14,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 namespace Galaxy.Tests.ClientFreeCCC
 {
     /// <summary>Galaxy.Client.FreeCCC's record list, opened from the add-in's menu: it lists the registered records and writes one off.</summary>
-    [Collection("011 environment")]
+    [Collection("Client environment")]
     public class MenuTests : IClassFixture<AdministrationEnvironment>
     {
         [Fact]

@@ -12,7 +12,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 
 namespace Galaxy.Tests.ClientFreeCCC
 {
-    [Collection("011 environment")]
+    [Collection("Client environment")]
     public class RegisterExcelTests : IClassFixture<AdministrationEnvironment>
     {
         /// <summary>

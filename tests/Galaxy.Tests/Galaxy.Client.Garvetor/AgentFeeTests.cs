@@ -13,7 +13,7 @@ namespace Galaxy.Tests.ClientGarvetor
 {
     /// <summary>Galaxy.Client.Garvetor's import agent fees: a customer's contracts settled at their agreement's rate and listed, and the final
     /// amount of a contract adjusted, as the administrator.</summary>
-    [Collection("011 environment")]
+    [Collection("Client environment")]
     public class AgentFeeTests : IClassFixture<AdministrationEnvironment>
     {
         [Fact]

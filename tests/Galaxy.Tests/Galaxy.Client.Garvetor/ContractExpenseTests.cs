@@ -16,7 +16,7 @@ namespace Galaxy.Tests.ClientGarvetor
     /// <summary>Galaxy.Client.Garvetor's contract expenses: a payee's bill of expenses on an import contract, the contract waiting for their
     /// confirmation, confirmed with what the customer is charged, and then among the confirmed expenses and the contract's income, and
     /// invoiced, as the administrator.</summary>
-    [Collection("011 environment")]
+    [Collection("Client environment")]
     public class ContractExpenseTests : IClassFixture<AdministrationEnvironment>
     {
         [Fact]

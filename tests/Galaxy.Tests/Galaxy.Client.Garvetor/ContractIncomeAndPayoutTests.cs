@@ -18,7 +18,7 @@ namespace Galaxy.Tests.ClientGarvetor
 {
     /// <summary>Galaxy.Client.Garvetor's contract income entered by hand (添加应收) and invoiced, and a payout made from an audited payment request
     /// (创建付款单), as the administrator.</summary>
-    [Collection("011 environment")]
+    [Collection("Client environment")]
     public class ContractIncomeAndPayoutTests : IClassFixture<AdministrationEnvironment>
     {
         [Fact]

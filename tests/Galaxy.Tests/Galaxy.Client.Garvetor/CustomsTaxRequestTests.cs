@@ -19,7 +19,7 @@ namespace Galaxy.Tests.ClientGarvetor
 {
     /// <summary>Galaxy.Client.Garvetor's 进口付款申请 > 海关税费 (a CNY request of an import contract's customs taxes, paid to 中央金库) and
     /// 打印付款申请单 of such a request, as the administrator.</summary>
-    [Collection("011 environment")]
+    [Collection("Client environment")]
     public class CustomsTaxRequestTests : IClassFixture<AdministrationEnvironment>
     {
         /// <summary>Answers the pickers with the row whose key cell holds the value; a message box's text is kept and it is

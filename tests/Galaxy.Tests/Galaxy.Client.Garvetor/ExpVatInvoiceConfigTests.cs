@@ -17,7 +17,7 @@ namespace Galaxy.Tests.ClientGarvetor
 {
     /// <summary>Galaxy.Client.Garvetor's 出口进项发票 > 分配 (frmExpVatInvoiceConfig): a VAT invoice's goods split over its two contracts, and the
     /// invoice's voucher, which asks for that split first, as the administrator.</summary>
-    [Collection("011 environment")]
+    [Collection("Client environment")]
     public class ExpVatInvoiceConfigTests : IClassFixture<AdministrationEnvironment>
     {
         /// <summary>A confirmed VAT invoice of the seeded customer's (who has his ledger code) for 100 kg of steel pipe, 50,000 + 6,500

@@ -15,7 +15,7 @@ namespace Galaxy.Tests.ClientGarvetor
 {
     /// <summary>Galaxy.Client.Garvetor's export agent fees (a customer's export contracts settled at their agreement's terms and listed) and a
     /// bank fee entered on an L/C, as the administrator.</summary>
-    [Collection("011 environment")]
+    [Collection("Client environment")]
     public class ExportAgentFeeTests : IClassFixture<AdministrationEnvironment>
     {
         /// <summary>An 出口代理 sale contract of 3,000 USD dated today of the customer under its agreement.</summary>

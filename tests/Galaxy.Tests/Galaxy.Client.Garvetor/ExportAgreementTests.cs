@@ -16,7 +16,7 @@ namespace Galaxy.Tests.ClientGarvetor
 {
     /// <summary>Galaxy.Client.Garvetor's export agreements (Export.frmAgreementEdit): entered with their settlement terms and fee lines, reopened
     /// and changed, as the administrator.</summary>
-    [Collection("011 environment")]
+    [Collection("Client environment")]
     public class ExportAgreementTests : IClassFixture<AdministrationEnvironment>
     {
         /// <summary>The editor opened as ShowForm(id) opens it ("" for a new agreement), without showing it.</summary>

@@ -15,7 +15,7 @@ namespace Galaxy.Tests.ClientGarvetor
 {
     /// <summary>Galaxy.Client.Garvetor's export business: a project under a confirmed export agreement, its sale and purchase contracts, the sale
     /// contract's invoice, and the lists and the view by sale contract that find them, as the administrator.</summary>
-    [Collection("011 environment")]
+    [Collection("Client environment")]
     public class ExportContractTests : IClassFixture<AdministrationEnvironment>
     {
         private static string SaveRecord(Galaxy.Client.Garvetor.Common.frmRecordEdit form, params string[] fieldsAndValues)

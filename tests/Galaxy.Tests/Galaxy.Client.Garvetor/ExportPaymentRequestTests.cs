@@ -20,7 +20,7 @@ namespace Galaxy.Tests.ClientGarvetor
     /// <summary>出口付款申请 as the administrator, each test on a customer of its own with a confirmed 出口自营 agreement: the
     /// contract pickers of its 项目合同请款 and 出运合同请款, the requests they save, and the 合同转移 of a request, export and
     /// import.</summary>
-    [Collection("011 environment")]
+    [Collection("Client environment")]
     public class ExportPaymentRequestTests : IClassFixture<AdministrationEnvironment>
     {
         private static readonly Random Rnd = new Random();

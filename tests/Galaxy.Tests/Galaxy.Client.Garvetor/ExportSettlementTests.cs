@@ -16,7 +16,7 @@ namespace Galaxy.Tests.ClientGarvetor
 {
     /// <summary>Galaxy.Client.Garvetor's 出口按销售合同 > 结算: an export sale contract with a receipt, a VAT invoice and payment requests settled,
     /// confirmed, unconfirmed and deleted in its settlement (frmSettlementBySCEdit), as the administrator.</summary>
-    [Collection("011 environment")]
+    [Collection("Client environment")]
     public class ExportSettlementTests : IClassFixture<AdministrationEnvironment>
     {
         // the settlements' customer (kept apart from 示例客户, whose 代理 contracts 出口代理费结算's test settles at its terms) and

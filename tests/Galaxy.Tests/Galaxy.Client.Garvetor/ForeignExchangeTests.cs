@@ -15,7 +15,7 @@ namespace Galaxy.Tests.ClientGarvetor
 {
     /// <summary>Galaxy.Client.Garvetor's import FX purchase: an advance-payment application on an import contract, its payment request, and the
     /// bank's purchase bill of the payout, as the administrator.</summary>
-    [Collection("011 environment")]
+    [Collection("Client environment")]
     public class ForeignExchangeTests : IClassFixture<AdministrationEnvironment>
     {
         /// <summary>预付款 in frmPayToForeignEditNoCF on the contract (as its contract picker adds it); returns the errors shown.</summary>

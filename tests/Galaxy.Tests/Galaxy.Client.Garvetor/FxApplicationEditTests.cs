@@ -12,7 +12,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 namespace Galaxy.Tests.ClientGarvetor
 {
     /// <summary>Galaxy.Client.Garvetor's FX purchase list: 编辑 opens the chosen application with its own contract lines, as the administrator.</summary>
-    [Collection("011 environment")]
+    [Collection("Client environment")]
     public class FxApplicationEditTests : IClassFixture<AdministrationEnvironment>
     {
         [Fact]

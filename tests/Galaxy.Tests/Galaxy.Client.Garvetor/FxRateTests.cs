@@ -14,7 +14,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 namespace Galaxy.Tests.ClientGarvetor
 {
     /// <summary>Galaxy.Client.Garvetor's 汇率导入: today's rates read from the bank's rate page (its stand-in, the client setting pointing at it).</summary>
-    [Collection("011 environment")]
+    [Collection("Client environment")]
     public class FxRateTests : IClassFixture<AdministrationEnvironment>
     {
         [Fact]

@@ -21,7 +21,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 namespace Galaxy.Tests.ClientGarvetor
 {
     /// <summary>Galaxy.Client.Garvetor's jobs through its own screens and voucher code, on the Pisces and PDSN catalogs, as the administrator.</summary>
-    [Collection("011 environment")]
+    [Collection("Client environment")]
     public class GarvetorTests : IClassFixture<AdministrationEnvironment>
     {
         /// <summary>Clicks the cell's button as the grid does, answering the rate box (if one opens) with the value and any other

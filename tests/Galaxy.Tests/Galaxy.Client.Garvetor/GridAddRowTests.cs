@@ -14,7 +14,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 namespace Galaxy.Tests.ClientGarvetor
 {
     /// <summary>Galaxy.Client.Garvetor 费用清单: three lines typed into the grid's add-row, the second deleted again with its delete cell, are saved as typed.</summary>
-    [Collection("011 environment")]
+    [Collection("Client environment")]
     public class GridAddRowTests : IClassFixture<AdministrationEnvironment>
     {
         [Fact]

@@ -11,7 +11,7 @@ namespace Galaxy.Tests.ClientGarvetor
 {
     /// <summary>Galaxy.Client.Garvetor 内贸合同: the goods' 总价 is its 单价 times its 数量 (the grid's column formulas), worked out as they are
     /// typed and again when one is changed.</summary>
-    [Collection("011 environment")]
+    [Collection("Client environment")]
     public class GridFormulaTests : IClassFixture<AdministrationEnvironment>
     {
         [Fact]

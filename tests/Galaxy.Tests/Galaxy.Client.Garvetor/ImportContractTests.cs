@@ -16,7 +16,7 @@ namespace Galaxy.Tests.ClientGarvetor
 {
     /// <summary>Galaxy.Client.Garvetor's import contracts: a contract saved under its customer's confirmed agreement, its customs declaration, and
     /// both found by the contract list, the two business views and the declaration amounts, as the administrator.</summary>
-    [Collection("011 environment")]
+    [Collection("Client environment")]
     public class ImportContractTests : IClassFixture<AdministrationEnvironment>
     {
         /// <summary>A confirmed 进口自营 agreement of the seeded customer, entered through Galaxy.Client.Garvetor's agreement dialog, its only valid one.</summary>

@@ -12,7 +12,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 namespace Galaxy.Tests.ClientGarvetor
 {
     /// <summary>发票管理 › 新增: 进口自营VAT发票: 选择入库单 lists the customer's storage-ins not yet invoiced; the invoice is saved on them.</summary>
-    [Collection("011 environment")]
+    [Collection("Client environment")]
     public class ImportVatInvoiceTests : IClassFixture<AdministrationEnvironment>
     {
         [Fact]

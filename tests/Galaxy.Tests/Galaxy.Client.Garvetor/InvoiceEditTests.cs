@@ -13,7 +13,7 @@ namespace Galaxy.Tests.ClientGarvetor
 {
     /// <summary>发票管理's invoice requests edited (编辑) and made from customs declarations' numbers (代理费发票(通过海关编号)), as the
     /// administrator, each on a customer of its own with an import contract, its declaration and a receivable of 106 CNY on it.</summary>
-    [Collection("011 environment")]
+    [Collection("Client environment")]
     public class InvoiceEditTests : IClassFixture<AdministrationEnvironment>
     {
         private static readonly Random Rnd = new Random();

@@ -15,7 +15,7 @@ namespace Galaxy.Tests.ClientGarvetor
 {
     /// <summary>Galaxy.Client.Garvetor's letters of credit (an import contract's L/C, its margin frozen from the customer's income, listed,
     /// negotiated and its margin released) and the ledger vouchers its treasury and tax-refund screens make, as the administrator.</summary>
-    [Collection("011 environment")]
+    [Collection("Client environment")]
     public class LCAndVoucherTests : IClassFixture<AdministrationEnvironment>
     {
         /// <summary>A confirmed import contract of the seeded customer and an approved income of his of 20,000 CNY.</summary>

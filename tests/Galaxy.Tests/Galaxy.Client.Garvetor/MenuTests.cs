@@ -5,7 +5,7 @@ using Xunit;
 namespace Galaxy.Tests.ClientGarvetor
 {
     /// <summary>The add-in's menu opens each of Galaxy.Client.Garvetor's screens in the main window, as the administrator.</summary>
-    [Collection("011 environment")]
+    [Collection("Client environment")]
     public class MenuTests : IClassFixture<AdministrationEnvironment>
     {
         [Fact]

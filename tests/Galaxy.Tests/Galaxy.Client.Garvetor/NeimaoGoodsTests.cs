@@ -18,7 +18,7 @@ namespace Galaxy.Tests.ClientGarvetor
     /// <summary>Galaxy.Client.Garvetor's domestic-trade contract with a goods line picked by 选择商品 and saved, shown again in its editor, each pick a
     /// line of its own; a sale order (销售) of a domestic-trade contract saved, listed and deleted; a logistics contract (no
     /// agreement) picked in the single contract picker.</summary>
-    [Collection("011 environment")]
+    [Collection("Client environment")]
     public class NeimaoGoodsTests : IClassFixture<AdministrationEnvironment>
     {
         [Fact]

@@ -13,7 +13,7 @@ namespace Galaxy.Tests.ClientGarvetor
 {
     /// <summary>Galaxy.Client.Garvetor's logistics contracts: one numbered, saved through its editor without an agreement and found by the logistics
     /// list only, as the administrator.</summary>
-    [Collection("011 environment")]
+    [Collection("Client environment")]
     public class OtherContractTests : IClassFixture<AdministrationEnvironment>
     {
         [Fact]

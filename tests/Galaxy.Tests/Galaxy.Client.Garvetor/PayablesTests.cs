@@ -15,7 +15,7 @@ namespace Galaxy.Tests.ClientGarvetor
     /// <summary>Galaxy.Client.Garvetor's payables: a forwarder's bill of expenses entered in its editor and listed, and a payee's VAT invoice entered,
     /// requested for payment and the request withdrawn, and the invoices (VAT and not) of bills of expenses (应付票据), as the
     /// administrator.</summary>
-    [Collection("011 environment")]
+    [Collection("Client environment")]
     public class PayablesTests : IClassFixture<AdministrationEnvironment>
     {
         [Fact]

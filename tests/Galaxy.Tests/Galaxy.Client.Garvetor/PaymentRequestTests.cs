@@ -15,7 +15,7 @@ namespace Galaxy.Tests.ClientGarvetor
 {
     /// <summary>Galaxy.Client.Garvetor's payment requests: a request in CNY on a confirmed import contract, made in its editor, listed by the
     /// import requests and audited from the list of all requests, as the administrator.</summary>
-    [Collection("011 environment")]
+    [Collection("Client environment")]
     public class PaymentRequestTests : IClassFixture<AdministrationEnvironment>
     {
         /// <summary>The editor as 普通请款 opens it on the contract chosen in the contract picker (app.SelectContracts).</summary>

@@ -16,7 +16,7 @@ namespace Galaxy.Tests.ClientGarvetor
 {
     /// <summary>Galaxy.Client.Garvetor's 付款申请 list shows a request without an advance; 付款单 编辑 opens a payout, takes the payer's confirmed
     /// account from its picker and saves it, as the administrator.</summary>
-    [Collection("011 environment")]
+    [Collection("Client environment")]
     public class PayoutEditTests : IClassFixture<AdministrationEnvironment>
     {
         [Fact]

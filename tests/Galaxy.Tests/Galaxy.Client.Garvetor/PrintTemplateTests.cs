@@ -16,7 +16,7 @@ namespace Galaxy.Tests.ClientGarvetor
     /// <summary>Galaxy.Client.Garvetor's printouts on its embedded Excel templates: the purchase contract (导出采购合同), the import contract
     /// (打印合同) and the invoice request (打印开票申请), and the invoice requests' file for the tax software (生成金税文件), as the
     /// administrator.</summary>
-    [Collection("011 environment")]
+    [Collection("Client environment")]
     public class PrintTemplateTests : IClassFixture<AdministrationEnvironment>
     {
         [Fact]

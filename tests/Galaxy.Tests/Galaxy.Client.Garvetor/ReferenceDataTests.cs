@@ -12,7 +12,7 @@ namespace Galaxy.Tests.ClientGarvetor
 {
     /// <summary>Galaxy.Client.Garvetor's reference data: customs-declaration authorizations issued in a numbered run and listed, as the
     /// administrator.</summary>
-    [Collection("011 environment")]
+    [Collection("Client environment")]
     public class ReferenceDataTests : IClassFixture<AdministrationEnvironment>
     {
         private static System.Collections.Generic.List<string> Issue(string start, int count)

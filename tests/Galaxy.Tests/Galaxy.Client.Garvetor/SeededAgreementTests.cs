@@ -13,7 +13,7 @@ namespace Galaxy.Tests.ClientGarvetor
 {
     /// <summary>The catalog's seeded agreements of 示例客户: import, export and domestic-trade contracts are made under them from
     /// the start, each editor finding the one of its business, as the administrator.</summary>
-    [Collection("011 environment")]
+    [Collection("Client environment")]
     public class SeededAgreementTests : IClassFixture<AdministrationEnvironment>
     {
         private static string Seeded(string no)

@@ -16,7 +16,7 @@ namespace Galaxy.Tests.ClientGarvetor
 {
     /// <summary>Galaxy.Client.Garvetor's export tax refunds: a batch of declarations imported from the filing's Excel sheet, listed with its expected
     /// refund, confirmed once the refund has come in, and then the contracts' refunds, as the administrator.</summary>
-    [Collection("011 environment")]
+    [Collection("Client environment")]
     public class TaxRefundTests : IClassFixture<AdministrationEnvironment>
     {
         /// <summary>An export sale contract of the seeded customer with one customs declaration.</summary>

@@ -14,7 +14,7 @@ namespace Galaxy.Tests.ClientGarvetor
 {
     /// <summary>Galaxy.Client.Garvetor's treasury: a capital transfer between two of the company's bank accounts, entered, listed and approved,
     /// as the administrator.</summary>
-    [Collection("011 environment")]
+    [Collection("Client environment")]
     public class TreasuryTests : IClassFixture<AdministrationEnvironment>
     {
         private static string Account(string number)

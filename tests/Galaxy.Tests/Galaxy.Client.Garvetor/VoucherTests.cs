@@ -12,7 +12,7 @@ namespace Galaxy.Tests.ClientGarvetor
 {
     /// <summary>Galaxy.Client.Garvetor's ledger vouchers of its invoices, built from Galaxy.Client.Garvetor's data, written to the PDSN ledger from their preview and
     /// their number written back, as the administrator.</summary>
-    [Collection("011 environment")]
+    [Collection("Client environment")]
     public class VoucherTests : IClassFixture<AdministrationEnvironment>
     {
         /// <summary>An export sale contract (agreement with its profit centre) of the seeded customer, who has his ledger code.</summary>

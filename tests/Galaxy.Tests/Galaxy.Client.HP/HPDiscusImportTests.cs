@@ -11,7 +11,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 
 namespace Galaxy.Tests.ClientHP
 {
-    [Collection("011 environment")]
+    [Collection("Client environment")]
     public class HPDiscusImportTests : IClassFixture<AdministrationEnvironment>
     {
         /// <summary>

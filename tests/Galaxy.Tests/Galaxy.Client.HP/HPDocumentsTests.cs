@@ -14,7 +14,7 @@ namespace Galaxy.Tests.ClientHP
 {
     /// <summary>Galaxy.Client.HP's documents from its DISCUS and declarations screens: the job sheet, 导单证, short-shipment bills and
     /// the inbound batch confirmation, on the BRIDEVO catalog.</summary>
-    [Collection("011 environment")]
+    [Collection("Client environment")]
     public class HPDocumentsTests : IClassFixture<AdministrationEnvironment>
     {
         private static void QueryAll(Galaxy.Client.Environment.Common.frmQueryFormBase form)

@@ -9,7 +9,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 namespace Galaxy.Tests.ClientHP
 {
     /// <summary>Galaxy.Client.HP's jobs through its own screens' code, on the BRIDEVO catalog (server stand-in Galaxy.Server.BRIDEVO).</summary>
-    [Collection("011 environment")]
+    [Collection("Client environment")]
     public class HPTests : IClassFixture<AdministrationEnvironment>
     {
         [Fact]

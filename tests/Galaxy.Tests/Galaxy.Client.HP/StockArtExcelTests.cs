@@ -12,7 +12,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 
 namespace Galaxy.Tests.ClientHP
 {
-    [Collection("011 environment")]
+    [Collection("Client environment")]
     public class StockArtExcelTests : IClassFixture<AdministrationEnvironment>
     {
         /// <summary>两仓库存导亿通: the stock file chosen is loaded into the list (the sheet's table was added to a second set).</summary>

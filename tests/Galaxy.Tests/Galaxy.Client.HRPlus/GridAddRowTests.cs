@@ -16,7 +16,7 @@ namespace Galaxy.Tests.ClientHRPlus
 {
     /// <summary>Galaxy.Client.HRPlus 任务分配: distributions typed into the add-row, their accepter picked with its button, are saved as typed;
     /// 调休: the overtime of the employee picked on screen is listed.</summary>
-    [Collection("011 environment")]
+    [Collection("Client environment")]
     public class GridAddRowTests : IClassFixture<AdministrationEnvironment>
     {
         [Fact]

@@ -14,7 +14,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 namespace Galaxy.Tests.ClientHRPlus
 {
     /// <summary>Galaxy.Client.HRPlus's jobs through its own screens' code, on the HRPlus catalog, as the administrator (badge A0001).</summary>
-    [Collection("011 environment")]
+    [Collection("Client environment")]
     public class HRPlusTests : IClassFixture<AdministrationEnvironment>
     {
         private static string NewText() => "T" + Guid.NewGuid().ToString("N").Substring(0, 8);

@@ -14,7 +14,7 @@ namespace Galaxy.Tests.ClientHelix
 {
     /// <summary>Galaxy.Client.Helix's jobs through its own screens' code, on the NebulaCommon catalog and its seed (db/NebulaCommon): the
     /// inbound clearance form 9001, the outbound one 9002, the out-of-area shipment order 3002, as the administrator.</summary>
-    [Collection("011 environment")]
+    [Collection("Client environment")]
     public class HelixTests : IClassFixture<AdministrationEnvironment>
     {
         /// <summary>The list's rows after its query.</summary>

@@ -16,7 +16,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 namespace Galaxy.Tests.ClientInvHelper
 {
     /// <summary>Galaxy.Client.InvHelper's jobs through its own screens' code, on the invHelper objects of the Pisces catalog.</summary>
-    [Collection("011 environment")]
+    [Collection("Client environment")]
     public class InvHelperTests : IClassFixture<AdministrationEnvironment>
     {
         private static string NewName() => "N" + Guid.NewGuid().ToString("N").Substring(0, 8);

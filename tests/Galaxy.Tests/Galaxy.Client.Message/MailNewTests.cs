@@ -13,7 +13,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 namespace Galaxy.Tests.ClientMessage
 {
     /// <summary>Galaxy.Client.Message's job through frmMailNew's own code, on the Message catalog (and Pisces for the sender accounts).</summary>
-    [Collection("011 environment")]
+    [Collection("Client environment")]
     public class MailNewTests : IClassFixture<AdministrationEnvironment>
     {
         private static frmMailNew NewMail(string strSubject, params string[] receivers)

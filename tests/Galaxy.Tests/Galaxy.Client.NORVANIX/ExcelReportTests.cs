@@ -13,7 +13,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 namespace Galaxy.Tests.ClientNORVANIX
 {
     /// <summary>Galaxy.Client.NORVANIX's Excel reports, which load their templates from Galaxy.Client.SyraLor beside the program and show Excel.</summary>
-    [Collection("011 environment")]
+    [Collection("Client environment")]
     public partial class ExcelReportTests : IClassFixture<AdministrationEnvironment>
     {
         private static readonly Type ClsNORVANIX = typeof(MainAddin).Assembly.GetType("Galaxy.Client.NORVANIX.ClsNORVANIX", true);

@@ -17,7 +17,7 @@ namespace Galaxy.Tests.ClientNORVANIX
 {
     /// <summary>Galaxy.Client.NORVANIX ESW报关单: the declaration of a document is in the grid's child band (band 1), shown below the documents;
     /// its 海关条码 button takes the bar code scanned.</summary>
-    [Collection("011 environment")]
+    [Collection("Client environment")]
     public class GridChildBandTests : IClassFixture<AdministrationEnvironment>
     {
         private static readonly Type ClsNORVANIX = typeof(MainAddin).Assembly.GetType("Galaxy.Client.NORVANIX.ClsNORVANIX", true);

@@ -14,7 +14,7 @@ namespace Galaxy.Tests.ClientNORVANIX
 {
     /// <summary>Galaxy.Client.NORVANIX 仓库使用人员设置: the last user of a warehouse taken off with the button of its row leaves the list empty
     /// (the server's empty result a table without columns), which paints as an empty list; the user is given it again.</summary>
-    [Collection("011 environment")]
+    [Collection("Client environment")]
     public class GridEmptyResultTests : IClassFixture<AdministrationEnvironment>
     {
         [Fact]

@@ -16,7 +16,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 namespace Galaxy.Tests.ClientNORVANIX
 {
     /// <summary>Galaxy.Client.NORVANIX's jobs through its own screens' code, on the NORVANIX catalog (server stand-in Galaxy.Server.NORVANIX).</summary>
-    [Collection("011 environment")]
+    [Collection("Client environment")]
     public partial class NORVANIXTests : IClassFixture<AdministrationEnvironment>
     {
         private static readonly Type ClsNORVANIX = typeof(MainAddin).Assembly.GetType("Galaxy.Client.NORVANIX.ClsNORVANIX", true);

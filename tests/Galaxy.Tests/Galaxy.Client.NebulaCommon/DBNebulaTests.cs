@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Galaxy.Tests.NebulaCommon
 {
-    [Collection("011 environment")]
+    [Collection("Client environment")]
     public class DBNebulaTests
     {
         [Fact]

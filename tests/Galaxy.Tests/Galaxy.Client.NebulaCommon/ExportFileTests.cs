@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Galaxy.Tests.NebulaCommon
 {
-    [Collection("011 environment")]
+    [Collection("Client environment")]
     public class ExportFileTests
     {
         /// <summary>The export with its folder chosen, as after the save dialog.</summary>

@@ -15,7 +15,7 @@ namespace Galaxy.Tests.NebulaCommon
     /// is recorded; an SQL or procedure call gets the table registered for the first text its command contains.
     /// Also signs a user in (UserIntId) and closes any message box the code under test opens, so a failure
     /// cannot hang the run. The handler and the user are Galaxy.Client.Environment's statics, so the tests that use them run in Galaxy.Client.Environment's collection
-    /// "Galaxy.Client.Environment", and both are put back afterwards.
+    /// "Client environment", and both are put back afterwards.
     /// </summary>
     public sealed class FakeServer : IAppHandler, IDisposable
     {

@@ -8,7 +8,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 namespace Galaxy.Tests.NebulaCommon
 {
     /// <summary>证书数据导入 (Consult.frmFormsImport) turning the lines read from the sheet into grid rows.</summary>
-    [Collection("011 environment")]
+    [Collection("Client environment")]
     public class FormsImportTests
     {
         [Fact]

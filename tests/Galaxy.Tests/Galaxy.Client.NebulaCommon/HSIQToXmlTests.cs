@@ -12,7 +12,7 @@ namespace Galaxy.Tests.NebulaCommon
     /// The KSD customs message (报文0516) built from a customs advice note; HSIQ_to_xml_file writes it to a folder
     /// the user picks, so the builder is called directly.
     /// </summary>
-    [Collection("011 environment")]
+    [Collection("Client environment")]
     public class HSIQToXmlTests
     {
         private static readonly string[] HeadColumns =

@@ -14,7 +14,7 @@ namespace Galaxy.Tests.NebulaCommon
 {
     /// <summary>付汇报关单 (Report.frmHSDecFormPayToForeign) over import declarations entered in Galaxy.Client.Crab.FTZWMS's 进口报关 editor, as the
     /// administrator.</summary>
-    [Collection("011 environment")]
+    [Collection("Client environment")]
     public class PayToForeignReportTests : IClassFixture<AdministrationEnvironment>
     {
         [Fact]

@@ -10,7 +10,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 namespace Galaxy.Tests.NebulaCommon
 {
     /// <summary>产品预归类's editor (Consult.frmYuGuiLeiEdit) on the seeded product 1001, as the administrator.</summary>
-    [Collection("011 environment")]
+    [Collection("Client environment")]
     public class YuGuiLeiTests : IClassFixture<AdministrationEnvironment>
     {
         /// <summary>Saved without opening the 通关信息 tab, whose expiry date the product has.</summary>

@@ -12,7 +12,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 
 namespace Galaxy.Tests.ClientObvoDex
 {
-    [Collection("011 environment")]
+    [Collection("Client environment")]
     public class CustomsReviewExportTests : IClassFixture<AdministrationEnvironment>
     {
         /// <summary>

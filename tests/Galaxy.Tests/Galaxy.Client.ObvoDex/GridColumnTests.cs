@@ -10,7 +10,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 namespace Galaxy.Tests.ClientObvoDex
 {
     /// <summary>Galaxy.Client.ObvoDex 总运单: a master waybill saved with more sub-waybills than the list has columns for, on the shown list.</summary>
-    [Collection("011 environment")]
+    [Collection("Client environment")]
     public class GridColumnTests : IClassFixture<AdministrationEnvironment>
     {
         [Fact]

@@ -20,7 +20,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 namespace Galaxy.Tests.ClientObvoDex
 {
     /// <summary>Galaxy.Client.ObvoDex's jobs through its own screens' code, on the obvodex objects of the Pisces catalog.</summary>
-    [Collection("011 environment")]
+    [Collection("Client environment")]
     public class ObvoDexTests : IClassFixture<AdministrationEnvironment>
     {
         private static DataRow[] Query(Form list, string strDataSet, string strTable, string strId = "")

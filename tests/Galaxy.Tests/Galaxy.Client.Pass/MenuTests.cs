@@ -5,7 +5,7 @@ using Xunit;
 namespace Galaxy.Tests.ClientPass
 {
     /// <summary>The add-in's menu opens Galaxy.Client.Pass's registration, invoice, bonded stock and report screens in the main window, as the administrator.</summary>
-    [Collection("011 environment")]
+    [Collection("Client environment")]
     public class MenuTests : IClassFixture<AdministrationEnvironment>
     {
         [Fact]

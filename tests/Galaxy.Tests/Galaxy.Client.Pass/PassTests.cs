@@ -13,7 +13,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 namespace Galaxy.Tests.ClientPass
 {
     /// <summary>Galaxy.Client.Pass's jobs through its own screens' code, on the kakou schema of the Pisces catalog (db/Pisces), as the administrator.</summary>
-    [Collection("011 environment")]
+    [Collection("Client environment")]
     public class PassTests : IClassFixture<AdministrationEnvironment>
     {
         /// <summary>The rows a query screen shows after its query with the conditions it has.</summary>

@@ -11,7 +11,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 namespace Galaxy.Tests.ClientPass
 {
     /// <summary>Galaxy.Client.Pass's lists join the users of the Environment catalog: a user made in Galaxy.Client.UserManagement is listed beside what he entered.</summary>
-    [Collection("011 environment")]
+    [Collection("Client environment")]
     public class StoreUserTests : IClassFixture<AdministrationEnvironment>
     {
         /// <summary>Forgets the gates and groups Galaxy.Client.Pass keeps for the process, as a new start of the client does.</summary>

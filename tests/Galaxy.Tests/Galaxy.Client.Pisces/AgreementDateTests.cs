@@ -11,7 +11,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 namespace Galaxy.Tests.ClientPisces
 {
     /// <summary>Galaxy.Client.Pisces's 综合咨询协议 with its end date typed into the blank date field.</summary>
-    [Collection("011 environment")]
+    [Collection("Client environment")]
     public class AgreementDateTests : IClassFixture<AdministrationEnvironment>
     {
         private static frmAgreementConsultEdit Open(string id)

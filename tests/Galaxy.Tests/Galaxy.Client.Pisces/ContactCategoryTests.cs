@@ -9,7 +9,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 namespace Galaxy.Tests.ClientPisces
 {
     /// <summary>Galaxy.Client.Pisces 企业证照's 导出Excel联系人: the rows passed from the list name no category; the 联系人分类 picked on the screen is theirs.</summary>
-    [Collection("011 environment")]
+    [Collection("Client environment")]
     public class ContactCategoryTests : IClassFixture<AdministrationEnvironment>
     {
         [Fact]

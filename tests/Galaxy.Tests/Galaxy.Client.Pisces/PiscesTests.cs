@@ -24,7 +24,7 @@ namespace Galaxy.Tests.ClientPisces
     /// Galaxy.Client.Pisces's jobs through its own screens and editors, on the Pisces catalog and the Galaxy.Server.Pisces stand-in, as the
     /// administrator; customer 8001 and company 1 are seeded.
     /// </summary>
-    [Collection("011 environment")]
+    [Collection("Client environment")]
     public class PiscesTests : IClassFixture<AdministrationEnvironment>
     {
         private static string NewCode() => "P" + Guid.NewGuid().ToString("N").Substring(0, 8);

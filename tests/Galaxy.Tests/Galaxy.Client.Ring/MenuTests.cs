@@ -5,7 +5,7 @@ using Xunit;
 namespace Galaxy.Tests.ClientRing
 {
     /// <summary>The add-in's menu opens Galaxy.Client.Ring's customs proposal in the main window, as the administrator.</summary>
-    [Collection("011 environment")]
+    [Collection("Client environment")]
     public class MenuTests : IClassFixture<AdministrationEnvironment>
     {
         [Fact]

@@ -11,7 +11,7 @@ namespace Galaxy.Tests.ClientRing
     /// <summary>Galaxy.Client.Ring's screens on the NebulaCommon catalog and its seed (the out-of-area note 4302 and the into-area note
     /// 4301 of db/NebulaCommon/3_seed_043.sql, the products RX-NB-01/RX-KB-02 of customer 2017000003 in 3_seed.sql), as
     /// the administrator.</summary>
-    [Collection("011 environment")]
+    [Collection("Client environment")]
     public class RingTests : IClassFixture<AdministrationEnvironment>
     {
         [Fact]

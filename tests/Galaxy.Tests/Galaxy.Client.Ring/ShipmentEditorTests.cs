@@ -13,7 +13,7 @@ namespace Galaxy.Tests.ClientRing
 {
     /// <summary>Galaxy.Client.Ring's shipment-order editors on the seeded order 3001 into the area (db/NebulaCommon/3_seed.sql) and its
     /// line 4001, with the code tables of 3_seed_039.sql in their combos, as the administrator.</summary>
-    [Collection("011 environment")]
+    [Collection("Client environment")]
     public class ShipmentEditorTests : IClassFixture<AdministrationEnvironment>
     {
         /// <summary>What ShowForm does before it shows the dialog: the id, the buttons, the combos and the load.</summary>

@@ -12,7 +12,7 @@ namespace Galaxy.Tests.ClientRingFenlevio
 {
     /// <summary>The stock picker of Galaxy.Client.Ring_Fenlevio's 从库存新增 (Galaxy.Client.NebulaCommon's frmSelectInventory): the line whose row selector the user clicks is
     /// the active row, and the picker returns it alone (it adds the active row to the selected ones).</summary>
-    [Collection("011 environment")]
+    [Collection("Client environment")]
     public class GridRowSelectorTests : IClassFixture<AdministrationEnvironment>
     {
         [Fact]

@@ -24,7 +24,7 @@ namespace Galaxy.Tests.ClientRingFenlevio
 {
     /// <summary>Galaxy.Client.Ring_Fenlevio's jobs through its own screens, on the NebulaCommon catalog and its seed (db/NebulaCommon/*_042.sql): the
     /// outbound order 8001 and the adjustment document 9001 of customer 2017000003, as the administrator.</summary>
-    [Collection("011 environment")]
+    [Collection("Client environment")]
     public class RingFenlevioTests : IClassFixture<AdministrationEnvironment>
     {
         private static DataRow[] Query(Form list, string strTable)

@@ -16,7 +16,7 @@ namespace Galaxy.Tests.ClientRingHP
 {
     /// <summary>Galaxy.Client.Ring_HP joined to the program: its add-in's menu opens 导入CTM in each of its four directions, and its CTM portal
     /// is the client setting ringhp.ctm.url, answered by the CTM stand-in under Galaxy.Client.Ring_HP's own login.</summary>
-    [Collection("011 environment")]
+    [Collection("Client environment")]
     public class MenuAndPortalTests : IClassFixture<AdministrationEnvironment>
     {
         [Fact]

@@ -14,7 +14,7 @@ namespace Galaxy.Tests.ClientRingHP
     /// <summary>Galaxy.Client.Ring_HP's job: a CTM file's lines, once read and checked (HP's products, the tariff's legal units), are saved
     /// with their shipment order out of the area by neb.p_Shipment_Insert_AreaOut_HP (db/NebulaCommon/2_procedures_041.sql),
     /// as the administrator.</summary>
-    [Collection("011 environment")]
+    [Collection("Client environment")]
     public class RingHPTests : IClassFixture<AdministrationEnvironment>
     {
         /// <summary>A CTM file: a heading row, then a line a row (序号, 客户货号, 税则号列, 中文品名, 申报要素, 申报计量单位, 数量, 货币,

@@ -14,7 +14,7 @@ namespace Galaxy.Tests.ClientRingSiemens
 {
     /// <summary>Galaxy.Client.Ring_Siemens's 关务建议书(进区) Siemens接口: 上传报关单, then 上传时间节点 posts the note into the area (4301, whose shipment's
     /// 进区 flag is of the type the screen selects) to the CTM service's stand-in.</summary>
-    [Collection("011 environment")]
+    [Collection("Client environment")]
     public class AreaInDateUploadTests : IClassFixture<AdministrationEnvironment>
     {
         [Fact]

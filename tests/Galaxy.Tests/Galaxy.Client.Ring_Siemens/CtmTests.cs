@@ -11,7 +11,7 @@ namespace Galaxy.Tests.ClientRingSiemens
 {
     /// <summary>Galaxy.Client.Ring_Siemens's 上传时间节点: a shipment's status dates posted to the customer's CTM service (its stand-in, the client
     /// setting pointing at it) through CTMInterface, as the three 关务建议书 screens post them.</summary>
-    [Collection("011 environment")]
+    [Collection("Client environment")]
     public class CtmTests : IClassFixture<AdministrationEnvironment>
     {
         [Fact]

@@ -13,7 +13,7 @@ namespace Galaxy.Tests.ClientRingSiemens
     /// <summary>Galaxy.Client.Ring_Siemens's customs advice notes through its own screens, on the NebulaCommon catalog and its seed
     /// (db/NebulaCommon/3_seed_043.sql: the Siemens notes 4301 into the area, 4302 out of it, 4303 port import), as the
     /// administrator.</summary>
-    [Collection("011 environment")]
+    [Collection("Client environment")]
     public class RingSiemensTests : IClassFixture<AdministrationEnvironment>
     {
         /// <summary>The notes the screen lists after its query.</summary>

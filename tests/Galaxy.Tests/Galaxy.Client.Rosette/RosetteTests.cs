@@ -15,7 +15,7 @@ namespace Galaxy.Tests.ClientRosette
     /// <summary>Galaxy.Client.Rosette's jobs through its own screens' code, on the NebulaCommon catalog and its seed
     /// (db/NebulaCommon/3_seed_044.sql: the order 4401 out of the area entrusted to the agent 2016000044, the notes 4402 into
     /// the area and 4403 out of it), as the administrator, who may see that customer and that agent.</summary>
-    [Collection("011 environment")]
+    [Collection("Client environment")]
     public class RosetteTests : IClassFixture<AdministrationEnvironment>
     {
         /// <summary>The list's rows after its query.</summary>

@@ -8,7 +8,7 @@ namespace Galaxy.Tests.GalaxyClientSmart
     /// Galaxy.Client.Smart's database holder through the whole request path: RequestManagement, the local server's
     /// AppHandler, Galaxy.Server.Environment's SQLCommon and the SQL Server stand-in, which the Galaxy.Client.Environment collection's fixture prepares.
     /// </summary>
-    [Collection("011 environment")]
+    [Collection("Client environment")]
     public class DBHelperBaseTests
     {
         [Fact]

@@ -10,7 +10,7 @@ using Xunit;
 namespace Galaxy.Tests.GalaxyClientSmart
 {
     /// <summary>Galaxy.Client.Smart's user picker reads the users of the Environment catalog (Pisces' Users).</summary>
-    [Collection("011 environment")]
+    [Collection("Client environment")]
     public class StoreUserTests : IClassFixture<AdministrationEnvironment>
     {
         [Fact]

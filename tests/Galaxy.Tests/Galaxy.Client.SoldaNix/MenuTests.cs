@@ -5,7 +5,7 @@ using Xunit;
 namespace Galaxy.Tests.ClientSoldaNix
 {
     /// <summary>The add-in's menu opens Galaxy.Client.SoldaNix's car-model queries and 查验/办证 in the main window, as the administrator.</summary>
-    [Collection("011 environment")]
+    [Collection("Client environment")]
     public class MenuTests : IClassFixture<AdministrationEnvironment>
     {
         [Fact]

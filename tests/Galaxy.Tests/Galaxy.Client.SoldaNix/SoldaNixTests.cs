@@ -11,7 +11,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 namespace Galaxy.Tests.ClientSoldaNix
 {
     /// <summary>Galaxy.Client.SoldaNix's Totiming jobs through its own screens' code, on the SoldaNix catalog (db/SoldaNix), as the administrator.</summary>
-    [Collection("011 environment")]
+    [Collection("Client environment")]
     public class SoldaNixTests : IClassFixture<AdministrationEnvironment>
     {
         private static DataRow[] Rows(object form, string strTable) =>

@@ -15,7 +15,7 @@ namespace Galaxy.Tests.ClientSoldaNix
 {
     /// <summary>Galaxy.Client.SoldaNix's 查验办证: the day's inspections from the inspection service and their NC voucher, against the stand-ins
     /// of both services, with the client settings pointing at them.</summary>
-    [Collection("011 environment")]
+    [Collection("Client environment")]
     public class VoucherTests : IClassFixture<AdministrationEnvironment>
     {
         [Fact]

@@ -9,7 +9,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 namespace Galaxy.Tests.ClientSpider
 {
     /// <summary>Galaxy.Client.Spider 银行费用未收回: the list, first bound by SetDataBinding(ds, table) at its query on screen, shows its rows.</summary>
-    [Collection("011 environment")]
+    [Collection("Client environment")]
     public class GridBindingTests : IClassFixture<AdministrationEnvironment>
     {
         [Fact]

@@ -13,7 +13,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 namespace Galaxy.Tests.ClientSpider
 {
     /// <summary>Galaxy.Client.Spider's reports through their own screens' code, on the Spider catalog's seed.</summary>
-    [Collection("011 environment")]
+    [Collection("Client environment")]
     public class SpiderTests : IClassFixture<AdministrationEnvironment>
     {
         /// <summary>Runs the action while a timer picks the first item (会员费) in the item list it asks for.</summary>

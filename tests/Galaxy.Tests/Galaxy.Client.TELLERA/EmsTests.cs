@@ -11,7 +11,7 @@ namespace Galaxy.Tests.ClientTELLERA
 {
     /// <summary>Galaxy.Client.TELLERA's 发送到邮局: a signed waybill posted to the EMS big-account service (its stand-in, the client settings
     /// pointing at it) as frmSignBill posts each one.</summary>
-    [Collection("011 environment")]
+    [Collection("Client environment")]
     public class EmsTests : IClassFixture<AdministrationEnvironment>
     {
         private static EMSAPIHelper.APIResult Upload(string strCompanyID)

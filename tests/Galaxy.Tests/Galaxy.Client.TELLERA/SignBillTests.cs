@@ -13,7 +13,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 namespace Galaxy.Tests.ClientTELLERA
 {
     /// <summary>Galaxy.Client.TELLERA's seeded delivery receipts hold the waybills they count: the unsigned SF receipt is signed from the list.</summary>
-    [Collection("011 environment")]
+    [Collection("Client environment")]
     public class SignBillTests : IClassFixture<AdministrationEnvironment>
     {
         [Fact]

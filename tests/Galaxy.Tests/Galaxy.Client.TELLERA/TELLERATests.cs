@@ -20,7 +20,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 namespace Galaxy.Tests.ClientTELLERA
 {
     /// <summary>Galaxy.Client.TELLERA's jobs through its own screens' code, on the tellera objects of the Pisces catalog.</summary>
-    [Collection("011 environment")]
+    [Collection("Client environment")]
     public class TELLERATests : IClassFixture<AdministrationEnvironment>, IDisposable
     {
         // the main window the screens' dialogs take their title from

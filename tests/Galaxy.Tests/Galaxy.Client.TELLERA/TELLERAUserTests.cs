@@ -18,7 +18,7 @@ namespace Galaxy.Tests.ClientTELLERA
 {
     /// <summary>Galaxy.Client.TELLERA's waybill import as a user of company 26, made in Galaxy.Client.UserManagement with a role that may import waybills; the receivers
     /// are matched by that company's rule (ReceiverMatchHelper1).</summary>
-    [Collection("011 environment")]
+    [Collection("Client environment")]
     public class TELLERAUserTests : IClassFixture<AdministrationEnvironment>
     {
         /// <summary>Galaxy.Client.UserManagement: a role with the wizard and 快递单操作, and a user of company 26 (业务部) in it.</summary>

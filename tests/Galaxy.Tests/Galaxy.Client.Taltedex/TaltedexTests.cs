@@ -13,7 +13,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 namespace Galaxy.Tests.ClientTaltedex
 {
     /// <summary>Galaxy.Client.Taltedex's jobs through its own screens' code, on the hms objects of the Pisces catalog.</summary>
-    [Collection("011 environment")]
+    [Collection("Client environment")]
     public class TaltedexTests : IClassFixture<AdministrationEnvironment>
     {
         private static string NewCode() => "T" + Guid.NewGuid().ToString("N").Substring(0, 8);

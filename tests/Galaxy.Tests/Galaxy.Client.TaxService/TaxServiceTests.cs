@@ -13,7 +13,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 namespace Galaxy.Tests.ClientTaxService
 {
     /// <summary>Galaxy.Client.TaxService's job: the withholding-tax wizards, opened from the add-in's menu in a main window, hand their result to frmResult.</summary>
-    [Collection("011 environment")]
+    [Collection("Client environment")]
     public class TaxServiceTests : IDisposable
     {
         private readonly Form _main = new Form { IsMdiContainer = true };

@@ -18,7 +18,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 namespace Galaxy.Tests.ClientUserManagement
 {
     /// <summary>Galaxy.Client.UserManagement's jobs through its own screens' code, on the Environment catalog.</summary>
-    [Collection("011 environment")]
+    [Collection("Client environment")]
     public class AdministrationTests : IClassFixture<AdministrationEnvironment>
     {
         private static string NewCode() => "T" + Guid.NewGuid().ToString("N").Substring(0, 8);

@@ -11,7 +11,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 namespace Galaxy.Tests.ClientUserManagement
 {
     /// <summary>Galaxy.Client.UserManagement 查询条件管理 > 新增: columns typed one after another into the grid's add-row are all saved.</summary>
-    [Collection("011 environment")]
+    [Collection("Client environment")]
     public class GridAddRowTests : IClassFixture<AdministrationEnvironment>
     {
         [Fact]

@@ -11,7 +11,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 namespace Galaxy.Tests.ClientUserManagement
 {
     /// <summary>Galaxy.Client.UserManagement 查询条件管理 > 新增: the items of a Combo column typed into its value list's add-row (the child band) are saved.</summary>
-    [Collection("011 environment")]
+    [Collection("Client environment")]
     public class GridChildAddRowTests : IClassFixture<AdministrationEnvironment>
     {
         [Fact]

@@ -11,7 +11,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 namespace Galaxy.Tests.Start
 {
     /// <summary>A seeded menu permission given to a role through Galaxy.Client.UserManagement's screens shows that item, and only it, to the role's user.</summary>
-    [Collection("011 environment")]
+    [Collection("Client environment")]
     public class MenuPermissionTests : IClassFixture<AdministrationEnvironment>
     {
         [Fact]

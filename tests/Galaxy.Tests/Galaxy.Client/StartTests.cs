@@ -13,7 +13,7 @@ namespace Galaxy.Tests.Start
     /// <summary>
     /// The start's jobs through the login window's own code, the local server and Galaxy.Server.Environment on the SQL Server stand-in.
     /// </summary>
-    [Collection("011 environment")]
+    [Collection("Client environment")]
     public class StartTests
     {
         [Fact]

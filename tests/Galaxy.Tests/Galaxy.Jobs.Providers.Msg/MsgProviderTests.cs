@@ -15,7 +15,7 @@ namespace Galaxy.Tests.JobsProvidersMsg
     /// catalog (db/NebulaCommon/*_046.sql: customer 2017000003's port-release account, MSG files up to SEND, receipts
     /// from RECEIPT) against the FTP peer.
     /// </summary>
-    [Collection("011 environment")]
+    [Collection("Client environment")]
     public class MsgProviderTests : IClassFixture<AdministrationEnvironment>, IClassFixture<FtpPeer>
     {
         private readonly FtpPeer _ftp;

@@ -16,7 +16,7 @@ namespace Galaxy.Tests.JobsProvidersSingle
     /// NebulaCommon catalog (db/NebulaCommon/*_047.sql: customer 2017000003's Single Window sender settings, declarations up
     /// to SW_SEND, messages from SW_MESSAGE, receipts from SW_RECEIPT) against the FTP peer.
     /// </summary>
-    [Collection("011 environment")]
+    [Collection("Client environment")]
     public class SingleProviderTests : IClassFixture<AdministrationEnvironment>, IClassFixture<FtpPeer>, IDisposable
     {
         private readonly FtpPeer _ftp;
