@@ -106,7 +106,7 @@ namespace Galaxy.Client.Pass
             // The batch-invoice button exists only for users holding this permission.
             if (UserManagement.CurrentUser.GetPetmission("Pass.开票管理"))
             {
-                this.AddButton("选中开票", () => { i(); });
+                this.AddButton("选中开票", () => { InvoiceSelected(); });
             }
             this.cbo_DateCategory.Items.AddRange(new string[] { "登记日期", "发票日期","录费日期" });
             this.cbo_DateCategory.SelectedIndex = 0;
@@ -753,7 +753,7 @@ namespace Galaxy.Client.Pass
         /// <summary>
         /// Target of the "选中开票" button added in InitEvent.
         /// </summary>
-        private void i()
+        private void InvoiceSelected()
         {
             invoiceInfo();
         }

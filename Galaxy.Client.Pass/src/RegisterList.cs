@@ -491,7 +491,7 @@ namespace Galaxy.Client.Pass
         /// <summary>
         /// 快捷键收费录入
         /// </summary>
-        private void s()
+        private void ShortcutInputFee()
         {
             input_Fee();
         }
@@ -499,7 +499,7 @@ namespace Galaxy.Client.Pass
         /// <summary>
         /// 快捷键查验入库
         /// </summary>
-        private void t()
+        private void ShortcutStock()
         {
             Stock();
         }
@@ -507,7 +507,7 @@ namespace Galaxy.Client.Pass
         /// <summary>
         /// 快捷键查验删除
         /// </summary>
-        private void u()
+        private void ShortcutRegisterDel()
         {
             RegisterDel();
         }
