@@ -63,7 +63,7 @@ namespace Galaxy.Client.Message
             // Option index 3 is overwritten with the current user's name for both its text and its
             // value.
             uosSignature.Items[3].DisplayText = UserManagement.CurrentUser.UserName;
-            uosSignature.Items[3].DataValue = (object)UserManagement.CurrentUser.UserName;
+            uosSignature.Items[3].DataValue = UserManagement.CurrentUser.UserName;
             dtpScheduleDT.Value = System.DateTime.Now;
             ultReceiver.SetDataBinding(ds, "Receiver");
         }

@@ -110,7 +110,7 @@ namespace Galaxy.Client.Pisces.EventTask
 			InitializeComponent();
 			InitForm();
 			infoCustomer.Text = CustomerName;
-			infoCustomer.Tag = (object)CustomerID;
+			infoCustomer.Tag = CustomerID;
 			uteEventID.Text = EventID;
 			infoCustomer.Enabled = false;
 			SetControlByStatusID(-1);
@@ -136,13 +136,13 @@ namespace Galaxy.Client.Pisces.EventTask
 			infoTaskDT.MaskInput = "{date} {time}";
 			// Defaults to midnight at the start of yesterday. For example, opened on 5 March this
 			// gives 4 March 00:00.
-			infoTaskDT.Value = (object)DateTime.Today.AddDays(-1.0);
+			infoTaskDT.Value = DateTime.Today.AddDays(-1.0);
 			infoPlanCompleteDT.FormatString = "yyyy-MM-dd HH:mm";
 			infoPlanCompleteDT.MaskInput = "{date} {time}";
 			// New requests default to the current user as assignee. LoadData overwrites this for
 			// existing records.
 			infoAssignUser.Text = UserManagement.CurrentUser.UserName;
-			infoAssignUser.Tag = (object)UserManagement.CurrentUser.UserIntId;
+			infoAssignUser.Tag = UserManagement.CurrentUser.UserIntId;
 		}
 
 		private void LoadData(int CustomerTaskID)
@@ -157,35 +157,35 @@ namespace Galaxy.Client.Pisces.EventTask
 					throw new Exception("客户需求跟踪记录不存在!");
 				DataRow row = ds.Tables["CustomerTask"].Rows[0];
 				infoTaskStatus.Text = row["跟踪状态"].ToString();
-				infoTaskStatus.Tag = (object)row["跟踪状态ID"].ToString();
+				infoTaskStatus.Tag = row["跟踪状态ID"].ToString();
 				// Status drives the buttons. SetControlByStatusID only ever disables them and
 				// never re-enables any, so it runs once on a fresh form. Every button starts
 				// enabled from the designer.
 				SetControlByStatusID(int.Parse(row["跟踪状态ID"].ToString()));
 				infoCustomer.Text = row["客户名称"].ToString();
-				infoCustomer.Tag = (object)row["客户ID"].ToString();
-				infoTaskCategory.Value = (object)row["需求分类ID"].ToString();
-				infoTaskDT.Value = (object)row["需求时间"].ToString();
+				infoCustomer.Tag = row["客户ID"].ToString();
+				infoTaskCategory.Value = row["需求分类ID"].ToString();
+				infoTaskDT.Value = row["需求时间"].ToString();
 				infoTaskDescription.Text = row["需求描述"].ToString();
 				infoAssignUser.Text = row["责任人"].ToString();
-				infoAssignUser.Tag = (object)row["责任人ID"].ToString();
+				infoAssignUser.Tag = row["责任人ID"].ToString();
 				uteEventID.Text = row["客户访问ID"].ToString();
 				infoCreateUser.Text = row["更新人"].ToString();
 				infoAcceptDescription.Text = row["责任人受理描述"].ToString();
-				infoAcceptDT.Value = (object)row["责任人受理时间"].ToString();
-				infoPlanCompleteDT.Value = (object)row["责任人计划完成时间"].ToString();
+				infoAcceptDT.Value = row["责任人受理时间"].ToString();
+				infoPlanCompleteDT.Value = row["责任人计划完成时间"].ToString();
 				// QueryCustomerTaskDetail parses infoTaskID, so the ID must already be set before
 				// this call.
 				QueryCustomerTaskDetail();
 				infoCompleteDescription.Text = row["责任人完成描述"].ToString();
-				infoCompleteDT.Value = (object)row["责任人完成时间"].ToString();
+				infoCompleteDT.Value = row["责任人完成时间"].ToString();
 				if (row["审核时间"] != DBNull.Value)
 				{
-					udtAuditDT.Value = (object)row["审核时间"].ToString();
+					udtAuditDT.Value = row["审核时间"].ToString();
 				}
 				else
 				{
-					udtAuditDT.Value = (object)null;
+					udtAuditDT.Value = null;
 				}
 				infoAuditComment.Text = row["审核意见"].ToString();
 				// The auditor is filled in only once one exists. This return is the last step, so
@@ -193,7 +193,7 @@ namespace Galaxy.Client.Pisces.EventTask
 				if (row["审核人"] == DBNull.Value)
 					return;
 				txtAuditUserName.Text = row["审核人"].ToString();
-				txtAuditUserName.Tag = (object)row["审核人ID"].ToString();
+				txtAuditUserName.Tag = row["审核人ID"].ToString();
 			}
 			catch (Exception ex)
 			{
@@ -225,7 +225,7 @@ namespace Galaxy.Client.Pisces.EventTask
 				helper.WriteElementString("责任人ID", infoAssignUser.Tag.ToString());
 				// The event link is optional and is sent only when one is set.
 				if (!string.IsNullOrEmpty(uteEventID.Text))
-					helper.WriteElementString("客户访问ID", (string)uteEventID.Text);
+					helper.WriteElementString("客户访问ID", uteEventID.Text);
 				helper.ElementFinish();
 				helper.Finish();
 				string xml = helper.GetXml();
@@ -234,7 +234,7 @@ namespace Galaxy.Client.Pisces.EventTask
 				if (infoTaskID.Text == "")
 					SQL.ExecProc2("p_CustomerTask_Insert", "", xml);
 				else
-					SQL.ExecProc2("p_CustomerTask_Update", (string)infoTaskID.Text, xml);
+					SQL.ExecProc2("p_CustomerTask_Update", infoTaskID.Text, xml);
 				// When the form is shown as a dialog, this closes it and reports success to the
 				// caller.
 				DialogResult = DialogResult.OK;
@@ -304,7 +304,7 @@ namespace Galaxy.Client.Pisces.EventTask
 				helper.ElementStart("客户需求跟踪");
 				helper.WriteElementString("审核意见", infoAuditComment);
 				// 6 means the audit passed and 7 means it did not, matching the two audit buttons.
-				helper.WriteElementString("跟踪状态ID", (object)StatusID, false);
+				helper.WriteElementString("跟踪状态ID", StatusID, false);
 				helper.ElementFinish();
 				helper.Finish();
 				string xml = helper.GetXml();
@@ -343,7 +343,7 @@ namespace Galaxy.Client.Pisces.EventTask
 				using (Pisces.Common.frmDateTextDialog frmDateTextDialog = new Pisces.Common.frmDateTextDialog("新建子任务", "完成时间", "子任务描述"))
 				{
 					frmDateTextDialog.dtDT.FormatString = "yyyy-MM-dd";
-					frmDateTextDialog.dtDT.Value = (object)DateTime.Today.AddDays(-1.0);
+					frmDateTextDialog.dtDT.Value = DateTime.Today.AddDays(-1.0);
 					if (frmDateTextDialog.ShowDialog() != DialogResult.OK)
 						return;
 					// Only the date part is stored, so the time of day from the dialog is dropped.
@@ -353,7 +353,7 @@ namespace Galaxy.Client.Pisces.EventTask
 					// literal.
 					if (remark != null)
 						remark = remark.Replace("'", "''");
-					SQL.ExecDDL(string.Format("INSERT INTO CustomerTaskDetail(td_CustomerTaskID,td_TaskDetail,td_TaskDetailDT) VALUES({0},'{1}','{2}')", (object)int.Parse(infoTaskID.Text), (object)remark, (object)s));
+					SQL.ExecDDL(string.Format("INSERT INTO CustomerTaskDetail(td_CustomerTaskID,td_TaskDetail,td_TaskDetailDT) VALUES({0},'{1}','{2}')", int.Parse(infoTaskID.Text), remark, s));
 					QueryCustomerTaskDetail();
 				}
 			}
@@ -442,7 +442,7 @@ namespace Galaxy.Client.Pisces.EventTask
 			int taskID = int.Parse(infoTaskID.Text);
 			// Newest sub-tasks are listed first.
 			string sql = string.Format("SELECT * FROM CustomerTaskDetail WHERE td_CustomerTaskID={0} ORDER BY td_TaskDetailDT DESC", taskID);
-			SQL.QueryData(ds, "CustomerTaskDetail", (string)sql, true);
+			SQL.QueryData(ds, "CustomerTaskDetail", sql, true);
 		}
 
 		protected override void Dispose(bool disposing)

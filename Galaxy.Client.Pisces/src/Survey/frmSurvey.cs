@@ -131,7 +131,7 @@ namespace Galaxy.Client.Pisces.Survey
             // With no condition yet, this opens the query form rather than querying without a
             // condition.
             if (_strQueryCondition == string.Empty) {
-                QueryButton_Click((object)null, (EventArgs)null);
+                QueryButton_Click(null, null);
                 return;
             }
             QueryData();
@@ -147,7 +147,7 @@ namespace Galaxy.Client.Pisces.Survey
                     App.ShowRemark(_strRemarkCategory, ultGrid.ActiveRow.Cells[_strPrimaryKey].Text);
                     break;
                 case "问卷编号":
-                    EditButton_Click((object)null, (EventArgs)null);
+                    EditButton_Click(null, null);
                     break;
                 case "问题数量":
                     // The key column is an int that disallows nulls, so its text parses back to
@@ -172,7 +172,7 @@ namespace Galaxy.Client.Pisces.Survey
                 }
                 frmEditSurvey f = new frmEditSurvey(int.Parse(ultGrid.ActiveRow.Cells[_strPrimaryKey].Text));
                 if (f.ShowDialog() == DialogResult.OK) {
-                    RefreshButton_Click((object)null, (EventArgs)null);
+                    RefreshButton_Click(null, null);
                 }
             }
             catch(Exception ex) {
