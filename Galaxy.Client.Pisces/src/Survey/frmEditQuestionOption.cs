@@ -3,13 +3,13 @@ using System.Windows.Forms;
 namespace Galaxy.Client.Pisces.Survey
 {
     /// <summary>
-    /// 编辑选择题的可选答案, 每行一个; 确定后 R 为编辑后的文本 (写回 sq_QuestionOption).
+    /// 编辑选择题的可选答案, 每行一个; 确定后 OptionsText 为编辑后的文本 (写回 sq_QuestionOption).
     /// </summary>
     public class frmEditQuestionOption : Form
     {
         private readonly TextBox txtOptions = new TextBox();
 
-        public string R { get; private set; }
+        public string OptionsText { get; private set; }
 
         public frmEditQuestionOption(string strOptions)
         {
@@ -21,12 +21,12 @@ namespace Galaxy.Client.Pisces.Survey
             txtOptions.AcceptsReturn = true;
             txtOptions.SetBounds(8, 8, 344, 210);
             txtOptions.Text = strOptions;
-            R = strOptions;
+            OptionsText = strOptions;
             Button btnOK = new Button() { Text = "确定", Left = 196, Top = 226, Width = 75 };
             Button btnCancel = new Button() { Text = "取消", Left = 277, Top = 226, Width = 75, DialogResult = DialogResult.Cancel };
             btnOK.Click += (s, e) =>
             {
-                R = txtOptions.Text.Trim();
+                OptionsText = txtOptions.Text.Trim();
                 this.DialogResult = DialogResult.OK;
             };
             this.CancelButton = btnCancel;

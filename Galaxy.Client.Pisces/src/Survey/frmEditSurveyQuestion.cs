@@ -12,7 +12,7 @@ namespace Galaxy.Client.Pisces.Survey
     public partial class frmEditSurveyQuestion : Form
     {
         private int _ID;
-        public int R { get; set; }
+        public int QuestionCount { get; set; }
         public frmEditSurveyQuestion(int ID)
         {
             InitializeComponent();
@@ -141,7 +141,7 @@ namespace Galaxy.Client.Pisces.Survey
                 // The cell keeps its old options unless the dialog returns OK.
                 if (frm.DialogResult == DialogResult.OK)
                 {
-                    e.Cell.Value = frm.R;
+                    e.Cell.Value = frm.OptionsText;
                 }
                 frm.Dispose();
             }
@@ -165,8 +165,8 @@ namespace Galaxy.Client.Pisces.Survey
                     return;
                 }
                 this.DialogResult = DialogResult.OK;
-                // The caller reads R as the number of questions saved.
-                R = ds.Tables[0].Rows.Count;
+                // The caller reads QuestionCount as the number of questions saved.
+                QuestionCount = ds.Tables[0].Rows.Count;
                 this.Close();
             }
             catch (Exception ex)

@@ -157,7 +157,7 @@ namespace Galaxy.Client.Pisces.Survey
                     if (f.DialogResult == DialogResult.OK) {
                         // The cell changes only when the dialog closes with OK; a cancel leaves
                         // the grid value as it was.
-                        e.Cell.Value = f.R;
+                        e.Cell.Value = f.QuestionCount;
                     }
                     f = null;
                     break;

@@ -47,7 +47,7 @@ namespace Galaxy.Tests.ClientPisces
                 Field<Button>(ask, "btnOK").Focus();
                 Application.DoEvents();
                 Answering(DialogResult.OK, () => Call(ask, "btnOK_Click", null, EventArgs.Empty));
-                Assert.Equal(2, ask.R);
+                Assert.Equal(2, ask.QuestionCount);
             }
             DataTable saved = Field<DataSet>(new frmEditSurveyQuestion(id), "ds").Tables[0];
             Assert.Equal(new[] { "您的建议", "您的意见" }, saved.Rows.Cast<DataRow>().Select(r => (string)r["sq_Question"]).OrderBy(q => q));

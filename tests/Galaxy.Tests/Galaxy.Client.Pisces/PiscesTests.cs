@@ -588,7 +588,7 @@ namespace Galaxy.Tests.ClientPisces
                 frmEditSurveyQuestion ask = new frmEditSurveyQuestion(id);
                 addQuestion(ask);
                 Answering(DialogResult.OK, () => Call(ask, "btnOK_Click", null, EventArgs.Empty));
-                Assert.Equal(1, ask.R);
+                Assert.Equal(1, ask.QuestionCount);
                 Assert.Equal(1, (int)survey()["cs_QuestionS"]);
                 Assert.Equal("您的意见", Field<DataSet>(new frmEditSurveyQuestion(id), "ds").Tables[0].Rows[0]["sq_Question"]);
 
