@@ -13,13 +13,11 @@ namespace Galaxy.Client.Smart
         public static byte[] MD5Encode(string source)
         {
             MD5 md5 = MD5.Create();
-            byte[] result = md5.ComputeHash(Encoding.UTF8.GetBytes(source));
-            return result;
+            return md5.ComputeHash(Encoding.UTF8.GetBytes(source));
         }
         public static string Base64(byte[] inArray)
         {
-            string result = Convert.ToBase64String(inArray);
-            return result;
+            return Convert.ToBase64String(inArray);
         }
 
 

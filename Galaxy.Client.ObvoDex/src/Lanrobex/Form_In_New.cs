@@ -110,8 +110,7 @@ namespace Galaxy.Client.ObvoDex.Lanrobex
         /// <summary>The number in a totals text such as " TOTAL GROSS : 12.5 KG".</summary>
         private static string Number(string text)
         {
-            string s = text.Substring(text.IndexOf(':') + 1).ToUpper().Replace("KG", string.Empty).Trim();
-            return s;
+            return text.Substring(text.IndexOf(':') + 1).ToUpper().Replace("KG", string.Empty).Trim();
         }
 
         private void SaveData()
