@@ -67,7 +67,7 @@ namespace Galaxy.Client.Pass
             comboBoxCompanys();
             // This must run before base.QueryData below, because QueryData reads
             // _dthelper.isChecked and would fail on a null helper.
-            this._dthelper = ultDateHelper.SetDateRange(this.chkDT, this.dtFrom, this.dtTo, -2);
+            this._dthelper = ultDateHelper.SetDateRange(this.chkDT, this.dtFrom, this.dtTo, SystemValue.Enum_Set_Dt.pre2);
 
            
             // Runs after InitEvent has filled the combo boxes, so the category and place filters

@@ -72,7 +72,7 @@ namespace Galaxy.Client.Pass
             comboBoxCompanys();
             // -2 sets the default range to the last two months. chkDT starts checked, so the first
             // query is limited to that range.
-            _dthelper = ultDateHelper.SetDateRange(chkDT, dtFrom, dtTo, -2);//-2:最近两个月
+            _dthelper = ultDateHelper.SetDateRange(chkDT, dtFrom, dtTo, SystemValue.Enum_Set_Dt.pre2);//-2:最近两个月
 			// The initial load runs after the filters and date helper are set up, because
 			// QueryData reads them.
 			base.QueryData();

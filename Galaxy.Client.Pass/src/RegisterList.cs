@@ -65,7 +65,7 @@ namespace Galaxy.Client.Pass
             ultGridHelper.GXSetGridNormalStyle(ultGrid, true, true);
             ultGridHelper.GXSetColumnSummary(ultGrid, true, "");
             ultGridHelper.GXSetColumnButtonBig(ultGrid, "附言,仓库附言");
-            _dthelper = ultDateHelper.SetDateRange(chkDT, dtFrom, dtTo,-2);
+            _dthelper = ultDateHelper.SetDateRange(chkDT, dtFrom, dtTo, SystemValue.Enum_Set_Dt.pre2);
             base.QueryData();
         }
 

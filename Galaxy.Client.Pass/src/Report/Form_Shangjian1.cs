@@ -32,7 +32,7 @@ namespace Galaxy.Client.Pass.Report
             Galaxy.Client.Smart.ultGridHelper.GXSetColumnSummary(this.ultGrid, true, "");//增加总和
             ultGridHelper.GXSetColumnButtonBig(this.ultGrid, "附言");
 
-            _dthelper = ultDateHelper.SetDateRange(this.chkDT, this.dtFrom, this.dtTo, -2);
+            _dthelper = ultDateHelper.SetDateRange(this.chkDT, this.dtFrom, this.dtTo, SystemValue.Enum_Set_Dt.pre2);
         }
 
         private void InitEvent()
