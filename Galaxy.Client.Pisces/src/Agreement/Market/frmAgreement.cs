@@ -35,22 +35,22 @@ namespace Galaxy.Client.Pisces.Agreement.Market
             infoTELLERARemark.Visible = false;
             switch (BusinessCategoryID)
             {
-                case 4:
+                case CONST.BusinessCategory.市场_延伸服务:
                     ultComboEditorHelper.GXToBusinessCategorySub(infoSubBusinessCategory, "市场服务.延伸服务");
                     lb_SubBusinessCategory.Visible = true;
                     infoSubBusinessCategory.Visible = true;
                     break;
-                case 16:
+                case CONST.BusinessCategory.市场_综合服务:
                     ultComboEditorHelper.GXToBusinessCategorySub(infoSubBusinessCategory, "市场服务.综合套餐服务");
                     lb_SubBusinessCategory.Visible = true;
                     infoSubBusinessCategory.Visible = true;
                     break;
-                case 2://设备租赁
+                case CONST.BusinessCategory.市场_设备租赁://设备租赁
                     ultComboEditorHelper.GXToBusinessCategorySub(infoSubBusinessCategory, "市场服务.设备租赁");
                     lb_SubBusinessCategory.Visible = true;
                     infoSubBusinessCategory.Visible = true;
                     break;
-                case 24://委托咨询
+                case CONST.BusinessCategory.市场_委托咨询://委托咨询
                     ultComboEditorHelper.GXToBusinessCategorySub(infoSubBusinessCategory, "市场服务.委托咨询");
                     lb_SubBusinessCategory.Visible = true;
                     infoSubBusinessCategory.Visible = true;
@@ -62,30 +62,30 @@ namespace Galaxy.Client.Pisces.Agreement.Market
                     break;
             }
 
-            if (BusinessCategoryID != 1) ultGridHelper.GXSetColumnHidden(ultGrid, "结算方式,费率or定额");
-            if (BusinessCategoryID != 24) ultGridHelper.GXSetColumnHidden(ultGrid, "委托年度,委托资格认定,委托联合年检,委托流转税补贴,委托企业所得税补贴,委托个人所得税补贴");
+            if (BusinessCategoryID != CONST.BusinessCategory.市场_交易费) ultGridHelper.GXSetColumnHidden(ultGrid, "结算方式,费率or定额");
+            if (BusinessCategoryID != CONST.BusinessCategory.市场_委托咨询) ultGridHelper.GXSetColumnHidden(ultGrid, "委托年度,委托资格认定,委托联合年检,委托流转税补贴,委托企业所得税补贴,委托个人所得税补贴");
             ultGridHelper.GXSetColumnHidden(ultGrid, "开票,购票,红票,认证,抄税,取票,送票,寄票,分寄,取回单,资料报送,租用设备,其他,远程开票,抄税不清卡,销项平台,进项平台,代理记账,申报");
 
-            if (BusinessCategoryID != 4)
+            if (BusinessCategoryID != CONST.BusinessCategory.市场_延伸服务)
             {
                 ultGridHelper.GXSetColumnHidden(ultGrid, "EMS邮寄信息,开票张数限额");
                 chkShowMore.Visible = false;
             }
 
-            if (BusinessCategoryID != 16) ultGridHelper.GXSetColumnHidden(ultGrid, "财政补贴,一般年检,联合年检,汇算清缴,纳税申报,培训服务");
-            if (BusinessCategoryID == 1) ultGridHelper.GXSetColumnHidden(ultGrid, "服务费");
+            if (BusinessCategoryID != CONST.BusinessCategory.市场_综合服务) ultGridHelper.GXSetColumnHidden(ultGrid, "财政补贴,一般年检,联合年检,汇算清缴,纳税申报,培训服务");
+            if (BusinessCategoryID == CONST.BusinessCategory.市场_交易费) ultGridHelper.GXSetColumnHidden(ultGrid, "服务费");
 
             switch (BusinessCategoryID)
             {
-                case 1:
-                case 4:
+                case CONST.BusinessCategory.市场_交易费:
+                case CONST.BusinessCategory.市场_延伸服务:
                     break;
                 default:
                     ultGridHelper.GXSetColumnHidden(ultGrid, "结算周期,开票周期");
                     break;
             }
 
-            if (BusinessCategoryID == 1 || BusinessCategoryID == 10) ultGridHelper.GXSetColumnHidden(ultGrid, "子业务类别ID,子业务类别");
+            if (BusinessCategoryID == CONST.BusinessCategory.市场_交易费 || BusinessCategoryID == CONST.BusinessCategory.咨询_投资咨询) ultGridHelper.GXSetColumnHidden(ultGrid, "子业务类别ID,子业务类别");
 
             ultComboEditorHelper.GXToCompany(infoCompany, "综合市场", true, true);
             infoConfirmStatus.DataSource = new string[] { "", "已确认", "未确认" };
@@ -193,12 +193,12 @@ namespace Galaxy.Client.Pisces.Agreement.Market
             _ConditionList.Add(App.BuildCompanyCondition("所属公司ID", "综合市场"));
 
             string aip = "";
-            if (BusinessCategoryID == 1) aip = "v_AgreementTrade";
-            if (BusinessCategoryID == 23) aip = "v_AgreementMember";
-            if (BusinessCategoryID == 4) aip = "v_AgreementExtendService";
-            if (BusinessCategoryID == 16) aip = "v_AgreementComprehensive";
-            if (BusinessCategoryID == 2) aip = "v_AgreementEquipmentRent"; //设备租赁
-            if (BusinessCategoryID == 24) aip = "v_AgreementEntrust";//委托咨询
+            if (BusinessCategoryID == CONST.BusinessCategory.市场_交易费) aip = "v_AgreementTrade";
+            if (BusinessCategoryID == CONST.BusinessCategory.市场_会员费) aip = "v_AgreementMember";
+            if (BusinessCategoryID == CONST.BusinessCategory.市场_延伸服务) aip = "v_AgreementExtendService";
+            if (BusinessCategoryID == CONST.BusinessCategory.市场_综合服务) aip = "v_AgreementComprehensive";
+            if (BusinessCategoryID == CONST.BusinessCategory.市场_设备租赁) aip = "v_AgreementEquipmentRent"; //设备租赁
+            if (BusinessCategoryID == CONST.BusinessCategory.市场_委托咨询) aip = "v_AgreementEntrust";//委托咨询
 
             DoQuery(this.ds, "协议", aip, "客户编码", id);
         }
@@ -208,7 +208,7 @@ namespace Galaxy.Client.Pisces.Agreement.Market
 
         private void btnNew_Click()
         {
-            if (BusinessCategoryID == 1)
+            if (BusinessCategoryID == CONST.BusinessCategory.市场_交易费)
             {
                 using (frmAgreementTradeEdit edit = new frmAgreementTradeEdit())
                 {
@@ -230,7 +230,7 @@ namespace Galaxy.Client.Pisces.Agreement.Market
             if (ultGrid.ActiveRow == null) return;
             string id = ultGrid.ActiveRow.Cells[_strPrimaryKey].Text;
 
-            if (BusinessCategoryID == 1)
+            if (BusinessCategoryID == CONST.BusinessCategory.市场_交易费)
             {
                 using (frmAgreementTradeEdit edit = new frmAgreementTradeEdit())
                 {
@@ -254,12 +254,12 @@ namespace Galaxy.Client.Pisces.Agreement.Market
             string storeName = "p_Agreement_Delete";
             string sec = "";
 
-            if (BusinessCategoryID == 1) sec = "Pisces.Agreement.交易服务协议.维护";
-            if (BusinessCategoryID == 23) sec = "Pisces.Agreement.会员服务协议.维护";
-            if (BusinessCategoryID == 4) sec = "Pisces.Agreement.延伸服务协议.维护";
-            if (BusinessCategoryID == 16) sec = "Pisces.Agreement.综合服务协议.维护";
-            if (BusinessCategoryID == 2) sec = "Pisces.Agreement.设备租赁协议.维护"; //设备租赁
-            if (BusinessCategoryID == 24) sec = "Pisces.Agreement.委托咨询协议.维护"; //委托咨询
+            if (BusinessCategoryID == CONST.BusinessCategory.市场_交易费) sec = "Pisces.Agreement.交易服务协议.维护";
+            if (BusinessCategoryID == CONST.BusinessCategory.市场_会员费) sec = "Pisces.Agreement.会员服务协议.维护";
+            if (BusinessCategoryID == CONST.BusinessCategory.市场_延伸服务) sec = "Pisces.Agreement.延伸服务协议.维护";
+            if (BusinessCategoryID == CONST.BusinessCategory.市场_综合服务) sec = "Pisces.Agreement.综合服务协议.维护";
+            if (BusinessCategoryID == CONST.BusinessCategory.市场_设备租赁) sec = "Pisces.Agreement.设备租赁协议.维护"; //设备租赁
+            if (BusinessCategoryID == CONST.BusinessCategory.市场_委托咨询) sec = "Pisces.Agreement.委托咨询协议.维护"; //委托咨询
 
             int value = DocsExecProc(strConfirm, storeName, sec, true);
             if (value > 0) QueryData();
@@ -267,24 +267,24 @@ namespace Galaxy.Client.Pisces.Agreement.Market
 
         private string GetConfirmPermission()
         {
-            if (BusinessCategoryID == 1) return "Pisces.Agreement.交易服务协议.维护";
-            if (BusinessCategoryID == 23) return "Pisces.Agreement.会员服务协议.维护";
-            if (BusinessCategoryID == 4) return "Pisces.Agreement.延伸服务协议.维护";
-            if (BusinessCategoryID == 16) return "Pisces.Agreement.综合服务协议.维护";
-            if (BusinessCategoryID == 2) return "Pisces.Agreement.设备租赁协议.维护"; //设备租赁
-            if (BusinessCategoryID == 24) return "Pisces.Agreement.委托咨询协议.维护"; //委托咨询
+            if (BusinessCategoryID == CONST.BusinessCategory.市场_交易费) return "Pisces.Agreement.交易服务协议.维护";
+            if (BusinessCategoryID == CONST.BusinessCategory.市场_会员费) return "Pisces.Agreement.会员服务协议.维护";
+            if (BusinessCategoryID == CONST.BusinessCategory.市场_延伸服务) return "Pisces.Agreement.延伸服务协议.维护";
+            if (BusinessCategoryID == CONST.BusinessCategory.市场_综合服务) return "Pisces.Agreement.综合服务协议.维护";
+            if (BusinessCategoryID == CONST.BusinessCategory.市场_设备租赁) return "Pisces.Agreement.设备租赁协议.维护"; //设备租赁
+            if (BusinessCategoryID == CONST.BusinessCategory.市场_委托咨询) return "Pisces.Agreement.委托咨询协议.维护"; //委托咨询
 
             return "xxx";
         }
 
         private string GetCancelPermission()
         {
-            if (BusinessCategoryID == 1) return "Pisces.Agreement.交易服务协议.维护";
-            if (BusinessCategoryID == 23) return "Pisces.Agreement.会员服务协议.维护";
-            if (BusinessCategoryID == 4) return "Pisces.Agreement.延伸服务协议.维护";
-            if (BusinessCategoryID == 16) return "Pisces.Agreement.综合服务协议.维护";
-            if (BusinessCategoryID == 2) return "Pisces.Agreement.设备租赁协议.维护"; //设备租赁
-            if (BusinessCategoryID == 24) return "Pisces.Agreement.委托咨询协议.维护"; //委托咨询
+            if (BusinessCategoryID == CONST.BusinessCategory.市场_交易费) return "Pisces.Agreement.交易服务协议.维护";
+            if (BusinessCategoryID == CONST.BusinessCategory.市场_会员费) return "Pisces.Agreement.会员服务协议.维护";
+            if (BusinessCategoryID == CONST.BusinessCategory.市场_延伸服务) return "Pisces.Agreement.延伸服务协议.维护";
+            if (BusinessCategoryID == CONST.BusinessCategory.市场_综合服务) return "Pisces.Agreement.综合服务协议.维护";
+            if (BusinessCategoryID == CONST.BusinessCategory.市场_设备租赁) return "Pisces.Agreement.设备租赁协议.维护"; //设备租赁
+            if (BusinessCategoryID == CONST.BusinessCategory.市场_委托咨询) return "Pisces.Agreement.委托咨询协议.维护"; //委托咨询
 
             return "xxx";
         }

@@ -10,7 +10,7 @@ namespace Galaxy.Client.Pisces.Agreement.Market
         public frmAgreementComprehensive()
         {
             InitializeComponent();
-            INITFORM(16);
+            INITFORM(CONST.BusinessCategory.市场_综合服务);
             labCustomerAgreementNo.Text = "签约日期";
             ultGrid.DisplayLayout.Bands[0].Columns["客户协议编号"].Header.Caption = "签约日期";
         }

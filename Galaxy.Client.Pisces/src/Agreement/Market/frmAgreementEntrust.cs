@@ -14,7 +14,7 @@ namespace Galaxy.Client.Pisces.Agreement.Market
             this.InitializeComponent();
             // Runs after InitializeComponent, so the grid layout already exists when the base
             // setup starts.
-            this.INITFORM(0x18);
+            this.INITFORM(CONST.BusinessCategory.市场_委托咨询);
         }
 
         /// <summary>

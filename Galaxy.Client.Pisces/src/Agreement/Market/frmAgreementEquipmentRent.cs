@@ -14,7 +14,7 @@ namespace Galaxy.Client.Pisces.Agreement.Market {
             InitializeComponent();
             // Runs after InitializeComponent, so the grid band and columns defined here already
             // exist when the shared agreement setup runs.
-            INITFORM(2);
+            INITFORM(CONST.BusinessCategory.市场_设备租赁);
         }
 
         /// <summary>

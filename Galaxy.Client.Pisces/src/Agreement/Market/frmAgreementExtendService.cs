@@ -10,7 +10,7 @@ namespace Galaxy.Client.Pisces.Agreement.Market
 	{
 		public frmAgreementExtendService()
 		{
-			INITFORM(4);
+			INITFORM(CONST.BusinessCategory.市场_延伸服务);
 			Text = "延伸服务协议";
 		}	
 		protected override void Dispose( bool disposing ) 

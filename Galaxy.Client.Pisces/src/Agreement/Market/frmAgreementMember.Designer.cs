@@ -15,7 +15,7 @@ namespace Galaxy.Client.Pisces.Agreement.Market
             InitializeComponent();
 
             //会员协议的规则是23
-            this.INITFORM(23);
+            this.INITFORM(CONST.BusinessCategory.市场_会员费);
         }
 
         /// <summary>

@@ -26,7 +26,7 @@ namespace Galaxy.Client.Pisces.Agreement.Market
             // INITFORM comes from the base class and runs after InitializeComponent, so the grid
             // and the query group it works on already exist; the meaning of the argument 1 is not
             // shown here.
-            INITFORM(1);
+            INITFORM(CONST.BusinessCategory.市场_交易费);
         }
         /// <summary>
         /// 清理所有正在使用的资源。 
