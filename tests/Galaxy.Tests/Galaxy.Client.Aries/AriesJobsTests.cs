@@ -17,7 +17,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 namespace Galaxy.Tests.ClientAries
 {
     /// <summary>
-    /// 004's jobs of issue 40 through their screens, on the Pisces catalog, as the administrator of company 1: EMS, room-rent
+    /// 004's jobs through their screens, on the Pisces catalog, as the administrator of company 1: EMS, room-rent
     /// and pre-classification settlements, consulting acceptance, billing, registers and labels, gold-tax disks, EMS
     /// invoices, write-offs and payouts, NC vouchers, the seller's red invoices.
     /// </summary>
