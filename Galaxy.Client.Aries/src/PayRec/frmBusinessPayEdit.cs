@@ -87,7 +87,7 @@ namespace Galaxy.Client.Aries.PayRec
         {
             // Sets the window title from the pay item passed in. Any other value, including 0 when
             // no second argument was given, keeps the designer title "付款申请".
-            switch ((int)RecPayItem)
+            switch (RecPayItem)
             {
                 case 17:
                     this.Text = "付款申请.代付购票费";

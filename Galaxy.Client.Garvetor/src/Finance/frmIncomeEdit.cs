@@ -177,7 +177,7 @@ namespace Galaxy.Client.Garvetor.Finance
                 if (this.IncomeID == "")
                 {
                     this.infoCurrency.Value = "CNY";
-                    this.info100RateToCNY.Value = (int)100;
+                    this.info100RateToCNY.Value = 100;
                     this.optVoucherYes.Checked = true;
                     this.optVoucherNo.Checked = false;
                 }

@@ -113,9 +113,9 @@ namespace Galaxy.Client.Garvetor.Import
 				string id = ultGrid.ActiveRow.Cells[_strPrimaryKey].Text;
 				using (Finance.frmBankFeeEdit edit = new Finance.frmBankFeeEdit())
 				{
-					// The array is passed as empty, the number 53, then the slip ID; the grid is
+					// The array is passed as empty, category "53", then the slip ID; the grid is
 					// only requeried when the dialog returns OK.
-					if (edit.ShowForm(new string[] { "", Convert.ToString(53), id }) == DialogResult.OK)
+					if (edit.ShowForm(new string[] { "", "53", id }) == DialogResult.OK)
 					{
 						base.QueryData();
 					}

@@ -112,7 +112,7 @@ namespace Galaxy.Client.Garvetor.Others
                     num += double.Parse(row["金额CNY"].ToString());
                 }
             }
-            this.infoProfitFinalAmt.Value = Math.Round((double)(num - this.infoAccruedExpense.GXValue()), 2);
+            this.infoProfitFinalAmt.Value = Math.Round(num - this.infoAccruedExpense.GXValue(), 2);
             // Final profit turns red only when it falls more than 0.01 below the agreed profit, so
             // a rounding difference of a cent does not flag it. Save uses the same threshold
             // before it asks for confirmation.
