@@ -139,18 +139,18 @@ namespace Galaxy.Client.Garvetor.Import
                 this.infoBusinessCategory.Text = SQL.GetValue(s);
 
                 //来款单加载
-                if (this.infoBusinessCategory.Tag.ToString() == 5.ToString())
+                if (this.infoBusinessCategory.Tag.ToString() == ((int)BusinessCategory.进口).ToString())
                 {
-                    RPCategoryID = 1.ToString();
+                    RPCategoryID = ((int)RepaymentCategory.代收代付请款).ToString();
                 }
                 else
                 {
-                    RPCategoryID = 2.ToString();
+                    RPCategoryID = ((int)RepaymentCategory.成本付款请款).ToString();
                 }
 
                 // Only the available column that matches the category is shown, because that is
                 // the one used to cap the allocation.
-                if (RPCategoryID == 1.ToString())
+                if (RPCategoryID == ((int)RepaymentCategory.代收代付请款).ToString())
                 {
                     ultGrid.DisplayLayout.Bands[0].Columns["代收代付可用"].Hidden = false;
                     ultGrid.DisplayLayout.Bands[0].Columns["成本付款可用"].Hidden = true;

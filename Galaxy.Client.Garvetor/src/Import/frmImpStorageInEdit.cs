@@ -95,7 +95,7 @@ namespace Galaxy.Client.Garvetor.Import {
                 if (this.id == "") {
                     // New-record path: the first row returned from the contract selection supplies
                     // the company, customer, contract, currency and amount.
-                    dataTable = app.SelectContracts(false, "", "", 6.ToString());
+                    dataTable = app.SelectContracts(false, "", "", ((int)BusinessCategoryCode.ImportPurchase).ToString());
                     // No matching contract means there is nothing to fill in, so the dialog is not
                     // shown.
                     if (dataTable == null || dataTable.Rows.Count == 0) {
