@@ -125,12 +125,12 @@ namespace Galaxy.Client.Aries
 
             // Only company 27 has its remark cut down to a fee category. Every other company gets
             // "#" before the invoice number, and that form is used in both the abstract and free1.
-            if (CompanyID == 27.ToString())
+            if (CompanyID == CONST.CompanyID.三市场.ToString())
             {
                 Remark = NCVoucher.GetRemark(Remark);
             }
 
-            if (CompanyID != 27.ToString()) { InvoiceNo = "#" + InvoiceNo; }
+            if (CompanyID != CONST.CompanyID.三市场.ToString()) { InvoiceNo = "#" + InvoiceNo; }
 
             #region 应收
             // Any failure is rethrown with the customer and invoice number. Lines appended before
@@ -167,9 +167,9 @@ namespace Galaxy.Client.Aries
                     v1.Add(InvoiceAmt);
                     // Business type 14 at company 17 uses the fixed customer code "T0005" instead
                     // of the invoice's NC customer. The department code stays the invoice's.
-                    if (BizTypeID == 14.ToString() )
+                    if (BizTypeID == CONST.BusinessCatogory.咨询_房屋租赁.ToString())
                     {
-                        if (CompanyID == 17.ToString())
+                        if (CompanyID == CONST.CompanyID.二市场.ToString())
                         {
                             v1.Add("T0005");
                             v1.Add(NC_DeptCode);
@@ -212,9 +212,9 @@ namespace Galaxy.Client.Aries
                     v3.Add(v_Subject_InvoiceAmount);
                     v3.Add("0");
                     v3.Add(TotalAmt);
-                    if (BizTypeID == 14.ToString() )
+                    if (BizTypeID == CONST.BusinessCatogory.咨询_房屋租赁.ToString())
                     {
-                        if (CompanyID == 17.ToString())
+                        if (CompanyID == CONST.CompanyID.二市场.ToString())
                         {
                             v3.Add("T0005");
                             v3.Add(NC_DeptCode);
@@ -300,11 +300,11 @@ namespace Galaxy.Client.Aries
                         // The remark comes from the income record, not the invoice. It is
                         // shortened only for company 27.
                         string IncomeRemark = r["备注"].ToString();
-                        if (CompanyID == 27.ToString())
+                        if (CompanyID == CONST.CompanyID.三市场.ToString())
                         {
                             IncomeRemark = GetRemark(IncomeRemark);
                         }
-                        if (CompanyID != 27.ToString()) { v_InvoiceNo = "#" + v_InvoiceNo; }
+                        if (CompanyID != CONST.CompanyID.三市场.ToString()) { v_InvoiceNo = "#" + v_InvoiceNo; }
 
                         v_Subject = SQL.GetValue(string.Format("select dbo.NC_应收科目({0})", ToID(InvoiceID)));
                         if (v_Subject == "") { throw new Exception("贷方科目设置无效(请检查dbo.NC_应收科目)!"); }
