@@ -70,115 +70,115 @@ namespace Galaxy.Client.Garvetor.Export
                 }
                 else
                 {
-                    string str2 = str1 + string.Format("(客户ID={0})", (object)((Control)this.ultCustomer).Tag.ToString()) + string.Format(" and (所属公司ID={0})", (object)this.infoCompany.SelectedItem.DataValue.ToString());
+                    string condition = str1 + string.Format("(客户ID={0})", (object)((Control)this.ultCustomer).Tag.ToString()) + string.Format(" and (所属公司ID={0})", (object)this.infoCompany.SelectedItem.DataValue.ToString());
                     // Index 0 adds no business type filter. Indices 1 and 2 map to type IDs 7 and
                     // 8.
                     switch (this.cboBusinessCategory.SelectedIndex)
                     {
                         case 1:
-                            str2 += " and (业务类型ID=7)";
+                            condition += " and (业务类型ID=7)";
                             break;
                         case 2:
-                            str2 += " and (业务类型ID=8)";
+                            condition += " and (业务类型ID=8)";
                             break;
                     }
                     // Index 1 narrows the selection further to contracts that have never had an
                     // agent fee record.
                     if (this.cb_SettleRange.SelectedIndex == 1)
-                        str2 += " and (代理费ID is null)";
+                        condition += " and (代理费ID is null)";
                     // Only contracts whose agent fee has not been invoiced (null or 0) are
                     // eligible.
-                    DataTable dataTable1 = SQL.GetDataTable("select * FROM jck.v_ContractExport_AgentFee where " + (str2 + " and (代理费已开票金额 is null or 代理费已开票金额 = 0 )"));
-                    Dictionary<string, DataRow> dictionary = new Dictionary<string, DataRow>();
-                    foreach (DataRow dataRow1 in (InternalDataCollectionBase)dataTable1.Rows)
+                    DataTable contracts = SQL.GetDataTable("select * FROM jck.v_ContractExport_AgentFee where " + (condition + " and (代理费已开票金额 is null or 代理费已开票金额 = 0 )"));
+                    Dictionary<string, DataRow> agreements = new Dictionary<string, DataRow>();
+                    foreach (DataRow contractRow in (InternalDataCollectionBase)contracts.Rows)
                     {
-                        string settlementCurrency = dataRow1["货币"].ToString();
-                        string principalamount = dataRow1["金额"].ToString();
-                        string str3 = dataRow1["合同日期"].ToString();
-                        string str4 = dataRow1["合同ID"].ToString();
-                        DataRow dataRow2;
+                        string settlementCurrency = contractRow["货币"].ToString();
+                        string principalamount = contractRow["金额"].ToString();
+                        string contractDate = contractRow["合同日期"].ToString();
+                        string contractID = contractRow["合同ID"].ToString();
+                        DataRow agreementRow;
                         // Agreement rows are cached by agreement ID, so each agreement is queried
                         // once per run no matter how many contracts share it. Rows[0] throws when
                         // the agreement row is absent, and the catch below reports it.
-                        if (!dictionary.ContainsKey(dataRow1["协议ID"].ToString()))
+                        if (!agreements.ContainsKey(contractRow["协议ID"].ToString()))
                         {
-                            dataRow2 = SQL.GetDataTable("SELECT * FROM jck.AgreementExport WHERE (ae_AgreementID = " + dataRow1["协议ID"].ToString() + ")").Rows[0];
-                            dictionary.Add(dataRow1["协议ID"].ToString(), dataRow2);
+                            agreementRow = SQL.GetDataTable("SELECT * FROM jck.AgreementExport WHERE (ae_AgreementID = " + contractRow["协议ID"].ToString() + ")").Rows[0];
+                            agreements.Add(contractRow["协议ID"].ToString(), agreementRow);
                         }
                         else
-                            dictionary.TryGetValue(dataRow1["协议ID"].ToString(), out dataRow2);
-                        string index = dataRow2["ae_SettlementCategoryID"].ToString();
-                        dataRow2["ae_AgreementID"].ToString();
-                        string str5 = dataRow2["ae_MinAmount"].ToString();
+                            agreements.TryGetValue(contractRow["协议ID"].ToString(), out agreementRow);
+                        string settlementCategoryID = agreementRow["ae_SettlementCategoryID"].ToString();
+                        agreementRow["ae_AgreementID"].ToString();
+                        string minAmount = agreementRow["ae_MinAmount"].ToString();
                         // An empty minimum becomes 0, so the lower clamp has no effect.
-                        if (str5 == "")
-                            str5 = "0";
-                        string str6 = dataRow2["ae_MaxAmount"].ToString();
-                        if (str6 == "")
-                            str6 = int.MaxValue.ToString();
+                        if (minAmount == "")
+                            minAmount = "0";
+                        string maxAmount = agreementRow["ae_MaxAmount"].ToString();
+                        if (maxAmount == "")
+                            maxAmount = int.MaxValue.ToString();
                         string settlementRule = string.Empty;
                         // The contract currency must match one of the agreement's four currency
                         // slots. Otherwise the whole settlement stops, and nothing is saved,
                         // because the procedure call comes only after the loop.
-                        if (dataRow2["ae_100UnitCurrency"].ToString() == settlementCurrency)
-                            settlementRule = dataRow2["ae_100UnitCNY"].ToString();
-                        else if (dataRow2["ae_100UnitCurrency2"].ToString() == settlementCurrency)
-                            settlementRule = dataRow2["ae_100UnitCNY2"].ToString();
-                        else if (dataRow2["ae_100UnitCurrency3"].ToString() == settlementCurrency)
-                            settlementRule = dataRow2["ae_100UnitCNY3"].ToString();
-                        else if (dataRow2["ae_100UnitCurrency4"].ToString() == settlementCurrency)
-                            settlementRule = dataRow2["ae_100UnitCNY4"].ToString();
+                        if (agreementRow["ae_100UnitCurrency"].ToString() == settlementCurrency)
+                            settlementRule = agreementRow["ae_100UnitCNY"].ToString();
+                        else if (agreementRow["ae_100UnitCurrency2"].ToString() == settlementCurrency)
+                            settlementRule = agreementRow["ae_100UnitCNY2"].ToString();
+                        else if (agreementRow["ae_100UnitCurrency3"].ToString() == settlementCurrency)
+                            settlementRule = agreementRow["ae_100UnitCNY3"].ToString();
+                        else if (agreementRow["ae_100UnitCurrency4"].ToString() == settlementCurrency)
+                            settlementRule = agreementRow["ae_100UnitCNY4"].ToString();
                         else
                             throw new Exception("没有找到外币金额设置!");
-                        string str7 = dataRow2["ae_SettlementRate100"].ToString();
-                        string str8 = dataRow2["ae_ExchangeRateCategoryID"].ToString();
-                        string str9 = dataRow2["ae_ExtraCharge"].ToString();
+                        string settlementRate100 = agreementRow["ae_SettlementRate100"].ToString();
+                        string exchangeRateCategoryID = agreementRow["ae_ExchangeRateCategoryID"].ToString();
+                        string extraCharge = agreementRow["ae_ExtraCharge"].ToString();
                         // An empty extra charge becomes 0, so it is always safe to parse and add.
-                        if (str9 == "")
-                            str9 = "0";
-                        dataRow2["ae_ExtraChargeItem"].ToString();
-                        dataRow2["ae_OthersChargeCategoryID"].ToString();
-                        dataRow2["ae_Commission"].ToString();
-                        switch (index)
+                        if (extraCharge == "")
+                            extraCharge = "0";
+                        agreementRow["ae_ExtraChargeItem"].ToString();
+                        agreementRow["ae_OthersChargeCategoryID"].ToString();
+                        agreementRow["ae_Commission"].ToString();
+                        switch (settlementCategoryID)
                         {
                             case "1":
-                                string rate1 = this.GetRate(str8, settlementCurrency, str3);
+                                string rate1 = this.GetRate(exchangeRateCategoryID, settlementCurrency, contractDate);
                                 // Fee is amount × (rate ÷ 100) × (SettlementRate100 ÷ 100),
                                 // rounded to 2 decimals. For example, 10000 × (650 ÷ 100) × (0.5 ÷
                                 // 100) = 325.00. The result is then held between the minimum and
                                 // maximum, and the extra charge is added after that, so the total
                                 // can exceed the maximum.
-                                double num1 = Math.Round(double.Parse(principalamount) * double.Parse(rate1) * 0.01 * double.Parse(str7) * 0.01, 2);
-                                if (num1 < double.Parse(str5))
-                                    num1 = double.Parse(str5);
-                                else if (num1 > double.Parse(str6))
-                                    num1 = double.Parse(str6);
+                                double feeByRate = Math.Round(double.Parse(principalamount) * double.Parse(rate1) * 0.01 * double.Parse(settlementRate100) * 0.01, 2);
+                                if (feeByRate < double.Parse(minAmount))
+                                    feeByRate = double.Parse(minAmount);
+                                else if (feeByRate > double.Parse(maxAmount))
+                                    feeByRate = double.Parse(maxAmount);
                                 // Only category 1 overwrites the settlement rate. Category 2 rows
                                 // carry the view's value into the XML.
-                                dataRow1["结算汇率"] = (object)rate1;
-                                if (str9 != string.Empty)
+                                contractRow["结算汇率"] = (object)rate1;
+                                if (extraCharge != string.Empty)
                                 {
-                                    dataRow1["代理费金额"] = (object)(double.Parse(str9) + num1).ToString();
+                                    contractRow["代理费金额"] = (object)(double.Parse(extraCharge) + feeByRate).ToString();
                                     continue;
                                 }
-                                dataRow1["代理费金额"] = (object)num1.ToString();
+                                contractRow["代理费金额"] = (object)feeByRate.ToString();
                                 continue;
                             case "2":
                                 string str11 = settlementRule;
                                 // The per-currency rule is a percentage of the unconverted amount.
                                 // For example, 10000 × 0.01 × 3 = 300.00. The same
                                 // clamp-then-add-extra-charge order applies as in category 1.
-                                double num2 = Math.Round(double.Parse(principalamount) * 0.01 * double.Parse(str11), 2);
-                                if (num2 < double.Parse(str5))
-                                    num2 = double.Parse(str5);
-                                else if (num2 > double.Parse(str6))
-                                    num2 = double.Parse(str6);
-                                if (str9 != string.Empty)
+                                double feeByCurrencyRule = Math.Round(double.Parse(principalamount) * 0.01 * double.Parse(str11), 2);
+                                if (feeByCurrencyRule < double.Parse(minAmount))
+                                    feeByCurrencyRule = double.Parse(minAmount);
+                                else if (feeByCurrencyRule > double.Parse(maxAmount))
+                                    feeByCurrencyRule = double.Parse(maxAmount);
+                                if (extraCharge != string.Empty)
                                 {
-                                    dataRow1["代理费金额"] = (object)(double.Parse(str9) + num2).ToString();
+                                    contractRow["代理费金额"] = (object)(double.Parse(extraCharge) + feeByCurrencyRule).ToString();
                                     continue;
                                 }
-                                dataRow1["代理费金额"] = (object)num2.ToString();
+                                contractRow["代理费金额"] = (object)feeByCurrencyRule.ToString();
                                 continue;
                             // For any other settlement category, the row keeps whatever fee and
                             // rate values the view returned, and it is still sent in the batch.
@@ -188,7 +188,7 @@ namespace Galaxy.Client.Garvetor.Export
                     }
                     xmlHelper xmlHelper = new xmlHelper();
                     xmlHelper.Start();
-                    foreach (DataRow dataRow in (InternalDataCollectionBase)dataTable1.Rows)
+                    foreach (DataRow dataRow in (InternalDataCollectionBase)contracts.Rows)
                     {
                         xmlHelper.ElementStart("代理费结算");
                         xmlHelper.WriteElementString("合同ID", dataRow["合同ID"].ToString());
@@ -222,34 +222,34 @@ namespace Galaxy.Client.Garvetor.Export
             // CNY needs no lookup. A rate of 100 per 100 makes the conversion factor 1.
             if (Currency == "CNY")
                 return "100";
-            string str = string.Empty;
+            string rate = string.Empty;
             switch (ai_ExchangeRateCategoryID)
             {
                 case "1":
                     // Category 1 uses the earliest rate recorded within the contract date's
                     // calendar month, which may fall before or after the contract date.
-                    DataTable dataTable1 = SQL.GetDataTable(string.Format("SELECT TOP (1) rd_Rate100 FROM ExchangeRateDaliy WHERE (rd_Currency = '{0}') AND (YEAR(rd_Date) = {1}) AND (MONTH(rd_Date) = {2}) ORDER BY rd_Date", (object)Currency.Replace("'", "''"), (object)DateTime.Parse(Date).Year.ToString(), (object)DateTime.Parse(Date).Month.ToString()));
-                    if (dataTable1.Rows.Count == 1)
+                    DataTable monthRates = SQL.GetDataTable(string.Format("SELECT TOP (1) rd_Rate100 FROM ExchangeRateDaliy WHERE (rd_Currency = '{0}') AND (YEAR(rd_Date) = {1}) AND (MONTH(rd_Date) = {2}) ORDER BY rd_Date", (object)Currency.Replace("'", "''"), (object)DateTime.Parse(Date).Year.ToString(), (object)DateTime.Parse(Date).Month.ToString()));
+                    if (monthRates.Rows.Count == 1)
                     {
-                        str = dataTable1.Rows[0][0].ToString();
+                        rate = monthRates.Rows[0][0].ToString();
                         break;
                     }
                     throw new Exception("发生月首日汇率没有找到");
                 case "2":
                     // Category 2 uses the first rate on or after the contract date, which can fall
                     // in a later month.
-                    DataTable dataTable2 = SQL.GetDataTable(string.Format("SELECT TOP (1) rd_Rate100 FROM ExchangeRateDaliy WHERE (rd_Currency = '{0}') AND (rd_Date >='{1}') ORDER BY rd_Date", (object)Currency.Replace("'", "''"), (object)DateTime.Parse(Date).ToString("yyyy-MM-dd")));
-                    if (dataTable2.Rows.Count != 1)
+                    DataTable laterRates = SQL.GetDataTable(string.Format("SELECT TOP (1) rd_Rate100 FROM ExchangeRateDaliy WHERE (rd_Currency = '{0}') AND (rd_Date >='{1}') ORDER BY rd_Date", (object)Currency.Replace("'", "''"), (object)DateTime.Parse(Date).ToString("yyyy-MM-dd")));
+                    if (laterRates.Rows.Count != 1)
                         throw new Exception("结算月首日汇率没有找到");
                     else
-                        str = dataTable2.Rows[0][0].ToString();
+                        rate = laterRates.Rows[0][0].ToString();
                     break;
                 default:
                     // Any other rate category ID aborts the whole settlement through the caller's
                     // catch.
                     throw new Exception("没有定义该汇率取值！");
             }
-            return str;
+            return rate;
         }
 
         protected override void Dispose(bool disposing)
