@@ -40,7 +40,7 @@ namespace Galaxy.Client.Garvetor.Export
             this.AddButton("结算", (Action)(() => this.btnSave()));
             ultComboEditorHelper.GXToCompany(this.infoCompany, "garvetor", true, true);
             ultTextEditorHelper.GXToCustomer(this.ultCustomer, true, false);
-            this.cboBusinessCategory.DataSource = (object)new string[3]
+            this.cboBusinessCategory.DataSource = new string[3]
             {
                 "全部",
                 "代理",
@@ -54,7 +54,6 @@ namespace Galaxy.Client.Garvetor.Export
         {
             try
             {
-                string str1 = string.Empty;
                 // The three checks run in order, and only the first missing field is reported.
                 if (((Control)this.ultCustomer).Text == string.Empty)
                 {
@@ -70,7 +69,7 @@ namespace Galaxy.Client.Garvetor.Export
                 }
                 else
                 {
-                    string condition = str1 + string.Format("(客户ID={0})", (object)((Control)this.ultCustomer).Tag.ToString()) + string.Format(" and (所属公司ID={0})", (object)this.infoCompany.SelectedItem.DataValue.ToString());
+                    string condition = string.Format("(客户ID={0})", ((Control)this.ultCustomer).Tag.ToString()) + string.Format(" and (所属公司ID={0})", this.infoCompany.SelectedItem.DataValue.ToString());
                     // Index 0 adds no business type filter. Indices 1 and 2 map to type IDs 7 and
                     // 8.
                     switch (this.cboBusinessCategory.SelectedIndex)
@@ -155,30 +154,29 @@ namespace Galaxy.Client.Garvetor.Export
                                     feeByRate = double.Parse(maxAmount);
                                 // Only category 1 overwrites the settlement rate. Category 2 rows
                                 // carry the view's value into the XML.
-                                contractRow["结算汇率"] = (object)rate1;
+                                contractRow["结算汇率"] = rate1;
                                 if (extraCharge != string.Empty)
                                 {
-                                    contractRow["代理费金额"] = (object)(double.Parse(extraCharge) + feeByRate).ToString();
+                                    contractRow["代理费金额"] = (double.Parse(extraCharge) + feeByRate).ToString();
                                     continue;
                                 }
-                                contractRow["代理费金额"] = (object)feeByRate.ToString();
+                                contractRow["代理费金额"] = feeByRate.ToString();
                                 continue;
                             case "2":
-                                string str11 = settlementRule;
                                 // The per-currency rule is a percentage of the unconverted amount.
                                 // For example, 10000 × 0.01 × 3 = 300.00. The same
                                 // clamp-then-add-extra-charge order applies as in category 1.
-                                double feeByCurrencyRule = Math.Round(double.Parse(principalamount) * 0.01 * double.Parse(str11), 2);
+                                double feeByCurrencyRule = Math.Round(double.Parse(principalamount) * 0.01 * double.Parse(settlementRule), 2);
                                 if (feeByCurrencyRule < double.Parse(minAmount))
                                     feeByCurrencyRule = double.Parse(minAmount);
                                 else if (feeByCurrencyRule > double.Parse(maxAmount))
                                     feeByCurrencyRule = double.Parse(maxAmount);
                                 if (extraCharge != string.Empty)
                                 {
-                                    contractRow["代理费金额"] = (object)(double.Parse(extraCharge) + feeByCurrencyRule).ToString();
+                                    contractRow["代理费金额"] = (double.Parse(extraCharge) + feeByCurrencyRule).ToString();
                                     continue;
                                 }
-                                contractRow["代理费金额"] = (object)feeByCurrencyRule.ToString();
+                                contractRow["代理费金额"] = feeByCurrencyRule.ToString();
                                 continue;
                             // For any other settlement category, the row keeps whatever fee and
                             // rate values the view returned, and it is still sent in the batch.
@@ -228,7 +226,7 @@ namespace Galaxy.Client.Garvetor.Export
                 case "1":
                     // Category 1 uses the earliest rate recorded within the contract date's
                     // calendar month, which may fall before or after the contract date.
-                    DataTable monthRates = SQL.GetDataTable(string.Format("SELECT TOP (1) rd_Rate100 FROM ExchangeRateDaliy WHERE (rd_Currency = '{0}') AND (YEAR(rd_Date) = {1}) AND (MONTH(rd_Date) = {2}) ORDER BY rd_Date", (object)Currency.Replace("'", "''"), (object)DateTime.Parse(Date).Year.ToString(), (object)DateTime.Parse(Date).Month.ToString()));
+                    DataTable monthRates = SQL.GetDataTable(string.Format("SELECT TOP (1) rd_Rate100 FROM ExchangeRateDaliy WHERE (rd_Currency = '{0}') AND (YEAR(rd_Date) = {1}) AND (MONTH(rd_Date) = {2}) ORDER BY rd_Date", Currency.Replace("'", "''"), DateTime.Parse(Date).Year.ToString(), DateTime.Parse(Date).Month.ToString()));
                     if (monthRates.Rows.Count == 1)
                     {
                         rate = monthRates.Rows[0][0].ToString();
@@ -238,7 +236,7 @@ namespace Galaxy.Client.Garvetor.Export
                 case "2":
                     // Category 2 uses the first rate on or after the contract date, which can fall
                     // in a later month.
-                    DataTable laterRates = SQL.GetDataTable(string.Format("SELECT TOP (1) rd_Rate100 FROM ExchangeRateDaliy WHERE (rd_Currency = '{0}') AND (rd_Date >='{1}') ORDER BY rd_Date", (object)Currency.Replace("'", "''"), (object)DateTime.Parse(Date).ToString("yyyy-MM-dd")));
+                    DataTable laterRates = SQL.GetDataTable(string.Format("SELECT TOP (1) rd_Rate100 FROM ExchangeRateDaliy WHERE (rd_Currency = '{0}') AND (rd_Date >='{1}') ORDER BY rd_Date", Currency.Replace("'", "''"), DateTime.Parse(Date).ToString("yyyy-MM-dd")));
                     if (laterRates.Rows.Count != 1)
                         throw new Exception("结算月首日汇率没有找到");
                     else
