@@ -101,45 +101,45 @@ namespace Galaxy.Client.Garvetor.Import {
                     if (dataTable == null || dataTable.Rows.Count == 0) {
                         return false;
                     }
-                    DataRow dataRow2 = dataTable.Rows[0];
-                    this.infoCompany.Tag = dataRow2["所属公司ID"];
-                    this.infoCompany.Value = dataRow2["所属公司"];
-                    this.infoCustomer.Tag = dataRow2["客户ID"];
-                    this.infoCustomer.Value = dataRow2["客户名称"];
-                    this.infoContractID.Value = dataRow2["合同ID"];
+                    DataRow contractRow = dataTable.Rows[0];
+                    this.infoCompany.Tag = contractRow["所属公司ID"];
+                    this.infoCompany.Value = contractRow["所属公司"];
+                    this.infoCustomer.Tag = contractRow["客户ID"];
+                    this.infoCustomer.Value = contractRow["客户名称"];
+                    this.infoContractID.Value = contractRow["合同ID"];
                     // Parses the contract ID into a long so only a numeric value reaches the
                     // payment queries below; a non-numeric ID throws here and LoadData returns
                     // false.
-                    string strvalue = long.Parse(this.infoContractID.Text).ToString();
-                    this.infoCompanyContractNo.Value = dataRow2["公司合同号"];
-                    this.infoCurrency.Value = dataRow2["货币"];
-                    this.infoAmount.Value = dataRow2["金额"];
+                    string contractID = long.Parse(this.infoContractID.Text).ToString();
+                    this.infoCompanyContractNo.Value = contractRow["公司合同号"];
+                    this.infoCurrency.Value = contractRow["货币"];
+                    this.infoAmount.Value = contractRow["金额"];
                     string strsql = "";
                     // Duty, VAT and excise tax are pre-filled from the summed payment details of
                     // pay items 9, 10 and 11 for this contract; ISNULL makes a contract with no
                     // payments yield 0.
-                    strsql = string.Format("SELECT ISNULL(SUM(pd_Amount),0) AS a FROM dbo.BusinessPayDetail WHERE pd_RecPayItemID = {0} AND pd_BusinessID = {1}", 9, strvalue);
+                    strsql = string.Format("SELECT ISNULL(SUM(pd_Amount),0) AS a FROM dbo.BusinessPayDetail WHERE pd_RecPayItemID = {0} AND pd_BusinessID = {1}", 9, contractID);
                     this.infoCMDuty.Value = double.Parse(SQL.GetValue(strsql));
-                    strsql = string.Format("SELECT ISNULL(SUM(pd_Amount),0) AS a FROM dbo.BusinessPayDetail WHERE pd_RecPayItemID = {0} AND pd_BusinessID = {1}", 10, strvalue);
+                    strsql = string.Format("SELECT ISNULL(SUM(pd_Amount),0) AS a FROM dbo.BusinessPayDetail WHERE pd_RecPayItemID = {0} AND pd_BusinessID = {1}", 10, contractID);
                     this.infoCMVAT.Value = double.Parse(SQL.GetValue(strsql));
-                    strsql = string.Format("SELECT ISNULL(SUM(pd_Amount),0) AS a FROM dbo.BusinessPayDetail WHERE pd_RecPayItemID = {0} AND pd_BusinessID = {1}", 11, strvalue);
+                    strsql = string.Format("SELECT ISNULL(SUM(pd_Amount),0) AS a FROM dbo.BusinessPayDetail WHERE pd_RecPayItemID = {0} AND pd_BusinessID = {1}", 11, contractID);
                     this.infoCMExciseDuty.Value = double.Parse(SQL.GetValue(strsql));
-                    strsql = string.Format("SELECT ISNULL(SUM(pd_Amount),0) AS a FROM dbo.BusinessPayDetail WHERE pd_RecPayItemID = {0} AND pd_BusinessID = {1}", 52, strvalue);
-                    double num3 = double.Parse(SQL.GetValue(strsql));
+                    strsql = string.Format("SELECT ISNULL(SUM(pd_Amount),0) AS a FROM dbo.BusinessPayDetail WHERE pd_RecPayItemID = {0} AND pd_BusinessID = {1}", 52, contractID);
+                    double goodsPaymentAmount = double.Parse(SQL.GetValue(strsql));
                     // A pay-item 52 total of at least 0.01 replaces the contract amount; a zero
                     // sum leaves the contract's own amount in place.
-                    if (num3 >= 0.01) {
-                        this.infoAmount.Value = num3;
+                    if (goodsPaymentAmount >= 0.01) {
+                        this.infoAmount.Value = goodsPaymentAmount;
                     }
-                    strsql = string.Format("SELECT ISNULL(MAX(dbo.BusinessPay.bp_100ToCNYRate),0) AS a FROM  dbo.BusinessPay INNER JOIN dbo.BusinessPayDetail ON dbo.BusinessPay.bp_BusinessPayID = dbo.BusinessPayDetail.pd_BusinessPayID WHERE dbo.BusinessPay.bp_RecPayItemID = 52 AND dbo.BusinessPayDetail.pd_BusinessID = {0}", strvalue);
-                    double num4 = double.Parse(SQL.GetValue(strsql));
+                    strsql = string.Format("SELECT ISNULL(MAX(dbo.BusinessPay.bp_100ToCNYRate),0) AS a FROM  dbo.BusinessPay INNER JOIN dbo.BusinessPayDetail ON dbo.BusinessPay.bp_BusinessPayID = dbo.BusinessPayDetail.pd_BusinessPayID WHERE dbo.BusinessPay.bp_RecPayItemID = 52 AND dbo.BusinessPayDetail.pd_BusinessID = {0}", contractID);
+                    double rate100 = double.Parse(SQL.GetValue(strsql));
                     // When no pay-item 52 payment carries a rate, falls back to the currency's
                     // current rate from jck.f_ExchangeRateToCNY.
-                    if (num4 < 0.01) {
+                    if (rate100 < 0.01) {
                         strsql = string.Format("SELECT jck.f_ExchangeRateToCNY('{0}',GETDATE())", this.infoCurrency.Value.ToString().Replace("'", "''"));
-                        num4 = double.Parse(SQL.GetValue(strsql));
+                        rate100 = double.Parse(SQL.GetValue(strsql));
                     }
-                    this.infoRate100.Value = num4;
+                    this.infoRate100.Value = rate100;
                 }
                 else {
                     // Edit path: exactly one view row must match the ID, otherwise the error is
