@@ -129,20 +129,20 @@ namespace Galaxy.Client.Aries.CustomerHelper
             this.infoYear.DataSource = value;
             this.infoMonth.DataSource = numArray2;
             int month = DateTime.Now.Month;
-            int num2 = DateTime.Now.Year;
+            int year = DateTime.Now.Year;
             // The default is the previous month, since fees are settled after the month closes.
             // January rolls back to December of the prior year, so a January date gives 12 and the
             // year minus one.
             if (month == 1)
             {
                 month = 12;
-                num2--;
+                year--;
             }
             else
             {
                 month--;
             }
-            this.infoYear.Value = num2;
+            this.infoYear.Value = year;
             this.infoMonth.Value = month;
             base.WindowState = FormWindowState.Maximized;
             // Tab order runs through the eight editable inputs only: total, then 6% part, for each
@@ -211,10 +211,10 @@ namespace Galaxy.Client.Aries.CustomerHelper
                 string documentID = this.infoCustomer.Tag.ToString();
                 // The year and month are packed as YYYYMM. For example, 2023 and 5 give 2023*100+5
                 // = 202305. The same packing is used by every settle button.
-                int num = (((int) this.infoYear.Value) * 100) + ((int) this.infoMonth.Value);
-                // The string values are quoted through ToSqlString. num is an int, so it is
+                int yyyymm = (((int) this.infoYear.Value) * 100) + ((int) this.infoMonth.Value);
+                // The string values are quoted through ToSqlString. yyyymm is an int, so it is
                 // written bare.
-                string s = string.Format("exec p_BusinessRec_Insert_Trade_AAA {0},{1},{2},{3}", new object[] { ToSqlString(userCompanyID), ToSqlString(userID), ToSqlString(documentID), num });
+                string s = string.Format("exec p_BusinessRec_Insert_Trade_AAA {0},{1},{2},{3}", new object[] { ToSqlString(userCompanyID), ToSqlString(userID), ToSqlString(documentID), yyyymm });
                 SQL.ExecDDL(s);
                 Base.ShowInfo("交易额保存完毕, 交易费结算完毕!");
                 this.LoadBR();
@@ -342,12 +342,12 @@ namespace Galaxy.Client.Aries.CustomerHelper
                     throw new Exception("请选择一个客户!");
                 }
                 // This settles by agreement, so only the month and the customer are sent.
-                int num = (((int) this.infoYear.Value) * 100) + ((int) this.infoMonth.Value);
+                int yyyymm = (((int) this.infoYear.Value) * 100) + ((int) this.infoMonth.Value);
                 string documentID = this.infoCustomer.Tag.ToString();
                 clsXML _xml = new clsXML();
                 _xml.Start();
                 _xml.ElementStart("结算");
-                _xml.WriteElementString("YYYYMM", num.ToString());
+                _xml.WriteElementString("YYYYMM", yyyymm.ToString());
                 _xml.WriteElementString("CustomerID", documentID);
                 _xml.ElementFinish();
                 _xml.Finish();
@@ -373,12 +373,12 @@ namespace Galaxy.Client.Aries.CustomerHelper
                 }
                 // This is the manual variant. The description and amount typed by staff go with
                 // the month and customer to a different procedure.
-                int num = (((int) this.infoYear.Value) * 100) + ((int) this.infoMonth.Value);
+                int yyyymm = (((int) this.infoYear.Value) * 100) + ((int) this.infoMonth.Value);
                 string documentID = this.infoCustomer.Tag.ToString();
                 clsXML _xml = new clsXML();
                 _xml.Start();
                 _xml.ElementStart("结算");
-                _xml.WriteElementString("YYYYMM", num.ToString());
+                _xml.WriteElementString("YYYYMM", yyyymm.ToString());
                 _xml.WriteElementString("CustomerID", documentID);
                 _xml.WriteElementString("Desc", this.infoESDesc.Text);
                 _xml.WriteElementString("Amount", this.infoESAmount);
@@ -406,12 +406,12 @@ namespace Galaxy.Client.Aries.CustomerHelper
                 {
                     return;
                 }
-                int num = (((int) this.infoYear.Value) * 100) + ((int) this.infoMonth.Value);
+                int yyyymm = (((int) this.infoYear.Value) * 100) + ((int) this.infoMonth.Value);
                 string documentID = this.infoCustomer.Tag.ToString();
                 clsXML _xml = new clsXML();
                 _xml.Start();
                 _xml.ElementStart("结算");
-                _xml.WriteElementString("YYYYMM", num.ToString());
+                _xml.WriteElementString("YYYYMM", yyyymm.ToString());
                 _xml.WriteElementString("CustomerID", documentID);
                 _xml.ElementFinish();
                 _xml.Finish();
@@ -435,12 +435,12 @@ namespace Galaxy.Client.Aries.CustomerHelper
                 {
                     return;
                 }
-                int num = (((int) this.infoYear.Value) * 100) + ((int) this.infoMonth.Value);
+                int yyyymm = (((int) this.infoYear.Value) * 100) + ((int) this.infoMonth.Value);
                 string documentID = this.infoCustomer.Tag.ToString();
                 clsXML _xml = new clsXML();
                 _xml.Start();
                 _xml.ElementStart("结算");
-                _xml.WriteElementString("YYYYMM", num.ToString());
+                _xml.WriteElementString("YYYYMM", yyyymm.ToString());
                 _xml.WriteElementString("CustomerID", documentID);
                 _xml.ElementFinish();
                 _xml.Finish();

@@ -79,11 +79,11 @@ namespace Galaxy.Client.Aries.Market.InvoiceIO
                 this.Cursor = Cursors.WaitCursor;
                 // Year and month are packed into one integer for @YYYYMM: year 2015 and month 3
                 // give 2015 * 100 + 3 = 201503.
-                int num = (((int)this.infoYear.Value) * 100) + ((int)this.infoMonth.Value);
+                int yyyymm = (((int)this.infoYear.Value) * 100) + ((int)this.infoMonth.Value);
                 ultComboEditorHelper.GXCheckEmptyInput(this.infoCompany, "所属公司未设置");
                 long companyId = Convert.ToInt64(this.infoCompany.Value);
                 // Both values are numbers, so only digits go into the command text.
-                string selectCommand = string.Format("exec [dbo].[p_Report_MarketInvoiceIO_操作次数统计] @CompanyID={0}, @YYYYMM={1}", companyId, num);
+                string selectCommand = string.Format("exec [dbo].[p_Report_MarketInvoiceIO_操作次数统计] @CompanyID={0}, @YYYYMM={1}", companyId, yyyymm);
                 // Rows load into the "InvoiceIO" table, whose name matches the grid band and the
                 // designer columns. Renaming either breaks the binding.
                 SQL.QueryData(this.ds, "InvoiceIO", selectCommand, true);
