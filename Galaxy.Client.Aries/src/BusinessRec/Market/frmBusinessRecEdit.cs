@@ -8,7 +8,7 @@ namespace Galaxy.Client.Aries.BusinessRec.Market
 
     /// <summary>
     /// Dialog that adds one "other service" charge. The save path accepts only business category
-    /// 0x13, whatever category the caller passes in.
+    /// 19 (市场_其他服务), whatever category the caller passes in.
     /// </summary>
     public class frmBusinessRecEdit : Form
     {
@@ -101,7 +101,7 @@ namespace Galaxy.Client.Aries.BusinessRec.Market
                 int num = this.BusinessCategoryID;
                 // The category is checked after the XML is built but before the permission check
                 // and the insert, so any other category saves nothing.
-                if (num != 0x13)
+                if (num != CONST.BusinessCatogory.市场_其他服务)
                 {
                     throw new Exception("本操作只允许市场其他服务!");
                 }
