@@ -52,8 +52,7 @@ namespace Galaxy.Client.Garvetor.Finance
             else
             {
                 frmInvoiceCreateHelperImpZYMulti frm = new frmInvoiceCreateHelperImpZYMulti();
-                DialogResult dr = frm.ShowForm(args[0]);
-                return dr;
+                return frm.ShowForm(args[0]);
             }
         }
         #region Init

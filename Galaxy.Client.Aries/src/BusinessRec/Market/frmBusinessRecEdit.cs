@@ -98,10 +98,9 @@ namespace Galaxy.Client.Aries.BusinessRec.Market
                 string param = helper.GetXml();
                 string permissionCode = "";
                 string procName = "";
-                int num = this.BusinessCategoryID;
                 // The category is checked after the XML is built but before the permission check
                 // and the insert, so any other category saves nothing.
-                if (num != CONST.BusinessCatogory.市场_其他服务)
+                if (this.BusinessCategoryID != CONST.BusinessCatogory.市场_其他服务)
                 {
                     throw new Exception("本操作只允许市场其他服务!");
                 }
