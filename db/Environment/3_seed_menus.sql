@@ -880,7 +880,7 @@ VALUES ('be6e4979-225c-56c5-b692-c6e29a7fff95', N'Garvetor.Base.客户授信.确
 INSERT INTO t_Permission_BaseInfo (PermissionID, PermissionCode, PermissionName, PermissionCaption, Description, Opened, Enabled)
 VALUES ('63f70689-f693-58e9-b02c-f16c42ab365d', N'Garvetor.Fin.凭证接口.导凭证', N'Garvetor.Fin.凭证接口.导凭证', N'Garvetor.Fin.凭证接口.导凭证', N'操作 023: VoucherHelper_ImpVAT.cs', 0, 1)
 INSERT INTO t_Permission_BaseInfo (PermissionID, PermissionCode, PermissionName, PermissionCaption, Description, Opened, Enabled)
-VALUES ('dde84975-653e-51ce-9a90-2f99ae67a486', N'Garvetor.Fin.凭证接口.修改凭证', N'Garvetor.Fin.凭证接口.修改凭证', N'Garvetor.Fin.凭证接口.修改凭证', N'操作 023: _______.cs', 0, 1)
+VALUES ('dde84975-653e-51ce-9a90-2f99ae67a486', N'Garvetor.Fin.凭证接口.修改凭证', N'Garvetor.Fin.凭证接口.修改凭证', N'Garvetor.Fin.凭证接口.修改凭证', N'操作 023: VoucherCategoryID.cs', 0, 1)
 INSERT INTO t_Permission_BaseInfo (PermissionID, PermissionCode, PermissionName, PermissionCaption, Description, Opened, Enabled)
 VALUES ('84b8f4b2-5013-5607-8f0d-a19ddbd2666a', N'Garvetor.Fin.开票管理.新建开票申请', N'Garvetor.Fin.开票管理.新建开票申请', N'Garvetor.Fin.开票管理.新建开票申请', N'操作 023: frmInvoiceCreateHelperByHSNo.cs', 0, 1)
 INSERT INTO t_Permission_BaseInfo (PermissionID, PermissionCode, PermissionName, PermissionCaption, Description, Opened, Enabled)
