@@ -11,7 +11,7 @@ using System.Xml;
 namespace Galaxy.Client.HP
 {
     /// <summary>
-    /// 017 HP's data helper: the members of 029 BRIDEVO's AK (src/AK.cs, src/AK.7.cs) that 017's forms call, for 017
+    /// 017 HP's data helper: the members of 029 BRIDEVO's AK (src/AK.cs, src/AK.NeiXiaoAndInputData.cs) that 017's forms call, for 017
     /// does not reference 029. Requests go to Galaxy.Server.BRIDEVO.GalaxyData, as in 029.
     /// </summary>
     internal partial class AK
@@ -226,7 +226,7 @@ namespace Galaxy.Client.HP
         }
 
         /// <summary>
-        /// 导单证：029 BRIDEVO's AK.ExcelOneLine (AK.6) fills the template of the file's 业务类别 (进口 by SellCode 4700 or
+        /// 导单证：029 BRIDEVO's AK.ExcelOneLine (AK.ExcelOneLine.cs) fills the template of the file's 业务类别 (进口 by SellCode 4700 or
         /// not, 出口, else 内销) for the file whose DISCUS编号 is DISCUS_ID, under SavePath.
         /// </summary>
         public static void ExcelOneLine(Invoice dsinv, string DISCUS_ID, string SavePath)
