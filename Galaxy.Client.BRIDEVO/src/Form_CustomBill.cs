@@ -460,7 +460,7 @@ namespace Galaxy.Client.BRIDEVO
 
                 R = list.ToArray();
                 QueryBills();
-                Set50();
+                ZeroTaxesBelow50();
             }
             else
             {
@@ -485,7 +485,7 @@ namespace Galaxy.Client.BRIDEVO
 
                 R = list.ToArray();
                 QueryBills();
-                Set50();
+                ZeroTaxesBelow50();
             }
             else
             {
@@ -524,7 +524,7 @@ namespace Galaxy.Client.BRIDEVO
         /// becomes 0 while 50 stays. For 进口 rows the same threshold applies only when CSMID starts
         /// with "OVF"; for every other 进口 row, duty and VAT are always set to 0.
         /// </summary>
-        private void Set50()
+        private void ZeroTaxesBelow50()
         {
             foreach (Ds.CustomBill.v_报关单HeadRow dr in customBill.v_报关单Head)
             {
@@ -564,7 +564,7 @@ namespace Galaxy.Client.BRIDEVO
             }
         }
         /// <summary>
-        /// Builds the tax payment list from the rows currently loaded, after Set50 has run, so
+        /// Builds the tax payment list from the rows currently loaded, after ZeroTaxesBelow50 has run, so
         /// amounts under 50 appear as 0. Nullable text columns become empty strings. The 完税金额
         /// column is typed int, so a fractional value from the row is converted when added.
         /// </summary>
@@ -606,7 +606,7 @@ namespace Galaxy.Client.BRIDEVO
             Form_BatchQuery f = new Form_BatchQuery("内销进口海关条码,海关条码,ContainerNo,ShipmentID,发票ID,JobNo,报关建议申请书编号,商检通关单号");
             R = f.BatchQuery();
             QueryBills();
-            Set50();
+            ZeroTaxesBelow50();
         }
 
         /// <summary>
@@ -653,7 +653,7 @@ namespace Galaxy.Client.BRIDEVO
                             // Keeps the form responsive and repaints between lookups, because each
                             // lookup is a separate server round trip.
                             Application.DoEvents();
-                            Set50();
+                            ZeroTaxesBelow50();
                         }
                     }
                 }
@@ -831,7 +831,7 @@ namespace Galaxy.Client.BRIDEVO
                 ultGrid.DisplayLayout.Bands[0].Columns["海关条码"].Header.Caption = "海关条码";
             }
             // Runs after every query so the grid totals use the thresholded amounts.
-            Set50();
+            ZeroTaxesBelow50();
         }
         /// <summary>
         /// 点击格中按钮

@@ -77,7 +77,7 @@ namespace Galaxy.Client.HP
         /// 50. For all other imports, both taxes are always 0. Only the in-memory rows change,
         /// nothing is written back.
         /// </summary>
-        private void Set50()
+        private void ZeroTaxesBelow50()
         {
             foreach (CustomBill.v_报关单HeadRow row in this.customBill.v_报关单Head)
             {
@@ -148,14 +148,14 @@ namespace Galaxy.Client.HP
         }
 
         /// <summary>
-        /// The query runs before Set50, so the rule also covers the rows loaded last.
+        /// The query runs before ZeroTaxesBelow50, so the rule also covers the rows loaded last.
         /// </summary>
         private void Bills(object sender, EventArgs e)
         {
             Form_BatchQuery batch = new Form_BatchQuery("内销进口海关条码,海关条码,ContainerNo,ShipmentID,发票ID,JobNo");
             this.R = batch.BatchQuery();
             this.QueryBills();
-            this.Set50();
+            this.ZeroTaxesBelow50();
         }
 
         /// <summary>
@@ -206,7 +206,7 @@ namespace Galaxy.Client.HP
                         // Keeps the form responsive while many values are looked up one by one.
                         Application.DoEvents();
 
-                        this.Set50();
+                        this.ZeroTaxesBelow50();
                     }
                 }
             }
@@ -389,7 +389,7 @@ namespace Galaxy.Client.HP
                 ultGrid.DisplayLayout.Bands[0].Columns["海关条码"].Header.Caption = "海关条码";
             }
             // Runs after both queries so that appended rows follow the same small-tax rule.
-            this.Set50();
+            this.ZeroTaxesBelow50();
 
         }
 

@@ -65,7 +65,7 @@ namespace Galaxy.Client.NORVANIX
         /// Each cell must parse as a number, because double.Parse throws on an empty or non-numeric
         /// value. The change is made only in the local dataset and is never sent to the server.
         /// </summary>
-        private void set50()
+        private void ZeroTaxesBelow50()
         {
             foreach (DataRow DR in dS_FinPayTax.v_报关单税1.Rows)
             {                
@@ -180,7 +180,7 @@ namespace Galaxy.Client.NORVANIX
             }
             // Runs the under-50 zeroing only after every lookup has finished, so it covers all the
             // appended rows in one pass.
-            set50();
+            ZeroTaxesBelow50();
         }
         /// <summary>
         /// Toggles between single and batch mode, and keeps the button caption in step with the
@@ -252,7 +252,7 @@ namespace Galaxy.Client.NORVANIX
                         Application.DoEvents();
                     }
                 }
-                set50();
+                ZeroTaxesBelow50();
             }
         }
         /// <summary>
@@ -320,7 +320,7 @@ namespace Galaxy.Client.NORVANIX
                         Grid.Rows[0].Height = 25;
                     }
                 }
-                set50();
+                ZeroTaxesBelow50();
             }
             catch (Exception e)
             {
@@ -410,7 +410,7 @@ namespace Galaxy.Client.NORVANIX
                             if (DR.Cells["财务付税JobNo"].Value.ToString() == string.Empty || DR.Cells["财务付税JobNo"].Value.ToString().Trim() == "海关免征")
                             {
                                 // When both duty and VAT are under 50, the row's job number is set
-                                // to the exemption marker. Because of set50, small amounts are
+                                // to the exemption marker. Because of ZeroTaxesBelow50, small amounts are
                                 // already 0 at this point.
                                 if (double.Parse(DR.Cells["关税"].Value.ToString()) < 50 && double.Parse(DR.Cells["增税"].Value.ToString()) < 50)
                                 {
