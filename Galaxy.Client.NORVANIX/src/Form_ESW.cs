@@ -608,7 +608,7 @@ namespace Galaxy.Client.NORVANIX
                             {"FieldValue",ss.Values[0].Trim()}
                             };
 
-                                if (UpdataBar18(A))
+                                if (ExecuteSpUpdate(A))
                                 {
                                     e.Cell.Value = ss.Values[0].Trim();
                                     dS_esw1.AcceptChanges();
@@ -631,7 +631,7 @@ namespace Galaxy.Client.NORVANIX
                             {"Field","bar18"}
                             };
 
-                            if (UpdataBar18(A))
+                            if (ExecuteSpUpdate(A))
                             {
                                 e.Cell.Value = null;
                                 dS_esw1.AcceptChanges();
@@ -662,7 +662,7 @@ namespace Galaxy.Client.NORVANIX
                 {"FieldValue",ss.Values[0].Trim()}
                 };
 
-                    if (UpdataBar18(A))
+                    if (ExecuteSpUpdate(A))
                     {
                         e.Cell.Value = ss.Values[0].Trim();
                     }
@@ -685,7 +685,7 @@ namespace Galaxy.Client.NORVANIX
                 {"FieldValue",ss.Values[0].Trim()}
                 };
 
-                    if (UpdataBar18(A))
+                    if (ExecuteSpUpdate(A))
                     {
                         e.Cell.Value = ss.Values[0].Trim();
                     }
@@ -709,7 +709,7 @@ namespace Galaxy.Client.NORVANIX
                 {"FieldValue",ss.Values[0].Trim()}
                 };
 
-                    if (UpdataBar18(A))
+                    if (ExecuteSpUpdate(A))
                     {
                         e.Cell.Value = ss.Values[0].Trim();
                     }
@@ -737,7 +737,7 @@ namespace Galaxy.Client.NORVANIX
                 {"FieldValue",ss.Values[0].Trim()}
                 };
 
-                    if (UpdataBar18(A))
+                    if (ExecuteSpUpdate(A))
                     {
                         e.Cell.Value = ss.Values[0].Trim();
                     }
@@ -821,9 +821,9 @@ namespace Galaxy.Client.NORVANIX
 
         #endregion
 
-        #region UpdataBar18
+        #region ExecuteSpUpdate
 
-        private bool UpdataBar18(string[,] A)
+        private bool ExecuteSpUpdate(string[,] A)
         {
             try
             {

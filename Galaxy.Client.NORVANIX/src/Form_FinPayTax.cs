@@ -31,7 +31,7 @@ namespace Galaxy.Client.NORVANIX
         private bool CanBatchConfirm;
         /// <summary>
         /// Holds the code list from the most recent batch lookup, so that Refresh can run the same
-        /// list again while batch mode is on. It stays null until Bills1 or Bills2 has run.
+        /// list again while batch mode is on. It stays null until BatchQueryImportBarcodes or BatchQueryInspectionNumbers has run.
         /// </summary>
         private string[] R;
 
@@ -54,9 +54,9 @@ namespace Galaxy.Client.NORVANIX
             btnQty.Click += new EventHandler(QtyOFConfirm);
             ToolStripButton btnFin = f.MenuFX.AddNewButton("财务回执", "财务回执", f.MenuQueryButton.Image);
             btnFin.Click += new EventHandler(FinConfirm);
-            f.MenuQueryButton.DropDownItems.Add("内贸进口海关条码", f.MenuQueryButton.Image, Bills1);
+            f.MenuQueryButton.DropDownItems.Add("内贸进口海关条码", f.MenuQueryButton.Image, BatchQueryImportBarcodes);
             Grid.DisplayLayout.Override.DefaultRowHeight = 25;
-            f.MenuQueryButton.DropDownItems.Add("商检通关单号", f.MenuQueryButton.Image, Bills2);
+            f.MenuQueryButton.DropDownItems.Add("商检通关单号", f.MenuQueryButton.Image, BatchQueryInspectionNumbers);
             Grid.DisplayLayout.Override.DefaultRowHeight = 25;
         }
         /// <summary>
@@ -259,13 +259,13 @@ namespace Galaxy.Client.NORVANIX
         /// Both batch lookups send every code as the declaration-number condition. The list title
         /// is the only difference between them.
         /// </summary>
-        private void Bills1(object sender, EventArgs e)
+        private void BatchQueryImportBarcodes(object sender, EventArgs e)
         {
             Form_BatchQuery BQ = new Form_BatchQuery("内贸进口海关条码");
             R = BQ.BatchQuery();
             QueryBills();
         }
-        private void Bills2(object sender, EventArgs e)
+        private void BatchQueryInspectionNumbers(object sender, EventArgs e)
         {
             Form_BatchQuery BQ = new Form_BatchQuery("商检通关单号");
             R = BQ.BatchQuery();

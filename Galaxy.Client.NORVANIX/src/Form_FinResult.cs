@@ -270,7 +270,7 @@ namespace Galaxy.Client.NORVANIX
                         xSheetStock.Cells[i + blockCNT + intRow, 1] = this.Grid.Rows[i].Cells["关联号"].Value.ToString();
                         // Sequence number zero-padded to 4 digits. It stays continuous across
                         // subtotals and restarts at 0001 on each new sheet.
-                        xSheetStock.Cells[i + blockCNT + intRow, 2] = Add0((i + intRow + 1 - iEx).ToString(), 4);
+                        xSheetStock.Cells[i + blockCNT + intRow, 2] = PadLeftWithZeros((i + intRow + 1 - iEx).ToString(), 4);
                         xSheetStock.Cells[i + blockCNT + intRow, 3] = this.Grid.Rows[i].Cells["ContainerNo"].Value.ToString();
                         xSheetStock.Cells[i + blockCNT + intRow, 4] = this.Grid.Rows[i].Cells["CSMID"].Value.ToString();
                         xSheetStock.Cells[i + blockCNT + intRow, 5] = this.Grid.Rows[i].Cells["海关编码"].Value.ToString();
@@ -414,7 +414,7 @@ namespace Galaxy.Client.NORVANIX
         /// <param name="s"></param>
         /// <param name="L"></param>
         /// <returns></returns>
-        private string Add0(string s, int L)
+        private string PadLeftWithZeros(string s, int L)
         {
             // Pads on the left to length L. Strings already L or longer are returned unchanged,
             // for example "7" → "0007" and "12345" → "12345".

@@ -34,7 +34,7 @@ namespace Galaxy.Client.NORVANIX
             f.MenuRefreshButton.Click += new EventHandler(ToExcel);
 
             f.MenuEditButton.Text = "关联号与ContainerNo";
-            f.MenuEditButton.Click += new EventHandler(Import1);
+            f.MenuEditButton.Click += new EventHandler(ShowLinkNoAndContainerNo);
 
             f.MenuColumnChooserButton.Visible = false;
             f.MenuDeleteButton.Visible = false;
@@ -58,7 +58,7 @@ namespace Galaxy.Client.NORVANIX
         /// <summary>
         /// 关联号与ContainerNo
         /// </summary>
-        private void Import1(object sender, EventArgs e)
+        private void ShowLinkNoAndContainerNo(object sender, EventArgs e)
         {
             Form_MothlySummary_LinkNoAndContainerNo frm = new Form_MothlySummary_LinkNoAndContainerNo();
             frm.ShowDialog();

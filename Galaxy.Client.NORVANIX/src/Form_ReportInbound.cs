@@ -86,7 +86,7 @@ namespace Galaxy.Client.NORVANIX
                     // remaining columns.
                     if (UserManagement.CurrentUser.GetPetmission("0078", false))
                     {
-                        if (this.R0078(Col.Key.Trim()))
+                        if (this.IsEditableWith0078(Col.Key.Trim()))
                         {
                             Col.Header.Appearance.ForeColor = Color.DarkViolet;
                             Col.AutoCompleteMode = AutoCompleteMode.Append;
@@ -103,7 +103,7 @@ namespace Galaxy.Client.NORVANIX
                     }
                     else if (UserManagement.CurrentUser.GetPetmission("0077", false))
                     {
-                        if (this.R0077(Col.Key.Trim()))
+                        if (this.IsEditableWith0077(Col.Key.Trim()))
                         {
                             Col.Header.Appearance.ForeColor = Color.DarkViolet;
                             Col.AutoCompleteMode = AutoCompleteMode.Append;
@@ -541,7 +541,7 @@ namespace Galaxy.Client.NORVANIX
             }
         }
 
-        private bool R0077(string ColName)
+        private bool IsEditableWith0077(string ColName)
         {
             // Both the list and the lookup are wrapped in commas, so only a whole column name
             // matches. For example, "报检" would not match inside "报检时间".
@@ -556,7 +556,7 @@ namespace Galaxy.Client.NORVANIX
             }
         }
 
-        private bool R0078(string ColName)
+        private bool IsEditableWith0078(string ColName)
         {
             string Col = ",JobNo,起运港,装船日,运单号,箱号,OLD封号,NEW封号,箱型,船公司,报关单号,体积,停靠港,DISCUS信息,提单,包装证明,合同,";
                    Col = Col + "集齐文件,ETA,ATA,换单,预录入,审批,报检时间,报检单号,查验点,商检查验,申报时间,一放,海关查验,二放,";
