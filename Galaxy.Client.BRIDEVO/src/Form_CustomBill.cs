@@ -434,9 +434,9 @@ namespace Galaxy.Client.BRIDEVO
             ultGrid.DisplayLayout.Override.DefaultRowHeight = 25;
             ToolStripDropDownButton tsDD = this._formFX.MenuFX.AddNewDropDownButton("重复", "Double");
             ToolStripItem tDD18 = tsDD.DropDownItems.Add("海关条码重复");
-            tDD18.Click += new EventHandler(DD18);
+            tDD18.Click += new EventHandler(ShowDuplicateBar18);
             ToolStripItem tDD18A = tsDD.DropDownItems.Add("内销海关条码重复");
-            tDD18A.Click += new EventHandler(DD18A);
+            tDD18A.Click += new EventHandler(ShowDuplicateBar18A);
             // Adds summary totals to band 1 for the tax columns.
             AK.CreateSummaryRow(ultGrid, "关税, 增税, 完税金额,正常关税, 正常增税, 东盟关税, 东盟增税", 1);
         }
@@ -445,7 +445,7 @@ namespace Galaxy.Client.BRIDEVO
         /// those declarations through the same path as a batch query. "海关条码" is put first because
         /// QueryBills takes R[0] as the condition column.
         /// </summary>
-        private void DD18(object sender, EventArgs e)
+        private void ShowDuplicateBar18(object sender, EventArgs e)
         {
             string strSQL = "SELECT  Bar18 FROM CustomBill GROUP BY Bar18 HAVING (COUNT(*) > 1)";
             DataTable dt = AK.ExecuteSql(strSQL);
@@ -468,9 +468,9 @@ namespace Galaxy.Client.BRIDEVO
             }
         }
         /// <summary>
-        /// Same as DD18, but for the 内销 import barcode (Bar18A).
+        /// Same as ShowDuplicateBar18, but for the 内销 import barcode (Bar18A).
         /// </summary>
-        private void DD18A(object sender, EventArgs e)
+        private void ShowDuplicateBar18A(object sender, EventArgs e)
         {
             string strSQL = "SELECT  Bar18A FROM CustomBill GROUP BY Bar18A HAVING (COUNT(*) > 1)";
             DataTable dt = AK.ExecuteSql(strSQL);

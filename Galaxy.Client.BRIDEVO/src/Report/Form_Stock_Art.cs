@@ -78,10 +78,10 @@ namespace Galaxy.Client.BRIDEVO.Report
         }
 
         protected override void QueryData() {
-            Q();
+            QueryStock();
         }
 
-        void Q() {
+        void QueryStock() {
             Galaxy.Base.AK.SqlInfo sqlInfo = new Galaxy.Base.AK.SqlInfo();
             sqlInfo.ExSql = @"select * from v_库存_料号级 ";
             sqlInfo.TableName = "v_库存_料号级";
