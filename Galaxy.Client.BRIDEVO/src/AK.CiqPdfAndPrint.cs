@@ -232,7 +232,7 @@ namespace Galaxy.Client.BRIDEVO
                 // The highest Page value sets the page count, so page numbers are expected to run
                 // from 1 upward with no gaps. Max throws on an empty Page table, so the "no
                 // document" message below is only reached when every Page value is 0 or less.
-                pages = (int)_ds.Page.Max(s => s.Page);
+                pages = _ds.Page.Max(s => s.Page);
                 Preview();
             }
             private int pages = 0;

@@ -732,7 +732,7 @@ namespace Galaxy.Client.NORVANIX
         {
             if (i == 0) { return 1; }
             if (i == 1) { return 21; }
-            return int.Parse((Math.Round((double)(i - 0.5) / 20, 0) + 1) * 20 + 1 + "");
+            return int.Parse((Math.Round((i - 0.5) / 20, 0) + 1) * 20 + 1 + "");
         }
         /// <summary>
         /// Same as To20 with blocks of 50. Example: 0 gives 1, 1 gives 51, 57 gives 101, 76 gives
@@ -742,7 +742,7 @@ namespace Galaxy.Client.NORVANIX
         {
             if (i == 0) { return 1; }
             if (i == 1) { return 51; }
-            return int.Parse((Math.Round((double)(i - 0.5) / 50, 0) + 1) * 50 + 1 + "");
+            return int.Parse((Math.Round((i - 0.5) / 50, 0) + 1) * 50 + 1 + "");
         }
 
         protected override void Dispose(bool disposing)

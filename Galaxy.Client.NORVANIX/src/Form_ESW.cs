@@ -913,7 +913,7 @@ namespace Galaxy.Client.NORVANIX
 
                 Object Optional = true;
 
-                string InvoiceCode = (string)ultGrid.ActiveRow.Cells[0].Text;
+                string InvoiceCode = ultGrid.ActiveRow.Cells[0].Text;
                 foreach (DS_esw.vi_esw_BarBillRow d1 in dS_esw1.vi_esw_BarBill.Select("esw流水号=" + InvoiceCode) as DS_esw.vi_esw_BarBillRow[])
                 {
                     //******************   通用报关单 ********************
