@@ -12,7 +12,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 
 namespace Galaxy.Tests.ClientNORVANIX
 {
-    /// <summary>Issue 49's jobs 7-10 of 036: 奉贤仓库, the export invoices' link number, a packing list deleted, the confirmers' names.</summary>
+    /// <summary>036's jobs: 奉贤仓库, the export invoices' link number, a packing list deleted, the confirmers' names.</summary>
     public partial class NORVANIXTests
     {
         private static object Cls(string strMethod, params object[] args)

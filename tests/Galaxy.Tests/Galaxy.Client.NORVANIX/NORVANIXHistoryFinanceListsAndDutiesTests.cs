@@ -12,7 +12,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 
 namespace Galaxy.Tests.ClientNORVANIX
 {
-    /// <summary>Issue 49's jobs of 036: an article's ESW history, the export finance lists and the domestic sales' duties.</summary>
+    /// <summary>036's jobs: an article's ESW history, the export finance lists and the domestic sales' duties.</summary>
     public partial class NORVANIXTests
     {
         [Fact]

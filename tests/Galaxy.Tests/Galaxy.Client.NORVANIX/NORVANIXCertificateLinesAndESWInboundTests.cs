@@ -11,7 +11,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 
 namespace Galaxy.Tests.ClientNORVANIX
 {
-    /// <summary>Issue 41's jobs of 036: certificate lines, the stock detail and its export, the ESW inbound screen, the IKEA role.</summary>
+    /// <summary>036's jobs: certificate lines, the stock detail and its export, the ESW inbound screen, the IKEA role.</summary>
     public partial class NORVANIXTests
     {
         /// <summary>Answers a save-file dialog with the file.</summary>

@@ -12,7 +12,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 
 namespace Galaxy.Tests.ClientNORVANIX
 {
-    /// <summary>Issue 49's faults found on the way: a declaration's numbers entered, the finance receipt, 最终结果's subtotals.</summary>
+    /// <summary>Faults found in 036's screens: a declaration's numbers entered, the finance receipt, 最终结果's subtotals.</summary>
     public partial class NORVANIXTests
     {
         [Fact]
