@@ -85,7 +85,7 @@ namespace Galaxy.Client.BRIDEVO
         {
             // Nothing is uploaded if any inspection name fails validation or the lookup query
             // fails.
-            if (!this.CIQ()) return;
+            if (!this.CheckCIQNames()) return;
 
             int count = 1;
             foreach (DataRow bbr in this.itemBatch._ItemBatch.Rows)
@@ -187,7 +187,7 @@ namespace Galaxy.Client.BRIDEVO
         /// Checks every nonempty inspection name against the allowed lists and reports every
         /// mismatch rather than stopping at the first. Empty names pass.
         /// </summary>
-        private bool CIQ()
+        private bool CheckCIQNames()
         {
             try
             {

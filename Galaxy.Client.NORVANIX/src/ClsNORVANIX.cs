@@ -60,7 +60,7 @@ namespace Galaxy.Client.NORVANIX
                 else if (dt.Rows.Count > 1)
                 {
                     Form_ChoiceWH f = new Form_ChoiceWH();
-                    f.WH();
+                    f.ChooseWarehouse();
 
                     if (LogonWH == string.Empty)
                         return false;

@@ -81,7 +81,7 @@ namespace Galaxy.Client.NORVANIX
         }
 
         //从数据库中查询该通行证能够使用的仓库
-        public void WH()
+        public void ChooseWarehouse()
         {
             #region 获取权限内的仓库信息
             // Quotes in the user id are doubled before it goes into the SQL text.

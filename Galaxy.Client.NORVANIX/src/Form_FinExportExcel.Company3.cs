@@ -19,7 +19,7 @@ namespace Galaxy.Client.NORVANIX
             Microsoft.Office.Interop.Excel.Application excelapplication = new Microsoft.Office.Interop.Excel.Application();
             Microsoft.Office.Interop.Excel.Workbook workbook;
             DSFinCustomBill DS = new DSFinCustomBill();
-            bool GoOut = false;
+            bool WorkBookOpened = false;
             bool ExcelQuit = false;
 
             try
@@ -28,7 +28,7 @@ namespace Galaxy.Client.NORVANIX
                                                                 Nothing, Nothing, Nothing, Nothing, Nothing, Nothing, Nothing, Nothing);
                 // Set once Open succeeds and cleared once it is closed, so the handler closes the
                 // active workbook only when one is still open.
-                GoOut = true;
+                WorkBookOpened = true;
                 // Keeps an empty 11 by 2 header if the workbook has no sheets.
                 string[,] strHead = new string[11, 2];
                 for (int p = 1; p <= workbook.Sheets.Count; p++)
@@ -72,7 +72,7 @@ namespace Galaxy.Client.NORVANIX
                 // Excel is closed before the XML is built and saved, so a failure in Array2Xml or
                 // Insert reaches the handler after the workbook is already closed.
                 workbook.Close(false, Nothing, Nothing);
-                GoOut = false;
+                WorkBookOpened = false;
                 excelapplication.Quit();
                 ExcelQuit = true;
 
@@ -81,7 +81,7 @@ namespace Galaxy.Client.NORVANIX
             }
             catch (Exception e)
             {
-                if (GoOut)
+                if (WorkBookOpened)
                 {
                     excelapplication.ActiveWorkbook.Close(false, Nothing, Nothing);
                 }

@@ -22,7 +22,7 @@ namespace Galaxy.Client.NORVANIX
             Excel.Application app = new Excel.Application() { Visible = false };
             Excel.Workbook workbook;
             DSFinCustomBill ds = new DSFinCustomBill();
-            bool flg = false;
+            bool WorkBookOpened = false;
             bool ExcelQuit = false;
             try
             {
@@ -30,7 +30,7 @@ namespace Galaxy.Client.NORVANIX
                 workbook = app.Workbooks.Open(FileName, nothing, nothing, nothing, nothing, nothing, nothing, nothing, nothing, nothing, nothing, nothing, nothing, nothing, nothing);
                 // Set after Open returns and cleared once it is closed, so the catch block closes a
                 // workbook only when one is still open.
-                flg = true;
+                WorkBookOpened = true;
                 // 单据抬头
                 string[,] Head = new string[11, 2];
                 for (int i = 1; i <= workbook.Sheets.Count; i++)
@@ -94,7 +94,7 @@ namespace Galaxy.Client.NORVANIX
 
                 // 关闭文件，释放内存
                 workbook.Close(false, nothing, nothing);
-                flg = false;
+                WorkBookOpened = false;
                 app.Quit();
                 ExcelQuit = true;
 
@@ -104,7 +104,7 @@ namespace Galaxy.Client.NORVANIX
             }
             catch (Exception ex)
             {
-                if (flg)
+                if (WorkBookOpened)
                 {
                     // Closes without saving, so the AutoFit changes never reach the file.
                     app.ActiveWorkbook.Close(false, nothing, nothing);

@@ -28,13 +28,13 @@ namespace Galaxy.Client.NORVANIX
             
             // Set once Open succeeds and cleared once it is closed, so the catch block closes a
             // workbook only if one is still open.
-            Boolean FileIseExits = false;
+            Boolean WorkBookOpened = false;
             Boolean ExcelQuit = false;
 
             try
             {
                 oBook = cvApp.Workbooks.Open(FileName, missing, missing, missing, missing, missing, missing, missing, missing, missing, missing, missing, missing, missing, missing);
-                FileIseExits = true;
+                WorkBookOpened = true;
 
                 string[,] AHead = new string[11, 2];
                 string fileclasstype = filecategorytext().Trim() ;
@@ -135,7 +135,7 @@ namespace Galaxy.Client.NORVANIX
                 // Excel is closed before the XML is written, so no Excel process stays open after
                 // a success.
                 oBook.Close(false, missing, missing);
-                FileIseExits = false;
+                WorkBookOpened = false;
                 cvApp.Quit();
                 ExcelQuit = true;
 
@@ -145,7 +145,7 @@ namespace Galaxy.Client.NORVANIX
             }
             catch (Exception e)
             {
-                if (FileIseExits)
+                if (WorkBookOpened)
                 {
                     cvApp.ActiveWorkbook.Close(false, missing, missing);
                 }
