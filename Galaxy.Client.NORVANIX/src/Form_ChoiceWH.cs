@@ -85,7 +85,7 @@ namespace Galaxy.Client.NORVANIX
         {
             #region 获取权限内的仓库信息
             // Quotes in the user id are doubled before it goes into the SQL text.
-            string strSql = "SELECT WareHouse FROM t_WH2User WHERE (UserID = '" + Convert.ToString(Galaxy.Client.Environment.UserManagement.CurrentUser.UserId).Replace("'", "''") + "')";
+            string strSql = "SELECT WareHouse FROM t_WH2User WHERE (UserID = '" + Galaxy.Client.Environment.UserManagement.CurrentUser.UserId.Replace("'", "''") + "')";
             DataTable dt = ClsNORVANIX.ExecuteSql(strSql, true);//返回权限内的仓库
             foreach (DataRow r in dt.Rows)
             {

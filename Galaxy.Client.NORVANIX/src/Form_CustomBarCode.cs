@@ -68,7 +68,7 @@ namespace Galaxy.Client.NORVANIX
                 if (e.Cell.Value.ToString().Length == 18)
                 {
                     string SQL = "SELECT COUNT(*) FROM  dbo.t_NORVANIX_Invoice INNER JOIN dbo.t_NORVANIX_Invoice_CustomBar ON dbo.t_NORVANIX_Invoice.ID = dbo.t_NORVANIX_Invoice_CustomBar.InvoiceID";
-                    SQL += " WHERE (dbo.t_NORVANIX_Invoice.Warehouse = '" + Convert.ToString(ClsNORVANIX.LogonWH).Replace("'", "''") + "') AND (dbo.t_NORVANIX_Invoice_CustomBar.CustomBarCode = '" + this.Grid.ActiveRow.Cells["海关条码"].Value.ToString().Trim().Replace("'", "''") + "')";
+                    SQL += " WHERE (dbo.t_NORVANIX_Invoice.Warehouse = '" + ClsNORVANIX.LogonWH.Replace("'", "''") + "') AND (dbo.t_NORVANIX_Invoice_CustomBar.CustomBarCode = '" + this.Grid.ActiveRow.Cells["海关条码"].Value.ToString().Trim().Replace("'", "''") + "')";
                     SQL += " AND (dbo.t_NORVANIX_Invoice.DelUserID is null )";
                     if (ClsNORVANIX.ExecuteSql(SQL, false).Rows[0][0].ToString().Trim() == "0")
                     {
