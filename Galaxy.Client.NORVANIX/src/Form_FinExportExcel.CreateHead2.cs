@@ -26,7 +26,7 @@ namespace Galaxy.Client.NORVANIX
            // here versus (11,4).
            if (this.filecategorytext().Trim() =="一般出口")
             {
-                string[,] ret2 = new string[11, 2] 
+                ret = new string[11, 2] 
                 {{"CSMID",GetContainerAndShipmentID(((Microsoft.Office.Interop.Excel.Range)Sheet.Cells[14,1]).Text).ToString()},//CSMID
                 {"InvFrom",((Microsoft.Office.Interop.Excel.Range)Sheet.Cells[16,2]).Text.ToString()},//交易方
                 {"InvTo",((Microsoft.Office.Interop.Excel.Range)Sheet.Cells[17,2]).Text.ToString()},//交易方
@@ -38,11 +38,10 @@ namespace Galaxy.Client.NORVANIX
                 {"Warehouse",this.filecategorytext().Trim()},
                 {"BusinessCategory","出口"},
                 {"FN",(Afile.Name.Replace(".xlsx",string.Empty).Replace(".xls",string.Empty))}};
-                ret = ret2;
             }
             else
             {   
-                string[,] ret2 = new string[11, 2]
+                ret = new string[11, 2]
                 {{"CSMID",GetContainerAndShipmentID(((Microsoft.Office.Interop.Excel.Range)Sheet.Cells[13,1]).Text).ToString()},//CSMID
                 {"InvFrom",((Microsoft.Office.Interop.Excel.Range)Sheet.Cells[15,2]).Text.ToString()},//交易方
                 {"InvTo",((Microsoft.Office.Interop.Excel.Range)Sheet.Cells[16,2]).Text.ToString()},//交易方
@@ -54,7 +53,6 @@ namespace Galaxy.Client.NORVANIX
                 {"Warehouse",this.filecategorytext().Trim()},
                 {"BusinessCategory","出口"},
                 {"FN",(Afile.Name.Replace(".xlsx",string.Empty).Replace(".xls",string.Empty))}};
-                ret = ret2;
             }     
             return ret;
         }     
