@@ -434,9 +434,9 @@ namespace Galaxy.Client.BRIDEVO
             ultGrid.DisplayLayout.Override.DefaultRowHeight = 25;
             ToolStripDropDownButton tsDD = this._formFX.MenuFX.AddNewDropDownButton("重复", "Double");
             ToolStripItem tDD18 = tsDD.DropDownItems.Add("海关条码重复");
-            tDD18.Click += new EventHandler(DD18);
+            tDD18.Click += new EventHandler(ShowDuplicateBar18);
             ToolStripItem tDD18A = tsDD.DropDownItems.Add("内销海关条码重复");
-            tDD18A.Click += new EventHandler(DD18A);
+            tDD18A.Click += new EventHandler(ShowDuplicateBar18A);
             // Adds summary totals to band 1 for the tax columns.
             AK.CreateSummaryRow(ultGrid, "关税, 增税, 完税金额,正常关税, 正常增税, 东盟关税, 东盟增税", 1);
         }
@@ -445,7 +445,7 @@ namespace Galaxy.Client.BRIDEVO
         /// those declarations through the same path as a batch query. "海关条码" is put first because
         /// QueryBills takes R[0] as the condition column.
         /// </summary>
-        private void DD18(object sender, EventArgs e)
+        private void ShowDuplicateBar18(object sender, EventArgs e)
         {
             string strSQL = "SELECT  Bar18 FROM CustomBill GROUP BY Bar18 HAVING (COUNT(*) > 1)";
             DataTable dt = AK.ExecuteSql(strSQL);
@@ -460,7 +460,7 @@ namespace Galaxy.Client.BRIDEVO
 
                 R = list.ToArray();
                 QueryBills();
-                Set50();
+                ZeroTaxesBelow50();
             }
             else
             {
@@ -468,9 +468,9 @@ namespace Galaxy.Client.BRIDEVO
             }
         }
         /// <summary>
-        /// Same as DD18, but for the 内销 import barcode (Bar18A).
+        /// Same as ShowDuplicateBar18, but for the 内销 import barcode (Bar18A).
         /// </summary>
-        private void DD18A(object sender, EventArgs e)
+        private void ShowDuplicateBar18A(object sender, EventArgs e)
         {
             string strSQL = "SELECT  Bar18A FROM CustomBill GROUP BY Bar18A HAVING (COUNT(*) > 1)";
             DataTable dt = AK.ExecuteSql(strSQL);
@@ -485,7 +485,7 @@ namespace Galaxy.Client.BRIDEVO
 
                 R = list.ToArray();
                 QueryBills();
-                Set50();
+                ZeroTaxesBelow50();
             }
             else
             {
@@ -524,7 +524,7 @@ namespace Galaxy.Client.BRIDEVO
         /// becomes 0 while 50 stays. For 进口 rows the same threshold applies only when CSMID starts
         /// with "OVF"; for every other 进口 row, duty and VAT are always set to 0.
         /// </summary>
-        private void Set50()
+        private void ZeroTaxesBelow50()
         {
             foreach (Ds.CustomBill.v_报关单HeadRow dr in customBill.v_报关单Head)
             {
@@ -564,7 +564,7 @@ namespace Galaxy.Client.BRIDEVO
             }
         }
         /// <summary>
-        /// Builds the tax payment list from the rows currently loaded, after Set50 has run, so
+        /// Builds the tax payment list from the rows currently loaded, after ZeroTaxesBelow50 has run, so
         /// amounts under 50 appear as 0. Nullable text columns become empty strings. The 完税金额
         /// column is typed int, so a fractional value from the row is converted when added.
         /// </summary>
@@ -606,7 +606,7 @@ namespace Galaxy.Client.BRIDEVO
             Form_BatchQuery f = new Form_BatchQuery("内销进口海关条码,海关条码,ContainerNo,ShipmentID,发票ID,JobNo,报关建议申请书编号,商检通关单号");
             R = f.BatchQuery();
             QueryBills();
-            Set50();
+            ZeroTaxesBelow50();
         }
 
         /// <summary>
@@ -653,7 +653,7 @@ namespace Galaxy.Client.BRIDEVO
                             // Keeps the form responsive and repaints between lookups, because each
                             // lookup is a separate server round trip.
                             Application.DoEvents();
-                            Set50();
+                            ZeroTaxesBelow50();
                         }
                     }
                 }
@@ -831,7 +831,7 @@ namespace Galaxy.Client.BRIDEVO
                 ultGrid.DisplayLayout.Bands[0].Columns["海关条码"].Header.Caption = "海关条码";
             }
             // Runs after every query so the grid totals use the thresholded amounts.
-            Set50();
+            ZeroTaxesBelow50();
         }
         /// <summary>
         /// 点击格中按钮

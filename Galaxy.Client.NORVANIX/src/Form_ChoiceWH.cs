@@ -81,11 +81,11 @@ namespace Galaxy.Client.NORVANIX
         }
 
         //从数据库中查询该通行证能够使用的仓库
-        public void WH()
+        public void ChooseWarehouse()
         {
             #region 获取权限内的仓库信息
             // Quotes in the user id are doubled before it goes into the SQL text.
-            string strSql = "SELECT WareHouse FROM t_WH2User WHERE (UserID = '" + Convert.ToString(Galaxy.Client.Environment.UserManagement.CurrentUser.UserId).Replace("'", "''") + "')";
+            string strSql = "SELECT WareHouse FROM t_WH2User WHERE (UserID = '" + Galaxy.Client.Environment.UserManagement.CurrentUser.UserId.Replace("'", "''") + "')";
             DataTable dt = ClsNORVANIX.ExecuteSql(strSql, true);//返回权限内的仓库
             foreach (DataRow r in dt.Rows)
             {
