@@ -1,5 +1,5 @@
 // A stand-in for the missing server module Galaxy.Server.NORVANIX: esw, the ESW (electronic bonded-warehouse)
-// documents of 036.
+// documents of Galaxy.Client.NORVANIX.
 using System;
 using System.Collections.Generic;
 using System.Linq;
