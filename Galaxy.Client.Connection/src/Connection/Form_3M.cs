@@ -186,7 +186,7 @@ WHERE (dbo.mmmContractXml.ID = " + e.Cell.Row.Cells["ID"].Value.ToString() + ") 
         }
         //发送
         private void SendEDI() {
-            xml(ultGrid.ActiveRow.Cells[0].Text.ToString());
+            UploadDeclarationXml(ultGrid.ActiveRow.Cells[0].Text.ToString());
         }
         private void updateSender(string id) {
             string pm = string.Format("<root><ID>{0}</ID></root>", id);
@@ -201,7 +201,7 @@ WHERE (dbo.mmmContractXml.ID = " + e.Cell.Row.Cells["ID"].Value.ToString() + ") 
             }
         }
         //生产xml文件
-        private void xml1(string id) {
+        private void UploadChineseDeclarationXml(string id) {
             try {
                 string fn1 = string.Empty;
 
@@ -316,7 +316,7 @@ WHERE (dbo.mmmContractXml.ID = " + e.Cell.Row.Cells["ID"].Value.ToString() + ") 
             }
         }
         //生产xml文件
-        private void xml(string id) {
+        private void UploadDeclarationXml(string id) {
             try {
                 mmm sDataSet = new mmm();
                 string sql_head = "SELECT * FROM mmmHead " + string.Format(" where XmlID={0}", int.Parse(id));//0
