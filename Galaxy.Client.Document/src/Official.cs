@@ -184,7 +184,7 @@ namespace Galaxy.Client.Document
                 // The table is cleared before the request, so a failed or rejected request leaves
                 // the grid empty rather than showing stale rows.
                 documentDataSet1.v_Official.Clear();
-                if (RequestManagement.SendRequest(ref iReturn, "chaxun", Convert.ToString("Galaxy.Server.Document.Official.Select_v_Official_NeedReply"), objValue.GetXml(), true))
+                if (RequestManagement.SendRequest(ref iReturn, "chaxun", "Galaxy.Server.Document.Official.Select_v_Official_NeedReply", objValue.GetXml(), true))
                 {
                     // The reply string is read as XML only when SendRequest reports success; any
                     // parse or transport exception is reported and swallowed.
@@ -216,7 +216,7 @@ namespace Galaxy.Client.Document
                 objValue.SetValue("UserID", UserManagement.CurrentUser.UserId);
 
                 documentDataSet1.v_Official.Clear();
-                if (RequestManagement.SendRequest(ref iReturn, "chaxun", Convert.ToString("Galaxy.Server.Document.Official.Select_v_Official_ByMyID"), objValue.GetXml(), true))
+                if (RequestManagement.SendRequest(ref iReturn, "chaxun", "Galaxy.Server.Document.Official.Select_v_Official_ByMyID", objValue.GetXml(), true))
                 {
                     documentDataSet1.v_Official.ReadXml(new StringReader(iReturn));
                 }
@@ -258,7 +258,7 @@ namespace Galaxy.Client.Document
                         string iReturn = string.Empty;
                         string sReturn = vHelper.GetXml();
 
-                        if (RequestManagement.SendRequest(ref iReturn, "chaxun", Convert.ToString("Galaxy.Server.Document.Class1.ExecuteSP"), sReturn, true))
+                        if (RequestManagement.SendRequest(ref iReturn, "chaxun", "Galaxy.Server.Document.Class1.ExecuteSP", sReturn, true))
                         {
                             Grid.ActiveRow.Cells["归档位置"].Value = strLocation;
                             Grid.UpdateData();
@@ -330,7 +330,7 @@ namespace Galaxy.Client.Document
                 string iReturn = string.Empty;
                 string sReturn = vHelper.GetXml();
 
-                if (RequestManagement.SendRequest(ref iReturn, "chaxun", Convert.ToString("Galaxy.Server.Document.Class1.ExecuteSP"), sReturn, true))
+                if (RequestManagement.SendRequest(ref iReturn, "chaxun", "Galaxy.Server.Document.Class1.ExecuteSP", sReturn, true))
                 {
                     MessageBox.Show("签收操作成功!");
                 }
@@ -364,7 +364,7 @@ namespace Galaxy.Client.Document
                         string iReturn = string.Empty;
                         string sReturn = vHelper.GetXml();
 
-                        if (RequestManagement.SendRequest(ref iReturn, "chaxun", Convert.ToString("Galaxy.Server.Document.Class1.ExecuteSP"), sReturn, true))
+                        if (RequestManagement.SendRequest(ref iReturn, "chaxun", "Galaxy.Server.Document.Class1.ExecuteSP", sReturn, true))
                         {
                             Grid.ActiveRow.Cells["处理结论"].Value = strConclusion;
                             Grid.UpdateData();
@@ -403,7 +403,7 @@ namespace Galaxy.Client.Document
                     string iReturn = string.Empty;
                     string sReturn = vHelper.GetXml();
 
-                    if (RequestManagement.SendRequest(ref iReturn, "chaxun", Convert.ToString("Galaxy.Server.Document.Class1.ExecuteSP"), sReturn, true))
+                    if (RequestManagement.SendRequest(ref iReturn, "chaxun", "Galaxy.Server.Document.Class1.ExecuteSP", sReturn, true))
                     {
                         Grid.ActiveRow.Cells["流转分类"].Value = strCategoryName;
                         Grid.UpdateData();
@@ -446,7 +446,7 @@ namespace Galaxy.Client.Document
                 vHelper.SetValue("SPName", "Z_Official_Edit");
                 string iReturn = string.Empty;
                 string sReturn = vHelper.GetXml();
-                if (RequestManagement.SendRequest(ref iReturn, "chaxun", Convert.ToString("Galaxy.Server.Document.Class1.ExecuteSP"), sReturn, true))
+                if (RequestManagement.SendRequest(ref iReturn, "chaxun", "Galaxy.Server.Document.Class1.ExecuteSP", sReturn, true))
                 {
                     // Only a non-"0" result from the stored procedure counts as a deletion, so the
                     // attached file and the grid row are removed only after the server accepts it.
@@ -501,7 +501,7 @@ namespace Galaxy.Client.Document
                         string iReturn = string.Empty;
                         string sReturn = vHelper.GetXml();
 
-                        if (RequestManagement.SendRequest(ref iReturn, "chaxun", Convert.ToString("Galaxy.Server.Document.Class1.ExecuteSP"), sReturn, true))
+                        if (RequestManagement.SendRequest(ref iReturn, "chaxun", "Galaxy.Server.Document.Class1.ExecuteSP", sReturn, true))
                         {
                             // The grid is only updated when the server returns exactly this value;
                             // any other reply leaves the cell unchanged without a message.
@@ -585,7 +585,7 @@ namespace Galaxy.Client.Document
                 string iReturn = string.Empty;
                 string sReturn = vHelper.GetXml();
 
-                if (RequestManagement.SendRequest(ref iReturn, "chaxun", Convert.ToString("Galaxy.Server.Document.Class1.ExecuteSP"), sReturn, true))
+                if (RequestManagement.SendRequest(ref iReturn, "chaxun", "Galaxy.Server.Document.Class1.ExecuteSP", sReturn, true))
                 {
                     // "撤销流转结果" is a special conclusion: it is still sent to the server, but the
                     // grid clears the result and its setter instead of showing that text.
@@ -715,7 +715,7 @@ namespace Galaxy.Client.Document
                 objValue.SetValue("QueryCondition", _QueryCondition);
 
                 documentDataSet1.v_Official.Clear();
-                if (RequestManagement.SendRequest(ref iReturn, "chaxun", Convert.ToString("Galaxy.Server.Document.Official.Select_v_Official_BY_FlowUserID"), objValue.GetXml(), true))
+                if (RequestManagement.SendRequest(ref iReturn, "chaxun", "Galaxy.Server.Document.Official.Select_v_Official_BY_FlowUserID", objValue.GetXml(), true))
                 {
                     documentDataSet1.v_Official.ReadXml(new StringReader(iReturn));
                 }
@@ -749,7 +749,7 @@ namespace Galaxy.Client.Document
                 objValue.SetValue("QueryCondition", _QueryCondition);
 
                 documentDataSet1.v_Official.Clear();
-                if (RequestManagement.SendRequest(ref iReturn, "chaxun", Convert.ToString("Galaxy.Server.Document.Official.Select_v_Official"), objValue.GetXml(), true))
+                if (RequestManagement.SendRequest(ref iReturn, "chaxun", "Galaxy.Server.Document.Official.Select_v_Official", objValue.GetXml(), true))
                 {
                     documentDataSet1.v_Official.ReadXml(new StringReader(iReturn));
                 }
@@ -771,7 +771,7 @@ namespace Galaxy.Client.Document
                 objValue.SetValue("1", documentDataSet1.GetXmlSchema());
 
                 documentDataSet1.v_Official.Clear();
-                if (RequestManagement.SendRequest(ref iReturn, "chaxun", Convert.ToString("Galaxy.Server.Document.Official.Select_v_Official_NoRetrun"), objValue.GetXml(), true))
+                if (RequestManagement.SendRequest(ref iReturn, "chaxun", "Galaxy.Server.Document.Official.Select_v_Official_NoRetrun", objValue.GetXml(), true))
                 {
                     documentDataSet1.v_Official.ReadXml(new StringReader(iReturn));
                 }
