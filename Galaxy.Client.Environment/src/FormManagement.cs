@@ -122,8 +122,7 @@ namespace Galaxy.Client.Environment
         {
             try
             {
-                var frm = Base.AutoObjectDictionary.CreateObject(strFormName) as Form;
-                return frm;
+                return Base.AutoObjectDictionary.CreateObject(strFormName) as Form;
             }
             catch (Exception e)
             {
@@ -287,8 +286,7 @@ namespace Galaxy.Client.Environment
         {
             try
             {
-                string strName = frm.GetType().GetProperty("RelationMenuName").GetValue(frm, null) as string;
-                return strName;
+                return frm.GetType().GetProperty("RelationMenuName").GetValue(frm, null) as string;
             }
             catch (Exception e)
             {

@@ -287,8 +287,7 @@ namespace Galaxy.Server.Environment
 
         public SqlCommand CreateStoredProcedureCommand()
         {
-            SqlCommand createdCommand = CreateCommand(CommandType.StoredProcedure);
-            return createdCommand;
+            return CreateCommand(CommandType.StoredProcedure);
         }
 
         public SqlCommand CreateStoredProcedureCommand(string strCmdText)
