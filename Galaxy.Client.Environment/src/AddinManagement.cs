@@ -252,15 +252,15 @@ namespace Galaxy.Client.Environment
 			string[] array = files;
 			for (int i = 0; i < array.Length; i++)
 			{
-				string text = array[i];
-				string text2 = text.ToLower();
+				string file = array[i];
+				string lowerFile = file.ToLower();
 				// The permission check gets the lower-cased path; the assembly is loaded from the
 				// path as the folder holds it, since file names are case-sensitive off Windows.
-				if (UserManagement.CurrentUser.IsDllInPetmisstion(text2) && text.Length > "*.dll".Length && text.EndsWith(".dll"))
+				if (UserManagement.CurrentUser.IsDllInPetmisstion(lowerFile) && file.Length > "*.dll".Length && file.EndsWith(".dll"))
 				{
 					try
 					{
-						Assembly assembly = Assembly.LoadFrom(text);
+						Assembly assembly = Assembly.LoadFrom(file);
 						Type[] types = assembly.GetTypes();
 						for (int j = 0; j < types.Length; j++)
 						{
@@ -285,8 +285,8 @@ namespace Galaxy.Client.Environment
 								// Hashtable.Add throws on a duplicate key; the outer empty catch
 								// then skips the rest of that file without any log entry.
 								AddinManagement._colAddinList.Add(type.FullName.ToLower(), obj);
-								AutoObjectDictionary.AddDll(text2, assembly);
-								AutoObjectDictionary.AddItem(type.FullName, text2);
+								AutoObjectDictionary.AddDll(lowerFile, assembly);
+								AutoObjectDictionary.AddItem(type.FullName, lowerFile);
 								break;
 							}
 						}

@@ -183,26 +183,26 @@ namespace Galaxy.Client.Environment
 					break;
 				case CommandType.UserHttpCommand:
 				{
-					string text = string.Empty;
+					string url = string.Empty;
 					if (commandHelper.Command.IndexOf("{0}") >= 0)
 					{
 						// "{0}" in the command is replaced with the server address plus "web", so
 						// the address needs its trailing slash to form a valid path.
-						text = string.Format(commandHelper.Command, EnvironmentManagement.ServerAddress + "web");
+						url = string.Format(commandHelper.Command, EnvironmentManagement.ServerAddress + "web");
 					}
 					else
 					{
-						text = string.Format("{0}://{1}", commandHelper.ModuleName, commandHelper.Command);
+						url = string.Format("{0}://{1}", commandHelper.ModuleName, commandHelper.Command);
 					}
 					// The token is added with "&" when a query string already exists, otherwise
 					// with "?". A "?" at index 0 still gets "?token=".
-					text = text + ((text.IndexOf("?") > 0) ? "&token=" : "?token=") + UserManagement.CurrentUser.RequestKey;
+					url = url + ((url.IndexOf("?") > 0) ? "&token=" : "?token=") + UserManagement.CurrentUser.RequestKey;
 					// Web forms are cached by the raw command text, not the final URL, so the same
 					// command reopens the same window even if the token has changed since.
 					frmWebMDI frmWebMDI = FormManagement.FindWebForm(commandHelper.Command);
 					if (frmWebMDI == null)
 					{
-						frmWebMDI = new frmWebMDI(text);
+						frmWebMDI = new frmWebMDI(url);
 						FormManagement.AddWebForm(commandHelper.Command, frmWebMDI);
 					}
 					FormManagement.OpenMDIChildForm(null, frmWebMDI, commandHelper.GetParameterCollection());
@@ -210,8 +210,8 @@ namespace Galaxy.Client.Environment
 				}
 				case CommandType.UserCommand:
 				{
-					string text2 = commandHelper.ModuleName.ToLower();
-					if (text2 == "application")
+					string moduleName = commandHelper.ModuleName.ToLower();
+					if (moduleName == "application")
 					{
 						ApplicationManagement._ExecuteApplicationCommand(frmMain, commandHelper);
 					}
@@ -390,12 +390,12 @@ namespace Galaxy.Client.Environment
 				EnvironmentManagement.MessageServerAddress = "tcp://127.0.0.1:9001/GalaxyMessage";
 				return;
 			}
-			string text = EnvironmentManagement.DataPath + "\\ServerList.gxd";
+			string serverListFile = EnvironmentManagement.DataPath + "\\ServerList.gxd";
 			try
 			{
 				// The file is read with the system ANSI code page, not UTF-8, before it is parsed
 				// as XML.
-				StreamReader streamReader = new StreamReader(text, Encoding.Default);
+				StreamReader streamReader = new StreamReader(serverListFile, Encoding.Default);
 				string innerXml = streamReader.ReadToEnd();
 				streamReader.Close();
 				XmlDocument xmlDocument = new XmlDocument();
