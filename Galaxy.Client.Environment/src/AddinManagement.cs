@@ -249,10 +249,9 @@ namespace Galaxy.Client.Environment
 		{
 			string[] files = Directory.GetFiles(EnvironmentManagement._addinPath, "Galaxy.Client.*.dll");
 			Array.Sort<string>(files);
-			string[] array = files;
-			for (int i = 0; i < array.Length; i++)
+			for (int i = 0; i < files.Length; i++)
 			{
-				string file = array[i];
+				string file = files[i];
 				string lowerFile = file.ToLower();
 				// The permission check gets the lower-cased path; the assembly is loaded from the
 				// path as the folder holds it, since file names are case-sensitive off Windows.

@@ -264,8 +264,7 @@ namespace Galaxy.Client.Environment
 		/// </summary>
 		private static void _ExecuteApplicationCommand(Form frmMain, CommandHelper cmdHelper)
 		{
-			string text = cmdHelper.MethodName.ToLower();
-			string methodName = text;
+			string methodName = cmdHelper.MethodName.ToLower();
 			if (methodName != null)
 			{
 				if (methodName == "update")
