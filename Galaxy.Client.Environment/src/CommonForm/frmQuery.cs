@@ -127,8 +127,8 @@ namespace Galaxy.Client.Environment.CommonForm
     {
       this._formFX.MenuNewButton.Visible = true;
       this._formFX.MenuNewButton.Click += delegate (object c, EventArgs e) {
-        dynamic obj2 = Activator.CreateInstance<T>();
-        using (obj2)
+        dynamic editForm = Activator.CreateInstance<T>();
+        using (editForm)
         {
           try
           {
@@ -140,9 +140,9 @@ namespace Galaxy.Client.Environment.CommonForm
             }
             // outID is read after a confirmed save so that the new record can be selected once the
             // grid is reloaded.
-            if (obj2.ShowForm(args) == DialogResult.OK)
+            if (editForm.ShowForm(args) == DialogResult.OK)
             {
-              this.QueryData(obj2.outID);
+              this.QueryData(editForm.outID);
             }
           }
           catch (Exception exception)
@@ -164,8 +164,8 @@ namespace Galaxy.Client.Environment.CommonForm
       this._formFX.MenuNewButton.Visible = true;
       this._formFX.MenuNewButton.Click += delegate (object c, EventArgs e)
       {
-        dynamic obj2 = AutoObjectDictionary.CreateObject(strFormName);
-        using (obj2)
+        dynamic editForm = AutoObjectDictionary.CreateObject(strFormName);
+        using (editForm)
         {
           try
           {
@@ -173,9 +173,9 @@ namespace Galaxy.Client.Environment.CommonForm
             {
               args = new string[] { "" };
             }
-            if (obj2.ShowForm(args) == DialogResult.OK)
+            if (editForm.ShowForm(args) == DialogResult.OK)
             {
-              this.QueryData(obj2.outID);
+              this.QueryData(editForm.outID);
             }
           }
           catch (Exception exception)
@@ -190,8 +190,8 @@ namespace Galaxy.Client.Environment.CommonForm
     {
       this._formFX.MenuNewButtonDropDown.Visible = true;
       this._formFX.MenuNewButtonDropDown.DropDownItems.Add(strName).Click += delegate (object c, EventArgs e) {
-        dynamic obj2 = Activator.CreateInstance<T>();
-        using (obj2)
+        dynamic editForm = Activator.CreateInstance<T>();
+        using (editForm)
         {
           try
           {
@@ -199,9 +199,9 @@ namespace Galaxy.Client.Environment.CommonForm
             {
               args = new string[] { "" };
             }
-            if (obj2.ShowForm(args) == DialogResult.OK)
+            if (editForm.ShowForm(args) == DialogResult.OK)
             {
-              this.QueryData(obj2.outID);
+              this.QueryData(editForm.outID);
             }
           }
           catch (Exception exception)
@@ -223,8 +223,8 @@ namespace Galaxy.Client.Environment.CommonForm
       this._formFX.MenuNewButtonDropDown.Visible = true;
       this._formFX.MenuNewButtonDropDown.DropDownItems.Add(strName).Click += delegate (object c, EventArgs e)
       {
-        dynamic obj2 = AutoObjectDictionary.CreateObject(strFormName);
-        using (obj2)
+        dynamic editForm = AutoObjectDictionary.CreateObject(strFormName);
+        using (editForm)
         {
           try
           {
@@ -232,9 +232,9 @@ namespace Galaxy.Client.Environment.CommonForm
             {
               args = new string[] { "" };
             }
-            if (obj2.ShowForm(args) == DialogResult.OK)
+            if (editForm.ShowForm(args) == DialogResult.OK)
             {
-              this.QueryData(obj2.outID);
+              this.QueryData(editForm.outID);
             }
           }
           catch (Exception exception)
@@ -263,12 +263,12 @@ namespace Galaxy.Client.Environment.CommonForm
         // be read.
         if (!string.IsNullOrEmpty(ActiveRowID))
         {
-          dynamic obj2 = Activator.CreateInstance<T>();
-          using (obj2)
+          dynamic editForm = Activator.CreateInstance<T>();
+          using (editForm)
           {
             try
             {
-              if (obj2.ShowForm(ActiveRowID) == DialogResult.OK)
+              if (editForm.ShowForm(ActiveRowID) == DialogResult.OK)
               {
                 // The grid is reloaded with the edited row's ID so that the row stays selected
                 // afterwards.
@@ -309,12 +309,12 @@ namespace Galaxy.Client.Environment.CommonForm
               strArray[i + 1] = args[i];
             }
           }
-          dynamic obj2 = AutoObjectDictionary.CreateObject(strFormName);
-          using (obj2)
+          dynamic editForm = AutoObjectDictionary.CreateObject(strFormName);
+          using (editForm)
           {
             try
             {
-              if (obj2.ShowForm(strArray) == DialogResult.OK)
+              if (editForm.ShowForm(strArray) == DialogResult.OK)
               {
                 this.QueryData(ActiveRowID);
               }
@@ -388,10 +388,10 @@ namespace Galaxy.Client.Environment.CommonForm
       // Unlike the New and Edit helpers, this has no try/catch and does not reload the grid. The
       // array from func() is passed on as it is.
       this._formFX.MenuFX.AddNewButton(btnName, btnName, ToolsManagement.GetButtonImage(btnName), new int?(this._formFX.MenuBar.Items.Count - 2)).Click += delegate (object c, EventArgs e) {
-        dynamic obj2 = Activator.CreateInstance<T>();
-        using (obj2)
+        dynamic editForm = Activator.CreateInstance<T>();
+        using (editForm)
         {
-          obj2.ShowForm(func());
+          editForm.ShowForm(func());
         }
       };
     }
@@ -399,10 +399,10 @@ namespace Galaxy.Client.Environment.CommonForm
     public void AddButton<T>(ToolStripDropDownButton DropDownBTN, string btnName, Func<string[]> func) where T: frmEdit, new()
     {
       DropDownBTN.DropDownItems.Add(btnName, ToolsManagement.GetButtonImage(btnName), delegate (object c, EventArgs e) {
-        dynamic obj2 = Activator.CreateInstance<T>();
-        using (obj2)
+        dynamic editForm = Activator.CreateInstance<T>();
+        using (editForm)
         {
-          obj2.ShowForm(func());
+          editForm.ShowForm(func());
         }
       });
     }
