@@ -437,7 +437,7 @@ namespace Galaxy.Client.Document
                                         { "FileName", "" }, 
                                         { "Memo", "" }, 
                                         { "AddUser", UserManagement.CurrentUser.UserId }, 
-                                        { "EndConfirmUser", "00000000-0000-0000-0000-000000000000"}, 
+                                        { "EndConfirmUser", Cls.MyGuid0}, 
                                         { "EndConfirmTime","" }, 
                                         { "Del", "1" }};
                 string xml = Cls.CreateXMlBYArray(HV);

@@ -124,7 +124,7 @@ namespace Galaxy.Client.Document
         private void NewProcess( object sender, System.EventArgs e )
         {
             ProcessEdit processEdit = new ProcessEdit();
-            processEdit.ShowProcessEdit( "00000000-0000-0000-0000-000000000000" );
+            processEdit.ShowProcessEdit( Cls.MyGuid0 );
             processEdit.Dispose();
         }
 
