@@ -268,7 +268,7 @@ namespace Galaxy
             // touch.
             if (position.X != -100)
             {
-                Rectangle fireButtonRectangle = new Rectangle(Convert.ToInt32(fireButtonYer.X), Convert.ToInt32(fireButtonYer.Y), Convert.ToInt32(fireButton.Width), Convert.ToInt32(fireButton.Height));
+                Rectangle fireButtonRectangle = new Rectangle(Convert.ToInt32(fireButtonYer.X), Convert.ToInt32(fireButtonYer.Y), fireButton.Width, fireButton.Height);
                 // The touch is treated as a 2x2 box at the touch point.
                 Rectangle touchRectangle = new Rectangle(Convert.ToInt32(position.X), Convert.ToInt32(position.Y), 2, 2);
 
@@ -311,7 +311,7 @@ namespace Galaxy
             int kontrol = 0;
             foreach (var cisim in cisimler)
             {
-                Rectangle cisimDikdortgen = new Rectangle(Convert.ToInt32(cisim.yer.X), Convert.ToInt32(cisim.yer.Y), Convert.ToInt32(cisim.resim.Width), Convert.ToInt32(cisim.resim.Height));
+                Rectangle cisimDikdortgen = new Rectangle(Convert.ToInt32(cisim.yer.X), Convert.ToInt32(cisim.yer.Y), cisim.resim.Width, cisim.resim.Height);
 
                 foreach (var mermi in mermiler)
                 {
