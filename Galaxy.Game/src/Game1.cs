@@ -30,7 +30,7 @@ namespace Galaxy
         }
 
         public bool isFired;
-        public bool bt;
+        public bool levelInPlay;
         public int level;
         public bool bitti;
 
@@ -65,12 +65,12 @@ namespace Galaxy
         public void cisimleriDiz(int levelSayisi)
         {
             int yatay = 0;
-            bt = true;
+            levelInPlay = true;
             // Past level 6 no targets are added and Draw shows only the finished text.
             if (levelSayisi > 6)
             {
                 bitti = true;
-                bt = false;
+                levelInPlay = false;
                 return;
             }
             // One column of five targets is added per level, so level n starts with 5n targets.
@@ -140,7 +140,7 @@ namespace Galaxy
             mermiStartYer = new Vector2(silahYer.X + silah.Width / 2, silahYer.Y + 50);//mermi silahın tam üzerinden çıksın diye silahYer.Y+50
 
             isFired = false;
-            bt = true;
+            levelInPlay = true;
             level = 1;
 
             cisimleriDiz(level);
@@ -169,15 +169,15 @@ namespace Galaxy
             if (buttons.Back == ButtonState.Pressed)
                 Exit();
 
-            // bt keeps this block to one run per clear. cisimleriDiz sets bt back to true unless
+            // levelInPlay keeps this block to one run per clear. cisimleriDiz sets levelInPlay back to true unless
             // the last level has been passed.
-            if (cisimler.Count == 0 && bt)
+            if (cisimler.Count == 0 && levelInPlay)
             {
                 basariSesi.Play();
                 level ++;
                 // Leftover bullets are dropped so they cannot hit the new column of targets.
                 mermiler.Clear();
-                bt = false;
+                levelInPlay = false;
                 cisimleriDiz(level);
 
             }
