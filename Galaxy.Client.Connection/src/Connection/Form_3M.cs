@@ -215,7 +215,7 @@ WHERE (dbo.mmmContractXml.ID = " + e.Cell.Row.Cells["ID"].Value.ToString() + ") 
                     sDataSet.Tables[1].Rows.Add(dr.ItemArray);
                 }
                 //拆分
-                decimal _zu = decimal.Parse(sDataSet.mmmItem.Count.ToString()) / decimal.Parse("20") - 0.01m;//表体数量除以20
+                decimal _zu = decimal.Parse(sDataSet.mmmItem.Count.ToString()) / 20m - 0.01m;//表体数量除以20
                 _zu++;
 
                 for (int i = 0; i < int.Parse(_zu.ToString().Split('.')[0]); i++) {
@@ -328,7 +328,7 @@ WHERE (dbo.mmmContractXml.ID = " + e.Cell.Row.Cells["ID"].Value.ToString() + ") 
                     sDataSet.Tables[1].Rows.Add(dr.ItemArray);
                 }
                 //拆分
-                decimal _zu = decimal.Parse(sDataSet.mmmItem.Count.ToString()) / decimal.Parse("20") - 0.01m;//表体数量除以20
+                decimal _zu = decimal.Parse(sDataSet.mmmItem.Count.ToString()) / 20m - 0.01m;//表体数量除以20
                 _zu++;
                 for (int i = 0; i < int.Parse(_zu.ToString().Split('.')[0]); i++) {
                     XmlDocument xmldoc = new XmlDocument();
@@ -407,8 +407,8 @@ WHERE (dbo.mmmContractXml.ID = " + e.Cell.Row.Cells["ID"].Value.ToString() + ") 
                     xmlele.AppendChild(ele_TableHead);
                     xmldoc.AppendChild(xmlele);
                     XmlElement ele_mmmItem = CreateXmlElement(xmldoc, "TableLists");
-                    decimal jz = decimal.Parse("0");
-                    decimal mz = decimal.Parse("0");
+                    decimal jz = 0m;
+                    decimal mz = 0m;
                     for (int _i = i * 20; _i < (20 + i * 20 < sDataSet.mmmItem.Count ? 20 + i * 20 : sDataSet.mmmItem.Count); _i++) {
                         //cata
                         mmm.mmmItemRow dt2 = (mmm.mmmItemRow)(sDataSet.mmmItem.Rows[_i]);
