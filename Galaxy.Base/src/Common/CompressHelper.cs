@@ -58,7 +58,7 @@ namespace Galaxy.Base.Common
             if (string.IsNullOrWhiteSpace(zippedString))
                 return zippedString;
 
-            byte[] rawData = Convert.FromBase64String(zippedString.ToString());
+            byte[] rawData = Convert.FromBase64String(zippedString);
             return Encoding.UTF8.GetString(Decompress(rawData));
         }
         /// <summary>
