@@ -450,9 +450,7 @@ namespace Galaxy.Client.Environment
         public static TransferBlock SendRequest(string strRequestCaption,
             TransferBlock requestBlock, bool isShowDialog = true)
         {
-            //RequestTask createRequestTask
-            Request2Task requestTask = _SendRequest(strRequestCaption, requestBlock, isShowDialog);
-            return requestTask.ResponseBlock;
+            return _SendRequest(strRequestCaption, requestBlock, isShowDialog).ResponseBlock;
         }
 
         public TransferBlock SendRequest_SPForDataSet(string strStoredProcedureName,

@@ -23,8 +23,7 @@ namespace Galaxy.WCF.Common {
 			// 要配大点，否则传送数据到服务器时报错："The formatter threw an exception while trying to deserialize the message: 在对已传入的 XML 文件进行分析时发生异常."
 			httpBinding.MaxReceivedMessageSize = Int32.MaxValue;
 			string address = BaseUri + "/" + "SqlServerService";
-			ChannelFactory<ISqlServerService> factory = WCFClientHelper.GetFactory<ISqlServerService>(httpBinding, address);
-			return factory.CreateChannel();
+			return WCFClientHelper.GetFactory<ISqlServerService>(httpBinding, address).CreateChannel();
 		}
 
 		#region SqlForNonQuery

@@ -32,8 +32,7 @@ namespace Galaxy.Client.Connection
                 //获取调用的方法名，获得方法名，必须区分大小写
                 MethodInfo mi = WSType.GetMethod(methodname);
                 //执行
-                Object result = mi.Invoke(WSobj, args);
-                return result.ToString();
+                return mi.Invoke(WSobj, args).ToString();
             }
             catch (Exception ex)
             {
