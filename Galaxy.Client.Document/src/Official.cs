@@ -256,9 +256,9 @@ namespace Galaxy.Client.Document
                         vHelper.SetValue("XML", xml);
                         vHelper.SetValue("SPName", "Z_Official_FileLocation_Update");
                         string iReturn = string.Empty;
-                        string sReturn = vHelper.GetXml();
+                        string sRequest = vHelper.GetXml();
 
-                        if (RequestManagement.SendRequest(ref iReturn, "chaxun", "Galaxy.Server.Document.Class1.ExecuteSP", sReturn, true))
+                        if (RequestManagement.SendRequest(ref iReturn, "chaxun", "Galaxy.Server.Document.Class1.ExecuteSP", sRequest, true))
                         {
                             Grid.ActiveRow.Cells["归档位置"].Value = strLocation;
                             Grid.UpdateData();
@@ -328,9 +328,9 @@ namespace Galaxy.Client.Document
                 vHelper.SetValue("XML", xml);
                 vHelper.SetValue("SPName", "Z_Official_Sign_Insert");
                 string iReturn = string.Empty;
-                string sReturn = vHelper.GetXml();
+                string sRequest = vHelper.GetXml();
 
-                if (RequestManagement.SendRequest(ref iReturn, "chaxun", "Galaxy.Server.Document.Class1.ExecuteSP", sReturn, true))
+                if (RequestManagement.SendRequest(ref iReturn, "chaxun", "Galaxy.Server.Document.Class1.ExecuteSP", sRequest, true))
                 {
                     MessageBox.Show("签收操作成功!");
                 }
@@ -362,9 +362,9 @@ namespace Galaxy.Client.Document
                         vHelper.SetValue("XML", xml);
                         vHelper.SetValue("SPName", "Z_Official_ConclusionMemo_Update");
                         string iReturn = string.Empty;
-                        string sReturn = vHelper.GetXml();
+                        string sRequest = vHelper.GetXml();
 
-                        if (RequestManagement.SendRequest(ref iReturn, "chaxun", "Galaxy.Server.Document.Class1.ExecuteSP", sReturn, true))
+                        if (RequestManagement.SendRequest(ref iReturn, "chaxun", "Galaxy.Server.Document.Class1.ExecuteSP", sRequest, true))
                         {
                             Grid.ActiveRow.Cells["处理结论"].Value = strConclusion;
                             Grid.UpdateData();
@@ -401,9 +401,9 @@ namespace Galaxy.Client.Document
                     vHelper.SetValue("XML", xml);
                     vHelper.SetValue("SPName", "Z_Official_FileCategory_Edit");
                     string iReturn = string.Empty;
-                    string sReturn = vHelper.GetXml();
+                    string sRequest = vHelper.GetXml();
 
-                    if (RequestManagement.SendRequest(ref iReturn, "chaxun", "Galaxy.Server.Document.Class1.ExecuteSP", sReturn, true))
+                    if (RequestManagement.SendRequest(ref iReturn, "chaxun", "Galaxy.Server.Document.Class1.ExecuteSP", sRequest, true))
                     {
                         Grid.ActiveRow.Cells["流转分类"].Value = strCategoryName;
                         Grid.UpdateData();
@@ -445,8 +445,8 @@ namespace Galaxy.Client.Document
                 vHelper.SetValue("XML", xml);
                 vHelper.SetValue("SPName", "Z_Official_Edit");
                 string iReturn = string.Empty;
-                string sReturn = vHelper.GetXml();
-                if (RequestManagement.SendRequest(ref iReturn, "chaxun", "Galaxy.Server.Document.Class1.ExecuteSP", sReturn, true))
+                string sRequest = vHelper.GetXml();
+                if (RequestManagement.SendRequest(ref iReturn, "chaxun", "Galaxy.Server.Document.Class1.ExecuteSP", sRequest, true))
                 {
                     // Only a non-"0" result from the stored procedure counts as a deletion, so the
                     // attached file and the grid row are removed only after the server accepts it.
@@ -499,9 +499,9 @@ namespace Galaxy.Client.Document
                         vHelper.SetValue("XML", xml);
                         vHelper.SetValue("SPName", "Z_Official_ReferenceNO_Update");
                         string iReturn = string.Empty;
-                        string sReturn = vHelper.GetXml();
+                        string sRequest = vHelper.GetXml();
 
-                        if (RequestManagement.SendRequest(ref iReturn, "chaxun", "Galaxy.Server.Document.Class1.ExecuteSP", sReturn, true))
+                        if (RequestManagement.SendRequest(ref iReturn, "chaxun", "Galaxy.Server.Document.Class1.ExecuteSP", sRequest, true))
                         {
                             // The grid is only updated when the server returns exactly this value;
                             // any other reply leaves the cell unchanged without a message.
@@ -583,9 +583,9 @@ namespace Galaxy.Client.Document
                 vHelper.SetValue("XML", xml);
                 vHelper.SetValue("SPName", "Z_Official_Conclusion_Update");
                 string iReturn = string.Empty;
-                string sReturn = vHelper.GetXml();
+                string sRequest = vHelper.GetXml();
 
-                if (RequestManagement.SendRequest(ref iReturn, "chaxun", "Galaxy.Server.Document.Class1.ExecuteSP", sReturn, true))
+                if (RequestManagement.SendRequest(ref iReturn, "chaxun", "Galaxy.Server.Document.Class1.ExecuteSP", sRequest, true))
                 {
                     // "撤销流转结果" is a special conclusion: it is still sent to the server, but the
                     // grid clears the result and its setter instead of showing that text.
