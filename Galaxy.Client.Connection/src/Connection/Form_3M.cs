@@ -186,7 +186,7 @@ WHERE (dbo.mmmContractXml.ID = " + e.Cell.Row.Cells["ID"].Value.ToString() + ") 
         }
         //发送
         private void SendEDI() {
-            xml(ultGrid.ActiveRow.Cells[0].Text.ToString());
+            UploadDeclarationXml(ultGrid.ActiveRow.Cells[0].Text.ToString());
         }
         private void updateSender(string id) {
             string pm = string.Format("<root><ID>{0}</ID></root>", id);
@@ -201,7 +201,7 @@ WHERE (dbo.mmmContractXml.ID = " + e.Cell.Row.Cells["ID"].Value.ToString() + ") 
             }
         }
         //生产xml文件
-        private void xml1(string id) {
+        private void UploadChineseDeclarationXml(string id) {
             try {
                 string fn1 = string.Empty;
 
@@ -215,7 +215,7 @@ WHERE (dbo.mmmContractXml.ID = " + e.Cell.Row.Cells["ID"].Value.ToString() + ") 
                     sDataSet.Tables[1].Rows.Add(dr.ItemArray);
                 }
                 //拆分
-                decimal _zu = decimal.Parse(sDataSet.mmmItem.Count.ToString()) / decimal.Parse("20") - 0.01m;//表体数量除以20
+                decimal _zu = decimal.Parse(sDataSet.mmmItem.Count.ToString()) / 20m - 0.01m;//表体数量除以20
                 _zu++;
 
                 for (int i = 0; i < int.Parse(_zu.ToString().Split('.')[0]); i++) {
@@ -316,7 +316,7 @@ WHERE (dbo.mmmContractXml.ID = " + e.Cell.Row.Cells["ID"].Value.ToString() + ") 
             }
         }
         //生产xml文件
-        private void xml(string id) {
+        private void UploadDeclarationXml(string id) {
             try {
                 mmm sDataSet = new mmm();
                 string sql_head = "SELECT * FROM mmmHead " + string.Format(" where XmlID={0}", int.Parse(id));//0
@@ -328,7 +328,7 @@ WHERE (dbo.mmmContractXml.ID = " + e.Cell.Row.Cells["ID"].Value.ToString() + ") 
                     sDataSet.Tables[1].Rows.Add(dr.ItemArray);
                 }
                 //拆分
-                decimal _zu = decimal.Parse(sDataSet.mmmItem.Count.ToString()) / decimal.Parse("20") - 0.01m;//表体数量除以20
+                decimal _zu = decimal.Parse(sDataSet.mmmItem.Count.ToString()) / 20m - 0.01m;//表体数量除以20
                 _zu++;
                 for (int i = 0; i < int.Parse(_zu.ToString().Split('.')[0]); i++) {
                     XmlDocument xmldoc = new XmlDocument();
@@ -407,8 +407,8 @@ WHERE (dbo.mmmContractXml.ID = " + e.Cell.Row.Cells["ID"].Value.ToString() + ") 
                     xmlele.AppendChild(ele_TableHead);
                     xmldoc.AppendChild(xmlele);
                     XmlElement ele_mmmItem = CreateXmlElement(xmldoc, "TableLists");
-                    decimal jz = decimal.Parse("0");
-                    decimal mz = decimal.Parse("0");
+                    decimal jz = 0m;
+                    decimal mz = 0m;
                     for (int _i = i * 20; _i < (20 + i * 20 < sDataSet.mmmItem.Count ? 20 + i * 20 : sDataSet.mmmItem.Count); _i++) {
                         //cata
                         mmm.mmmItemRow dt2 = (mmm.mmmItemRow)(sDataSet.mmmItem.Rows[_i]);
