@@ -29,13 +29,13 @@ namespace Galaxy.Tests.ClientEnvironment
         {
             // CodeBase, as EnvironmentManagement reads it: the test runner loads shadow copies.
             string addinPath = Path.GetDirectoryName(new Uri(typeof(EnvironmentManagement).Assembly.CodeBase).LocalPath);
-            File.WriteAllText(Path.Combine(addinPath, "Galaxy.Tests.011.gxd"),
+            File.WriteAllText(Path.Combine(addinPath, "Galaxy.Tests.Environment.gxd"),
                 "<Values><item key=\"LOCAL.SERVER.ENABLED\">true</item><item key=\"LOCAL.SERVER.ADDRESS\">127.0.0.1:8000</item><item key=\"LOG.FILE.LEVEL\">0</item></Values>");
             _serverPath = Path.Combine(Directory.GetParent(addinPath).FullName, "Server");
             Directory.CreateDirectory(_serverPath);
             foreach (string dll in Directory.GetFiles(addinPath, "Galaxy.Server.*.dll"))
                 File.Copy(dll, Path.Combine(_serverPath, Path.GetFileName(dll)), true);
-            ApplicationManagement.PrepareStartEnvironment("Galaxy.Tests.011.gxd");
+            ApplicationManagement.PrepareStartEnvironment("Galaxy.Tests.Environment.gxd");
             AddStatusStrip();
             // A modal window that no test answers would stall the whole run: after 20 seconds it is closed and its text
             // written out, so the test fails with the message instead.
