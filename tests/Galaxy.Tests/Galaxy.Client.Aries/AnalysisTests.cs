@@ -17,7 +17,7 @@ using static Galaxy.Tests.ClientUserManagement.AdministrationEnvironment;
 namespace Galaxy.Tests.ClientAries
 {
     /// <summary>
-    /// Galaxy.Client.Aries's analysis screens (job 12) on the Pisces catalog, as the administrator of company 1: a ledger of the 台帐控制台
+    /// Galaxy.Client.Aries's analysis screens on the Pisces catalog, as the administrator of company 1: a ledger of the 台帐控制台
     /// reckoned from a customer's billing, and the cost sheet's period check.
     /// </summary>
     [Collection("Client environment")]
