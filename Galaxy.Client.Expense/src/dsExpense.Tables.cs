@@ -1,4 +1,4 @@
-// Completes the typed DataSet dsExpense (dsExpense.Designer.cs, dsExpense.2.Designer.cs) whose .xsd and most
+// Completes the typed DataSet dsExpense (dsExpense.Designer.cs, dsExpense.BudgetFullTables.Designer.cs) whose .xsd and most
 // generated table and row classes are missing: the tables' columns are those the forms bind and read, with the
 // types their code uses; the DataSet's fields, constructor and table properties.
 #pragma warning disable 1591
