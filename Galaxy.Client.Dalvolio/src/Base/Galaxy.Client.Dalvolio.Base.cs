@@ -58,7 +58,7 @@ namespace Galaxy.Client.Dalvolio.Base
         /// Returns null after showing the error if the code is invalid or no row matches. Callers
         /// must check for null.
         /// </summary>
-        public static CustomInfo AA(string hscode)
+        public static CustomInfo GetCustomInfo(string hscode)
         {
            CustomInfo  item = new CustomInfo ();
             try

@@ -48,7 +48,7 @@ namespace Galaxy.Client.Dalvolio.Base
             // The trimmed text is written back, so the code shown is the same one that is looked
             // up and later saved.
             this.infoHSCode.Text = this.infoHSCode.Text.Trim();
-            Product.CustomInfo cd= Product.AA(this.infoHSCode.Text);
+            Product.CustomInfo cd= Product.GetCustomInfo(this.infoHSCode.Text);
             // When the lookup returns null the previous control code and rates are kept unchanged.
             if (cd!=null)
             {

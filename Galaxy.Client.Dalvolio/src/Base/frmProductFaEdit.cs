@@ -43,7 +43,7 @@ namespace Galaxy.Client.Dalvolio.Base
             // The trimmed code is written back to the editor, so the lookup and the saved value
             // use the same text.
             infoHSCode.Text = infoHSCode.Text.Trim();
-            Product.CustomInfo customInfo = Product.AA(infoHSCode.Text);
+            Product.CustomInfo customInfo = Product.GetCustomInfo(infoHSCode.Text);
             // If the lookup finds nothing, the existing customs values are kept as they are.
             if (customInfo != null)
             {

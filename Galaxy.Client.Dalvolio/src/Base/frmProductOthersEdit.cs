@@ -43,17 +43,17 @@ namespace Galaxy.Client.Dalvolio.Base
         {
             AddButton("Save", () => { SaveData(); });
             AddPrintFormButton(true);
-            infoHSCode.EditorButtonClick += (e,s)=> { AA(); };
+            infoHSCode.EditorButtonClick += (e,s)=> { FillCustomInfo(); };
             infoCMControlCode.EditorButtonClick += (e,s) => { Product.ShowHelpinfo(Product.HELP_INFO_CATEGORY.海关注释); };
             infoCIQControlCode.EditorButtonClick += (e, s) => { Product.ShowHelpinfo(Product.HELP_INFO_CATEGORY.海关注释); };
         }
 
-        private void AA()
+        private void FillCustomInfo()
         {
             // The trimmed text is written back into the box so that the lookup and the saved value
             // use the same string.
             infoHSCode.Text = infoHSCode.Text.Trim();
-            Product.CustomInfo c = Product.AA(infoHSCode.Text);
+            Product.CustomInfo c = Product.GetCustomInfo(infoHSCode.Text);
             // When the lookup returns null, the four customs fields keep whatever they held
             // before.
             if (c != null)

@@ -108,19 +108,19 @@ namespace Galaxy.Client.Dalvolio.Base
             AddButton("Save", () => SaveData());
 
             AddPrintFormButton(true);
-            infoHSCode.EditorButtonClick += (e, @as) => AA();
+            infoHSCode.EditorButtonClick += (e, @as) => FillCustomInfo();
             infoCMControlCode.EditorButtonClick += (e, @as) => 
                 Product.ShowHelpinfo(Product.HELP_INFO_CATEGORY.海关注释);
             infoCIQControlCode.EditorButtonClick += (e, @as) =>
                 Product.ShowHelpinfo(Product.HELP_INFO_CATEGORY.海关注释);
         }
 
-        private void AA()
+        private void FillCustomInfo()
         {
             // The trimmed code is written back to the box so the lookup and a later save see the
             // same text. For example, " 8471 " becomes "8471".
             infoHSCode.Text = infoHSCode.Text.Trim();
-            Product.CustomInfo c = Product.AA(infoHSCode.Text);
+            Product.CustomInfo c = Product.GetCustomInfo(infoHSCode.Text);
             // If the lookup returns null, the control code and the three rates keep their previous
             // values.
             if (c != null)

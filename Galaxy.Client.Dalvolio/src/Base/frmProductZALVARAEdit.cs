@@ -47,7 +47,7 @@ namespace Galaxy.Client.Dalvolio.Base
             // same text.
             infoHSCode.Text = infoHSCode.Text.Trim();
 
-            Product.CustomInfo info = Product.AA(infoHSCode.Text);
+            Product.CustomInfo info = Product.GetCustomInfo(infoHSCode.Text);
             // When the lookup returns null, the current control code and rates are left unchanged
             // rather than cleared.
             if (info != null)

@@ -56,7 +56,7 @@ namespace Galaxy.Tests.ClientDalvolio
             Field<UltraTextEditor>(form, "infoItemCode").Value = "OT-0001";
             Field<UltraTextEditor>(form, "infoDescriptionCH").Value = "杂项";
             Field<UltraTextEditor>(form, "infoHSCode").Value = "61061000";
-            Assert.Empty(LocalEnvironment.RunClosingMessageBoxes(() => { Call(form, "AA"); Call(form, "SaveData"); }));
+            Assert.Empty(LocalEnvironment.RunClosingMessageBoxes(() => { Call(form, "FillCustomInfo"); Call(form, "SaveData"); }));
             Assert.Equal(DialogResult.OK, form.DialogResult);
 
             frmProductOthersEdit saved = new frmProductOthersEdit();
