@@ -81,7 +81,7 @@ namespace Galaxy.Client.TELLERAHelper
                             xml.WriteElementString("发票税额", r.Cells["发票税额"].Value.ToString());
                             xml.WriteElementString("价税合计", r.Cells["价税合计"].Value.ToString());
                             // Strips characters from the remark before it goes into the XML.
-                            string newRM = AAA(r.Cells["发票摘要"].Text);
+                            string newRM = RemoveControlChars(r.Cells["发票摘要"].Text);
                             xml.WriteElementString("发票摘要", newRM);
                             xml.WriteElementString("自定义1", r.Cells["自定义1"].Text);
                             xml.WriteElementString("自定义2", r.Cells["自定义2"].Text);
@@ -118,7 +118,7 @@ namespace Galaxy.Client.TELLERAHelper
         /// including CJK. Example: "A\tB©C中" becomes "ABC中". Each kept char is appended to a new
         /// string.
         /// </summary>
-        private static string AAA(string source)
+        private static string RemoveControlChars(string source)
         {
             char[] array = source.ToCharArray();
             string result = "";

@@ -115,7 +115,7 @@ namespace Galaxy.Client.TELLERAHelper
                             helper.WriteElementString("价税合计",row.Cells["价税合计"].Value.ToString());
                             // Only the summary is filtered for control and Latin-1 characters;
                             // other text fields go out as typed.
-                            summary=AAA(row.Cells["发票摘要"].Text);
+                            summary=RemoveControlChars(row.Cells["发票摘要"].Text);
                             helper.WriteElementString("发票摘要",summary);
                             helper.WriteElementString("自定义1",row.Cells["自定义1"].Text);
                             helper.WriteElementString("自定义2",row.Cells["自定义2"].Text);
@@ -162,7 +162,7 @@ namespace Galaxy.Client.TELLERAHelper
         /// Drops characters below 32 and from 127 to 255; for example "A\tB©C" becomes "ABC". Tab,
         /// CR and LF are removed too.
         /// </summary>
-        private static string AAA(string source)
+        private static string RemoveControlChars(string source)
         {
             char[] cs=source.ToCharArray();
             string result="";
