@@ -261,7 +261,7 @@ namespace Galaxy.Client.Brarevel
                 }
                 else
                 {
-                    return (DataTable)(Galaxy.Client.Environment.EnvironmentManagement.RuntimeValue.GetValue<DataTable>("pisces." + receive.GetXml()));
+                    return Galaxy.Client.Environment.EnvironmentManagement.RuntimeValue.GetValue<DataTable>("pisces." + receive.GetXml());
                 }
             }
             catch (System.Exception e)
@@ -365,7 +365,7 @@ namespace Galaxy.Client.Brarevel
             }
             else
             {
-                return (string)(EnvironmentManagement.RuntimeValue.GetValue<string>("pisces.公司限制条件:" + companyFieldName));
+                return EnvironmentManagement.RuntimeValue.GetValue<string>("pisces.公司限制条件:" + companyFieldName);
             }
         }
 
