@@ -41,8 +41,7 @@ namespace Galaxy.Client.FreeCCC
             {
                 // Opens DefaultForm by its full type name, so renaming or moving the form breaks
                 // this command.
-                string cmd = "cmd://Application/OpenForm?formname=Galaxy.Client.FreeCCC.DefaultForm";
-                return cmd;
+                return "cmd://Application/OpenForm?formname=Galaxy.Client.FreeCCC.DefaultForm";
             }
         }
 

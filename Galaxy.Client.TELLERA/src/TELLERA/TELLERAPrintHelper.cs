@@ -1158,8 +1158,7 @@ namespace Galaxy.Client.TELLERA
 
                 float dpiX = 300;//设置分辨率
                 SizeF size = new SizeF(width, height);
-                Image img = barcode.GetBarcodeImage(dpiX, size);
-                return img;
+                return barcode.GetBarcodeImage(dpiX, size);
             }
             catch
             {
