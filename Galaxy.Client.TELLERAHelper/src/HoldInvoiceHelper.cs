@@ -22,11 +22,11 @@ namespace Galaxy.Client.TELLERAHelper
             try
             {
                 // Only customer 2567 is supported, and never in mode 21.
-                if (this.modeID == 21)
+                if (this.modeID == Modes.泰科定制xls)
                 {
                     throw new Exception("当前模式当前客户不支持该功能!");
                 }
-                if (CustomerID != "2567")
+                if (CustomerID != Customers2.泰科电子)
                 {
                     throw new Exception("当前模式当前客户不支持该功能!");
                 }

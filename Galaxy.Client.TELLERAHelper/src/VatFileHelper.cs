@@ -20,33 +20,33 @@ namespace Galaxy.Client.TELLERAHelper
 
         public void DoRead(int modeID, DataTable dtInvoice, string VATFileName)
         {
-            if (modeID == 11)
+            if (modeID == Modes.金税txt)
             {
                 Read_js_txt(dtInvoice, VATFileName);
             }
-            else if (modeID == 13)
+            else if (modeID == Modes.拉赫txt)
             {
                 Read_lh_txt(dtInvoice, VATFileName);
             }
 
-            else if (modeID == 12)
+            else if (modeID == Modes.帅江xls)
             {
                 Read_sj_xls(dtInvoice, VATFileName);
             }
-            else if (modeID == 14)
+            else if (modeID == Modes.拉赫xls)
             {
                 Read_lh_xls(dtInvoice, VATFileName);
             }
-            else if (modeID == 15)
+            else if (modeID == Modes.金税xls)
             {
                 Read_js_xls(dtInvoice, VATFileName);
             }
 
-            else if (modeID == 21)
+            else if (modeID == Modes.泰科定制xls)
             {
                 Read_tk(dtInvoice, VATFileName);
             }
-            else if (modeID == 22)
+            else if (modeID == Modes.飞世尔定制xls)
             {
                 Read_fse(dtInvoice, VATFileName);
             }

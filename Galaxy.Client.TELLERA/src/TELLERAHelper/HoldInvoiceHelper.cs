@@ -25,7 +25,7 @@ namespace Galaxy.Client.TELLERAHelper
             try
             {
                 // Mode 21 is refused even for the one customer allowed below.
-                if(modeID==21)
+                if(modeID==Modes.泰科定制xls)
                 {
                     throw new Exception("当前模式当前客户不支持该功能!");   
                 }

@@ -26,62 +26,62 @@ namespace Galaxy.Client.TELLERAHelper
         public void DoRead(int modeID, DataTable dtInvoice, string VATFileName)
         {      
 
-            if (modeID == 11)
+            if (modeID == Modes.金税txt)
             {
                 Read_js_txt(dtInvoice, VATFileName, System.Text.Encoding.Default);
                 return;
             }
-            if (modeID == 18)
+            if (modeID == Modes.新金税txt)
             {
                 Read_js_txt(dtInvoice, VATFileName, System.Text.Encoding.UTF8);
                 return;
             }            
-            if (modeID == 13)
+            if (modeID == Modes.拉赫txt)
             {
                 Read_lh_txt(dtInvoice, VATFileName);
                 return;
             }
             
-            if (modeID == 12)
+            if (modeID == Modes.帅江xls)
             {
                 Read_sj_xls(dtInvoice, VATFileName);
                 return;
             }
-            if (modeID == 14)
+            if (modeID == Modes.拉赫xls)
             {
                 Read_lh_xls(dtInvoice, VATFileName);
                 return;
             }
             
-            if (modeID == 15)
+            if (modeID == Modes.金税xls)
             {
                 Read_js_xls(dtInvoice, VATFileName);
                 return;
             }
 
-            if (modeID == 16)
+            if (modeID == Modes.金税新xls)
             {
                 Read_js2_xls(dtInvoice, VATFileName);
                 return;
             }
 
-            if (modeID == 17)
+            if (modeID == Modes.新版金税xml)
             {
                 Read_js2_xml(dtInvoice, VATFileName);
                 return;
             }
 
-            if (modeID == 21)
+            if (modeID == Modes.泰科定制xls)
             {
                 Read_tk(dtInvoice, VATFileName);
                 return;
             }
-            if (modeID == 22)
+            if (modeID == Modes.飞世尔定制xls)
             {
                 Read_fse(dtInvoice, VATFileName);
                 return;
             }
-            if (modeID == 23)
+            if (modeID == Modes.东电化定制xls)
             {
                 Read_ddh(dtInvoice, VATFileName);
                 return;
