@@ -52,10 +52,10 @@ namespace Galaxy.Client.Assets
 				this.ds.ReadXml(new StringReader(strResult));
 				this.txtASID.DataBindings.Add("Text", this.dtAssets, "as_ID");
 				this.ucbStatus.DataBindings.Add("Value", this.dtAssets, "as_StatusID");
-                this.uteCategory.DataBindings.Add("Text", this.dtAssets, "Level3".ToString());
+                this.uteCategory.DataBindings.Add("Text", this.dtAssets, "Level3");
                 // The category Tag holds the Level3ID, which btnOK_Click later sends as
                 // CategoryID.
-                this.uteCategory.DataBindings.Add("Tag", this.dtAssets, "Level3ID".ToString());
+                this.uteCategory.DataBindings.Add("Tag", this.dtAssets, "Level3ID");
 				this.ucbCompany.DataBindings.Add("Value", this.dtAssets, "as_CompanyID");
 				bool flag2 = this.dtAssets.Columns.Contains("as_Barcode");
 				if (flag2)

@@ -129,7 +129,7 @@ namespace Galaxy.Client.HRPlus
 
 			//初始绑定数据
 			BindingSource bs0 = new BindingSource(this.dataSet1, "VacationBill");
-			this.ultraGrid1.DataSource = (object)bs0;
+			this.ultraGrid1.DataSource = bs0;
 
 			//获取人员权限
 			if(UserManagement.CurrentUser.GetPetmission("0046"))	//查阅全部权限
