@@ -112,7 +112,7 @@ namespace Galaxy.Client.InvHelper
             }
             if (dValue == 0 && !AllowZeroOrEmpty)
             {
-                throw new Exception(string.Format("数量不能为0!"));
+                throw new Exception("数量不能为0!");
             }
             return dValue;
         }

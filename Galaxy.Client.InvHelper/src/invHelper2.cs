@@ -481,7 +481,7 @@ namespace Galaxy.Client.InvHelper
                     // reading.
                     double second = InvoiceUtils.GetTakeTime(dtStartToConvert) / 1000.0;
                     var msg = new StringBuilder();
-                    msg.AppendLine(string.Format("转换成功!\r\n"));
+                    msg.AppendLine("转换成功!\r\n");
                     msg.AppendLine(string.Format("转换时间\t{0}秒", second));
                     msg.AppendLine(string.Format("输出文件\t{0}\r\n", FileName));
                     msg.AppendLine(string.Format("发票数量\t{0}", Invoices.Count));
@@ -547,13 +547,13 @@ namespace Galaxy.Client.InvHelper
 
             var allXml = new StringBuilder();
             allXml.AppendLine("<?xml version=\"1.0\" encoding=\"GBK\"?>");
-            allXml.AppendLine(string.Format("<Kp>"));
+            allXml.AppendLine("<Kp>");
             allXml.AppendLine("<Version>2.0</Version>");
-            allXml.AppendLine(string.Format("<Fpxx>"));
+            allXml.AppendLine("<Fpxx>");
             allXml.AppendLine(string.Format("<Zsl>{0}</Zsl>", Invoices.Count));
             allXml.AppendLine(string.Format("<Fpsj>{0}</Fpsj>", sb.ToString()));
-            allXml.AppendLine(string.Format("</Fpxx>"));
-            allXml.AppendLine(string.Format("</Kp>"));
+            allXml.AppendLine("</Fpxx>");
+            allXml.AppendLine("</Kp>");
 
             // Every '&' in the whole text, the declaration included, becomes the full-width '＆'.
             // Only < and > are replaced elsewhere, so this keeps the output parseable.
@@ -568,7 +568,7 @@ namespace Galaxy.Client.InvHelper
 
             double second = InvoiceUtils.GetTakeTime(dtStartToConvert) / 1000.0;
             var mmm = new StringBuilder();
-            mmm.AppendLine(string.Format("转换成功!\r\n"));
+            mmm.AppendLine("转换成功!\r\n");
             mmm.AppendLine(string.Format("转换时间\t{0}秒", second));
             mmm.AppendLine(string.Format("输出文件\t{0}\r\n", xmlFileName));
             mmm.AppendLine(string.Format("发票数量\t{0}", Invoices.Count));
@@ -595,12 +595,12 @@ namespace Galaxy.Client.InvHelper
 
                 // 处理多行
                 var SREMARK = Base.Split(strRemark.Replace("\\n", "CRLF_OF_REMARK"), "CRLF_OF_REMARK");
-                FP_XML.AppendLine(string.Format("<Bz>"));
+                FP_XML.AppendLine("<Bz>");
                 foreach (var line in SREMARK)
                 {
                     FP_XML.AppendLine(XMLZhuanyi2(line));
                 }
-                FP_XML.AppendLine(string.Format("</Bz>"));
+                FP_XML.AppendLine("</Bz>");
                 FP_XML.AppendLine(string.Format("<Fhr>{0}</Fhr>", CompanyInfo.Checker));
                 FP_XML.AppendLine(string.Format("<Skr>{0}</Skr>", CompanyInfo.Payee));
                 FP_XML.AppendLine(string.Format("<Spbmbbh>{0}</Spbmbbh>", "12.0"));
@@ -721,7 +721,7 @@ namespace Galaxy.Client.InvHelper
             sbTemp.AppendLine(string.Format("<Sl>{0}</Sl>", detail.Qty == 0 ? "" : detail.Qty.ToString()));
             sbTemp.AppendLine(string.Format("<Je>{0}</Je>", Amount.ToString()));     //不含税金额
             sbTemp.AppendLine(string.Format("<Slv>{0}</Slv>", detail.TaxRate.ToString()));
-            sbTemp.AppendLine(string.Format("<Kce></Kce>"));
+            sbTemp.AppendLine("<Kce></Kce>");
             sbTemp.AppendLine("</Sph>");
 
             #endregion

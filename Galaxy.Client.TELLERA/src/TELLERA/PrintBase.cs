@@ -531,7 +531,7 @@ namespace Galaxy.Client.TELLERA
                         ph.AddInfo(customerTELLERAInfo.huizhiOther, 70, 270, 120, 8, 0, 9, false);
                         ph.AddLineH(70, 278, 125);
 
-                        ph.AddInfo(string.Format("谢谢配合，顺颂商祺！"), 22, 280, 0, 0, 0, 9, false);
+                        ph.AddInfo("谢谢配合，顺颂商祺！", 22, 280, 0, 0, 0, 9, false);
 
                     }
                     else

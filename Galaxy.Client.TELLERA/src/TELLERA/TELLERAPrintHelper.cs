@@ -732,7 +732,7 @@ namespace Galaxy.Client.TELLERA
                             hp.AddInfo(tellera.cusinfo.回执其他, 70, 270, 120, 8, fontsize: 9, fontname: "Arial");
                             hp.AddLineH(70, 278, 125);
 
-                            hp.AddInfo(string.Format("谢谢配合，顺颂商祺！"), 22, 280, fontsize: 9, fontname: "Arial");
+                            hp.AddInfo("谢谢配合，顺颂商祺！", 22, 280, fontsize: 9, fontname: "Arial");
                         }
                         else
                         {

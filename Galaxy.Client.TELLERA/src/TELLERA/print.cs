@@ -493,7 +493,7 @@ namespace Galaxy.Client.TELLERA
                         ph.AddInfo(BaseInfo.huizhiOther, 70, 270, 120, 8, 0, 9);
                         ph.AddLineH(70, 278, 125);
 
-                        ph.AddInfo(string.Format("谢谢配合，顺颂商祺！"), 22, 280, 0, 0);
+                        ph.AddInfo("谢谢配合，顺颂商祺！", 22, 280, 0, 0);
 
                     }
                     else
