@@ -567,12 +567,12 @@ namespace Galaxy.Client.InvHelper
             Base.SaveToTxtFile(xmlFileName, xmlFileText);
 
             double second = InvoiceUtils.GetTakeTime(dtStartToConvert) / 1000.0;
-            var mmm = new StringBuilder();
-            mmm.AppendLine("转换成功!\r\n");
-            mmm.AppendLine(string.Format("转换时间\t{0}秒", second));
-            mmm.AppendLine(string.Format("输出文件\t{0}\r\n", xmlFileName));
-            mmm.AppendLine(string.Format("发票数量\t{0}", Invoices.Count));
-            Base.ShowInfoForm(mmm.ToString());
+            var msg = new StringBuilder();
+            msg.AppendLine("转换成功!\r\n");
+            msg.AppendLine(string.Format("转换时间\t{0}秒", second));
+            msg.AppendLine(string.Format("输出文件\t{0}\r\n", xmlFileName));
+            msg.AppendLine(string.Format("发票数量\t{0}", Invoices.Count));
+            Base.ShowInfoForm(msg.ToString());
         }
 
         private string GetXMLNode_FP(int i)

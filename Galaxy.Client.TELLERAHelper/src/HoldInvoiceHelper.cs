@@ -59,15 +59,15 @@ namespace Galaxy.Client.TELLERAHelper
                 {
                     throw new Exception("请选择寄件人信息(A或B)!");
                 }
-                xmlHelper xx = new xmlHelper();
-                xx.Start();
-                xx.ElementStart("Sender");
-                xx.WriteElementString("客户ID", this.CustomerID);
-                xx.WriteElementString("联系人", this.SenderPerson);
-                xx.WriteElementString("联系电话", this.SenderTel);
-                xx.WriteElementString("邮编", this.SenderPostcode);
-                xx.WriteElementString("地址", this.SenderAddress);
-                xx.ElementFinish();
+                xmlHelper xml = new xmlHelper();
+                xml.Start();
+                xml.ElementStart("Sender");
+                xml.WriteElementString("客户ID", this.CustomerID);
+                xml.WriteElementString("联系人", this.SenderPerson);
+                xml.WriteElementString("联系电话", this.SenderTel);
+                xml.WriteElementString("邮编", this.SenderPostcode);
+                xml.WriteElementString("地址", this.SenderAddress);
+                xml.ElementFinish();
 
                 int strCount = 0;
                 for (int i = 0; i < ultGrid.Rows.Count; i++)
@@ -81,30 +81,30 @@ namespace Galaxy.Client.TELLERAHelper
                         // suggested.
                         if (strCompanyName != "" && strCompanyName.IndexOf("***") < 0)
                         {
-                            xx.ElementStart("Invoice");
-                            xx.WriteElementString("发票日期", uR.Cells["发票日期"].Text);
-                            xx.WriteElementString("发票号码", uR.Cells["发票号码"].Text);
-                            xx.WriteElementString("购方名称", uR.Cells["购方名称"].Text);
-                            xx.WriteElementString("购方税号", uR.Cells["购方税号"].Text);
+                            xml.ElementStart("Invoice");
+                            xml.WriteElementString("发票日期", uR.Cells["发票日期"].Text);
+                            xml.WriteElementString("发票号码", uR.Cells["发票号码"].Text);
+                            xml.WriteElementString("购方名称", uR.Cells["购方名称"].Text);
+                            xml.WriteElementString("购方税号", uR.Cells["购方税号"].Text);
                             // Amounts use the raw cell value, not the grid's display text.
-                            xx.WriteElementString("发票金额", uR.Cells["发票金额"].Value.ToString());
-                            xx.WriteElementString("发票税额", uR.Cells["发票税额"].Value.ToString());
-                            xx.WriteElementString("价税合计", uR.Cells["价税合计"].Value.ToString());
-                            xx.WriteElementString("发票摘要", uR.Cells["发票摘要"].Text);
+                            xml.WriteElementString("发票金额", uR.Cells["发票金额"].Value.ToString());
+                            xml.WriteElementString("发票税额", uR.Cells["发票税额"].Value.ToString());
+                            xml.WriteElementString("价税合计", uR.Cells["价税合计"].Value.ToString());
+                            xml.WriteElementString("发票摘要", uR.Cells["发票摘要"].Text);
                             // 客户编号 is read from the 自定义1 column.
-                            xx.WriteElementString("客户编号", uR.Cells["自定义1"].Text);
+                            xml.WriteElementString("客户编号", uR.Cells["自定义1"].Text);
 
-                            xx.WriteElementString("收件人姓名", uR.Cells["收件人姓名"].Text);
-                            xx.WriteElementString("收件人电话", uR.Cells["收件人电话"].Text);
-                            xx.WriteElementString("收件人邮编", uR.Cells["收件人邮编"].Text);
-                            xx.WriteElementString("收件人地址", uR.Cells["收件人地址"].Text);
-                            xx.ElementFinish();
+                            xml.WriteElementString("收件人姓名", uR.Cells["收件人姓名"].Text);
+                            xml.WriteElementString("收件人电话", uR.Cells["收件人电话"].Text);
+                            xml.WriteElementString("收件人邮编", uR.Cells["收件人邮编"].Text);
+                            xml.WriteElementString("收件人地址", uR.Cells["收件人地址"].Text);
+                            xml.ElementFinish();
                             strCount++;
                         }
                     }
                 }
-                xx.Finish();
-                string strXml = xx.GetXml();
+                xml.Finish();
+                string strXml = xml.GetXml();
                 SQL.ExecProc2("tellera.p_HoldInvoice_Insert", "", strXml);
                 // strCount is the number of Invoice elements written.
                 Base.ShowInfo(string.Format("{0}张待寄发票提取完毕!", strCount));
