@@ -80,11 +80,11 @@ namespace Galaxy.Client.Assets
             ValueHelper snedValue = new ValueHelper();
             snedValue.SetValue("dsXML", ds.GetXmlSchema());
 
-            if (RequestManagement.SendRequest(ref strResult, "查询工号姓名信息", strServerFunction, snedValue.GetXml(), true) == false)
-                return;
-
-            ds.Tables["Employee"].Clear();
-            ds.ReadXml(new System.IO.StringReader(strResult));
+            if (RequestManagement.SendRequest(ref strResult, "查询工号姓名信息", strServerFunction, snedValue.GetXml(), true) == true)
+            {
+                ds.Tables["Employee"].Clear();
+                ds.ReadXml(new System.IO.StringReader(strResult));
+            }
 
 
             foreach (DataRow dr in ds.Tables["Employee"].Rows)

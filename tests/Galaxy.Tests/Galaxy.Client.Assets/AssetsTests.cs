@@ -111,6 +111,36 @@ namespace Galaxy.Tests.ClientAssets
         }
 
         [Fact]
+        public void AUserWhoAuditsNoOrdersSeesOnlyHisOwnAlsoWhenTheEmployeeListFailsToLoad()
+        {
+            string code = "T" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            string connect = Convert.ToString(Galaxy.Server.Environment.ConfigManagement.GetConfig("galaxy.server.assets.connectstring", ""));
+            StoreUsers.Add(code);
+            try
+            {
+                LoginAs(code, "pw");
+                EnvironmentManagement.RuntimeValue.SetValue("Assets.IsInit", false);
+                Answering(DialogResult.OK, () => MainAddin.AssetsInit());
+
+                // the asset desk's database is out of reach while the screen opens
+                Galaxy.Server.Environment.ConfigManagement.SetConfig("galaxy.server.assets.connectstring", "");
+                frmAssetsDispatch list = null;
+                Answering(DialogResult.OK, () => list = new frmAssetsDispatch());
+                Galaxy.Server.Environment.ConfigManagement.SetConfig("galaxy.server.assets.connectstring", connect);
+
+                Call(list, "QueryData");
+                Assert.Empty(Field<DataSet>(list, "ds").Tables["AssetsDispatch"].Rows);
+            }
+            finally
+            {
+                Galaxy.Server.Environment.ConfigManagement.SetConfig("galaxy.server.assets.connectstring", connect);
+                LoginAs("admin", "admin");
+                EnvironmentManagement.RuntimeValue.SetValue("Assets.IsInit", false);
+                Answering(DialogResult.OK, () => MainAddin.AssetsInit());
+            }
+        }
+
+        [Fact]
         public void OnlyTheOrdersAuditorMayPassIt()
         {
             string description = "资产" + Guid.NewGuid().ToString("N").Substring(0, 8);
