@@ -161,5 +161,19 @@ namespace Galaxy.Tests.ClientConnection
             Assert.Contains("17", ticked);
             Assert.Equal(ticked, Galaxy.Client.Smart.SQL.GetValue("select uc_companys from userCompany where uc_userid = 1 and uc_category = 'Pisces'"));
         }
+
+        [Fact]
+        public void PickingAModuleTicksTheCompaniesSavedForTheUser()
+        {
+            Galaxy.Client.Smart.SQL.ExecDDL("update userCompany set uc_companys = '17,26' where uc_userid = 1 and uc_category = 'CRM'");
+            frmUserCompany form = Open(() => new frmUserCompany());
+            UltraTextEditor user = Field<UltraTextEditor>(form, "txtUser");
+            user.Text = "Administrator";
+            user.Tag = new List<int> { 1 };
+            Field<UltraComboEditor>(form, "comModule").Value = "CRM";
+
+            DataRow[] ticked = Field<DataSet>(form, "ds").Tables["Company"].Select("selected = 1");
+            Assert.Equal("17,26", string.Join(",", ticked.Select(r => r["cp_CompanyID"])));
+        }
     }
 }

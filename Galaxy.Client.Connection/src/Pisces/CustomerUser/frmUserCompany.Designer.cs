@@ -78,6 +78,7 @@ namespace Galaxy.Client.Pisces.CustomerUser
             this.comModule.Name = "comModule";
             this.comModule.Size = new System.Drawing.Size(178, 21);
             this.comModule.TabIndex = 330;
+            this.comModule.ValueChanged += new System.EventHandler(this.comModule_SelectedValueChanged);
             // 
             // comCompany
             // 
