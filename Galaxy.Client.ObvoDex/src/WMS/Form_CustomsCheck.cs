@@ -260,9 +260,7 @@ namespace Galaxy.Client.ObvoDex.WMS
                         j += Convert.ToInt32(ret["数量"].ToString());
                         n += Convert.ToDecimal(ret["净重"].ToString());
                         k += Convert.ToDecimal(ret["金额"].ToString());                        
-                        // 税款 is added into the same running total as 金额, so 销售金额 holds amount plus
-                        // tax while 销售税款 is written from f, which stays 0.
-                        k += Convert.ToDecimal(ret["税款"].ToString());
+                        f += Convert.ToDecimal(ret["税款"].ToString());
                     }
                     row.销售票数 = i;
                     row.销售数量 = j;

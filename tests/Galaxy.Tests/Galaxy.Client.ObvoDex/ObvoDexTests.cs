@@ -192,6 +192,20 @@ namespace Galaxy.Tests.ClientObvoDex
         }
 
         [Fact]
+        public void TheCustomsReviewShowsTheSalesTaxApartFromTheSalesAmount()
+        {
+            DateTime day = new DateTime(2030, 1, 1).AddDays(new Random().Next(3000));
+            Galaxy.Client.Smart.SQL.ExecDDL("INSERT INTO obvodex.WMS_TransferBill (日期, 类别, FromStore, ToStore) VALUES ('" + day.ToString("yyyy-MM-dd") + "', N'销售', N'一号库', N'')");
+            Galaxy.Client.Smart.SQL.ExecDDL("INSERT INTO obvodex.WMS_TransferBillDetail (TransferBill_ID, 数量, 净重, 币种, 金额, 税款) SELECT MAX(TransferBill_ID), 2, 1, N'EUR', 1000, 170 FROM obvodex.WMS_TransferBill");
+            Form_CustomsCheck form = new Form_CustomsCheck();
+            Field<ComboBox>(form, "cb_Store").Text = "一号库";
+            Dates(form, day, day);
+            Answering(DialogResult.OK, () => Call(form, "QueryData", ""));
+            DataRow row = Field<DS_CustomsReport>(form, "dS_CustomsReport").Report.Rows[0];
+            Assert.Equal(new[] { 1000m, 170m }, new[] { row["销售金额"], row["销售税款"] }.Select(Convert.ToDecimal));
+        }
+
+        [Fact]
         public void AMasterWaybillIsListedWithItsSubWaybills()
         {
             DataRow row = Query(new Form_Shipment(), "dS", "总运单", "1").Single();
