@@ -142,6 +142,14 @@ namespace Galaxy.Client.Pisces.Customer
             {
                 _ConditionList.Add(string.Format("cd_Progress='{0}'", SqlText(tb_cd_Progress.Text)));
             }
+            if (infoMarketEmployee.Text.Trim() != "")
+            {
+                _ConditionList.Add(string.Format("cd_CustomerID in (select im_customerid from CustomerInfoMarket where im_assignuser='{0}')", SqlText(infoMarketEmployee.Text.Trim())));
+            }
+            if (infoCompany.Text.Trim() != "")
+            {
+                _ConditionList.Add(string.Format("cd_CompanyID={0}", infoCompany.Value));
+            }
             // An empty id means no restriction; the ID constructor passes a customer-develop ID
             // here.
             if (id != "")

@@ -390,6 +390,30 @@ namespace Galaxy.Tests.ClientPisces
         }
 
         [Fact]
+        public void TheServiceStepsAreListedByTheChosenResponsibleEmployeeAndMarket()
+        {
+            // two members, each a customer with its own responsible employee; the first in the market 甲公司, the second in none
+            string code = NewCode();
+            int customer = new Random().Next(100000000, 199999999);
+            for (int i = 0; i < 2; i++)
+            {
+                SQL.ExecDDL(string.Format("INSERT INTO Customer (cm_CustomerID, cm_FullName) VALUES ({0}, N'{1}')", customer + i, code + i));
+                SQL.ExecDDL(string.Format("INSERT INTO CustomerInfoMarket (im_customerid, im_assignuser) VALUES ({0}, N'{1}')", customer + i, "员工" + code + i));
+                SQL.ExecDDL(string.Format("INSERT INTO CustomerDevelop (cd_FullName, cd_CustomerID, cd_CompanyID) VALUES (N'{1}', {0}, {2})", customer + i, code + i, i == 0 ? "1" : "NULL"));
+                SQL.ExecDDL(string.Format("INSERT INTO CustomerDevelopInfo (co_CustomerDevelopID, co_Status, co_Remark) SELECT MAX(cd_ID), N'未完成', N'{0}' FROM CustomerDevelop", code + i));
+            }
+            using (frmCustomerDevelopInfo list = new frmCustomerDevelopInfo())
+            {
+                Field<UltraComboEditor>(list, "infoCompany").Value = null;
+                Field<UltraComboEditor>(list, "infoMarketEmployee").Text = "员工" + code + "1";
+                Assert.Equal(new[] { code + "1" }, Query(list, "CustomerDevelopInfo").Select(r => r["co_Remark"].ToString()).Where(n => n.StartsWith(code)));
+                Field<UltraComboEditor>(list, "infoMarketEmployee").Text = "";
+                Field<UltraComboEditor>(list, "infoCompany").Value = 1;
+                Assert.Equal(new[] { code + "0" }, Query(list, "CustomerDevelopInfo").Select(r => r["co_Remark"].ToString()).Where(n => n.StartsWith(code)));
+            }
+        }
+
+        [Fact]
         public void TheExportedContactsAreQueuedOneMail()
         {
             using (frmContactExport export = new frmContactExport())
