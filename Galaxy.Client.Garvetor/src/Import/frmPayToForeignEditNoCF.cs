@@ -213,12 +213,13 @@ namespace Galaxy.Client.Garvetor.Import
         {
             String contractid = "";
             Double Accrues = 0;
-            // The rate function's result is divided by 100. If it returns 680, Rate is 6.8, and an
-            // accrual of 6800 becomes 1000.00 in the request currency.
-            Double Rate = double.Parse(Galaxy.Client.Smart.SQL.GetValue(String.Format("SELECT jck.f_ExchangeRateToCNY('{0}',GETDATE())/100", cboCurrency.Text.Replace("'", "''"))));
-            String sql = "select ISNULL(sl_AccruedExpense,0) as amt from jck.ExpSaleContract where sl_ID={0}";
             try
             {
+                // The rate function's result is divided by 100. If it returns 680, Rate is 6.8,
+                // and an accrual of 6800 becomes 1000.00 in the request currency. A currency with
+                // no rate fails the parse, and the error is shown below.
+                Double Rate = double.Parse(Galaxy.Client.Smart.SQL.GetValue(String.Format("SELECT jck.f_ExchangeRateToCNY('{0}',GETDATE())/100", cboCurrency.Text.Replace("'", "''"))));
+                String sql = "select ISNULL(sl_AccruedExpense,0) as amt from jck.ExpSaleContract where sl_ID={0}";
                 // Commits any cell still being edited, so it is not lost when the amounts are
                 // overwritten.
                 ultGrid.Update();

@@ -99,6 +99,21 @@ namespace Galaxy.Tests.ClientGarvetor
             Assert.Contains(Bill(payout), m => m.Contains("已有购汇水单"));
         }
 
+        [Fact]
+        public void AccrualsForACurrencyWithoutARateReportTheError()
+        {
+            using (frmPayToForeignEditNoCF form = new frmPayToForeignEditNoCF())
+            {
+                TextBox category = Field<TextBox>(form, "txtCategory");
+                category.Text = "预付款";
+                category.Tag = "2";
+                Call(form, "InitForm");
+                // the list's empty currency, which has no rate
+                Field<UltraComboEditor>(form, "cboCurrency").Value = null;
+                Assert.NotEmpty(LocalEnvironment.RunClosingMessageBoxes(() => Call(form, "ImportExpSaleContractAccruedExpense")));
+            }
+        }
+
         private static List<string> Bill(string payout)
         {
             using (frmAppPayToFBillEdit form = new frmAppPayToFBillEdit())
