@@ -267,7 +267,7 @@ namespace Galaxy.Client.BRIDEVO.Report
                     }
                     else
                     {
-                        dt.Rows.Add(new object[] { barcode, NewBarcode, datetime, G_Category, G_QTY });
+                        dt.Rows.Add(new object[] { barcode, NewBarcode, System.DBNull.Value, G_Category, G_QTY });
                     }
                 }
                 int lens = i++;

@@ -534,6 +534,32 @@ namespace Galaxy.Tests.ClientBRIDEVO
         }
 
         [Fact]
+        public void AStockWorkbooksLinesOfAnotherGoodsTypeAreListedWithoutTheirFirstInDate()
+        {
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), System.IO.Path.GetRandomFileName() + ".xls");
+            NPOI.HSSF.UserModel.HSSFWorkbook book = new NPOI.HSSF.UserModel.HSSFWorkbook();
+            NPOI.SS.UserModel.ISheet sheet = book.CreateSheet("库存");
+            string[][] rows = { new[] { "内部货号", "库位", "托盘号", "料件最早入库时间", "货物类型", "数量" },
+                new[] { "10000001", "A01", "P1", "2024-05-06 08:00", "294", "3" }, new[] { "10000002", "A01", "P2", "2024-05-07 08:00", "101", "4" } };
+            for (int r = 0; r < rows.Length; r++)
+            {
+                NPOI.SS.UserModel.IRow row = sheet.CreateRow(r);
+                for (int c = 0; c < 6; c++) row.CreateCell(c).SetCellValue(rows[r][c]);
+            }
+            using (System.IO.FileStream stream = System.IO.File.Create(file))
+                book.Write(stream);
+
+            using (Galaxy.Client.BRIDEVO.Report.Form_Stock_Art_BRIDEVO form = new Galaxy.Client.BRIDEVO.Report.Form_Stock_Art_BRIDEVO())
+            {
+                Answering(DialogResult.OK, () => Field<TextBox>(form, "textBox1").Text = file);
+                System.IO.File.Delete(file);
+                DataTable listed = Field<DataTable>(form, "dt");
+                Assert.Equal(new System.DateTime(2024, 5, 6, 8, 0, 0), listed.Rows.Cast<DataRow>().Single(r => (string)r["COP_G_NO"] == "10000001")["G_F_TIME"]);
+                Assert.Equal(System.DBNull.Value, listed.Rows.Cast<DataRow>().Single(r => (string)r["COP_G_NO"] == "10000002")["G_F_TIME"]);
+            }
+        }
+
+        [Fact]
         public void ADISCUSFileOfBookedArticlesIsImportedWithItsDeclaration()
         {
             // one import line as the DISCUS text file holds it: tab-separated, the article at 8, quantity 19, warehouse code 30
