@@ -33,12 +33,9 @@ namespace Galaxy.Client.BRIDEVO.WBKProcess
                 throw (new Exception("没有可供生成的数据！"));
             }
 
-            // An existing document is kept, so a second call adds another WBK_MRG_LIST under the
-            // same root.
-            if (_xdDocument == null)
-            {
-                _xdDocument = Galaxy.Base.Common.XmlHelper.CreateDocument("WBK_MRG_ROOT", Galaxy.Base.Common.XmlHelper.XmlHeadType.UTF8, "", "");
-            }
+            // A new document is created on each call, so a second call writes a single
+            // WBK_MRG_LIST under the root.
+            _xdDocument = Galaxy.Base.Common.XmlHelper.CreateDocument("WBK_MRG_ROOT", Galaxy.Base.Common.XmlHelper.XmlHeadType.UTF8, "", "");
             
             XmlNode xnlList = Galaxy.Base.Common.XmlHelper.AppendChildNode(_xdDocument.DocumentElement, "WBK_MRG_LIST", "", "", "");
             // COUNT always equals the number of WBK_MRG_ITEM children written below, for example 3

@@ -32,10 +32,9 @@ namespace Galaxy.Client.BRIDEVO.WBKProcess
             if (_dsWBK.WBK_PDE_HEAD.Rows.Count <= 0)
                 throw new Exception("没有可供生成的数据！");
            
-            // The document is reused when already set, so the root and the header/list nodes are
-            // appended to it rather than replaced.
-            if (_xdDocument == null)
-                _xdDocument = XmlHelper.CreateDocument("WBK_PDE_ROOT",  XmlHelper.XmlHeadType.不生成, "","");
+            // A new document is created on each call, so saving twice writes a single header and
+            // list under the root.
+            _xdDocument = XmlHelper.CreateDocument("WBK_PDE_ROOT",  XmlHelper.XmlHeadType.不生成, "","");
 
             // WBK_PDE_HEAD 头
             XmlNode oHeadNode= XmlHelper.AppendChildNode(_xdDocument.DocumentElement, "WBK_PDE_HEAD", "", "", "");

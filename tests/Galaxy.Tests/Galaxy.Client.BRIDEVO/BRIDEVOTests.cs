@@ -560,6 +560,24 @@ namespace Galaxy.Tests.ClientBRIDEVO
         }
 
         [Fact]
+        public void AFlatBillMessageSavedTwiceHoldsOneHeadAndList()
+        {
+            string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), System.IO.Path.GetRandomFileName());
+            System.IO.Directory.CreateDirectory(folder);
+            Galaxy.Client.BRIDEVO.WBKProcess.WBK wbk = new Galaxy.Client.BRIDEVO.WBKProcess.WBK();
+            wbk.WBK_PDE_HEAD.Rows.Add(wbk.WBK_PDE_HEAD.NewRow());
+            wbk.WBK_PDE_LIST.Rows.Add(wbk.WBK_PDE_LIST.NewRow());
+            Galaxy.Client.BRIDEVO.WBKProcess.WBK_COP_PDE_XMLDocument document = new Galaxy.Client.BRIDEVO.WBKProcess.WBK_COP_PDE_XMLDocument(wbk);
+            document.Save(folder);
+            document.Save(folder);
+            System.Xml.XmlDocument message = new System.Xml.XmlDocument();
+            message.Load(System.IO.Path.Combine(folder, "WBK_COP_PDE_企业内部流水号.xml"));
+            System.IO.Directory.Delete(folder, true);
+            Assert.Equal(1, message.SelectNodes("/WBK_PDE_ROOT/WBK_PDE_HEAD").Count);
+            Assert.Equal(1, message.SelectNodes("/WBK_PDE_ROOT/WBK_PDE_LIST_ORG/WBK_PDE_ITEM_ORG").Count);
+        }
+
+        [Fact]
         public void ADISCUSFileOfBookedArticlesIsImportedWithItsDeclaration()
         {
             // one import line as the DISCUS text file holds it: tab-separated, the article at 8, quantity 19, warehouse code 30
