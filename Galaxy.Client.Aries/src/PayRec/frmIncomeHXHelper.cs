@@ -100,8 +100,8 @@ namespace Galaxy.Client.Aries.PayRec
                 if (companyID != null && companyID != DBNull.Value && companyID.ToString().Trim() != "")
                 {
                     companyID = Convert.ToInt64(companyID.ToString().Trim());
+                    cond.Add(string.Format("所属公司ID={0}", companyID));
                 }
-                cond.Add(string.Format("所属公司ID={0}", companyID));
                 cond.Add(_dateHelper.getSQL("来款日期"));
                 if (this.infoCustomer.Text.Trim() != "")
                 {

@@ -48,5 +48,19 @@ namespace Galaxy.Tests.ClientAries
             }
             Assert.Equal(new[] { "600" }, listed);
         }
+
+        [Fact]
+        public void WithNoCompanyChosenTheWizardListsTheReceipts()
+        {
+            int customer = 400000 + new Random().Next(500000);
+            using (frmIncomeHXHelper wizard = new frmIncomeHXHelper())
+            {
+                Sql("INSERT INTO Income (in_CompanyID, in_PayerName, in_CustomerID, in_Amount, in_Date, in_ConfirmUserID, in_ConfirmDT) VALUES (1, N'核销客户{0}', {0}, 600, GETDATE(), 1, GETDATE())", customer);
+                string income = SQL.GetValue(string.Format("select max(in_IncomeID) from Income where in_CustomerID={0}", customer));
+                Field<Infragistics.Win.UltraWinEditors.UltraComboEditor>(wizard, "infoCompany").Value = null;
+                Answering(DialogResult.OK, () => Call(wizard, "LoadData"));
+                Assert.Contains(Field<UltraGrid>(wizard, "ultGrid").Rows.Cast<UltraGridRow>(), r => r.Cells["来款单ID"].Text == income);
+            }
+        }
     }
 }
