@@ -228,10 +228,6 @@ namespace Galaxy.Client.Aries.Common
         /// </summary>
         private class SelectEditorFormat
         {
-            /// <summary>
-            /// Contact has no case in the constructor switch, so no click handler is attached for
-            /// it there.
-            /// </summary>
             internal enum SelectType
             {
                 User,
@@ -262,6 +258,9 @@ namespace Galaxy.Client.Aries.Common
                         break;
                     case SelectType.Customer:
                         _ultControl.EditorButtonClick += new Infragistics.Win.UltraWinEditors.EditorButtonEventHandler(ultCustomer_EditorButtonClick);
+                        break;
+                    case SelectType.Contact:
+                        _ultControl.EditorButtonClick += new Infragistics.Win.UltraWinEditors.EditorButtonEventHandler(ultContact_EditorButtonClick);
                         break;
                     case SelectType.User:
                         _ultControl.EditorButtonClick += new Infragistics.Win.UltraWinEditors.EditorButtonEventHandler(ultUser_EditorButtonClick);
@@ -350,6 +349,40 @@ namespace Galaxy.Client.Aries.Common
                             else
                             {
                                 _ultControl.Tag = f.CustomerID[0].ToString();
+                                _ultControl.Text = f.FullName[0].ToString();
+                            }
+                        }
+                    }
+                }
+                else if (e.Button.Key == "Clear")
+                {
+                    _ultControl.Value = "";
+                    _ultControl.Tag = null;
+                }
+            }
+            void ultContact_EditorButtonClick(object sender, Infragistics.Win.UltraWinEditors.EditorButtonEventArgs e)
+            {
+                if (e.Button.Key == "Select")
+                {
+                    using (frmSelectContact f = new frmSelectContact(_multiSelectMode))
+                    {
+                        if (f.ShowDialog() == DialogResult.OK)
+                        {
+                            _ultControl.Tag = null;
+                            _ultControl.Text = "";
+                            if (_multiSelectMode)
+                            {
+                                foreach (string s in f.FullName)
+                                {
+                                    if (_ultControl.Text.Length > 0)
+                                        _ultControl.Text += ",";
+                                    _ultControl.Text += s;
+                                }
+                                _ultControl.Tag = f.ContactID;
+                            }
+                            else
+                            {
+                                _ultControl.Tag = f.ContactID[0].ToString();
                                 _ultControl.Text = f.FullName[0].ToString();
                             }
                         }

@@ -140,6 +140,25 @@ namespace Galaxy.Tests.ClientAries
         }
 
         [Fact]
+        public void AContactFieldsSelectButtonTakesTheChosenContact()
+        {
+            int customer = NewCustomer();
+            DBPisces.DB.SqlForNonQuery(string.Format("INSERT INTO Contact (ct_CustomerID, ct_FullName) VALUES ({0}, N'联系人{0}')", customer));
+            string contact = SQL.GetValue("SELECT MAX(ct_ContactID) FROM Contact WHERE ct_CustomerID = " + customer);
+            UltraTextEditor field = new UltraTextEditor();
+            typeof(Galaxy.Client.Aries.MainAddin).Assembly.GetType("Galaxy.Client.Aries.Common.FormatControl")
+                .GetMethod("SetContactSelectControl", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).Invoke(null, new object[] { field, false, false });
+            Answering(f =>
+            {
+                UltraGrid grid = Field<UltraGrid>(f, "ultGrid");
+                grid.ActiveRow = grid.Rows.Cast<UltraGridRow>().Single(r => r.Cells["联系人ID"].Text == contact);
+                Call(f, "btnOK_Click");
+            }, () => Call(field, "OnEditorButtonClick", field.ButtonsRight["Select"]));
+            Assert.Equal(contact, field.Tag as string);
+            Assert.Equal("联系人" + customer, field.Text);
+        }
+
+        [Fact]
         public void ATradeFeeIsSettledFromTheMonthsTradingAmountAndListed()
         {
             int customer = NewCustomer();
