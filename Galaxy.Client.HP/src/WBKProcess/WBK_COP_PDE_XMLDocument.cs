@@ -32,8 +32,7 @@ namespace Galaxy.Client.HP.WBKProcess {
             // lines but no header is never built.
             if(!( this._dsWBK.WBK_PDE_HEAD.Rows.Count > 0))               
                 throw new Exception("没有可供生成的数据！");
-            if (this._xdDocument==null)
-                _xdDocument = XmlHelper.CreateDocument("WBK_PDE_ROOT");
+            _xdDocument = XmlHelper.CreateDocument("WBK_PDE_ROOT");
             XmlNode nodeHEAD = XmlHelper.AppendChildNode(this._xdDocument.DocumentElement, "WBK_PDE_HEAD");
             // Only the first header row is written. Any further header rows are ignored.
             DataRow dr = this._dsWBK.WBK_PDE_HEAD.Rows[0];

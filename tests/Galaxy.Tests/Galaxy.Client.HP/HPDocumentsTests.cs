@@ -166,6 +166,23 @@ namespace Galaxy.Tests.ClientHP
         }
 
         [Fact]
+        public void AYitongBillSavedTwiceHoldsOneHeadAndList()
+        {
+            string folder = NewFolder();
+            Galaxy.Client.HP.WBKProcess.WBK wbk = new Galaxy.Client.HP.WBKProcess.WBK();
+            wbk.WBK_PDE_HEAD.Rows.Add(wbk.WBK_PDE_HEAD.NewRow());
+            wbk.WBK_PDE_LIST.Rows.Add(wbk.WBK_PDE_LIST.NewRow());
+            Galaxy.Client.HP.WBKProcess.WBK_COP_PDE_XMLDocument document = new Galaxy.Client.HP.WBKProcess.WBK_COP_PDE_XMLDocument(wbk);
+            document.Save(folder);
+            document.Save(folder);
+            System.Xml.XmlDocument bill = new System.Xml.XmlDocument();
+            bill.Load(Path.Combine(folder, "WBK_COP_PDE_企业内部流水号.xml"));
+            Directory.Delete(folder, true);
+            Assert.Equal(1, bill.SelectNodes("/WBK_PDE_ROOT/WBK_PDE_HEAD").Count);
+            Assert.Equal(1, bill.SelectNodes("/WBK_PDE_ROOT/WBK_PDE_LIST_ORG/WBK_PDE_ITEM_ORG").Count);
+        }
+
+        [Fact]
         public void TheDeclarationsListShowsEachDeclarationsLinesInItsBand()
         {
             using (Form_CustomBill form = new Form_CustomBill())
