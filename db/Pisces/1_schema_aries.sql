@@ -327,7 +327,8 @@ SELECT n.in_IncomeID AS 来款单ID, n.in_CompanyID AS 所属公司ID, cp.cp_Sho
        n.in_Amount - n.in_HXAmount - n.in_FreezeAmount AS 可用金额, n.in_Date AS 到款日期, n.in_Date AS 来款日期, n.in_ConfirmDT AS 审核日期, n.in_CategoryID AS 分类ID, n.in_NoVoucher AS 不导凭证, n.in_BankAccountID AS 收款银行ID,
        ba.ba_BankName AS 收款银行, n.in_Remark AS 备注, iu.us_FullName AS 录入人, n.in_ConfirmUserID AS 审核人ID,
        n.in_370ID, n.in_VoucherDone AS 凭证已做, n.in_VoucherUserID AS 凭证导出人ID, n.in_VoucherDT AS 凭证导出时间,
-       n.in_CustomerID AS 来款客户ID, (SELECT nc.nc_Code FROM NC_Customer nc WHERE nc.nc_CustomerName = c.cm_FullName) AS NC客户
+       n.in_CustomerID AS 来款客户ID, (SELECT nc.nc_Code FROM NC_Customer nc WHERE nc.nc_CustomerName = c.cm_FullName) AS NC客户,
+       c.cm_Pinyin AS 来款客户助记码, c.cm_Code AS 来款客户编码, c.cm_Code AS 协议客户编码
 FROM Income n
 LEFT JOIN Customer c ON c.cm_CustomerID = n.in_CustomerID
 LEFT JOIN Company cp ON cp.cp_CompanyID = n.in_CompanyID
