@@ -172,7 +172,7 @@ namespace Galaxy.Base.Common
         {
             try
             {
-                return Convert.ToDouble(_valueBuffer[strValueName.ToLower()]);
+                return Convert.ToDouble(_valueBuffer[strValueName.ToLower()] ?? defaultValue);
             }
             catch (Exception)
             {
@@ -189,7 +189,7 @@ namespace Galaxy.Base.Common
         {
             try
             {
-                return Convert.ToDecimal(_valueBuffer[strValueName.ToLower()]);
+                return Convert.ToDecimal(_valueBuffer[strValueName.ToLower()] ?? defaultValue);
             }
             catch (Exception)
             {
@@ -205,7 +205,7 @@ namespace Galaxy.Base.Common
         {
             try
             {
-                return _valueBuffer[strValueName.ToLower()];
+                return _valueBuffer[strValueName.ToLower()] ?? defaultValue;
             }
             catch (Exception)
             {
@@ -222,7 +222,7 @@ namespace Galaxy.Base.Common
         {
             try
             {
-                return Convert.ToInt32(_valueBuffer[strValueName.ToLower()]);
+                return Convert.ToInt32(_valueBuffer[strValueName.ToLower()] ?? defaultValue);
             }
             catch (Exception)
             {
@@ -278,7 +278,7 @@ namespace Galaxy.Base.Common
         {
             try
             {
-                return Convert.ToString(_valueBuffer[strValueName.ToLower()]);
+                return Convert.ToString(_valueBuffer[strValueName.ToLower()] ?? defaultValue);
             }
             catch (Exception)
             {

@@ -30,6 +30,15 @@ namespace Galaxy.Tests.GalaxyBase
         }
 
         [Fact]
+        public void MissingKeyGivesTheDefault()
+        {
+            var values = new ValueHelper("<Values><item key=\"smtp.host\">127.0.0.1</item></Values>");
+            Assert.Equal(25, values.GetValue("smtp.port", 25));
+            Assert.Equal(-3.0, values.GetValue("offset", -3.0));
+            Assert.Equal("http://127.0.0.1/", values.GetValue("url", "http://127.0.0.1/"));
+        }
+
+        [Fact]
         public void ConfigFileSavedAndLoaded()
         {
             string file = Path.GetTempFileName();
