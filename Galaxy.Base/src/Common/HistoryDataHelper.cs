@@ -138,6 +138,7 @@ namespace Galaxy.Base.Common
             {
                 if (ctrl.GetType() == typeof(ComboBox))
                 {
+                    (ctrl as ComboBox).Items.Clear();
                     (ctrl as ComboBox).Items.AddRange(_DataList.ToArray());
                 }
                 SetAutoComplete(ctrl);

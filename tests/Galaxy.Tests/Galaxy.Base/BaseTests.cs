@@ -1,6 +1,8 @@
 using System;
 using System.Data;
 using System.IO;
+using System.Linq;
+using System.Windows.Forms;
 using System.Xml;
 using Galaxy.Base;
 using Galaxy.Base.Common;
@@ -49,6 +51,24 @@ namespace Galaxy.Tests.GalaxyBase
             loaded.Load(file);
             File.Delete(file);
             Assert.Equal("Server=127.0.0.1", loaded.GetValue("Galaxy.Server.Environment.ConnectString", ""));
+        }
+    }
+
+    public class HistoryDataHelperTests
+    {
+        [Fact]
+        public void SavingAnEntryListsEachEntryOnceInTheCombo()
+        {
+            string file = Path.GetTempFileName();
+            File.WriteAllText(file, "<HistoryData version=\"1.0\"><Query value=\"a\" /></HistoryData>");
+            var history = new HistoryDataHelper(file, "Query");
+            var combo = new ComboBox();
+            // The Windows auto-complete set up after the items are filled is not there under Mono.
+            Record.Exception(() => history.AddControl(combo));
+            combo.Text = "b";
+            Record.Exception(() => history.SaveHistoryData());
+            File.Delete(file);
+            Assert.Equal(new object[] { "a", "b" }, combo.Items.Cast<object>().ToArray());
         }
     }
 
