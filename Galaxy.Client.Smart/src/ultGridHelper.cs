@@ -437,15 +437,13 @@ namespace Galaxy.Client.Smart
         }
 
         /// <summary>
-        /// Adds the list here and then again in the DataTable overload. The second Add throws on
-        /// the duplicate key, which the catch swallows.
+        /// The DataTable overload adds the list under the column's key and fills it.
         /// </summary>
         public static void GXSetColumnValueList(this UltraGrid ultGrid, string strColumn, string strSQL)
         {
             try
             {
                 UltraGridColumn gridcolumn = ultGrid.DisplayLayout.Bands[0].Columns[strColumn];
-                ultGrid.DisplayLayout.ValueLists.Add(strColumn);
                 DataTable dt = SQL.GetDataTable(strSQL);
                 GXSetColumnValueList(ultGrid, strColumn, dt);
             }
