@@ -1,6 +1,8 @@
 using System;
 using System.Data;
 using System.IO;
+using System.Linq;
+using System.Windows.Forms;
 using System.Xml;
 using Galaxy.Base;
 using Galaxy.Base.Common;
@@ -30,6 +32,15 @@ namespace Galaxy.Tests.GalaxyBase
         }
 
         [Fact]
+        public void MissingKeyGivesTheDefault()
+        {
+            var values = new ValueHelper("<Values><item key=\"smtp.host\">127.0.0.1</item></Values>");
+            Assert.Equal(25, values.GetValue("smtp.port", 25));
+            Assert.Equal(-3.0, values.GetValue("offset", -3.0));
+            Assert.Equal("http://127.0.0.1/", values.GetValue("url", "http://127.0.0.1/"));
+        }
+
+        [Fact]
         public void ConfigFileSavedAndLoaded()
         {
             string file = Path.GetTempFileName();
@@ -40,6 +51,24 @@ namespace Galaxy.Tests.GalaxyBase
             loaded.Load(file);
             File.Delete(file);
             Assert.Equal("Server=127.0.0.1", loaded.GetValue("Galaxy.Server.Environment.ConnectString", ""));
+        }
+    }
+
+    public class HistoryDataHelperTests
+    {
+        [Fact]
+        public void SavingAnEntryListsEachEntryOnceInTheCombo()
+        {
+            string file = Path.GetTempFileName();
+            File.WriteAllText(file, "<HistoryData version=\"1.0\"><Query value=\"a\" /></HistoryData>");
+            var history = new HistoryDataHelper(file, "Query");
+            var combo = new ComboBox();
+            // The Windows auto-complete set up after the items are filled is not there under Mono.
+            Record.Exception(() => history.AddControl(combo));
+            combo.Text = "b";
+            Record.Exception(() => history.SaveHistoryData());
+            File.Delete(file);
+            Assert.Equal(new object[] { "a", "b" }, combo.Items.Cast<object>().ToArray());
         }
     }
 
