@@ -222,13 +222,13 @@ namespace Galaxy.Client.Environment
             {
                 Hashtable channelProperties = new Hashtable();
                 BinaryServerFormatterSinkProvider provider = new BinaryServerFormatterSinkProvider();
-                provider.TypeFilterLevel = TypeFilterLevel.Full; 
+                provider.TypeFilterLevel = TypeFilterLevel.Low; 
                 BinaryClientFormatterSinkProvider byService = new BinaryClientFormatterSinkProvider();
                 //register channel
                 channelProperties["name"] = "TcpMessage";
                 channelProperties["port"] = 0;
                 channelProperties["formatter"] = "binary"; 
-                channelProperties["typeFilterLevel"] = TypeFilterLevel.Full;
+                channelProperties["typeFilterLevel"] = TypeFilterLevel.Low;
                 ChannelServices.RegisterChannel(new TcpChannel(channelProperties, byService,provider), false);
 
                 _msgHandler = (IMessageBody)Activator.GetObject(typeof(Galaxy.Base.Interface.IMessageBody), EnvironmentManagement.MessageServerAddress);

@@ -411,4 +411,47 @@ namespace Galaxy.Tests.ClientEnvironment
             Assert.Contains(errors, e => e.StartsWith("Server cann't support method"));
         }
     }
+
+    [Collection("Client environment")]
+    public class MessageServerTests
+    {
+        public class MessageServerStandIn : MarshalByRefObject, Galaxy.Base.Interface.IMessageBody
+        {
+            public void SendMsg(Galaxy.Base.Common.MessageItem Item) { }
+            public void AddEvent(Galaxy.Base.Common.MessageEventBody meBody) { }
+            public void RemoveEvent(Galaxy.Base.Common.MessageEventBody meBody) { }
+        }
+
+        [Fact]
+        public void TheMessageChannelTakesTheServersMessagesButNoDelegateFromAPeer()
+        {
+            // The stand-in server is reached over the local server's IPC channel.
+            RequestManagement.RemotingConnect(RequestManagement.GetRemotingUrl());
+            System.Runtime.Remoting.RemotingConfiguration.RegisterWellKnownServiceType(typeof(MessageServerStandIn), "GalaxyMessage", System.Runtime.Remoting.WellKnownObjectMode.Singleton);
+            EnvironmentManagement.MessageServerAddress = "ipc://127.0.0.1:8000/GalaxyMessage";
+            Galaxy.Base.Common.MessageEvent messageEvent = new Galaxy.Base.Common.MessageEvent();
+            Galaxy.Base.Common.MessageEventBody meBody = new Galaxy.Base.Common.MessageEventBody { receiveEvent = messageEvent.OnReceive };
+            List<Galaxy.Base.Common.MessageItem> received = new List<Galaxy.Base.Common.MessageItem>();
+            messageEvent.ReceiveMsg += received.Add;
+            RequestManagement.ConnectMessageServer(meBody);
+            try
+            {
+                // A peer on the message channel, as the message server calls back.
+                var channel = (System.Runtime.Remoting.Channels.IChannelReceiver)System.Runtime.Remoting.Channels.ChannelServices.GetChannel("TcpMessage");
+                string url = ((System.Runtime.Remoting.Channels.ChannelDataStore)channel.ChannelData).ChannelUris[0] + "/" + System.Runtime.Remoting.RemotingServices.GetObjectUri(messageEvent).TrimStart('/');
+                var peer = (Galaxy.Base.Common.MessageEvent)System.Runtime.Remoting.RemotingServices.Connect(typeof(Galaxy.Base.Common.MessageEvent), url);
+                peer.OnReceive(new Galaxy.Base.Common.MessageItem { Caption = "hello" });
+                Assert.Equal("hello", Assert.Single(received).Caption);
+                // A delegate, as an event subscription carries, is not taken in.
+                Assert.ThrowsAny<Exception>(() => peer.ReceiveMsg += Ignore);
+            }
+            finally
+            {
+                RequestManagement.DisconnectMessageServer(meBody);
+                EnvironmentManagement.MessageServerAddress = "";
+            }
+        }
+
+        private static void Ignore(Galaxy.Base.Common.MessageItem Item) { }
+    }
 }
