@@ -110,8 +110,11 @@ namespace Galaxy.Client.Environment
                 newStrFileFullName = strFileFullName.Trim().Substring(0, strFileFullName.LastIndexOf("\\") + 1) + ReplaceSpecialChar(newStrFileFullName);
                 if (newStrFileFullName != strFileFullName.Trim())
                 {
-                    File.Delete(newStrFileFullName);
-                    File.Move(strFileFullName.Trim(), newStrFileFullName);
+                    // A copy under the replaced name is opened, in a folder of its own under the temp folder.
+                    string strCopyPath = EnvironmentManagement.TempPath + "\\" + Guid.NewGuid().ToString("N");
+                    Directory.CreateDirectory(strCopyPath);
+                    newStrFileFullName = strCopyPath + "\\" + newStrFileFullName.Substring(newStrFileFullName.LastIndexOf("\\") + 1);
+                    File.Copy(strFileFullName.Trim(), newStrFileFullName);
                 }
 
                 string commandParameter = "cmd.exe /c \"" + newStrFileFullName + "\",0";

@@ -454,4 +454,28 @@ namespace Galaxy.Tests.ClientEnvironment
 
         private static void Ignore(Galaxy.Base.Common.MessageItem Item) { }
     }
+
+    [Collection("Client environment")]
+    public class ToolsManagementTests
+    {
+        [Fact]
+        public void OpeningAFileWithAReplacedCharacterKeepsItAndTheFileUnderThePlainName()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            try
+            {
+                File.WriteAllText(folder + "\\report(1).txt", "mine");
+                File.WriteAllText(folder + "\\report_1_.txt", "other");
+                // There is no cmd.exe here, so the opening itself fails and is reported.
+                LocalEnvironment.RunClosingMessageBoxes(() => ToolsManagement.ExecuteFile(folder + "\\report(1).txt"));
+                Assert.Equal("mine", File.ReadAllText(folder + "\\report(1).txt"));
+                Assert.Equal("other", File.ReadAllText(folder + "\\report_1_.txt"));
+            }
+            finally
+            {
+                Directory.Delete(folder, true);
+            }
+        }
+    }
 }
