@@ -497,11 +497,16 @@ namespace Galaxy.Client.Environment
                                 transfered += lastRead;
                                 frmUpdate.SetProgressBarPosition(Convert.ToInt32(Math.Ceiling((decimal)(transfered / 1024))));
                             }
+                            if (transfered < webResponse.ContentLength)
+                            {
+                                throw new IOException(LanguageManagement.GetLanguageText("连接已断开, 文件未下载完整", "The connection closed before the file was complete"));
+                            }
                         }
                         catch (Exception ex)
                         {
                             frmUpdate.SetInfoText(LanguageManagement.GetLanguageText("下载文件时发生错误:", "Download file error:") + ex.Message);
                             frmUpdate.EndUpdateItem(item);
+                            throw;
                         }
                         finally
                         {

@@ -478,4 +478,59 @@ namespace Galaxy.Tests.ClientEnvironment
             }
         }
     }
+
+    [Collection("Client environment")]
+    public class UpdateManagementTests
+    {
+        [Fact]
+        public void AnUpdateWhoseConnectionBreaksMidDownloadKeepsTheFile()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            // The update server sends part of each file and closes the connection.
+            System.Net.Sockets.TcpListener listener = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            listener.Start();
+            new System.Threading.Thread(() =>
+            {
+                try
+                {
+                    while (true)
+                    {
+                        using (System.Net.Sockets.TcpClient client = listener.AcceptTcpClient())
+                        {
+                            System.Net.Sockets.NetworkStream stream = client.GetStream();
+                            byte[] buffer = new byte[4096];
+                            string request = "";
+                            for (int read = -1; read != 0 && !request.Contains("\r\n\r\n"); request += Encoding.ASCII.GetString(buffer, 0, read))
+                                read = stream.Read(buffer, 0, buffer.Length);
+                            byte[] response = Encoding.ASCII.GetBytes("HTTP/1.1 200 OK\r\nContent-Length: 100000\r\nConnection: close\r\n\r\npart");
+                            stream.Write(response, 0, response.Length);
+                        }
+                    }
+                }
+                // Until the listener stops.
+                catch (Exception) { }
+            }) { IsBackground = true }.Start();
+            try
+            {
+                System.Collections.Hashtable updateList = new System.Collections.Hashtable();
+                for (int i = 0; i < 2; i++)
+                {
+                    File.WriteAllText(folder + "\\module" + i + ".dll", "working");
+                    updateList.Add(i, new UpdateItem { Caption = "module" + i, SavePath = folder + "\\module" + i + ".dll",
+                        DownloadUrl = "http://127.0.0.1:" + ((System.Net.IPEndPoint)listener.LocalEndpoint).Port + "/module" + i + ".dll" });
+                }
+                MethodInfo downloadUpdates = typeof(EnvironmentManagement).Assembly.GetType("Galaxy.Client.Environment.UpdateManagement")
+                    .GetMethod("DownloadUpdates", BindingFlags.NonPublic | BindingFlags.Static);
+                LocalEnvironment.RunClosingMessageBoxes(() => downloadUpdates.Invoke(null, new object[] { updateList }));
+                Assert.Equal("working", File.ReadAllText(folder + "\\module0.dll"));
+                Assert.Equal("working", File.ReadAllText(folder + "\\module1.dll"));
+            }
+            finally
+            {
+                listener.Stop();
+                Directory.Delete(folder, true);
+            }
+        }
+    }
 }
