@@ -411,4 +411,126 @@ namespace Galaxy.Tests.ClientEnvironment
             Assert.Contains(errors, e => e.StartsWith("Server cann't support method"));
         }
     }
+
+    [Collection("Client environment")]
+    public class MessageServerTests
+    {
+        public class MessageServerStandIn : MarshalByRefObject, Galaxy.Base.Interface.IMessageBody
+        {
+            public void SendMsg(Galaxy.Base.Common.MessageItem Item) { }
+            public void AddEvent(Galaxy.Base.Common.MessageEventBody meBody) { }
+            public void RemoveEvent(Galaxy.Base.Common.MessageEventBody meBody) { }
+        }
+
+        [Fact]
+        public void TheMessageChannelTakesTheServersMessagesButNoDelegateFromAPeer()
+        {
+            // The stand-in server is reached over the local server's IPC channel.
+            RequestManagement.RemotingConnect(RequestManagement.GetRemotingUrl());
+            System.Runtime.Remoting.RemotingConfiguration.RegisterWellKnownServiceType(typeof(MessageServerStandIn), "GalaxyMessage", System.Runtime.Remoting.WellKnownObjectMode.Singleton);
+            EnvironmentManagement.MessageServerAddress = "ipc://127.0.0.1:8000/GalaxyMessage";
+            Galaxy.Base.Common.MessageEvent messageEvent = new Galaxy.Base.Common.MessageEvent();
+            Galaxy.Base.Common.MessageEventBody meBody = new Galaxy.Base.Common.MessageEventBody { receiveEvent = messageEvent.OnReceive };
+            List<Galaxy.Base.Common.MessageItem> received = new List<Galaxy.Base.Common.MessageItem>();
+            messageEvent.ReceiveMsg += received.Add;
+            RequestManagement.ConnectMessageServer(meBody);
+            try
+            {
+                // A peer on the message channel, as the message server calls back.
+                var channel = (System.Runtime.Remoting.Channels.IChannelReceiver)System.Runtime.Remoting.Channels.ChannelServices.GetChannel("TcpMessage");
+                string url = ((System.Runtime.Remoting.Channels.ChannelDataStore)channel.ChannelData).ChannelUris[0] + "/" + System.Runtime.Remoting.RemotingServices.GetObjectUri(messageEvent).TrimStart('/');
+                var peer = (Galaxy.Base.Common.MessageEvent)System.Runtime.Remoting.RemotingServices.Connect(typeof(Galaxy.Base.Common.MessageEvent), url);
+                peer.OnReceive(new Galaxy.Base.Common.MessageItem { Caption = "hello" });
+                Assert.Equal("hello", Assert.Single(received).Caption);
+                // A delegate, as an event subscription carries, is not taken in.
+                Assert.ThrowsAny<Exception>(() => peer.ReceiveMsg += Ignore);
+            }
+            finally
+            {
+                RequestManagement.DisconnectMessageServer(meBody);
+                EnvironmentManagement.MessageServerAddress = "";
+            }
+        }
+
+        private static void Ignore(Galaxy.Base.Common.MessageItem Item) { }
+    }
+
+    [Collection("Client environment")]
+    public class ToolsManagementTests
+    {
+        [Fact]
+        public void OpeningAFileWithAReplacedCharacterKeepsItAndTheFileUnderThePlainName()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            try
+            {
+                File.WriteAllText(folder + "\\report(1).txt", "mine");
+                File.WriteAllText(folder + "\\report_1_.txt", "other");
+                // There is no cmd.exe here, so the opening itself fails and is reported.
+                LocalEnvironment.RunClosingMessageBoxes(() => ToolsManagement.ExecuteFile(folder + "\\report(1).txt"));
+                Assert.Equal("mine", File.ReadAllText(folder + "\\report(1).txt"));
+                Assert.Equal("other", File.ReadAllText(folder + "\\report_1_.txt"));
+            }
+            finally
+            {
+                Directory.Delete(folder, true);
+            }
+        }
+    }
+
+    [Collection("Client environment")]
+    public class UpdateManagementTests
+    {
+        [Fact]
+        public void AnUpdateWhoseConnectionBreaksMidDownloadKeepsTheFile()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            // The update server sends part of each file and closes the connection.
+            System.Net.Sockets.TcpListener listener = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            listener.Start();
+            new System.Threading.Thread(() =>
+            {
+                try
+                {
+                    while (true)
+                    {
+                        using (System.Net.Sockets.TcpClient client = listener.AcceptTcpClient())
+                        {
+                            System.Net.Sockets.NetworkStream stream = client.GetStream();
+                            byte[] buffer = new byte[4096];
+                            string request = "";
+                            for (int read = -1; read != 0 && !request.Contains("\r\n\r\n"); request += Encoding.ASCII.GetString(buffer, 0, read))
+                                read = stream.Read(buffer, 0, buffer.Length);
+                            byte[] response = Encoding.ASCII.GetBytes("HTTP/1.1 200 OK\r\nContent-Length: 100000\r\nConnection: close\r\n\r\npart");
+                            stream.Write(response, 0, response.Length);
+                        }
+                    }
+                }
+                // Until the listener stops.
+                catch (Exception) { }
+            }) { IsBackground = true }.Start();
+            try
+            {
+                System.Collections.Hashtable updateList = new System.Collections.Hashtable();
+                for (int i = 0; i < 2; i++)
+                {
+                    File.WriteAllText(folder + "\\module" + i + ".dll", "working");
+                    updateList.Add(i, new UpdateItem { Caption = "module" + i, SavePath = folder + "\\module" + i + ".dll",
+                        DownloadUrl = "http://127.0.0.1:" + ((System.Net.IPEndPoint)listener.LocalEndpoint).Port + "/module" + i + ".dll" });
+                }
+                MethodInfo downloadUpdates = typeof(EnvironmentManagement).Assembly.GetType("Galaxy.Client.Environment.UpdateManagement")
+                    .GetMethod("DownloadUpdates", BindingFlags.NonPublic | BindingFlags.Static);
+                LocalEnvironment.RunClosingMessageBoxes(() => downloadUpdates.Invoke(null, new object[] { updateList }));
+                Assert.Equal("working", File.ReadAllText(folder + "\\module0.dll"));
+                Assert.Equal("working", File.ReadAllText(folder + "\\module1.dll"));
+            }
+            finally
+            {
+                listener.Stop();
+                Directory.Delete(folder, true);
+            }
+        }
+    }
 }
