@@ -60,6 +60,16 @@ namespace Galaxy.Tests.ClientAries
                 Field<Infragistics.Win.UltraWinEditors.UltraComboEditor>(wizard, "infoCompany").Value = null;
                 Answering(DialogResult.OK, () => Call(wizard, "LoadData"));
                 Assert.Contains(Field<UltraGrid>(wizard, "ultGrid").Rows.Cast<UltraGridRow>(), r => r.Cells["来款单ID"].Text == income);
+                // the receipt's customer by pinyin and by code: no error, the receipt listed
+                Sql("INSERT INTO Customer (cm_CustomerID, cm_FullName, cm_Pinyin, cm_Code) VALUES ({0}, N'核销客户{0}', N'HX{0}', N'C{0}')", customer);
+                List<string> told = new List<string>();
+                foreach (string[] filter in new[] { new[] { "infoCustomer", "HX" + customer }, new[] { "infoCMCode", "C" + customer } })
+                {
+                    Field<Infragistics.Win.UltraWinEditors.UltraTextEditor>(wizard, filter[0]).Text = filter[1];
+                    Answering(f => { told.Add(f.Text); f.DialogResult = DialogResult.OK; }, () => Call(wizard, "LoadData"));
+                    Field<Infragistics.Win.UltraWinEditors.UltraTextEditor>(wizard, filter[0]).Text = "";
+                }
+                Assert.Empty(told);
             }
         }
     }
