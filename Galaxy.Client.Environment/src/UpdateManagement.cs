@@ -429,7 +429,7 @@ namespace Galaxy.Client.Environment
 
         private static bool IsUnder(string basePath, string path)
         {
-            string root = Path.GetFullPath(string.IsNullOrEmpty(basePath) ? "\\" : basePath).TrimEnd('\\') + "\\";
+            string root = Path.GetFullPath(string.IsNullOrEmpty(basePath) ? "\\" : basePath).TrimEnd(Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar;
             return Path.GetFullPath(path).StartsWith(root, StringComparison.OrdinalIgnoreCase);
         }
 

@@ -532,5 +532,14 @@ namespace Galaxy.Tests.ClientEnvironment
                 Directory.Delete(folder, true);
             }
         }
+
+        [Fact]
+        public void AnUpdateItemsSavePathIsResolvedInsideItsFolderOnly()
+        {
+            MethodInfo parsePath = typeof(EnvironmentManagement).Assembly.GetType("Galaxy.Client.Environment.UpdateManagement")
+                .GetMethod("ParsePath", BindingFlags.NonPublic | BindingFlags.Static);
+            Assert.Equal(EnvironmentManagement.AddinPath + "\\startup\\module.dll", parsePath.Invoke(null, new object[] { "%ROOT%\\startup\\module.dll" }));
+            Assert.Equal("", parsePath.Invoke(null, new object[] { "%ROOT%\\..\\..\\module.dll" }));
+        }
     }
 }
