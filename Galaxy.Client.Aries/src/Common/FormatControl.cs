@@ -57,8 +57,7 @@ namespace Galaxy.Client.Aries.Common
         {
             if (ultControl == null)
                 return;
-            SetGeneralSelectStyle(ultControl, OnlySelect);
-            SelectEditorFormat csc = new SelectEditorFormat(ultControl, OnlySelect, multiSelectMode, SelectEditorFormat.SelectType.Contact);
+            Galaxy.Client.Smart.FormatControl.SetContactSelectControl(ultControl, OnlySelect, multiSelectMode);
         }
         internal static void SetUserSelectControl(Infragistics.Win.UltraWinEditors.UltraTextEditor ultControl, bool OnlySelect, bool multiSelectMode)
         {
@@ -259,9 +258,6 @@ namespace Galaxy.Client.Aries.Common
                     case SelectType.Customer:
                         _ultControl.EditorButtonClick += new Infragistics.Win.UltraWinEditors.EditorButtonEventHandler(ultCustomer_EditorButtonClick);
                         break;
-                    case SelectType.Contact:
-                        _ultControl.EditorButtonClick += new Infragistics.Win.UltraWinEditors.EditorButtonEventHandler(ultContact_EditorButtonClick);
-                        break;
                     case SelectType.User:
                         _ultControl.EditorButtonClick += new Infragistics.Win.UltraWinEditors.EditorButtonEventHandler(ultUser_EditorButtonClick);
                         break;
@@ -349,40 +345,6 @@ namespace Galaxy.Client.Aries.Common
                             else
                             {
                                 _ultControl.Tag = f.CustomerID[0].ToString();
-                                _ultControl.Text = f.FullName[0].ToString();
-                            }
-                        }
-                    }
-                }
-                else if (e.Button.Key == "Clear")
-                {
-                    _ultControl.Value = "";
-                    _ultControl.Tag = null;
-                }
-            }
-            void ultContact_EditorButtonClick(object sender, Infragistics.Win.UltraWinEditors.EditorButtonEventArgs e)
-            {
-                if (e.Button.Key == "Select")
-                {
-                    using (frmSelectContact f = new frmSelectContact(_multiSelectMode))
-                    {
-                        if (f.ShowDialog() == DialogResult.OK)
-                        {
-                            _ultControl.Tag = null;
-                            _ultControl.Text = "";
-                            if (_multiSelectMode)
-                            {
-                                foreach (string s in f.FullName)
-                                {
-                                    if (_ultControl.Text.Length > 0)
-                                        _ultControl.Text += ",";
-                                    _ultControl.Text += s;
-                                }
-                                _ultControl.Tag = f.ContactID;
-                            }
-                            else
-                            {
-                                _ultControl.Tag = f.ContactID[0].ToString();
                                 _ultControl.Text = f.FullName[0].ToString();
                             }
                         }
