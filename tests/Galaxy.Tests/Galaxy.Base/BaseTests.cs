@@ -38,6 +38,8 @@ namespace Galaxy.Tests.GalaxyBase
             Assert.Equal(25, values.GetValue("smtp.port", 25));
             Assert.Equal(-3.0, values.GetValue("offset", -3.0));
             Assert.Equal("http://127.0.0.1/", values.GetValue("url", "http://127.0.0.1/"));
+            Assert.Equal(2.5m, values.GetValue("rate", 2.5m));
+            Assert.Equal((object)"x", values.GetValue("name", (object)"x"));
         }
 
         [Fact]
