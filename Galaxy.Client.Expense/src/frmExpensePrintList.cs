@@ -17,6 +17,12 @@ namespace Galaxy.Client.Expense
         private string _strQueryCondition = string.Empty;
 
         /// <summary>
+        /// The type index of the last query, which the combo returns to when the condition form closes without a
+        /// query, so Refresh and Print read the type of the rows shown.
+        /// </summary>
+        private int _iQueryApplyType = 0;
+
+        /// <summary>
         /// Key under which the grid layout is loaded on open and saved on close.
         /// </summary>
         private const string _strGridStyleName = "Galaxy.Client.Expense.frmExpensePrintList.ultGrid";
@@ -99,6 +105,7 @@ namespace Galaxy.Client.Expense
             _frmQueryCondition.autoCondition.ConditionList[0].AddCustomerControl(_ctlApplyType, ref pointAdd);
             _frmQueryCondition.autoCondition.ConditionList[0].SetQueryButtonLocation(ref pointAdd);
             _frmQueryCondition.ShowForm();
+            _ctlApplyType.SelectedIndex = _iQueryApplyType;
         }
 
         private void ConditionQueryButton_Click(Galaxy.Client.Environment.ConditionHelper.ConditionCreator content)
@@ -108,8 +115,9 @@ namespace Galaxy.Client.Expense
                 _frmQueryCondition.Close();
             }
 
-            // Saved so Refresh and the post-print reload repeat the same condition.
+            // Saved so Refresh and the post-print reload repeat the same condition and type.
             _strQueryCondition = content.GetXml();
+            _iQueryApplyType = _ctlApplyType.SelectedIndex;
             QueryData(_strQueryCondition);
         }
 

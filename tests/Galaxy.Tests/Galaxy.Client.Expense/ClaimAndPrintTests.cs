@@ -67,6 +67,22 @@ namespace Galaxy.Tests.ClientExpense
         }
 
         [Fact]
+        public void RefreshAfterTheQueryWindowIsClosedUnqueriedReloadsTheQueriedType()
+        {
+            frmExpensePrintList print = new frmExpensePrintList();
+            // 备用金 picked in the query window and its 查询 clicked
+            Answering(form =>
+            {
+                Field<ComboBox>(print, "_ctlApplyType").Text = "备用金";
+                Field<Button>(((Galaxy.Client.Environment.ConditionHelper.ConditionForm)form).autoCondition.ConditionList[0], "_QueryButton").PerformClick();
+            }, () => Call(print, "QueryButton_Click", null, EventArgs.Empty));
+            // the query window opened again and closed without 查询, then 刷新: still the imprest claim FY…0004
+            Answering(DialogResult.Cancel, () => Call(print, "QueryButton_Click", null, EventArgs.Empty));
+            Call(print, "RefreshButton_Click", null, EventArgs.Empty);
+            Assert.Equal("5e1a0000-0000-4000-8000-000000004001", Field<dsExpense>(print, "dsPrint").v_Print_Apply.Rows.Cast<DataRow>().Single()["ApplyID"].ToString());
+        }
+
+        [Fact]
         public void TheLinesPageShowsItsOffsetBoxTotalAndHintWithinReach()
         {
             using (frmExpenseApply form = new frmExpenseApply())
