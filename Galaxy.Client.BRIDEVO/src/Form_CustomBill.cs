@@ -530,15 +530,15 @@ namespace Galaxy.Client.BRIDEVO
             {
                 if (dr.业务类别.Trim()=="内销")
                 {
-                    // The null check covers duty only; VAT and consumption tax are read without
-                    // their own null checks.
+                    // VAT and consumption tax have their own null checks, as they may be empty
+                    // while the duty is set; an empty one stays empty.
                     if (!dr.Is关税Null())
                     {
                         if (dr.关税 < 50)
                             dr.关税 = 0;
-                        if (dr.增税 < 50)
+                        if (!dr.Is增税Null() && dr.增税 < 50)
                             dr.增税 = 0;
-                        if (dr.消费税 < 50)
+                        if (!dr.Is消费税Null() && dr.消费税 < 50)
                             dr.消费税 = 0;
                     }
                 }
@@ -550,7 +550,7 @@ namespace Galaxy.Client.BRIDEVO
                         {
                             if (dr.关税 < 50)
                                 dr.关税 = 0;
-                            if (dr.增税 < 50)
+                            if (!dr.Is增税Null() && dr.增税 < 50)
                                 dr.增税 = 0;
                         }
                     }

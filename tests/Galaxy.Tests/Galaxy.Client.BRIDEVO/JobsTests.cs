@@ -72,6 +72,18 @@ namespace Galaxy.Tests.ClientBRIDEVO
         }
 
         [Fact]
+        public void ADomesticSaleWithADutyUnder50AndNoVATYetHasItsDutyCountedAsNought()
+        {
+            using (Form_CustomBill form = new Form_CustomBill())
+            {
+                Galaxy.Client.BRIDEVO.Ds.CustomBill set = Field<Galaxy.Client.BRIDEVO.Ds.CustomBill>(form, "customBill");
+                set.v_报关单Head.Rows.Add("9001", "内销", "CSM9001", 30m);
+                Call(form, "ZeroTaxesBelow50");
+                Assert.Equal(0m, set.v_报关单Head[0].关税);
+            }
+        }
+
+        [Fact]
         public void AnASEANCertificateOpenedFromTheListShowsItsDateInItsEditor()
         {
             using (Form_Coo form = new Form_Coo())
