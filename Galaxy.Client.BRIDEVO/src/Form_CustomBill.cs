@@ -565,8 +565,8 @@ namespace Galaxy.Client.BRIDEVO
         }
         /// <summary>
         /// Builds the tax payment list from the rows currently loaded, after ZeroTaxesBelow50 has run, so
-        /// amounts under 50 appear as 0. Nullable text columns become empty strings. The 完税金额
-        /// column is typed int, so a fractional value from the row is converted when added.
+        /// amounts under 50 appear as 0. Nullable text columns become empty strings and empty amounts
+        /// count as 0. The 完税金额 column is typed int, so a fractional value from the row is converted when added.
         /// </summary>
         private void FinExcel(object sender, EventArgs e)
         {
@@ -596,7 +596,7 @@ namespace Galaxy.Client.BRIDEVO
                 // The row is added whatever the result of this null check; only strUnitName
                 // depends on it.
                 if (!dr.Is内销经营单位Null())
-                    strUnitName = dr.内销经营单位; dt.Rows.Add(new object[] { dr.CSMID,strBar18A,strJobNo,strTime,dr.完税金额,dr.关税,dr.增税,dr.消费税,strUnitName }); 
+                    strUnitName = dr.内销经营单位; dt.Rows.Add(new object[] { dr.CSMID,strBar18A,strJobNo,strTime,dr.Is完税金额Null() ? "0" : dr.完税金额,dr.Is关税Null() ? 0 : dr.关税,dr.Is增税Null() ? 0 : dr.增税,dr.Is消费税Null() ? 0 : dr.消费税,strUnitName }); 
             }
             Form_FinPayList f = new Form_FinPayList(dt);
             f.Dispose();

@@ -72,6 +72,18 @@ namespace Galaxy.Tests.ClientBRIDEVO
         }
 
         [Fact]
+        public void TheTaxPaymentListCountsTheEmptyDutiesOfADeclarationAsNought()
+        {
+            using (Form_CustomBill form = new Form_CustomBill())
+            {
+                Field<Galaxy.Client.BRIDEVO.Ds.CustomBill>(form, "customBill").v_报关单Head.Rows.Add("9002", "出口", "CSM9002");
+                DataTable list = null;
+                Answering(f => { list = (DataTable)Field<DataGridView>(f, "grid").DataSource; f.Close(); }, () => Call(form, "FinExcel", null, EventArgs.Empty));
+                Assert.Equal(0d, list.Rows[0]["关税"]);
+            }
+        }
+
+        [Fact]
         public void ADomesticSaleWithADutyUnder50AndNoVATYetHasItsDutyCountedAsNought()
         {
             using (Form_CustomBill form = new Form_CustomBill())
