@@ -239,8 +239,7 @@ namespace Galaxy.Client.NebulaCommon
         public static string getModulePermissionInnerJoin(string module, string strEntityName)
         {
             string str = "";
-            // A module name not listed, including "lagoon", falls back to the Ring customer limit.
-            // A null module throws.
+            // A module name not listed falls back to the Ring customer limit. A null module throws.
             switch (module.ToLower())
             {
                 case "ring":
@@ -259,6 +258,9 @@ namespace Galaxy.Client.NebulaCommon
                     break;
                 case "eskimo":
                     str = User.BulidUserCustomerCondition("Eskimo.User.客户限制条件", "客户id", "Eskimo.User.咨询公司限制条件", "咨询公司id", strEntityName);
+                    break;
+                case "lagoon":
+                    str = User.BulidUserCustomerCondition("Lagoon.User.客户限制条件", "客户id", "Lagoon.User.运输公司限制条件", "运输公司id", strEntityName);
                     break;
                 default:
                     str = User.BulidUserCustomerCondition("Ring.User.客户限制条件", "客户id", strEntityName);

@@ -22,5 +22,13 @@ namespace Galaxy.Tests.NebulaCommon
                     request.InParameters.Select(p => p.Name + "=" + p.Value).ToArray());
             }
         }
+
+        [Fact]
+        public void TheLagoonPermissionJoinLimitsRowsByTheLagoonRoles()
+        {
+            string join = User.getModulePermissionInnerJoin("Lagoon", "v");
+            Assert.Contains("u2c.uc_CRoleID=70", join);
+            Assert.Contains("u2c2.uc_cRoleID=120", join);
+        }
     }
 }
