@@ -670,9 +670,10 @@ namespace Galaxy.Client.ObvoDex.Lanrobex
         /// </summary>
         void ExcelBill()
         {
-            // Only the active invoice is exported. Categories are tested in this order and the
-            // first match picks the template. Any other category exports nothing.
-            if (this.ultGrid.ActiveRow != null)
+            // Only the active invoice is exported; an item line of the child band, which has no
+            // category, exports nothing. Categories are tested in this order and the first match
+            // picks the template. Any other category exports nothing.
+            if (this.ultGrid.ActiveRow != null && this.ultGrid.ActiveRow.Band.Index == 0)
             {
                 //
                 if (this.ultGrid.ActiveRow.Cells["Catogory"].Text.Contains("保税展示") == true)

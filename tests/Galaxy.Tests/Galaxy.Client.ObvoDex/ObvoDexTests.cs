@@ -119,6 +119,23 @@ namespace Galaxy.Tests.ClientObvoDex
         }
 
         [Fact]
+        public void ExportingTheDocumentOfAnExitInvoicesItemLineDoesNothing()
+        {
+            string number = "LB-OUT-" + new Random().Next(100000, 999999);
+            Galaxy.Client.Smart.SQL.ExecDDL("INSERT INTO obvodex.Lanrobex_In (InvoiceNo, NW, GW, AddUser, AddTime) VALUES (N'" + number + "', 1, 2, 1, '2026-03-01')");
+            Galaxy.Client.Smart.SQL.ExecDDL("INSERT INTO obvodex.Lanrobex_In_Detail (InvID, SN, Name, Qty, Weight, Currency, Amount) SELECT MAX(InvID), '1', N'Handbag', 4, 2, N'EUR', 400 FROM obvodex.Lanrobex_In");
+            Galaxy.Client.Smart.SQL.ExecDDL("INSERT INTO obvodex.Lanrobex_Out (InvoiceNo, Category, NW, GW, AddUser, AddTime) VALUES (N'" + number + "', N'保税展示', 1, 2, 1, '2026-03-01')");
+            Galaxy.Client.Smart.SQL.ExecDDL("INSERT INTO obvodex.Lanrobex_Out_Detail (InvID, Inv_In_DTID, SN, Qty, Currency, Amount) SELECT (SELECT MAX(InvID) FROM obvodex.Lanrobex_Out), MAX(Inv_DTID), '1', 1, N'EUR', 100 FROM obvodex.Lanrobex_In_Detail");
+            Form_Out exits = new Form_Out();
+            Field<CheckBox>(exits, "chkDT").Checked = false;
+            Field<TextBox>(exits, "Q_InvNo").Text = number;
+            Query(exits, "ds", "List");
+            UltraGrid grid = Field<UltraGrid>(exits, "ultGrid");
+            grid.ActiveRow = grid.Rows[0].ChildBands[0].Rows[0];
+            Answering(DialogResult.Cancel, () => Call(exits, "ExcelBill"));
+        }
+
+        [Fact]
         public void ANewMasterWaybillGoesOnTheBoardWithItsSubWaybillsAndABoardEditReachesItsBatch()
         {
             Form_Shipment list = new Form_Shipment();
