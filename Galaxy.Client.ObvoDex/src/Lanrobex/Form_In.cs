@@ -670,7 +670,8 @@ namespace Galaxy.Client.ObvoDex.Lanrobex
 
         private void ExcelBill()
         {
-            if (ultGrid.ActiveRow != null)
+            // An item line of the child band has no invoice number, so only an invoice row exports.
+            if (ultGrid.ActiveRow != null && ultGrid.ActiveRow.Band.Index == 0)
             {
                 string InvID = ultGrid.ActiveRow.Cells[_strPrimaryKey].Text;
                 Microsoft.Office.Interop.Excel.Application ExcelApp = new Microsoft.Office.Interop.Excel.ApplicationClass();

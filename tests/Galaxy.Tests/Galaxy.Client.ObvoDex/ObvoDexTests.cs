@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Galaxy.Client.ObvoDex;
@@ -116,6 +117,30 @@ namespace Galaxy.Tests.ClientObvoDex
             grid.ActiveRow = grid.Rows.Cast<UltraGridRow>().Single();
             Answering(DialogResult.OK, () => Call(exits, "Back"));
             Assert.Equal(4m, Convert.ToDecimal(Stock("LB-IN-1", "1")["可用数量"]));
+        }
+
+        [Fact]
+        public void ExportingTheDocumentOfAnEntryInvoicesItemLineDoesNothing()
+        {
+            string number = "LB-IN-" + new Random().Next(100000, 999999);
+            Galaxy.Client.Smart.SQL.ExecDDL("INSERT INTO obvodex.Lanrobex_In (InvoiceNo, NW, GW, AddUser, AddTime) VALUES (N'" + number + "', 1, 2, 1, '2026-03-01')");
+            Galaxy.Client.Smart.SQL.ExecDDL("INSERT INTO obvodex.Lanrobex_In_Detail (InvID, SN, Name, Qty, Weight, Currency, Amount) SELECT MAX(InvID), '1', N'Handbag', 4, 2, N'EUR', 400 FROM obvodex.Lanrobex_In");
+            Form_In list = new Form_In();
+            Field<CheckBox>(list, "chkDT").Checked = false;
+            Field<TextBox>(list, "Q_InvNo").Text = number;
+            Query(list, "ds", "List");
+            UltraGrid grid = Field<UltraGrid>(list, "ultGrid");
+            grid.ActiveRow = grid.Rows[0].ChildBands[0].Rows[0];
+            string folder = Path.Combine(Path.GetTempPath(), "entry-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            Answering(dialog =>
+            {
+                FieldInfo owner = typeof(Form).Assembly.GetType("System.Windows.Forms.CommonDialog+DialogForm").GetField("owner", BindingFlags.NonPublic | BindingFlags.Instance);
+                if (owner.DeclaringType.IsInstanceOfType(dialog)) ((FolderBrowserDialog)owner.GetValue(dialog)).SelectedPath = folder;
+                dialog.DialogResult = DialogResult.OK;
+            }, () => Call(list, "ExcelBill"));
+            Assert.Empty(Directory.GetFiles(folder));
+            Directory.Delete(folder, true);
         }
 
         [Fact]
