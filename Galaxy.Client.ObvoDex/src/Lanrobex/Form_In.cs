@@ -675,94 +675,105 @@ namespace Galaxy.Client.ObvoDex.Lanrobex
             {
                 string InvID = ultGrid.ActiveRow.Cells[_strPrimaryKey].Text;
                 Microsoft.Office.Interop.Excel.Application ExcelApp = new Microsoft.Office.Interop.Excel.ApplicationClass();
-                FolderBrowserDialog fd = new FolderBrowserDialog();
-                fd.ShowDialog();
-                string fdPath = fd.SelectedPath;
-                if (fdPath.Trim() == string.Empty)
+                try
                 {
-                    return;
-                }
-                string filename = fdPath + "\\" + ultGrid.ActiveRow.Cells["InvoiceNo"].Text.ToString().Trim() + ".xls";
-                // Any existing file with the same invoice number in that folder is overwritten
-                // with a fresh copy of the template.
-                File.WriteAllBytes(filename, Resources.Lanrobex进境备案模板);
-                object objOpt = System.Reflection.Missing.Value;
-                // 新建打开Excel 
-                Microsoft.Office.Interop.Excel.Workbook WorkBook = ExcelApp.Workbooks.Open(filename, objOpt, objOpt, objOpt,
-                   objOpt, objOpt, objOpt, objOpt, objOpt, objOpt, objOpt,
-                   objOpt, objOpt, objOpt, objOpt);
-                Microsoft.Office.Interop.Excel.Worksheet XSheet = WorkBook.Sheets[1] as Microsoft.Office.Interop.Excel.Worksheet;
-                DataRow[] drSel = ds.Tables["Detail"].Select("InvID=" + InvID);
-                // The template holds one item row at row 12, so one row is inserted at row 13 for
-                // each further line. Three lines insert two rows, fill rows 12 to 14 and put the
-                // totals on row 15. With no lines, nothing is inserted and the totals land on row
-                // 12.
-                for (int i = 1; i < drSel.Length; i++)
-                {
-                    cls.ExcelInsertRows(XSheet, 13);
-                    // Inserted rows get borders on columns 1 to 13, the same span the item loop
-                    // fills.
-                    for (int iBorder = 1; iBorder < 14; iBorder++)
+                    FolderBrowserDialog fd = new FolderBrowserDialog();
+                    fd.ShowDialog();
+                    string fdPath = fd.SelectedPath;
+                    if (fdPath.Trim() == string.Empty)
                     {
-                        cls.ExcelCellBorder(XSheet, 13, iBorder, 12, 0);
+                        ExcelApp.Quit();
+                        return;
                     }
-                }
-                int iRow = 12;
-                decimal QtySum=0;
-                decimal WeightSum = 0;
-                decimal AmountSum = 0;
+                    string filename = fdPath + "\\" + ultGrid.ActiveRow.Cells["InvoiceNo"].Text.ToString().Trim() + ".xls";
+                    // Any existing file with the same invoice number in that folder is overwritten
+                    // with a fresh copy of the template.
+                    File.WriteAllBytes(filename, Resources.Lanrobex进境备案模板);
+                    object objOpt = System.Reflection.Missing.Value;
+                    // 新建打开Excel 
+                    Microsoft.Office.Interop.Excel.Workbook WorkBook = ExcelApp.Workbooks.Open(filename, objOpt, objOpt, objOpt,
+                       objOpt, objOpt, objOpt, objOpt, objOpt, objOpt, objOpt,
+                       objOpt, objOpt, objOpt, objOpt);
+                    Microsoft.Office.Interop.Excel.Worksheet XSheet = WorkBook.Sheets[1] as Microsoft.Office.Interop.Excel.Worksheet;
+                    DataRow[] drSel = ds.Tables["Detail"].Select("InvID=" + InvID);
+                    // The template holds one item row at row 12, so one row is inserted at row 13 for
+                    // each further line. Three lines insert two rows, fill rows 12 to 14 and put the
+                    // totals on row 15. With no lines, nothing is inserted and the totals land on row
+                    // 12.
+                    for (int i = 1; i < drSel.Length; i++)
+                    {
+                        cls.ExcelInsertRows(XSheet, 13);
+                        // Inserted rows get borders on columns 1 to 13, the same span the item loop
+                        // fills.
+                        for (int iBorder = 1; iBorder < 14; iBorder++)
+                        {
+                            cls.ExcelCellBorder(XSheet, 13, iBorder, 12, 0);
+                        }
+                    }
+                    int iRow = 12;
+                    decimal QtySum=0;
+                    decimal WeightSum = 0;
+                    decimal AmountSum = 0;
 
-                foreach (DataRow drTemp in drSel)
-                {
-                    XSheet.Cells[iRow, 1] = drTemp["SN"].ToString();
-                    XSheet.Cells[iRow, 2] = drTemp["Name"].ToString();
-                    XSheet.Cells[iRow, 3] = drTemp["Brand"].ToString();
-                    XSheet.Cells[iRow, 4] = drTemp["HSCode"].ToString();
-                    XSheet.Cells[iRow, 5] = drTemp["Model1"].ToString();
-                    XSheet.Cells[iRow, 6] = drTemp["Model2"].ToString();
-                    XSheet.Cells[iRow, 7] = drTemp["Qty"].ToString();
-                    // A boolean column gives "True" or "False" from ToString, so the comparison
-                    // ignores case.
-                    XSheet.Cells[iRow, 8] = drTemp["Cites"].ToString().ToLower() == "true" ? "Yes" : "No";
-                    XSheet.Cells[iRow, 9] = drTemp["Certificate"].ToString();
-                    XSheet.Cells[iRow, 10] = drTemp["Weight"].ToString();
-                    XSheet.Cells[iRow, 11] = drTemp["Origin"].ToString();
-                    XSheet.Cells[iRow, 12] = drTemp["Currency"].ToString();
-                    XSheet.Cells[iRow, 13] = drTemp["Amount"].ToString();
-                    // Every line needs Qty, Weight and Amount. An empty value makes decimal.Parse
-                    // throw, which ends the export before the workbook is saved.
-                    QtySum += decimal.Parse(drTemp["Qty"].ToString());
-                    WeightSum += decimal.Parse(drTemp["Weight"].ToString());
-                    AmountSum += decimal.Parse(drTemp["Amount"].ToString());
+                    foreach (DataRow drTemp in drSel)
+                    {
+                        XSheet.Cells[iRow, 1] = drTemp["SN"].ToString();
+                        XSheet.Cells[iRow, 2] = drTemp["Name"].ToString();
+                        XSheet.Cells[iRow, 3] = drTemp["Brand"].ToString();
+                        XSheet.Cells[iRow, 4] = drTemp["HSCode"].ToString();
+                        XSheet.Cells[iRow, 5] = drTemp["Model1"].ToString();
+                        XSheet.Cells[iRow, 6] = drTemp["Model2"].ToString();
+                        XSheet.Cells[iRow, 7] = drTemp["Qty"].ToString();
+                        // A boolean column gives "True" or "False" from ToString, so the comparison
+                        // ignores case.
+                        XSheet.Cells[iRow, 8] = drTemp["Cites"].ToString().ToLower() == "true" ? "Yes" : "No";
+                        XSheet.Cells[iRow, 9] = drTemp["Certificate"].ToString();
+                        XSheet.Cells[iRow, 10] = drTemp["Weight"].ToString();
+                        XSheet.Cells[iRow, 11] = drTemp["Origin"].ToString();
+                        XSheet.Cells[iRow, 12] = drTemp["Currency"].ToString();
+                        XSheet.Cells[iRow, 13] = drTemp["Amount"].ToString();
+                        // Every line needs Qty, Weight and Amount. An empty value makes decimal.Parse
+                        // throw, which ends the export before the workbook is saved.
+                        QtySum += decimal.Parse(drTemp["Qty"].ToString());
+                        WeightSum += decimal.Parse(drTemp["Weight"].ToString());
+                        AmountSum += decimal.Parse(drTemp["Amount"].ToString());
 
-                    iRow++;
+                        iRow++;
                     
-                }
-                XSheet.Cells[8, 1] = string.Format(" INVOICE NO: {0}", ultGrid.ActiveRow.Cells["InvoiceNo"].Text);
-                XSheet.Cells[iRow, 7] = QtySum;
-                XSheet.Cells[iRow, 10] = WeightSum;
-                XSheet.Cells[iRow, 13] = AmountSum;
-                // The totals row takes the currency text from the last item row. With no lines,
-                // this reads row 11 of the template.
-                XSheet.Cells[iRow, 12] = (XSheet.Cells[iRow - 1, 12] as Microsoft.Office.Interop.Excel.Range).Text;
-                // The active row's InvID comes from the List band, so the lookup finds exactly one
-                // row under the unique constraint on InvID.
-                DataRow drTh = ds.Tables["List"].Select("InvID = " + InvID)[0];
-                // Net weight is the sum of the item weights, not the NW column of the invoice.
-                // Gross weight comes from the invoice GW column.
-                XSheet.Cells[iRow + 1, 1] = string.Format(" TOTAL NET : {0} KG", Math.Round(WeightSum, 2));
-                XSheet.Cells[iRow + 2, 1] = string.Format(" TOTAL GROSS : {0} KG", Math.Round(decimal.Parse(drTh["GW"].ToString()), 2));
-                // The carton count keeps only the digits before the decimal point, with no
-                // rounding. A quantity sum of 12.50 prints as 12 CTN.
-                XSheet.Cells[iRow + 3, 1] = string.Format(" TOTAL: {0} CTN", QtySum.ToString().Split('.')[0]);
-                FormManagement.SetMainFormStatusText("导出单证完毕！");
+                    }
+                    XSheet.Cells[8, 1] = string.Format(" INVOICE NO: {0}", ultGrid.ActiveRow.Cells["InvoiceNo"].Text);
+                    XSheet.Cells[iRow, 7] = QtySum;
+                    XSheet.Cells[iRow, 10] = WeightSum;
+                    XSheet.Cells[iRow, 13] = AmountSum;
+                    // The totals row takes the currency text from the last item row. With no lines,
+                    // this reads row 11 of the template.
+                    XSheet.Cells[iRow, 12] = (XSheet.Cells[iRow - 1, 12] as Microsoft.Office.Interop.Excel.Range).Text;
+                    // The active row's InvID comes from the List band, so the lookup finds exactly one
+                    // row under the unique constraint on InvID.
+                    DataRow drTh = ds.Tables["List"].Select("InvID = " + InvID)[0];
+                    // Net weight is the sum of the item weights, not the NW column of the invoice.
+                    // Gross weight comes from the invoice GW column.
+                    XSheet.Cells[iRow + 1, 1] = string.Format(" TOTAL NET : {0} KG", Math.Round(WeightSum, 2));
+                    XSheet.Cells[iRow + 2, 1] = string.Format(" TOTAL GROSS : {0} KG", Math.Round(decimal.Parse(drTh["GW"].ToString()), 2));
+                    // The carton count keeps only the digits before the decimal point, with no
+                    // rounding. A quantity sum of 12.50 prints as 12 CTN.
+                    XSheet.Cells[iRow + 3, 1] = string.Format(" TOTAL: {0} CTN", QtySum.ToString().Split('.')[0]);
+                    FormManagement.SetMainFormStatusText("导出单证完毕！");
 
-                // The workbook is saved before Excel is shown, so the file on disk already holds
-                // the filled data when the user sees it.
-                WorkBook.Save();
-                ExcelApp.Visible = true;
-                if (Marshal.IsComObject(ExcelApp)) Marshal.ReleaseComObject(ExcelApp);
-                GC.Collect();
+                    // The workbook is saved before Excel is shown, so the file on disk already holds
+                    // the filled data when the user sees it.
+                    WorkBook.Save();
+                    ExcelApp.Visible = true;
+                    if (Marshal.IsComObject(ExcelApp)) Marshal.ReleaseComObject(ExcelApp);
+                    GC.Collect();
+                }
+                catch
+                {
+                    // Excel is not shown yet when a step above fails, so it is quit rather than left
+                    // running hidden.
+                    ExcelApp.Quit();
+                    throw;
+                }
             }
         }
 

@@ -745,78 +745,88 @@ namespace Galaxy.Client.ObvoDex.Lanrobex
             {
                 //
                 Microsoft.Office.Interop.Excel.Application excelApp = new Microsoft.Office.Interop.Excel.ApplicationClass();
-                // The template bytes overwrite the chosen file each time, so every export starts
-                // from a fresh copy of the template.
-                System.IO.File.WriteAllBytes(strFile, ObvoDex.Properties.Resources.Lanrobex保税展示模板);
-                Microsoft.Office.Interop.Excel.Workbook wbk = excelApp.Workbooks.Open(strFile, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
-                // Interop collections are 1-based, so this is the first sheet.
-                Microsoft.Office.Interop.Excel.Worksheet wsh = wbk.Sheets[1] as Microsoft.Office.Interop.Excel.Worksheet;
-                //
-                DataRow[] rows = this.ds.Tables["Detail"].Select("InvID=" + ID);
-                //                
-                for (int i = 1; i < rows.Length; i++)
+                try
                 {
-                    // The template holds one item line, so rows.Length - 1 lines are inserted at
-                    // row 13 and items fill from row 12. With 4 items, 3 lines are inserted, items
-                    // take rows 12 to 15 and totals land on row 16. The inner loop borders columns
-                    // 1 to 13 of each new line.
-                    cls.ExcelInsertRows(wsh, 13);
-                    for (int j = 1; j < 14; j++)
-                    {
-                        cls.ExcelCellBorder(wsh, 13, j, 14, 0);
-                    }
-                }
-                //
-                int ir = 12;
-                // Totals are kept as decimal so quantities, weights and amounts add up without
-                // binary rounding.
-                decimal iSumQty = 0;
-                decimal iSumWeight = 0;
-                decimal iSumAmount = 0;
-                //
-                foreach (DataRow row in rows)
-                {
-                    wsh.Cells[ir, 1] = row["SN"].ToString();
-                    wsh.Cells[ir, 2] = row["Name"].ToString().Trim();
-                    wsh.Cells[ir, 3] = row["Brand"].ToString().Trim();   
-                    wsh.Cells[ir, 4] = row["HSCode"].ToString();
-                    wsh.Cells[ir, 5] = row["Model1"].ToString().Trim();
-                    wsh.Cells[ir, 6] = row["Model2"].ToString().Trim();
-                    // Cites holds a boolean's text. Only "true" in any case gives Yes; anything
-                    // else, empty included, gives No.
-                    wsh.Cells[ir, 7] = row["Cites"].ToString().ToLower() == "true" ? "Yes" : "No";
-                    wsh.Cells[ir, 8] = row["Certificate"].ToString();
-                    wsh.Cells[ir, 9] = row["Origin"].ToString().Trim();
-                    wsh.Cells[ir, 10] = row["Qty"].ToString() ;
-                    wsh.Cells[ir, 11] = row["Weight"].ToString();
-                    wsh.Cells[ir, 12] = row["Currency"].ToString();
-                    wsh.Cells[ir, 13] = row["Amount"].ToString();
-
-                    iSumQty = iSumQty + decimal.Parse(row["Qty"].ToString());
-                    iSumWeight = iSumWeight + decimal.Parse(row["Weight"].ToString());
-                    iSumAmount = iSumAmount + decimal.Parse(row["Amount"].ToString());
+                    // The template bytes overwrite the chosen file each time, so every export starts
+                    // from a fresh copy of the template.
+                    System.IO.File.WriteAllBytes(strFile, ObvoDex.Properties.Resources.Lanrobex保税展示模板);
+                    Microsoft.Office.Interop.Excel.Workbook wbk = excelApp.Workbooks.Open(strFile, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
+                    // Interop collections are 1-based, so this is the first sheet.
+                    Microsoft.Office.Interop.Excel.Worksheet wsh = wbk.Sheets[1] as Microsoft.Office.Interop.Excel.Worksheet;
                     //
-                    ir = ir + 1;
+                    DataRow[] rows = this.ds.Tables["Detail"].Select("InvID=" + ID);
+                    //                
+                    for (int i = 1; i < rows.Length; i++)
+                    {
+                        // The template holds one item line, so rows.Length - 1 lines are inserted at
+                        // row 13 and items fill from row 12. With 4 items, 3 lines are inserted, items
+                        // take rows 12 to 15 and totals land on row 16. The inner loop borders columns
+                        // 1 to 13 of each new line.
+                        cls.ExcelInsertRows(wsh, 13);
+                        for (int j = 1; j < 14; j++)
+                        {
+                            cls.ExcelCellBorder(wsh, 13, j, 14, 0);
+                        }
+                    }
+                    //
+                    int ir = 12;
+                    // Totals are kept as decimal so quantities, weights and amounts add up without
+                    // binary rounding.
+                    decimal iSumQty = 0;
+                    decimal iSumWeight = 0;
+                    decimal iSumAmount = 0;
+                    //
+                    foreach (DataRow row in rows)
+                    {
+                        wsh.Cells[ir, 1] = row["SN"].ToString();
+                        wsh.Cells[ir, 2] = row["Name"].ToString().Trim();
+                        wsh.Cells[ir, 3] = row["Brand"].ToString().Trim();   
+                        wsh.Cells[ir, 4] = row["HSCode"].ToString();
+                        wsh.Cells[ir, 5] = row["Model1"].ToString().Trim();
+                        wsh.Cells[ir, 6] = row["Model2"].ToString().Trim();
+                        // Cites holds a boolean's text. Only "true" in any case gives Yes; anything
+                        // else, empty included, gives No.
+                        wsh.Cells[ir, 7] = row["Cites"].ToString().ToLower() == "true" ? "Yes" : "No";
+                        wsh.Cells[ir, 8] = row["Certificate"].ToString();
+                        wsh.Cells[ir, 9] = row["Origin"].ToString().Trim();
+                        wsh.Cells[ir, 10] = row["Qty"].ToString() ;
+                        wsh.Cells[ir, 11] = row["Weight"].ToString();
+                        wsh.Cells[ir, 12] = row["Currency"].ToString();
+                        wsh.Cells[ir, 13] = row["Amount"].ToString();
+
+                        iSumQty = iSumQty + decimal.Parse(row["Qty"].ToString());
+                        iSumWeight = iSumWeight + decimal.Parse(row["Weight"].ToString());
+                        iSumAmount = iSumAmount + decimal.Parse(row["Amount"].ToString());
+                        //
+                        ir = ir + 1;
+                    }
+                    //
+                    wsh.Cells[8, 1] = string.Format(" INVOICE NO: {0}", this.ultGrid.ActiveRow.Cells["InvoiceNo"].Text);
+                    //
+                    wsh.Cells[ir, 10] = iSumQty;
+                    wsh.Cells[ir, 11] = iSumWeight;
+                    wsh.Cells[ir, 13] = iSumAmount;
+                    // The total row copies its currency from the shown text of the last item line.
+                    wsh.Cells[ir, 12] = (wsh.Cells[ir - 1, 12] as Microsoft.Office.Interop.Excel.Range).Text;
+                    //
+                    FormManagement.SetMainFormStatusText("导出单证完毕！");
+                    // The workbook is saved before it is shown. Excel is left open for the user, not
+                    // quit.
+                    wbk.Save();
+                    excelApp.Visible = true;
+                    // 释放excel
+                    if (System.Runtime.InteropServices.Marshal.IsComObject(excelApp)) System.Runtime.InteropServices.Marshal.ReleaseComObject(excelApp);
+                    // Releasing the application object still leaves the workbook, sheet and range
+                    // wrappers. A collection lets the runtime release those too.
+                    GC.Collect();
                 }
-                //
-                wsh.Cells[8, 1] = string.Format(" INVOICE NO: {0}", this.ultGrid.ActiveRow.Cells["InvoiceNo"].Text);
-                //
-                wsh.Cells[ir, 10] = iSumQty;
-                wsh.Cells[ir, 11] = iSumWeight;
-                wsh.Cells[ir, 13] = iSumAmount;
-                // The total row copies its currency from the shown text of the last item line.
-                wsh.Cells[ir, 12] = (wsh.Cells[ir - 1, 12] as Microsoft.Office.Interop.Excel.Range).Text;
-                //
-                FormManagement.SetMainFormStatusText("导出单证完毕！");
-                // The workbook is saved before it is shown. Excel is left open for the user, not
-                // quit.
-                wbk.Save();
-                excelApp.Visible = true;
-                // 释放excel
-                if (System.Runtime.InteropServices.Marshal.IsComObject(excelApp)) System.Runtime.InteropServices.Marshal.ReleaseComObject(excelApp);
-                // Releasing the application object still leaves the workbook, sheet and range
-                // wrappers. A collection lets the runtime release those too.
-                GC.Collect();
+                catch
+                {
+                    // Excel is not shown yet when a step above fails, so it is quit rather than left
+                    // running hidden.
+                    excelApp.Quit();
+                    throw;
+                }
             }
         }
         //
@@ -828,73 +838,83 @@ namespace Galaxy.Client.ObvoDex.Lanrobex
             {
                 //
                 Microsoft.Office.Interop.Excel.Application excelApp = new Microsoft.Office.Interop.Excel.ApplicationClass();
-                System.IO.File.WriteAllBytes(strFile, ObvoDex.Properties.Resources.Lanrobex出境清单模板);
-                Microsoft.Office.Interop.Excel.Workbook wbk = excelApp.Workbooks.Open(strFile, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
-                Microsoft.Office.Interop.Excel.Worksheet wsh = wbk.Sheets[1] as Microsoft.Office.Interop.Excel.Worksheet;
-                //
-                DataRow[] rows = this.ds.Tables["Detail"].Select("InvID=" + ID);
-                //                
-                for (int i = 1; i < rows.Length; i++)
+                try
                 {
-                    // Same layout with items from row 13. With 3 items, 2 lines are inserted,
-                    // items take rows 13 to 15, totals go on row 16, then net, gross and carton
-                    // lines on rows 18, 19 and 20.
-                    cls.ExcelInsertRows(wsh, 13);
-                    for (int j = 1; j < 13; j++)
+                    System.IO.File.WriteAllBytes(strFile, ObvoDex.Properties.Resources.Lanrobex出境清单模板);
+                    Microsoft.Office.Interop.Excel.Workbook wbk = excelApp.Workbooks.Open(strFile, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
+                    Microsoft.Office.Interop.Excel.Worksheet wsh = wbk.Sheets[1] as Microsoft.Office.Interop.Excel.Worksheet;
+                    //
+                    DataRow[] rows = this.ds.Tables["Detail"].Select("InvID=" + ID);
+                    //                
+                    for (int i = 1; i < rows.Length; i++)
                     {
-                        cls.ExcelCellBorder(wsh, 13, j, 11, 0);
+                        // Same layout with items from row 13. With 3 items, 2 lines are inserted,
+                        // items take rows 13 to 15, totals go on row 16, then net, gross and carton
+                        // lines on rows 18, 19 and 20.
+                        cls.ExcelInsertRows(wsh, 13);
+                        for (int j = 1; j < 13; j++)
+                        {
+                            cls.ExcelCellBorder(wsh, 13, j, 11, 0);
+                        }
                     }
+                    //
+                    int ir = 13;
+                    decimal iSumQty = 0;
+                    decimal iSumWeight = 0;
+                    decimal iSumAmount = 0;
+                    //
+                    foreach (DataRow row in rows)
+                    {
+                        wsh.Cells[ir, 1] = row["Name"].ToString().Trim();
+                        wsh.Cells[ir, 2] = row["HSCode"].ToString();
+                        wsh.Cells[ir, 3] = row["Brand"].ToString();
+                        wsh.Cells[ir, 4] = row["Model1"].ToString().Trim();
+                        wsh.Cells[ir, 5] = row["Model2"].ToString().Trim();
+                        wsh.Cells[ir, 6] = row["Cites"].ToString().ToLower() == "true" ? "Yes" : "No";
+                        wsh.Cells[ir, 7] = row["Certificate"].ToString();
+                        wsh.Cells[ir, 8] = row["Qty"].ToString();
+                        wsh.Cells[ir, 9] = row["Origin"].ToString();
+                        wsh.Cells[ir, 10] = row["Weight"].ToString();
+                        wsh.Cells[ir, 11] = row["Currency"].ToString();
+                        wsh.Cells[ir, 12] = row["Amount"].ToString();
+                        //
+                        iSumQty = iSumQty + decimal.Parse(row["Qty"].ToString());
+                        iSumWeight = iSumWeight + decimal.Parse(row["Weight"].ToString());
+                        iSumAmount = iSumAmount + decimal.Parse(row["Amount"].ToString());
+                        //
+                        ir = ir + 1;
+                    }
+                    //
+                    wsh.Cells[8, 1] = string.Format(" INVOICE NO: {0}", this.ultGrid.ActiveRow.Cells["InvoiceNo"].Text);
+                    //
+                    wsh.Cells[ir, 8] = iSumQty;
+                    wsh.Cells[ir, 10] = iSumWeight;
+                    wsh.Cells[ir, 12] = iSumAmount;
+                    wsh.Cells[ir, 11] = (wsh.Cells[ir - 1, 11] as Microsoft.Office.Interop.Excel.Range).Text;
+                    //
+                    DataRow drList = this.ds.Tables["List"].Select("InvID = " + ID)[0];                
+                    // Net weight is the sum of the pro-rated line weights. Gross weight on the next
+                    // line comes from the invoice's own GW in List, not from the lines.
+                    wsh.Cells[ir + 2, 1] = string.Format(" TOTAL NET : {0} KG", Math.Round(iSumWeight,2));
+                    wsh.Cells[ir + 3, 1] = string.Format(" TOTAL GROSS : {0} KG", Math.Round(decimal.Parse(drList["GW"].ToString()),2));
+                    // The carton count is the integer part of the summed Qty text, e.g. 12.50 gives
+                    // 12, with no rounding.
+                    wsh.Cells[ir + 4, 1] = string.Format(" TOTAL: {0} CTN", iSumQty.ToString().Split('.')[0]);
+                    //
+                    FormManagement.SetMainFormStatusText("导出单证完毕！");
+                    wbk.Save();
+                    excelApp.Visible = true;
+                    // 释放excel
+                    if (System.Runtime.InteropServices.Marshal.IsComObject(excelApp)) System.Runtime.InteropServices.Marshal.ReleaseComObject(excelApp);
+                    GC.Collect();
                 }
-                //
-                int ir = 13;
-                decimal iSumQty = 0;
-                decimal iSumWeight = 0;
-                decimal iSumAmount = 0;
-                //
-                foreach (DataRow row in rows)
+                catch
                 {
-                    wsh.Cells[ir, 1] = row["Name"].ToString().Trim();
-                    wsh.Cells[ir, 2] = row["HSCode"].ToString();
-                    wsh.Cells[ir, 3] = row["Brand"].ToString();
-                    wsh.Cells[ir, 4] = row["Model1"].ToString().Trim();
-                    wsh.Cells[ir, 5] = row["Model2"].ToString().Trim();
-                    wsh.Cells[ir, 6] = row["Cites"].ToString().ToLower() == "true" ? "Yes" : "No";
-                    wsh.Cells[ir, 7] = row["Certificate"].ToString();
-                    wsh.Cells[ir, 8] = row["Qty"].ToString();
-                    wsh.Cells[ir, 9] = row["Origin"].ToString();
-                    wsh.Cells[ir, 10] = row["Weight"].ToString();
-                    wsh.Cells[ir, 11] = row["Currency"].ToString();
-                    wsh.Cells[ir, 12] = row["Amount"].ToString();
-                    //
-                    iSumQty = iSumQty + decimal.Parse(row["Qty"].ToString());
-                    iSumWeight = iSumWeight + decimal.Parse(row["Weight"].ToString());
-                    iSumAmount = iSumAmount + decimal.Parse(row["Amount"].ToString());
-                    //
-                    ir = ir + 1;
+                    // Excel is not shown yet when a step above fails, so it is quit rather than left
+                    // running hidden.
+                    excelApp.Quit();
+                    throw;
                 }
-                //
-                wsh.Cells[8, 1] = string.Format(" INVOICE NO: {0}", this.ultGrid.ActiveRow.Cells["InvoiceNo"].Text);
-                //
-                wsh.Cells[ir, 8] = iSumQty;
-                wsh.Cells[ir, 10] = iSumWeight;
-                wsh.Cells[ir, 12] = iSumAmount;
-                wsh.Cells[ir, 11] = (wsh.Cells[ir - 1, 11] as Microsoft.Office.Interop.Excel.Range).Text;
-                //
-                DataRow drList = this.ds.Tables["List"].Select("InvID = " + ID)[0];                
-                // Net weight is the sum of the pro-rated line weights. Gross weight on the next
-                // line comes from the invoice's own GW in List, not from the lines.
-                wsh.Cells[ir + 2, 1] = string.Format(" TOTAL NET : {0} KG", Math.Round(iSumWeight,2));
-                wsh.Cells[ir + 3, 1] = string.Format(" TOTAL GROSS : {0} KG", Math.Round(decimal.Parse(drList["GW"].ToString()),2));
-                // The carton count is the integer part of the summed Qty text, e.g. 12.50 gives
-                // 12, with no rounding.
-                wsh.Cells[ir + 4, 1] = string.Format(" TOTAL: {0} CTN", iSumQty.ToString().Split('.')[0]);
-                //
-                FormManagement.SetMainFormStatusText("导出单证完毕！");
-                wbk.Save();
-                excelApp.Visible = true;
-                // 释放excel
-                if (System.Runtime.InteropServices.Marshal.IsComObject(excelApp)) System.Runtime.InteropServices.Marshal.ReleaseComObject(excelApp);
-                GC.Collect();
             }
         }
 
@@ -906,71 +926,81 @@ namespace Galaxy.Client.ObvoDex.Lanrobex
             {
                 //
                 Microsoft.Office.Interop.Excel.Application excelApp = new Microsoft.Office.Interop.Excel.ApplicationClass();
-                System.IO.File.WriteAllBytes(strFile, ObvoDex.Properties.Resources.Lanrobex一般贸易模板);
-                Microsoft.Office.Interop.Excel.Workbook wbk = excelApp.Workbooks.Open(strFile, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
-                Microsoft.Office.Interop.Excel.Worksheet wsh = wbk.Sheets[1] as Microsoft.Office.Interop.Excel.Worksheet;
-                //
-                DataRow[] rows = this.ds.Tables["Detail"].Select("InvID=" + ID);
-                //                
-                for (int i = 1; i < rows.Length; i++)
+                try
                 {
-                    // Items start at row 11 here. With 2 items, one line is inserted and totals
-                    // land on row 13.
-                    cls.ExcelInsertRows(wsh, 11);
-                    for (int j = 1; j < 13; j++)
+                    System.IO.File.WriteAllBytes(strFile, ObvoDex.Properties.Resources.Lanrobex一般贸易模板);
+                    Microsoft.Office.Interop.Excel.Workbook wbk = excelApp.Workbooks.Open(strFile, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
+                    Microsoft.Office.Interop.Excel.Worksheet wsh = wbk.Sheets[1] as Microsoft.Office.Interop.Excel.Worksheet;
+                    //
+                    DataRow[] rows = this.ds.Tables["Detail"].Select("InvID=" + ID);
+                    //                
+                    for (int i = 1; i < rows.Length; i++)
                     {
-                        cls.ExcelCellBorder(wsh, 11, j, 13, 32);
+                        // Items start at row 11 here. With 2 items, one line is inserted and totals
+                        // land on row 13.
+                        cls.ExcelInsertRows(wsh, 11);
+                        for (int j = 1; j < 13; j++)
+                        {
+                            cls.ExcelCellBorder(wsh, 11, j, 13, 32);
+                        }
                     }
+                    //
+                    int ir = 11;
+                    decimal iSumQty = 0;
+                    decimal iSumWeight = 0;
+                    decimal iSumAmount = 0;
+                    //
+                    foreach (DataRow row in rows)
+                    {
+                        wsh.Cells[ir, 1] = row["SN"].ToString();
+                        wsh.Cells[ir, 2] = row["Name"].ToString().Trim();
+                        wsh.Cells[ir, 3] = row["Brand"].ToString();
+                        wsh.Cells[ir, 4] = row["HSCode"].ToString();
+                        wsh.Cells[ir, 5] = row["Model1"].ToString().Trim();
+                        wsh.Cells[ir, 6] = row["Model2"].ToString().Trim();
+                        wsh.Cells[ir, 7] = row["Qty"].ToString();
+                        wsh.Cells[ir, 8] = row["Cites"].ToString().ToLower() == "true" ? "Yes" : "No";
+                        wsh.Cells[ir, 9] = row["Certificate"].ToString();
+                        wsh.Cells[ir, 10] = row["Weight"].ToString();
+                        wsh.Cells[ir, 11] = row["Origin"].ToString();
+                        wsh.Cells[ir, 12] = row["Currency"].ToString();
+                        wsh.Cells[ir, 13] = row["Amount"].ToString();
+                        // Only this template receives the declaration factor, in column 15.
+                        wsh.Cells[ir, 15] = row["Factor"].ToString();
+                        //
+                        iSumQty = iSumQty + decimal.Parse(row["Qty"].ToString());
+                        iSumWeight = iSumWeight + decimal.Parse(row["Weight"].ToString());
+                        iSumAmount = iSumAmount + decimal.Parse(row["Amount"].ToString());
+                        //
+                        ir = ir + 1;
+                    }
+                    //
+                    wsh.Cells[7, 2] = string.Format(" {0}", this.ultGrid.ActiveRow.Cells["InvoiceNo"].Text);
+                    //
+                    wsh.Cells[ir, 7] = iSumQty;
+                    wsh.Cells[ir, 10] = iSumWeight;
+                    wsh.Cells[ir, 13] = iSumAmount;
+                    wsh.Cells[ir, 12] = (wsh.Cells[ir - 1, 12] as Microsoft.Office.Interop.Excel.Range).Text;
+                    //
+                    DataRow drList = this.ds.Tables["List"].Select("InvID = " + ID)[0];
+                    //
+                    wsh.Cells[ir + 2, 2] = string.Format(" {0} KG", Math.Round(decimal.Parse(drList["GW"].ToString()), 2));
+                    wsh.Cells[ir + 3, 1] = string.Format(" TOTAL: {0} CTN", iSumQty.ToString().Split('.')[0]);
+                    //
+                    FormManagement.SetMainFormStatusText("导出单证完毕！");
+                    wbk.Save();
+                    excelApp.Visible = true;
+                    // 释放excel
+                    if (System.Runtime.InteropServices.Marshal.IsComObject(excelApp)) System.Runtime.InteropServices.Marshal.ReleaseComObject(excelApp);
+                    GC.Collect();
                 }
-                //
-                int ir = 11;
-                decimal iSumQty = 0;
-                decimal iSumWeight = 0;
-                decimal iSumAmount = 0;
-                //
-                foreach (DataRow row in rows)
+                catch
                 {
-                    wsh.Cells[ir, 1] = row["SN"].ToString();
-                    wsh.Cells[ir, 2] = row["Name"].ToString().Trim();
-                    wsh.Cells[ir, 3] = row["Brand"].ToString();
-                    wsh.Cells[ir, 4] = row["HSCode"].ToString();
-                    wsh.Cells[ir, 5] = row["Model1"].ToString().Trim();
-                    wsh.Cells[ir, 6] = row["Model2"].ToString().Trim();
-                    wsh.Cells[ir, 7] = row["Qty"].ToString();
-                    wsh.Cells[ir, 8] = row["Cites"].ToString().ToLower() == "true" ? "Yes" : "No";
-                    wsh.Cells[ir, 9] = row["Certificate"].ToString();
-                    wsh.Cells[ir, 10] = row["Weight"].ToString();
-                    wsh.Cells[ir, 11] = row["Origin"].ToString();
-                    wsh.Cells[ir, 12] = row["Currency"].ToString();
-                    wsh.Cells[ir, 13] = row["Amount"].ToString();
-                    // Only this template receives the declaration factor, in column 15.
-                    wsh.Cells[ir, 15] = row["Factor"].ToString();
-                    //
-                    iSumQty = iSumQty + decimal.Parse(row["Qty"].ToString());
-                    iSumWeight = iSumWeight + decimal.Parse(row["Weight"].ToString());
-                    iSumAmount = iSumAmount + decimal.Parse(row["Amount"].ToString());
-                    //
-                    ir = ir + 1;
+                    // Excel is not shown yet when a step above fails, so it is quit rather than left
+                    // running hidden.
+                    excelApp.Quit();
+                    throw;
                 }
-                //
-                wsh.Cells[7, 2] = string.Format(" {0}", this.ultGrid.ActiveRow.Cells["InvoiceNo"].Text);
-                //
-                wsh.Cells[ir, 7] = iSumQty;
-                wsh.Cells[ir, 10] = iSumWeight;
-                wsh.Cells[ir, 13] = iSumAmount;
-                wsh.Cells[ir, 12] = (wsh.Cells[ir - 1, 12] as Microsoft.Office.Interop.Excel.Range).Text;
-                //
-                DataRow drList = this.ds.Tables["List"].Select("InvID = " + ID)[0];
-                //
-                wsh.Cells[ir + 2, 2] = string.Format(" {0} KG", Math.Round(decimal.Parse(drList["GW"].ToString()), 2));
-                wsh.Cells[ir + 3, 1] = string.Format(" TOTAL: {0} CTN", iSumQty.ToString().Split('.')[0]);
-                //
-                FormManagement.SetMainFormStatusText("导出单证完毕！");
-                wbk.Save();
-                excelApp.Visible = true;
-                // 释放excel
-                if (System.Runtime.InteropServices.Marshal.IsComObject(excelApp)) System.Runtime.InteropServices.Marshal.ReleaseComObject(excelApp);
-                GC.Collect();
             }
         }
     }
