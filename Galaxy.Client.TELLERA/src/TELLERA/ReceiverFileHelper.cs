@@ -424,21 +424,19 @@ namespace Galaxy.Client.TELLERA
                 xml.WriteElementString("省份", TOList[i][17]);
 
                 // The number in column 1, with spaces and dashes removed, is split into two
-                // 8-character bounds no1 and no2. An 8-character value gives no1 equal to no2. For
-                // "12345678-90", no1 is "12345678" and no2 is "12345690": the first 6 characters
-                // of no1 plus the 2-character tail.
+                // 8-character bounds no1 and no2. A value of 8 characters, or of fewer than 8 or
+                // more than 16, gives no1 equal to no2. For "12345678-90", no1 is "12345678" and
+                // no2 is "12345690": the first 6 characters of no1 plus the 2-character tail.
                 string no = TOList[i][1].Replace(" ", "").Replace("-", "");
                 string no1 = "";
                 string no2 = "";
-                if (no.Length == 8)
+                if (no.Length <= 8 || no.Length > 16)
                 {
                     no1 = no;
                     no2 = no;
                 }
                 else
                 {
-                    // Any cleaned value that is not exactly 8 characters reaches Substring(0, 8),
-                    // so a shorter value throws and stops the import.
                     no1 = no.Substring(0, 8);
                     no2 = no.Substring(8);
                     no2 = no1.Substring(0, 8 - no2.Length) + no2;

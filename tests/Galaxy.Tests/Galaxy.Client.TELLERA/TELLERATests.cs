@@ -161,6 +161,32 @@ namespace Galaxy.Tests.ClientTELLERA
         }
 
         [Fact]
+        public void AReceiverFileOfCustomer2456TakesATagNumberShorterThanEightCharacters()
+        {
+            // the layout of 2456: the tag number in column 1, the company in column 9, data from the second row
+            DataTable dt = new DataTable("t");
+            for (int c = 1; c <= 18; c++) dt.Columns.Add("列" + c);
+            string company = "短号公司" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            object[] row = Enumerable.Repeat((object)"", 18).ToArray();
+            row[0] = "1234-567"; row[1] = "甲"; row[8] = company; row[13] = "王五";
+            dt.Rows.Add(row);
+            string file = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".xls");
+            try
+            {
+                Galaxy.Client.Smart.Base.SaveToExcel3WithFileName(dt, file);
+                typeof(MainAddin).Assembly.GetType("Galaxy.Client.TELLERA.ReceiverFileHelper")
+                    .GetMethod("DoSave", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).Invoke(null, new object[] { "2456", file });
+            }
+            finally
+            {
+                File.Delete(file);
+            }
+            DataRow receiver = SQL.GetDataTable("select rc_No1, rc_No2 from tellera.ReceiverB where rc_Company = '" + company + "'").Rows.Cast<DataRow>().Single();
+            Assert.Equal("1234567", receiver["rc_No1"]);
+            Assert.Equal("1234567", receiver["rc_No2"]);
+        }
+
+        [Fact]
         public void AnInvoiceFileIsReadItsReceiversMatchedAndItsWaybillsMadeOnceASenderIsChosen()
         {
             // a tax-office text export: the seller's tax number names the customer 示例客户; the first buyer is one of
