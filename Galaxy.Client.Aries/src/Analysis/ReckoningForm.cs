@@ -409,7 +409,7 @@ namespace Galaxy.Client.Aries.Analysis
         string _QueryCriteria = "";
         string _lytFileName = "";
         string _EntityName = "";
-        string _Schema = "";
+        string _Schema = "dbo";
         private void Go(string viewName)
         {
             _QueryCriteria = "SELECT   * FROM  " + viewName;
@@ -587,20 +587,23 @@ namespace Galaxy.Client.Aries.Analysis
             }
             if (optNotEqual.Checked)
             {
-                // Unlike the single-condition queries, this one builds the FROM clause without
-                // _Schema and sends dtTo unchanged, so the view name resolves through the
-                // connection's default schema.
-                _QueryCriteria = "SELECT * FROM " + m_ViewName + " WHERE " + QuoteIdentifier(cobColumnName.Value) + "!=  '" + EscapeSql(txtContent.Text) + "' and "
+                // Unlike the date-only query, this one sends dtTo unchanged.
+                _QueryCriteria = "SELECT * FROM " + _Schema + "." + m_ViewName + " WHERE " + QuoteIdentifier(cobColumnName.Value) + "!=  '" + EscapeSql(txtContent.Text) + "' and "
                     + QuoteIdentifier(cobColumnDate.Value) + " BETWEEN  '" + dtFrom.Value.ToString() + "' AND '" + dtTo.Value.ToString() + "'";
             }
             else if (optEqual.Checked)
             {
-                _QueryCriteria = "SELECT * FROM " + m_ViewName + "  WHERE " + QuoteIdentifier(cobColumnName.Value) + "  =  '" + EscapeSql(txtContent.Text) + "' and "
+                _QueryCriteria = "SELECT * FROM " + _Schema + "." + m_ViewName + "  WHERE " + QuoteIdentifier(cobColumnName.Value) + "  =  '" + EscapeSql(txtContent.Text) + "' and "
                     + QuoteIdentifier(cobColumnDate.Value) + " BETWEEN  '" + dtFrom.Value.ToString() + "' AND '" + dtTo.Value.ToString() + "'"; ;
+            }
+            else if (optMore.Checked)
+            {
+                _QueryCriteria = "SELECT * FROM " + _Schema + "." + m_ViewName + " WHERE " + QuoteIdentifier(cobColumnName.Value) + " > " + ToSqlNumberLiteral(txtContent.Text) + " and "
+                    + QuoteIdentifier(cobColumnDate.Value) + " BETWEEN  '" + dtFrom.Value.ToString() + "' AND '" + dtTo.Value.ToString() + "'";
             }
             else
             {
-                _QueryCriteria = "SELECT * FROM " + m_ViewName + " WHERE " + QuoteIdentifier(cobColumnName.Value) + " LIKE '%" + EscapeSql(txtContent.Text) + "%' and "
+                _QueryCriteria = "SELECT * FROM " + _Schema + "." + m_ViewName + " WHERE " + QuoteIdentifier(cobColumnName.Value) + " LIKE '%" + EscapeSql(txtContent.Text) + "%' and "
                    + QuoteIdentifier(cobColumnDate.Value) + " BETWEEN  '" + dtFrom.Value.ToString() + "' AND '" + dtTo.Value.ToString() + "'";
             }
             Query(false);

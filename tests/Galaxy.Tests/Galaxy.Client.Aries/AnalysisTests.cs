@@ -69,6 +69,34 @@ namespace Galaxy.Tests.ClientAries
         }
 
         [Fact]
+        public void TheCombinedSearchQueriesTheLedgersSchemaAndTakesGreaterThan()
+        {
+            string no = "HT" + Rnd.Next(1000000);
+            Sql("INSERT INTO hms.ImportContract (ic_ContractNo, ic_ContractDate, ic_Transac, ic_Currency, ic_Amount, ic_CreatedDT) VALUES ('{0}A', '2041-03-10', 'CIF', 'USD', 100, '2041-03-10 10:00')", no);
+            Sql("INSERT INTO hms.ImportContract (ic_ContractNo, ic_ContractDate, ic_Transac, ic_Currency, ic_Amount, ic_CreatedDT) VALUES ('{0}B', '2041-03-10', 'CIF', 'USD', 500, '2041-03-10 10:00')", no);
+            using (ReckoningForm form = new ReckoningForm("v_ImportContract", false, "hms"))
+            {
+                UltraComboEditor text = Field<UltraComboEditor>(form, "cobColumnName");
+                UltraComboEditor date = Field<UltraComboEditor>(form, "cobColumnDate");
+                date.Value = date.Items.Add("录入时间").DataValue;
+                Field<UltraDateTimeEditor>(form, "dtFrom").Value = new DateTime(2041, 3, 1);
+                Field<UltraDateTimeEditor>(form, "dtTo").Value = new DateTime(2041, 3, 31);
+
+                text.Value = text.Items.Add("合同编号").DataValue;
+                Field<RadioButton>(form, "optEqual").Checked = true;
+                Field<UltraTextEditor>(form, "txtContent").Text = no + "A";
+                Answering(DialogResult.OK, () => Call(form, "btnCombSearch_Click", null, EventArgs.Empty));
+                Assert.Equal(no + "A", Field<DataTable>(form, "dt").Rows.Cast<DataRow>().Single()["合同编号"]);
+
+                text.Value = text.Items.Add("金额").DataValue;
+                Field<RadioButton>(form, "optMore").Checked = true;
+                Field<UltraTextEditor>(form, "txtContent").Text = "300";
+                Answering(DialogResult.OK, () => Call(form, "btnCombSearch_Click", null, EventArgs.Empty));
+                Assert.Equal(new[] { no + "B" }, Field<DataTable>(form, "dt").Rows.Cast<DataRow>().Select(r => r["合同编号"].ToString()).Where(c => c.StartsWith(no)));
+            }
+        }
+
+        [Fact]
         public void TheCostSheetTakesAPeriodOfSixDigitsOnly()
         {
             List<string> errors = new List<string>();
