@@ -337,6 +337,19 @@ namespace Galaxy.Tests.ClientAries
         }
 
         [Fact]
+        public void TheMailingXmlOfMatchedInvoicesIsHandedBack()
+        {
+            DataTable invoices = new DataTable("Invoice");
+            foreach (string c in new[] { "待寄", "收件公司", "发票号码", "发票日期", "购方名称", "发票金额", "发票税额", "价税合计", "发票摘要", "联系人", "联系电话", "邮编", "地址", "区域ID", "分组", "特殊信息" })
+                invoices.Columns.Add(c);
+            invoices.Rows.Add("N", "阿瑞斯贸易", "00000301", "2030-02-01", "阿瑞斯买方", "100", "13", "113", "", "王小姐", "021-1", "200120", "世纪大道1号", "1", "", "");
+            object xml = typeof(Galaxy.Client.Aries.Market.TELLERA.frmReceiver).Assembly.GetType("Galaxy.Client.Aries.Market.TELLERA.TELLERAImport")
+                .GetMethod("TELLERACreate").Invoke(null, new object[] { invoices, 1, "李四", "021-2", "200000", "浦东南路1号" });
+            Assert.Contains("00000301", Assert.IsType<string>(xml));
+            Assert.Contains("李四", (string)xml);
+        }
+
+        [Fact]
         public void ARedInvoiceRequestListedGetsItsInformationSheetNumber()
         {
             string no = "HZ" + Rnd.Next(1000000);

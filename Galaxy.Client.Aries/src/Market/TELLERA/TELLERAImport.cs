@@ -654,10 +654,10 @@ namespace Galaxy.Client.Aries.Market.TELLERA
         }
 
         /// <summary>
-        /// Builds the mailing XML: one SenderInfo element, then one TELLERAInvoice element per sendable
-        /// invoice row.
+        /// Builds and returns the mailing XML: one SenderInfo element, then one TELLERAInvoice element per
+        /// sendable invoice row.
         /// </summary>
-        public static void TELLERACreate(DataTable dtInvoice, int CusID
+        public static string TELLERACreate(DataTable dtInvoice, int CusID
                                         , string SenderPerson, string SenderTel, string SenderZip, string SenderAddress 
                                         )
         {
@@ -721,13 +721,15 @@ namespace Galaxy.Client.Aries.Market.TELLERA
                 createXML.Finish();
                 string s1 = createXML.GetXml();
                 createXML = null;
+                return s1;
             }
             catch (Exception e)
             {
-                // Errors are shown to the user rather than thrown, so callers get no signal that
-                // the XML was not built.
+                // Errors are shown to the user rather than thrown; callers then get an empty
+                // string instead of the XML.
                 Base.ShowInfo(e.Message);
             }
+            return "";
         }
 
 
