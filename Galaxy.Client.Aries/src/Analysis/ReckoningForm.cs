@@ -587,24 +587,25 @@ namespace Galaxy.Client.Aries.Analysis
             }
             if (optNotEqual.Checked)
             {
-                // Unlike the date-only query, this one sends dtTo unchanged.
+                // As in the date-only query, the To date moves one day forward, so rows stamped
+                // during the last selected day still fall inside BETWEEN.
                 _QueryCriteria = "SELECT * FROM " + _Schema + "." + m_ViewName + " WHERE " + QuoteIdentifier(cobColumnName.Value) + "!=  '" + EscapeSql(txtContent.Text) + "' and "
-                    + QuoteIdentifier(cobColumnDate.Value) + " BETWEEN  '" + dtFrom.Value.ToString() + "' AND '" + dtTo.Value.ToString() + "'";
+                    + QuoteIdentifier(cobColumnDate.Value) + " BETWEEN  '" + dtFrom.Value.ToString() + "' AND '" + dtTo.DateTime.AddDays(1).ToShortDateString() + "'";
             }
             else if (optEqual.Checked)
             {
                 _QueryCriteria = "SELECT * FROM " + _Schema + "." + m_ViewName + "  WHERE " + QuoteIdentifier(cobColumnName.Value) + "  =  '" + EscapeSql(txtContent.Text) + "' and "
-                    + QuoteIdentifier(cobColumnDate.Value) + " BETWEEN  '" + dtFrom.Value.ToString() + "' AND '" + dtTo.Value.ToString() + "'"; ;
+                    + QuoteIdentifier(cobColumnDate.Value) + " BETWEEN  '" + dtFrom.Value.ToString() + "' AND '" + dtTo.DateTime.AddDays(1).ToShortDateString() + "'"; ;
             }
             else if (optMore.Checked)
             {
                 _QueryCriteria = "SELECT * FROM " + _Schema + "." + m_ViewName + " WHERE " + QuoteIdentifier(cobColumnName.Value) + " > " + ToSqlNumberLiteral(txtContent.Text) + " and "
-                    + QuoteIdentifier(cobColumnDate.Value) + " BETWEEN  '" + dtFrom.Value.ToString() + "' AND '" + dtTo.Value.ToString() + "'";
+                    + QuoteIdentifier(cobColumnDate.Value) + " BETWEEN  '" + dtFrom.Value.ToString() + "' AND '" + dtTo.DateTime.AddDays(1).ToShortDateString() + "'";
             }
             else
             {
                 _QueryCriteria = "SELECT * FROM " + _Schema + "." + m_ViewName + " WHERE " + QuoteIdentifier(cobColumnName.Value) + " LIKE '%" + EscapeSql(txtContent.Text) + "%' and "
-                   + QuoteIdentifier(cobColumnDate.Value) + " BETWEEN  '" + dtFrom.Value.ToString() + "' AND '" + dtTo.Value.ToString() + "'";
+                   + QuoteIdentifier(cobColumnDate.Value) + " BETWEEN  '" + dtFrom.Value.ToString() + "' AND '" + dtTo.DateTime.AddDays(1).ToShortDateString() + "'";
             }
             Query(false);
         }

@@ -97,6 +97,26 @@ namespace Galaxy.Tests.ClientAries
         }
 
         [Fact]
+        public void TheCombinedSearchTakesTheRowsOfItsLastDay()
+        {
+            string no = "HT" + Rnd.Next(1000000);
+            Sql("INSERT INTO hms.ImportContract (ic_ContractNo, ic_ContractDate, ic_Transac, ic_Currency, ic_Amount, ic_CreatedDT) VALUES ('{0}', '2041-04-10', 'CIF', 'USD', 100, '2041-04-10 10:00')", no);
+            using (ReckoningForm form = new ReckoningForm("v_ImportContract", false, "hms"))
+            {
+                UltraComboEditor text = Field<UltraComboEditor>(form, "cobColumnName");
+                UltraComboEditor date = Field<UltraComboEditor>(form, "cobColumnDate");
+                text.Value = text.Items.Add("合同编号").DataValue;
+                date.Value = date.Items.Add("录入时间").DataValue;
+                Field<UltraDateTimeEditor>(form, "dtFrom").Value = new DateTime(2041, 4, 1);
+                Field<UltraDateTimeEditor>(form, "dtTo").Value = new DateTime(2041, 4, 10);
+                Field<RadioButton>(form, "optEqual").Checked = true;
+                Field<UltraTextEditor>(form, "txtContent").Text = no;
+                Answering(DialogResult.OK, () => Call(form, "btnCombSearch_Click", null, EventArgs.Empty));
+                Assert.Single(Field<DataTable>(form, "dt").Rows);
+            }
+        }
+
+        [Fact]
         public void TheCostSheetTakesAPeriodOfSixDigitsOnly()
         {
             List<string> errors = new List<string>();
