@@ -388,10 +388,10 @@ namespace Galaxy.Client.TELLERAHelper
 
                 //行李牌号 12位 (8+4)
                 string no1 = "", no2 = "";
-                // Spaces and dashes are removed from the tag number first. An 8-character result
-                // gives a single number, so no1 and no2 are the same.
+                // Spaces and dashes are removed from the tag number first. A result of 8 characters,
+                // or of fewer than 8 or more than 16, gives a single number, so no1 and no2 are the same.
                 string lhno = data[i][1].Replace(" ", "").Replace("-", "");
-                if (lhno.Length == 8)
+                if (lhno.Length <= 8 || lhno.Length > 16)
                 { 
                     no1 = lhno; no2 = lhno; 
                 }
@@ -401,8 +401,7 @@ namespace Galaxy.Client.TELLERAHelper
                     no2 = lhno.Substring(8);//后4  //8-4=4
                     // The short tail is padded on the left with the leading digits of no1 to make
                     // 8 characters. For example, "1234567890AB" gives no1 "12345678" and no2
-                    // "1234" + "90AB" = "123490AB". A result shorter than 8 characters throws in
-                    // Substring.
+                    // "1234" + "90AB" = "123490AB".
                     no2 = no1.Substring(0, 8 - no2.Length) + no2;
                 }
                 xml.WriteElementString("no1", no1);
