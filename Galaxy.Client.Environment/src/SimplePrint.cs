@@ -108,10 +108,9 @@ namespace Galaxy.Client.Environment
         public void Print()
         {
             this._PrinterDiag.Document = this._PrinterDoc;
-            // Print is called once per requested copy.
+            // The document's printer settings carry the copies chosen in the dialog, so one print job prints them all.
             if (this._PrinterDiag.ShowDialog() == DialogResult.OK)
-                for (int i = 0; i < this._PrinterDiag.PrinterSettings.Copies; i++)
-                    this._PrinterDoc.Print();
+                this._PrinterDoc.Print();
 
         }
         /// <summary>

@@ -542,4 +542,39 @@ namespace Galaxy.Tests.ClientEnvironment
             Assert.Equal("", parsePath.Invoke(null, new object[] { "%ROOT%\\..\\..\\module.dll" }));
         }
     }
+
+    [Collection("Client environment")]
+    public class SimplePrintTests
+    {
+        [Fact]
+        public void CopiesChosenInThePrintDialogArePrintedByOneJob()
+        {
+            SimplePrint print = new SimplePrint();
+            System.Drawing.Printing.PrintDocument document = (System.Drawing.Printing.PrintDocument)typeof(SimplePrint)
+                .GetField("_PrinterDoc", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(print);
+            int jobs = 0;
+            // No printer is installed here: each job is counted and stopped before it reaches one.
+            document.BeginPrint += (sender, e) => { jobs++; e.Cancel = true; };
+            LocalEnvironment.Answering(form =>
+            {
+                NumericUpDown copies = Find<NumericUpDown>(form);
+                if (copies == null) { form.Close(); return; }
+                copies.Value = 2;
+                ((Button)form.AcceptButton).PerformClick();
+            }, print.Print);
+            Assert.Equal(2, document.PrinterSettings.Copies);
+            Assert.Equal(1, jobs);
+        }
+
+        private static T Find<T>(Control parent) where T : Control
+        {
+            foreach (Control control in parent.Controls)
+            {
+                T found = control as T ?? Find<T>(control);
+                if (found != null) return found;
+            }
+            return null;
+        }
+    }
+
 }
