@@ -27,9 +27,10 @@ namespace Galaxy.Client.Environment.Base
                 byte[] Key = System.Text.Encoding.ASCII.GetBytes(_Key);
                 byte[] IV = System.Text.Encoding.ASCII.GetBytes(_IV);
 
-                FileStream fsOut = File.Open(FileName, FileMode.Create);
                 Rijndael algorithm = Rijndael.Create();
-                CryptoStream cs = new CryptoStream(fsOut, algorithm.CreateEncryptor(Key, IV), CryptoStreamMode.Write);
+                ICryptoTransform encryptor = algorithm.CreateEncryptor(Key, IV);
+                FileStream fsOut = File.Open(FileName, FileMode.Create);
+                CryptoStream cs = new CryptoStream(fsOut, encryptor, CryptoStreamMode.Write);
                 StreamWriter sw = new StreamWriter(cs);
                 try
                 {
@@ -71,9 +72,10 @@ namespace Galaxy.Client.Environment.Base
                 byte[] Key = System.Text.Encoding.ASCII.GetBytes(_Key);
                 byte[] IV = System.Text.Encoding.ASCII.GetBytes(_IV);
 
-                FileStream fsIn = File.Open(FileName, FileMode.OpenOrCreate);
                 Rijndael algorithm = Rijndael.Create();
-                CryptoStream cs = new CryptoStream(fsIn, algorithm.CreateDecryptor(Key, IV), CryptoStreamMode.Read);
+                ICryptoTransform decryptor = algorithm.CreateDecryptor(Key, IV);
+                FileStream fsIn = File.Open(FileName, FileMode.OpenOrCreate);
+                CryptoStream cs = new CryptoStream(fsIn, decryptor, CryptoStreamMode.Read);
                 StreamReader sr = new StreamReader(cs);
                 string strText = null;
                 try

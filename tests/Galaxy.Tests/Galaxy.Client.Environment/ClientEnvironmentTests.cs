@@ -577,4 +577,35 @@ namespace Galaxy.Tests.ClientEnvironment
         }
     }
 
+    [Collection("Client environment")]
+    public class EncryptionHelperTests
+    {
+        private static object Invoke(string strMethod, params object[] args)
+        {
+            return typeof(EnvironmentManagement).Assembly.GetType("Galaxy.Client.Environment.Base.EncryptionHelper")
+                .GetMethod(strMethod, BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, args);
+        }
+
+        [Fact]
+        public void AFileWhoseEncryptionFailsKeepsItsTextAndIsLetGo()
+        {
+            string file = Path.GetTempFileName();
+            File.WriteAllText(file, "kept");
+            // The cipher cannot be made here, so the encryption fails and is reported.
+            LocalEnvironment.RunClosingMessageBoxes(() => Assert.False((bool)Invoke("EncryptTextToFile", "text", file)));
+            using (File.Open(file, FileMode.Open)) { }
+            Assert.Equal("kept", File.ReadAllText(file));
+            File.Delete(file);
+        }
+
+        [Fact]
+        public void AFileWhoseDecryptionFailsIsLetGo()
+        {
+            string file = Path.GetTempFileName();
+            File.WriteAllText(file, "text");
+            LocalEnvironment.RunClosingMessageBoxes(() => Assert.Null(Invoke("DecryptTextFromFile", file)));
+            using (File.Open(file, FileMode.Open)) { }
+            File.Delete(file);
+        }
+    }
 }
