@@ -542,4 +542,70 @@ namespace Galaxy.Tests.ClientEnvironment
             Assert.Equal("", parsePath.Invoke(null, new object[] { "%ROOT%\\..\\..\\module.dll" }));
         }
     }
+
+    [Collection("Client environment")]
+    public class SimplePrintTests
+    {
+        [Fact]
+        public void CopiesChosenInThePrintDialogArePrintedByOneJob()
+        {
+            SimplePrint print = new SimplePrint();
+            System.Drawing.Printing.PrintDocument document = (System.Drawing.Printing.PrintDocument)typeof(SimplePrint)
+                .GetField("_PrinterDoc", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(print);
+            int jobs = 0;
+            // No printer is installed here: each job is counted and stopped before it reaches one.
+            document.BeginPrint += (sender, e) => { jobs++; e.Cancel = true; };
+            LocalEnvironment.Answering(form =>
+            {
+                NumericUpDown copies = Find<NumericUpDown>(form);
+                if (copies == null) { form.Close(); return; }
+                copies.Value = 2;
+                ((Button)form.AcceptButton).PerformClick();
+            }, print.Print);
+            Assert.Equal(2, document.PrinterSettings.Copies);
+            Assert.Equal(1, jobs);
+        }
+
+        private static T Find<T>(Control parent) where T : Control
+        {
+            foreach (Control control in parent.Controls)
+            {
+                T found = control as T ?? Find<T>(control);
+                if (found != null) return found;
+            }
+            return null;
+        }
+    }
+
+    [Collection("Client environment")]
+    public class EncryptionHelperTests
+    {
+        private static object Invoke(string strMethod, params object[] args)
+        {
+            return typeof(EnvironmentManagement).Assembly.GetType("Galaxy.Client.Environment.Base.EncryptionHelper")
+                .GetMethod(strMethod, BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, args);
+        }
+
+        [Fact]
+        public void AFileWhoseEncryptionFailsKeepsItsTextAndIsLetGo()
+        {
+            string file = Path.GetTempFileName();
+            File.WriteAllText(file, "kept");
+            // The cipher cannot be made here, so the encryption fails and is reported.
+            LocalEnvironment.RunClosingMessageBoxes(() => Assert.False((bool)Invoke("EncryptTextToFile", "text", file)));
+            using (File.Open(file, FileMode.Open)) { }
+            Assert.Equal("kept", File.ReadAllText(file));
+            File.Delete(file);
+        }
+
+        [Fact]
+        public void AFileWhoseDecryptionFailsIsLetGo()
+        {
+            string file = Path.GetTempFileName();
+            File.WriteAllText(file, "text");
+            LocalEnvironment.RunClosingMessageBoxes(() => Assert.Null(Invoke("DecryptTextFromFile", file)));
+            using (File.Open(file, FileMode.Open)) { }
+            File.Delete(file);
+        }
+    }
 }
