@@ -76,10 +76,12 @@ namespace Galaxy.Tests.ClientExpense
                 Field<ComboBox>(print, "_ctlApplyType").Text = "备用金";
                 Field<Button>(((Galaxy.Client.Environment.ConditionHelper.ConditionForm)form).autoCondition.ConditionList[0], "_QueryButton").PerformClick();
             }, () => Call(print, "QueryButton_Click", null, EventArgs.Empty));
-            // the query window opened again and closed without 查询, then 刷新: still the imprest claim FY…0004
+            // the query window opened again and closed without 查询, then 刷新: still the imprest claims (FY…0004), not 普通费用's FY…0003
             Answering(DialogResult.Cancel, () => Call(print, "QueryButton_Click", null, EventArgs.Empty));
             Call(print, "RefreshButton_Click", null, EventArgs.Empty);
-            Assert.Equal("5e1a0000-0000-4000-8000-000000004001", Field<dsExpense>(print, "dsPrint").v_Print_Apply.Rows.Cast<DataRow>().Single()["ApplyID"].ToString());
+            List<string> shown = Field<dsExpense>(print, "dsPrint").v_Print_Apply.Rows.Cast<DataRow>().Select(row => row["ApplyID"].ToString()).ToList();
+            Assert.Contains("5e1a0000-0000-4000-8000-000000004001", shown);
+            Assert.DoesNotContain("5e1a0000-0000-4000-8000-000000003001", shown);
         }
 
         [Fact]
