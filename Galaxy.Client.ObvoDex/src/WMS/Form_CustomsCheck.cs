@@ -84,10 +84,10 @@ namespace Galaxy.Client.ObvoDex.WMS
                 // The template is written out from resources on every export, replacing any file
                 // of the same name in the chosen folder.
                 string s = filePath + "\\海关审查.xlsx";
-                File.WriteAllBytes(s, Properties.Resources.厉锋海关审查表格式2007);
                 Excel.Application Excel = new Excel.ApplicationClass();
                 try
                 {
+                    File.WriteAllBytes(s, Properties.Resources.厉锋海关审查表格式2007);
                     Excel.Workbook workBook = Excel.Workbooks.Open(s, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
                     Excel.Worksheet sheet = (Excel.Worksheet)workBook.Sheets["海关审查"];
                     // The template holds one data row at sheet row 3, so Rows.Count - 1 rows are
@@ -136,8 +136,9 @@ namespace Galaxy.Client.ObvoDex.WMS
                 }
                 catch (Exception ex)
                 {
-                    // On failure whatever was written so far is saved and the message is shown.
-                    Excel.ActiveWorkbook.Save();
+                    // On failure whatever was written so far is saved and the message is shown; when
+                    // the template could not be written, no workbook is open and none is saved.
+                    if (Excel.ActiveWorkbook != null) Excel.ActiveWorkbook.Save();
                     MessageBox.Show(ex.Message);
                 }
                 finally

@@ -48,5 +48,36 @@ namespace Galaxy.Tests.ClientObvoDex
             Assert.Empty(boxes);
             Assert.Equal("SUM(B3:B" + (rows + 2) + ")", sheet.GetRow(rows + 2).GetCell(1).CellFormula);
         }
+
+        /// <summary>
+        /// 海关审查 导出审查报表 again into the same folder while the earlier file is still open (held as Excel holds an
+        /// open workbook): the template cannot be written, and the export shows the error in a message box.
+        /// </summary>
+        [Fact]
+        public void ExportingAgainOverAnOpenEarlierFileShowsTheError()
+        {
+            Form_CustomsCheck form = new Form_CustomsCheck();
+            Field<ComboBox>(form, "cb_Store").Text = "展厅";
+            Field<CheckBox>(form, "chkDT").Checked = true;
+            Field<UltraDateTimeEditor>(form, "dtFrom").Value = new DateTime(2026, 1, 5);
+            Field<UltraDateTimeEditor>(form, "dtTo").Value = new DateTime(2026, 1, 6);
+            Answering(DialogResult.OK, () => Call(form, "QueryData", ""));
+
+            string folder = Path.Combine(Path.GetTempPath(), "review-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            string earlier = Path.Combine(folder, "海关审查.xlsx");
+            File.WriteAllBytes(earlier, new byte[] { 1 });
+            List<string> boxes = new List<string>();
+            using (new FileStream(earlier, FileMode.Open, FileAccess.ReadWrite, FileShare.Read))
+                Answering(dialog =>
+                {
+                    FieldInfo owner = typeof(Form).Assembly.GetType("System.Windows.Forms.CommonDialog+DialogForm").GetField("owner", BindingFlags.NonPublic | BindingFlags.Instance);
+                    if (owner.DeclaringType.IsInstanceOfType(dialog)) ((FolderBrowserDialog)owner.GetValue(dialog)).SelectedPath = folder;
+                    else boxes.Add((string)dialog.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog));
+                    dialog.DialogResult = DialogResult.OK;
+                }, () => Call(form, "MenuEditButton_Click", null, EventArgs.Empty));
+            Directory.Delete(folder, true);
+            Assert.Contains(earlier, Assert.Single(boxes));
+        }
     }
 }
