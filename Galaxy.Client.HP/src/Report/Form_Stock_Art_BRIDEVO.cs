@@ -106,7 +106,7 @@ namespace Galaxy.Client.HP.Report
                 // "3:00 PM" is read as 03:00.
                 DateTime t1 = dr[4].ToString() == "294" ? DateTime.Parse(dr[3].ToString().Replace("AM", string.Empty).Replace("PM", string.Empty)) : DateTime.MinValue;
                 String ly = dr[4].ToString();
-                Double v = (Double)Convert.ChangeType(dr[5].ToString(), typeof(Double));
+                Double v = dr[5].ToString() == "" ? 0 : (Double)Convert.ChangeType(dr[5].ToString(), typeof(Double));
                 // Source code 294 becomes category "1" and keeps its time; every other code
                 // becomes "0" with a null time, which the export then writes as an empty date.
                 if (ly == "294")

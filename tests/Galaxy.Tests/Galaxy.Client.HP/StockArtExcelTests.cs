@@ -64,5 +64,34 @@ namespace Galaxy.Tests.ClientHP
                 Assert.Equal("0", Field<DataTable>(form, "dt").Rows.Cast<DataRow>().Single(r => (string)r["COP_G_NO"] == "ART-3")["G_Category"]);
             }
         }
+
+        /// <summary>A line whose quantity cell is empty is listed with quantity 0, the lines after it are loaded too, and export is offered again.</summary>
+        [Fact]
+        public void AStockLineWithAnEmptyQuantityIsListedAsZero()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "stock-" + Guid.NewGuid().ToString("N") + ".xls");
+            HSSFWorkbook book = new HSSFWorkbook();
+            ISheet sheet = book.CreateSheet("库存");
+            object[][] rows = { new object[] { "料号", "仓库", "库位", "入库时间", "来源", "数量" },
+                new object[] { "ART-4", "WH1", "A-02", "2026-11-04 08:00:00", "294", null }, new object[] { "ART-5", "WH2", "B-09", "", "101", 7.0 } };
+            for (int r = 0; r < rows.Length; r++)
+            {
+                IRow row = sheet.CreateRow(r);
+                for (int c = 0; c < 6; c++)
+                    if (rows[r][c] is double) row.CreateCell(c).SetCellValue((double)rows[r][c]); else if (rows[r][c] != null) row.CreateCell(c).SetCellValue((string)rows[r][c]);
+            }
+            using (FileStream stream = File.Create(file)) book.Write(stream);
+
+            using (Form_Stock_Art_BRIDEVO form = new Form_Stock_Art_BRIDEVO())
+            {
+                Answering(DialogResult.OK, () => Field<TextBox>(form, "textBox1").Text = file);
+                File.Delete(file);
+                DataRow[] listed = Field<DataTable>(form, "dt").Rows.Cast<DataRow>().ToArray();
+                Assert.Equal(new object[] { "ART-4", "1", 0.0 }, new[] { listed[0]["COP_G_NO"], listed[0]["G_Category"], listed[0]["G_QTY"] });
+                Assert.Equal(new object[] { "ART-5", 7.0 }, new[] { listed[1]["COP_G_NO"], listed[1]["G_QTY"] });
+                Assert.True(Field<Button>(form, "button1").Enabled);
+                Assert.Equal("导出", Field<Button>(form, "button1").Text);
+            }
+        }
     }
 }
