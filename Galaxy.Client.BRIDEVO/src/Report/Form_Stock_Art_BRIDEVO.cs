@@ -238,7 +238,7 @@ namespace Galaxy.Client.BRIDEVO.Report
                 string NewBarcode = dr["库位"].ToString().TrimEnd() + "*" + dr["托盘号"].ToString().TrimEnd();
                 DateTime datetime = DateTime.Parse(dr["料件最早入库时间"].ToString());
                 string G_Category = dr["货物类型"].ToString().Trim();
-                double G_QTY = double.Parse(dr["数量"].ToString());
+                double G_QTY = dr["数量"].ToString() == "" ? 0 : double.Parse(dr["数量"].ToString());
 
                 // Only the goods-type code "294" becomes category "1". Every other value, empty
                 // included, becomes "0".
@@ -325,7 +325,7 @@ namespace Galaxy.Client.BRIDEVO.Report
                 // written, without a 12-hour shift.
                 DateTime datetime = DateTime.Parse(dr[3].ToString().Replace("AM",string.Empty).Replace("PM",string.Empty));
                 string G_Category = dr[4].ToString().Trim();
-                double G_QTY = double.Parse(dr[5].ToString());
+                double G_QTY = dr[5].ToString() == "" ? 0 : double.Parse(dr[5].ToString());
                 
                 if (G_Category == "294")
                 {

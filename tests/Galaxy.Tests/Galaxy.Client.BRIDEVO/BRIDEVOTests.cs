@@ -540,7 +540,8 @@ namespace Galaxy.Tests.ClientBRIDEVO
             NPOI.HSSF.UserModel.HSSFWorkbook book = new NPOI.HSSF.UserModel.HSSFWorkbook();
             NPOI.SS.UserModel.ISheet sheet = book.CreateSheet("库存");
             string[][] rows = { new[] { "内部货号", "库位", "托盘号", "料件最早入库时间", "货物类型", "数量" },
-                new[] { "10000001", "A01", "P1", "2024-05-06 08:00", "294", "3" }, new[] { "10000002", "A01", "P2", "2024-05-07 08:00", "101", "4" } };
+                new[] { "10000001", "A01", "P1", "2024-05-06 08:00", "294", "3" }, new[] { "10000002", "A01", "P2", "2024-05-07 08:00", "101", "4" },
+                new[] { "10000003", "A02", "P3", "2024-05-08 08:00", "294", "" } };
             for (int r = 0; r < rows.Length; r++)
             {
                 NPOI.SS.UserModel.IRow row = sheet.CreateRow(r);
@@ -556,6 +557,9 @@ namespace Galaxy.Tests.ClientBRIDEVO
                 DataTable listed = Field<DataTable>(form, "dt");
                 Assert.Equal(new System.DateTime(2024, 5, 6, 8, 0, 0), listed.Rows.Cast<DataRow>().Single(r => (string)r["COP_G_NO"] == "10000001")["G_F_TIME"]);
                 Assert.Equal(System.DBNull.Value, listed.Rows.Cast<DataRow>().Single(r => (string)r["COP_G_NO"] == "10000002")["G_F_TIME"]);
+                // an empty quantity cell is listed as 0 and the load goes on to enable the export
+                Assert.Equal(0d, listed.Rows.Cast<DataRow>().Single(r => (string)r["COP_G_NO"] == "10000003")["G_QTY"]);
+                Assert.True(Field<Button>(form, "button1").Enabled);
             }
         }
 
