@@ -48,7 +48,7 @@ namespace Galaxy.Base.Common
         /// <param name="objValue">变量值</param>
         public void SetValue(string strValueName, object objValue)
         {
-            if (_valueBuffer[strValueName.ToLower()] == null)
+            if (!_valueBuffer.ContainsKey(strValueName.ToLower()))
             {
                 _valueBuffer.Add(strValueName.ToLower(), objValue);
             }
@@ -65,7 +65,7 @@ namespace Galaxy.Base.Common
         /// <param name="objValue">变量值</param>
         public void SetValue(string strValueName, string objValue)
         {
-            if (_valueBuffer[strValueName.ToLower()] == null)
+            if (!_valueBuffer.ContainsKey(strValueName.ToLower()))
             {
                 _valueBuffer.Add(strValueName.ToLower(), objValue);
             }
@@ -82,7 +82,7 @@ namespace Galaxy.Base.Common
         /// <param name="objValue">变量值</param>
         public void SetValue(string strValueName, int objValue)
         {
-            if (_valueBuffer[strValueName.ToLower()] == null)
+            if (!_valueBuffer.ContainsKey(strValueName.ToLower()))
             {
                 _valueBuffer.Add(strValueName.ToLower(), objValue);
             }
@@ -99,7 +99,7 @@ namespace Galaxy.Base.Common
         /// <param name="objValue">变量值</param>
         public void SetValue(string strValueName, double objValue)
         {
-            if (_valueBuffer[strValueName.ToLower()] == null)
+            if (!_valueBuffer.ContainsKey(strValueName.ToLower()))
             {
                 _valueBuffer.Add(strValueName.ToLower(), objValue);
             }
@@ -115,7 +115,7 @@ namespace Galaxy.Base.Common
         /// <param name="objValue">变量值</param>
         public void SetValue(string strValueName, decimal objValue)
         {
-            if (_valueBuffer[strValueName.ToLower()] == null)
+            if (!_valueBuffer.ContainsKey(strValueName.ToLower()))
             {
                 _valueBuffer.Add(strValueName.ToLower(), objValue);
             }
@@ -132,7 +132,7 @@ namespace Galaxy.Base.Common
         /// <param name="objValue">变量值</param>
         public void SetValue(string strValueName, bool objValue)
         {
-            if (_valueBuffer[strValueName.ToLower()] == null)
+            if (!_valueBuffer.ContainsKey(strValueName.ToLower()))
             {
                 _valueBuffer.Add(strValueName.ToLower(), objValue);
             }
@@ -149,7 +149,7 @@ namespace Galaxy.Base.Common
         /// <param name="objValue">变量值</param>
         public void SetValue(string strValueName, Guid objValue)
         {
-            if (_valueBuffer[strValueName.ToLower()] == null)
+            if (!_valueBuffer.ContainsKey(strValueName.ToLower()))
             {
                 _valueBuffer.Add(strValueName.ToLower(), objValue.ToString());
             }

@@ -43,6 +43,18 @@ namespace Galaxy.Tests.GalaxyBase
         }
 
         [Fact]
+        public void KeyHoldingNullIsSetAgain()
+        {
+            var values = new ValueHelper();
+            values.SetValue("ApplicationManagement", (string)null);
+            values.SetValue("ApplicationManagement", "released");
+            values.SetValue("Running", (object)null);
+            values.SetValue("Running", true);
+            Assert.Equal("released", values.GetValue("applicationmanagement", ""));
+            Assert.True(values.GetValue("running", false));
+        }
+
+        [Fact]
         public void ConfigFileSavedAndLoaded()
         {
             string file = Path.GetTempFileName();
