@@ -1822,8 +1822,8 @@ namespace Galaxy.Client.Smart
             double dNum;
             foreach (UltraGridCell ugc in ultGrid.Selected.Cells)
             {
-                // A null cell Value would throw at ToString here.
-                if (double.TryParse(ugc.Value.ToString(), out dNum))
+                // A null cell Value (an empty unbound cell) gives "" and adds nothing.
+                if (double.TryParse(Convert.ToString(ugc.Value), out dNum))
                 {
                     dSummary += dNum;
                 }
