@@ -1297,10 +1297,13 @@ namespace Infragistics.Win.UltraWinGrid
             view.CellParsing += View_CellParsing;
             view.DataError += (s, e) => { e.ThrowException = false; };
             view.CellClick += (s, e) => { var c = CellAt(view, e.RowIndex, e.ColumnIndex); if (c != null) ClickCell?.Invoke(this, new ClickCellEventArgs(c)); };
+            // a cell button is pressed with the left button only (Mono's view reports the right one too)
+            var pressed = MouseButtons.Left;
+            view.CellMouseDown += (s, e) => pressed = e.Button;
             view.CellContentClick += (s, e) =>
             {
                 var c = CellAt(view, e.RowIndex, e.ColumnIndex);
-                if (c == null || !(view.Columns[e.ColumnIndex] is DataGridViewButtonColumn)) return;
+                if (c == null || pressed != MouseButtons.Left || !(view.Columns[e.ColumnIndex] is DataGridViewButtonColumn)) return;
                 // a cell button of the template row starts the row, as editing its cell does
                 if (c.Row.Template && !AddTemplateRow(c.Row)) return;
                 ClickCellButton?.Invoke(this, new CellEventArgs(c));
