@@ -860,12 +860,7 @@ namespace Galaxy.Base.Common
             /// <summary>
             /// 不生成 (the same as None)
             /// </summary>
-            不生成 = None,
-
-            /// <summary>
-            /// UTF-8 (the same as UTF8)
-            /// </summary>
-            Utf8 = UTF8
+            不生成 = None
         }
 
         #endregion 公有枚举

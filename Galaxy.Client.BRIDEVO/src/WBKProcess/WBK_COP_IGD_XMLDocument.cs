@@ -24,7 +24,7 @@ namespace Galaxy.Client.BRIDEVO.WBKProcess
             if (_dsWBK.WBK_IGD_HEAD.Rows.Count <= 0)
                 throw new Exception("没有可供生成的数据！");
 
-            _xdDocument = XmlHelper.CreateDocument("WBK_IGD_ROOT", XmlHelper.XmlHeadType.Utf8);
+            _xdDocument = XmlHelper.CreateDocument("WBK_IGD_ROOT", XmlHelper.XmlHeadType.UTF8);
 
             XmlNode xnTemp = XmlHelper.AppendChildNode(_xdDocument.DocumentElement, "WBK_IGD_HEAD");
             DataRow dr = _dsWBK.WBK_IGD_HEAD.Rows[0];
