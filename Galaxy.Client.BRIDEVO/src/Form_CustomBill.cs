@@ -1059,8 +1059,8 @@ namespace Galaxy.Client.BRIDEVO
                                     // After the toggle, when both duty and VAT are under 50, the
                                     // finance JobNo is written as "海关免征". This runs on confirm and
                                     // on undo alike. The two values are parsed from the row text,
-                                    // so an empty value throws here.
-                                    if (double.Parse(rowCustomBill["关税"].ToString().Trim()) < 50 && double.Parse(rowCustomBill["增税"].ToString().Trim()) < 50)
+                                    // and an empty value counts as 0.
+                                    if ((rowCustomBill.Is关税Null() ? 0 : double.Parse(rowCustomBill["关税"].ToString().Trim())) < 50 && (rowCustomBill.Is增税Null() ? 0 : double.Parse(rowCustomBill["增税"].ToString().Trim())) < 50)
                                     {
                                         _Update._Update.Rows.Clear();
                                         _Update._Update.AddUpdateRow("CustomBill", "CustomBill_ID", rowCustomBill.CustomBill_ID.ToString().Trim(), "FinPayTaxJobNo", "海关免征");

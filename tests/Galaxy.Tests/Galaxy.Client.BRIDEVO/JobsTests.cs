@@ -84,6 +84,38 @@ namespace Galaxy.Tests.ClientBRIDEVO
         }
 
         [Fact]
+        public void TheTaxConfirmationOfAReleasedDomesticSaleWhoseDutiesAreEmptyCountsThemAsNought()
+        {
+            // an EDI-released domestic sale, found by its import barcode
+            string bar = "2201" + DateTime.Now.ToString("HHmmssfff").PadLeft(14, '6');
+            Sql("INSERT INTO CustomBill (CustomBill_ID, 业务类别, CSMID, Bar18A, EDI, 仓库) SELECT MAX(CustomBill_ID) + 1, N'内销', 'CSMT1', '" + bar + "', 'admin', N'奉贤保仓' FROM CustomBill; SELECT 1 AS Done");
+            try
+            {
+                using (Form_CustomBill form = new Form_CustomBill())
+                {
+                    form.Show();
+                    typeof(Form_CustomBill).GetField("R", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, new[] { "内销进口海关条码", bar });
+                    Call(form, "QueryBills");
+                    // its duty and VAT not yet given (the catalog here keeps 0 for them), then its 关务付税确认 button
+                    DataRow bill = Field<Galaxy.Client.BRIDEVO.Ds.CustomBill>(form, "customBill").v_报关单Head.Rows.Cast<DataRow>().Single();
+                    bill["关税"] = DBNull.Value;
+                    bill["增税"] = DBNull.Value;
+                    UltraGrid grid = Field<UltraGrid>(form, "ultGrid");
+                    UltraGridCell confirm = grid.Rows.Cast<UltraGridRow>().Single(r => r.Cells["内销进口海关条码"].Text == bar).Cells["关务付税确认"];
+                    Call(form, "ultGrid_ClickCellButton", grid, Activator.CreateInstance(typeof(CellEventArgs), BindingFlags.NonPublic | BindingFlags.Instance, null, new object[] { confirm }, null));
+                    Assert.Equal("海关免征", bill["财务付税JobNo"]);
+                    form.Close();
+                }
+                Assert.Equal("海关免征", Sql("SELECT FinpayTaxJobNo FROM CustomBill WHERE Bar18A = '" + bar + "'").Rows[0][0]);
+            }
+            finally
+            {
+                // the declarations list's tests count the login warehouse's declarations
+                Sql("DELETE FROM CustomBill WHERE Bar18A = '" + bar + "'; SELECT 1 AS Done");
+            }
+        }
+
+        [Fact]
         public void ADomesticSaleWithADutyUnder50AndNoVATYetHasItsDutyCountedAsNought()
         {
             using (Form_CustomBill form = new Form_CustomBill())
