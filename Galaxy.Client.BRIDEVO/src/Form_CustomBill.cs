@@ -687,8 +687,8 @@ namespace Galaxy.Client.BRIDEVO
         }
         /// <summary>
         /// Each receipt row holds the import barcode in column 0 and the finance JobNo in column 1.
-        /// The declaration just merged is taken as the last head row, which holds only when the
-        /// lookup added exactly one row.
+        /// Every head row the lookup added for the barcode (one barcode may be on several
+        /// declarations) receives the JobNo.
         /// </summary>
         private void JobNo(DataTable _dt)
         {
@@ -726,27 +726,30 @@ namespace Galaxy.Client.BRIDEVO
                 }
                 else
                 {
-                    Galaxy.Client.BRIDEVO.Ds.Update _Update = new Galaxy.Client.BRIDEVO.Ds.Update();
-                    // A JobNo longer than 3 characters is recorded together with the database
-                    // time. Anything shorter, including empty, clears both the JobNo and the time.
-                    if (dr[1].ToString().Trim().Length > 3)
+                    for (int r = icount; r < customBill.v_报关单Head.Rows.Count; r++)
                     {
-                        _Update._Update.AddUpdateRow("CustomBill", "CustomBill_ID", customBill.v_报关单Head.Rows[customBill.v_报关单Head.Rows.Count - 1]["CustomBill_ID"].ToString(), "FinpayTaxJobNo", dr[1].ToString());
-                        _Update._Update.AddUpdateRow("CustomBill", "CustomBill_ID", customBill.v_报关单Head.Rows[customBill.v_报关单Head.Rows.Count - 1]["CustomBill_ID"].ToString(), "FinpayTaxTime", "SqldbNow");
-                        if (_Update.ExUpdate())
+                        Galaxy.Client.BRIDEVO.Ds.Update _Update = new Galaxy.Client.BRIDEVO.Ds.Update();
+                        // A JobNo longer than 3 characters is recorded together with the database
+                        // time. Anything shorter, including empty, clears both the JobNo and the time.
+                        if (dr[1].ToString().Trim().Length > 3)
                         {
-                            customBill.v_报关单Head.Rows[customBill.v_报关单Head.Rows.Count - 1]["财务付税JobNo"] = dr[1].ToString();
-                            customBill.v_报关单Head.Rows[customBill.v_报关单Head.Rows.Count - 1]["财务付税时间"] = EnvironmentManagement.ServerDatetime.ToString();
+                            _Update._Update.AddUpdateRow("CustomBill", "CustomBill_ID", customBill.v_报关单Head.Rows[r]["CustomBill_ID"].ToString(), "FinpayTaxJobNo", dr[1].ToString());
+                            _Update._Update.AddUpdateRow("CustomBill", "CustomBill_ID", customBill.v_报关单Head.Rows[r]["CustomBill_ID"].ToString(), "FinpayTaxTime", "SqldbNow");
+                            if (_Update.ExUpdate())
+                            {
+                                customBill.v_报关单Head.Rows[r]["财务付税JobNo"] = dr[1].ToString();
+                                customBill.v_报关单Head.Rows[r]["财务付税时间"] = EnvironmentManagement.ServerDatetime.ToString();
+                            }
                         }
-                    }
-                    else
-                    {
-                        _Update._Update.AddUpdateRow("CustomBill", "CustomBill_ID", customBill.v_报关单Head.Rows[customBill.v_报关单Head.Rows.Count - 1]["CustomBill_ID"].ToString(), "FinpayTaxJobNo", "SqldbNull");
-                        _Update._Update.AddUpdateRow("CustomBill", "CustomBill_ID", customBill.v_报关单Head.Rows[customBill.v_报关单Head.Rows.Count - 1]["CustomBill_ID"].ToString(), "FinpayTaxTime", "SqldbNull");
-                        if (_Update.ExUpdate())
+                        else
                         {
-                            customBill.v_报关单Head.Rows[customBill.v_报关单Head.Rows.Count - 1]["财务付税JobNo"] = null;
-                            customBill.v_报关单Head.Rows[customBill.v_报关单Head.Rows.Count - 1]["财务付税时间"] =DBNull.Value;
+                            _Update._Update.AddUpdateRow("CustomBill", "CustomBill_ID", customBill.v_报关单Head.Rows[r]["CustomBill_ID"].ToString(), "FinpayTaxJobNo", "SqldbNull");
+                            _Update._Update.AddUpdateRow("CustomBill", "CustomBill_ID", customBill.v_报关单Head.Rows[r]["CustomBill_ID"].ToString(), "FinpayTaxTime", "SqldbNull");
+                            if (_Update.ExUpdate())
+                            {
+                                customBill.v_报关单Head.Rows[r]["财务付税JobNo"] = null;
+                                customBill.v_报关单Head.Rows[r]["财务付税时间"] =DBNull.Value;
+                            }
                         }
                     }
                 }

@@ -116,6 +116,31 @@ namespace Galaxy.Tests.ClientBRIDEVO
         }
 
         [Fact]
+        public void AFinanceReceiptGivesEveryDeclarationOfItsBarcodeTheJobNo()
+        {
+            // two domestic sales declared under one import barcode
+            string bar = "2201" + DateTime.Now.ToString("HHmmssfff").PadLeft(14, '9');
+            Sql("INSERT INTO CustomBill (CustomBill_ID, 业务类别, CSMID, Bar18A, 仓库) SELECT MAX(CustomBill_ID) + 1, N'内销', 'CSMR1', '" + bar + "', N'奉贤保仓' FROM CustomBill;"
+                + " INSERT INTO CustomBill (CustomBill_ID, 业务类别, CSMID, Bar18A, 仓库) SELECT MAX(CustomBill_ID) + 1, N'内销', 'CSMR2', '" + bar + "', N'奉贤保仓' FROM CustomBill; SELECT 1 AS Done");
+            try
+            {
+                // 财务回执: the barcode and the finance's JobNo, as pasted from the receipt's sheet
+                using (Form_CustomBill form = new Form_CustomBill())
+                    Answering(f =>
+                    {
+                        if (f is Form_FinReturnReceipt) f.Controls.OfType<TextBox>().Single().Text = bar + "\tJ" + bar;
+                        f.DialogResult = DialogResult.OK;
+                    }, () => Call(form, "FinReturnReceip", null, EventArgs.Empty));
+                Assert.Equal(new object[] { "J" + bar, "J" + bar }, Sql("SELECT FinpayTaxJobNo FROM CustomBill WHERE Bar18A = '" + bar + "'").Rows.Cast<DataRow>().Select(r => r[0]));
+            }
+            finally
+            {
+                // the declarations list's tests count the login warehouse's declarations
+                Sql("DELETE FROM CustomBill WHERE Bar18A = '" + bar + "'; SELECT 1 AS Done");
+            }
+        }
+
+        [Fact]
         public void ADomesticSaleWithADutyUnder50AndNoVATYetHasItsDutyCountedAsNought()
         {
             using (Form_CustomBill form = new Form_CustomBill())
