@@ -1138,7 +1138,7 @@ namespace Galaxy.Client.NORVANIX
                     oSheetT.Cells[7, 11] = Math.Round(sum1, 2);
                     oSheetT.Cells[7, 13] = Math.Round(sum2, 2);//净重
 
-                    oSheetT.Cells[11, 4] = d1.申请号;
+                    oSheetT.Cells[11, 4] = d1["申请号"].ToString();
 
                     if (d1["件数"] != DBNull.Value)
                     {

@@ -130,5 +130,50 @@ namespace Galaxy.Tests.ClientNORVANIX
             }
             Assert.Equal(link.ToString(), Shown(status).GetRow(3).GetCell(0).ToString());
         }
+
+        /// <summary>ESW报关单 导出单证 of a document of two declarations, one given its 申请号 and one not yet: both declarations are written out,
+        /// each 报关 file with its 申请号 or none.</summary>
+        [Fact]
+        public void AnESWDocumentsDeclarationsAreExportedWhetherOrNotTheirApplicationNumberIsEntered()
+        {
+            string strSup = new Random().Next(10000, 99999).ToString();
+            eswDS_in_temp ds = new eswDS_in_temp();
+            eswDS_in_temp.supRow sup = ds.sup.AddsupRow(strSup, Galaxy.Client.Environment.UserManagement.CurrentUser.UserId);
+            foreach (string strArticle in new[] { "30000001", "30000002" })
+            {
+                eswDS_in_temp.bill_dtRow line = ds.bill_dt.Addbill_dtRow(ds.bill.AddbillRow("海关条码", "一般贸易", sup, 1, "USD", 7.1), strSup, strArticle, "椅子", "木制", "品牌:无", 10, 1, 50, 60, 125, 1.2, "9401690000", "个");
+                ds.bill_dt_from.Addbill_dt_fromRow(line, strSup, strArticle, 10, 1, "CSM" + strSup + strArticle, "CTN0001");
+            }
+            Galaxy.Base.Common.ValueHelper values = new Galaxy.Base.Common.ValueHelper();
+            values.SetValue("XML", @"<?xml version=""1.0"" encoding=""utf-16""?>" + System.Environment.NewLine + ds.GetXml().Replace(@"xmlns=""http://tempuri.org/eswDS_in_temp.xsd""", ""));
+            values.SetValue("OP", "导入报文");
+            string strResult;
+            Assert.True(Galaxy.Client.Environment.RequestManagement.SendRequest(out strResult, "chaxun", "Galaxy.Server.NORVANIX.esw.Import_esw_in", values.GetXml(), false), strResult);
+            ClsNORVANIX.GetMethod("ExecuteSql").Invoke(null, new object[] { "UPDATE t_ESW_BarBill SET AppNO = 'SQ" + strSup + "' WHERE eswBarID = (SELECT MAX(b.eswBarID) FROM t_ESW_BarBill b INNER JOIN t_ESW e ON e.eswID = b.eswID WHERE e.supplier = '" + strSup + "'); SELECT 1 AS Done", false });
+
+            string strFolder;
+            Dictionary<string, string> expected = new Dictionary<string, string>();
+            using (Form_ESW form = new Form_ESW())
+            {
+                typeof(Galaxy.Client.Environment.Common.frmQueryFormBase).GetField("_strQueryCondition", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                    .SetValue(form, "<Conditions></Conditions>");
+                typeof(Form_ESW).GetMethod("QueryData", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, Type.EmptyTypes, null).Invoke(form, null);
+                DS_esw esw = Field<DS_esw>(form, "dS_esw1");
+                DS_esw.vi_eswRow doc = esw.vi_esw.Single(r => r.供应商 == strSup);
+                foreach (DS_esw.vi_esw_BarBillRow bill in esw.vi_esw_BarBill.Where(r => r.esw流水号 == doc.esw流水号))
+                    expected.Add(bill.报关单流水号.ToString(), bill.Is申请号Null() ? "" : bill.申请号);
+                Assert.Equal(new[] { "", "SQ" + strSup }, expected.Values.OrderBy(v => v));
+                Infragistics.Win.UltraWinGrid.UltraGrid grid = Field<Infragistics.Win.UltraWinGrid.UltraGrid>(form, "ultGrid");
+                grid.ActiveRow = grid.Rows.Cast<Infragistics.Win.UltraWinGrid.UltraGridRow>().Single(r => r.Cells["供应商"].Text == strSup);
+                strFolder = Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.Desktop), doc.esw流水号.ToString());
+                Assert.Equal(new[] { "已经导出到桌面,请查看!" }, Run(() => Call(form, "ExlBill", null, EventArgs.Empty), new List<string>()));
+            }
+            foreach (KeyValuePair<string, string> bill in expected)
+            {
+                using (FileStream stream = File.OpenRead(Path.Combine(strFolder, bill.Key + "报关.xls")))
+                    Assert.Equal(bill.Value, WorkbookFactory.Create(stream).GetSheet("1").GetRow(10)?.GetCell(3)?.ToString() ?? "");
+            }
+            Directory.Delete(strFolder, true);
+        }
     }
 }
