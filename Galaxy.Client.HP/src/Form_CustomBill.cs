@@ -610,8 +610,9 @@ namespace Galaxy.Client.HP
                                     // This runs after both confirm and undo. If both taxes are
                                     // below 50, the finance job number is set to "海关免征", which the
                                     // condition above also accepts as an unpaid state. For
-                                    // example, 关税 30 and 增税 49.5 qualify, but 增税 50 does not.
-                                    if (Double.Parse(row["关税"].ToString().Trim()) < 50 && Double.Parse(row["增税"].ToString().Trim()) < 50)
+                                    // example, 关税 30 and 增税 49.5 qualify, but 增税 50 does not. An
+                                    // empty 关税 or 增税 counts as 0.
+                                    if ((row.Is关税Null() ? 0 : Double.Parse(row["关税"].ToString().Trim())) < 50 && (row.Is增税Null() ? 0 : Double.Parse(row["增税"].ToString().Trim())) < 50)
                                     {
                                         update._Update.Rows.Clear();
                                         update._Update.AddUpdateRow("CustomBill", "CustomBill_ID", row.CustomBill_ID.ToString().Trim(), "FinPayTaxJobNo", "海关免征");

@@ -59,6 +59,43 @@ namespace Galaxy.Tests.ClientHP
             finally { Galaxy.Client.Environment.EnvironmentManagement.RuntimeValue.SetValue("LoginWH", "奉贤保仓"); }
         }
 
+        private static System.Data.DataTable Sql(string sql)
+        {
+            return (System.Data.DataTable)typeof(Galaxy.Client.BRIDEVO.MainAddin).Assembly.GetType("Galaxy.Client.BRIDEVO.AK").GetMethod("ExecuteSql", new[] { typeof(string) }).Invoke(null, new object[] { sql });
+        }
+
+        [Fact]
+        public void TheTaxConfirmationOfAReleasedDomesticSaleWhoseDutiesAreEmptyCountsThemAsNought()
+        {
+            // an EDI-released domestic sale, found by its import barcode
+            string bar = "2201" + System.DateTime.Now.ToString("HHmmssfff").PadLeft(14, '5');
+            Sql("INSERT INTO CustomBill (CustomBill_ID, 业务类别, CSMID, Bar18A, EDI, 仓库) SELECT MAX(CustomBill_ID) + 1, N'内销', 'CSMHT1', '" + bar + "', 'admin', N'奉贤保仓' FROM CustomBill; SELECT 1 AS Done");
+            try
+            {
+                using (Form_CustomBill form = new Form_CustomBill())
+                {
+                    form.Show();
+                    typeof(Form_CustomBill).GetField("R", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, new[] { "内销进口海关条码", bar });
+                    Call(form, "QueryBills");
+                    // its duty and VAT not yet given (the catalog here keeps 0 for them), then its 关务付税确认 button
+                    System.Data.DataRow bill = Field<Galaxy.Client.HP.Ds.CustomBill>(form, "customBill").v_报关单Head.Rows.Cast<System.Data.DataRow>().Single();
+                    bill["关税"] = System.DBNull.Value;
+                    bill["增税"] = System.DBNull.Value;
+                    Infragistics.Win.UltraWinGrid.UltraGrid grid = Field<Infragistics.Win.UltraWinGrid.UltraGrid>(form, "ultGrid");
+                    Infragistics.Win.UltraWinGrid.UltraGridCell confirm = grid.Rows.Cast<Infragistics.Win.UltraWinGrid.UltraGridRow>().Single(r => r.Cells["内销进口海关条码"].Text == bar).Cells["关务付税确认"];
+                    Call(form, "ultGrid_ClickCellButton", grid, System.Activator.CreateInstance(typeof(Infragistics.Win.UltraWinGrid.CellEventArgs), BindingFlags.NonPublic | BindingFlags.Instance, null, new object[] { confirm }, null));
+                    Assert.Equal("海关免征", bill["财务付税JobNo"]);
+                    form.Close();
+                }
+                Assert.Equal("海关免征", Sql("SELECT FinpayTaxJobNo FROM CustomBill WHERE Bar18A = '" + bar + "'").Rows[0][0]);
+            }
+            finally
+            {
+                // the declarations lists' tests count the login warehouse's declarations
+                Sql("DELETE FROM CustomBill WHERE Bar18A = '" + bar + "'; SELECT 1 AS Done");
+            }
+        }
+
         [Fact]
         public void TheCertificatesListShowsEachLineOfACertificateWithItsDateSupplierAndArticle()
         {
