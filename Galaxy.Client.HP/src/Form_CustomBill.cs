@@ -278,30 +278,32 @@ namespace Galaxy.Client.HP
                 }
                 else
                 {
-                    Update update = new Update();
-                    // A job number longer than 3 characters records it with the server time. A job
-                    // number of 3 characters or fewer clears both fields.
-                    if (row[1].ToString().Trim().Length > 3)
+                    for (int r = rowCount; r < this.customBill.v_报关单Head.Rows.Count; r++)
                     {
-                        // The update is applied to the last head row, which is taken to be the row
-                        // just appended for this barcode. If the barcode matches several rows,
-                        // only that last one is changed.
-                        update._Update.AddUpdateRow("CustomBill", "CustomBill_ID", this.customBill.v_报关单Head.Rows[this.customBill.v_报关单Head.Rows.Count - 1]["CustomBill_ID"].ToString(), "FinpayTaxJobNo", row[1].ToString());
-                        update._Update.AddUpdateRow("CustomBill", "CustomBill_ID", this.customBill.v_报关单Head.Rows[this.customBill.v_报关单Head.Rows.Count - 1]["CustomBill_ID"].ToString(), "FinpayTaxTime", "SqldbNow");
-                        if (update.ExUpdate())
+                        Update update = new Update();
+                        // A job number longer than 3 characters records it with the server time. A job
+                        // number of 3 characters or fewer clears both fields.
+                        if (row[1].ToString().Trim().Length > 3)
                         {
-                            this.customBill.v_报关单Head.Rows[this.customBill.v_报关单Head.Rows.Count - 1]["财务付税JobNo"] = row[1].ToString();
-                            this.customBill.v_报关单Head.Rows[this.customBill.v_报关单Head.Rows.Count - 1]["财务付税时间"] = EnvironmentManagement.ServerDatetime.ToString();
+                            // The update is applied to each head row just appended for this
+                            // barcode, as one barcode may be on several declarations.
+                            update._Update.AddUpdateRow("CustomBill", "CustomBill_ID", this.customBill.v_报关单Head.Rows[r]["CustomBill_ID"].ToString(), "FinpayTaxJobNo", row[1].ToString());
+                            update._Update.AddUpdateRow("CustomBill", "CustomBill_ID", this.customBill.v_报关单Head.Rows[r]["CustomBill_ID"].ToString(), "FinpayTaxTime", "SqldbNow");
+                            if (update.ExUpdate())
+                            {
+                                this.customBill.v_报关单Head.Rows[r]["财务付税JobNo"] = row[1].ToString();
+                                this.customBill.v_报关单Head.Rows[r]["财务付税时间"] = EnvironmentManagement.ServerDatetime.ToString();
+                            }
                         }
-                    }
-                    else
-                    {
-                        update._Update.AddUpdateRow("CustomBill", "CustomBill_ID", this.customBill.v_报关单Head.Rows[this.customBill.v_报关单Head.Rows.Count - 1]["CustomBill_ID"].ToString(), "FinpayTaxJobNo", "SqldbNull");
-                        update._Update.AddUpdateRow("CustomBill", "CustomBill_ID", this.customBill.v_报关单Head.Rows[this.customBill.v_报关单Head.Rows.Count - 1]["CustomBill_ID"].ToString(), "FinpayTaxTime", "SqldbNull");
-                        if (update.ExUpdate())
+                        else
                         {
-                            this.customBill.v_报关单Head.Rows[this.customBill.v_报关单Head.Rows.Count - 1]["财务付税JobNo"] = null;
-                            this.customBill.v_报关单Head.Rows[this.customBill.v_报关单Head.Rows.Count - 1]["财务付税时间"] = DBNull.Value;
+                            update._Update.AddUpdateRow("CustomBill", "CustomBill_ID", this.customBill.v_报关单Head.Rows[r]["CustomBill_ID"].ToString(), "FinpayTaxJobNo", "SqldbNull");
+                            update._Update.AddUpdateRow("CustomBill", "CustomBill_ID", this.customBill.v_报关单Head.Rows[r]["CustomBill_ID"].ToString(), "FinpayTaxTime", "SqldbNull");
+                            if (update.ExUpdate())
+                            {
+                                this.customBill.v_报关单Head.Rows[r]["财务付税JobNo"] = null;
+                                this.customBill.v_报关单Head.Rows[r]["财务付税时间"] = DBNull.Value;
+                            }
                         }
                     }
                 }

@@ -97,6 +97,31 @@ namespace Galaxy.Tests.ClientHP
         }
 
         [Fact]
+        public void AFinanceReceiptGivesEveryDeclarationOfItsBarcodeTheJobNo()
+        {
+            // two domestic sales declared under one import barcode
+            string bar = "2201" + System.DateTime.Now.ToString("HHmmssfff").PadLeft(14, '4');
+            Sql("INSERT INTO CustomBill (CustomBill_ID, 业务类别, CSMID, Bar18A, 仓库) SELECT MAX(CustomBill_ID) + 1, N'内销', 'CSMHR1', '" + bar + "', N'奉贤保仓' FROM CustomBill;"
+                + " INSERT INTO CustomBill (CustomBill_ID, 业务类别, CSMID, Bar18A, 仓库) SELECT MAX(CustomBill_ID) + 1, N'内销', 'CSMHR2', '" + bar + "', N'奉贤保仓' FROM CustomBill; SELECT 1 AS Done");
+            try
+            {
+                // 财务回执: the barcode and the finance's JobNo, as read from the receipt's workbook
+                using (Form_CustomBill form = new Form_CustomBill())
+                    Answering(f =>
+                    {
+                        if (f is Form_FinReturnReceipt) ((Form_FinReturnReceipt)f).Dt.Rows.Add(bar, "J" + bar);
+                        f.DialogResult = DialogResult.OK;
+                    }, () => Call(form, "FinReturnReceip", null, System.EventArgs.Empty));
+                Assert.Equal(new object[] { "J" + bar, "J" + bar }, Sql("SELECT FinpayTaxJobNo FROM CustomBill WHERE Bar18A = '" + bar + "'").Rows.Cast<System.Data.DataRow>().Select(r => r[0]));
+            }
+            finally
+            {
+                // the declarations lists' tests count the login warehouse's declarations
+                Sql("DELETE FROM CustomBill WHERE Bar18A = '" + bar + "'; SELECT 1 AS Done");
+            }
+        }
+
+        [Fact]
         public void TheCertificatesListShowsEachLineOfACertificateWithItsDateSupplierAndArticle()
         {
             Galaxy.Client.Environment.EnvironmentManagement.RuntimeValue.SetValue("LoginWH", "HP仓");
