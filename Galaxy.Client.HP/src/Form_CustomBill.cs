@@ -74,8 +74,8 @@ namespace Galaxy.Client.HP
         /// <summary>
         /// Applies the display rule for small taxes to every loaded head row. For domestic sales
         /// and OVF imports, a tax below 50 is shown as 0; for example, 49.9 becomes 0 but 50 stays
-        /// 50. For all other imports, both taxes are always 0. Only the in-memory rows change,
-        /// nothing is written back.
+        /// 50; an empty tax stays empty. For all other imports, both taxes are always 0. Only the
+        /// in-memory rows change, nothing is written back.
         /// </summary>
         private void ZeroTaxesBelow50()
         {
@@ -83,15 +83,15 @@ namespace Galaxy.Client.HP
             {
                 if (row.业务类别.Trim() == "内销")
                 {
-                    if (row.关税 < 50) row.关税 = 0;
-                    if (row.增税 < 50) row.增税 = 0;
+                    if (!row.Is关税Null() && row.关税 < 50) row.关税 = 0;
+                    if (!row.Is增税Null() && row.增税 < 50) row.增税 = 0;
                 }
                 if (row.业务类别.Trim() == "进口")
                 {
                     if (row.CSMID.Substring(0, 3) == "OVF")
                     {
-                        if (row.关税 < 50) row.关税 = 0;
-                        if (row.增税 < 50) row.增税 = 0;
+                        if (!row.Is关税Null() && row.关税 < 50) row.关税 = 0;
+                        if (!row.Is增税Null() && row.增税 < 50) row.增税 = 0;
                     }
                     else
                     {

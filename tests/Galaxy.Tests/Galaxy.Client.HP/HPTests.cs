@@ -122,6 +122,19 @@ namespace Galaxy.Tests.ClientHP
         }
 
         [Fact]
+        public void ADomesticSaleWithADutyUnder50AndNoVATYetHasItsDutyCountedAsNought()
+        {
+            using (Form_CustomBill form = new Form_CustomBill())
+            {
+                Galaxy.Client.HP.Ds.CustomBill set = Field<Galaxy.Client.HP.Ds.CustomBill>(form, "customBill");
+                set.v_报关单Head.Rows.Add(9001, "内销", "CSM9001", null, null, null, null, null, 30m);
+                Call(form, "ZeroTaxesBelow50");
+                Assert.Equal(0m, set.v_报关单Head[0].关税);
+                Assert.True(set.v_报关单Head[0].Is增税Null());
+            }
+        }
+
+        [Fact]
         public void TheCertificatesListShowsEachLineOfACertificateWithItsDateSupplierAndArticle()
         {
             Galaxy.Client.Environment.EnvironmentManagement.RuntimeValue.SetValue("LoginWH", "HP仓");
