@@ -105,7 +105,7 @@ namespace Galaxy.Client.HP
 
         /// <summary>
         /// Builds a flat table from the loaded head rows, turning null barcodes, job numbers, dates
-        /// and owners into empty strings, and passes it to the payment-list form.
+        /// and owners into empty strings and empty amounts into 0, and passes it to the payment-list form.
         /// </summary>
         private void FinExcel(object sender, EventArgs e)
         {
@@ -136,9 +136,9 @@ namespace Galaxy.Client.HP
                         bar18A,
                         finPayTaxJobNo,
                         finPayTime,
-                        row.完税金额,
-                        row.关税,
-                        row.增税,
+                        row.Is完税金额Null() ? 0 : row.完税金额,
+                        row.Is关税Null() ? 0 : row.关税,
+                        row.Is增税Null() ? 0 : row.增税,
                         nNAMEOWN
                     }
                 );

@@ -135,6 +135,32 @@ namespace Galaxy.Tests.ClientHP
         }
 
         [Fact]
+        public void TheTaxPaymentListCountsTheEmptyDutiesOfADeclarationAsNought()
+        {
+            using (Form main = new Form())
+            {
+                StatusStrip status = new StatusStrip();
+                status.Items.Add(new ToolStripStatusLabel { Name = "lblStatus" });
+                main.Controls.Add(status);
+                main.Show();
+                using (Form_CustomBill form = new Form_CustomBill())
+                {
+                    // a domestic sale whose duty-paid amount, duty and VAT are not yet given
+                    Field<Galaxy.Client.HP.Ds.CustomBill>(form, "customBill").v_报关单Head.Rows.Add(9002, "内销", "CSM9002");
+                    Call(form, "FinExcel", null, System.EventArgs.Empty);
+                }
+                for (System.DateTime end = System.DateTime.Now.AddSeconds(1); System.DateTime.Now < end; System.Threading.Thread.Sleep(50)) Application.DoEvents();
+                string file = status.Items["lblStatus"].Text.Substring("Excel: ".Length);
+                NPOI.SS.UserModel.ISheet sheet;
+                using (System.IO.FileStream stream = System.IO.File.OpenRead(file))
+                    sheet = NPOI.SS.UserModel.WorkbookFactory.Create(stream).GetSheetAt(0);
+                System.IO.File.Delete(file);
+                // 完税金额, 关税, 增税 of its line
+                Assert.Equal(new[] { "0", "0", "0" }, new[] { 4, 5, 6 }.Select(c => sheet.GetRow(1).GetCell(c).ToString()));
+            }
+        }
+
+        [Fact]
         public void TheCertificatesListShowsEachLineOfACertificateWithItsDateSupplierAndArticle()
         {
             Galaxy.Client.Environment.EnvironmentManagement.RuntimeValue.SetValue("LoginWH", "HP仓");
