@@ -74,8 +74,8 @@ namespace Galaxy.Client.HP
         /// <summary>
         /// Applies the display rule for small taxes to every loaded head row. For domestic sales
         /// and OVF imports, a tax below 50 is shown as 0; for example, 49.9 becomes 0 but 50 stays
-        /// 50. For all other imports, both taxes are always 0. Only the in-memory rows change,
-        /// nothing is written back.
+        /// 50; an empty tax stays empty. For all other imports, both taxes are always 0. Only the
+        /// in-memory rows change, nothing is written back.
         /// </summary>
         private void ZeroTaxesBelow50()
         {
@@ -83,15 +83,15 @@ namespace Galaxy.Client.HP
             {
                 if (row.业务类别.Trim() == "内销")
                 {
-                    if (row.关税 < 50) row.关税 = 0;
-                    if (row.增税 < 50) row.增税 = 0;
+                    if (!row.Is关税Null() && row.关税 < 50) row.关税 = 0;
+                    if (!row.Is增税Null() && row.增税 < 50) row.增税 = 0;
                 }
                 if (row.业务类别.Trim() == "进口")
                 {
                     if (row.CSMID.Substring(0, 3) == "OVF")
                     {
-                        if (row.关税 < 50) row.关税 = 0;
-                        if (row.增税 < 50) row.增税 = 0;
+                        if (!row.Is关税Null() && row.关税 < 50) row.关税 = 0;
+                        if (!row.Is增税Null() && row.增税 < 50) row.增税 = 0;
                     }
                     else
                     {
@@ -105,7 +105,7 @@ namespace Galaxy.Client.HP
 
         /// <summary>
         /// Builds a flat table from the loaded head rows, turning null barcodes, job numbers, dates
-        /// and owners into empty strings, and passes it to the payment-list form.
+        /// and owners into empty strings and empty amounts into 0, and passes it to the payment-list form.
         /// </summary>
         private void FinExcel(object sender, EventArgs e)
         {
@@ -136,9 +136,9 @@ namespace Galaxy.Client.HP
                         bar18A,
                         finPayTaxJobNo,
                         finPayTime,
-                        row.完税金额,
-                        row.关税,
-                        row.增税,
+                        row.Is完税金额Null() ? 0 : row.完税金额,
+                        row.Is关税Null() ? 0 : row.关税,
+                        row.Is增税Null() ? 0 : row.增税,
                         nNAMEOWN
                     }
                 );
@@ -278,30 +278,32 @@ namespace Galaxy.Client.HP
                 }
                 else
                 {
-                    Update update = new Update();
-                    // A job number longer than 3 characters records it with the server time. A job
-                    // number of 3 characters or fewer clears both fields.
-                    if (row[1].ToString().Trim().Length > 3)
+                    for (int r = rowCount; r < this.customBill.v_报关单Head.Rows.Count; r++)
                     {
-                        // The update is applied to the last head row, which is taken to be the row
-                        // just appended for this barcode. If the barcode matches several rows,
-                        // only that last one is changed.
-                        update._Update.AddUpdateRow("CustomBill", "CustomBill_ID", this.customBill.v_报关单Head.Rows[this.customBill.v_报关单Head.Rows.Count - 1]["CustomBill_ID"].ToString(), "FinpayTaxJobNo", row[1].ToString());
-                        update._Update.AddUpdateRow("CustomBill", "CustomBill_ID", this.customBill.v_报关单Head.Rows[this.customBill.v_报关单Head.Rows.Count - 1]["CustomBill_ID"].ToString(), "FinpayTaxTime", "SqldbNow");
-                        if (update.ExUpdate())
+                        Update update = new Update();
+                        // A job number longer than 3 characters records it with the server time. A job
+                        // number of 3 characters or fewer clears both fields.
+                        if (row[1].ToString().Trim().Length > 3)
                         {
-                            this.customBill.v_报关单Head.Rows[this.customBill.v_报关单Head.Rows.Count - 1]["财务付税JobNo"] = row[1].ToString();
-                            this.customBill.v_报关单Head.Rows[this.customBill.v_报关单Head.Rows.Count - 1]["财务付税时间"] = EnvironmentManagement.ServerDatetime.ToString();
+                            // The update is applied to each head row just appended for this
+                            // barcode, as one barcode may be on several declarations.
+                            update._Update.AddUpdateRow("CustomBill", "CustomBill_ID", this.customBill.v_报关单Head.Rows[r]["CustomBill_ID"].ToString(), "FinpayTaxJobNo", row[1].ToString());
+                            update._Update.AddUpdateRow("CustomBill", "CustomBill_ID", this.customBill.v_报关单Head.Rows[r]["CustomBill_ID"].ToString(), "FinpayTaxTime", "SqldbNow");
+                            if (update.ExUpdate())
+                            {
+                                this.customBill.v_报关单Head.Rows[r]["财务付税JobNo"] = row[1].ToString();
+                                this.customBill.v_报关单Head.Rows[r]["财务付税时间"] = EnvironmentManagement.ServerDatetime.ToString();
+                            }
                         }
-                    }
-                    else
-                    {
-                        update._Update.AddUpdateRow("CustomBill", "CustomBill_ID", this.customBill.v_报关单Head.Rows[this.customBill.v_报关单Head.Rows.Count - 1]["CustomBill_ID"].ToString(), "FinpayTaxJobNo", "SqldbNull");
-                        update._Update.AddUpdateRow("CustomBill", "CustomBill_ID", this.customBill.v_报关单Head.Rows[this.customBill.v_报关单Head.Rows.Count - 1]["CustomBill_ID"].ToString(), "FinpayTaxTime", "SqldbNull");
-                        if (update.ExUpdate())
+                        else
                         {
-                            this.customBill.v_报关单Head.Rows[this.customBill.v_报关单Head.Rows.Count - 1]["财务付税JobNo"] = null;
-                            this.customBill.v_报关单Head.Rows[this.customBill.v_报关单Head.Rows.Count - 1]["财务付税时间"] = DBNull.Value;
+                            update._Update.AddUpdateRow("CustomBill", "CustomBill_ID", this.customBill.v_报关单Head.Rows[r]["CustomBill_ID"].ToString(), "FinpayTaxJobNo", "SqldbNull");
+                            update._Update.AddUpdateRow("CustomBill", "CustomBill_ID", this.customBill.v_报关单Head.Rows[r]["CustomBill_ID"].ToString(), "FinpayTaxTime", "SqldbNull");
+                            if (update.ExUpdate())
+                            {
+                                this.customBill.v_报关单Head.Rows[r]["财务付税JobNo"] = null;
+                                this.customBill.v_报关单Head.Rows[r]["财务付税时间"] = DBNull.Value;
+                            }
                         }
                     }
                 }
@@ -610,8 +612,9 @@ namespace Galaxy.Client.HP
                                     // This runs after both confirm and undo. If both taxes are
                                     // below 50, the finance job number is set to "海关免征", which the
                                     // condition above also accepts as an unpaid state. For
-                                    // example, 关税 30 and 增税 49.5 qualify, but 增税 50 does not.
-                                    if (Double.Parse(row["关税"].ToString().Trim()) < 50 && Double.Parse(row["增税"].ToString().Trim()) < 50)
+                                    // example, 关税 30 and 增税 49.5 qualify, but 增税 50 does not. An
+                                    // empty 关税 or 增税 counts as 0.
+                                    if ((row.Is关税Null() ? 0 : Double.Parse(row["关税"].ToString().Trim())) < 50 && (row.Is增税Null() ? 0 : Double.Parse(row["增税"].ToString().Trim())) < 50)
                                     {
                                         update._Update.Rows.Clear();
                                         update._Update.AddUpdateRow("CustomBill", "CustomBill_ID", row.CustomBill_ID.ToString().Trim(), "FinPayTaxJobNo", "海关免征");

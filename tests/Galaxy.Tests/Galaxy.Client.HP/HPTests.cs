@@ -59,6 +59,107 @@ namespace Galaxy.Tests.ClientHP
             finally { Galaxy.Client.Environment.EnvironmentManagement.RuntimeValue.SetValue("LoginWH", "奉贤保仓"); }
         }
 
+        private static System.Data.DataTable Sql(string sql)
+        {
+            return (System.Data.DataTable)typeof(Galaxy.Client.BRIDEVO.MainAddin).Assembly.GetType("Galaxy.Client.BRIDEVO.AK").GetMethod("ExecuteSql", new[] { typeof(string) }).Invoke(null, new object[] { sql });
+        }
+
+        [Fact]
+        public void TheTaxConfirmationOfAReleasedDomesticSaleWhoseDutiesAreEmptyCountsThemAsNought()
+        {
+            // an EDI-released domestic sale, found by its import barcode
+            string bar = "2201" + System.DateTime.Now.ToString("HHmmssfff").PadLeft(14, '5');
+            Sql("INSERT INTO CustomBill (CustomBill_ID, 业务类别, CSMID, Bar18A, EDI, 仓库) SELECT MAX(CustomBill_ID) + 1, N'内销', 'CSMHT1', '" + bar + "', 'admin', N'奉贤保仓' FROM CustomBill; SELECT 1 AS Done");
+            try
+            {
+                using (Form_CustomBill form = new Form_CustomBill())
+                {
+                    form.Show();
+                    typeof(Form_CustomBill).GetField("R", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, new[] { "内销进口海关条码", bar });
+                    Call(form, "QueryBills");
+                    // its duty and VAT not yet given (the catalog here keeps 0 for them), then its 关务付税确认 button
+                    System.Data.DataRow bill = Field<Galaxy.Client.HP.Ds.CustomBill>(form, "customBill").v_报关单Head.Rows.Cast<System.Data.DataRow>().Single();
+                    bill["关税"] = System.DBNull.Value;
+                    bill["增税"] = System.DBNull.Value;
+                    Infragistics.Win.UltraWinGrid.UltraGrid grid = Field<Infragistics.Win.UltraWinGrid.UltraGrid>(form, "ultGrid");
+                    Infragistics.Win.UltraWinGrid.UltraGridCell confirm = grid.Rows.Cast<Infragistics.Win.UltraWinGrid.UltraGridRow>().Single(r => r.Cells["内销进口海关条码"].Text == bar).Cells["关务付税确认"];
+                    Call(form, "ultGrid_ClickCellButton", grid, System.Activator.CreateInstance(typeof(Infragistics.Win.UltraWinGrid.CellEventArgs), BindingFlags.NonPublic | BindingFlags.Instance, null, new object[] { confirm }, null));
+                    Assert.Equal("海关免征", bill["财务付税JobNo"]);
+                    form.Close();
+                }
+                Assert.Equal("海关免征", Sql("SELECT FinpayTaxJobNo FROM CustomBill WHERE Bar18A = '" + bar + "'").Rows[0][0]);
+            }
+            finally
+            {
+                // the declarations lists' tests count the login warehouse's declarations
+                Sql("DELETE FROM CustomBill WHERE Bar18A = '" + bar + "'; SELECT 1 AS Done");
+            }
+        }
+
+        [Fact]
+        public void AFinanceReceiptGivesEveryDeclarationOfItsBarcodeTheJobNo()
+        {
+            // two domestic sales declared under one import barcode
+            string bar = "2201" + System.DateTime.Now.ToString("HHmmssfff").PadLeft(14, '4');
+            Sql("INSERT INTO CustomBill (CustomBill_ID, 业务类别, CSMID, Bar18A, 仓库) SELECT MAX(CustomBill_ID) + 1, N'内销', 'CSMHR1', '" + bar + "', N'奉贤保仓' FROM CustomBill;"
+                + " INSERT INTO CustomBill (CustomBill_ID, 业务类别, CSMID, Bar18A, 仓库) SELECT MAX(CustomBill_ID) + 1, N'内销', 'CSMHR2', '" + bar + "', N'奉贤保仓' FROM CustomBill; SELECT 1 AS Done");
+            try
+            {
+                // 财务回执: the barcode and the finance's JobNo, as read from the receipt's workbook
+                using (Form_CustomBill form = new Form_CustomBill())
+                    Answering(f =>
+                    {
+                        if (f is Form_FinReturnReceipt) ((Form_FinReturnReceipt)f).Dt.Rows.Add(bar, "J" + bar);
+                        f.DialogResult = DialogResult.OK;
+                    }, () => Call(form, "FinReturnReceip", null, System.EventArgs.Empty));
+                Assert.Equal(new object[] { "J" + bar, "J" + bar }, Sql("SELECT FinpayTaxJobNo FROM CustomBill WHERE Bar18A = '" + bar + "'").Rows.Cast<System.Data.DataRow>().Select(r => r[0]));
+            }
+            finally
+            {
+                // the declarations lists' tests count the login warehouse's declarations
+                Sql("DELETE FROM CustomBill WHERE Bar18A = '" + bar + "'; SELECT 1 AS Done");
+            }
+        }
+
+        [Fact]
+        public void ADomesticSaleWithADutyUnder50AndNoVATYetHasItsDutyCountedAsNought()
+        {
+            using (Form_CustomBill form = new Form_CustomBill())
+            {
+                Galaxy.Client.HP.Ds.CustomBill set = Field<Galaxy.Client.HP.Ds.CustomBill>(form, "customBill");
+                set.v_报关单Head.Rows.Add(9001, "内销", "CSM9001", null, null, null, null, null, 30m);
+                Call(form, "ZeroTaxesBelow50");
+                Assert.Equal(0m, set.v_报关单Head[0].关税);
+                Assert.True(set.v_报关单Head[0].Is增税Null());
+            }
+        }
+
+        [Fact]
+        public void TheTaxPaymentListCountsTheEmptyDutiesOfADeclarationAsNought()
+        {
+            using (Form main = new Form())
+            {
+                StatusStrip status = new StatusStrip();
+                status.Items.Add(new ToolStripStatusLabel { Name = "lblStatus" });
+                main.Controls.Add(status);
+                main.Show();
+                using (Form_CustomBill form = new Form_CustomBill())
+                {
+                    // a domestic sale whose duty-paid amount, duty and VAT are not yet given
+                    Field<Galaxy.Client.HP.Ds.CustomBill>(form, "customBill").v_报关单Head.Rows.Add(9002, "内销", "CSM9002");
+                    Call(form, "FinExcel", null, System.EventArgs.Empty);
+                }
+                for (System.DateTime end = System.DateTime.Now.AddSeconds(1); System.DateTime.Now < end; System.Threading.Thread.Sleep(50)) Application.DoEvents();
+                string file = status.Items["lblStatus"].Text.Substring("Excel: ".Length);
+                NPOI.SS.UserModel.ISheet sheet;
+                using (System.IO.FileStream stream = System.IO.File.OpenRead(file))
+                    sheet = NPOI.SS.UserModel.WorkbookFactory.Create(stream).GetSheetAt(0);
+                System.IO.File.Delete(file);
+                // 完税金额, 关税, 增税 of its line
+                Assert.Equal(new[] { "0", "0", "0" }, new[] { 4, 5, 6 }.Select(c => sheet.GetRow(1).GetCell(c).ToString()));
+            }
+        }
+
         [Fact]
         public void TheCertificatesListShowsEachLineOfACertificateWithItsDateSupplierAndArticle()
         {
