@@ -46,7 +46,7 @@ namespace Galaxy.Tests.ClientHP
             Assert.Equal(new object[] { "10000003", 88m, 2.5m }, new[] { line["Article"], System.Convert.ToDecimal(line["Qty"]), System.Convert.ToDecimal(line["Price"]) });
         }
 
-        private static DataTable Sql(string sql)
+        internal static DataTable Sql(string sql)
         {
             return (DataTable)typeof(Galaxy.Client.BRIDEVO.MainAddin).Assembly.GetType("Galaxy.Client.BRIDEVO.AK").GetMethod("ExecuteSql", new[] { typeof(string) }).Invoke(null, new object[] { sql });
         }

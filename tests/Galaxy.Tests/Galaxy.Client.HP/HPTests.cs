@@ -59,17 +59,12 @@ namespace Galaxy.Tests.ClientHP
             finally { Galaxy.Client.Environment.EnvironmentManagement.RuntimeValue.SetValue("LoginWH", "奉贤保仓"); }
         }
 
-        private static System.Data.DataTable Sql(string sql)
-        {
-            return (System.Data.DataTable)typeof(Galaxy.Client.BRIDEVO.MainAddin).Assembly.GetType("Galaxy.Client.BRIDEVO.AK").GetMethod("ExecuteSql", new[] { typeof(string) }).Invoke(null, new object[] { sql });
-        }
-
         [Fact]
         public void TheTaxConfirmationOfAReleasedDomesticSaleWhoseDutiesAreEmptyCountsThemAsNought()
         {
             // an EDI-released domestic sale, found by its import barcode
             string bar = "2201" + System.DateTime.Now.ToString("HHmmssfff").PadLeft(14, '5');
-            Sql("INSERT INTO CustomBill (CustomBill_ID, 业务类别, CSMID, Bar18A, EDI, 仓库) SELECT MAX(CustomBill_ID) + 1, N'内销', 'CSMHT1', '" + bar + "', 'admin', N'奉贤保仓' FROM CustomBill; SELECT 1 AS Done");
+            HPDiscusImportTests.Sql("INSERT INTO CustomBill (CustomBill_ID, 业务类别, CSMID, Bar18A, EDI, 仓库) SELECT MAX(CustomBill_ID) + 1, N'内销', 'CSMHT1', '" + bar + "', 'admin', N'奉贤保仓' FROM CustomBill; SELECT 1 AS Done");
             try
             {
                 using (Form_CustomBill form = new Form_CustomBill())
@@ -87,12 +82,12 @@ namespace Galaxy.Tests.ClientHP
                     Assert.Equal("海关免征", bill["财务付税JobNo"]);
                     form.Close();
                 }
-                Assert.Equal("海关免征", Sql("SELECT FinpayTaxJobNo FROM CustomBill WHERE Bar18A = '" + bar + "'").Rows[0][0]);
+                Assert.Equal("海关免征", HPDiscusImportTests.Sql("SELECT FinpayTaxJobNo FROM CustomBill WHERE Bar18A = '" + bar + "'").Rows[0][0]);
             }
             finally
             {
                 // the declarations lists' tests count the login warehouse's declarations
-                Sql("DELETE FROM CustomBill WHERE Bar18A = '" + bar + "'; SELECT 1 AS Done");
+                HPDiscusImportTests.Sql("DELETE FROM CustomBill WHERE Bar18A = '" + bar + "'; SELECT 1 AS Done");
             }
         }
 
@@ -101,7 +96,7 @@ namespace Galaxy.Tests.ClientHP
         {
             // two domestic sales declared under one import barcode
             string bar = "2201" + System.DateTime.Now.ToString("HHmmssfff").PadLeft(14, '4');
-            Sql("INSERT INTO CustomBill (CustomBill_ID, 业务类别, CSMID, Bar18A, 仓库) SELECT MAX(CustomBill_ID) + 1, N'内销', 'CSMHR1', '" + bar + "', N'奉贤保仓' FROM CustomBill;"
+            HPDiscusImportTests.Sql("INSERT INTO CustomBill (CustomBill_ID, 业务类别, CSMID, Bar18A, 仓库) SELECT MAX(CustomBill_ID) + 1, N'内销', 'CSMHR1', '" + bar + "', N'奉贤保仓' FROM CustomBill;"
                 + " INSERT INTO CustomBill (CustomBill_ID, 业务类别, CSMID, Bar18A, 仓库) SELECT MAX(CustomBill_ID) + 1, N'内销', 'CSMHR2', '" + bar + "', N'奉贤保仓' FROM CustomBill; SELECT 1 AS Done");
             try
             {
@@ -112,12 +107,12 @@ namespace Galaxy.Tests.ClientHP
                         if (f is Form_FinReturnReceipt) ((Form_FinReturnReceipt)f).Dt.Rows.Add(bar, "J" + bar);
                         f.DialogResult = DialogResult.OK;
                     }, () => Call(form, "FinReturnReceip", null, System.EventArgs.Empty));
-                Assert.Equal(new object[] { "J" + bar, "J" + bar }, Sql("SELECT FinpayTaxJobNo FROM CustomBill WHERE Bar18A = '" + bar + "'").Rows.Cast<System.Data.DataRow>().Select(r => r[0]));
+                Assert.Equal(new object[] { "J" + bar, "J" + bar }, HPDiscusImportTests.Sql("SELECT FinpayTaxJobNo FROM CustomBill WHERE Bar18A = '" + bar + "'").Rows.Cast<System.Data.DataRow>().Select(r => r[0]));
             }
             finally
             {
                 // the declarations lists' tests count the login warehouse's declarations
-                Sql("DELETE FROM CustomBill WHERE Bar18A = '" + bar + "'; SELECT 1 AS Done");
+                HPDiscusImportTests.Sql("DELETE FROM CustomBill WHERE Bar18A = '" + bar + "'; SELECT 1 AS Done");
             }
         }
 
